@@ -41,7 +41,8 @@ namespace NXOpen
             // library, and the same order repeats in each accessor below.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
           
                 IntPtr _retValue;
                 // JAM.Lookup maps the managed Tag to the native builder pointer on every call, so
@@ -63,7 +64,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is copied into a locale-encoded native buffer because the
                 // entry point takes a raw pointer, not a marshalled string.
                 IntPtr _value = JAM.ToLocaleString(value);
@@ -83,7 +85,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
           
                 NXOpen.BaseCreator.ExportDestinationOption _retValue;
                 // The native side writes the enum straight into the out parameter; a value outside
@@ -99,7 +102,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum is passed by value and its numbers must match the native values, so
                 // NativeFileSystem stays 0 and Teamcenter stays 1.
                 NXOpen.BaseCreator.ExportDestinationOption _value = value;
@@ -116,7 +120,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
           
                 IntPtr _retValue;
                 int _result = JA_BASE_CREATOR_get_OutputFile( JAM.Lookup(this.Tag), out  _retValue);
@@ -132,7 +137,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Same locale round trip as DatasetName: encode, call, free, then check the
                 // status.
                 IntPtr _value = JAM.ToLocaleString(value);
@@ -150,7 +156,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
           
                 IntPtr _retValue;
                 int _result = JA_BASE_CREATOR_get_OutputFileExtension( JAM.Lookup(this.Tag), out  _retValue);
@@ -166,7 +173,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The extension goes across as a plain string; this wrapper adds no check or
                 // normalisation of a leading dot.
                 IntPtr _value = JAM.ToLocaleString(value);

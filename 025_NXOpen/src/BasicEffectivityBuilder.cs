@@ -30,7 +30,8 @@ namespace NXOpen
         {
             // Every wrapper call opens with StartCall before touching native state; this overload
             // passes no license names, unlike the solid_modeling calls in Body.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The formulae are converted to native text before the call and freed right after it,
             // whatever the error code, so a failed update leaks nothing; a null array throws here,
             // before any native call.
@@ -58,7 +59,8 @@ namespace NXOpen
         {
             // This overload binds to a different native entry point than the two-argument one,
             // selected by the extra text parameter.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The basis formula is converted first and freed first; both conversions must outlive
             // the native call, so neither is released until it returns.
             IntPtr chvalidationBasisFormula = JAM.ToText(validationBasisFormula);
@@ -81,7 +83,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts at IntPtr.Zero so the out value is defined even when the native call
                 // reports an error and the getter throws.
                 IntPtr n_struct_basic_effectivity_builder_effectivity_formula = IntPtr.Zero;
@@ -100,7 +103,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Zero is only the placeholder before the native call fills it; an error throws
                 // rather than returning it.
                 System.Int32 n_struct_basic_effectivity_builder_unit_cond = 0;
@@ -110,7 +114,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local int to match the native int parameter.
                 int v_struct_basic_effectivity_builder_unit_cond = value;
                 int errorCode = JA_BASIC_EFFECTIVITY_BUILDER_set_UnitEffectivityValue(JAM.Lookup(Tag), v_struct_basic_effectivity_builder_unit_cond);
@@ -126,7 +131,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Same pattern as EffectivityFormula but reads the validation basis formula; an
                 // empty string again marks a unit qualifier.
                 IntPtr n_struct_basic_effectivity_builder_validation_effectivity_formula = IntPtr.Zero;
@@ -149,7 +155,8 @@ namespace NXOpen
         [Obsolete("Deprecated in NX12.0.0.  Use NXOpen.PDM.EffectivityTableBuilder instead..")]
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool n_result = false;
             // Passes the raw Tag rather than JAM.Lookup(Tag), because the shared component-builder
             // entry point takes a tag, not a pointer.

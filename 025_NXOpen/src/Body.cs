@@ -19,7 +19,8 @@ namespace NXOpen
         public Feature[] GetFeatures()
         {
             // Calls that take "solid_modeling" name what StartCall needs before this native query.
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 f_num_features = 0;
             IntPtr f_features = IntPtr.Zero;
             // The native call returns a count and a pointer to tags; both are valid only when
@@ -43,7 +44,8 @@ namespace NXOpen
         /// <returns>array of faces</returns>
         public Face[] GetFaces()
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 out_count = 0;
             IntPtr facePtrPtr = IntPtr.Zero;
             // Faces come back in the native order; a null body tag is reported as an error and
@@ -65,7 +67,8 @@ namespace NXOpen
         /// <returns>array of edges</returns>
         public Edge[] GetEdges()
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 out_count = 0;
             IntPtr edgePtrPtr = IntPtr.Zero;
             // Edges come back in the native order; as with faces, a null tag yields an error code
@@ -85,7 +88,8 @@ namespace NXOpen
         /// <param name="imprintedEdges">Imprinted edges on the original face</param>
         public void RemoveMergedRibImprintedEdges(NXOpen.Face originalFace, NXOpen.Edge[] imprintedEdges)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null originalFace is sent as tag 0; the edge count comes from the managed array,
             // so a null imprintedEdges throws before the native call.
             int errorCode = JA_BODY_remove_merged_rib_imprinted_edges(Tag, (null == originalFace ? (NXOpen.Tag)0 : originalFace.Tag), imprintedEdges.Length, JAM.ToTagArray(imprintedEdges));
@@ -104,7 +108,8 @@ namespace NXOpen
         public void GetFacetedBody(out NXOpen.Facet.FacetedBody facetBody, out System.Boolean upToDate)
         {
             // Unlike the other body queries, this one names no license on StartCall.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag o_facet_body;
             // The faceted body may be created by this call if none exists yet, so calling it can
             // change the part.
@@ -125,7 +130,8 @@ namespace NXOpen
         /// <returns>status code</returns>
         public System.Int32 SweepabilityCheck()
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 result = 0;
             // The out value is a status code, not a bool: 0 means the sweep would succeed, any
             // other value is the failure status.
@@ -143,7 +149,8 @@ namespace NXOpen
         /// <returns>numberOfFacets</returns>
         public System.Int32 GetNumberOfFacets()
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 n_numberOfFacets = 0;
             int errorCode = JA_BODY_GetNumberOfFacets(Tag, out n_numberOfFacets);
             if (0 != errorCode) throw NXException.Create(errorCode);
@@ -159,7 +166,8 @@ namespace NXOpen
         /// <returns>numberOfVertices</returns>
         public System.Int32 GetNumberOfVertices()
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 n_numberOfVertices = 0;
             int errorCode = JA_BODY_GetNumberOfVertices(Tag, out n_numberOfVertices);
             if (0 != errorCode) throw NXException.Create(errorCode);
@@ -176,7 +184,8 @@ namespace NXOpen
         /// <returns>nextFacet</returns>
         public ConvergentFacet GetNextFacet(ConvergentFacet facet)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag n_nextFacet;
             // Passing null sends tag 0 to the native side as the facet to step from.
             int errorCode = JA_BODY_GetNextFacet(Tag, (null == facet ? (NXOpen.Tag)0 : facet.Tag), out n_nextFacet);
@@ -195,7 +204,8 @@ namespace NXOpen
         /// <returns>firstFacet</returns>
         public ConvergentFacet GetFirstFacetOnBody()
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag n_firstFacet;
             // Starting point for stepping through facets with GetNextFacet.
             int errorCode = JA_BODY_get_first_facet_on_body(Tag, out n_firstFacet);
@@ -213,7 +223,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Double n_density = 0.0;
                 int errorCode = JA_BODY_get_density(Tag, out n_density);
                 if (0 != errorCode) throw NXException.Create(errorCode);
@@ -221,7 +232,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is handed straight to the native setter; any range rule is enforced
                 // there and arrives as an error code.
                 System.Double v_density = value;
@@ -240,7 +252,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean n_isConvergentBody = false;
                 // The bool is filled by a one-byte marshalled native value, like the sheet and
                 // solid checks below.
@@ -260,7 +273,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean n_isSheetBody = false;
                 int errorCode = JA_BODY_get_is_sheet_body(Tag, out n_isSheetBody);
                 if (0 != errorCode) throw NXException.Create(errorCode);
@@ -278,7 +292,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean n_isSolidBody = false;
                 int errorCode = JA_BODY_get_is_solid_body(Tag, out n_isSolidBody);
                 if (0 != errorCode) throw NXException.Create(errorCode);

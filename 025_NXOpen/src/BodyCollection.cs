@@ -79,7 +79,8 @@ namespace NXOpen
         /// <param name="journalIdentifier">journal identifier</param>
         public Body FindObject(System.String journalIdentifier)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The identifier is converted to native text and freed right after the call, before
             // the error check, so an exception does not leak it.
             IntPtr chjournalIdentifier = JAM.ToText(journalIdentifier);
@@ -100,7 +101,8 @@ namespace NXOpen
         {
             // Needs both the solid_modeling and studio_free_form licenses, unlike the other
             // builders here.
-            JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builder;
             // The builder is created on the owning part, since Tag is the part's tag.
             int errorCode = JA_BODY_create_four_point_surface_builder(Tag, out builder);
@@ -116,7 +118,8 @@ namespace NXOpen
         /// </summary>
         public SurfaceUVDirectionBuilder CreateSurfaceUvdirectionBuilder()
         {
-            JAM.StartCall("studio_free_form");
+            NXOpen.Utilities.JAM.StartCall("studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builder;
             int errorCode = JA_BODY_create_surface_uvdirection_builder(Tag, out builder);
             if (0 != errorCode) throw NXException.Create(errorCode);
@@ -150,7 +153,8 @@ namespace NXOpen
         /// <param name="setColor">flag to set body colors</param>
         public void CollectionSweepabilityCheck(System.Boolean setColor)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Results are per body: a body with status 0 can be swept; with setColor true, body
             // colors are set as well.
             int errorCode = JA_BODY_collection_sweepability_check(Tag, setColor);

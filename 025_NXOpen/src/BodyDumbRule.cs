@@ -75,7 +75,8 @@ namespace NXOpen
         /// <param name="bodies">bodies</param>
         public void GetData(out Body[] bodies)
         {
-            JAM.StartCall("gateway");
+            NXOpen.Utilities.JAM.StartCall("gateway");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 numOfBodies = 0;
             IntPtr pBodies = IntPtr.Zero;
             int errorCode = JA_BODY_DUMB_RULE_get_data(Handle, out numOfBodies, out pBodies); 

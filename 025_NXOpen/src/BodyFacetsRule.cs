@@ -74,7 +74,8 @@ namespace NXOpen
         /// <param name="bodies">array of bodies</param>
         public void GetData(out NXObject[] bodies)
         {
-            JAM.StartCall("gateway");
+            NXOpen.Utilities.JAM.StartCall("gateway");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 numBodies = 0;
             IntPtr pBodies = IntPtr.Zero;
             int errorCode = JA_BODY_FACETS_RULE_get_data(Handle, out numBodies, out pBodies); 

@@ -239,6 +239,7 @@ public partial class LaminateGlobalLayup : NXObject
         // operations use "nx_lam_comp_adv" and the basic ones use "nx_lam_composites", so moving a
         // method between the two changes which feature it is started under.
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         IntPtr builder;
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_create_fiber_orientation_options_builder(Tag, out builder);
@@ -250,6 +251,7 @@ public partial class LaminateGlobalLayup : NXObject
     public LaminateLockAngleBuilder CreateLockAngleBuilder()
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         IntPtr builder;
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_create_lock_angle_builder(Tag, out builder);
@@ -259,6 +261,7 @@ public partial class LaminateGlobalLayup : NXObject
     public void ClearLayup()
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_clear_layup(Tag);
         if (retValue != 0) throw NXException.Create(retValue);
@@ -266,6 +269,7 @@ public partial class LaminateGlobalLayup : NXObject
     public void RefreshLinkedGroups()
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_refresh_linked_groups(Tag);
         if (retValue != 0) throw NXException.Create(retValue);
@@ -277,6 +281,7 @@ public partial class LaminateGlobalLayup : NXObject
     public void Information(bool detailed)
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_information(Tag, detailed);
         if (retValue != 0) throw NXException.Create(retValue);
@@ -284,6 +289,7 @@ public partial class LaminateGlobalLayup : NXObject
     public void UpdateDraping()
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_update_draping(Tag);
         if (retValue != 0) throw NXException.Create(retValue);
@@ -291,6 +297,7 @@ public partial class LaminateGlobalLayup : NXObject
     public void ExportDrapingResults(string csvFilename, bool showShearAngle, bool showYarnAngle, bool showPrimaryDirection, bool showSecondaryDirection, bool showNormalDirection)
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         IntPtr tmp_csvFilename = NXOpen.Utilities.JAM.ToLocaleString(csvFilename);
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_export_draping_results(Tag, tmp_csvFilename, showShearAngle, showYarnAngle, showPrimaryDirection, showSecondaryDirection, showNormalDirection);
@@ -307,6 +314,7 @@ public partial class LaminateGlobalLayup : NXObject
     public void ExportDrapingDomainAsGroups(bool individualPlyGroups)
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_export_draping_domain_as_groups(Tag, individualPlyGroups);
         if (retValue != 0) throw NXException.Create(retValue);
@@ -314,6 +322,7 @@ public partial class LaminateGlobalLayup : NXObject
     public void ExportLayup(string csvFilename)
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         IntPtr tmp_csvFilename = NXOpen.Utilities.JAM.ToLocaleString(csvFilename);
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_export_layup(Tag, tmp_csvFilename);
@@ -329,6 +338,7 @@ public partial class LaminateGlobalLayup : NXObject
     public void DefineSymPlyidRange(int minId, int maxId)
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_define_sym_plyid_range(Tag, minId, maxId);
         if (retValue != 0) throw NXException.Create(retValue);
@@ -336,6 +346,7 @@ public partial class LaminateGlobalLayup : NXObject
     public void ExportPliesToFibersim(string filename)
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         IntPtr tmp_filename = NXOpen.Utilities.JAM.ToLocaleString(filename);
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_export_plies_to_fibersim(Tag, tmp_filename);
@@ -346,6 +357,7 @@ public partial class LaminateGlobalLayup : NXObject
     public void AutogroupByMaterials()
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_autogroup_by_materials(Tag);
         if (retValue != 0) throw NXException.Create(retValue);
@@ -362,6 +374,7 @@ public partial class LaminateGlobalLayup : NXObject
         get
         {
             NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             bool active;
             int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_get_active_status(Tag, out active);
@@ -371,6 +384,7 @@ public partial class LaminateGlobalLayup : NXObject
         set
         {
             NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // The value is copied into a local and passed to the native setter; a nonzero return
             // code becomes an NXException, and the caller sees no partial update on the managed
@@ -385,6 +399,7 @@ public partial class LaminateGlobalLayup : NXObject
         get
         {
             NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr fiberOrientationOptions;
             int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_get_fiber_orientation_options(Tag, out fiberOrientationOptions);
@@ -399,6 +414,7 @@ public partial class LaminateGlobalLayup : NXObject
         get
         {
             NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int label;
             int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_get_label(Tag, out label);
@@ -408,6 +424,7 @@ public partial class LaminateGlobalLayup : NXObject
         set
         {
             NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int lvalue = value;
             int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_set_label(Tag, lvalue);
@@ -419,6 +436,7 @@ public partial class LaminateGlobalLayup : NXObject
         get
         {
             NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr name;
             int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_get_name(Tag, out name);
@@ -430,6 +448,7 @@ public partial class LaminateGlobalLayup : NXObject
         set
         {
             NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr lvalue = NXOpen.Utilities.JAM.ToText(value);
             int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_set_name(Tag, lvalue);
@@ -445,6 +464,7 @@ public partial class LaminateGlobalLayup : NXObject
         get
         {
             NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             StackingRecipeType stacinkRecipe;
             int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_get_stacking_recipe(Tag, out stacinkRecipe);
@@ -454,6 +474,7 @@ public partial class LaminateGlobalLayup : NXObject
         set
         {
             NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             StackingRecipeType lvalue = value;
             int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_set_stacking_recipe(Tag, lvalue);
@@ -576,6 +597,7 @@ public partial class LaminateGlobalLayupCollection : TaggedObjectCollection
     public LaminateGlobalLayup FindObject(string journalIdentifier)
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         IntPtr tmp_journalIdentifier = NXOpen.Utilities.JAM.ToText(journalIdentifier);
         Tag found;
@@ -590,6 +612,7 @@ public partial class LaminateGlobalLayupCollection : TaggedObjectCollection
     public LaminateGlobalLayup CreateGlobalLayup()
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         Tag newLayup;
         int retValue = JA_FEM_LAMINATE_GLOBAL_LAYUP_COLLECTION_create_global_layup(Tag, out newLayup);
@@ -601,6 +624,7 @@ public partial class LaminateGlobalLayupCollection : TaggedObjectCollection
     public void DeleteGlobalLayup(NXOpen.CAE.LaminateGlobalLayup layupToRemove)
     {
         NXOpen.Utilities.JAM.StartCall("nx_lam_comp_adv");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         // A null layup is passed as Tag.Null rather than dereferenced, so the native side decides
         // how to reject it and any failure surfaces as an NXException instead of a

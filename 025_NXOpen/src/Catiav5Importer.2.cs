@@ -106,7 +106,8 @@ public enum ImportToOption
      */
     public void SaveSettings(string filename)
     {
-        JAM.StartCall();
+        NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         // The managed string is copied into an unmanaged locale-encoded buffer that this method
         // owns. It must be released after the call.
         IntPtr jamfilename = JAM.ToLocaleString (filename);
@@ -125,7 +126,8 @@ public enum ImportToOption
         {
             // JAM.StartCall runs before the handle lookup and the native call in every accessor.
             // Keep it first when adding members.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool enableFeatureTree;
         // The native value is only returned if the call reported success. On failure the out value
         // is never read.
@@ -138,7 +140,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool enableFeatureTree = value;
         int ex = JA_CATIAV5_IMPORTER_set_EnableFeatureTree(JAM.Lookup (Tag), enableFeatureTree);
         if (ex != 0)
@@ -151,7 +154,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool doingFileOpen;
         int ex = JA_CATIAV5_IMPORTER_get_FileOpenFlag(JAM.Lookup (Tag), out doingFileOpen);
         if (ex != 0)
@@ -162,7 +166,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool doingFileOpen = value;
         int ex = JA_CATIAV5_IMPORTER_set_FileOpenFlag(JAM.Lookup (Tag), doingFileOpen);
         if (ex != 0)
@@ -179,7 +184,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         Catiav5Importer.ImportToOption importTo;
         int ex = JA_CATIAV5_IMPORTER_get_ImportTo(JAM.Lookup (Tag), out importTo);
         if (ex != 0)
@@ -190,7 +196,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         Catiav5Importer.ImportToOption importTo = value;
         int ex = JA_CATIAV5_IMPORTER_set_ImportTo(JAM.Lookup (Tag), importTo);
         if (ex != 0)
@@ -203,7 +210,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool importToTeamcenter;
         int ex = JA_CATIAV5_IMPORTER_get_ImportToTeamcenter(JAM.Lookup (Tag), out importToTeamcenter);
         if (ex != 0)
@@ -214,7 +222,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool importToTeamcenter = value;
         int ex = JA_CATIAV5_IMPORTER_set_ImportToTeamcenter(JAM.Lookup (Tag), importToTeamcenter);
         if (ex != 0)
@@ -227,7 +236,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeCSYS;
         int ex = JA_CATIAV5_IMPORTER_get_IncludeCSYS(JAM.Lookup (Tag), out includeCSYS);
         if (ex != 0)
@@ -238,7 +248,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeCSYS = value;
         int ex = JA_CATIAV5_IMPORTER_set_IncludeCSYS(JAM.Lookup (Tag), includeCSYS);
         if (ex != 0)
@@ -251,7 +262,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeIndWireFrame;
         int ex = JA_CATIAV5_IMPORTER_get_IncludeIndWireFrame(JAM.Lookup (Tag), out includeIndWireFrame);
         if (ex != 0)
@@ -262,7 +274,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeIndWireFrame = value;
         int ex = JA_CATIAV5_IMPORTER_set_IncludeIndWireFrame(JAM.Lookup (Tag), includeIndWireFrame);
         if (ex != 0)
@@ -275,7 +288,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeNoShowEntity;
         int ex = JA_CATIAV5_IMPORTER_get_IncludeNoShowEntity(JAM.Lookup (Tag), out includeNoShowEntity);
         if (ex != 0)
@@ -286,7 +300,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeNoShowEntity = value;
         int ex = JA_CATIAV5_IMPORTER_set_IncludeNoShowEntity(JAM.Lookup (Tag), includeNoShowEntity);
         if (ex != 0)
@@ -299,7 +314,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeRefGeom;
         int ex = JA_CATIAV5_IMPORTER_get_IncludeRefGeom(JAM.Lookup (Tag), out includeRefGeom);
         if (ex != 0)
@@ -310,7 +326,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeRefGeom = value;
         int ex = JA_CATIAV5_IMPORTER_set_IncludeRefGeom(JAM.Lookup (Tag), includeRefGeom);
         if (ex != 0)
@@ -323,7 +340,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool optimize;
         int ex = JA_CATIAV5_IMPORTER_get_Optimize(JAM.Lookup (Tag), out optimize);
         if (ex != 0)
@@ -334,7 +352,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool optimize = value;
         int ex = JA_CATIAV5_IMPORTER_set_Optimize(JAM.Lookup (Tag), optimize);
         if (ex != 0)
@@ -383,7 +402,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr searchDirectoryList;
         int ex = JA_CATIAV5_IMPORTER_get_SearchDirectoryList(JAM.Lookup (Tag), out searchDirectoryList);
         if (ex != 0)
@@ -394,7 +414,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr jamsearchDirectoryList = JAM.ToLocaleString (value);
         int ex = JA_CATIAV5_IMPORTER_set_SearchDirectoryList(JAM.Lookup (Tag), jamsearchDirectoryList);
         // The buffer is freed before any exception is thrown, as in the other string setters.
@@ -409,7 +430,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr filename;
         int ex = JA_CATIAV5_IMPORTER_get_SettingsFile(JAM.Lookup (Tag), out filename);
         if (ex != 0)
@@ -420,7 +442,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr jamfilename = JAM.ToLocaleString (value);
         int ex = JA_CATIAV5_IMPORTER_set_SettingsFile(JAM.Lookup (Tag), jamfilename);
         // Same ownership rule as OutputFile: the converted buffer belongs to this method and is
@@ -436,7 +459,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool simplifyFacesandEdges;
         int ex = JA_CATIAV5_IMPORTER_get_SimplifyFacesandEdges(JAM.Lookup (Tag), out simplifyFacesandEdges);
         if (ex != 0)
@@ -447,7 +471,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         bool simplifyFacesandEdges = value;
         int ex = JA_CATIAV5_IMPORTER_set_SimplifyFacesandEdges(JAM.Lookup (Tag), simplifyFacesandEdges);
         if (ex != 0)
@@ -464,7 +489,8 @@ public enum ImportToOption
     {
         get 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         int totalSearchDir;
         int ex = JA_CATIAV5_IMPORTER_get_TotalSearchDirectories(JAM.Lookup (Tag), out totalSearchDir);
         if (ex != 0)
@@ -475,7 +501,8 @@ public enum ImportToOption
         }
         set 
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
         int totalSearchDir = value;
         int ex = JA_CATIAV5_IMPORTER_set_TotalSearchDirectories(JAM.Lookup (Tag), totalSearchDir);
         if (ex != 0)

@@ -40,6 +40,7 @@ namespace NXOpen
                 // StartCall runs before every native entry. It is repeated in each accessor, not
                 // once per object, so each property access is handled as a separate call.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = PartSaveOptions._PartSaveOptions.JA_PART_SAVE_OPTIONS_get_annotation_3d_data(this.Tag, out bool option);
                 // Any nonzero return from the native side becomes an NXException. A zero code is
                 // the only success, and only then is the out value returned.
@@ -52,6 +53,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool option = value;
                 // The setter has no managed-side validation. Whether the value is accepted is
                 // decided entirely by the native error code.
@@ -71,6 +73,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = PartSaveOptions._PartSaveOptions.JA_PART_SAVE_OPTIONS_get_compress_part(this.Tag, out bool option);
                 if (errorCode != 0)
                 {
@@ -81,6 +84,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool option = value;
                 int errorCode = PartSaveOptions._PartSaveOptions.JA_PART_SAVE_OPTIONS_set_compress_part(this.Tag, option);
                 if (errorCode != 0)
@@ -98,6 +102,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = PartSaveOptions._PartSaveOptions.JA_PART_SAVE_OPTIONS_get_drawing_cgm_data(this.Tag, out bool option);
                 if (errorCode != 0)
                 {
@@ -108,6 +113,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool option = value;
                 int errorCode = PartSaveOptions._PartSaveOptions.JA_PART_SAVE_OPTIONS_set_drawing_cgm_data(this.Tag, option);
                 if (errorCode != 0)
@@ -125,6 +131,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = PartSaveOptions._PartSaveOptions.JA_PART_SAVE_OPTIONS_get_generate_weight_data(this.Tag, out bool option);
                 if (errorCode != 0)
                 {
@@ -135,6 +142,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool option = value;
                 int errorCode = PartSaveOptions._PartSaveOptions.JA_PART_SAVE_OPTIONS_set_generate_weight_data(this.Tag, option);
                 if (errorCode != 0)
@@ -171,6 +179,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native side can write any int into the enum, so a value outside the three
                 // declared members would come back unchanged rather than be rejected here.
                 int errorCode = PartSaveOptions._PartSaveOptions.JA_PART_SAVE_OPTIONS_get_pattern_data_to_save(this.Tag, out PartSaveOptions.PatternData option);
@@ -183,6 +192,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartSaveOptions.PatternData option = value;
                 // Casting an out-of-range int to PatternData compiles and reaches the native side
                 // unchanged. Only the returned error code can reject it.
@@ -283,6 +293,7 @@ namespace NXOpen
         public NXOpen.BasePart GetPart(int i) 
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The index goes to the native side as it is. An index outside the stored results
             // surfaces only as the native error code turned into an exception.
             int errorCode = _PartSaveStatus.JA_PART_SAVE_STATUS_get_part(this.Handle, i, out NXOpen.Tag partName);
@@ -300,6 +311,7 @@ namespace NXOpen
         public int GetStatus(int i) 
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The status is returned as a raw int with no mapping to an enum. Its meaning is
             // defined by the native side.
             int errorCode = _PartSaveStatus.JA_PART_SAVE_STATUS_get_status(this.Handle, i, out int status);
@@ -315,6 +327,7 @@ namespace NXOpen
         public int GetObjectStatus(int i) 
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This is indexed separately from GetStatus. The same i may refer to a different list,
             // since objects and parts are counted by separate properties.
             int errorCode = _PartSaveStatus.JA_PART_SAVE_STATUS_get_object_status(this.Handle, i, out int status);
@@ -332,6 +345,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The count covers objects in root parts and their components, so it can differ
                 // from NumberUnsavedParts for the same save.
                 int errorCode = _PartSaveStatus.JA_PART_SAVE_STATUS_get_number_unsaved_objects(this.Handle, out int numUnsavedObjects);
@@ -350,6 +364,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // This count and the per-index queries come from the same handle. They describe
                 // one save result and must be read before FreeResource runs.
                 int errorCode = _PartSaveStatus.JA_PART_SAVE_STATUS_get_number_unsaved_parts(this.Handle, out int numUnsavedParts);
@@ -417,6 +432,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The builder's tag is turned into a native pointer on every access, through
                 // Lookup. The native entry points take that pointer, not the tag.
                 int errorCode = _PasteSpecialBuilder.JA_PASTE_SPECIAL_BUILDER_get_csys(NXOpen.Utilities.JAM.Lookup(base.Tag), out NXOpen.Tag csys);
@@ -431,6 +447,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CoordinateSystem csys = value;
                 // Assigning null sends Tag.Null, so a coordinate system can be cleared as well as
                 // set.
@@ -464,6 +481,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native value is copied into the enum without a range check.
                 int errorCode = _PasteSpecialBuilder.JA_PASTE_SPECIAL_BUILDER_get_destination_opt(NXOpen.Utilities.JAM.Lookup(base.Tag), out NXOpen.PasteSpecialBuilder.DestinationOption destinationOpt);
                 if (errorCode != 0)
@@ -475,6 +493,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.PasteSpecialBuilder.DestinationOption destinationOpt = value;
                 int errorCode = _PasteSpecialBuilder.JA_PASTE_SPECIAL_BUILDER_set_destination_opt(NXOpen.Utilities.JAM.Lookup(base.Tag), destinationOpt);
                 if (errorCode != 0)
@@ -491,6 +510,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = _PasteSpecialBuilder.JA_PASTE_SPECIAL_BUILDER_get_layer_number(NXOpen.Utilities.JAM.Lookup(base.Tag), out int layerNumber);
                 if (errorCode != 0)
                 {
@@ -501,6 +521,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int layerNumber = value;
                 // The layer number is passed as any int. The range is enforced, if at all, by the
                 // native error code.
@@ -538,6 +559,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // As with the destination option, the returned int is stored in the enum without
                 // checking that it names a declared member.
                 int errorCode = _PasteSpecialBuilder.JA_PASTE_SPECIAL_BUILDER_get_layer_opt(NXOpen.Utilities.JAM.Lookup(base.Tag), out NXOpen.PasteSpecialBuilder.LayerOption layerOpt);
@@ -550,6 +572,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.PasteSpecialBuilder.LayerOption layerOpt = value;
                 int errorCode = _PasteSpecialBuilder.JA_PASTE_SPECIAL_BUILDER_set_layer_opt(NXOpen.Utilities.JAM.Lookup(base.Tag), layerOpt);
                 if (errorCode != 0)

@@ -79,6 +79,7 @@ namespace NXOpen {
 
       public void Append(CutVolume[] objects) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         // Throws NullReferenceException before any native call when objects is null; an empty
         // array passes a count of zero to the native routine.
         int error = JA_OBJECT_LIST_append(Tag, objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -87,6 +88,7 @@ namespace NXOpen {
 
       public void Append(CutVolume @object) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         // A null volume is passed as Tag.Null; whether that is accepted or reported as an error is
         // up to the native routine, and any error surfaces as an NXException.
         int error = JA_OBJECT_LIST_append(Tag, (@object == null) ? Tag.Null : @object.Tag);
@@ -98,12 +100,14 @@ namespace NXOpen {
       /// </summary>
       public void ClearIndex(int deleteIdx) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
         if (error != 0) throw NXException.Create(error);
       }
 
       public int FindIndex(CutVolume obj) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int index;
         // The index comes back as an out value only on success; when the native call fails the
         // exception is thrown before it is read, so callers never see a stale or default index.
@@ -114,6 +118,7 @@ namespace NXOpen {
 
       public CutVolume FindItem(int index) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         Tag obj;
         int error = JA_OBJECT_LIST_find_item(Tag, index, out obj);
         if (error != 0) throw NXException.Create(error);
@@ -124,6 +129,7 @@ namespace NXOpen {
 
       public void Erase(int index) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index);
         if (error != 0) throw NXException.Create(error);
       }
@@ -134,6 +140,7 @@ namespace NXOpen {
       /// </summary>
       public void Erase(int index, ObjectList.DeleteOption deleteOption) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index, deleteOption);
         if (error != 0) throw NXException.Create(error);
       }
@@ -143,12 +150,14 @@ namespace NXOpen {
       /// </summary>
       public void Erase(CutVolume obj) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), (obj == null) ? Tag.Null : obj.Tag);
         if (error != 0) throw NXException.Create(error);
       }
 
       public void Erase(CutVolume obj, ObjectList.DeleteOption deleteOption) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), (obj == null) ? Tag.Null : obj.Tag, deleteOption);
         if (error != 0) throw NXException.Create(error);
       }
@@ -158,18 +167,21 @@ namespace NXOpen {
       /// </summary>
       public void Clear() {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag));
         if (error != 0) throw NXException.Create(error);
       }
 
       public void Clear(ObjectList.DeleteOption deleteOption) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag), deleteOption);
         if (error != 0) throw NXException.Create(error);
       }
 
       public CutVolume[] GetContents() {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int numObjects;
         // Starts at IntPtr.Zero so the pointer has a defined value, even though the out parameter
         // is assigned by the call.
@@ -184,6 +196,7 @@ namespace NXOpen {
 
       public void SetContents(CutVolume[] objects) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         // Replaces the whole list in one native call; the array length is sent as the count, and a
         // null array throws NullReferenceException before the call.
         int error = JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -195,6 +208,7 @@ namespace NXOpen {
       /// </summary>
       public void Swap(int index1, int index2) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(Tag), index1, index2);
         if (error != 0) throw NXException.Create(error);
       }
@@ -204,6 +218,7 @@ namespace NXOpen {
       /// </summary>
       public void Swap(CutVolume object1, CutVolume object2) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(Tag), (object1 == null) ? Tag.Null : object1.Tag, (object2 == null) ? Tag.Null : object2.Tag);
         if (error != 0) throw NXException.Create(error);
       }
@@ -214,18 +229,21 @@ namespace NXOpen {
       /// </summary>
       public void Insert(int location, CutVolume @object) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(Tag), location, (@object == null) ? Tag.Null : @object.Tag);
         if (error != 0) throw NXException.Create(error);
       }
 
       public void MoveToTop(int index) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(Tag), index);
         if (error != 0) throw NXException.Create(error);
       }
 
       public void MoveToBottom(int index) {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int error = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(Tag), index);
         if (error != 0) throw NXException.Create(error);
       }
@@ -237,6 +255,7 @@ namespace NXOpen {
       public int Length {
         get {
           NXOpen.Utilities.JAM.StartCall();
+          NXOpen.Utilities.JAM.SetLicenseContext();
           int length;
           int error = JA_OBJECT_LIST_get_length(NXOpen.Utilities.JAM.Lookup(Tag), out length);
           if (error != 0) throw NXException.Create(error);

@@ -1031,6 +1031,7 @@ namespace NXOpen
         public DisplayModification NewDisplayModification()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr dispmod;
             // On success, dispmod refers to a native object that the returned DisplayModification
             // wraps.
@@ -1049,6 +1050,7 @@ namespace NXOpen
         public void BlankObjects(DisplayableObject[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The count and the tag array describe the same input array, so they always agree. An
             // empty array sends a count of 0.
             int error = JA_DISPLAY_MANAGER_blank_objects(objects.Length, JAM.ToTagArray(objects));
@@ -1063,6 +1065,7 @@ namespace NXOpen
         public void UnblankObjects(DisplayableObject[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The same count and tag pairing as BlankObjects applies here, and a null array fails
             // on Length before the native call.
             int error = JA_DISPLAY_MANAGER_unblank_objects(objects.Length, JAM.ToTagArray(objects));
@@ -1083,6 +1086,7 @@ namespace NXOpen
         public int ShowByType(ShowHideType type, ShowHideScope scope)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numberShown;
             // The enum is passed by its integer value, so the order of ShowHideType members must
             // match what the native side expects.
@@ -1103,6 +1107,7 @@ namespace NXOpen
         public int ShowByType(string type, ShowHideScope scope)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numberShown;
             // The string is converted into a native locale buffer, which must be released with
             // FreeLocaleString whether or not the call succeeds.
@@ -1129,6 +1134,7 @@ namespace NXOpen
         public int HideByType(ShowHideType type, ShowHideScope scope )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numberHidden;
             int error = JA_DISPLAY_MANAGER_hide_by_type(type, scope, out numberHidden);
             if(error != 0)
@@ -1147,6 +1153,7 @@ namespace NXOpen
         public int HideByType(string type, ShowHideScope scope)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numberHidden;
              IntPtr ptype = NXOpen.Utilities.JAM.ToLocaleString(type);
             int error = JA_DISPLAY_MANAGER_hide_by_type(ptype, scope, out numberHidden);
@@ -1168,12 +1175,8 @@ namespace NXOpen
             // Unlike most calls in this class, this one passes the names "nx_masterfem" and
             // "nx_design_dramerel" to StartCall. The same pair is used by ShowAdjacent and
             // ShowNodesRelatedToDisplayedElements.
-            NXOpen.Utilities.JAM.StartCall(
-                new string[]
-                {
-                    "nx_masterfem",
-                    "nx_design_dramerel"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // objects.Length is read before anything is sent, so a null array throws
             // NullReferenceException in managed code.
             int error = JA_DISPLAY_MANAGER_show_only(objects.Length, JAM.ToTagArray(objects));
@@ -1186,12 +1189,8 @@ namespace NXOpen
         /// </summary>
         public void ShowAdjacent(DisplayableObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall(
-                new string[]
-                {
-                    "nx_masterfem",
-                    "nx_design_dramerel"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DISPLAY_MANAGER_show_adjacent(objects.Length, JAM.ToTagArray(objects));
             if(error != 0)
                 throw NXException.Create(error);
@@ -1203,12 +1202,8 @@ namespace NXOpen
         /// <param name="includeInteriorNodes">if true, show interior nodes as well</param>
         public void ShowNodesRelatedToDisplayedElements( bool includeInteriorNodes )
         {
-            NXOpen.Utilities.JAM.StartCall(
-                new string[]
-                {
-                    "nx_masterfem",
-                    "nx_design_dramerel"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DISPLAY_MANAGER_show_nodes_related_to_displayed_elements(includeInteriorNodes);
             // A nonzero native result becomes an NXException, the same as in the other wrappers.
             if(error != 0)
@@ -1222,6 +1217,7 @@ namespace NXOpen
         public void MakeUpToDate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This takes no arguments and acts on the current display as a whole.
             int error = JA_DISPLAY_MANAGER_make_up_to_date();
             if(error != 0)
@@ -1234,6 +1230,7 @@ namespace NXOpen
         public unsafe J3dData[] GetJ3dData()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             J3dData[] data;
             int numElements;
             IntPtr pdata = (IntPtr)0;
@@ -1344,6 +1341,7 @@ namespace NXOpen
         public bool GetJ3dGeometry( DisplayableObject eid, double tolerance, bool wireframe, out double[] points, out double[] normals, out int[] pointsPerStrip )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool vectors;
             int numPoints;
             IntPtr ppoints = (IntPtr)0;
@@ -1375,6 +1373,7 @@ namespace NXOpen
         public void ShowObjects(DisplayableObject[] objects, LayerSetting layerSetting)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The layerSetting value is passed unchecked, and that includes LayerSetting.Invalid.
             int error = JA_DISPLAY_MANAGER_show_objects( objects.Length, JAM.ToTagArray(objects), layerSetting );
             if(error != 0)
@@ -1389,6 +1388,7 @@ namespace NXOpen
         public string[] GetShowableHideableTypes()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numTypes;
             IntPtr types = (IntPtr)0;
             int error = JA_DISPLAY_MANAGER_get_showable_hideable_types(out numTypes, out types);
@@ -1405,6 +1405,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 FacetCacheMemoryLevelType memoryLevel;
                 int error = JA_DISPLAY_MANAGER_get_FacetCacheMemoryLevel(out memoryLevel);
                 if(error != 0)
@@ -1416,6 +1417,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is sent without range checks. Any error from native code is reported
                 // as an NXException.
                 int error = JA_DISPLAY_MANAGER_set_FacetCacheMemoryLevel(value);

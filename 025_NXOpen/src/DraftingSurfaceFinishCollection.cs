@@ -56,6 +56,7 @@ namespace NXOpen
             public DraftingSurfaceFinishBuilder CreateDraftingSurfaceFinishBuilder(NXOpen.Annotations.DraftingSurfaceFinish draftingSurfaceFinish)
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr _result;
                 // A null surface finish is passed as the null tag, which asks the native side for
                 // a builder with nothing to edit rather than failing here.
@@ -76,6 +77,7 @@ namespace NXOpen
             public DraftingSurfaceFinish FindObject(string journalIdentifier)
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native text buffer must be released after the call whatever the result, so
                 // it is freed before the return code is checked.
                 System.IntPtr _journalIdentifier = NXOpen.Utilities.JAM.ToText(journalIdentifier);

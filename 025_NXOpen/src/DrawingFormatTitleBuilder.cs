@@ -75,6 +75,7 @@ namespace NXOpen
                     // Getters start the call with no license context, while setters name the
                     // drafting context, so reads work where edits are refused.
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     bool _result;
                     // The builder is addressed by the native pointer looked up from the tag, not
                     // by the tag itself.
@@ -87,6 +88,7 @@ namespace NXOpen
                     // Setting the value requires the drafting context; a failure surfaces as an
                     // NXException before the native setter runs.
                     NXOpen.Utilities.JAM.StartCall("drafting");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     bool _automatic = value;
                     int _retValue = JA_DRAWING_FORMAT_TITLE_BUILDER_set_Automatic(NXOpen.Utilities.JAM.Lookup(Tag), _automatic);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }
@@ -101,6 +103,7 @@ namespace NXOpen
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     TitleBlockPositionType _result;
                     int _retValue = JA_DRAWING_FORMAT_TITLE_BUILDER_get_TitleBlockAlignmentPosition(NXOpen.Utilities.JAM.Lookup(Tag), out _result);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }
@@ -109,6 +112,7 @@ namespace NXOpen
                 set
                 {
                     NXOpen.Utilities.JAM.StartCall("drafting");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     TitleBlockPositionType _titleBlockAlignmentPosition = value;
                     // Any integer cast to the enum is forwarded unchecked; the native side decides
                     // whether it is accepted.
@@ -125,6 +129,7 @@ namespace NXOpen
                 // Unlike the property accessors, validation passes the tag itself rather than a
                 // looked-up pointer, matching the Tag parameter of the shared validate entry.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _result;
                 int _retValue = JA_ICOMPONENT_BUILDER_validate(Tag, out _result);
                 if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }

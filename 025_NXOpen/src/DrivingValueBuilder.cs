@@ -120,7 +120,7 @@ namespace NXOpen
             {
                 get
                 {
-                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                     double _result;
                     int _retValue = JA_DRIVING_VALUE_BUILDER_get_DimensionValue(NXOpen.Utilities.JAM.Lookup(Tag), out _result);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }
@@ -130,7 +130,7 @@ namespace NXOpen
                 {
                     // Every setter on this builder accepts any of the three named contexts, so it
                     // works in solid modeling, drafting or geometric tolerance sessions.
-                    NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "geometric_tol");
+                    NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "geometric_tol"); NXOpen.Utilities.JAM.SetLicenseContext();
                     double _dimensionValue = value;
                     // Outside reference driving, a value that does not evaluate positive is
                     // ignored by the native side, so reading it back may return the old value with
@@ -147,7 +147,7 @@ namespace NXOpen
             {
                 get
                 {
-                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                     DrivingValueMethod _result;
                     int _retValue = JA_DRIVING_VALUE_BUILDER_get_DrivingMethod(NXOpen.Utilities.JAM.Lookup(Tag), out _result);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }
@@ -155,7 +155,7 @@ namespace NXOpen
                 }
                 set
                 {
-                    NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "geometric_tol");
+                    NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "geometric_tol"); NXOpen.Utilities.JAM.SetLicenseContext();
                     DrivingValueMethod _drivingMethod = value;
                     // Changing the method alone does not change Reference; the two are set through
                     // separate native calls.
@@ -171,7 +171,7 @@ namespace NXOpen
             {
                 get
                 {
-                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                     DrivingExpressionMode _result;
                     int _retValue = JA_DRIVING_VALUE_BUILDER_get_ExpressionMode(NXOpen.Utilities.JAM.Lookup(Tag), out _result);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }
@@ -179,7 +179,7 @@ namespace NXOpen
                 }
                 set
                 {
-                    NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "geometric_tol");
+                    NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "geometric_tol"); NXOpen.Utilities.JAM.SetLicenseContext();
                     DrivingExpressionMode _expressionMode = value;
                     int _retValue = JA_DRIVING_VALUE_BUILDER_set_ExpressionMode(NXOpen.Utilities.JAM.Lookup(Tag), _expressionMode);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }
@@ -194,7 +194,7 @@ namespace NXOpen
             {
                 get
                 {
-                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                     System.IntPtr _result;
                     int _retValue = JA_DRIVING_VALUE_BUILDER_get_ExpressionName(NXOpen.Utilities.JAM.Lookup(Tag), out _result);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }
@@ -204,7 +204,7 @@ namespace NXOpen
                 }
                 set
                 {
-                    NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "geometric_tol");
+                    NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "geometric_tol"); NXOpen.Utilities.JAM.SetLicenseContext();
                     // The name is converted to the locale encoding for the native call and
                     // released right after it, before the return code is checked, so no buffer
                     // leaks on failure.
@@ -224,6 +224,7 @@ namespace NXOpen
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     System.IntPtr _result;
                     int _retValue = JA_DRIVING_VALUE_BUILDER_get_ExpressionValue(NXOpen.Utilities.JAM.Lookup(Tag), out _result);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }
@@ -240,7 +241,7 @@ namespace NXOpen
             {
                 get
                 {
-                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                     bool _result;
                     int _retValue = JA_DRIVING_VALUE_BUILDER_get_Reference(NXOpen.Utilities.JAM.Lookup(Tag), out _result);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }
@@ -248,7 +249,7 @@ namespace NXOpen
                 }
                 set
                 {
-                    NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "geometric_tol");
+                    NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "geometric_tol"); NXOpen.Utilities.JAM.SetLicenseContext();
                     bool _reference = value;
                     int _retValue = JA_DRIVING_VALUE_BUILDER_set_Reference(NXOpen.Utilities.JAM.Lookup(Tag), _reference);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }
@@ -261,6 +262,7 @@ namespace NXOpen
             public bool Validate()
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _result;
                 // Validation goes through the shared component entry with the tag, not the
                 // looked-up pointer.

@@ -1489,6 +1489,7 @@ namespace NXOpen
             DrawingView
         }
 
+#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SendModelDataAs is built from its other declaration in this class
         /// <summary>
         /// Modeling is 0, DrawingView 1 and DrawingSheet 2 in the native numbering.
         /// </summary>
@@ -1498,6 +1499,7 @@ namespace NXOpen
             DrawingView,
             DrawingSheet
         }
+#endif
 
         /// <summary>
         /// Metric is 1 and English is 2; do not reorder, since the ints are interpreted by the

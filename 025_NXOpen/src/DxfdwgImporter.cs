@@ -1736,7 +1736,6 @@ namespace NXOpen {
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: DxfdwgImporter.SendModelDataAs is built from its other declaration in this class
         /// <summary>
         /// Send Model Data To
         /// </summary>
@@ -1750,7 +1749,6 @@ namespace NXOpen {
             NewDrawingSheet = 3,
             SelectedDrawingSheet = 4,
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DxfdwgImporter.UnitsEnum is built from its other declaration in this class
         /// <summary>

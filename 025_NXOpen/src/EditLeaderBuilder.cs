@@ -28,6 +28,7 @@ namespace NXOpen
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     System.IntPtr _result;
                     int _retValue = JA_EDIT_LEADER_BUILDER_get_leader(NXOpen.Utilities.JAM.Lookup(Tag), out _result);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }
@@ -44,6 +45,7 @@ namespace NXOpen
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     System.IntPtr _result;
                     int _retValue = JA_EDIT_LEADER_BUILDER_get_origin(NXOpen.Utilities.JAM.Lookup(Tag), out _result);
                     if (_retValue == 0) {} else { throw NXOpen.NXException.Create(_retValue); }

@@ -119,6 +119,7 @@ namespace NXOpen {
         /// </summary>
         public string GetExternalFileSpec() {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr fileSpec;
             int error = JA_EXTERNAL_FILE_REFERENCE_GetExternalFileSpec(Handle, out fileSpec);
             if ((error != 0)) {
@@ -137,6 +138,7 @@ namespace NXOpen {
         /// </summary>
         public string GetExternalFileName() {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr fileName;
             int error = JA_EXTERNAL_FILE_REFERENCE_GetExternalFileName(Handle, out fileName);
             if ((error != 0)) {
@@ -157,6 +159,7 @@ namespace NXOpen {
         /// NULL is an invalid input</param>
         public void GetReferencingApplicationObjects(out NXObject[] objects) {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nrefs;
             // Starts as IntPtr.Zero so the out value is defined before the call; with nrefs 0 the
             // returned array is empty and not null.
@@ -180,6 +183,7 @@ namespace NXOpen {
         /// <param name="status">The possible statuses for an external file</param>
         public string GetTimeStampWithStatus(out ExternalFileReference.Status status) {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr timeStampValue;
             // status is assigned by the native call directly, so callers get it alongside the
             // timestamp string.

@@ -49,6 +49,7 @@ namespace PartFamily
 
         #region J#/.NET helper classes and functions.
 
+#if NXOPEN_REPEAT // repeat: FamilyAttribute.AttrType is built from its other declaration in this class
         //============= Public Enums =============
 
         
@@ -106,6 +107,7 @@ namespace PartFamily
             /// </summary>
             Undefined  = 15
         }
+#endif
 
         internal void initialize()
         {

@@ -91,7 +91,8 @@ namespace NXOpen
         public InfiniteLine FindObject(string journalIdentifier)
         {
             Tag tag;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr text = JAM.ToText(journalIdentifier);
             int errorCode = JA_INFINITELINE_find_object(this.Tag, text, out tag);
             // The native text is freed before the error check so it is released whether or not the

@@ -53,7 +53,8 @@ namespace NXOpen
 
         public void DisplayPartHistory(BasePart part)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null part is sent as Tag.Null rather than rejected here, so native code decides
             // how to handle it.
             int errorCode = JA_INFORMATION_display_part_history((part == null) ? Tag.Null : part.Tag);
@@ -65,7 +66,8 @@ namespace NXOpen
 
         public void DisplayPointDetails(Point point)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_point_details((point == null) ? Tag.Null : point.Tag);
             if (errorCode != 0)
             {
@@ -79,7 +81,8 @@ namespace NXOpen
         /// </summary>
         public void DisplayPointDetails(Point3d absolutePointCoordinates)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_point_details(ref absolutePointCoordinates);
             if (errorCode != 0)
             {
@@ -93,7 +96,8 @@ namespace NXOpen
         /// </summary>
         public void DisplayObjectsDetails(NXObject[] selectedObjects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_objects_details(selectedObjects.Length, JAM.ToTagArray(selectedObjects));
             if (errorCode != 0)
             {
@@ -103,7 +107,8 @@ namespace NXOpen
 
         public void DisplayFeatureDetails(Feature feature, DisplayFeatureType type)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null feature becomes Tag.Null; the report type is passed through as its enum
             // integer.
             int errorCode = JA_INFORMATION_display_feature_details((feature == null) ? Tag.Null : feature.Tag, type);
@@ -115,7 +120,8 @@ namespace NXOpen
 
         public void DisplayInterpartChildren(Part part)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_interpart_children((part == null) ? Tag.Null : part.Tag);
             if (errorCode != 0)
             {
@@ -125,7 +131,8 @@ namespace NXOpen
 
         public void DisplayInterpartParents(Part part)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_interpart_parents((part == null) ? Tag.Null : part.Tag);
             if (errorCode != 0)
             {
@@ -135,7 +142,8 @@ namespace NXOpen
 
         public void DisplayUpdateStatusReport(Part part)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_update_status_report((part == null) ? Tag.Null : part.Tag);
             if (errorCode != 0)
             {
@@ -149,7 +157,8 @@ namespace NXOpen
         /// </summary>
         public void DisplayCamObjectsDetails(NXObject[] selectedObjects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_cam_objects_details(selectedObjects.Length, JAM.ToTagArray(selectedObjects));
             if (errorCode != 0)
             {
@@ -163,7 +172,8 @@ namespace NXOpen
         /// </summary>
         public void DisplayProdIntObjectsDetails(NXObject[] selectedObjects, int startCounter)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_prod_int_objects_details(selectedObjects.Length, JAM.ToTagArray(selectedObjects), startCounter);
             if (errorCode != 0)
             {

@@ -44,7 +44,8 @@ namespace NXOpen
         /// </summary>
         public void GetExpressions(out Expression[] sourceExpressions, out string[] destinationNames)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nSourceExpressions = 0;
             IntPtr expressionsPointer = IntPtr.Zero;
             IntPtr namesPointer = IntPtr.Zero;
@@ -65,7 +66,8 @@ namespace NXOpen
         /// </summary>
         public void SetExpressions(Expression[] sourceExpressions, string[] destinationNames)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] textArray = JAM.ToTextArray(destinationNames);
             int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_set_expressions(JAM.Lookup(this.Tag), sourceExpressions.Length, JAM.ToTagArray(sourceExpressions), textArray);
             // The text array is freed before the error check so it is released even when the
@@ -83,7 +85,8 @@ namespace NXOpen
         /// </summary>
         public void SetExpressionsFor4gd(NXOpen.Assemblies.Component targetPartOcc, NXOpen.Assemblies.Component sourcePartOcc, Expression[] sourceExpressions, string[] destinationNames)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] textArray = JAM.ToTextArray(destinationNames);
             int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_set_expressions_for_4gd(JAM.Lookup(this.Tag), (targetPartOcc == null) ? Tag.Null : targetPartOcc.Tag, (sourcePartOcc == null) ? Tag.Null : sourcePartOcc.Tag, sourceExpressions.Length, JAM.ToTagArray(sourceExpressions), textArray);
             // Freed before the error check so the converted names are released on both success and
@@ -103,7 +106,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr text = IntPtr.Zero;
                 int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_get_BaseString(JAM.Lookup(this.Tag), out text);
                 if (errorCode != 0)
@@ -114,7 +118,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The converted text is released right after the native call, before any exception
                 // is thrown.
                 IntPtr baseString = JAM.ToText(value);
@@ -135,7 +140,8 @@ namespace NXOpen
             get
             {
                 NamingRules rules;
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_get_NamingRule(JAM.Lookup(this.Tag), out rules);
                 if (errorCode != 0)
                 {
@@ -145,7 +151,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NamingRules namingRule = value;
                 int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_set_NamingRule(JAM.Lookup(this.Tag), namingRule);
                 if (errorCode != 0)
@@ -162,7 +169,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr text = IntPtr.Zero;
                 int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_get_ReplaceString(JAM.Lookup(this.Tag), out text);
                 if (errorCode != 0)
@@ -173,7 +181,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr replaceString = JAM.ToText(value);
                 int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_set_ReplaceString(JAM.Lookup(this.Tag), replaceString);
                 JAM.TextFree(replaceString);

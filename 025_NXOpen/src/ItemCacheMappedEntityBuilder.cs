@@ -43,7 +43,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr text = IntPtr.Zero;
                 int errorCode = JA_ITEM_CACHE_MAPPED_ENTITY_BUILDER_get_item_description(JAM.Lookup(this.Tag), out text);
                 if (errorCode != 0)
@@ -54,7 +55,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Freed right after the native call so the buffer is released even when the call
                 // fails.
                 IntPtr description = JAM.ToText(value);
@@ -74,7 +76,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int id = 0;
                 int errorCode = JA_ITEM_CACHE_MAPPED_ENTITY_BUILDER_get_item_id(JAM.Lookup(this.Tag), out id);
                 if (errorCode != 0)
@@ -85,7 +88,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int id = value;
                 int errorCode = JA_ITEM_CACHE_MAPPED_ENTITY_BUILDER_set_item_id(JAM.Lookup(this.Tag), id);
                 if (errorCode != 0)
@@ -103,7 +107,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr text = IntPtr.Zero;
                 int errorCode = JA_ITEM_CACHE_MAPPED_ENTITY_BUILDER_get_item_name(JAM.Lookup(this.Tag), out text);
                 if (errorCode != 0)
@@ -114,7 +119,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The locale buffer is freed with FreeLocaleString, the pairing for
                 // ToLocaleString, and before any exception is thrown.
                 IntPtr name = JAM.ToLocaleString(value);
@@ -135,7 +141,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag propertyTable = Tag.Null;
                 int errorCode = JA_ITEM_CACHE_MAPPED_ENTITY_BUILDER_get_item_property_table(JAM.Lookup(this.Tag), out propertyTable);
                 if (errorCode != 0)

@@ -68,6 +68,7 @@ namespace NXOpen
                 // StartCall comes before every native call in these wrappers, and each accessor
                 // begins with it.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int lineColor;
                 // The builder is passed as the pointer that Lookup returns for Tag, not as the Tag
                 // itself.
@@ -81,6 +82,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null colour is sent as handle 0 instead of throwing, so setting null passes 0
                 // to the native side.
                 int len = EntryPoints.JA_LINE_COLOR_FONT_WIDTH_BUILDER_set_LineColor(NXOpen.Utilities.JAM.Lookup(Tag), value == null ? (int)0 : value.Handle);
@@ -98,6 +100,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr lineFont;
                 int len = EntryPoints.JA_LINE_COLOR_FONT_WIDTH_BUILDER_get_LineFont(NXOpen.Utilities.JAM.Lookup(Tag), out lineFont);
                 if (len != 0)
@@ -117,6 +120,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DisplayableObject.ObjectWidth width;
                 int len = EntryPoints.JA_LINE_COLOR_FONT_WIDTH_BUILDER_get_LineWidth(NXOpen.Utilities.JAM.Lookup(Tag), out width);
                 if (len != 0)
@@ -126,6 +130,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DisplayableObject.ObjectWidth width = value;
                 int len = EntryPoints.JA_LINE_COLOR_FONT_WIDTH_BUILDER_set_LineWidth(NXOpen.Utilities.JAM.Lookup(Tag), width);
                 if (len != 0)
@@ -140,6 +145,7 @@ namespace NXOpen
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Validate passes Tag straight to the native call, without Lookup.
             int len = EntryPoints.JA_ICOMPONENT_BUILDER_validate(Tag, out result);

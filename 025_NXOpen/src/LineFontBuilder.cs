@@ -76,6 +76,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 LineFontBuilder.LineFontType lineFont;
                 // The native side writes the enum directly. A value outside the listed members
                 // would still come back as a cast integer.
@@ -87,6 +88,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 LineFontBuilder.LineFontType lineFont = value;
                 int len = EntryPoints.JA_LINE_FONT_BUILDER_set_LineFont(NXOpen.Utilities.JAM.Lookup(Tag), lineFont);
                 if (len != 0)
@@ -101,6 +103,7 @@ namespace NXOpen
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // The bool is marshalled as one byte, and the native status is checked before result
             // is returned.

@@ -64,6 +64,7 @@ namespace NXOpen
             // Asking about an option does not change the builder. The answer comes only from the
             // native check.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool validOption;
             // A false result is an ordinary answer. Only a nonzero status code throws.
             int len = EntryPoints.JA_LINE_WIDTH_BUILDER_IsValidOption(NXOpen.Utilities.JAM.Lookup(Tag), widthOption, out validOption);
@@ -82,6 +83,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DisplayableObject.ObjectWidth width;
                 int len = EntryPoints.JA_LINE_WIDTH_BUILDER_get_Width(NXOpen.Utilities.JAM.Lookup(Tag), out width);
                 if (len != 0)
@@ -91,6 +93,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local before the call. The enum is passed by value as
                 // its underlying integer.
                 DisplayableObject.ObjectWidth width = value;
@@ -108,6 +111,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The option is filled in only by the native call, and it is returned only after
                 // the status is zero.
                 LineWidthOption widthOption;
@@ -119,6 +123,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The option is sent as is, without a prior IsValidOption check, so any rejection
                 // shows up as the status-code exception.
                 LineWidthOption widthOption = value;
@@ -135,6 +140,7 @@ namespace NXOpen
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Validate passes Tag directly rather than the pointer from Lookup.
             int len = EntryPoints.JA_ICOMPONENT_BUILDER_validate(Tag, out result);

@@ -44,6 +44,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag mirrorPart;
                 // The object's own Tag is passed directly here, with no Lookup step.
                 int len = EntryPoints.JA_LINKED_MIRROR_PART_ATTRIBUTE_EDIT_DATA_get_mirror_part(Tag, out mirrorPart);
@@ -63,6 +64,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag sourcePart;
                 // Same pattern as MirrorPart: the status is checked first, then the returned tag
                 // is resolved and cast to Part.

@@ -38,6 +38,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag mapData;
                 // The event's Tag is passed directly, and the data tag comes back through the out
                 // parameter.

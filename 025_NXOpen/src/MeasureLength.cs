@@ -39,6 +39,7 @@ namespace NXOpen
             // This opens the native call in the solid modeling context before the native function
             // runs.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag feature;
             int returnValue = JA_MEASURE_LENGTH_create_feature(this.Handle, out feature);
             // A nonzero native status is turned into an NXException, so the tag is never looked up
@@ -55,6 +56,7 @@ namespace NXOpen
         public string CreateEmbedded()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr expressionString;
             int returnValue = JA_MEASURE_LENGTH_create_embedded(this.Handle, out expressionString);
             if ((returnValue != 0))
@@ -68,6 +70,7 @@ namespace NXOpen
         public Scalar CreateEmbeddedObject(out string name)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr name_local;
             Tag measurement;
             // Both out values come from one native call, so name and measurement describe the same

@@ -1395,6 +1395,7 @@ namespace NXOpen
             // StartCall() runs before every native call in this class. Creation methods use it
             // without arguments.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Null wrappers are mapped to tag 0 instead of being rejected here. Whether tag 0 is
             // valid is left to the native call, which reports it through errorCode.
             int errorCode = JA_MEASURE_MANAGER_new_point(this.Tag, 
@@ -1433,6 +1434,7 @@ namespace NXOpen
             // Edit methods start the call with "solid_modeling", while creation and initialize
             // methods call StartCall with no argument.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_point(this.Tag, 
                             feature == null ? 0 : feature.Tag, 
                             object1 == null ? 0 : object1.Tag, 
@@ -1453,6 +1455,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // When feature is null, tag 0 is passed, and the native side decides what defaults to
             // return.
             int errorCode = JA_MEASURE_MANAGER_initialize_point(this.Tag, 
@@ -1487,6 +1490,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_new_distance(this.Tag, 
                             units == null ? 0 : units.Tag, minMaxFlag, 
                             object1 == null ? 0 : object1.Tag, 
@@ -1506,6 +1510,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // createGeometry comes before the object tags in this entry point and after them in
             // the projection variants. The order is fixed per entry point.
             int errorCode = JA_MEASURE_MANAGER_new_distance(this.Tag, 
@@ -1536,6 +1541,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Only one object is passed, so the native entry point takes no second object or
             // direction.
             int errorCode = JA_MEASURE_MANAGER_new_distance(this.Tag, units == null ? 0 : units.Tag,
@@ -1567,6 +1573,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This calls the separate radial entry point. mType is passed as the enum's underlying
             // int, Radius = 0 and Diameter = 1.
             int errorCode = JA_MEASURE_MANAGER_new_distance_radial(this.Tag, 
@@ -1590,6 +1597,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_new_distance(this.Tag, units == null ? 0 : units.Tag,
                 object1 == null ? 0 : object1.Tag, 
                 object2 == null ? 0 : object2.Tag, out data);
@@ -1617,6 +1625,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_new_distance(this.Tag, units == null ? 0 : units.Tag,
                 createGeometry,
                 object1 == null ? 0 : object1.Tag, 
@@ -1639,6 +1648,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_new_sc_distance(this.Tag, 
                             units == null ? 0 : units.Tag, minMaxFlag,
                             collection1 == null ? 0 : collection1.Tag,
@@ -1662,6 +1672,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_new_sc_distance(this.Tag, 
                             units == null ? 0 : units.Tag, minMaxFlag,
                             createGeometry, 
@@ -1686,6 +1697,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The Point3d parameters are local copies of the caller's structs, and they are passed
             // by reference only because the native side takes pointers. Anything the native code
             // writes into them never reaches the caller.
@@ -1713,6 +1725,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_new_distance(this.Tag, 
                             units == null ? 0 : units.Tag,
                             createGeometry,
@@ -1738,6 +1751,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_new_distance(this.Tag, 
                             units == null ? 0 : units.Tag,
                             object1 == null ? 0 : object1.Tag, 
@@ -1768,6 +1782,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // projType is passed as its underlying int. Minimum = 0, MinClearance = 1,
             // MaxClearance = 2 and Maximum = 3, so reordering the enum members changes what the
             // native side receives.
@@ -1805,6 +1820,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // createGeometry comes last here, after projType. That is the reverse of the
             // non-projection overloads.
             int errorCode = JA_MEASURE_MANAGER_new_distance(this.Tag, 
@@ -1833,6 +1849,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_new_sc_distance(this.Tag, 
                             units == null ? 0 : units.Tag,
                             collection1 == null ? 0 : collection1.Tag,
@@ -1858,6 +1875,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_new_sc_distance(this.Tag, 
                             units == null ? 0 : units.Tag,
                             collection1 == null ? 0 : collection1.Tag,
@@ -1879,6 +1897,7 @@ namespace NXOpen
         public void EditDistance(Measure feature, NXObject object1, NXObject object2)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_distance(this.Tag, 
                             feature == null ? 0 : feature.Tag,
                             object1 == null ? 0 : object1.Tag, 
@@ -1899,6 +1918,7 @@ namespace NXOpen
                                     MeasureManager.MeasureType measurementType)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_sc_distance(this.Tag, 
                             feature == null ? 0 : feature.Tag,
                             object1 == null ? 0 : object1.Tag, 
@@ -1920,6 +1940,7 @@ namespace NXOpen
                         Point3d startPointForObject2)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_distance(this.Tag, 
                             feature == null ? 0 : feature.Tag,
                             object1 == null ? 0 : object1.Tag, 
@@ -1942,6 +1963,7 @@ namespace NXOpen
                         Direction direction)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_distance(this.Tag, 
                             feature == null ? 0 : feature.Tag,
                             object1 == null ? 0 : object1.Tag, 
@@ -1964,6 +1986,7 @@ namespace NXOpen
                         MeasureManager.ProjectionType projType)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_distance(this.Tag, 
                             feature == null ? 0 : feature.Tag,
                             object1 == null ? 0 : object1.Tag, 
@@ -1985,6 +2008,7 @@ namespace NXOpen
         public void EditDistance(Measure feature, DisplayableObject object1)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Only the base object is replaced. This pairs with the single-object NewDistance.
             int errorCode = JA_MEASURE_MANAGER_edit_distance(this.Tag, 
                             feature == null ? 0 : feature.Tag, object1 == null ? 0 : object1.Tag);
@@ -2006,6 +2030,7 @@ namespace NXOpen
                         DisplayableObject object2)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is converted to an unmanaged locale string because the native entry point
             // takes a raw pointer. It must be released with FreeLocaleString once the call
             // returns.
@@ -2034,6 +2059,7 @@ namespace NXOpen
                         Point3d startPointForObject2)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             int errorCode = JA_MEASURE_MANAGER_edit_distance(this.Tag,  
                             nameAsLocaleString,
@@ -2057,6 +2083,7 @@ namespace NXOpen
                         Direction direction)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             int errorCode = JA_MEASURE_MANAGER_edit_distance(this.Tag,  
                             nameAsLocaleString,
@@ -2080,6 +2107,7 @@ namespace NXOpen
                         MeasureManager.ProjectionType projType)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             int errorCode = JA_MEASURE_MANAGER_edit_distance(this.Tag,  
                             nameAsLocaleString,
@@ -2103,6 +2131,7 @@ namespace NXOpen
         public void EditDistance(string name, DisplayableObject object1)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             // The name is converted before the call and freed right after it, whatever the result.
             int errorCode = JA_MEASURE_MANAGER_edit_distance(this.Tag,  
@@ -2124,6 +2153,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The returned data describes the feature's current settings and is wrapped as a
             // MeasureDistance.
             int errorCode = JA_MEASURE_MANAGER_initialize_distance(this.Tag, 
@@ -2150,6 +2180,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null collector is passed as tag 0. Only the collector's tag is sent, not its
             // contents.
             int errorCode = JA_MEASURE_MANAGER_new_length(this.Tag,
@@ -2172,6 +2203,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // objects must not be null. Its Length is the count, and an empty array sends zero
             // with an empty tag array.
             int errorCode = JA_MEASURE_MANAGER_new_length(this.Tag,
@@ -2198,6 +2230,7 @@ namespace NXOpen
         public void EditLength(Measure feature, ScCollector objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_length(this.Tag,
                             feature == null ? 0 : feature.Tag, 
                             objects == null ? 0 : objects.Tag);
@@ -2221,6 +2254,7 @@ namespace NXOpen
         public void EditLength(Measure feature, DisplayableObject[] objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // objects must not be null, because Length is read before the call.
             int errorCode = JA_MEASURE_MANAGER_edit_length(this.Tag,
                             feature == null ? 0 : feature.Tag, 
@@ -2247,6 +2281,7 @@ namespace NXOpen
         public void EditLength(string name, ScCollector objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             // The name is freed right after the call, before the error code is examined.
             int errorCode = JA_MEASURE_MANAGER_edit_length(this.Tag,  
@@ -2272,6 +2307,7 @@ namespace NXOpen
         public void EditLength(string name, DisplayableObject[] objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             // The count and the tag array both come from objects, which must be non-null.
             int errorCode = JA_MEASURE_MANAGER_edit_length(this.Tag,  
@@ -2295,6 +2331,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The feature's settings are returned wrapped as a MeasureLength.
             int errorCode = JA_MEASURE_MANAGER_initialize_length(this.Tag, 
                             feature == null ? 0 : feature.Tag, out data);
@@ -2337,6 +2374,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // qualifier1 and qualifier2 are passed as EndpointType ints, where None = 0,
             // StartPoint = 1 and EndPoint = 2. Each follows its own object in the argument list.
             int errorCode = JA_MEASURE_MANAGER_new_angle(this.Tag, 
@@ -2386,6 +2424,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // trueAngle follows minorAngle. Both bools are marshalled with the default bool
             // marshalling, because no MarshalAs is given.
             int errorCode = JA_MEASURE_MANAGER_new_angle(this.Tag, 
@@ -2430,6 +2469,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This three-point variant has the same C# name but a different entry point. Points
             // replace the objects and qualifiers.
             int errorCode = JA_MEASURE_MANAGER_new_angle(this.Tag, 
@@ -2479,6 +2519,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // createGeometry comes before basePoint in this entry point.
             int errorCode = JA_MEASURE_MANAGER_new_angle(this.Tag, 
                             units == null ? 0 : units.Tag,
@@ -2526,6 +2567,7 @@ namespace NXOpen
                         bool minorAngle)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This edits with objects and endpoint qualifiers. Each qualifier follows its own
             // object.
             int errorCode = JA_MEASURE_MANAGER_edit_angle(this.Tag, 
@@ -2577,6 +2619,7 @@ namespace NXOpen
                         bool trueAngle)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // trueAngle is appended after minorAngle, as in the matching NewAngle.
             int errorCode = JA_MEASURE_MANAGER_edit_angle(this.Tag, 
                             feature == null ? 0 : feature.Tag,
@@ -2614,6 +2657,7 @@ namespace NXOpen
         public void EditAngle(Measure feature, Point basePoint, Point endPoint1, Point endPoint2, bool minorAngle)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This is the three-point edit, in the order base point, end point 1, end point 2.
             int errorCode = JA_MEASURE_MANAGER_edit_angle(this.Tag, 
                             feature == null ? 0 : feature.Tag,
@@ -2659,6 +2703,7 @@ namespace NXOpen
                         bool minorAngle)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             // The name pointer replaces the feature tag as the second argument and is freed after
             // the call.
@@ -2711,6 +2756,7 @@ namespace NXOpen
                         bool minorAngle, bool trueAngle)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             // The name-based edit includes trueAngle. The buffer is freed before the error check.
             int errorCode = JA_MEASURE_MANAGER_edit_angle(this.Tag, 
@@ -2750,6 +2796,7 @@ namespace NXOpen
         public void EditAngle(string name, Point basePoint, Point endPoint1, Point endPoint2, bool minorAngle)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             // This is the name-based three-point edit, and the name is freed after the call.
             int errorCode = JA_MEASURE_MANAGER_edit_angle(this.Tag, 
@@ -2775,6 +2822,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The feature's angle settings are returned wrapped as a MeasureAngle.
             int errorCode = JA_MEASURE_MANAGER_initialize_angle(this.Tag, 
                             feature == null ? 0 : feature.Tag, out data);
@@ -2801,6 +2849,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Two unit tags are passed, area first and then length, followed by accuracy as a
             // double.
             int errorCode = JA_MEASURE_MANAGER_new_face_properties(this.Tag, 
@@ -2830,6 +2879,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // objects must not be null. Its Length is the count sent with the tag array.
             int errorCode = JA_MEASURE_MANAGER_new_face_properties(this.Tag, 
                             areaUnit == null ? 0 : areaUnit.Tag, 
@@ -2856,6 +2906,7 @@ namespace NXOpen
         public void EditFaceProperties(Measure feature, ScCollector objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_face_properties(this.Tag, 
                             feature == null ? 0 : feature.Tag,
                             objects == null ? 0 : objects.Tag);
@@ -2878,6 +2929,7 @@ namespace NXOpen
         public void EditFaceProperties(Measure feature, IParameterizedSurface[] objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The count and tags both come from objects, which must be non-null.
             int errorCode = JA_MEASURE_MANAGER_edit_face_properties(this.Tag, 
                                                                     feature == null 
@@ -2903,6 +2955,7 @@ namespace NXOpen
         public void EditFaceProperties(string name, ScCollector objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             // The name is freed after the call, whatever the result.
             int errorCode = JA_MEASURE_MANAGER_edit_face_properties(this.Tag, 
@@ -2926,6 +2979,7 @@ namespace NXOpen
         public void EditFaceProperties(string name, IParameterizedSurface[] objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             // The name buffer is released before the error is checked, and the array must be
             // non-null.
@@ -2951,6 +3005,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The feature's face settings are returned wrapped as a MeasureFaces.
             int errorCode = JA_MEASURE_MANAGER_initialize_face_properties(this.Tag, 
                             feature == null ? 0 : feature.Tag, out data);
@@ -2974,6 +3029,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // massUnits must not be null. Its length is sent as unitCount ahead of the tag array,
             // and an empty array sends zero units.
             int errorCode = JA_MEASURE_MANAGER_new_mass_properties(this.Tag, 
@@ -3005,6 +3061,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // createGeometry sits after accuracy and before the collector tag.
             int errorCode = JA_MEASURE_MANAGER_new_mass_properties(this.Tag, 
                             massUnits.Length, 
@@ -3030,6 +3087,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // There are two count-and-array pairs here, units and then bodies. Both arrays must be
             // non-null.
             int errorCode = JA_MEASURE_MANAGER_new_mass_properties(this.Tag, 
@@ -3058,6 +3116,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Tolerances replace the single accuracy. Their count is tolerances.Length, so the
             // native side receives however many values were given. The doc comment expects six.
             int errorCode = JA_MEASURE_MANAGER_new_mass_properties(this.Tag, 
@@ -3089,6 +3148,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // createGeometry follows the tolerances and precedes the collector.
             int errorCode = JA_MEASURE_MANAGER_new_mass_properties(this.Tag, 
                             massUnits.Length, 
@@ -3115,6 +3175,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This passes three arrays, each preceded by its own length. All three must be
             // non-null.
             int errorCode = JA_MEASURE_MANAGER_new_mass_properties(this.Tag, 
@@ -3143,6 +3204,7 @@ namespace NXOpen
         public void EditMassProperties(Measure feature, ScCollector objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This edits the body measurement with a collector. A null collector becomes tag 0.
             int errorCode = JA_MEASURE_MANAGER_edit_mass_properties(this.Tag, 
                             feature == null ? 0 : feature.Tag,
@@ -3166,6 +3228,7 @@ namespace NXOpen
         public void EditMassProperties(Measure feature, IBody[] objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // objects must not be null, because its Length is the count.
             int errorCode = JA_MEASURE_MANAGER_edit_mass_properties(this.Tag, 
                                                                     feature == null ? 0 : feature.Tag,
@@ -3188,6 +3251,7 @@ namespace NXOpen
         public void EditMassProperties(string name, ScCollector objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             // The name is converted for the call and freed before the error check.
             int errorCode = JA_MEASURE_MANAGER_edit_mass_properties(this.Tag, 
@@ -3211,6 +3275,7 @@ namespace NXOpen
         public void EditMassProperties(string name, IBody[] objects)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameAsLocaleString = NXOpen.Utilities.JAM.ToLocaleString(name);
             // The name buffer is freed whether or not the edit succeeds.
             int errorCode = JA_MEASURE_MANAGER_edit_mass_properties(this.Tag, 
@@ -3234,6 +3299,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The feature's body settings are returned wrapped as a MeasureBodies.
             int errorCode = JA_MEASURE_MANAGER_initialize_mass_properties(this.Tag, 
                             feature == null ? 0 : feature.Tag, out data);
@@ -3246,6 +3312,7 @@ namespace NXOpen
         public MeasureDistanceBuilder CreateMeasureDistanceBuilder(NXObject feature)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builderX;
             // A null feature is sent as tag 0. The native side decides whether a builder can be
             // made without one.
@@ -3265,6 +3332,7 @@ namespace NXOpen
         public MeasureAngleBuilder CreateMeasureAngleBuilder(NXObject feature)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builderX;
             // The builder tag comes back through the out argument and is resolved after the check.
             int errorCode = JA_MEASURE_MANAGER_create_measure_angle_builder(this.Tag,
@@ -3280,6 +3348,7 @@ namespace NXOpen
         public MeasureFaceBuilder CreateMeasureFaceBuilder(NXObject feature)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builderX;
             // A null feature becomes tag 0, and the result is resolved only after success.
             int errorCode = JA_MEASURE_MANAGER_create_measure_face_builder(this.Tag, 
@@ -3295,6 +3364,7 @@ namespace NXOpen
         public MeasureBodyBuilder CreateMeasureBodyBuilder(NXObject feature)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builderX;
             // The builder is resolved from its tag after a successful call.
             int errorCode = JA_MEASURE_MANAGER_create_measure_body_builder(this.Tag,
@@ -3322,6 +3392,7 @@ namespace NXOpen
         {
             IntPtr data;
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
             // objects must not be null. Its Length is sent as the count, and the doc comment
             // expects four points.
             int errorCode = JA_MEASURE_MANAGER_new_points_on_curves_length(this.Tag,
@@ -3337,6 +3408,7 @@ namespace NXOpen
         public NXOpen.Routing.RoutingMeasureDistanceBuilder CreateRoutingMeasureDistanceBuilder(NXObject feature)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builderX;
             // This overload passes only the feature. The other overload binds to a separate entry
             // point that also takes a distance builder.
@@ -3363,6 +3435,7 @@ namespace NXOpen
         {
             IntPtr data;
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
             // objects must not be null, because its Length is the count.
             int errorCode = JA_MEASURE_MANAGER_new_routing_path_length(this.Tag,
                 units == null ? 0 : units.Tag,
@@ -3378,6 +3451,7 @@ namespace NXOpen
                                                     MeasureDistanceBuilder measureDistanceBuilder)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builderX;
             // A null measureDistanceBuilder is sent as tag 0 in the third position.
             int errorCode = JA_MEASURE_MANAGER_create_routing_measure_distance_builder(this.Tag,
@@ -3395,6 +3469,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // minMaxFlag is passed as MeasureType's underlying int, Minimum = 0 and Maximum = 1.
             int errorCode = JA_MEASURE_MANAGER_new_polar_radius(this.Tag, 
                             units == null ? 0 : units.Tag, minMaxFlag,
@@ -3413,6 +3488,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // createGeometry is appended after the collector in this entry point.
             int errorCode = JA_MEASURE_MANAGER_new_polar_radius(this.Tag, 
                             units == null ? 0 : units.Tag, minMaxFlag,
@@ -3434,6 +3510,7 @@ namespace NXOpen
             // Unlike the distance, angle, length, face and body edits, the polar and extreme edits
             // start the call without "solid_modeling".
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // minMaxFlag follows the feature tag, in the same order as NewPolarRadius.
             int errorCode = JA_MEASURE_MANAGER_edit_polar_radius(this.Tag, 
                             feature == null ? 0 : feature.Tag, minMaxFlag,
@@ -3449,6 +3526,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The feature's settings are returned wrapped as a MeasurePolarRadius.
             int errorCode = JA_MEASURE_MANAGER_initialize_polar_radius(this.Tag, 
                             feature == null ? 0 : feature.Tag, out data);
@@ -3464,6 +3542,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The order is point, vector, collector. A null vector becomes tag 0.
             int errorCode = JA_MEASURE_MANAGER_new_polar_angle(this.Tag, 
                             units == null ? 0 : units.Tag, minMaxFlag,
@@ -3483,6 +3562,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // createGeometry is appended after the collector.
             int errorCode = JA_MEASURE_MANAGER_new_polar_angle(this.Tag, 
                             units == null ? 0 : units.Tag, minMaxFlag,
@@ -3505,6 +3585,7 @@ namespace NXOpen
         {
             // This call is started without an argument, the same as EditPolarRadius.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_polar_angle(this.Tag, 
                             (feature == null) ? 0 : feature.Tag, minMaxFlag,
                             point == null ? 0 : point.Tag, vector == null ? 0 : vector.Tag,
@@ -3520,6 +3601,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The feature's settings are returned wrapped as a MeasurePolarAngle.
             int errorCode = JA_MEASURE_MANAGER_initialize_polar_angle(this.Tag, 
                             feature == null ? 0 : feature.Tag,
@@ -3536,6 +3618,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // createExpressions follows the collector in this entry point.
             int errorCode = JA_MEASURE_MANAGER_new_polar_area(this.Tag, 
                             units == null ? 0 : units.Tag, 
@@ -3554,6 +3637,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // createGeometry follows createExpressions.
             int errorCode = JA_MEASURE_MANAGER_new_polar_area(this.Tag, 
                             units == null ? 0 : units.Tag, 
@@ -3573,6 +3657,7 @@ namespace NXOpen
         {
             // This call is started without an argument, as for the other polar edits.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_polar_area(this.Tag, 
                                                                 feature == null ? 0 : feature.Tag,
                                                                 objects == null ? 0 : objects.Tag);
@@ -3587,6 +3672,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The feature's settings are returned wrapped as a MeasurePolarArea.
             int errorCode = JA_MEASURE_MANAGER_initialize_polar_area(this.Tag, 
                             feature == null ? 0 : feature.Tag, out data);
@@ -3603,6 +3689,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The three direction tags are passed in order before the collector. Any null
             // direction becomes tag 0.
             int errorCode = JA_MEASURE_MANAGER_extreme_point(this.Tag, 
@@ -3626,6 +3713,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // createGeometry follows createExpressions, after all three vectors and the collector.
             int errorCode = JA_MEASURE_MANAGER_extreme_point(this.Tag, 
                             units == null ? 0 : units.Tag,
@@ -3651,6 +3739,7 @@ namespace NXOpen
         {
             // StartCall is made with no argument, matching the other extreme and polar edits.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_extreme_point(this.Tag, 
                                                                 (feature == null) ? 0 : feature.Tag,
                                                                 vector1 == null ? 0 : vector1.Tag,
@@ -3668,6 +3757,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The feature's settings are returned wrapped as a MeasureExtremePoint.
             int errorCode = JA_MEASURE_MANAGER_initialize_extreme_point(this.Tag, 
                             feature == null ? 0 : feature.Tag, out data);
@@ -3684,6 +3774,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This has the same argument layout as ExtremePoint but binds to the rectangular entry
             // point.
             int errorCode = JA_MEASURE_MANAGER_new_rectangular_extreme(this.Tag, 
@@ -3708,6 +3799,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // createGeometry is appended after createExpressions.
             int errorCode = JA_MEASURE_MANAGER_new_rectangular_extreme(this.Tag, 
                             units == null ? 0 : units.Tag,
@@ -3733,6 +3825,7 @@ namespace NXOpen
         {
             // StartCall is made with no argument, as in EditExtremePoint.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_edit_rectangular_extreme(this.Tag, 
                             (feature == null) ? 0 : feature.Tag,
                             vector1 == null ? 0 : vector1.Tag, 
@@ -3750,6 +3843,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The feature's settings are returned wrapped as a MeasureRectangularExtreme.
             int errorCode = JA_MEASURE_MANAGER_initialize_rectangular_extreme(this.Tag, 
                 feature == null ? 0 : feature.Tag, out data);
@@ -3763,6 +3857,7 @@ namespace NXOpen
         public MeasureMasterBuilder CreateMeasureMasterBuilder(NXObject feature)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builderX;
             // A null feature becomes tag 0, and the builder is resolved after the check.
             int errorCode = JA_MEASURE_MANAGER_create_measure_master_builder(this.Tag, feature == null ? 0 : feature.Tag, out builderX);
@@ -3778,6 +3873,7 @@ namespace NXOpen
         {
             Tag feature;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MEASURE_MANAGER_master_measurement(this.Tag, out feature);
             if (errorCode != 0)
             {
@@ -3791,6 +3887,7 @@ namespace NXOpen
         public void ShowMeasureAnnotation(MeasureMaster feature)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null master is sent as tag 0.
             int errorCode = JA_MEASURE_MANAGER_show_measure_annotation(this.Tag, 
                             (feature == null) ? 0 : feature.Tag);
@@ -3810,6 +3907,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // masterMeasurement may be null and is then sent as tag 0. objects1 and objects2 must
             // be non-null arrays, because their lengths are passed as the counts.
             int errorCode = JA_MEASURE_MANAGER_distance_element(this.Tag, 
@@ -3839,6 +3937,7 @@ namespace NXOpen
             IntPtr nameAsPtr;
             Tag intData;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both count and tag array pairs come from non-null arrays. The name and measurement
             // are returned through two out parameters.
             int errorCode = JA_MEASURE_MANAGER_embedded_distance(this.Tag,
@@ -3869,6 +3968,7 @@ namespace NXOpen
                                         DisplayableObject[] objects1, DisplayableObject[] objects2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null MeasureElement is passed as IntPtr.Zero, because elements are identified by a
             // handle rather than a tag. The native side decides whether a zero handle is accepted.
             int errorCode = JA_MEASURE_MANAGER_edit_distance_element(this.Tag,
@@ -3894,6 +3994,7 @@ namespace NXOpen
                                             DisplayableObject[] objects1, DisplayableObject[] objects2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The measurement is identified by its Scalar tag, unlike the element edits, which use
             // a handle.
             int errorCode = JA_MEASURE_MANAGER_edit_embedded_distance(this.Tag,
@@ -3919,6 +4020,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // faceUnits must not be null, because its length is unitCount.
             int errorCode = JA_MEASURE_MANAGER_face_properties_element(this.Tag, 
                             masterMeasurement == null ? 0 : masterMeasurement.Tag,
@@ -3943,6 +4045,7 @@ namespace NXOpen
             IntPtr intPtr;
             Tag intData;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // outputField is passed straight through as an int without any range check here.
             int errorCode = JA_MEASURE_MANAGER_embedded_face_properties(this.Tag, outputField,
                                                                         faceUnits.Length, NXOpen.Utilities.JAM.ToTagArray(faceUnits),
@@ -3964,6 +4067,7 @@ namespace NXOpen
                                             bool requireExact, double accuracy, ScCollector objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null element is sent as IntPtr.Zero, and faceUnits must be non-null.
             int errorCode = JA_MEASURE_MANAGER_edit_face_properties_element(this.Tag,  
                                                                             data == null ? IntPtr.Zero : data.Handle,
@@ -3983,6 +4087,7 @@ namespace NXOpen
                                                 double accuracy, ScCollector objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // outputField follows the measurement tag, and the units count and array follow it.
             int errorCode = JA_MEASURE_MANAGER_edit_embedded_face_properties(this.Tag, 
                                                                             measurement == null ? 0 : measurement.Tag, outputField,
@@ -4005,6 +4110,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // extraObjects must not be null. Its Length is the count.
             int errorCode = JA_MEASURE_MANAGER_curve_properties_element(this.Tag, 
                             masterMeasurement == null ? 0 : masterMeasurement.Tag,
@@ -4029,6 +4135,7 @@ namespace NXOpen
             IntPtr intPtr;
             Tag intData;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Only the curve collector is passed here, with no extra objects array.
             int errorCode = JA_MEASURE_MANAGER_embedded_curve_properties(this.Tag, outputField, 
                                                                             lengthUnit == null ? 0 : lengthUnit.Tag,
@@ -4047,6 +4154,7 @@ namespace NXOpen
         public void EditCurvePropertiesElement(MeasureElement data, Unit lengthUnit, int alternateSolution, bool requireExact, ScCollector objects, DisplayableObject[] extraObjects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // extraObjects must be non-null, and its length precedes its tags.
             int errorCode = JA_MEASURE_MANAGER_edit_curve_properties_element(this.Tag, 
                                                                             data == null ? IntPtr.Zero : data.Handle,
@@ -4067,6 +4175,7 @@ namespace NXOpen
                                                 ScCollector curves)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // outputField follows the measurement tag, as in the other embedded edits.
             int errorCode = JA_MEASURE_MANAGER_edit_embedded_curve_properties(this.Tag, 
                                                                                 measurement == null ? 0 : measurement.Tag, outputField,
@@ -4087,6 +4196,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The qualifiers are passed as EndpointType ints after their objects.
             int errorCode = JA_MEASURE_MANAGER_angle_element(this.Tag, 
                                                             masterMeasurement == null ? 0 : masterMeasurement.Tag,
@@ -4112,6 +4222,7 @@ namespace NXOpen
             IntPtr intPtr;
             Tag intData;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The name and Scalar tag come back through out parameters and are read only on
             // success.
             int errorCode = JA_MEASURE_MANAGER_embedded_angle(this.Tag, 
@@ -4136,6 +4247,7 @@ namespace NXOpen
                                             DisplayableObject object2, MeasureManager.EndpointType qualifier2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null element is sent as IntPtr.Zero.
             int errorCode = JA_MEASURE_MANAGER_edit_angle_element(this.Tag, 
                                                                     data == null ? IntPtr.Zero : data.Handle,
@@ -4158,6 +4270,7 @@ namespace NXOpen
                                             DisplayableObject object2, MeasureManager.EndpointType qualifier2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The embedded angle is identified by the Scalar's tag.
             int errorCode = JA_MEASURE_MANAGER_edit_embedded_angle(this.Tag, 
                                                                 measurement == null ? 0 : measurement.Tag,
@@ -4180,6 +4293,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The order is base point, end point 1, end point 2, matching the three-point
             // NewAngle.
             int errorCode = JA_MEASURE_MANAGER_angle_3pt_element(this.Tag, 
@@ -4206,6 +4320,7 @@ namespace NXOpen
             IntPtr intPtr;
             Tag intData;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The name and tag are returned only when errorCode is zero.
             int errorCode = JA_MEASURE_MANAGER_embedded_angle_3pt(this.Tag, 
                                                                     angleUnit == null ? 0 : angleUnit.Tag,
@@ -4229,6 +4344,7 @@ namespace NXOpen
                                         Point basePoint, Point endPoint1, Point endPoint2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The element handle is IntPtr.Zero when data is null.
             int errorCode = JA_MEASURE_MANAGER_edit_angle_3pt_element(this.Tag, 
                                                                         data == null ? IntPtr.Zero : data.Handle,
@@ -4249,6 +4365,7 @@ namespace NXOpen
                                             Point basePoint, Point endPoint1, Point endPoint2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This is the three-point edit of an embedded Scalar.
             int errorCode = JA_MEASURE_MANAGER_edit_embedded_angle_3pt(this.Tag, 
                                                                     measurement == null ? 0 : measurement.Tag,
@@ -4276,6 +4393,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The direction is given as an interface, so it is cast to TaggedObject to reach its
             // Tag. An implementation that is not a TaggedObject makes this cast throw
             // InvalidCastException before the native call.
@@ -4310,6 +4428,7 @@ namespace NXOpen
             IntPtr intPtr;
             Tag intData;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // direction must be a TaggedObject when it is not null. Both object arrays must be
             // non-null.
             int errorCode = JA_MEASURE_MANAGER_embedded_projected_distance(this.Tag, 
@@ -4338,6 +4457,7 @@ namespace NXOpen
                                                 IReferenceAxis direction)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The cast to TaggedObject throws for a direction that is not one.
             int errorCode = JA_MEASURE_MANAGER_edit_projected_distance_element(this.Tag,  
                                                                                 data == null ? IntPtr.Zero : data.Handle,
@@ -4364,6 +4484,7 @@ namespace NXOpen
                                                 IReferenceAxis direction)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The same cast rule applies to direction here.
             int errorCode = JA_MEASURE_MANAGER_edit_embedded_projected_distance(this.Tag,  
                                                                                 measurement == null ? 0 : measurement.Tag,
@@ -4388,6 +4509,7 @@ namespace NXOpen
         {
             IntPtr data;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // massUnits must be non-null, and its length is unitCount.
             int errorCode = JA_MEASURE_MANAGER_body_element(this.Tag, 
                                                             masterMeasurement == null ? 0 : masterMeasurement.Tag,
@@ -4406,6 +4528,7 @@ namespace NXOpen
                                         double accuracy, ScCollector objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The element handle is IntPtr.Zero when data is null.
             int errorCode = JA_MEASURE_MANAGER_edit_body_element(this.Tag, 
                             data == null ? IntPtr.Zero : data.Handle,

@@ -131,6 +131,7 @@ namespace CAE
             // Every member opens the call with StartCall naming "nx_masterfem" before it touches
             // the native builder, so the order of these two steps must stay the same.
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Int32 outPiNumMesh;
             // Starts as IntPtr.Zero so the pointer holds a known value even though the native side
             // is what fills it.
@@ -153,6 +154,7 @@ namespace CAE
         public Mesh[] CommitWithPartialMesh()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Int32 outPiNumMesh;
             IntPtr outMeshes = IntPtr.Zero;
         
@@ -172,6 +174,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool outPfAutoReset;
             
                 int __returnValue = DLLImports.JA_CAE_MESH3D_TET_BUILDER_get_auto_reset_option(NXOpen.Utilities.JAM.Lookup(this.Tag), out outPfAutoReset);
@@ -183,6 +186,7 @@ namespace CAE
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inValue = (bool)value;
             
                 int __returnValue = DLLImports.JA_CAE_MESH3D_TET_BUILDER_set_auto_reset_option(NXOpen.Utilities.JAM.Lookup(this.Tag), inValue);
@@ -198,6 +202,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool outPfAutoSize;
             
                 int __returnValue = DLLImports.JA_CAE_MESH3D_TET_BUILDER_get_auto_size_option(NXOpen.Utilities.JAM.Lookup(this.Tag), out outPfAutoSize);
@@ -208,6 +213,7 @@ namespace CAE
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inValue = (bool)value;
             
                 int __returnValue = DLLImports.JA_CAE_MESH3D_TET_BUILDER_set_auto_size_option(NXOpen.Utilities.JAM.Lookup(this.Tag), inValue);
@@ -223,6 +229,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool outPfHigherElementSizeOption;
             
                 int __returnValue = DLLImports.JA_CAE_MESH3D_TET_BUILDER_get_check_element_size_option(NXOpen.Utilities.JAM.Lookup(this.Tag), out outPfHigherElementSizeOption);
@@ -233,6 +240,7 @@ namespace CAE
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inValue = (bool)value;
             
                 int __returnValue = DLLImports.JA_CAE_MESH3D_TET_BUILDER_set_check_element_size_option(NXOpen.Utilities.JAM.Lookup(this.Tag), inValue);
@@ -248,6 +256,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr outElementTypeBuilder;
             
                 int __returnValue = DLLImports.JA_CAE_MESH3D_TET_BUILDER_get_element_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out outElementTypeBuilder);
@@ -267,6 +276,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr outMeshName;
             
                 int __returnValue = DLLImports.JA_CAE_MESH3D_TET_BUILDER_get_mesh_name(NXOpen.Utilities.JAM.Lookup(this.Tag), out outMeshName);
@@ -279,6 +289,7 @@ namespace CAE
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // ToLocaleString allocates a native copy of the name that this setter owns.
                 IntPtr inMeshName = NXOpen.Utilities.JAM.ToLocaleString(value);
             
@@ -299,6 +310,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag outPropertyTable;
             
                 int __returnValue = DLLImports.JA_CAE_MESH3D_TET_BUILDER_get_property_table(NXOpen.Utilities.JAM.Lookup(this.Tag), out outPropertyTable);
@@ -319,6 +331,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr outSelectionObject;
             
                 int __returnValue = DLLImports.JA_CAE_MESH3D_TET_BUILDER_get_selection_fillet(NXOpen.Utilities.JAM.Lookup(this.Tag), out outSelectionObject);
@@ -338,6 +351,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr outSelectionObject;
             
                 int __returnValue = DLLImports.JA_CAE_MESH3D_TET_BUILDER_get_selection_list(NXOpen.Utilities.JAM.Lookup(this.Tag), out outSelectionObject);

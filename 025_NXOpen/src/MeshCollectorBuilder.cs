@@ -65,6 +65,7 @@ namespace CAE
                 // This getter calls StartCall with no named argument, while the setter passes
                 // "nx_masterfem".
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr outCollectorName;
             
                 int __returnValue = DLLImports.JA_MESH_COLLECTOR_BUILDER_get_collector_name(NXOpen.Utilities.JAM.Lookup(this.Tag), out outCollectorName);
@@ -77,6 +78,7 @@ namespace CAE
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr inCollectorName = NXOpen.Utilities.JAM.ToText(value);
             
                 int __returnValue = DLLImports.JA_MESH_COLLECTOR_BUILDER_set_collector_name(NXOpen.Utilities.JAM.Lookup(this.Tag), inCollectorName);
@@ -96,6 +98,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag outPropertyTable;
             
                 int __returnValue = DLLImports.JA_MESH_COLLECTOR_BUILDER_get_property_table(NXOpen.Utilities.JAM.Lookup(this.Tag), out outPropertyTable);

@@ -78,6 +78,7 @@ namespace CAE
             // Both "nx_masterfem" and "nx_design_dramerel" are passed to StartCall for display
             // settings.
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = DLLImports.JA_CAE_MESH_COLLECTOR_DISPLAY_DEFAULTS_UseCustomerDefaultsDisplaySettings(this.Handle);
             if (__returnValue != 0) {throw NXException.Create(__returnValue);}
         }
@@ -89,6 +90,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Int32 outColor;
             
                 int __returnValue = DLLImports.JA_CAE_MESH_COLLECTOR_DISPLAY_DEFAULTS_get_Color(this.Handle, out outColor);
@@ -101,6 +103,7 @@ namespace CAE
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.NXColor inColor = value;
             
                 // A null color is sent as 0 instead of dereferencing Handle, so assigning null

@@ -83,6 +83,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool outVisibility;
             
                 int __returnValue = DLLImports.JA_CAE_MESH_COLLECTOR_DISPLAY_DEFAULTS_0D_get_DisplayText(this.Handle, out outVisibility);
@@ -93,6 +94,7 @@ namespace CAE
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inVisibility = (bool)value;
             
                 int __returnValue = DLLImports.JA_CAE_MESH_COLLECTOR_DISPLAY_DEFAULTS_0D_set_DisplayText(this.Handle, inVisibility);
@@ -107,6 +109,7 @@ namespace CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MarkerType0d outMarker;
             
                 int __returnValue = DLLImports.JA_CAE_MESH_COLLECTOR_DISPLAY_DEFAULTS_0D_get_ElementMarker(this.Handle, out outMarker);
@@ -117,6 +120,7 @@ namespace CAE
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MarkerType0d inMarker = (MarkerType0d)value;
             
                 int __returnValue = DLLImports.JA_CAE_MESH_COLLECTOR_DISPLAY_DEFAULTS_0D_set_ElementMarker(this.Handle, inMarker);

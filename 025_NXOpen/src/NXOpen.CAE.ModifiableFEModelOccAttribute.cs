@@ -76,7 +76,8 @@ namespace NXOpen
             /// </summary>
             public void SetRepToBaseFem()
             {
-                Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // The tag is passed as is, with no Lookup, unlike ModeSet's calls.
                 int errorCode = JA_MODIFIABLE_FE_MODEL_OCC_ATTRIBUTE_set_rep_to_base_fem( this.Tag);
@@ -135,7 +136,8 @@ namespace NXOpen
                 NXOpen.CAE.AlternateFemRepresentationSource femdataset, 
                 System.String pcFileName)
             {
-                Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // Both strings are converted before the call and both are freed afterwards,
                 // whatever the result.
@@ -158,7 +160,8 @@ namespace NXOpen
             /// </summary>
             public void ReloadSuperElementFile()
             {
-                Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // Reloads from the file set by an earlier SetAltRepType or SetRepToSuperElement
                 // call.

@@ -83,6 +83,7 @@ namespace NXOpen
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     NXOpen.CAM.NcmEngRetBuilder.EngageRetractTypes returnValue;
                     // The native call writes the enum directly through the out parameter, so the
                     // member order of EngageRetractTypes must keep matching the native values;
@@ -103,6 +104,7 @@ namespace NXOpen
                     // write in this class goes through the same call path; a new setter should
                     // pass the same argument.
                     NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     NXOpen.CAM.NcmEngRetBuilder.EngageRetractTypes newValue = value;
                     int ex = JA_NCM_ENGAGE_RETRACT_BUILDER_set_engage_retract_type(base.Tag, newValue);
                     if (ex != 0)
@@ -122,6 +124,7 @@ namespace NXOpen
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     NXOpen.Tag compBuilder;
                     // The height builder is owned by this engage-retract builder and is fetched
                     // again on every read; callers change the height through the returned builder,
@@ -148,6 +151,7 @@ namespace NXOpen
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     NXOpen.Tag compBuilder;
                     // Like the height, the length is only reachable through its own child builder,
                     // which is looked up again on each access.
@@ -170,6 +174,7 @@ namespace NXOpen
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     double currentValue;
                     int ex = JA_NCM_ENGAGE_RETRACT_BUILDER_get_ramp_angle(base.Tag, out currentValue);
                     if (ex != 0)
@@ -181,6 +186,7 @@ namespace NXOpen
                 set
                 {
                     NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     double newValue = value;
                     // The angle is passed through without range checks on the managed side, so any
                     // validation or units handling happens natively and shows up only as an
@@ -203,6 +209,7 @@ namespace NXOpen
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     NXOpen.Tag compBuilder;
                     // The safe clearance also has no direct setter here and is edited through the
                     // returned InheritableToolDepBuilder.
@@ -225,6 +232,7 @@ namespace NXOpen
                 get
                 {
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     double currentValue;
                     int ex = JA_NCM_ENGAGE_RETRACT_BUILDER_get_swing_angle(base.Tag, out currentValue);
                     if (ex != 0)
@@ -236,6 +244,7 @@ namespace NXOpen
                 set
                 {
                     NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     double newValue = value;
                     // No range check is done here either; an out-of-range swing angle surfaces
                     // only as a native error code turned into an exception.

@@ -429,7 +429,8 @@ namespace NXOpen
             // Every wrapper method calls StartCall before it touches the native library. Keep this
             // call first in any new method so the call sequence stays the same as in the other
             // members.
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag plane;
             // A nonzero return means the out tag cannot be relied on, so the check below must come
             // before the tag is used.
@@ -448,7 +449,8 @@ namespace NXOpen
         /// <returns>  New copy of an existing plane. </returns>
         public Plane CopyPlane()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag plane;
             int __lret_plane = plls.JA_PLANE_copy_plane(this.Tag, out plane);
             if (__lret_plane != 0)
@@ -464,7 +466,8 @@ namespace NXOpen
         /// </summary>
         public void DestroyPlane()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // After a successful destroy, this wrapper still holds the old tag. Any later call on
             // it passes that stale tag to the native library.
             int __lret = plls.JA_PLANE_destroy_plane(this.Tag);
@@ -478,7 +481,8 @@ namespace NXOpen
         /// </summary>
         public void ConvertToSmartPlane()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_convert_to_smart_plane(this.Tag);
             if (__lret != 0)
             {
@@ -492,7 +496,8 @@ namespace NXOpen
         /// <param name="matrix">  X, Y, and Z axis vectors defining the plane. </param>
         public void EditFixedPlane(Point3d origin, Matrix3x3 matrix)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // origin and matrix are by-value copies, so passing them by ref only avoids another
             // copy when marshalling. Anything the native side writes back never reaches the
             // caller's variables.
@@ -508,7 +513,8 @@ namespace NXOpen
         /// <param name="sourcePlane">  Source plane to synchronize to. </param>
         public void SynchronizeToPlane(Plane sourcePlane)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null source plane becomes Tag.Null, not an ArgumentNullException. The native
             // library decides how to report it through its return code.
             int __lret = plls.JA_PLANE_synchronize_to_plane(this.Tag, sourcePlane == null ? NXOpen.Tag.Null : sourcePlane.Tag);
@@ -523,7 +529,8 @@ namespace NXOpen
         /// <param name="type">  Plane method. </param>
         public void SetMethod(PlaneTypes.MethodType type)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_method(this.Tag, type);
             if (__lret != 0)
             {
@@ -537,7 +544,8 @@ namespace NXOpen
         /// <param name="valueExpression">  Expression to drive plane distance. </param>
         public void SetExpression(string valueExpression)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is converted into an unmanaged buffer in the locale encoding.
             // That buffer must be freed explicitly.
             IntPtr valueExpressiontmp = Utilities.JAM.ToLocaleString(valueExpression);
@@ -556,7 +564,8 @@ namespace NXOpen
         /// <param name="flip">  Boolean option. </param>
         public void SetFlip(bool flip)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_flip(this.Tag, flip);
             if (__lret != 0)
             {
@@ -569,7 +578,8 @@ namespace NXOpen
         /// <param name="percent">  Boolean option. </param>
         public void SetPercent(bool percent)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_percent(this.Tag, percent);
             if (__lret != 0)
             {
@@ -582,7 +592,8 @@ namespace NXOpen
         /// <param name="geom">  Array of geometry objects used to specify the plane. </param>
         public void SetGeometry(NXObject[] geom)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null geom array throws NullReferenceException on geom.Length before the native
             // call is made. An empty array sends a count of 0.
             int __lret = plls.JA_PLANE_set_geometry(this.Tag, geom.Length, Utilities.JAM.ToTagArray(geom));
@@ -597,7 +608,8 @@ namespace NXOpen
         /// <returns> Array of geometry objects. </returns>
         public NXOpen.NXObject[] GetGeometry()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int geom_len;
             IntPtr geom=IntPtr.Zero;
             // geom starts as IntPtr.Zero, so the pointer has a defined value even though out
@@ -615,7 +627,8 @@ namespace NXOpen
         /// </summary>
         public void Evaluate()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_evaluate(this.Tag);
             if (__lret != 0)
             {
@@ -628,7 +641,8 @@ namespace NXOpen
         /// <param name="type">  Alternate solution type </param>
         public void SetAlternate(PlaneTypes.AlternateType type)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_alternate(this.Tag, type);
             if (__lret != 0)
             {
@@ -641,7 +655,8 @@ namespace NXOpen
         /// <returns> Alternate solution type </returns>
         public PlaneTypes.AlternateType GetAlternate()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             PlaneTypes.AlternateType type;
             // The out enum is only meaningful when the status is zero, which the check below
             // enforces.
@@ -658,7 +673,8 @@ namespace NXOpen
         /// <returns> Number of plane solutions </returns>
         public int GetNumberOfAlternate()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numSolutions;
             // The count returned here is the number of orientation solutions. SetAlternate chooses
             // among them.
@@ -675,7 +691,8 @@ namespace NXOpen
         /// <param name="reverseSection">  Reverse Section Flag </param>
         public void SetReverseSection(bool reverseSection)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_reverse_section(this.Tag, reverseSection);
             if (__lret != 0)
             {
@@ -688,7 +705,8 @@ namespace NXOpen
         /// <returns> Reverse Section Flag </returns>
         public bool GetReverseSection()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool reverseSection;
             // The value is read as a single byte, as set by the U1 attribute on the binding.
             int __lret = plls.JA_PLANE_get_reverse_section(this.Tag, out reverseSection);
@@ -704,7 +722,8 @@ namespace NXOpen
         /// <param name="subtype">  Frenet sub-type </param>
         public void SetFrenetSubtype(PlaneTypes.FrenetSubtype subtype)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_frenet_subtype(this.Tag, subtype);
             if (__lret != 0)
             {
@@ -717,7 +736,8 @@ namespace NXOpen
         /// <param name="reverseSide">  Reverse side option. </param>
         public void SetReverseSide(bool reverseSide)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_reverse_side(this.Tag, reverseSide);
             if (__lret != 0)
             {
@@ -730,7 +750,8 @@ namespace NXOpen
         /// <returns> Reverse side option. </returns>
         public bool GetReverseSide()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool reverseSide;
             // The value is read as a single byte, as set by the U1 attribute on the binding.
             int __lret = plls.JA_PLANE_get_reverse_side(this.Tag, out reverseSide);
@@ -746,7 +767,8 @@ namespace NXOpen
         /// <param name="update">  Update option. </param>
         public void SetUpdateOption(SmartObject.UpdateOption update)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_update_option(this.Tag, update);
             if (__lret != 0)
             {
@@ -759,7 +781,8 @@ namespace NXOpen
         /// <param name="valueExpression">  Offset distance </param>
         public void SetOffsetExpression(string valueExpression)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr valueExpressiontmp = Utilities.JAM.ToLocaleString(valueExpression);
             // This resolves to the IntPtr overload, because the argument is the converted string
             // pointer and not a Tag.
@@ -778,7 +801,8 @@ namespace NXOpen
         /// <param name="flip">  Boolean option. </param>
         public void SetOffsetFlip(bool flip)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_offset_flip(this.Tag, flip);
             if (__lret != 0)
             {
@@ -790,7 +814,8 @@ namespace NXOpen
         /// </summary>
         public void RemoveOffsetData()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_remove_offset_data(this.Tag);
             if (__lret != 0)
             {
@@ -803,7 +828,8 @@ namespace NXOpen
         /// <param name="expTag">  Expression to replace the plane's distance expression with </param>
         public void ReplaceExpression(NXOpen.Expression expTag)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null expression becomes Tag.Null and is passed on. Any rejection comes back as a
             // nonzero status, which turns into an exception.
             int __lret = plls.JA_PLANE_replace_expression(this.Tag, expTag == null ? NXOpen.Tag.Null : expTag.Tag);
@@ -818,7 +844,8 @@ namespace NXOpen
         /// </summary>
         public void ResetExpressionValue()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_reset_expression_value(this.Tag);
             if (__lret != 0)
             {
@@ -833,7 +860,8 @@ namespace NXOpen
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag valueExpression;
                 int __lret = plls.JA_PLANE_get_expression(this.Tag, out valueExpression);
                 if (__lret != 0)
@@ -853,7 +881,8 @@ namespace NXOpen
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flip;
                 // The native side writes a single byte, as set by U1 on the binding.
                 int __lret = plls.JA_PLANE_get_flip(this.Tag, out flip);
@@ -872,7 +901,8 @@ namespace NXOpen
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PlaneTypes.FrenetSubtype subtype;
                 // The subtype is only read when the call reports success.
                 int __lret = plls.JA_PLANE_get_frenet_subtype(this.Tag, out subtype);
@@ -891,7 +921,8 @@ namespace NXOpen
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Matrix3x3 matrix;
                 int __lret = plls.JA_PLANE_get_matrix(this.Tag, out matrix);
                 if (__lret != 0)
@@ -902,7 +933,8 @@ namespace NXOpen
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // value is a copy of the caller's matrix, so passing it by ref cannot change the
                 // caller's data.
                 int __lret = plls.JA_PLANE_set_matrix(this.Tag, ref value);
@@ -920,7 +952,8 @@ namespace NXOpen
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PlaneTypes.MethodType type;
                 int __lret = plls.JA_PLANE_get_method(this.Tag, out type);
                 if (__lret != 0)
@@ -938,7 +971,8 @@ namespace NXOpen
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Vector3d normal;
                 int __lret = plls.JA_PLANE_get_normal(this.Tag, out normal);
                 if (__lret != 0)
@@ -949,7 +983,8 @@ namespace NXOpen
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // value is a copy of the caller's vector, so passing it by ref cannot change the
                 // caller's data.
                 int __lret = plls.JA_PLANE_set_normal(this.Tag, ref value);
@@ -967,7 +1002,8 @@ namespace NXOpen
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag valueExpression;
                 int __lret = plls.JA_PLANE_get_offset_expression(this.Tag, out valueExpression);
                 if (__lret != 0)
@@ -980,7 +1016,8 @@ namespace NXOpen
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Assigning null sends Tag.Null through the Tag overload. This is separate from
                 // the string-based SetOffsetExpression path.
                 int __lret = plls.JA_PLANE_set_offset_expression(this.Tag, value == null ? NXOpen.Tag.Null : value.Tag);
@@ -998,7 +1035,8 @@ namespace NXOpen
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flip;
                 // The native side writes a single byte, as set by U1 on the binding.
                 int __lret = plls.JA_PLANE_get_offset_flip(this.Tag, out flip);
@@ -1017,7 +1055,8 @@ namespace NXOpen
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point3d origin;
                 int __lret = plls.JA_PLANE_get_origin(this.Tag, out origin);
                 if (__lret != 0)
@@ -1028,7 +1067,8 @@ namespace NXOpen
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // value is a local copy, so passing it by ref leaves the caller's point unchanged.
                 int __lret = plls.JA_PLANE_set_origin(this.Tag, ref value);
                 if (__lret != 0)
@@ -1045,7 +1085,8 @@ namespace NXOpen
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool percent;
                 // The native side writes a single byte, as set by U1 on the binding.
                 int __lret = plls.JA_PLANE_get_percent(this.Tag, out percent);

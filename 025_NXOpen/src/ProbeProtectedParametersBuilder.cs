@@ -176,7 +176,8 @@ Clearance/**
         {
             // Reads open the call without naming a license, while the matching setter names
             // cam_base.
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.AppMethodTypes tmp_approachFrom;
             int __int_result = JA_CAM_PROBE_PROTECTED_PARAMETERS_BUILDER_get_approach_flag(Tag, out tmp_approachFrom);
             // On a nonzero status the out value is discarded and NXException is thrown.
@@ -187,7 +188,8 @@ Clearance/**
         { 
             // The setter names cam_base when opening the call, so writing needs that license where
             // reading does not.
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.AppMethodTypes tmp_approachFrom;
             tmp_approachFrom = value;
             // The enum goes to native code as its integer value; a value cast from an undefined
@@ -206,7 +208,8 @@ Clearance/**
     {
         get 
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_clearanceDistance;
             // The Tag is passed as is; this entry point is declared with a Tag parameter.
             int __int_result = JA_CAM_PROBE_PROTECTED_PARAMETERS_BUILDER_get_clearance_distance(Tag, out tmp_clearanceDistance);
@@ -216,7 +219,8 @@ Clearance/**
         set 
         { 
             // Writes open the call under cam_base, as with the other setters of this class.
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_clearanceDistance;
             tmp_clearanceDistance = value;
             // The double is passed as given; no range check is made on the managed side, so any
@@ -232,7 +236,8 @@ Clearance/**
     {
         get 
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.CollisionFlagTypes tmp_collFlag;
             int __int_result = JA_CAM_PROBE_PROTECTED_PARAMETERS_BUILDER_get_collision_flag(Tag, out tmp_collFlag);
             if (__int_result != 0) throw NXException.Create(__int_result);
@@ -241,7 +246,8 @@ Clearance/**
         set 
         { 
             // Opened under cam_base before the native write.
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.CollisionFlagTypes tmp_collFlag;
             tmp_collFlag = value;
             // Collision reaction is stored as the enum's integer value.
@@ -257,7 +263,8 @@ Clearance/**
     {
         get 
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.DepMethodTypes tmp_returnTo;
             int __int_result = JA_CAM_PROBE_PROTECTED_PARAMETERS_BUILDER_get_return_flag(Tag, out tmp_returnTo);
             if (__int_result != 0) throw NXException.Create(__int_result);
@@ -266,7 +273,8 @@ Clearance/**
         set 
         { 
             // Opened under cam_base before the native write.
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.DepMethodTypes tmp_returnTo;
             tmp_returnTo = value;
             // The incompatibility with "Same as Depart" operations shows up here as an
@@ -283,7 +291,8 @@ Clearance/**
     {
         get 
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_standoffDistance;
             int __int_result = JA_CAM_PROBE_PROTECTED_PARAMETERS_BUILDER_get_standoff_distance(Tag, out tmp_standoffDistance);
             if (__int_result != 0) throw NXException.Create(__int_result);
@@ -292,7 +301,8 @@ Clearance/**
         set 
         { 
             // Opened under cam_base before the native write.
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_standoffDistance;
             tmp_standoffDistance = value;
             // The value is passed through unchecked; a nonzero status becomes NXException.
@@ -310,7 +320,8 @@ Clearance/**
         {
             // This getter has no setter; changes to the stand-off expression are made through the
             // returned ExpressionDouble.
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_standoffDistanceBuilder;
             // Uses JAM.Lookup(Tag) because this entry point is declared with a pointer parameter.
             int __int_result = JA_CAM_PROBE_PROTECTED_PARAMETERS_BUILDER_get_standoff_distance_builder(Utilities.JAM.Lookup(Tag), out tmp_standoffDistanceBuilder);

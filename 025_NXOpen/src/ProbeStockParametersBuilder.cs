@@ -44,7 +44,8 @@ public class ProbeStockParametersBuilder : TaggedObject
         get 
         {
             // The read opens the call without naming a license.
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_stock;
             int __int_result = JA_CAM_PROBE_STOCK_PARAMETERS_BUILDER_get_stock_allowance(Tag, out tmp_stock);
             // Any nonzero status throws, and the out value is not returned.
@@ -55,7 +56,8 @@ public class ProbeStockParametersBuilder : TaggedObject
         { 
             // This setter opens the call without naming a license, unlike the setters of the
             // protected parameters builder, which pass cam_base.
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_stock;
             tmp_stock = value;
             // The allowance is passed as given with no managed-side range check; native rejection

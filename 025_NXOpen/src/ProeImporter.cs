@@ -22,7 +22,8 @@ namespace NXOpen
         {
             // Every native call is preceded by JAM.StartCall, so this wrapper keeps that order
             // before any marshalling or lookup of the builder tag.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed path is copied into an unmanaged locale string here, and that buffer has
             // to stay alive until the native call below returns.
             System.IntPtr filenameAsUtf8 = JAM.ToLocaleString(filename);
@@ -66,7 +67,8 @@ namespace NXOpen
             // a value always reflects the builder's current state.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool healBodies;
                 // The out parameter is marshalled as a one-byte boolean through the U1 attribute
                 // on the import. Without it the default four-byte BOOL marshalling would read the
@@ -78,7 +80,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool healBodies = value;
                 // The setter's import declares no MarshalAs, so the bool is sent with default
                 // marshalling, unlike the getter's one-byte form.
@@ -108,7 +111,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ImportToOption importTo;
                 // The native value is written straight into the enum. A value outside WorkPart and
                 // NewPart would still come back as an unnamed ImportToOption, not as an error.
@@ -119,7 +123,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ImportToOption importTo = value;
                 int ex = JA_PROE_IMPORTER_set_ImportTo(JAM.Lookup(base.Tag), importTo);
                 if (ex != 0) throw NXException.Create(ex);
@@ -147,7 +152,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool importToTeamcenter;
                 int ex = JA_PROE_IMPORTER_get_ImportToTeamcenter(JAM.Lookup(base.Tag), out importToTeamcenter);
                 if (ex != 0) throw NXException.Create(ex);
@@ -156,7 +162,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool importToTeamcenter = value;
                 int ex = JA_PROE_IMPORTER_set_ImportToTeamcenter(JAM.Lookup(base.Tag), importToTeamcenter);
                 if (ex != 0) throw NXException.Create(ex);
@@ -184,7 +191,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeNonManifoldObj;
                 int ex = JA_PROE_IMPORTER_get_IncludeNonManifoldObj(JAM.Lookup(base.Tag), out includeNonManifoldObj);
                 if (ex != 0) throw NXException.Create(ex);
@@ -193,7 +201,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeNonManifoldObj = value;
                 int ex = JA_PROE_IMPORTER_set_IncludeNonManifoldObj(JAM.Lookup(base.Tag), includeNonManifoldObj);
                 if (ex != 0) throw NXException.Create(ex);
@@ -221,7 +230,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool optimize;
                 int ex = JA_PROE_IMPORTER_get_Optimize(JAM.Lookup(base.Tag), out optimize);
                 if (ex != 0) throw NXException.Create(ex);
@@ -230,7 +240,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool optimize = value;
                 int ex = JA_PROE_IMPORTER_set_Optimize(JAM.Lookup(base.Tag), optimize);
                 if (ex != 0) throw NXException.Create(ex);
@@ -301,7 +312,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr filenameAsUtf8;
                 int ex = JA_PROE_IMPORTER_get_SettingsFile(JAM.Lookup(base.Tag), out filenameAsUtf8);
                 if (ex != 0) throw NXException.Create(ex);
@@ -311,7 +323,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The locale buffer holds a copy of the value only for the duration of the native
                 // call.
                 System.IntPtr filenameAsUtf8 = JAM.ToLocaleString(value);
@@ -342,7 +355,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool simplifyGeometry;
                 int ex = JA_PROE_IMPORTER_get_SimplifyGeometry(JAM.Lookup(base.Tag), out simplifyGeometry);
                 if (ex != 0) throw NXException.Create(ex);
@@ -351,7 +365,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool simplifyGeometry = value;
                 int ex = JA_PROE_IMPORTER_set_SimplifyGeometry(JAM.Lookup(base.Tag), simplifyGeometry);
                 if (ex != 0) throw NXException.Create(ex);

@@ -75,7 +75,8 @@ namespace NXOpen
         [Obsolete("Deprecated in NX8.5.0.  Use NXOpen.AttributeManager.CreateAttributePropertiesBuilder instead.")]
         public NXOpen.AttributePropertiesBuilder CreateAttributePropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
                 // objects.Length is read before the native call, so a null array throws
@@ -105,7 +106,8 @@ namespace NXOpen
         /// </summary>
         public NXOpen.MassPropertiesBuilder CreateMassPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
                 // The mass builder follows the same sequence as the attribute builder: part tag,
@@ -129,7 +131,8 @@ namespace NXOpen
         /// </summary>
         public NXOpen.PreviewPropertiesBuilder CreatePreviewPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
                 // The summary states no null rule for this method, but the array's Length is still
@@ -155,7 +158,8 @@ namespace NXOpen
         /// </summary>
         public NXOpen.CAM.GeneralPropertiesBuilder CreateGeneralCAMPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
                 // The native export name spells CAM as c_a_m, and both the managed method name and
@@ -181,7 +185,8 @@ namespace NXOpen
         /// </summary>
         public NXOpen.Assemblies.AssembliesParameterPropertiesBuilder CreateAssembliesParameterPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
                 // Every create call in this class passes this.Tag, which is the owner part's tag,
@@ -207,7 +212,8 @@ namespace NXOpen
         /// </summary>
         public NXOpen.FeatureGeneralPropertiesBuilder CreateFeatureGeneralPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
                 // A nonzero code throws before the builder pointer is looked up, so a failed
@@ -233,7 +239,8 @@ namespace NXOpen
         /// </summary>
         public ObjectGeneralPropertiesBuilder CreateObjectGeneralPropertiesBuilder(NXObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
                 // This method and its import use the unqualified ObjectGeneralPropertiesBuilder,
@@ -259,7 +266,8 @@ namespace NXOpen
         /// </summary>
         public NXOpen.Assemblies.AssembliesGeneralPropertiesBuilder CreateAssembliesGeneralPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
                 // Component objects are passed as plain NXObject tags. Any check on the kind of
@@ -282,7 +290,8 @@ namespace NXOpen
         /// </summary>
         public NXOpen.AttributeTemplatesBuilder CreateAttributeTemplatesBuilder()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
                 // This builder takes only the part tag and no object list, so it applies to the

@@ -99,6 +99,7 @@ namespace NXOpen
     public bool Add(NXOpen.View @object)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool added;
         // The returned flag reports whether the list changed; with duplicates disallowed, adding a
         // view already present is expected to return false rather than throw.
@@ -115,6 +116,7 @@ namespace NXOpen
     public bool Add(NXOpen.View[] objects)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool added;
         // The objects array is read before any native call, so passing null throws in managed
         // code; the length is sent alongside the tags so the native side knows how many to read.
@@ -131,6 +133,7 @@ namespace NXOpen
     public bool Add(NXOpen.SelectionMethod inputSelectionMethod)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool added;
         // A null selection method is sent as IntPtr.Zero rather than throwing here, leaving the
         // native side to decide how to handle it.
@@ -147,6 +150,7 @@ namespace NXOpen
     public bool Add(NXOpen.View selection, NXOpen.View view, NXOpen.Point3d point)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool added;
         int __returnCode__ = JA_SELECT_OBJECT_LIST_add(NXOpen.Utilities.JAM.Lookup(base.Tag), selection == null ? NXOpen.Tag.Null : selection.Tag, view == null ? NXOpen.Tag.Null : view.Tag, ref point, out added);
         if (__returnCode__ != 0)
@@ -161,6 +165,7 @@ namespace NXOpen
     public bool Remove(NXOpen.View @object)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool removed;
         int __returnCode__ = JA_SELECT_OBJECT_LIST_remove(NXOpen.Utilities.JAM.Lookup(base.Tag), @object == null ? NXOpen.Tag.Null : @object.Tag, out removed);
         if (__returnCode__ != 0)
@@ -175,6 +180,7 @@ namespace NXOpen
     public bool Remove(NXOpen.View @object, NXOpen.View view)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool removed;
         // This overload removes only the entry picked in the given view, so the same object chosen
         // in another view stays in the list.
@@ -191,6 +197,7 @@ namespace NXOpen
     public bool Remove(NXOpen.InferSnapType.SnapType snapType, NXOpen.View selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.View selection2, NXOpen.View view2, NXOpen.Point3d point2)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool removed;
         // Removal by pick data must repeat the snap type and both picks as they were added, so
         // that the native side can match the entry to remove.
@@ -207,6 +214,7 @@ namespace NXOpen
     public bool RemoveArray(NXOpen.View[] objects)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool removed;
         // This overload has its own method name because an array overload of Remove would clash
         // with the single-object remove in native naming; a null array throws here before any
@@ -224,6 +232,7 @@ namespace NXOpen
     public bool Remove(NXOpen.SelectionMethod inputSelectionMethod)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool removed;
         int __returnCode__ = JA_SELECT_OBJECT_LIST_remove(NXOpen.Utilities.JAM.Lookup(base.Tag), inputSelectionMethod == null ? IntPtr.Zero : inputSelectionMethod.Handle, out removed);
         if (__returnCode__ != 0)
@@ -238,6 +247,7 @@ namespace NXOpen
     public void Clear()
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int __returnCode__ = JA_SELECT_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(base.Tag));
         if (__returnCode__ != 0)
         throw NXException.Create(__returnCode__);
@@ -250,6 +260,7 @@ namespace NXOpen
     public bool Contains(NXOpen.View @object)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool listContains;
         int __returnCode__ = JA_SELECT_OBJECT_LIST_contains(NXOpen.Utilities.JAM.Lookup(base.Tag), @object == null ? NXOpen.Tag.Null : @object.Tag, out listContains);
         if (__returnCode__ != 0)
@@ -264,6 +275,7 @@ namespace NXOpen
     public void SetArray(NXOpen.View[] objects)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         // SetArray replaces every member in one call; an empty array leaves the list empty.
         int __returnCode__ = JA_SELECT_OBJECT_LIST_set_array(NXOpen.Utilities.JAM.Lookup(base.Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
         if (__returnCode__ != 0)
@@ -277,6 +289,7 @@ namespace NXOpen
     public NXOpen.View[] GetArray()
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int numberOfObjects;
         IntPtr objects = IntPtr.Zero;
         // The count and buffer are filled only when the call succeeds, so the return code is
@@ -294,6 +307,7 @@ namespace NXOpen
     public unsafe NXOpen.SelectObject[] GetSelectObjectArray()
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int numberOfObjects;
         IntPtr objects = IntPtr.Zero;
         int __returnCode__ = JA_SELECT_OBJECT_LIST_get_select_object_array(NXOpen.Utilities.JAM.Lookup(base.Tag), out numberOfObjects, out objects);
@@ -322,6 +336,7 @@ namespace NXOpen
     public bool Add(NXOpen.InferSnapType.SnapType snapType, NXOpen.View selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.View selection2, NXOpen.View view2, NXOpen.Point3d point2)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool added;
         // The first pick set goes before the second, mirroring the single-selection SetValue of
         // the same shape, and the added flag reports whether the list changed.
@@ -339,6 +354,7 @@ namespace NXOpen
     public bool Add(NXOpen.View selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool added;
         // This obsolete overload adds by CAE sub-type and id instead of view and point, and
         // remains only so older callers still compile.
@@ -354,6 +370,7 @@ namespace NXOpen
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool duplicatesAllowed;
             // The flag is read from the native list on every access and has no setter here, so it
             // is fixed by whatever created the list.
@@ -370,6 +387,7 @@ namespace NXOpen
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int size;
             // Size is queried natively on each read and is not cached, so it reflects adds and
             // removes made by any caller.
@@ -387,6 +405,7 @@ namespace NXOpen
     public bool Validate()
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         bool result;
         // As with the single selection, validation uses the raw tag, and a false result means the
         // list's input is invalid rather than that the call failed.

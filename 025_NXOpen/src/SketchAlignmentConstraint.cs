@@ -37,6 +37,7 @@ namespace NXOpen
                 // StartCall with no module arguments is used for this read-only query, unlike the
                 // setters elsewhere that name the modules they need.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native call fills alignmentType only on success; on a non-zero code the out
                 // value is never returned because the exception is thrown first.
                 int errorCode = JA_SKETCH_ALIGNMENT_get_alignment_type(this.Tag, out SketchAlignmentConstraint.Type alignmentType);

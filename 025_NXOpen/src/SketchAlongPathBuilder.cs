@@ -30,6 +30,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // This builder is passed as a pointer resolved from its tag, not as the tag
                 // itself, so the native side receives the object the tag currently maps to.
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_get_axis(Utilities.JAM.Lookup(this.Tag), out IntPtr axis);
@@ -58,6 +59,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Each read asks the native builder again, so two reads may return different
                 // parameters if the native side advances to another solution between them.
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_get_next_through_point_solution(Utilities.JAM.Lookup(this.Tag), out double parameter);
@@ -83,6 +85,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The orienting face is returned as a collector, so callers add or query faces
                 // through it rather than setting this property.
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_get_orienting_face(Utilities.JAM.Lookup(this.Tag), out IntPtr orientingFace);
@@ -110,6 +113,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_get_plane_location(Utilities.JAM.Lookup(this.Tag), out IntPtr planeLocation);
                 if (errorCode != 0)
                 {
@@ -141,6 +145,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_get_plane_orientation(Utilities.JAM.Lookup(this.Tag), out SketchAlongPathBuilder.PlaneOrientationType planeOrientationType);
                 if (errorCode != 0)
                 {
@@ -153,6 +158,7 @@ namespace NXOpen
                 // Changing the orientation method is a modelling edit, so the call is started with
                 // the solid_modeling and geometric_tol modules before the native setter runs.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied to a local only to pass it to the native call; the enum is
                 // sent as its integer value, so PlaneOrientationType numbers must match the native
                 // ones.
@@ -183,6 +189,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Unlike the other getters, the native call returns a tag directly, so it is
                 // passed to the object manager without a pointer lookup.
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_get_plane_orientation_axis(Utilities.JAM.Lookup(this.Tag), out Tag vector);
@@ -199,6 +206,7 @@ namespace NXOpen
                 // Setting the axis edits the model, so the same modules as the other setters are
                 // named before the call.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction vector_ = value;
                 // A null Direction is sent as Tag.Null, which lets a caller clear the orientation
                 // vector instead of failing on a null reference.
@@ -227,6 +235,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_get_reverse_axis(Utilities.JAM.Lookup(this.Tag), out bool reverseAxis);
                 if (errorCode != 0)
                 {
@@ -239,6 +248,7 @@ namespace NXOpen
                 // Flipping the axis changes the placement, so the modelling modules are named
                 // before the native setter runs.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseAxis_ = value;
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_set_reverse_axis(Utilities.JAM.Lookup(this.Tag), reverseAxis_);
                 if (errorCode != 0)
@@ -266,6 +276,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_get_reverse_plane_normal(Utilities.JAM.Lookup(this.Tag), out bool reversePlaneNormal);
                 if (errorCode != 0)
                 {
@@ -278,6 +289,7 @@ namespace NXOpen
                 // Reversing the plane normal is a modelling edit and names the same modules as the
                 // other setters.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reversePlaneNormal_ = value;
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_set_reverse_plane_normal(Utilities.JAM.Lookup(this.Tag), reversePlaneNormal_);
                 if (errorCode != 0)
@@ -301,6 +313,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The section of the path is owned by this builder and only read here; it is
                 // changed through the returned Section object.
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_get_section(Utilities.JAM.Lookup(this.Tag), out IntPtr section);
@@ -332,6 +345,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_get_show_all_datum_axes(Utilities.JAM.Lookup(this.Tag), out bool showAllDatumAxes);
                 if (errorCode != 0)
                 {
@@ -344,6 +358,7 @@ namespace NXOpen
                 // Even this display option names the modelling modules, keeping every setter on
                 // this builder behind the same start call.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showAllDatumAxes_ = value;
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_set_show_all_datum_axes(Utilities.JAM.Lookup(this.Tag), showAllDatumAxes_);
                 if (errorCode != 0)
@@ -375,6 +390,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The orientation method comes back as its integer value, so SketchOrientationType
                 // numbers must stay in step with the native library.
                 int errorCode = JA_SKETCH_ALONG_PATH_BUILDER_get_sketch_orient(Utilities.JAM.Lookup(this.Tag), out SketchAlongPathBuilder.SketchOrientationType sketchOrientMethod);
@@ -389,6 +405,7 @@ namespace NXOpen
                 // Setting the sketch orientation names the same modules as the plane orientation
                 // setter.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SketchAlongPathBuilder.SketchOrientationType sketchOrientMethod_ = value;
                 // The enum is sent by value; any integer cast to SketchOrientationType reaches the
                 // native side unchanged and is checked only there.

@@ -25,6 +25,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The driving value is a separate builder owned by this one, so it is only read
                 // here and edited through the returned object.
                 int errorCode = JA_SKETCH_ANGULAR_DIMENSION_BUILDER_get_Driving(Utilities.JAM.Lookup(this.Tag), out IntPtr driving);

@@ -42,6 +42,7 @@ namespace NXOpen
         public NXOpen.Section CreateSection()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each call creates a new section on the native side; the builder keeps it, and
             // RemoveSection is the way to drop one.
             int errorCode = JA_SKETCH_ASSOCIATIVE_TRIM_BUILDER_create_section(Utilities.JAM.Lookup(this.Tag), out IntPtr section);
@@ -64,6 +65,7 @@ namespace NXOpen
         public void RemoveSection(NXOpen.Section section)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null section is passed as a zero pointer rather than raising a managed error, so
             // any failure for null is reported by the native call.
             int errorCode = JA_SKETCH_ASSOCIATIVE_TRIM_BUILDER_remove_section(Utilities.JAM.Lookup(this.Tag), section == null ? IntPtr.Zero : Utilities.JAM.Lookup(section.Tag));
@@ -86,6 +88,7 @@ namespace NXOpen
         {
             // This is the only getter here that names a module when it starts the call.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Section[] returnValue;
             int numSections;
             IntPtr sections = IntPtr.Zero;
@@ -121,6 +124,7 @@ namespace NXOpen
         public void SelectRegion(NXOpen.Point3d helpPoint)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The point is passed by reference only to match the native signature; the caller's
             // copy is a value type, so it is not changed.
             int errorCode = JA_SKETCH_ASSOCIATIVE_TRIM_BUILDER_select_region(Utilities.JAM.Lookup(this.Tag), ref helpPoint);
@@ -144,6 +148,7 @@ namespace NXOpen
             // Deselection finds the region by the same help point rule as SelectRegion, so a point
             // outside every region cannot pick one.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_SKETCH_ASSOCIATIVE_TRIM_BUILDER_deselect_region(Utilities.JAM.Lookup(this.Tag), ref helpPoint);
             if (errorCode != 0)
             {
@@ -163,6 +168,7 @@ namespace NXOpen
             // Regions are rebuilt from the current curves, so call this after changing sections
             // and before selecting regions by point.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_SKETCH_ASSOCIATIVE_TRIM_BUILDER_update_regions(Utilities.JAM.Lookup(this.Tag));
             if (errorCode != 0)
             {
@@ -182,6 +188,7 @@ namespace NXOpen
             // Clears all region data, including any selection made with SelectRegion or
             // DeselectRegion.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_SKETCH_ASSOCIATIVE_TRIM_BUILDER_reset_regions(Utilities.JAM.Lookup(this.Tag));
             if (errorCode != 0)
             {
@@ -203,6 +210,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SKETCH_ASSOCIATIVE_TRIM_BUILDER_get_recipe_curves(Utilities.JAM.Lookup(this.Tag), out IntPtr inputCurves);
                 if (errorCode != 0)
                 {
@@ -239,6 +247,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SKETCH_ASSOCIATIVE_TRIM_BUILDER_get_trim_type(Utilities.JAM.Lookup(this.Tag), out SketchAssociativeTrimBuilder.TrimOption option);
                 if (errorCode != 0)
                 {
@@ -251,6 +260,7 @@ namespace NXOpen
                 // Changing the trim option edits the model, so the setter names the solid_modeling
                 // module before the call.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SketchAssociativeTrimBuilder.TrimOption option_ = value;
                 int errorCode = JA_SKETCH_ASSOCIATIVE_TRIM_BUILDER_set_trim_type(Utilities.JAM.Lookup(this.Tag), option_);
                 if (errorCode != 0)

@@ -169,6 +169,7 @@ namespace NXOpen
         public void SaveSettings(System.String filename)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr /*JA_CONST char * */ from_filename = NXOpen.Utilities.JAM.ToLocaleString(filename);
             // The native handle is looked up from Tag on every call, so the object must still be
             // registered when this runs.
@@ -190,6 +191,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean doingFileOpen;
                 // Each get is a separate native round trip, so reading a property twice can see a
                 // change made in between.
@@ -201,6 +203,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean doingFileOpen = value;
                 // The value is sent straight through; any range or state check is left to the
                 // native side, which reports it by error code.
@@ -219,6 +222,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean flattenAssembly;
                 int __jam_error_code = JA_STEP203_IMPORTER_get_FlattenAssembly(NXOpen.Utilities.JAM.Lookup(this.Tag), out flattenAssembly);
                 if (__jam_error_code != 0)
@@ -228,6 +232,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean flattenAssembly = value;
                 int __jam_error_code = JA_STEP203_IMPORTER_set_FlattenAssembly(NXOpen.Utilities.JAM.Lookup(this.Tag), flattenAssembly);
                 if (__jam_error_code != 0)
@@ -244,6 +249,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Step203Importer.ImportToOption importTo;
                 // The native side fills the enum directly, so a value outside WorkPart and NewPart
                 // is returned unchanged.
@@ -255,6 +261,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Step203Importer.ImportToOption importTo = value;
                 int __jam_error_code = JA_STEP203_IMPORTER_set_ImportTo(NXOpen.Utilities.JAM.Lookup(this.Tag), importTo);
                 if (__jam_error_code != 0)
@@ -271,6 +278,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean importToTeamcenter;
                 int __jam_error_code = JA_STEP203_IMPORTER_get_ImportToTeamcenter(NXOpen.Utilities.JAM.Lookup(this.Tag), out importToTeamcenter);
                 if (__jam_error_code != 0)
@@ -280,6 +288,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean importToTeamcenter = value;
                 int __jam_error_code = JA_STEP203_IMPORTER_set_ImportToTeamcenter(NXOpen.Utilities.JAM.Lookup(this.Tag), importToTeamcenter);
                 if (__jam_error_code != 0)
@@ -296,6 +305,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Int32 layerDefault;
                 // The layer number comes back as a raw Int32 with no range check here.
                 int __jam_error_code = JA_STEP203_IMPORTER_get_LayerDefault(NXOpen.Utilities.JAM.Lookup(this.Tag), out layerDefault);
@@ -306,6 +316,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Int32 layerDefault = value;
                 // No range is enforced in this wrapper; an out-of-range layer surfaces only as an
                 // NXException from the native call.
@@ -324,6 +335,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr /* JA_OBJECT_TYPE_SELECTOR_p_t */ to_objectTypeSelector;
                 // Read-only: there is no setter, so callers change the returned selector rather
                 // than replacing it.
@@ -345,6 +357,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean optimize;
                 int __jam_error_code = JA_STEP203_IMPORTER_get_Optimize(NXOpen.Utilities.JAM.Lookup(this.Tag), out optimize);
                 if (__jam_error_code != 0)
@@ -354,6 +367,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean optimize = value;
                 int __jam_error_code = JA_STEP203_IMPORTER_set_Optimize(NXOpen.Utilities.JAM.Lookup(this.Tag), optimize);
                 if (__jam_error_code != 0)
@@ -401,6 +415,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr /* char * */ to_filename;
                 int __jam_error_code = JA_STEP203_IMPORTER_get_SettingsFile(NXOpen.Utilities.JAM.Lookup(this.Tag), out to_filename);
                 if (__jam_error_code != 0)
@@ -410,6 +425,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Same allocate, call, free, then check order as OutputFile, which keeps cleanup
                 // independent of the result.
                 System.IntPtr /*JA_CONST char * */ from_filename = NXOpen.Utilities.JAM.ToLocaleString(value);
@@ -429,6 +445,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean sewSurfaces;
                 int __jam_error_code = JA_STEP203_IMPORTER_get_SewSurfaces(NXOpen.Utilities.JAM.Lookup(this.Tag), out sewSurfaces);
                 if (__jam_error_code != 0)
@@ -438,6 +455,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean sewSurfaces = value;
                 int __jam_error_code = JA_STEP203_IMPORTER_set_SewSurfaces(NXOpen.Utilities.JAM.Lookup(this.Tag), sewSurfaces);
                 if (__jam_error_code != 0)
@@ -454,6 +472,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean simplifyGeometry;
                 int __jam_error_code = JA_STEP203_IMPORTER_get_SimplifyGeometry(NXOpen.Utilities.JAM.Lookup(this.Tag), out simplifyGeometry);
                 if (__jam_error_code != 0)
@@ -463,6 +482,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean simplifyGeometry = value;
                 int __jam_error_code = JA_STEP203_IMPORTER_set_SimplifyGeometry(NXOpen.Utilities.JAM.Lookup(this.Tag), simplifyGeometry);
                 if (__jam_error_code != 0)
@@ -479,6 +499,7 @@ namespace NXOpen
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean smoothBSurfaces;
                 int __jam_error_code = JA_STEP203_IMPORTER_get_SmoothBSurfaces(NXOpen.Utilities.JAM.Lookup(this.Tag), out smoothBSurfaces);
                 if (__jam_error_code != 0)
@@ -488,6 +509,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean smoothBSurfaces = value;
                 // Like the other flag setters, this sends the value in one native call and throws
                 // on any nonzero code, leaving the previous setting to the native side.

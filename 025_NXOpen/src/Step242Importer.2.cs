@@ -104,7 +104,8 @@ namespace NXOpen
         {
             // StartCall runs before every native call in this class; keep it first in any new
             // member so each call starts the same way.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is converted to a locale-encoded native buffer, since the native
             // entry points take an IntPtr rather than a marshalled string.
             System.IntPtr nativeFilename = JAM.ToLocaleString(filename);
@@ -129,7 +130,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool doingFileOpen;
                 int result = JA_STEP242_IMPORTER_get_FileOpenFlag(JAM.Lookup(Tag), out doingFileOpen);
                 // A nonzero code means the native get failed; in that case an exception is thrown
@@ -140,7 +142,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool doingFileOpen = value;
                 int result = JA_STEP242_IMPORTER_set_FileOpenFlag(JAM.Lookup(Tag), doingFileOpen);
                 // A nonzero code from the native set is raised as an NXException, so a rejected
@@ -156,7 +159,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flattenAssembly;
                 // This uses the same pattern as every flag getter: a native out parameter, then a
                 // status check.
@@ -167,7 +171,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flattenAssembly = value;
                 int result = JA_STEP242_IMPORTER_set_FlattenAssembly(JAM.Lookup(Tag), flattenAssembly);
                 if (result != 0)
@@ -182,7 +187,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Step242Importer.ImportToOption importTo;
                 // The enum is filled directly from the native integer with no range check, so a
                 // value outside the declared members would be returned as is.
@@ -193,7 +199,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Step242Importer.ImportToOption importTo = value;
                 // The enum's integer value is passed straight to the native setter.
                 int result = JA_STEP242_IMPORTER_set_ImportTo(JAM.Lookup(Tag), importTo);
@@ -208,7 +215,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool importToTeamcenter;
                 int result = JA_STEP242_IMPORTER_get_ImportToTeamcenter(JAM.Lookup(Tag), out importToTeamcenter);
                 if (result != 0)
@@ -217,7 +225,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool importToTeamcenter = value;
                 int result = JA_STEP242_IMPORTER_set_ImportToTeamcenter(JAM.Lookup(Tag), importToTeamcenter);
                 if (result != 0)
@@ -232,7 +241,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Step242Importer.MessageEnum messages;
                 // The native integer is cast to MessageEnum without validation.
                 int result = JA_STEP242_IMPORTER_get_Messages(JAM.Lookup(Tag), out messages);
@@ -242,7 +252,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Step242Importer.MessageEnum messages = value;
                 // The selected level's integer value, from 0 to 5, is passed to the native side.
                 int result = JA_STEP242_IMPORTER_set_Messages(JAM.Lookup(Tag), messages);
@@ -284,7 +295,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr objectTypeSelector;
                 int result = JA_STEP242_IMPORTER_get_object_types(JAM.Lookup(Tag), out objectTypeSelector);
                 if (result != 0)
@@ -302,7 +314,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool optimize;
                 int result = JA_STEP242_IMPORTER_get_Optimize(JAM.Lookup(Tag), out optimize);
                 if (result != 0)
@@ -311,7 +324,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool optimize = value;
                 int result = JA_STEP242_IMPORTER_set_Optimize(JAM.Lookup(Tag), optimize);
                 if (result != 0)
@@ -357,7 +371,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr filename;
                 // The pointer is only converted once the status check has passed.
                 int result = JA_STEP242_IMPORTER_get_SettingsFile(JAM.Lookup(Tag), out filename);
@@ -367,7 +382,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // This follows the same convert, call, free, then check order as OutputFile, so
                 // the native buffer never outlives this setter.
                 System.IntPtr nativeValue = JAM.ToLocaleString(value);
@@ -387,7 +403,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool sewSurfaces;
                 int result = JA_STEP242_IMPORTER_get_SewSurfaces(JAM.Lookup(Tag), out sewSurfaces);
                 if (result != 0)
@@ -396,7 +413,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool sewSurfaces = value;
                 int result = JA_STEP242_IMPORTER_set_SewSurfaces(JAM.Lookup(Tag), sewSurfaces);
                 if (result != 0)
@@ -410,7 +428,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool simplifyGeometry;
                 int result = JA_STEP242_IMPORTER_get_SimplifyGeometry(JAM.Lookup(Tag), out simplifyGeometry);
                 if (result != 0)
@@ -419,7 +438,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool simplifyGeometry = value;
                 int result = JA_STEP242_IMPORTER_set_SimplifyGeometry(JAM.Lookup(Tag), simplifyGeometry);
                 if (result != 0)
@@ -433,7 +453,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothBSurfaces;
                 int result = JA_STEP242_IMPORTER_get_SmoothBSurfaces(JAM.Lookup(Tag), out smoothBSurfaces);
                 if (result != 0)
@@ -442,7 +463,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothBSurfaces = value;
                 int result = JA_STEP242_IMPORTER_set_SmoothBSurfaces(JAM.Lookup(Tag), smoothBSurfaces);
                 if (result != 0)

@@ -540,7 +540,8 @@ namespace Annotations
         /// <returns> Fit methods</returns>
         public NXOpen.Annotations.TableCellStyleBuilder.FitMethodType[] GetFitMethods()
         {
-            Utilities.JAM.StartCall ();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int fitMethodsSize;
             System.IntPtr fitMethodsArray = System.IntPtr.Zero;
             // The native side hands back a count and a pointer rather than a managed array; both
@@ -562,7 +563,8 @@ namespace Annotations
             // Setters open the call with the "geometric_tol" and "drafting" arguments while every
             // getter here calls StartCall with none; keep that split when adding members, since
             // the two forms are not interchangeable in this file.
-            Utilities.JAM.StartCall ("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // fitMethods is dereferenced for its Length before the native call, so a null array
             // throws here on the managed side; an empty array passes a count of zero and the
             // native side receives an empty list.
@@ -579,7 +581,8 @@ namespace Annotations
             // changed in between.
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_border_color(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -589,7 +592,8 @@ namespace Annotations
             // up as a thrown exception.
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_border_color(Utilities.JAM.Lookup(this.Tag), _value);
@@ -603,7 +607,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_border_font(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -611,7 +616,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_border_font(Utilities.JAM.Lookup(this.Tag), _value);
@@ -626,7 +632,8 @@ namespace Annotations
 
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.BorderLocationType value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_border_location(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -634,7 +641,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.BorderLocationType _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_border_location(Utilities.JAM.Lookup(this.Tag), _value);
@@ -649,7 +657,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_border_width(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -657,7 +666,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_border_width(Utilities.JAM.Lookup(this.Tag), _value);
@@ -673,7 +683,8 @@ namespace Annotations
 
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.CellFormatTypes value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_CellFormatType(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -681,7 +692,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.CellFormatTypes _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_CellFormatType(Utilities.JAM.Lookup(this.Tag), _value);
@@ -696,7 +708,8 @@ namespace Annotations
 
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.DateFormatTypes value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_DateFormatType(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -704,7 +717,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.DateFormatTypes _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_DateFormatType(Utilities.JAM.Lookup(this.Tag), _value);
@@ -720,7 +734,8 @@ namespace Annotations
 
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.FormatType value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_format(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -728,7 +743,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.FormatType _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_format(Utilities.JAM.Lookup(this.Tag), _value);
@@ -742,7 +758,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_increment_is_percentage(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -750,7 +767,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_increment_is_percentage(Utilities.JAM.Lookup(this.Tag), _value);
@@ -764,7 +782,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_increment_value(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -772,7 +791,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_increment_value(Utilities.JAM.Lookup(this.Tag), _value);
@@ -786,7 +806,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_is_a_formula(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -794,7 +815,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_is_a_formula(Utilities.JAM.Lookup(this.Tag), _value);
@@ -809,7 +831,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_precision(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -817,7 +840,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_precision(Utilities.JAM.Lookup(this.Tag), _value);
@@ -832,7 +856,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr value = System.IntPtr.Zero;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_prefix(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -842,7 +867,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The string is copied into native text before the call, and that copy is owned by
                 // this method.
                 System.IntPtr  _value = Utilities.JAM.ToText (value);
@@ -861,7 +887,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_protect_cell(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -869,7 +896,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_protect_cell(Utilities.JAM.Lookup(this.Tag), _value);
@@ -884,7 +912,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_show_leading_zeroes(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -892,7 +921,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_show_leading_zeroes(Utilities.JAM.Lookup(this.Tag), _value);
@@ -907,7 +937,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_show_trailing_zeroes(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -915,7 +946,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_show_trailing_zeroes(Utilities.JAM.Lookup(this.Tag), _value);
@@ -929,7 +961,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_slant_angle(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -937,7 +970,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_slant_angle(Utilities.JAM.Lookup(this.Tag), _value);
@@ -952,7 +986,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr value = System.IntPtr.Zero;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_suffix(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -961,7 +996,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Same ownership as Prefix: the native text is created here and freed right after
                 // the call, whether or not the call failed.
                 System.IntPtr  _value = Utilities.JAM.ToText (value);
@@ -981,7 +1017,8 @@ namespace Annotations
 
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TabDirectionType value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_tab_direction(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -989,7 +1026,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TabDirectionType _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_tab_direction(Utilities.JAM.Lookup(this.Tag), _value);
@@ -1004,7 +1042,8 @@ namespace Annotations
 
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TextAlignmentType value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_text_alignment(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -1012,7 +1051,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TextAlignmentType _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_text_alignment(Utilities.JAM.Lookup(this.Tag), _value);
@@ -1028,7 +1068,8 @@ namespace Annotations
 
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TimeFormatTypes value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_TimeFormatType(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -1036,7 +1077,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TimeFormatTypes _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_TimeFormatType(Utilities.JAM.Lookup(this.Tag), _value);
@@ -1051,7 +1093,8 @@ namespace Annotations
         {
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr value = System.IntPtr.Zero;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_url(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -1060,7 +1103,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native text made from the managed string is owned here and released right
                 // after the call.
                 System.IntPtr  _value = Utilities.JAM.ToText (value);
@@ -1080,7 +1124,8 @@ namespace Annotations
 
             get
             {
-                Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.ZeroDisplayType value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_zero_display(Utilities.JAM.Lookup(this.Tag), out value);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -1088,7 +1133,8 @@ namespace Annotations
             }
             set
             {
-                Utilities.JAM.StartCall ("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.ZeroDisplayType _value;
                 _value = value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_set_zero_display(Utilities.JAM.Lookup(this.Tag), _value);
@@ -1104,7 +1150,8 @@ namespace Annotations
         /// </returns>
         public bool Validate()
         {
-            Utilities.JAM.StartCall ();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Unlike every other call in this class, validation passes the raw Tag instead of the
             // looked-up handle and goes through the component-builder entry point in another

@@ -69,7 +69,8 @@ namespace NXOpen
         public void MakeDefault()
         {
             // StartCall comes before every native call in these wrappers.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This changes the default for the unit's whole measure, for example every Length
             // value, not just this object.
             int ret = JA_UNIT_make_default(Tag);
@@ -86,7 +87,8 @@ namespace NXOpen
         /// </summary>
         public void MakeInfoUnit()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_UNIT_make_info_unit(Tag);
             if (ret != 0)
             {
@@ -103,7 +105,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int ret = JA_UNIT_get_abbreviation(Tag, out name);
                 if (ret != 0)
@@ -122,7 +125,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isBase;
                 // The out value is returned only when the status is zero; otherwise the call
                 // throws.
@@ -141,7 +145,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isDefault;
                 int ret = JA_UNIT_get_is_default_unit(Tag, out isDefault);
                 if (ret != 0)
@@ -158,7 +163,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isDefault;
                 // This local is named isDefault but holds the info-unit flag.
                 int ret = JA_UNIT_get_is_info_unit(Tag, out isDefault);
@@ -176,7 +182,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 // The measure is the unit's category, such as "Length", not the unit's own name.
                 int ret = JA_UNIT_get_measure(Tag, out name );
@@ -195,7 +202,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int ret = JA_UNIT_get_name(Tag, out name);
                 if (ret != 0)
@@ -213,7 +221,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr symbol;
                 int ret = JA_UNIT_get_symbol(Tag, out symbol);
                 if (ret != 0)
@@ -231,7 +240,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int ret = JA_UNIT_get_type_name(Tag, out name);
                 if (ret != 0)

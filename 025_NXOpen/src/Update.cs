@@ -247,7 +247,8 @@ namespace NXOpen
         {
             // StartCall runs before every native call in this class, so the call is set up before
             // any status is produced.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             // A null array throws NullReferenceException on Length before any native work is done.
             // An empty array passes a count of 0.
@@ -275,7 +276,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public int AddToDeleteList(TaggedObject @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             // A null object is sent as Tag.Null rather than rejected here. Whether that is an
             // error is left to the native side, which then reports it through the status.
@@ -297,7 +299,8 @@ namespace NXOpen
         [System.Obsolete("Deprecated in NX12.0.0.  Use Update.RemoveObjectsFromDeleteList instead.")]
         public void RemoveFromDeleteList(NXObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The count always comes from the same array that is converted, so the length passed
             // and the tags passed cannot disagree.
             int taskReturnValue = JA_UPDATE_remove_from_delete_list(objects.Length, JAM.ToTagArray(objects));
@@ -319,7 +322,8 @@ namespace NXOpen
         [System.Obsolete("Deprecated in NX12.0.0.  Use Update.GetObjectsOnDeleteList instead.")]
         public NXObject[] GetDeleteList()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nObjects;
             // Starts at Zero, but the out argument overwrites it whatever the native side does.
             System.IntPtr objects = System.IntPtr.Zero;
@@ -343,7 +347,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void ClearDeleteList()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int taskReturnValue = JA_UPDATE_clear_delete_list();
             if( taskReturnValue != 0)
             {
@@ -378,7 +383,8 @@ namespace NXOpen
         {
             // The undo mark is passed through as is, and no check is made that it exists in the
             // session.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             // Two results come back. A nonzero status throws, while a zero status with a nonzero
             // count means the update ran but logged that many errors in the error list.
@@ -403,7 +409,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void ClearErrorList()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Empties the list that ErrorList reads and that DoUpdate's error count describes.
             // Clearing between runs keeps old entries from being mixed with new ones.
             int taskReturnValue = JA_UPDATE_clear_error_list();
@@ -433,7 +440,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void DoInterpartUpdate(Session.UndoMarkId undoMark)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // No error count comes back, unlike DoUpdate. Failures show up only as an exception or
             // in the error list.
             int taskReturnValue = JA_UPDATE_do_interpart_update(undoMark);
@@ -452,7 +460,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void SetDefaultUpdateFailureAction(Update.FailureOption failureAction)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Sets a session-wide default. It applies to every later tolerant update until it is
             // changed again.
             int taskReturnValue = JA_UPDATE_set_default_update_failure_action(failureAction);
@@ -473,7 +482,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public Update.FailureOption GetDefaultUpdateFailureAction()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Update.FailureOption failureAction;
             // The enum is marshalled by value as its underlying int. A native value outside the
             // declared members still arrives as an undeclared FailureOption and is not rejected.
@@ -497,7 +507,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void SetUpdateFailureAction(TaggedObject @object, Update.FailureOption failureAction)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Tied to this one object. It is used when the owning part is updated with NoOption,
             // so it only takes effect together with that setting.
             int taskReturnValue = JA_UPDATE_set_update_failure_action(@object == null ? Tag.Null : @object.Tag, failureAction);
@@ -515,7 +526,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void RemoveUpdateFailureAction(TaggedObject @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null object becomes Tag.Null. Removing an action that was never set is left to the
             // native side to accept or reject.
             int taskReturnValue = JA_UPDATE_remove_update_failure_action(@object == null ? Tag.Null : @object.Tag);
@@ -546,7 +558,8 @@ namespace NXOpen
         {
             // DoAssemblyConstraintsUpdate is the same operation aimed at the display part instead
             // of a given part.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The cast to object forces a reference-null test, so an overloaded equality operator
             // on Part cannot change how null is detected. A null part becomes Tag.Null.
             int taskReturnValue = JA_UPDATE_do_assembly_constraints_update_in_part((object)partTag == null ? Tag.Null : partTag.Tag, undoMarkId);
@@ -575,7 +588,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void DoAssemblyConstraintsUpdate(Session.UndoMarkId undoMarkId)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Works on the display part, so the undo mark must belong to the display part and not
             // to some other loaded part.
             int taskReturnValue = JA_UPDATE_do_assembly_constraints_update(undoMarkId);
@@ -607,7 +621,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void StartLocalUpdate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Must be paired with EndLocalUpdate. Nothing here keeps count of nesting, and no call
             // closes the bracket when an exception is thrown.
             int taskReturnValue = JA_UPDATE_start_local_update();
@@ -626,7 +641,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void EndLocalUpdate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Closes the bracket opened by StartLocalUpdate. A caller that throws between the two
             // should still call this, or later local updates stay blocked.
             int taskReturnValue = JA_UPDATE_end_local_update();
@@ -654,7 +670,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void UndelayObjectUpdate(TaggedObject objectToUpdate)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This only schedules the object. The update itself happens at a later session update,
             // open or close of the owning part, not inside this call.
             int taskReturnValue = JA_UPDATE_undelay_object_update(objectToUpdate == null ? Tag.Null : objectToUpdate.Tag);
@@ -679,7 +696,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void LogForUpdate(TaggedObject objectToUpdate)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Marks the object out of date without changing any of its parameters. Nothing is
             // rebuilt until a later update runs.
             int taskReturnValue = JA_UPDATE_log_for_update(objectToUpdate == null ? Tag.Null : objectToUpdate.Tag);
@@ -707,7 +725,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void SetUpdateLock(bool @lock)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // While the lock is on, updates can still be requested but are discarded. Updates
             // requested before it is released are therefore dropped, not queued.
             int taskReturnValue = JA_UPDATE_set_update_lock(@lock);
@@ -733,7 +752,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public bool GetUpdateLock()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool @lock;
             // True means the lock is on, so pending updates are not processed.
             int taskReturnValue = JA_UPDATE_get_update_lock(out @lock);
@@ -756,7 +776,8 @@ namespace NXOpen
         [System.Obsolete("Deprecated in NX1899.0.0.  Use Update.UpdateModelinstead.")]
         public void UpdateAllIntrapartPartModulesInPart(Part partTag, Session.UndoMarkId undoMarkId)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The same null-to-Tag.Null mapping as the other part-level updates. The undo mark
             // must belong to the part that is passed in.
             int taskReturnValue = JA_UPDATE_update_all_intrapart_part_modules_in_part((object)partTag == null ? Tag.Null : partTag.Tag, undoMarkId);
@@ -781,7 +802,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void MakeUpToDate(NXObject[] objects, Session.UndoMarkId undoMarkId)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array fails on Length before the native call. The count and tags come from
             // the same array.
             int taskReturnValue = JA_UPDATE_make_up_to_date(objects.Length, JAM.ToTagArray(objects), undoMarkId);
@@ -808,7 +830,8 @@ namespace NXOpen
         {
             // Unlike every other member, StartCall here takes a named argument. This is the only
             // call in the class that depends on it.
-            JAM.StartCall("usr_defined_features");
+            NXOpen.Utilities.JAM.StartCall("usr_defined_features");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int taskReturnValue = JA_UPDATE_update_all_linked_part_modules_in_part((object)partTag == null ? Tag.Null : partTag.Tag, undoMarkId);
             if( taskReturnValue != 0)
             {
@@ -830,7 +853,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public int AddObjectsToDeleteList(TaggedObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             // Same contract as the obsolete NXObject overload, but accepts any TaggedObject.
             int taskReturnValue = JA_UPDATE_add_objects_to_delete_list(objects.Length, JAM.ToTagArray(objects), out returnValue);
@@ -852,7 +876,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void RemoveObjectsFromDeleteList(TaggedObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws before the native call, and an empty one passes a count of 0.
             int taskReturnValue = JA_UPDATE_remove_objects_from_delete_list(objects.Length, JAM.ToTagArray(objects));
             if( taskReturnValue != 0)
@@ -873,7 +898,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public TaggedObject[] GetObjectsOnDeleteList()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nObjects;
             System.IntPtr objects = System.IntPtr.Zero;
             // The count and the pointer are read only after a zero status.
@@ -902,7 +928,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void UpdateAllProductInterfaceInPart(Part partTag, Session.UndoMarkId undoMarkId)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The undo mark must be valid in the part that is passed, not just somewhere in the
             // session.
             int taskReturnValue = JA_UPDATE_update_all_product_interface_in_part((object)partTag == null ? Tag.Null : partTag.Tag, undoMarkId);
@@ -928,7 +955,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void UpdateModel(Part partTag, Session.UndoMarkId undoMarkId)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Although the native call is described as making one object up to date, the argument
             // is a part tag. A null part becomes Tag.Null.
             int taskReturnValue = JA_UPDATE_update_model((object)partTag == null ? Tag.Null : partTag.Tag, undoMarkId);
@@ -950,7 +978,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void SetPropagateDelete(bool propagateToDelete)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Session-wide switch. It stays in effect for every later update until it is set
             // again.
             int taskReturnValue = JA_UPDATE_set_propagate_delete(propagateToDelete);
@@ -973,7 +1002,8 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void LogObjectsToMakeUpToDate(TaggedObject objectTag)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Logs the object together with all objects that depend on it, and runs no update
             // here. A later update must pick them up.
             int taskReturnValue = JA_UPDATE_log_objects_to_make_up_to_date(objectTag == null ? Tag.Null : objectTag.Tag);
@@ -1000,7 +1030,8 @@ namespace NXOpen
             // stale.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool delayed;
                 int taskReturnValue = JA_UPDATE_get_assembly_constraints_delay(out delayed);
                 if( taskReturnValue != 0)
@@ -1013,7 +1044,8 @@ namespace NXOpen
             // heavy work and can throw while that work runs.
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int taskReturnValue = JA_UPDATE_set_assembly_constraints_delay(value);
                 if( taskReturnValue != 0)
                 {
@@ -1036,7 +1068,8 @@ namespace NXOpen
             // the native side returns, and ClearErrorList empties what they see.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr errors;
                 int taskReturnValue = JA_UPDATE_get_error_list(out errors);
                 if( taskReturnValue != 0)
@@ -1061,7 +1094,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool delayed;
                 int taskReturnValue = JA_UPDATE_get_interpart_delay(out delayed);
                 if( taskReturnValue != 0)
@@ -1074,7 +1108,8 @@ namespace NXOpen
             // can take long and can fail.
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int taskReturnValue = JA_UPDATE_set_interpart_delay(value);
                 if( taskReturnValue != 0)
                 {
@@ -1092,7 +1127,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool delayed;
                 int taskReturnValue = JA_UPDATE_get_intrapart_part_module_delay(out delayed);
                 if( taskReturnValue != 0)
@@ -1105,7 +1141,8 @@ namespace NXOpen
             // behaviour.
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int taskReturnValue = JA_UPDATE_set_intrapart_part_module_delay(value);
                 if( taskReturnValue != 0)
                 {
@@ -1123,7 +1160,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool delayed;
                 int taskReturnValue = JA_UPDATE_get_model_update_delay(out delayed);
                 if( taskReturnValue != 0)
@@ -1136,7 +1174,8 @@ namespace NXOpen
             // behaviour.
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int taskReturnValue = JA_UPDATE_set_model_update_delay(value);
                 if( taskReturnValue != 0)
                 {
@@ -1157,7 +1196,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool delayed;
                 int taskReturnValue = JA_UPDATE_get_product_interface_delay(out delayed);
                 if( taskReturnValue != 0)
@@ -1170,7 +1210,8 @@ namespace NXOpen
             // session.
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int taskReturnValue = JA_UPDATE_set_product_interface_delay(value);
                 if( taskReturnValue != 0)
                 {

@@ -92,6 +92,7 @@ namespace NXOpen
         public NXOpen.CartesianCoordinateSystem Save()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             NXOpen.Tag cs;
             // Unlike the importer, the tag is passed directly here, with no JAM.Lookup.
@@ -114,6 +115,7 @@ namespace NXOpen
         public void SetOriginAndMatrix(NXOpen.Point3d origin, NXOpen.Matrix3x3 matrix)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int lastError = JA_WCS_set_origin_and_matrix(this.Tag, ref origin, ref matrix);
 
@@ -130,6 +132,7 @@ namespace NXOpen
         public void Rotate(NXOpen.WCS.Axis rotationAxis, double angle)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int lastError = JA_WCS_rotate(this.Tag, rotationAxis, angle);
 
@@ -147,6 +150,7 @@ namespace NXOpen
         public NXOpen.CartesianCoordinateSystem SetCoordinateSystem(NXOpen.CartesianCoordinateSystem newCs)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             NXOpen.Tag oldCs;
             // A null newCs is sent as the default tag rather than dereferenced. What the native
@@ -171,6 +175,7 @@ namespace NXOpen
         public NXOpen.CartesianCoordinateSystem SetCoordinateSystemCartesianAtCsys(NXOpen.CartesianCoordinateSystem newCs)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             NXOpen.Tag oldCs;
             // Null is handled as in SetCoordinateSystem. The native entry point differs: this
@@ -193,6 +198,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Tag cs;
                 int lastError = JA_WCS_get_coordinate_system(this.Tag, out cs);
@@ -214,6 +220,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Point3d origin;
                 // The native side fills the Point3d struct in place. It is read back only after
@@ -230,6 +237,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 // The value is copied to a local so it can be passed by ref. The property's value
                 // is left untouched by the native call.
@@ -252,6 +260,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.Boolean isVisible;
                 int lastError = JA_WCS_get_visibility(this.Tag, out isVisible);
@@ -266,6 +275,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.Boolean isVisible = value;
                 int lastError = JA_WCS_set_visibility(this.Tag, isVisible);

@@ -171,6 +171,7 @@ namespace NXOpen
 				// Every entry point calls StartCall with the same library name before any native
 				// call. Each public member here starts this way.
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				// The width is passed as text, not as a number. It is converted to a
 				// locale-encoded native string that the native setter reads.
 				System.IntPtr intPtrWidth = NXOpen.Utilities.JAM.ToLocaleString(width);
@@ -191,6 +192,7 @@ namespace NXOpen
 			public  void   SetWearPlateLength(string length)
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				// The length is handed over as text in the same way as the width.
 				System.IntPtr intPtrLength = NXOpen.Utilities.JAM.ToLocaleString(length);
 				int inResult = JA_DIE_WEAR_PLATE_LOC_PARENT_set_wear_plate_length(Tag, intPtrLength);
@@ -209,6 +211,7 @@ namespace NXOpen
 			public  void   SetLocatorWidth(string width)
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				// The locator width is set from text, while LocatorWidth reads it back as an
 				// Expression object.
 				System.IntPtr intPtrWidth = NXOpen.Utilities.JAM.ToLocaleString(width);
@@ -228,6 +231,7 @@ namespace NXOpen
 			public  void   SetLocatorDepth(string depth)
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				// The depth is set from a string. The matching LocatorDepth property gives back an
 				// Expression and has no setter.
 				System.IntPtr intPtrDepth = NXOpen.Utilities.JAM.ToLocaleString(depth);
@@ -247,6 +251,7 @@ namespace NXOpen
 			public  void   SetRibSupportWidth(string ribSupportWidth)
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				// The rib support width goes in as text and comes back through RibSupportWidth as
 				// an Expression.
 				System.IntPtr intPtrRibSupportWidth = NXOpen.Utilities.JAM.ToLocaleString(ribSupportWidth);
@@ -268,6 +273,7 @@ namespace NXOpen
 			public  void   GetPadAttributes(out string title, out string value, out int color)
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				System.IntPtr intPtrTitle, intPtrValue;
 				// The native call fills title, value and color together. When it reports an error,
 				// the exception is thrown before either pointer is converted, so the out strings
@@ -292,6 +298,7 @@ namespace NXOpen
 			public  void   SetPadAttributes(string title,string value,int color)
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				System.IntPtr intPtrTitle = NXOpen.Utilities.JAM.ToLocaleString(title);
 				// Both strings are converted before the single native call, which takes them
 				// together with the color.
@@ -317,6 +324,7 @@ namespace NXOpen
 			public  void   GetReliefAttributes(out string title, out string value, out int color)
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				System.IntPtr intPtrTitle, intPtrValue;
 				// This follows the same order as the pad getter: call, check, then convert. Color
 				// is an out parameter filled directly by the native call.
@@ -339,6 +347,7 @@ namespace NXOpen
 			public  void   SetReliefAttributes(string title,string value,int color)
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				System.IntPtr intPtrTitle = NXOpen.Utilities.JAM.ToLocaleString(title);
 				// Title and value are converted as a pair. Color is passed through as a plain int.
 				System.IntPtr intPtrValue = NXOpen.Utilities.JAM.ToLocaleString(value);
@@ -362,6 +371,7 @@ namespace NXOpen
 			public  void   GetRecessAttributes(out string title, out string value, out int color)
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				System.IntPtr intPtrTitle, intPtrValue;
 				// Same pattern as the pad and relief getters, applied to the recess feature.
 				int inResult = JA_DIE_WEAR_PLATE_LOC_PARENT_get_recess_attributes(Tag, out intPtrTitle, out intPtrValue, out color);
@@ -383,6 +393,7 @@ namespace NXOpen
 			public  void   SetRecessAttributes(string title,string value,int color)
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				System.IntPtr intPtrTitle = NXOpen.Utilities.JAM.ToLocaleString(title);
 				// Title and value are converted together for a single native call.
 				System.IntPtr intPtrValue = NXOpen.Utilities.JAM.ToLocaleString(value);
@@ -403,6 +414,7 @@ namespace NXOpen
 			public  NXOpen.Die.WearPlateLocChildBuilder   CreateChild()
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				Tag diewearplatelocchildTag;
 				int inResult = JA_DIE_WEAR_PLATE_LOC_PARENT_create_child(Tag, out diewearplatelocchildTag);
 				if (inResult != 0)
@@ -421,6 +433,7 @@ namespace NXOpen
 			public  void   DeleteChild(NXOpen.Die.WearPlateLocChildBuilder diewearplatelocchild)
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				// A null child is passed on as Tag.Null instead of being dereferenced. The native
 				// library decides what a null tag means, and any error it returns becomes an
 				// NXException.
@@ -438,6 +451,7 @@ namespace NXOpen
 			public  NXOpen.Die.WearPlateLocChildBuilder[]   GetChildren()
 			{
 				NXOpen.Utilities.JAM.StartCall("ug_die_design");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int numChildren;
 				System.IntPtr children = System.IntPtr.Zero;
 				// Children start as IntPtr.Zero, so the pointer has a defined value even before
@@ -459,6 +473,7 @@ namespace NXOpen
 				get
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					DieBuildStatusOption status;
 					// The native layer writes the enum value directly, so no mapping happens on
 					// the managed side.
@@ -477,6 +492,7 @@ namespace NXOpen
 				get
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					bool status;
 					// Every status getter throws on a nonzero result, so it never returns a
 					// default value after a failure.
@@ -488,6 +504,7 @@ namespace NXOpen
 				set
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					bool status = value;
 					// The new design flag is sent straight through. Any error comes back only as a
 					// nonzero result, which throws here.
@@ -505,6 +522,7 @@ namespace NXOpen
 				get
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					bool status;
 					int inResult = JA_DIE_WEAR_PLATE_LOC_PARENT_get_display_status(Tag, out status);
 					if (inResult != 0)
@@ -514,6 +532,7 @@ namespace NXOpen
 				set
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					bool status = value;
 					// The display setter follows the same call-and-check pattern as the design
 					// setter.
@@ -530,6 +549,7 @@ namespace NXOpen
 				get
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					Tag diewearplatelocparent_locator_depthTag;
 					// The depth is read back as a tag and then resolved to an Expression object,
 					// so callers get the expression and not a plain number.
@@ -549,6 +569,7 @@ namespace NXOpen
 				get
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					NXOpen.Die.WearPlateLocParentBuilder.PositionType ePosition;
 					// The native value is returned without a range check. A value outside Left
 					// through Neither would come back as an unnamed enum value.
@@ -560,6 +581,7 @@ namespace NXOpen
 				set
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					NXOpen.Die.WearPlateLocParentBuilder.PositionType ePosition = value;
 					// The enum is passed without validation, so any int cast to PositionType
 					// reaches the native setter.
@@ -576,6 +598,7 @@ namespace NXOpen
 				get
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					Tag diewearplatelocparent_locator_widthTag;
 					int inResult = JA_DIE_WEAR_PLATE_LOC_PARENT_get_locator_width(Tag, out diewearplatelocparent_locator_widthTag);
 					// An error is raised before the tag is resolved, so Get is only called on a
@@ -594,6 +617,7 @@ namespace NXOpen
 				get
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					int reverseNormal;
 					// The raw int comes back unchanged. No value is mapped to true or false on
 					// this side.
@@ -605,6 +629,7 @@ namespace NXOpen
 				set
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					int reverseNormal = value;
 					// Any int is passed through, and the native library decides which values it
 					// accepts.
@@ -621,6 +646,7 @@ namespace NXOpen
 				get
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					Tag diewearplatelocparent_rib_support_widthTag;
 					// The tag is resolved to an Expression only after the native call succeeds.
 					int inResult = JA_DIE_WEAR_PLATE_LOC_PARENT_get_rib_support_width(Tag, out diewearplatelocparent_rib_support_widthTag);
@@ -637,6 +663,7 @@ namespace NXOpen
 				get
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					Tag diewearplatelocparent_wear_plate_lengthTag;
 					// The read side gives an Expression, while SetWearPlateLength takes the text
 					// form.
@@ -654,6 +681,7 @@ namespace NXOpen
 				get
 				{
 					NXOpen.Utilities.JAM.StartCall("ug_die_design");
+					NXOpen.Utilities.JAM.SetLicenseContext();
 					Tag diewearplatelocparent_wear_plate_widthTag;
 					// The width comes back as an Expression that matches the text set through
 					// SetWearPlateWidth.

@@ -114,6 +114,7 @@ namespace NXOpen
         public NXOpen.CustomWidth[]  GetCustomWidths()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __return_val;
             int numCustomWidths;
             IntPtr customWidths = IntPtr.Zero;
@@ -150,6 +151,7 @@ namespace NXOpen
         public NXOpen.ColorWidth[]  GetColorWidths()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __return_val;
             int numColorWidths;
             IntPtr colorWidths = IntPtr.Zero;
@@ -186,6 +188,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 int single;
                 __return_val = JA_WIDTH_DEFINITION_get_single(NXOpen.Utilities.JAM.Lookup(Tag), out single
@@ -199,6 +202,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 // The int copy is passed straight through, so out-of-range states are rejected
                 // only if the native side rejects them, in which case it throws.
@@ -226,6 +230,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 int singleSource;
                 __return_val = JA_WIDTH_DEFINITION_get_single_source(NXOpen.Utilities.JAM.Lookup(Tag), out singleSource
@@ -239,6 +244,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 int singleSourceint
                  = 
@@ -264,6 +270,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 double singleWidth;
                 __return_val = JA_WIDTH_DEFINITION_get_single_width(NXOpen.Utilities.JAM.Lookup(Tag), out singleWidth
@@ -277,6 +284,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 // The magnitude is passed unchanged, so zero, negative or non-finite values are
                 // accepted only if the native side accepts them.
@@ -304,6 +312,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 int units;
                 __return_val = JA_WIDTH_DEFINITION_get_units(NXOpen.Utilities.JAM.Lookup(Tag), out units
@@ -317,6 +326,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 // The units are stored apart from the width, so changing them does not convert
                 // SingleWidth in this layer.
@@ -345,6 +355,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 int use;
                 __return_val = JA_WIDTH_DEFINITION_get_use(NXOpen.Utilities.JAM.Lookup(Tag), out use
@@ -358,6 +369,7 @@ namespace NXOpen
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 int useint
                  = 

@@ -56,6 +56,7 @@ namespace NXOpen
             // This call starts under the named "gateway" context, unlike the plain StartCall used
             // by the other members.
             NXOpen.Utilities.JAM.StartCall("gateway");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __return_val;
             NXOpen.Tag seedFacet;
             NXOpen.IFacet __retval;

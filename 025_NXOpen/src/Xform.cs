@@ -70,6 +70,7 @@ namespace NXOpen
         public void  SetOrigin(NXOpen.Point3d origin)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The Tag is passed directly rather than looked up as a pointer, which is how the
             // declarations in this file expect it.
             int __return_val = JA_XFORM_set_origin(Tag, ref origin);
@@ -85,6 +86,7 @@ namespace NXOpen
         public void  SetOrientation(NXOpen.Matrix3x3 orientation)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The matrix goes to native code unchecked, so any orthonormality rule is enforced, if
             // at all, only by the native side, which throws if it rejects the matrix.
             int __return_val = JA_XFORM_set_orientation(Tag, ref orientation);
@@ -100,6 +102,7 @@ namespace NXOpen
         public void  SetScale(double scale)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The scale is a single uniform factor. Zero or negative values reach the native side
             // without any check here.
             int __return_val = JA_XFORM_set_scale(Tag, scale
@@ -119,6 +122,7 @@ namespace NXOpen
                 // Each read is a fresh native query with no caching, so reading Orientation,
                 // Origin and Scale one after another is not one atomic snapshot.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 NXOpen.Matrix3x3 orientation;
                 __return_val = JA_XFORM_get_orientation(Tag, out orientation
@@ -138,6 +142,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 NXOpen.Point3d origin;
                 __return_val = JA_XFORM_get_origin(Tag, out origin
@@ -157,6 +162,7 @@ namespace NXOpen
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __return_val;
                 double scale;
                 __return_val = JA_XFORM_get_scale(Tag, out scale

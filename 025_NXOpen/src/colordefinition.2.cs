@@ -108,7 +108,8 @@ namespace NXOpen
         ///  </summary>
         public ColorDefinitionRgb GetColorValues()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Left unassigned here; a non-zero status throws before it is read.
             ColorDefinitionRgb colorVals;
             int ja_status = JA_COLOR_DEFINITION_get_color_values(JAM.Lookup(this.Tag), out colorVals);
@@ -123,7 +124,8 @@ namespace NXOpen
         ///  </summary>
         public void SetColorValues(ColorDefinitionRgb colorVals)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // colorVals is a by-value copy of the caller's struct, so anything native writes back
             // does not reach the caller.
             int ja_status = JA_COLOR_DEFINITION_set_color_values(JAM.Lookup(this.Tag), ref colorVals);
@@ -141,7 +143,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int colorIdx;
                 int ja_status = JA_COLOR_DEFINITION_get_color_index(JAM.Lookup(this.Tag), out colorIdx);
                 if (ja_status != 0)
@@ -150,7 +153,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // No range check is made here; the native side decides which indexes are valid.
                 int colorIdx = value;
                 int ja_status = JA_COLOR_DEFINITION_set_color_index(JAM.Lookup(this.Tag), colorIdx);
@@ -167,7 +171,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr colorName;
                 int ja_status = JA_COLOR_DEFINITION_get_color_name(JAM.Lookup(this.Tag), out colorName);
                 if (ja_status != 0)
@@ -178,7 +183,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The locale string is freed right after the call and before the status check, so
                 // it is released even when the set fails.
                 IntPtr colorName_localized = JAM.ToLocaleString(value);
@@ -197,7 +203,8 @@ namespace NXOpen
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int favoriteIdx;
                 int ja_status = JA_COLOR_DEFINITION_get_favorite_index(JAM.Lookup(this.Tag), out favoriteIdx);
                 if (ja_status != 0)
@@ -206,7 +213,8 @@ namespace NXOpen
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Any int is forwarded as given; range checks happen only in native code.
                 int favoriteIdx = value;
                 int ja_status = JA_COLOR_DEFINITION_set_favorite_index(JAM.Lookup(this.Tag), favoriteIdx);

@@ -93,7 +93,8 @@ namespace NXOpen.Annotations
         public void Append(ArbitraryAreaSeedBuilder [] objects)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // Append and ClearIndex pass the raw tag, while most other list calls pass the
             // looked-up pointer. Keep each call matched to its import's parameter type.
@@ -108,7 +109,8 @@ namespace NXOpen.Annotations
         public void Append(ArbitraryAreaSeedBuilder object_)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // A null builder is appended as Tag.Null; whether the list accepts it is left to the
             // native side.
@@ -123,7 +125,8 @@ namespace NXOpen.Annotations
         public void ClearIndex(int deleteIdx)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
 
             // An out-of-range index is reported by the native call as an error code and rethrown
@@ -138,7 +141,8 @@ namespace NXOpen.Annotations
         public int FindIndex(ArbitraryAreaSeedBuilder obj)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             int err;
             // A null object is searched for as Tag.Null, so the result depends on how the native
@@ -155,7 +159,8 @@ namespace NXOpen.Annotations
         public ArbitraryAreaSeedBuilder FindItem(int index)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag obj;
             int err;
             err = JA_OBJECT_LIST_find_item(Tag, index, out obj);
@@ -172,7 +177,8 @@ namespace NXOpen.Annotations
         public void Erase(int index)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index);
             if (err != 0) { throw NXException.Create(err); }
@@ -185,7 +191,8 @@ namespace NXOpen.Annotations
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // The option decides what happens to the removed builder; the overload without it
             // leaves that choice to the native default.
@@ -200,7 +207,8 @@ namespace NXOpen.Annotations
         public void Erase(ArbitraryAreaSeedBuilder obj)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), (object)obj == null ? Tag.Null : obj.Tag);
             if (err != 0) { throw NXException.Create(err); }
@@ -213,7 +221,8 @@ namespace NXOpen.Annotations
         public void Erase(ArbitraryAreaSeedBuilder obj, ObjectList.DeleteOption deleteOption)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // Removes by identity rather than position; the null case maps to Tag.Null as in
             // Append.
@@ -228,7 +237,8 @@ namespace NXOpen.Annotations
         public void Clear()
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             err = JA_OBJECT_LIST_clear(JAM.Lookup(Tag));
             if (err != 0) { throw NXException.Create(err); }
@@ -241,7 +251,8 @@ namespace NXOpen.Annotations
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // Same as Clear, with the delete option applied to every removed element.
             err = JA_OBJECT_LIST_clear(JAM.Lookup(Tag), deleteOption);
@@ -255,7 +266,8 @@ namespace NXOpen.Annotations
         public ArbitraryAreaSeedBuilder [] GetContents()
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
             int err;
@@ -275,7 +287,8 @@ namespace NXOpen.Annotations
         public void SetContents(ArbitraryAreaSeedBuilder [] objects)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // SetContents replaces the whole list; a null array throws before the native call is
             // made.
@@ -290,7 +303,8 @@ namespace NXOpen.Annotations
         public void Swap(int index1, int index2)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             err = JA_OBJECT_LIST_swap(JAM.Lookup(Tag), index1, index2);
             if (err != 0) { throw NXException.Create(err); }
@@ -303,7 +317,8 @@ namespace NXOpen.Annotations
         public void Swap(ArbitraryAreaSeedBuilder object1, ArbitraryAreaSeedBuilder object2)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // Each argument is null-checked on its own, so one null builder still reaches the
             // native swap as Tag.Null.
@@ -318,7 +333,8 @@ namespace NXOpen.Annotations
         public void Insert(int location, ArbitraryAreaSeedBuilder object_)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
 
             // The location is handed through unchecked; range checks are left to the native call.
@@ -332,7 +348,8 @@ namespace NXOpen.Annotations
         public void MoveToTop(int index)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
 
             // Moving by index keeps the relative order of the other elements to the native list's
@@ -347,7 +364,8 @@ namespace NXOpen.Annotations
         public void MoveToBottom(int index)
         {
 
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
 
             err = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(Tag), index);
@@ -361,7 +379,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 int err;
                 // The length is read fresh on each access, so cache it before loops that also

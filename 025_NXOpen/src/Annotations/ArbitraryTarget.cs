@@ -40,7 +40,8 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 // This class passes its tag straight to the native call with no JAM.Lookup, unlike
                 // the builders.
@@ -53,7 +54,8 @@ namespace NXOpen.Annotations
             set
             {
                 // Setting the text names both the geometric_tol and drafting license areas.
-                JAM.StartCall("geometric_tol",  "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmpValue = JAM.ToText(value);
                 int err = JA_IARBITRARY_TARGET_set_upper_text(Tag, tmpValue);
                 // The native text is freed before the status check, so it is released even when

@@ -67,7 +67,8 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_ARBITRARY_TARGET_DATA_get_upper_text(Handle, out ptr);
                 if (err != 0) { throw NXException.Create(err); }
@@ -79,7 +80,8 @@ namespace NXOpen.Annotations
             set 
             {
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmpValue = JAM.ToText(value);
                 int err = JA_ARBITRARY_TARGET_DATA_set_upper_text(Handle, tmpValue);
                 // The temporary text is released before the error check, so a failed set does not

@@ -118,7 +118,8 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point3d ptr;
                 // Point3d is filled in by value, so the returned center is a copy and does not
                 // track later changes.
@@ -138,7 +139,8 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double ptr;
                 // The angle is returned exactly as the native side stores it, with no unit
                 // conversion here.
@@ -158,7 +160,8 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int index;
                 // Index is the native value, returned unchanged.
                 int err = JA_ARC_COMP_get_index(Handle, out index);
@@ -177,7 +180,8 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double ptr;
                 // Only one radius is exposed even though the component spans two arcs about one
                 // center.
@@ -197,7 +201,8 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double ptr;
                 int err = JA_ARC_COMP_get_start_angle(Handle, out ptr);
                 if (err != 0) { throw NXException.Create(err); }
@@ -215,7 +220,8 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ArcComponent.ArcType type;
                 // The native int is read straight into ArcType; a value outside the listed members
                 // still comes through as an undeclared enum value.

@@ -67,6 +67,7 @@ namespace NXOpen.Annotations {
             // Every entry point starts a call before touching the kernel. The no-argument form is
             // used for reads, and the forms that take names are used for edits.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tolerance;
             int result = JA_ILINEAR_TOL_get_tolerance(this.Tag, out tolerance);
             if(result != 0) {
@@ -85,7 +86,8 @@ namespace NXOpen.Annotations {
         public void SetTolerance(LinearTolerance tolerance) {
             // Setting a tolerance passes two names to StartCall, while the other setters pass only
             // one.
-            NXOpen.Utilities.JAM.StartCall("geometric_tol","drafting");
+            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null tolerance is sent as IntPtr.Zero rather than throwing. What the kernel does
             // with a zero handle is decided on the native side.
             int result = JA_ILINEAR_TOL_set_tolerance(this.Tag, (tolerance == null) ? IntPtr.Zero : tolerance.Handle);
@@ -100,6 +102,7 @@ namespace NXOpen.Annotations {
         public BusinessModifier[] GetBusinessModifiers()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nBusinessModifiers;
             // The pointer starts at IntPtr.Zero so it has a defined value even if the native call
             // leaves it unset. It is only read after a zero result.
@@ -120,6 +123,7 @@ namespace NXOpen.Annotations {
         public void SetBusinessModifiers(BusinessModifier[] businessModifiers)
         {
             NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Length is read before the call, so a null array throws NullReferenceException before
             // the kernel is reached. This replaces the whole modifier list.
             int result = JA_IPMI_set_business_modifiers(this.Tag, businessModifiers.Length, NXOpen.Utilities.JAM.ToTagArray(businessModifiers));
@@ -135,6 +139,7 @@ namespace NXOpen.Annotations {
         public void AddBusinessModifiers(BusinessModifier[] businessModifiers)
         {
             NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Unlike SetBusinessModifiers, this appends to the current list, so passing the same
             // modifier twice leaves the native side to handle duplicates. A null array throws
             // before the call.
@@ -151,6 +156,7 @@ namespace NXOpen.Annotations {
         public AssociatedObject GetAssociatedObject()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr assocObj;
             int result = JA_IPMI_get_associated_object(this.Tag, out assocObj);
             if (result != 0)
@@ -167,6 +173,7 @@ namespace NXOpen.Annotations {
         public AssociatedObject GetSharedAssociatedObject()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr sharedAssocObj;
             // This returns the object shared between this PMI and the view, not the object owned
             // by the PMI itself. The two getters must not be swapped.
@@ -184,6 +191,7 @@ namespace NXOpen.Annotations {
         public void SetAssociatedObject(AssociatedObject assocObj)
         {
             NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null argument is sent to the kernel as a zero handle.
             int result = JA_IPMI_set_associated_object(this.Tag, (assocObj == null) ? IntPtr.Zero : assocObj.Handle);
             if (result != 0)
@@ -198,6 +206,7 @@ namespace NXOpen.Annotations {
         public bool IsSlotDimension()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool isSlotDimension;
             int result = JA_SLOT_DIMENSION_IsSlotDimension(this.Tag, out isSlotDimension);
             if (result != 0)
@@ -214,7 +223,8 @@ namespace NXOpen.Annotations {
         {
             // This call may change the dimension, so it starts as an edit call. The returned flag
             // tells whether the conversion was possible.
-            NXOpen.Utilities.JAM.StartCall("geometric_tol","drafting");
+            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool canConvertAssociativity;
             int result = JA_SLOT_DIMENSION_ConvertSlotDimensionAssociativity(this.Tag, out canConvertAssociativity);
             if (result != 0)
@@ -231,6 +241,7 @@ namespace NXOpen.Annotations {
         {
             get{
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     int index;
                     int result = JA_IPMI_get_index(this.Tag, out index);
                     if (result != 0)
@@ -244,6 +255,7 @@ namespace NXOpen.Annotations {
                 // out-of-bounds positions in the hierarchy are enforced natively and come back as
                 // an exception.
                 NXOpen.Utilities.JAM.StartCall("geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int index = value;
                 int result = JA_IPMI_set_index(this.Tag, index);
                 if (result != 0)
@@ -260,6 +272,7 @@ namespace NXOpen.Annotations {
         {
             get{
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     bool isMirrored;
                     int result = JA_IPMI_get_is_mirrored(this.Tag, out isMirrored);
                     if (result != 0)
@@ -279,6 +292,7 @@ namespace NXOpen.Annotations {
             // set through this wrapper.
             get{
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     bool isWaveLinked;
                     int result = JA_IPMI_get_IsWaveLinked(this.Tag, out isWaveLinked);
                     if (result != 0)
@@ -296,6 +310,7 @@ namespace NXOpen.Annotations {
         {
             get{
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     Tag sourcePmi;
                     int result = JA_IPMI_get_LinkSource(this.Tag, out sourcePmi);
                     if (result != 0)

@@ -60,6 +60,7 @@ namespace NXOpen.Annotations {
         /// </summary>
         public LinearTolerance GetTolerance() {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tolerance;
             int result = JA_ILINEAR_TOL_get_tolerance(this.Tag, out tolerance);
             if(result != 0) {
@@ -74,7 +75,8 @@ namespace NXOpen.Annotations {
         public void SetTolerance(LinearTolerance tolerance) {
             // A tolerance edit starts the call with two names, unlike the other setters, which
             // pass one.
-            NXOpen.Utilities.JAM.StartCall("geometric_tol","drafting");
+            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null tolerance is sent as a zero handle instead of raising a managed exception.
             int result = JA_ILINEAR_TOL_set_tolerance(this.Tag, (tolerance == null) ? IntPtr.Zero : tolerance.Handle);
             if(result != 0) {
@@ -88,6 +90,7 @@ namespace NXOpen.Annotations {
         public BusinessModifier[] GetBusinessModifiers()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nBusinessModifiers;
             // The pointer is given a defined value before the call, and it is only read when the
             // result is zero.
@@ -108,6 +111,7 @@ namespace NXOpen.Annotations {
         public void SetBusinessModifiers(BusinessModifier[] businessModifiers)
         {
             NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array fails on Length before the kernel call. The list is replaced, not
             // appended to.
             int result = JA_IPMI_set_business_modifiers(this.Tag, businessModifiers.Length, NXOpen.Utilities.JAM.ToTagArray(businessModifiers));
@@ -123,6 +127,7 @@ namespace NXOpen.Annotations {
         public void AddBusinessModifiers(BusinessModifier[] businessModifiers)
         {
             NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This appends to the existing list, whereas the setter replaces it. A null argument
             // throws before the call.
             int result = JA_IPMI_add_business_modifiers(this.Tag, businessModifiers.Length, NXOpen.Utilities.JAM.ToTagArray(businessModifiers));
@@ -138,6 +143,7 @@ namespace NXOpen.Annotations {
         public AssociatedObject GetAssociatedObject()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr assocObj;
             int result = JA_IPMI_get_associated_object(this.Tag, out assocObj);
             if (result != 0)
@@ -154,6 +160,7 @@ namespace NXOpen.Annotations {
         public AssociatedObject GetSharedAssociatedObject()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr sharedAssocObj;
             // This returns the object shared between this PMI and the view, which is distinct from
             // what GetAssociatedObject returns.
@@ -171,6 +178,7 @@ namespace NXOpen.Annotations {
         public void SetAssociatedObject(AssociatedObject assocObj)
         {
             NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Null is sent as IntPtr.Zero, so the kernel decides what clearing means.
             int result = JA_IPMI_set_associated_object(this.Tag, (assocObj == null) ? IntPtr.Zero : assocObj.Handle);
             if (result != 0)
@@ -186,6 +194,7 @@ namespace NXOpen.Annotations {
         {
             get{
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     int index;
                     int result = JA_IPMI_get_index(this.Tag, out index);
                     if (result != 0)
@@ -198,6 +207,7 @@ namespace NXOpen.Annotations {
                 // The value is passed on without a range check. Invalid positions surface as an
                 // NXException from the kernel.
                 NXOpen.Utilities.JAM.StartCall("geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int index = value;
                 int result = JA_IPMI_set_index(this.Tag, index);
                 if (result != 0)
@@ -214,6 +224,7 @@ namespace NXOpen.Annotations {
         {
             get{
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     bool isMirrored;
                     int result = JA_IPMI_get_is_mirrored(this.Tag, out isMirrored);
                     if (result != 0)
@@ -231,6 +242,7 @@ namespace NXOpen.Annotations {
         {
             get{
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     bool isWaveLinked;
                     int result = JA_IPMI_get_IsWaveLinked(this.Tag, out isWaveLinked);
                     if (result != 0)
@@ -248,6 +260,7 @@ namespace NXOpen.Annotations {
         {
             get{
                     NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
                     Tag sourcePmi;
                     int result = JA_IPMI_get_LinkSource(this.Tag, out sourcePmi);
                     if (result != 0)

@@ -185,7 +185,8 @@ namespace NXOpen.Annotations
             int __localReturnValueForErrorChecking;
             // Setters list license or context names for StartCall; getters call it with none, so a
             // setter needs those names available before it changes anything.
-            NXOpen.Utilities.JAM.StartCall(new String[] { "geometric_tol", "drafting", "solid_modeling" });
+            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting", "solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_SetFirstAssociativityVectorFlipped(NXOpen.Utilities.JAM.Lookup(this.Tag), firstVectorFlipped);
             // A nonzero status is turned into an NXException right here, so a failed native call
             // never returns normally.
@@ -205,7 +206,8 @@ namespace NXOpen.Annotations
         public void SetSecondAssociativityVectorFlipped(bool secondVectorFlipped)
         {
             int __localReturnValueForErrorChecking;
-            NXOpen.Utilities.JAM.StartCall(new String[] { "geometric_tol", "drafting", "solid_modeling" });
+            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting", "solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Uses the same context list as the first-vector setter; if one is changed, keep the
             // two in step.
             __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_SetSecondAssociativityVectorFlipped(NXOpen.Utilities.JAM.Lookup(this.Tag), secondVectorFlipped);
@@ -226,6 +228,7 @@ namespace NXOpen.Annotations
             int __localReturnValueForErrorChecking;
             // A read needs no context names, unlike the matching setter.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_GetFirstAssociativityVectorFlipped(NXOpen.Utilities.JAM.Lookup(this.Tag), out firstVectorFlipped);
             if (__localReturnValueForErrorChecking != 0)
             {
@@ -245,6 +248,7 @@ namespace NXOpen.Annotations
             bool secondVectorFlipped;
             int __localReturnValueForErrorChecking;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_GetSecondAssociativityVectorFlipped(NXOpen.Utilities.JAM.Lookup(this.Tag), out secondVectorFlipped);
             if (__localReturnValueForErrorChecking != 0)
             {
@@ -263,6 +267,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr appendedText;
                 __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_get_AppendedText(NXOpen.Utilities.JAM.Lookup(this.Tag), out appendedText);
                 if (__localReturnValueForErrorChecking != 0)
@@ -286,6 +291,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr firstAssociativity;
                 __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_get_FirstAssociativity(NXOpen.Utilities.JAM.Lookup(this.Tag), out firstAssociativity);
                 if (__localReturnValueForErrorChecking != 0)
@@ -308,6 +314,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr inherit;
                 __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_get_Inherit(NXOpen.Utilities.JAM.Lookup(this.Tag), out inherit);
                 if (__localReturnValueForErrorChecking != 0)
@@ -330,6 +337,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr measurement;
                 __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_get_Measurement(NXOpen.Utilities.JAM.Lookup(this.Tag), out measurement);
                 if (__localReturnValueForErrorChecking != 0)
@@ -352,6 +360,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr origin;
                 __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_get_Origin(NXOpen.Utilities.JAM.Lookup(this.Tag), out origin);
                 if (__localReturnValueForErrorChecking != 0)
@@ -374,6 +383,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr secondAssociativity;
                 __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_get_SecondAssociativity(NXOpen.Utilities.JAM.Lookup(this.Tag), out secondAssociativity);
                 if (__localReturnValueForErrorChecking != 0)
@@ -394,6 +404,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr style;
                 __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_get_Style(NXOpen.Utilities.JAM.Lookup(this.Tag), out style);
                 if (__localReturnValueForErrorChecking != 0)

@@ -112,6 +112,7 @@ namespace NXOpen.Annotations
         {
             int __localReturnValueForErrorChecking;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr unitsFormat;
             __localReturnValueForErrorChecking = JA_BASE_SURFACE_FINISH_get_units_format_prefs(this.Tag, out unitsFormat);
             if (__localReturnValueForErrorChecking != 0)
@@ -132,7 +133,8 @@ namespace NXOpen.Annotations
         public void SetUnitsFormatPrefs(UnitsFormatPreferences unitsFormat)
         {
             int __localReturnValueForErrorChecking;
-            NXOpen.Utilities.JAM.StartCall(new String[] { "drafting" });
+            NXOpen.Utilities.JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null argument goes to the native side as IntPtr.Zero instead of throwing here;
             // whether that is accepted is up to the native call, which reports by status code.
             __localReturnValueForErrorChecking = JA_BASE_SURFACE_FINISH_set_units_format_prefs(this.Tag, unitsFormat == null ? System.IntPtr.Zero : unitsFormat.Handle);
@@ -152,6 +154,7 @@ namespace NXOpen.Annotations
             bool invertSymbol;
             int __localReturnValueForErrorChecking;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             __localReturnValueForErrorChecking = JA_BASE_SURFACE_FINISH_get_invert_symbol(this.Tag, out invertSymbol);
             if (__localReturnValueForErrorChecking != 0)
             {
@@ -170,7 +173,8 @@ namespace NXOpen.Annotations
         {
             int __localReturnValueForErrorChecking;
             // The setter asks for the drafting context, while the getter asks for none.
-            NXOpen.Utilities.JAM.StartCall(new String[] { "drafting" });
+            NXOpen.Utilities.JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             __localReturnValueForErrorChecking = JA_BASE_SURFACE_FINISH_set_invert_symbol(this.Tag, invertSymbol);
             if (__localReturnValueForErrorChecking != 0)
             {
@@ -187,6 +191,7 @@ namespace NXOpen.Annotations
         {
             int __localReturnValueForErrorChecking;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr tolerance;
             __localReturnValueForErrorChecking = JA_ILINEAR_TOL_get_tolerance(this.Tag, out tolerance);
             if (__localReturnValueForErrorChecking != 0)
@@ -209,7 +214,8 @@ namespace NXOpen.Annotations
             int __localReturnValueForErrorChecking;
             // Setting the tolerance needs both geometric_tol and drafting, one more than the other
             // setters in this class.
-            NXOpen.Utilities.JAM.StartCall(new String[] { "geometric_tol", "drafting" });
+            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Null becomes IntPtr.Zero, the same as in SetUnitsFormatPrefs.
             __localReturnValueForErrorChecking = JA_ILINEAR_TOL_set_tolerance(this.Tag, tolerance == null ? System.IntPtr.Zero : tolerance.Handle);
             if (__localReturnValueForErrorChecking != 0)

@@ -105,6 +105,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr appendedText;
                 // The builder Tag is mapped by JAM.Lookup to the native pointer before the call.
                 __localReturnValueForErrorChecking = JA_BASE_THICKNESS_DIMENSION_BUILDER_get_AppendedText(NXOpen.Utilities.JAM.Lookup(this.Tag), out appendedText);
@@ -128,6 +129,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr firstAssociativity;
                 __localReturnValueForErrorChecking = JA_BASE_THICKNESS_DIMENSION_BUILDER_get_FirstAssociativity(NXOpen.Utilities.JAM.Lookup(this.Tag), out firstAssociativity);
                 if (__localReturnValueForErrorChecking != 0)
@@ -148,6 +150,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr inherit;
                 __localReturnValueForErrorChecking = JA_BASE_THICKNESS_DIMENSION_BUILDER_get_Inherit(NXOpen.Utilities.JAM.Lookup(this.Tag), out inherit);
                 if (__localReturnValueForErrorChecking != 0)
@@ -170,6 +173,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr origin;
                 __localReturnValueForErrorChecking = JA_BASE_THICKNESS_DIMENSION_BUILDER_get_Origin(NXOpen.Utilities.JAM.Lookup(this.Tag), out origin);
                 if (__localReturnValueForErrorChecking != 0)
@@ -192,6 +196,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr secondAssociativity;
                 __localReturnValueForErrorChecking = JA_BASE_THICKNESS_DIMENSION_BUILDER_get_SecondAssociativity(NXOpen.Utilities.JAM.Lookup(this.Tag), out secondAssociativity);
                 if (__localReturnValueForErrorChecking != 0)
@@ -213,6 +218,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr style;
                 __localReturnValueForErrorChecking = JA_BASE_THICKNESS_DIMENSION_BUILDER_get_Style(NXOpen.Utilities.JAM.Lookup(this.Tag), out style);
                 if (__localReturnValueForErrorChecking != 0)

@@ -46,6 +46,7 @@ namespace NXOpen.Annotations
             {
                 int __localReturnValueForErrorChecking;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr cells;
                 // this.Tag is passed unmapped, but the returned cells handle is mapped through
                 // JAM.Lookup below.

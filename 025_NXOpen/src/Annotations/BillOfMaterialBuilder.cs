@@ -153,7 +153,8 @@ namespace NXOpen.Annotations
             {
                 // StartCall runs before the native call on every member, and a getter opens it
                 // with no context name.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.DetailLevelType detailLevel;
                 // JAM.Lookup turns the managed tag into the native pointer the library expects.
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_DetailLevel(JAM.Lookup(this.Tag), out detailLevel);
@@ -166,7 +167,8 @@ namespace NXOpen.Annotations
             {
                 // Setters name the "routing_base" context, so writing needs what that context
                 // requires while reading does not.
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.DetailLevelType detailLevel = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_DetailLevel(JAM.Lookup(this.Tag), detailLevel);
                 if (ex != 0)
@@ -178,7 +180,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.FabricationNumberingType fabricationNumbering;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_FabricationNumbering(JAM.Lookup(this.Tag), out fabricationNumbering);
                 if (ex != 0)
@@ -187,7 +190,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.FabricationNumberingType fabricationNumbering = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_FabricationNumbering(JAM.Lookup(this.Tag), fabricationNumbering);
                 if (ex != 0)
@@ -203,7 +207,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeComponents;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_IncludeComponents(JAM.Lookup(this.Tag), out includeComponents);
                 if (ex != 0)
@@ -212,7 +217,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeComponents = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_IncludeComponents(JAM.Lookup(this.Tag), includeComponents);
                 if (ex != 0)
@@ -224,7 +230,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeGaskNutBolts;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_IncludeGaskNutBolts(JAM.Lookup(this.Tag), out includeGaskNutBolts);
                 if (ex != 0)
@@ -233,7 +240,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeGaskNutBolts = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_IncludeGaskNutBolts(JAM.Lookup(this.Tag), includeGaskNutBolts);
                 if (ex != 0)
@@ -245,7 +253,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeOverStock;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_IncludeOverStock(JAM.Lookup(this.Tag), out includeOverStock);
                 if (ex != 0)
@@ -254,7 +263,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeOverStock = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_IncludeOverStock(JAM.Lookup(this.Tag), includeOverStock);
                 if (ex != 0)
@@ -266,7 +276,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeStock;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_IncludeStock(JAM.Lookup(this.Tag), out includeStock);
                 if (ex != 0)
@@ -275,7 +286,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeStock = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_IncludeStock(JAM.Lookup(this.Tag), includeStock);
                 if (ex != 0)
@@ -287,7 +299,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeWireStock;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_IncludeWireStock(JAM.Lookup(this.Tag), out includeWireStock);
                 if (ex != 0)
@@ -296,7 +309,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeWireStock = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_IncludeWireStock(JAM.Lookup(this.Tag), includeWireStock);
                 if (ex != 0)
@@ -308,7 +322,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.StockLengthType stockLength;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_StockLength(JAM.Lookup(this.Tag), out stockLength);
                 if (ex != 0)
@@ -317,7 +332,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.StockLengthType stockLength = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_StockLength(JAM.Lookup(this.Tag), stockLength);
                 if (ex != 0)
@@ -332,7 +348,8 @@ namespace NXOpen.Annotations
         {
           get
           {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool stockPieceCount;
             int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_StockPieceCount(JAM.Lookup(this.Tag), out stockPieceCount);
             if (ex != 0)
@@ -341,7 +358,8 @@ namespace NXOpen.Annotations
           }
           set
           {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool stockPieceCount = value;
             int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_StockPieceCount(JAM.Lookup(this.Tag), stockPieceCount);
             if (ex != 0)
@@ -355,7 +373,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public bool Validate()
         {
-          JAM.StartCall();
+          NXOpen.Utilities.JAM.StartCall();
+          NXOpen.Utilities.JAM.SetLicenseContext();
           bool result;
           int ex = BillOfMaterialBuilder.JA_ICOMPONENT_BUILDER_validate(this.Tag, out result);
           if (ex != 0)

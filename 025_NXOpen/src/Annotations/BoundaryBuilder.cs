@@ -69,7 +69,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public View GetView()
         {
-          JAM.StartCall();
+          NXOpen.Utilities.JAM.StartCall();
+          NXOpen.Utilities.JAM.SetLicenseContext();
           Tag view;
           int num = BoundaryBuilder.JA_BOUNDARY_BUILDER_get_view(JAM.Lookup(this.Tag), out view);
           if (num != 0)
@@ -84,7 +85,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public void SetView(View view)
         {
-          JAM.StartCall();
+          NXOpen.Utilities.JAM.StartCall();
+          NXOpen.Utilities.JAM.SetLicenseContext();
           // A null view is sent as tag 0, which clears the view.
           int num = BoundaryBuilder.JA_BOUNDARY_BUILDER_set_view(JAM.Lookup(this.Tag), view == null ? 0 : view.Tag);
           if (num != 0)
@@ -98,7 +100,8 @@ namespace NXOpen.Annotations
         {
           get
           {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr curveBoundaries;
             int ex = BoundaryBuilder.JA_BOUNDARY_BUILDER_get_curve_boundaries(JAM.Lookup(this.Tag), out curveBoundaries);
             if (ex != 0)
@@ -116,7 +119,8 @@ namespace NXOpen.Annotations
         {
           get
           {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double distanceTolerance;
             int ex = BoundaryBuilder.JA_BOUNDARY_BUILDER_get_distance_tolerance(JAM.Lookup(this.Tag), out distanceTolerance);
             if (ex != 0)
@@ -126,7 +130,8 @@ namespace NXOpen.Annotations
           set
           {
             // Writes run under the "drafting" context, while reads name none.
-            JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double distanceTolerance = value;
             int ex = BoundaryBuilder.JA_BOUNDARY_BUILDER_set_distance_tolerance(JAM.Lookup(this.Tag), distanceTolerance);
             if (ex != 0)
@@ -138,7 +143,8 @@ namespace NXOpen.Annotations
         {
           get
           {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             BoundaryBuilder.SelectionMethod type;
             int ex = BoundaryBuilder.JA_BOUNDARY_BUILDER_get_selection_type(JAM.Lookup(this.Tag), out type);
             if (ex != 0)
@@ -147,7 +153,8 @@ namespace NXOpen.Annotations
           }
           set
           {
-            JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             BoundaryBuilder.SelectionMethod type = value;
             int ex = BoundaryBuilder.JA_BOUNDARY_BUILDER_set_selection_type(JAM.Lookup(this.Tag), type);
             if (ex != 0)
@@ -160,7 +167,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public bool Validate()
         {
-          JAM.StartCall();
+          NXOpen.Utilities.JAM.StartCall();
+          NXOpen.Utilities.JAM.SetLicenseContext();
           bool result;
           int ex = BoundaryBuilder.JA_ICOMPONENT_BUILDER_validate(this.Tag, out result);
           if (ex != 0)

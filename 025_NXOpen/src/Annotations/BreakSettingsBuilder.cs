@@ -50,7 +50,8 @@ namespace NXOpen.Annotations
         {
           get
           {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double breakSize;
             int ex = BreakSettingsBuilder.JA_BREAK_SETTINGS_BUILDER_get_BreakSize(JAM.Lookup(this.Tag), out breakSize);
             if (ex != 0)
@@ -59,7 +60,8 @@ namespace NXOpen.Annotations
           }
           set
           {
-            JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double breakSize = value;
             int ex = BreakSettingsBuilder.JA_BREAK_SETTINGS_BUILDER_set_BreakSize(JAM.Lookup(this.Tag), breakSize);
             if (ex != 0)
@@ -74,7 +76,8 @@ namespace NXOpen.Annotations
         {
           get
           {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool creatsBreak;
             int ex = BreakSettingsBuilder.JA_BREAK_SETTINGS_BUILDER_get_CreateBreaks(JAM.Lookup(this.Tag), out creatsBreak);
             if (ex != 0)
@@ -83,7 +86,8 @@ namespace NXOpen.Annotations
           }
           set
           {
-            JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool creatsBreak = value;
             int ex = BreakSettingsBuilder.JA_BREAK_SETTINGS_BUILDER_set_CreateBreaks(JAM.Lookup(this.Tag), creatsBreak);
             if (ex != 0)
@@ -96,7 +100,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public bool Validate()
         {
-          JAM.StartCall();
+          NXOpen.Utilities.JAM.StartCall();
+          NXOpen.Utilities.JAM.SetLicenseContext();
           bool result;
           int ex = BreakSettingsBuilder.JA_ICOMPONENT_BUILDER_validate(this.Tag, out result);
           if (ex != 0)

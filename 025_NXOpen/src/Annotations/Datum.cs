@@ -25,6 +25,7 @@ namespace NXOpen.Annotations
             // Every native call here is preceded by StartCall; calls that change the datum pass
             // the "geometric_tol" name, while reads pass none.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr businessModifiersPtr = System.IntPtr.Zero;
             int retCode_ = JA_IPMI_get_business_modifiers(Tag, out count, out businessModifiersPtr);
@@ -46,6 +47,7 @@ namespace NXOpen.Annotations
         {
             
             NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The array is converted to tags and passed together with its length, so the count and
             // the tag list always match.
             int retCode_ = JA_IPMI_set_business_modifiers(Tag, businessModifiers.Length, NXOpen.Utilities.JAM.ToTagArray((NXOpen.TaggedObject[])businessModifiers)); if (retCode_ != 0) { throw NXException.Create(retCode_); }
@@ -63,6 +65,7 @@ namespace NXOpen.Annotations
         {
             
             NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_IPMI_add_business_modifiers(Tag, businessModifiers.Length, NXOpen.Utilities.JAM.ToTagArray((NXOpen.TaggedObject[])businessModifiers)); if (retCode_ != 0) { throw NXException.Create(retCode_); }
         }
 
@@ -78,6 +81,7 @@ namespace NXOpen.Annotations
         {
             NXOpen.Annotations.AssociatedObject returnValue_;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_;
             int retCode_ = JA_IPMI_get_associated_object(Tag, out ptr_);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
@@ -99,6 +103,7 @@ namespace NXOpen.Annotations
         {
             NXOpen.Annotations.AssociatedObject returnValue_;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_;
             int retCode_ = JA_IPMI_get_shared_associated_object(Tag, out ptr_);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
@@ -120,6 +125,7 @@ namespace NXOpen.Annotations
         {
             
             NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_IPMI_set_associated_object(Tag, (assocObj == null) ? IntPtr.Zero : assocObj.Handle); if (retCode_ != 0) { throw NXException.Create(retCode_); }
         }
 
@@ -135,6 +141,7 @@ namespace NXOpen.Annotations
         {get{ 
 
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             int retCode_ = JA_IPMI_get_index(Tag, out index);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
@@ -142,6 +149,7 @@ namespace NXOpen.Annotations
             set{ 
             int index = value;
             NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_IPMI_set_index(Tag, index); if (retCode_ != 0) { throw NXException.Create(retCode_); }}
         }
 
@@ -161,6 +169,7 @@ namespace NXOpen.Annotations
         {get{ 
 
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool isMirrored;
             int retCode_ = JA_IPMI_get_is_mirrored(Tag, out isMirrored);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
@@ -175,6 +184,7 @@ namespace NXOpen.Annotations
         {get{ 
 
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool isWaveLinked;
             int retCode_ = JA_IPMI_get_IsWaveLinked(Tag, out isWaveLinked);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
@@ -193,6 +203,7 @@ namespace NXOpen.Annotations
         {get{ 
             NXOpen.Tag sourcePmi;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_IPMI_get_LinkSource(Tag, out sourcePmi);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
             return (NXOpen.Annotations.Annotation)NXOpen.Utilities.NXObjectManager.Get(sourcePmi);}

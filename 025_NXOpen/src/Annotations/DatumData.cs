@@ -40,6 +40,7 @@ namespace NXOpen.Annotations
         {
             NXOpen.Annotations.SimpleDraftingAidPreferences returnValue_;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr preferences;
             int retCode_ = JA_DATUM_get_simple_drafting_aid_preferences(Handle, out preferences);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
@@ -61,6 +62,7 @@ namespace NXOpen.Annotations
         {
             
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_DATUM_set_simple_drafting_aid_preferences(Handle, (preferences == null) ? IntPtr.Zero : preferences.Handle); if (retCode_ != 0) { throw NXException.Create(retCode_); }
         }
 
@@ -74,6 +76,7 @@ namespace NXOpen.Annotations
         public bool AlwaysVertical
         {get{ 
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool alwaysVertical;
             int retCode_ = JA_DATUM_get_always_vertical(Handle, out alwaysVertical);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
@@ -81,6 +84,7 @@ namespace NXOpen.Annotations
             set{ 
             bool alwaysVertical = value;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_DATUM_set_always_vertical(Handle, alwaysVertical); if (retCode_ != 0) { throw NXException.Create(retCode_); }}
         }
 
@@ -99,6 +103,7 @@ namespace NXOpen.Annotations
         public bool DrawX
         {get{ 
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool drawX;
             int retCode_ = JA_DATUM_get_draw_x(Handle, out drawX);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
@@ -106,6 +111,7 @@ namespace NXOpen.Annotations
             set{ 
             bool drawX = value;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_DATUM_set_draw_x(Handle, drawX); if (retCode_ != 0) { throw NXException.Create(retCode_); }}
         }
 
@@ -124,12 +130,14 @@ namespace NXOpen.Annotations
         public string Label
         {get{  
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr label_ptr;
             int retCode_ = JA_DATUM_get_label(Handle, out label_ptr);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
             return NXOpen.Utilities.JAM.ToStringFromLocale(label_ptr);}
             set{  
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The locale buffer is freed right after the native call and before the return code is
             // checked, so it is released whether or not the call fails.
             IntPtr label_ptr = NXOpen.Utilities.JAM.ToLocaleString(value);

@@ -25,6 +25,7 @@ namespace NXOpen.Annotations
         {
             
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_DATUM_FEATURE_SYMBOL_BUILDER_inherit_from(NXOpen.Utilities.JAM.Lookup(Tag),(inheritTag == null) ? NXOpen.Tag.Null : inheritTag.Tag); if (retCode_ != 0) { throw NXException.Create(retCode_); }
         }
 
@@ -40,6 +41,7 @@ namespace NXOpen.Annotations
         {get{ 
             IntPtr datumFeatureSymbolLeader;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_DATUM_FEATURE_SYMBOL_BUILDER_get_leader(NXOpen.Utilities.JAM.Lookup(Tag), out datumFeatureSymbolLeader);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
             return (NXOpen.Annotations.LeaderBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(datumFeatureSymbolLeader));}
@@ -56,6 +58,7 @@ namespace NXOpen.Annotations
         public string Letter
         {get{  
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr datumFeatureLetter;
             int retCode_ = JA_DATUM_FEATURE_SYMBOL_BUILDER_get_letter(NXOpen.Utilities.JAM.Lookup(Tag), out datumFeatureLetter);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
@@ -64,6 +67,7 @@ namespace NXOpen.Annotations
             // The setter opens the call with both the "drafting" and "geometric_tol" names, while
             // the getter passes none.
             NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr datumFeatureLetter = NXOpen.Utilities.JAM.ToText(value);
             // The text buffer is freed before the return code is checked, so it is released even
             // when the native call fails.
@@ -86,6 +90,7 @@ namespace NXOpen.Annotations
         {get{ 
             IntPtr datumFeatureSymbolOrigin;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_DATUM_FEATURE_SYMBOL_BUILDER_get_origin(NXOpen.Utilities.JAM.Lookup(Tag), out datumFeatureSymbolOrigin);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
             return (NXOpen.Annotations.OriginBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(datumFeatureSymbolOrigin));}
@@ -102,6 +107,7 @@ namespace NXOpen.Annotations
         {get{ 
             IntPtr datumFeatureSymbolStyle;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_DATUM_FEATURE_SYMBOL_BUILDER_get_style(NXOpen.Utilities.JAM.Lookup(Tag), out datumFeatureSymbolStyle);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
             return (NXOpen.Annotations.StyleBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(datumFeatureSymbolStyle));}

@@ -35,6 +35,7 @@ namespace NXOpen.Annotations
         {
             
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nModifiers;
             IntPtr modifiersPtr = System.IntPtr.Zero;
             int retCode_ = JA_DATUM_REF_get_material_condition_modifiers(Handle, out nModifiers, out modifiersPtr);
@@ -54,6 +55,7 @@ namespace NXOpen.Annotations
         {
             
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int retCode_ = JA_DATUM_REF_set_material_condition_modifiers(Handle, modifiers.Length, modifiers); if (retCode_ != 0) { throw NXException.Create(retCode_); }
         }
 
@@ -68,12 +70,14 @@ namespace NXOpen.Annotations
         public string DatumLabel
         {get{  
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr label_ptr;
             int retCode_ = JA_DATUM_REF_get_datum_label(Handle, out label_ptr);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
             return NXOpen.Utilities.JAM.ToStringFromLocale(label_ptr);}
             set{  
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr label_ptr = NXOpen.Utilities.JAM.ToLocaleString(value);
             int retCode_ = JA_DATUM_REF_set_datum_label(Handle, label_ptr);
             NXOpen.Utilities.JAM.FreeLocaleString(label_ptr);

@@ -85,7 +85,6 @@ namespace NXOpen.Annotations
         #region Public methods
 
 
-#if NXOPEN_REPEAT // repeat: FcfFrame.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Free any allocations of the fcf_frame_t structure
         /// </summary>
@@ -96,7 +95,6 @@ namespace NXOpen.Annotations
             int returnValue = FcfFrame.JA_FCF_FRAME_dispose(Handle);
             if (returnValue != 0) { throw NXException.Create(returnValue); }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: FcfFrame.GetTolerance is built from its other declaration in this class
         /// <summary>

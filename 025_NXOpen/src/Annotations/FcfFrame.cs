@@ -136,6 +136,7 @@ namespace NXOpen.Annotations
         }
 #endif
 
+#if NXOPEN_REPEAT // repeat: FcfFrame.FreeResource is built from its other declaration in this class
         protected override void FreeResource()
         {
             // Unlike the public members, release calls only StartCall and not SetLicenseContext
@@ -150,6 +151,7 @@ namespace NXOpen.Annotations
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
         }
+#endif
 
         /// <summary> [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.ToleranceValue instead.")]</summary>
         [System.Obsolete("Deprecated in NX10.0.0.  Use NXOpen.Annotations.FeatureControlFrameDataBuilder.ToleranceValue instead.")]

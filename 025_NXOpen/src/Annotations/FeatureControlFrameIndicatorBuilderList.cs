@@ -112,7 +112,8 @@ namespace NXOpen.Annotations
             
             // Every wrapper opens a native call with JAM.StartCall before the import runs, and
             // checks the returned code only after it.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException here before any native call; an empty
             // array appends nothing.
             int error = JA_OBJECT_LIST_append(Tag, objects.Length, JAM.ToTagArray(objects));
@@ -132,7 +133,8 @@ namespace NXOpen.Annotations
         public void Append(FeatureControlFrameIndicatorBuilder @object)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null member is passed as Tag.Null, so the native side decides whether a null entry
             // is accepted.
             int error = JA_OBJECT_LIST_append(Tag, @object == null ? NXOpen.Tag.Null : @object.Tag);
@@ -150,7 +152,8 @@ namespace NXOpen.Annotations
         public void ClearIndex(int deleteIdx)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The entry is set to 0 in place rather than removed, so Length and the positions of
             // later members stay the same.
             int error = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
@@ -168,7 +171,8 @@ namespace NXOpen.Annotations
         public int FindIndex(FeatureControlFrameIndicatorBuilder obj)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // A null search target is sent as Tag.Null and not rejected in managed code.
             int error = JA_OBJECT_LIST_find_index(Tag, obj == null ? NXOpen.Tag.Null : obj.Tag, out index);
@@ -189,7 +193,8 @@ namespace NXOpen.Annotations
         public FeatureControlFrameIndicatorBuilder FindItem(int index)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag  tmp_obj;
             int error = JA_OBJECT_LIST_find_item(Tag, index, out tmp_obj);
             
@@ -209,7 +214,8 @@ namespace NXOpen.Annotations
         public void Erase(int index)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Removing a member shifts later ones down, so indices held from before the call can
             // point at other members.
             int error = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index);
@@ -229,7 +235,8 @@ namespace NXOpen.Annotations
         public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // deleteOption is passed through unchanged; what it does to the removed object is
             // decided natively.
             int error = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index, deleteOption);
@@ -246,7 +253,8 @@ namespace NXOpen.Annotations
         public void Erase(FeatureControlFrameIndicatorBuilder obj)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), obj == null ? NXOpen.Tag.Null : obj.Tag);
             
           if (error != 0) throw NXException.Create(error);
@@ -264,7 +272,8 @@ namespace NXOpen.Annotations
         public void Erase(FeatureControlFrameIndicatorBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), obj == null ? NXOpen.Tag.Null : obj.Tag, deleteOption);
             
           if (error != 0) throw NXException.Create(error);
@@ -277,7 +286,8 @@ namespace NXOpen.Annotations
         public void Clear()
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Empties the list using the native default for deleting the removed members, as
             // opposed to the overload that takes deleteOption.
             int error = JA_OBJECT_LIST_clear(JAM.Lookup(Tag));
@@ -296,7 +306,8 @@ namespace NXOpen.Annotations
         public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_clear(JAM.Lookup(Tag), deleteOption);
             
           if (error != 0) throw NXException.Create(error);
@@ -309,7 +320,8 @@ namespace NXOpen.Annotations
         public FeatureControlFrameIndicatorBuilder [] GetContents()
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr arrayOfObjects = IntPtr.Zero;
             int error = JA_OBJECT_LIST_get_contents(JAM.Lookup(Tag), out numObjects, out arrayOfObjects);
@@ -329,7 +341,8 @@ namespace NXOpen.Annotations
         public void SetContents(FeatureControlFrameIndicatorBuilder [] objects)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Replaces the whole list; a null argument throws before the native call, as in
             // Append.
             int error = JA_OBJECT_LIST_set_contents(JAM.Lookup(Tag), objects.Length, JAM.ToTagArray(objects));
@@ -348,7 +361,8 @@ namespace NXOpen.Annotations
         public void Swap(int index1, int index2)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_swap(JAM.Lookup(Tag), index1, index2);
             
           if (error != 0) throw NXException.Create(error);
@@ -365,7 +379,8 @@ namespace NXOpen.Annotations
         public void Swap(FeatureControlFrameIndicatorBuilder object1, FeatureControlFrameIndicatorBuilder object2)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Either object may be null and is then sent as Tag.Null.
             int error = JA_OBJECT_LIST_swap_objects(JAM.Lookup(Tag), object1 == null ? NXOpen.Tag.Null : object1.Tag, object2 == null ? NXOpen.Tag.Null : object2.Tag);
             
@@ -383,7 +398,8 @@ namespace NXOpen.Annotations
         public void Insert(int location, FeatureControlFrameIndicatorBuilder @object)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // location is zero-based, for example 0 places the object before the current first
             // member.
             int error = JA_OBJECT_LIST_insert(JAM.Lookup(Tag), location, @object == null ? NXOpen.Tag.Null : @object.Tag);
@@ -401,7 +417,8 @@ namespace NXOpen.Annotations
         public void MoveToTop(int index)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_move_to_top(JAM.Lookup(Tag), index);
             
           if (error != 0) throw NXException.Create(error);
@@ -417,7 +434,8 @@ namespace NXOpen.Annotations
         public void MoveToBottom(int index)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(Tag), index);
             
           if (error != 0) throw NXException.Create(error);
@@ -432,7 +450,8 @@ namespace NXOpen.Annotations
            get
            {
               
-              JAM.StartCall();
+              NXOpen.Utilities.JAM.StartCall();
+              NXOpen.Utilities.JAM.SetLicenseContext();
               int length;
               // The count includes entries zeroed by ClearIndex, since those are not removed.
               int error = JA_OBJECT_LIST_get_length(JAM.Lookup(Tag), out length);

@@ -44,7 +44,8 @@ namespace NXOpen.Annotations
               
               // The getter opens the call with no argument, while the setter passes
               // "geometric_tol" to JAM.StartCall.
-              JAM.StartCall();
+              NXOpen.Utilities.JAM.StartCall();
+              NXOpen.Utilities.JAM.SetLicenseContext();
               IntPtr featureId = IntPtr.Zero;
               int error = JA_FEATURE_ID_BUSINESS_MODIFIER_BUILDER_get_feature_id(JAM.Lookup(Tag), out featureId);
               
@@ -54,7 +55,8 @@ namespace NXOpen.Annotations
            }
            set
            {
-              JAM.StartCall("geometric_tol");
+              NXOpen.Utilities.JAM.StartCall("geometric_tol");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               // The text buffer is allocated natively here and must be released once the call is
               // done.
               IntPtr charPtr = JAM.ToText(value);
@@ -75,7 +77,8 @@ namespace NXOpen.Annotations
            get
            {
               
-              JAM.StartCall();
+              NXOpen.Utilities.JAM.StartCall();
+              NXOpen.Utilities.JAM.SetLicenseContext();
               IntPtr title = IntPtr.Zero;
               int error = JA_FEATURE_ID_BUSINESS_MODIFIER_BUILDER_get_title(JAM.Lookup(Tag), out title);
               
@@ -84,7 +87,8 @@ namespace NXOpen.Annotations
            }
            set
            {
-              JAM.StartCall("geometric_tol");
+              NXOpen.Utilities.JAM.StartCall("geometric_tol");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               IntPtr charPtr = JAM.ToText(value);
               // Same order as FeatureId: convert the text, call, free the buffer, then check the
               // status.

@@ -49,7 +49,8 @@ namespace NXOpen.Annotations
         public Point3d [] GetSymbols(out int [] indices)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Point3d [] locations;
             int numberOfSymbols;
             IntPtr indices_tmp = System.IntPtr.Zero;
@@ -89,7 +90,8 @@ namespace NXOpen.Annotations
         public void AddSymbol(Point3d locations)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Point3d is passed by ref only to match the native signature; the caller's value is a
             // copy, so it is not changed.
             int error = JA_FORESHORTENING_SYMBOL_BUILDER_add_symbol(JAM.Lookup(Tag), ref locations);
@@ -109,7 +111,8 @@ namespace NXOpen.Annotations
         public void ModifySymbol(int symbolIndex, Point3d locations)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // symbolIndex is one of the indices returned by GetSymbols, not necessarily a position
             // in that array.
             int error = JA_FORESHORTENING_SYMBOL_BUILDER_modify_symbol(JAM.Lookup(Tag), symbolIndex, ref locations);
@@ -128,7 +131,8 @@ namespace NXOpen.Annotations
         public void DeleteSymbol(int symbolIndex)
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Deleting may change the indices, so call GetSymbols again before working on other
             // symbols.
             int error = JA_FORESHORTENING_SYMBOL_BUILDER_delete_symbol(JAM.Lookup(Tag), symbolIndex);
@@ -144,7 +148,8 @@ namespace NXOpen.Annotations
         public bool Validate()
         {
             
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Unlike the other calls, this passes the Tag itself, as the IComponentBuilder import
             // expects.

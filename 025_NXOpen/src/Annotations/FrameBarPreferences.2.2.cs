@@ -1111,7 +1111,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 int outval;
                 int err = JA_ANN_FRAME_BAR_PREFS_get_decks_label_color(this.Handle, out outval);
                 if ((err != 0))
@@ -1123,7 +1123,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 int inval = value;
                 int err = JA_ANN_FRAME_BAR_PREFS_set_decks_label_color(this.Handle, inval);
                 if ((err != 0))
@@ -1136,7 +1136,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 int outval;
                 int err = JA_ANN_FRAME_BAR_PREFS_get_decks_label_font(this.Handle, out outval);
                 if ((err != 0))
@@ -1148,7 +1148,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 int inval = value;
                 int err = JA_ANN_FRAME_BAR_PREFS_set_decks_label_font(this.Handle, inval);
                 if ((err != 0))
@@ -1161,7 +1161,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool outval;
                 int err = JA_ANN_FRAME_BAR_PREFS_get_decks_label_italicized(this.Handle, out outval);
                 if ((err != 0))
@@ -1173,7 +1173,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inval = value;
                 int err = JA_ANN_FRAME_BAR_PREFS_set_decks_label_italicized(this.Handle, inval);
                 if ((err != 0))
@@ -1190,7 +1190,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 int outval;
                 int err = JA_ANN_FRAME_BAR_PREFS_get_decks_label_name(this.Handle, out outval);
                 if ((err != 0))
@@ -1202,7 +1202,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 int inval = value;
                 int err = JA_ANN_FRAME_BAR_PREFS_set_decks_label_name(this.Handle, inval);
                 if ((err != 0))
@@ -1215,7 +1215,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 int outval;
                 int err = JA_ANN_FRAME_BAR_PREFS_get_decks_label_width(this.Handle, out outval);
                 if ((err != 0))
@@ -1227,7 +1227,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 int inval = value;
                 int err = JA_ANN_FRAME_BAR_PREFS_set_decks_label_width(this.Handle, inval);
                 if ((err != 0))
@@ -1240,7 +1240,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 int outval;
                 int err = JA_ANN_FRAME_BAR_PREFS_get_decks_tic_color(this.Handle, out outval);
                 if ((err != 0))
@@ -1252,7 +1252,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 int inval = value;
                 int err = JA_ANN_FRAME_BAR_PREFS_set_decks_tic_color(this.Handle, inval);
                 if ((err != 0))
@@ -1268,7 +1268,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 int outval;
                 int err = JA_ANN_FRAME_BAR_PREFS_get_decks_tic_display(this.Handle, out outval);
                 if ((err != 0))
@@ -1280,7 +1280,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 int inval = value;
                 // A failed set throws before returning, so the caller learns of a rejected value
                 // from the exception alone.

@@ -11,7 +11,7 @@ namespace NXOpen.Annotations
 			{
 				// StartCall runs before the native call in every accessor, getters included, so no
 				// native routine here is reached without it.
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				// The out value is returned only when the status is zero. On any other status the
 				// method throws before returning, so a caller never receives a value from a failed
@@ -32,7 +32,7 @@ namespace NXOpen.Annotations
 				// pass none, so reading a preference and writing one run under different call
 				// setups. Every setter in this class repeats this list, so a change to it should
 				// be made in all of them.
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				// The value is copied to a local and passed unchanged. No range check is made
 				// here, so any check on fonts or other values happens in the native routine, and a
 				// rejected value surfaces as the exception below.
@@ -54,7 +54,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				double num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_decks_tic_length(base.Handle, out num);
 				if (num2 != 0)
@@ -65,7 +65,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				double value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_decks_tic_length(base.Handle, value2);
 				if (num != 0)
@@ -82,7 +82,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_decks_tic_width(base.Handle, out num);
 				if (num2 != 0)
@@ -93,7 +93,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_decks_tic_width(base.Handle, value2);
 				if (num != 0)
@@ -111,7 +111,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_forward_perpendicular_label_color(base.Handle, out num);
 				if (num2 != 0)
@@ -122,7 +122,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_forward_perpendicular_label_color(base.Handle, value2);
 				if (num != 0)
@@ -136,7 +136,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_forward_perpendicular_label_font(base.Handle, out num);
 				if (num2 != 0)
@@ -147,7 +147,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_forward_perpendicular_label_font(base.Handle, value2);
 				if (num != 0)
@@ -165,7 +165,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				bool flag;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_forward_perpendicular_label_italicized(base.Handle, out flag);
 				if (num != 0)
@@ -176,7 +176,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				bool value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_forward_perpendicular_label_italicized(base.Handle, value2);
 				if (num != 0)
@@ -190,7 +190,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_forward_perpendicular_label_width(base.Handle, out num);
 				if (num2 != 0)
@@ -201,7 +201,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_forward_perpendicular_label_width(base.Handle, value2);
 				if (num != 0)
@@ -215,7 +215,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_forward_perpendicular_tic_color(base.Handle, out num);
 				if (num2 != 0)
@@ -226,7 +226,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_forward_perpendicular_tic_color(base.Handle, value2);
 				if (num != 0)
@@ -244,7 +244,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_forward_perpendicular_tic_display(base.Handle, out num);
 				if (num2 != 0)
@@ -255,7 +255,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_forward_perpendicular_tic_display(base.Handle, value2);
 				if (num != 0)
@@ -269,7 +269,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_forward_perpendicular_tic_font(base.Handle, out num);
 				if (num2 != 0)
@@ -280,7 +280,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_forward_perpendicular_tic_font(base.Handle, value2);
 				if (num != 0)
@@ -297,7 +297,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				double num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_forward_perpendicular_tic_length(base.Handle, out num);
 				if (num2 != 0)
@@ -308,7 +308,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				double value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_forward_perpendicular_tic_length(base.Handle, value2);
 				if (num != 0)
@@ -322,7 +322,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_forward_perpendicular_tic_width(base.Handle, out num);
 				if (num2 != 0)
@@ -333,7 +333,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_forward_perpendicular_tic_width(base.Handle, value2);
 				if (num != 0)
@@ -352,7 +352,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_extend_begin(base.Handle, out num);
 				if (num2 != 0)
@@ -363,7 +363,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_extend_begin(base.Handle, value2);
 				if (num != 0)
@@ -377,7 +377,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_extend_color(base.Handle, out num);
 				if (num2 != 0)
@@ -388,7 +388,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_extend_color(base.Handle, value2);
 				if (num != 0)
@@ -402,7 +402,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_extend_font(base.Handle, out num);
 				if (num2 != 0)
@@ -413,7 +413,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_extend_font(base.Handle, value2);
 				if (num != 0)
@@ -431,7 +431,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_extend_frequency(base.Handle, out num);
 				if (num2 != 0)
@@ -442,7 +442,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_extend_frequency(base.Handle, value2);
 				if (num != 0)
@@ -459,7 +459,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				double num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_extend_length(base.Handle, out num);
 				if (num2 != 0)
@@ -470,7 +470,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				double value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_extend_length(base.Handle, value2);
 				if (num != 0)
@@ -484,7 +484,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_extend_width(base.Handle, out num);
 				if (num2 != 0)
@@ -495,7 +495,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_extend_width(base.Handle, value2);
 				if (num != 0)
@@ -509,7 +509,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_label_color(base.Handle, out num);
 				if (num2 != 0)
@@ -520,7 +520,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_label_color(base.Handle, value2);
 				if (num != 0)
@@ -534,7 +534,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_label_font(base.Handle, out num);
 				if (num2 != 0)
@@ -545,7 +545,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_label_font(base.Handle, value2);
 				if (num != 0)
@@ -559,7 +559,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				bool flag;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_label_italicized(base.Handle, out flag);
 				if (num != 0)
@@ -570,7 +570,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				bool value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_label_italicized(base.Handle, value2);
 				if (num != 0)
@@ -587,7 +587,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_label_name(base.Handle, out num);
 				if (num2 != 0)
@@ -598,7 +598,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_label_name(base.Handle, value2);
 				if (num != 0)
@@ -612,7 +612,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_label_width(base.Handle, out num);
 				if (num2 != 0)
@@ -623,7 +623,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_label_width(base.Handle, value2);
 				if (num != 0)
@@ -641,7 +641,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_skip_label_begin(base.Handle, out num);
 				if (num2 != 0)
@@ -652,7 +652,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_skip_label_begin(base.Handle, value2);
 				if (num != 0)
@@ -669,7 +669,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_skip_label_frequency(base.Handle, out num);
 				if (num2 != 0)
@@ -680,7 +680,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_skip_label_frequency(base.Handle, value2);
 				if (num != 0)
@@ -698,7 +698,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_skip_tic_begin(base.Handle, out num);
 				if (num2 != 0)
@@ -709,7 +709,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_skip_tic_begin(base.Handle, value2);
 				if (num != 0)
@@ -726,7 +726,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_skip_tic_frequency(base.Handle, out num);
 				if (num2 != 0)
@@ -737,7 +737,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_skip_tic_frequency(base.Handle, value2);
 				if (num != 0)
@@ -751,7 +751,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_tic_color(base.Handle, out num);
 				if (num2 != 0)
@@ -762,7 +762,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_tic_color(base.Handle, value2);
 				if (num != 0)
@@ -780,7 +780,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_tic_display(base.Handle, out num);
 				if (num2 != 0)
@@ -791,7 +791,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_tic_display(base.Handle, value2);
 				if (num != 0)
@@ -805,7 +805,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_tic_font(base.Handle, out num);
 				if (num2 != 0)
@@ -816,7 +816,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_tic_font(base.Handle, value2);
 				if (num != 0)
@@ -833,7 +833,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				double num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_tic_length(base.Handle, out num);
 				if (num2 != 0)
@@ -844,7 +845,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				double value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_tic_length(base.Handle, value2);
 				if (num != 0)
@@ -858,7 +860,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_tic_width(base.Handle, out num);
 				if (num2 != 0)
@@ -869,7 +872,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_tic_width(base.Handle, value2);
 				if (num != 0)
@@ -887,7 +891,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_begin(base.Handle, out num);
 				if (num2 != 0)
@@ -898,7 +903,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_begin(base.Handle, value2);
 				if (num != 0)
@@ -912,7 +918,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_color(base.Handle, out num);
 				if (num2 != 0)
@@ -923,7 +930,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_color(base.Handle, value2);
 				if (num != 0)
@@ -937,7 +945,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_font(base.Handle, out num);
 				if (num2 != 0)
@@ -948,7 +957,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_font(base.Handle, value2);
 				if (num != 0)
@@ -965,7 +975,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_frequency(base.Handle, out num);
 				if (num2 != 0)
@@ -976,7 +987,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_frequency(base.Handle, value2);
 				if (num != 0)
@@ -993,7 +1005,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				double num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_length(base.Handle, out num);
 				if (num2 != 0)
@@ -1004,7 +1017,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				double value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_length(base.Handle, value2);
 				if (num != 0)
@@ -1018,7 +1032,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_width(base.Handle, out num);
 				if (num2 != 0)
@@ -1029,7 +1044,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_width(base.Handle, value2);
 				if (num != 0)
@@ -1043,7 +1059,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_label_color(base.Handle, out num);
 				if (num2 != 0)
@@ -1054,7 +1071,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_label_color(base.Handle, value2);
 				if (num != 0)
@@ -1068,7 +1086,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_label_font(base.Handle, out num);
 				if (num2 != 0)
@@ -1079,7 +1098,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_label_font(base.Handle, value2);
 				if (num != 0)
@@ -1096,7 +1116,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				bool flag;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_label_italicized(base.Handle, out flag);
 				if (num != 0)
@@ -1107,7 +1128,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				bool value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_label_italicized(base.Handle, value2);
 				if (num != 0)
@@ -1124,7 +1146,8 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_label_name(base.Handle, out num);
 				if (num2 != 0)
@@ -1135,7 +1158,8 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_label_name(base.Handle, value2);
 				if (num != 0)

@@ -16,6 +16,7 @@ namespace NXOpen.Annotations
                 // native call on base.Handle, then the error check. Getters call StartCall with no
                 // arguments.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 // The out value is used only when errorCode is zero. On any other code the getter
                 // throws before returning, so a caller never receives a value from a failed read.
@@ -36,6 +37,7 @@ namespace NXOpen.Annotations
                 // here, but every write does. Keep the same four names in every setter so that all
                 // writes in this class are gated alike.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value goes through unchanged. Managed code does no range check, clamping or
                 // unit conversion. Any rejection of a bad width, color, font or count can only
                 // come from the kernel, and it reaches the caller as the NXException thrown below.
@@ -60,6 +62,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_skip_label_begin(base.Handle, out temp);
                 if (errorCode != 0)
@@ -71,6 +74,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_skip_label_begin(base.Handle, value2);
                 if (num != 0)
@@ -88,6 +92,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_skip_label_frequency(base.Handle, out temp);
                 if (errorCode != 0)
@@ -99,6 +104,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_skip_label_frequency(base.Handle, value2);
                 if (num != 0)
@@ -116,6 +122,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_skip_tic_begin(base.Handle, out temp);
                 if (errorCode != 0)
@@ -127,6 +134,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_skip_tic_begin(base.Handle, value2);
                 if (num != 0)
@@ -144,6 +152,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_skip_tic_frequency(base.Handle, out temp);
                 if (errorCode != 0)
@@ -155,6 +164,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_skip_tic_frequency(base.Handle, value2);
                 if (num != 0)
@@ -168,6 +178,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_tic_color(base.Handle, out temp);
                 if (errorCode != 0)
@@ -179,6 +190,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_tic_color(base.Handle, value2);
                 if (num != 0)
@@ -196,6 +208,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_tic_display(base.Handle, out temp);
                 if (errorCode != 0)
@@ -207,6 +220,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_tic_display(base.Handle, value2);
                 if (num != 0)
@@ -220,6 +234,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_tic_font(base.Handle, out temp);
                 if (errorCode != 0)
@@ -231,6 +246,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_tic_font(base.Handle, value2);
                 if (num != 0)
@@ -248,6 +264,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_tic_length(base.Handle, out temp);
                 if (errorCode != 0)
@@ -259,6 +276,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_tic_length(base.Handle, value2);
                 if (num != 0)
@@ -276,6 +294,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_tic_width(base.Handle, out temp);
                 if (errorCode != 0)
@@ -287,6 +306,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_tic_width(base.Handle, value2);
                 if (num != 0)
@@ -304,6 +324,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_extend_begin(base.Handle, out temp);
                 if (errorCode != 0)
@@ -315,6 +336,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_extend_begin(base.Handle, value2);
                 if (num != 0)
@@ -328,6 +350,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_extend_color(base.Handle, out temp);
                 if (errorCode != 0)
@@ -339,6 +362,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_extend_color(base.Handle, value2);
                 if (num != 0)
@@ -352,6 +376,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_extend_font(base.Handle, out temp);
                 if (errorCode != 0)
@@ -363,6 +388,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_extend_font(base.Handle, value2);
                 if (num != 0)
@@ -380,6 +406,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_extend_frequency(base.Handle, out temp);
                 if (errorCode != 0)
@@ -391,6 +418,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_extend_frequency(base.Handle, value2);
                 if (num != 0)
@@ -408,6 +436,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_extend_length(base.Handle, out temp);
                 if (errorCode != 0)
@@ -419,6 +448,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_extend_length(base.Handle, value2);
                 if (num != 0)
@@ -432,6 +462,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_extend_width(base.Handle, out temp);
                 if (errorCode != 0)
@@ -443,6 +474,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_extend_width(base.Handle, value2);
                 if (num != 0)
@@ -456,6 +488,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_label_color(base.Handle, out temp);
                 if (errorCode != 0)
@@ -467,6 +500,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_label_color(base.Handle, value2);
                 if (num != 0)
@@ -480,6 +514,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_label_font(base.Handle, out temp);
                 if (errorCode != 0)
@@ -491,6 +526,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_label_font(base.Handle, value2);
                 if (num != 0)
@@ -508,6 +544,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_label_italicized(base.Handle, out temp);
                 if (errorCode != 0)
@@ -519,6 +556,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_label_italicized(base.Handle, value2);
                 if (num != 0)
@@ -536,6 +574,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_label_name(base.Handle, out temp);
                 if (errorCode != 0)
@@ -547,6 +586,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_label_name(base.Handle, value2);
                 if (num != 0)
@@ -560,6 +600,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_label_width(base.Handle, out temp);
                 if (errorCode != 0)
@@ -571,6 +612,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_label_width(base.Handle, value2);
                 if (num != 0)
@@ -588,6 +630,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_skip_label_begin(base.Handle, out temp);
                 if (errorCode != 0)
@@ -599,6 +642,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_skip_label_begin(base.Handle, value2);
                 if (num != 0)
@@ -612,6 +656,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_skip_label_frequency(base.Handle, out temp);
                 if (errorCode != 0)
@@ -623,6 +668,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_skip_label_frequency(base.Handle, value2);
                 if (num != 0)
@@ -636,6 +682,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temp;
                 int errorCode = JA_ANN_FRAME_BAR_PREFS_get_longitudinal_z_frames_skip_tic_begin(base.Handle, out temp);
                 if (errorCode != 0)
@@ -647,6 +694,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value2 = value;
                 int num = JA_ANN_FRAME_BAR_PREFS_set_longitudinal_z_frames_skip_tic_begin(base.Handle, value2);
                 if (num != 0)

@@ -689,7 +689,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int Ret;
                 int returnValue = JA_ANN_FRAME_BAR_PREFS_get_waterline_label_font(this.Handle, out Ret);
@@ -701,7 +701,7 @@ namespace NXOpen.Annotations
 
             set
             {
-                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int waterlineLabelFont = value;
 
@@ -722,7 +722,7 @@ namespace NXOpen.Annotations
             // bars can differ.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool Ret;
                 int returnValue = JA_ANN_FRAME_BAR_PREFS_get_waterline_label_italicized(this.Handle, out Ret);
@@ -734,7 +734,7 @@ namespace NXOpen.Annotations
 
             set
             {
-                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool waterlineLabelItalicized = value;
 
@@ -753,7 +753,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int Ret;
                 int returnValue = JA_ANN_FRAME_BAR_PREFS_get_waterline_label_width(this.Handle, out Ret);
@@ -765,7 +765,7 @@ namespace NXOpen.Annotations
 
             set
             {
-                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int waterlineLabelWidth = value;
 
@@ -784,7 +784,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int Ret;
                 int returnValue = JA_ANN_FRAME_BAR_PREFS_get_waterline_tic_color(this.Handle, out Ret);
@@ -796,7 +796,7 @@ namespace NXOpen.Annotations
 
             set
             {
-                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int waterlineTicColor = value;
 
@@ -816,7 +816,7 @@ namespace NXOpen.Annotations
             // As with the transverse tic display, any int is forwarded without checking.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int Ret;
                 int returnValue = JA_ANN_FRAME_BAR_PREFS_get_waterline_tic_display(this.Handle, out Ret);
@@ -828,7 +828,7 @@ namespace NXOpen.Annotations
 
             set
             {
-                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int waterlineTicDisplay = value;
 
@@ -847,7 +847,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int Ret;
                 int returnValue = JA_ANN_FRAME_BAR_PREFS_get_waterline_tic_font(this.Handle, out Ret);
@@ -859,7 +859,7 @@ namespace NXOpen.Annotations
 
             set
             {
-                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int waterlineTicFont = value;
 
@@ -880,7 +880,7 @@ namespace NXOpen.Annotations
             // lengths.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double Ret;
                 int returnValue = JA_ANN_FRAME_BAR_PREFS_get_waterline_tic_length(this.Handle, out Ret);
@@ -892,7 +892,7 @@ namespace NXOpen.Annotations
 
             set
             {
-                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double waterlineTicLength = value;
 
@@ -911,7 +911,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int Ret;
                 int returnValue = JA_ANN_FRAME_BAR_PREFS_get_waterline_tic_width(this.Handle, out Ret);
@@ -925,7 +925,7 @@ namespace NXOpen.Annotations
             // rule as every other setter.
             set
             {
-                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int waterlineTicWidth = value;
 

@@ -24,6 +24,7 @@ namespace NXOpen.Annotations
         public void Update()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_HOLE_TABLE_update(base.Tag);
             if (error != 0)
             {

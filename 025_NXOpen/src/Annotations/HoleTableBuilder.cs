@@ -45,7 +45,8 @@ namespace NXOpen.Annotations
         {
             // StartCall is made before any native call here, so every member below opens with it
             // before touching the builder's tag.
-            JAM.StartCall ();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int result;
             // The managed Tag is mapped to the native pointer with JAM.Lookup on each call rather
             // than being cached, so the call always uses the current mapping for this builder.
@@ -69,7 +70,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public void ResetLabelPosition ()
         {
-            JAM.StartCall ();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int result;
             // Same pattern as the ordinate-origin reset: the builder pointer is looked up fresh
             // and the only outcome reported back is the status code.
@@ -102,7 +104,8 @@ namespace NXOpen.Annotations
             // return different wrapper lookups but reflect the builder's current baseline.
             get 
             {
-                JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 // The native call hands back a pointer, not a Tag, so it must be passed through
                 // JAM.Lookup before NXObjectManager can resolve it.
@@ -138,7 +141,8 @@ namespace NXOpen.Annotations
             // wrapper rather than a builder.
             get 
             {
-                JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 int result = JA_HOLE_TABLE_BUILDER_get_Inherit (JAM.Lookup (Tag), out temp);
                 if (result != 0)
@@ -174,7 +178,8 @@ namespace NXOpen.Annotations
             // ResetHoletableOrdinateOrigin acts on this same origin setting.
             get 
             {
-                JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 int result = JA_HOLE_TABLE_BUILDER_get_OrdinateOrigin (JAM.Lookup (Tag), out temp);
                 if (result != 0)
@@ -207,7 +212,8 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 // The out parameter is only read after the status check, so a failed call never
                 // reaches the lookup with an unset pointer.
@@ -240,7 +246,8 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 // The native parameter is named secondAssociativities, but this property exposes
                 // it as the list of selected objects.
@@ -275,7 +282,8 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 // The style builder is fetched per read; changes made through the returned builder
                 // apply to this hole table builder's style.

@@ -118,7 +118,8 @@ namespace NXOpen.Annotations
         {
             // StartCall is given "drafting" here, matching the ug_drafting license listed for
             // creating builders, while FindObject starts with no argument.
-            JAM.StartCall ("drafting");
+            NXOpen.Utilities.JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr temp;
             // A null hole table is sent as Tag.Null, which switches the native side to making a
             // builder for a new table instead of editing one.
@@ -151,7 +152,8 @@ namespace NXOpen.Annotations
         /// </returns>
         public HoleTable FindObject(string journalIdentifier)
         {
-            JAM.StartCall ();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is converted to a native text buffer that must be released with
             // TextFree once the call returns.
             IntPtr journalIdentifier_ = JAM.ToText(journalIdentifier);

@@ -93,7 +93,8 @@ namespace NXOpen.Annotations
         public HoleTableSettingsContentBuilder.Content[] GetContentOrder()
         {
             // Unlike SetContentOrder, reading the order needs no license argument to StartCall.
-            JAM.StartCall ();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numContents;
             IntPtr contentOrder = System.IntPtr.Zero;
             // numContents and contentOrder are only meaningful when result is zero, so they are
@@ -122,7 +123,8 @@ namespace NXOpen.Annotations
         {
             // Setting the order needs the drafting license, matching the ug_drafting requirement
             // in the summary.
-            JAM.StartCall ("drafting");
+            NXOpen.Utilities.JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException here, before any native call is made.
             int numContents = contentOrder.Length;
             // Any check on the order (missing, repeated or out-of-range Content values) happens on
@@ -161,7 +163,8 @@ namespace NXOpen.Annotations
         /// </returns>
         public bool Validate()
         {
-            JAM.StartCall ();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result_;
             // The raw Tag is passed here, not a JAM.Lookup pointer as in the content-order calls,
             // because this native signature takes a Tag.

@@ -231,6 +231,7 @@ namespace NXOpen.Annotations
                 // Getters start the call with no argument, while every setter in this class passes
                 // "drafting". Keep that split when adding new accessors.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int decimalPlaces;
 
                 // JAM.Lookup converts this object's Tag into the native builder pointer the table
@@ -252,6 +253,7 @@ namespace NXOpen.Annotations
                 // forwarded, and only the native builder decides whether to accept it. A rejection
                 // arrives as a non-zero status and becomes an NXException.
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int decimalPlaces = value;
 
                 // The new value is stored only if the native call returns zero. Otherwise the
@@ -274,6 +276,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.HoleTableSettingsFormatBuilder.DeletedHolesDisplayType deletedHolesDisplay;
 
                 // The native side may write any int into the enum out parameter. C# does not check
@@ -293,6 +296,7 @@ namespace NXOpen.Annotations
                 // Passing a value outside Strikethrough, HideText and Remove compiles, because any
                 // int can be cast to the enum. It reaches the native builder unchecked.
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.HoleTableSettingsFormatBuilder.DeletedHolesDisplayType deletedHolesDisplay = value;
 
                 // Any rejection of the display mode is reported through the status code, not
@@ -314,6 +318,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.HoleTableSettingsFormatBuilder.DepthMeasurementDatumType depthMeasurementDatum;
 
                 // As with the other enum getters, the datum value is taken as the raw int the
@@ -329,6 +334,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.HoleTableSettingsFormatBuilder.DepthMeasurementDatumType depthMeasurementDatum = value;
 
                 // An undefined DepthMeasurementDatumType cast from an int is forwarded unchanged.
@@ -349,6 +355,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayAllTextInUpperCase;
 
                 // The result is one byte read through the U1 marshalling declared on the import.
@@ -362,6 +369,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayAllTextInUpperCase = value;
 
                 // Upper-case display is a single flag. Setting it to its current value still makes
@@ -382,6 +390,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayPartBodyName;
 
                 // The body-name flag is read fresh from the native builder on every access.
@@ -395,6 +404,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayPartBodyName = value;
 
                 int ugErr = JA_HOLE_TABLE_SETTINGS_FORMAT_BUILDER_set_DisplayPartBodyName(NXOpen.Utilities.JAM.Lookup(Tag), displayPartBodyName);
@@ -413,6 +423,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool mergeCellsWithSameSize;
 
                 // The merge flag is read from the native builder. Whether cells actually merge is
@@ -427,6 +438,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool mergeCellsWithSameSize = value;
 
                 int ugErr = JA_HOLE_TABLE_SETTINGS_FORMAT_BUILDER_set_MergeCellsWithSameSize(NXOpen.Utilities.JAM.Lookup(Tag), mergeCellsWithSameSize);
@@ -445,6 +457,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reportTapHoleSizeForThreadedHoles;
 
                 // The tap-size flag is read from the native builder on every access, like the
@@ -459,6 +472,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reportTapHoleSizeForThreadedHoles = value;
 
                 // Only a non-zero status from the native builder signals that the flag was not
@@ -480,6 +494,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.HoleTableSettingsFormatBuilder.ShowColumnsType showColumns;
 
                 // The raw int is taken as a ShowColumnsType with no check against Xy, Xyz or All.
@@ -493,6 +508,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.HoleTableSettingsFormatBuilder.ShowColumnsType showColumns = value;
 
                 // The managed code does not restrict which of the three column choices may be set.
@@ -514,6 +530,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.HoleTableSettingsFormatBuilder.SizeFormatType sizeFormat;
 
                 // The raw int is taken as a SizeFormatType with no check that it is
@@ -528,6 +545,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.HoleTableSettingsFormatBuilder.SizeFormatType sizeFormat = value;
 
                 // Where hole sizes go is stored natively. The managed property keeps no copy of
@@ -550,6 +568,7 @@ namespace NXOpen.Annotations
             // Validation starts its call with no argument, as the getters do, because it only
             // inspects the builder.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             bool result;
             // Two outcomes are kept apart here. A non-zero status means the validation call itself

@@ -115,7 +115,8 @@ namespace NXOpen.Annotations
             {
                 IntPtr charactersToSkip;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_get_characters_to_skip(JAM.Lookup(this.Tag), out charactersToSkip);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -125,7 +126,8 @@ namespace NXOpen.Annotations
             {
                 // Setters start the call with the "drafting" argument while getters pass none, so
                 // writes and reads are gated differently.
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Allocated after StartCall, so an exception from StartCall leaves nothing to
                 // free.
                 IntPtr charactersToSkip = JAM.ToText(value);
@@ -147,7 +149,8 @@ namespace NXOpen.Annotations
             {
                 IndexType indexFormat;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_get_IndexFormat(JAM.Lookup(this.Tag), out indexFormat);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -157,7 +160,8 @@ namespace NXOpen.Annotations
             {
                 IndexType indexFormat = value;
 
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_set_IndexFormat(JAM.Lookup(this.Tag), indexFormat);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -170,7 +174,8 @@ namespace NXOpen.Annotations
             {
                 RelativeLocationType relativeLocation;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_get_RelativeLocation(JAM.Lookup(this.Tag), out relativeLocation);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -180,7 +185,8 @@ namespace NXOpen.Annotations
             {
                 RelativeLocationType relativeLocation = value;
 
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_set_RelativeLocation(JAM.Lookup(this.Tag), relativeLocation);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -193,7 +199,8 @@ namespace NXOpen.Annotations
             {
                 bool showLabelWithLeader;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_get_ShowLabelWithLeader(JAM.Lookup(this.Tag), out showLabelWithLeader);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -203,7 +210,8 @@ namespace NXOpen.Annotations
             {
                 bool showLabelWithLeader = value;
 
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_set_ShowLabelWithLeader(JAM.Lookup(this.Tag), showLabelWithLeader);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -217,7 +225,8 @@ namespace NXOpen.Annotations
         public bool Validate()
         {
             bool result;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Passes this.Tag directly, not JAM.Lookup(this.Tag), matching the Tag parameter of
             // this import.
             int __jamReturn__ =  JA_ICOMPONENT_BUILDER_validate(this.Tag, out result);

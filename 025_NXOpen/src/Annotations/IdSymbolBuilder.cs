@@ -147,7 +147,8 @@ namespace NXOpen.Annotations
         [Obsolete("Deprecated in NX6.0.0.  This functionality is no longer supported.")]
         public void SetPreviewObject(NXOpen.Annotations.IdSymbol symbol)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null symbol is sent as Tag.Null rather than throwing.
             int __jamReturn__ = JA_ID_SYMBOL_BUILDER_set_preview_object(JAM.Lookup(this.Tag), symbol == null ? Tag.Null : symbol.Tag);
             if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -159,7 +160,8 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Annotations.BalloonTypes type;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_balloon_type(JAM.Lookup(this.Tag), out type);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -171,7 +173,8 @@ namespace NXOpen.Annotations
 
                 // Setters start the call with both "drafting" and "geometric_tol", while getters
                 // start it with no arguments.
-                JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_set_balloon_type(JAM.Lookup(this.Tag), type);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -184,7 +187,8 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_ForeshorteningSymbol(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -200,7 +204,8 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_inherit(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -216,7 +221,8 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_leader(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -230,7 +236,8 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_lower_text(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -238,7 +245,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Allocated after StartCall so a failure in StartCall leaves no native text to
                 // free.
                 IntPtr strct = JAM.ToText(value);
@@ -257,7 +265,8 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_origin(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -271,7 +280,8 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_placement(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -285,7 +295,8 @@ namespace NXOpen.Annotations
             {
                 double size;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_size(JAM.Lookup(this.Tag), out size);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -297,7 +308,8 @@ namespace NXOpen.Annotations
                // side.
                double size = value;
 
-                JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_set_size(JAM.Lookup(this.Tag), size);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -310,7 +322,8 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_style(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -327,7 +340,8 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Annotations.IdSymbolBuilder.SymbolTypes type;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_type(JAM.Lookup(this.Tag), out type);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -337,7 +351,8 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Annotations.IdSymbolBuilder.SymbolTypes type = value;
 
-                JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_set_type(JAM.Lookup(this.Tag), type);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -350,7 +365,8 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_upper_text(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
 
@@ -359,7 +375,8 @@ namespace NXOpen.Annotations
             set
             {
                 // Follows the same allocate, call, free and then check order as LowerText.
-                JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr strct = JAM.ToText(value);
 
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_set_upper_text(JAM.Lookup(this.Tag), strct);

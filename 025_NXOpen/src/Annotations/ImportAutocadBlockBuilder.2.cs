@@ -96,6 +96,7 @@ namespace NXOpen.Annotations
             // StartCall has to run before any native call. Every public member in this class opens
             // with it, and any member added later should too.
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr folderName_ptr = NXOpen.Utilities.JAM.ToLocaleString(folderName);
             // The locale buffer is freed before the error id is tested, so it is released whether
@@ -114,6 +115,7 @@ namespace NXOpen.Annotations
 		public void AddFile(string fileName)
         {
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr fileName_ptr = NXOpen.Utilities.JAM.ToLocaleString(fileName);
             int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_add_file(NXOpen.Utilities.JAM.Lookup(base.Tag), fileName_ptr);
@@ -130,6 +132,7 @@ namespace NXOpen.Annotations
 		public void RemoveFolder(string folderName)
         {
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr folderName_ptr = NXOpen.Utilities.JAM.ToLocaleString(folderName);
             int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_remove_folder(NXOpen.Utilities.JAM.Lookup(base.Tag), folderName_ptr);
@@ -146,6 +149,7 @@ namespace NXOpen.Annotations
 		public void RemoveFile(string fileName)
         {
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr fileName_ptr = NXOpen.Utilities.JAM.ToLocaleString(fileName);
             int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_remove_file(NXOpen.Utilities.JAM.Lookup(base.Tag), fileName_ptr);
@@ -165,6 +169,7 @@ namespace NXOpen.Annotations
             // This marks or unmarks a folder already in the list without removing it. A name that
             // is not in the list is reported by the native side as an error id.
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr folderName_ptr = NXOpen.Utilities.JAM.ToLocaleString(folderName);
             int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_select_folder(NXOpen.Utilities.JAM.Lookup(base.Tag), folderName_ptr, isSelected);
@@ -183,6 +188,7 @@ namespace NXOpen.Annotations
         {
             // This toggles selection in the same way as SelectFolder, but for a single file entry.
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr fileName_ptr = NXOpen.Utilities.JAM.ToLocaleString(fileName);
             int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_select_file(NXOpen.Utilities.JAM.Lookup(base.Tag), fileName_ptr, isSelected);
@@ -203,6 +209,7 @@ namespace NXOpen.Annotations
             // A block is addressed by its containing file plus its block name, so the same block
             // name in two files is treated as two different entries.
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr fileName_ptr = NXOpen.Utilities.JAM.ToLocaleString(fileName);
             IntPtr blockName_ptr = NXOpen.Utilities.JAM.ToLocaleString(blockName);
@@ -230,6 +237,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ImportAutocadBlockBuilder.EntityType entityType;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_get_ImportEntityType(NXOpen.Utilities.JAM.Lookup(base.Tag), out entityType);
@@ -241,6 +249,7 @@ namespace NXOpen.Annotations
             set  
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ImportAutocadBlockBuilder.EntityType entityType = value;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_set_ImportEntityType(NXOpen.Utilities.JAM.Lookup(base.Tag), entityType);
@@ -262,6 +271,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int type;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_get_ImportPolylineTo(NXOpen.Utilities.JAM.Lookup(base.Tag), out type);
@@ -275,6 +285,7 @@ namespace NXOpen.Annotations
                 // The value is passed straight through without any range check, so an out-of-range
                 // number is only caught if the native side rejects it and returns a nonzero id.
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int type = value;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_set_ImportPolylineTo(NXOpen.Utilities.JAM.Lookup(base.Tag), type);
@@ -293,6 +304,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool includeModelSpace;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_get_IncludeModelSpace(NXOpen.Utilities.JAM.Lookup(base.Tag), out includeModelSpace);
@@ -304,6 +316,7 @@ namespace NXOpen.Annotations
             set  
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool includeModelSpace = value;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_set_IncludeModelSpace(NXOpen.Utilities.JAM.Lookup(base.Tag), includeModelSpace);
@@ -322,6 +335,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool includeSubfolders;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_get_IncludeSubfolders(NXOpen.Utilities.JAM.Lookup(base.Tag), out includeSubfolders);
@@ -333,6 +347,7 @@ namespace NXOpen.Annotations
             set  
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool includeSubfolders = value;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_set_IncludeSubfolders(NXOpen.Utilities.JAM.Lookup(base.Tag), includeSubfolders);
@@ -351,6 +366,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr foldername;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_get_InputFolder(NXOpen.Utilities.JAM.Lookup(base.Tag), out foldername);
@@ -365,6 +381,7 @@ namespace NXOpen.Annotations
             set  
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr foldername = NXOpen.Utilities.JAM.ToLocaleString(value);
                 // The setter frees its temporary native copy of the path right after the call,
@@ -388,6 +405,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr pathName;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_get_LibraryPathName(NXOpen.Utilities.JAM.Lookup(base.Tag), out pathName);
@@ -399,6 +417,7 @@ namespace NXOpen.Annotations
             set  
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr pathName = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_set_LibraryPathName(NXOpen.Utilities.JAM.Lookup(base.Tag), pathName);
@@ -419,6 +438,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool preserveFolderStructure;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_get_PreserveFolderStructure(NXOpen.Utilities.JAM.Lookup(base.Tag), out preserveFolderStructure);
@@ -430,6 +450,7 @@ namespace NXOpen.Annotations
             set  
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool preserveFolderStructure = value;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_set_PreserveFolderStructure(NXOpen.Utilities.JAM.Lookup(base.Tag), preserveFolderStructure);
@@ -450,6 +471,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ImportAutocadBlockBuilder.FileFolder selectMode;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_get_SelectMode(NXOpen.Utilities.JAM.Lookup(base.Tag), out selectMode);
@@ -461,6 +483,7 @@ namespace NXOpen.Annotations
             set  
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ImportAutocadBlockBuilder.FileFolder selectMode = value;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_set_SelectMode(NXOpen.Utilities.JAM.Lookup(base.Tag), selectMode);
@@ -481,6 +504,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr settingsFile;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_get_SettingsFile(NXOpen.Utilities.JAM.Lookup(base.Tag), out settingsFile);
@@ -492,6 +516,7 @@ namespace NXOpen.Annotations
             set  
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr settingsFile = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_set_SettingsFile(NXOpen.Utilities.JAM.Lookup(base.Tag), settingsFile);
@@ -514,6 +539,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ImportAutocadBlockBuilder.Type symbolType;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_get_SymbolType(NXOpen.Utilities.JAM.Lookup(base.Tag), out symbolType);
@@ -525,6 +551,7 @@ namespace NXOpen.Annotations
             set  
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ImportAutocadBlockBuilder.Type symbolType = value;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_set_SymbolType(NXOpen.Utilities.JAM.Lookup(base.Tag), symbolType);
@@ -545,6 +572,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int unit;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_get_Unit(NXOpen.Utilities.JAM.Lookup(base.Tag), out unit);
@@ -558,6 +586,7 @@ namespace NXOpen.Annotations
                 // No managed validation happens here, so a value like 5 reaches native code
                 // unchanged, and any rejection surfaces as an NXException.
                 NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int unit = value;
                 int nx_exception_id = JA_IMPORT_AUTOCAD_BLOCK_BUILDER_set_Unit(NXOpen.Utilities.JAM.Lookup(base.Tag), unit);

@@ -71,6 +71,7 @@ public class LineComponent : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Point3d endPoint;
             int jaErr = JA_LINE_COMP_get_end_point(Handle, out endPoint);
             if (jaErr != 0)
@@ -94,6 +95,7 @@ public class LineComponent : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             int jaErr = JA_LINE_COMP_get_index(Handle, out index);
             if (jaErr != 0)
@@ -112,6 +114,7 @@ public class LineComponent : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Point3d startPoint;
             int jaErr = JA_LINE_COMP_get_start_point(Handle, out startPoint);
             if (jaErr != 0)
@@ -133,6 +136,7 @@ public class LineComponent : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             LineType type;
             int jaErr = JA_LINE_COMP_get_type(Handle, out type);
             if (jaErr != 0)

@@ -29,6 +29,7 @@ public class LineTarget : DatumTarget, ILineTarget
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Point3d endPointCoordinates;
             int jaErr = JA_ILINE_TARGET_get_end_point_coordinates(Tag, out endPointCoordinates);
             if (jaErr != 0)
@@ -47,6 +48,7 @@ public class LineTarget : DatumTarget, ILineTarget
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Point3d startPointCoordinates;
             int jaErr = JA_ILINE_TARGET_get_start_point_coordinates(Tag, out startPointCoordinates);
             if (jaErr != 0)

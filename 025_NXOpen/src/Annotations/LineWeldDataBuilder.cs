@@ -51,6 +51,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 // The Tag is resolved to a native pointer with JAM.Lookup on every access, so each
                 // property read or write goes back to the native builder rather than a cached
@@ -70,6 +71,7 @@ namespace NXOpen.Annotations
                 // getters use the plain StartCall; every setter in this class passes the same
                 // pair.
                 NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Every string setter follows the same order: convert to native text, call, free,
                 // then throw; the converted pointer must not be used after TextFree.
                 IntPtr compoundWeldSize = NXOpen.Utilities.JAM.ToText(value);
@@ -93,6 +95,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 LineWeldDataBuilder.WeldSizeCodeType result;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_get_compound_weld_size_code(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (errorCode != 0) throw NXException.Create(errorCode);
@@ -103,6 +106,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 LineWeldDataBuilder.WeldSizeCodeType compoundWeldSizeCode = value;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_set_compound_weld_size_code(NXOpen.Utilities.JAM.Lookup(Tag), compoundWeldSizeCode);
@@ -118,6 +122,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 LineWeldDataBuilder.ContourSymbolType result;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_get_contour_symbol(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (errorCode != 0) throw NXException.Create(errorCode);
@@ -129,6 +134,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 LineWeldDataBuilder.ContourSymbolType contourSymbol = value;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_set_contour_symbol(NXOpen.Utilities.JAM.Lookup(Tag), contourSymbol);
@@ -146,6 +152,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 LineWeldDataBuilder.FinishSymbolType result;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_get_finish_symbol(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (errorCode != 0) throw NXException.Create(errorCode);
@@ -156,6 +163,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 LineWeldDataBuilder.FinishSymbolType finishSymbol = value;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_set_finish_symbol(NXOpen.Utilities.JAM.Lookup(Tag), finishSymbol);
@@ -171,6 +179,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_get_groove_countersink_angle(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (errorCode != 0) throw NXException.Create(errorCode);
@@ -180,6 +189,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr grooveCountersinkAngle = NXOpen.Utilities.JAM.ToText(value);
 
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_set_groove_countersink_angle(NXOpen.Utilities.JAM.Lookup(Tag), grooveCountersinkAngle);
@@ -220,6 +230,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_get_is_compound(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (errorCode != 0) throw NXException.Create(errorCode);
@@ -232,6 +243,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool isCompound = value;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_set_is_compound(NXOpen.Utilities.JAM.Lookup(Tag), isCompound);
@@ -247,6 +259,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_get_length_pitch(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (errorCode != 0) throw NXException.Create(errorCode);
@@ -256,6 +269,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr lengthPitch = NXOpen.Utilities.JAM.ToText(value);
 
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_set_length_pitch(NXOpen.Utilities.JAM.Lookup(Tag), lengthPitch);
@@ -272,6 +286,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_get_number_root_depth(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (errorCode != 0) throw NXException.Create(errorCode);
@@ -281,6 +296,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr numberRootDepth = NXOpen.Utilities.JAM.ToText(value);
 
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_set_number_root_depth(NXOpen.Utilities.JAM.Lookup(Tag), numberRootDepth);
@@ -297,6 +313,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_get_weld_size(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (errorCode != 0) throw NXException.Create(errorCode);
@@ -306,6 +323,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr weldSize = NXOpen.Utilities.JAM.ToText(value);
 
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_set_weld_size(NXOpen.Utilities.JAM.Lookup(Tag), weldSize);
@@ -322,6 +340,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 LineWeldDataBuilder.WeldSizeCodeType result;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_get_weld_size_code(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (errorCode != 0) throw NXException.Create(errorCode);
@@ -331,6 +350,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 LineWeldDataBuilder.WeldSizeCodeType weldSizeCode = value;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_set_weld_size_code(NXOpen.Utilities.JAM.Lookup(Tag), weldSizeCode);
@@ -346,6 +366,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 LineWeldDataBuilder.WeldSymbolType result;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_get_weld_symbol(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (errorCode != 0) throw NXException.Create(errorCode);
@@ -357,6 +378,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 LineWeldDataBuilder.WeldSymbolType weldSymbol = value;
                 int errorCode = JA_LINE_WELD_DATA_BUILDER_set_weld_symbol(NXOpen.Utilities.JAM.Lookup(Tag), weldSymbol);
@@ -375,6 +397,7 @@ namespace NXOpen.Annotations
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool returnValue;
             // The builder's Tag is passed directly here, while all property calls first resolve
             // the Tag through JAM.Lookup; keep this difference in step with the extern signature,

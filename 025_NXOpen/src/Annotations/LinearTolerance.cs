@@ -132,6 +132,7 @@ public class LinearTolerance : TransientObject
     public Value GetUpperToleranceInches()
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         // The managed Value is filled field by field from the native struct only after the error
         // check, so no partial Value is ever returned.
         Value upperToleranceInches;
@@ -157,6 +158,7 @@ public class LinearTolerance : TransientObject
     public void SetUpperToleranceInches(Value upperToleranceInches)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         // The native struct is built by hand: a null ValueExpression is sent as Tag.Null, so a
         // plain number with no expression is allowed.
         _Value _upperToleranceInches;
@@ -178,6 +180,7 @@ public class LinearTolerance : TransientObject
     public Value GetLowerToleranceInches()
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         Value lowerToleranceInches;
         _Value _lowerToleranceInches;
         int jaErr = JA_LINEAR_TOL_get_lower_tolerance_inches(Handle, out _lowerToleranceInches);
@@ -199,6 +202,7 @@ public class LinearTolerance : TransientObject
     public void SetLowerToleranceInches(Value lowerToleranceInches)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         // Same conversion as the upper setter; the summary requires a value of zero or less, so a
         // lower limit of -0.005 is given as negative, not as 0.005.
         _Value _lowerToleranceInches;
@@ -218,6 +222,7 @@ public class LinearTolerance : TransientObject
     public Value GetUpperToleranceMm()
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         Value upperToleranceMm;
         _Value _upperToleranceMm;
         int jaErr = JA_LINEAR_TOL_get_upper_tolerance_mm(Handle, out _upperToleranceMm);
@@ -241,6 +246,7 @@ public class LinearTolerance : TransientObject
         // The millimetre setters mirror the inch ones; the unit is chosen by which entry is
         // called, not by any field of Value.
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         _Value _upperToleranceMm;
         _upperToleranceMm.item_value = upperToleranceMm.ItemValue;
         _upperToleranceMm.value_expression = upperToleranceMm.ValueExpression == null ? Tag.Null : upperToleranceMm.ValueExpression.Tag;
@@ -258,6 +264,7 @@ public class LinearTolerance : TransientObject
     public Value GetLowerToleranceMm()
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         Value lowerToleranceMm;
         _Value _lowerToleranceMm;
         int jaErr = JA_LINEAR_TOL_get_lower_tolerance_mm(Handle, out _lowerToleranceMm);
@@ -279,6 +286,7 @@ public class LinearTolerance : TransientObject
     public void SetLowerToleranceMm(Value lowerToleranceMm)
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         _Value _lowerToleranceMm;
         _lowerToleranceMm.item_value = lowerToleranceMm.ItemValue;
         _lowerToleranceMm.value_expression = lowerToleranceMm.ValueExpression == null ? Tag.Null : lowerToleranceMm.ValueExpression.Tag;
@@ -298,6 +306,7 @@ public class LinearTolerance : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int dualDimensionDecimalPlaces;
             int jaErr = JA_LINEAR_TOL_get_dual_dimension_decimal_places(Handle, out dualDimensionDecimalPlaces);
             if (jaErr != 0)
@@ -311,6 +320,7 @@ public class LinearTolerance : TransientObject
         set
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int dualDimensionDecimalPlaces = value;
             int jaErr = JA_LINEAR_TOL_set_dual_dimension_decimal_places(Handle, dualDimensionDecimalPlaces);
             if (jaErr != 0)
@@ -328,6 +338,7 @@ public class LinearTolerance : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int dualToleranceDecimalPlaces;
             int jaErr = JA_LINEAR_TOL_get_dual_tolerance_decimal_places(Handle, out dualToleranceDecimalPlaces);
             if (jaErr != 0)
@@ -339,6 +350,7 @@ public class LinearTolerance : TransientObject
         set
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int dualToleranceDecimalPlaces = value;
             int jaErr = JA_LINEAR_TOL_set_dual_tolerance_decimal_places(Handle, dualToleranceDecimalPlaces);
             if (jaErr != 0)
@@ -356,6 +368,7 @@ public class LinearTolerance : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             FitAnsiHoleType fitHoleType;
             int jaErr = JA_LINEAR_TOL_get_limit_fit_ansi_hole_type(Handle, out fitHoleType);
             if (jaErr != 0)
@@ -369,6 +382,7 @@ public class LinearTolerance : TransientObject
             // Unlike the plain setters, the limit fit setters start the call with "geometric_tol"
             // and "drafting", so they run under that context while the getters do not.
             NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             FitAnsiHoleType fitHoleType = value;
             int jaErr = JA_LINEAR_TOL_set_limit_fit_ansi_hole_type(Handle, fitHoleType);
             if (jaErr != 0)
@@ -386,6 +400,7 @@ public class LinearTolerance : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr fitDeviation;
             int jaErr = JA_LINEAR_TOL_get_limit_fit_deviation(Handle, out fitDeviation);
             if (jaErr != 0)
@@ -399,6 +414,7 @@ public class LinearTolerance : TransientObject
             // The string is copied to native text, passed, and freed right after the call, before
             // the error check, so the text is released even when the call fails.
             NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _fitDeviation = NXOpen.Utilities.JAM.ToText(value);
             int jaErr = JA_LINEAR_TOL_set_limit_fit_deviation(Handle, _fitDeviation);
             NXOpen.Utilities.JAM.TextFree(_fitDeviation);
@@ -417,6 +433,7 @@ public class LinearTolerance : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             FitDisplayStyle fitDisplayStyle;
             int jaErr = JA_LINEAR_TOL_get_limit_fit_display_style(Handle, out fitDisplayStyle);
             if (jaErr != 0)
@@ -428,6 +445,7 @@ public class LinearTolerance : TransientObject
         set
         {
             NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             FitDisplayStyle fitDisplayStyle = value;
             int jaErr = JA_LINEAR_TOL_set_limit_fit_display_style(Handle, fitDisplayStyle);
             if (jaErr != 0)
@@ -445,6 +463,7 @@ public class LinearTolerance : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int fitGrade;
             int jaErr = JA_LINEAR_TOL_get_limit_fit_grade(Handle, out fitGrade);
             if (jaErr != 0)
@@ -457,6 +476,7 @@ public class LinearTolerance : TransientObject
         {
             // The grade is sent unchecked; range rules, if any, are enforced natively.
             NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int fitGrade = value;
             int jaErr = JA_LINEAR_TOL_set_limit_fit_grade(Handle, fitGrade);
             if (jaErr != 0)
@@ -474,6 +494,7 @@ public class LinearTolerance : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int primaryDimensionDecimalPlaces;
             int jaErr = JA_LINEAR_TOL_get_primary_dimension_decimal_places(Handle, out primaryDimensionDecimalPlaces);
             if (jaErr != 0)
@@ -485,6 +506,7 @@ public class LinearTolerance : TransientObject
         set
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int primaryDimensionDecimalPlaces = value;
             int jaErr = JA_LINEAR_TOL_set_primary_dimension_decimal_places(Handle, primaryDimensionDecimalPlaces);
             if (jaErr != 0)
@@ -502,6 +524,7 @@ public class LinearTolerance : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ToleranceType type;
             int jaErr = JA_LINEAR_TOL_get_tolerance_type(Handle, out type);
             if (jaErr != 0)
@@ -513,6 +536,7 @@ public class LinearTolerance : TransientObject
         set
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ToleranceType type = value;
             int jaErr = JA_LINEAR_TOL_set_tolerance_type(Handle, type);
             if (jaErr != 0)
@@ -531,6 +555,7 @@ public class LinearTolerance : TransientObject
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ZeroToleranceDisplayStyle zeroDisplayStyle;
             int jaErr = JA_LINEAR_TOL_get_zero_tolerance_display_style(Handle, out zeroDisplayStyle);
             if (jaErr != 0)
@@ -542,6 +567,7 @@ public class LinearTolerance : TransientObject
         set
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ZeroToleranceDisplayStyle zeroDisplayStyle = value;
             int jaErr = JA_LINEAR_TOL_set_zero_tolerance_display_style(Handle, zeroDisplayStyle);
             if (jaErr != 0)

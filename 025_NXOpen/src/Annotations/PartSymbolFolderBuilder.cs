@@ -63,7 +63,8 @@ namespace NXOpen.Annotations
 
         public string GetFolderName()
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr folderName;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_folder_name(Utilities.JAM.Lookup(Tag), out folderName);
 	        if (error != 0)
@@ -76,7 +77,8 @@ namespace NXOpen.Annotations
         public void SetFolderName(string folderName)
         {
 	        // Setters start the call with "drafting", while getters use the plain StartCall.
-	        Utilities.JAM.StartCall("drafting");
+	        NXOpen.Utilities.JAM.StartCall("drafting");
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr folderName_native = Utilities.JAM.ToText(folderName);
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_set_folder_name(Utilities.JAM.Lookup(Tag), folderName_native);
 	        // Freed before the error check, so the native text is released even when the call
@@ -90,7 +92,8 @@ namespace NXOpen.Annotations
 
         public PartSymbolFolder GetCurrentFolder()
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        Tag folder;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_current_folder(Utilities.JAM.Lookup(Tag), out folder);
 	        if (error != 0)
@@ -102,7 +105,8 @@ namespace NXOpen.Annotations
 
         public PartSymbolFolder GetParent()
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        Tag parentfolder;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_parent(Utilities.JAM.Lookup(Tag), out parentfolder);
 	        if (error != 0)
@@ -114,7 +118,8 @@ namespace NXOpen.Annotations
 
         public void SetParent(PartSymbolFolder parentfolder)
         {
-	        Utilities.JAM.StartCall("drafting");
+	        NXOpen.Utilities.JAM.StartCall("drafting");
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // A null parent is sent as Tag.Null.
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_set_parent(Utilities.JAM.Lookup(Tag), parentfolder == null ? Tag.Null : parentfolder.Tag);
 	        if (error != 0)
@@ -125,7 +130,8 @@ namespace NXOpen.Annotations
 
         public PartSymbolFolder GetRootFolder()
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        Tag rootFolder;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_root_folder(Utilities.JAM.Lookup(Tag), out rootFolder);
 	        if (error != 0)
@@ -137,7 +143,8 @@ namespace NXOpen.Annotations
 
         public bool IsRootFolder()
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        bool isRootFolder;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_is_root_folder(Utilities.JAM.Lookup(Tag), out isRootFolder);
 	        if (error != 0)
@@ -149,7 +156,8 @@ namespace NXOpen.Annotations
 
         public Annotations.PartSymbolFolder[] GetChildren()
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        int numChildren;
 	        // Initialised to zero so the array conversion starts from a known value.
 	        IntPtr children = IntPtr.Zero;
@@ -165,7 +173,8 @@ namespace NXOpen.Annotations
 
         public int GetFolderCount()
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        int count;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_folder_count(Utilities.JAM.Lookup(Tag), out count);
 	        if (error != 0)
@@ -177,7 +186,8 @@ namespace NXOpen.Annotations
 
         public int GetPartSymbolCount()
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        int count;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_part_symbol_count(Utilities.JAM.Lookup(Tag), out count);
 	        if (error != 0)
@@ -189,7 +199,8 @@ namespace NXOpen.Annotations
 
         public MasterSymbol[] GetPartSymbols()
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        int numMasterSymbols;
 	        // Initialised to zero so the array conversion starts from a known value.
 	        IntPtr masterSymbols = IntPtr.Zero;

@@ -89,7 +89,8 @@ namespace NXOpen.Annotations
 
         public PartSymbolFolderBuilder CreatePartSymbolFolderBuilder(PartSymbolFolder currentFolder)
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr builder;
 	        // A null currentFolder is passed as Tag.Null.
 	        int error = JA_PART_SYMBOL_FOLDER_COLLECTION_create_part_symbol_folder_builder(Tag, currentFolder == null ? Tag.Null : currentFolder.Tag, out builder);
@@ -103,7 +104,8 @@ namespace NXOpen.Annotations
 
         public PartSymbolFolder FindObject(string name)
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr name_native = Utilities.JAM.ToText(name);
 	        Tag folder;
 	        int error = JA_PART_SYMBOL_FOLDER_COLLECTION_find_object(Tag, name_native, out folder);

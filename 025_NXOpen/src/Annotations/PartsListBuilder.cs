@@ -37,6 +37,7 @@ namespace NXOpen.Annotations
                 // StartCall runs before each native call in this class, getters included; keep it
                 // first whenever a new property is added.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool allowManualRows;
                 // Every native call returns an error code; zero is success and any other value
                 // turns into an NXException on the next line, so a getter never returns a value
@@ -51,6 +52,7 @@ namespace NXOpen.Annotations
                 // The set is not cached on the managed side: each assignment goes straight to the
                 // native builder, and a later get reads the value back from there.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool allowManualRows = value;
                 // Holds the default for new tables; an existing table keeps its own value when
                 // edited.
@@ -71,6 +73,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool automaticUpdate;
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_AutomaticUpdate(NXOpen.Utilities.JAM.Lookup(Tag), out automaticUpdate);
                 // A non-zero code means the value in automaticUpdate was not filled reliably,
@@ -82,6 +85,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool automaticUpdate = value;
                 // Turning this off stops automatic updates only; manual updates still work.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_set_AutomaticUpdate(NXOpen.Utilities.JAM.Lookup(Tag), automaticUpdate);
@@ -97,6 +101,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr calloutSuffix;
                 // The native side hands back a text pointer; it is converted to a managed string
                 // before return, and on failure the throw happens before the pointer is touched.
@@ -108,6 +113,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is turned into a native text buffer that this setter owns
                 // until it is freed two lines down; the native call only reads it for the length
                 // of the call.
@@ -130,6 +136,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr charsToSkip;
                 // On a failed call the pointer is never converted; the exception leaves first.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_CharToSkip(NXOpen.Utilities.JAM.Lookup(Tag), out charsToSkip);
@@ -140,6 +147,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // This native buffer belongs to this setter and lives only across the single
                 // native call that follows.
                 global::System.IntPtr charsToSkip = NXOpen.Utilities.JAM.ToText(value);
@@ -160,6 +168,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createNewRowAsLocked;
                 // Read on each access; this option is described as not saved, so the value may not
                 // persist past the session.
@@ -171,6 +180,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createNewRowAsLocked = value;
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_set_CreateNewRowAsLocked(NXOpen.Utilities.JAM.Lookup(Tag), createNewRowAsLocked);
                 // The flag is sent as a plain bool; only the getter's import pins the width to one
@@ -189,6 +199,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool enableCrossHighlighting;
                 // Same pattern as the other flags: read, throw on error, then return.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_EnableCrossHighlighting(NXOpen.Utilities.JAM.Lookup(Tag), out enableCrossHighlighting);
@@ -199,6 +210,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool enableCrossHighlighting = value;
                 // The flag is stored on the builder and only takes effect in the table it is
                 // applied to.
@@ -230,6 +242,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListGrowDirectionOptions growDirectionOptions;
                 // The out enum is filled straight from the native int; a value outside the two
                 // listed members would still arrive as an unnamed enum value, not an exception.
@@ -241,6 +254,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListGrowDirectionOptions growDirectionOptions = value;
                 // Up is 0 and Down is 1 on both sides of the call.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_set_GrowDirectionOptions(NXOpen.Utilities.JAM.Lookup(Tag), growDirectionOptions);
@@ -257,6 +271,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int highlightColor;
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_HighlightColor(NXOpen.Utilities.JAM.Lookup(Tag), out highlightColor);
                 if (errorCode != 0) { throw NXException.Create(errorCode); }
@@ -268,6 +283,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.NXColor highlightColor = value;
                 // A null color is sent as handle 0 rather than failing here, so clearing the color
                 // reaches the native side as a zero handle. The cast to object makes the test a
@@ -287,6 +303,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool highlightManualText;
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_HighlightManualText(NXOpen.Utilities.JAM.Lookup(Tag), out highlightManualText);
                 // True highlights the whole cell text, false only the part number text.
@@ -297,6 +314,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool highlightManualText = value;
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_set_HighlightManualText(NXOpen.Utilities.JAM.Lookup(Tag), highlightManualText);
                 // Written straight to the native builder; a failure throws and leaves the old
@@ -313,6 +331,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int increment;
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_Increment(NXOpen.Utilities.JAM.Lookup(Tag), out increment);
                 if (errorCode != 0) { throw NXException.Create(errorCode); }
@@ -322,6 +341,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int increment = value;
                 // The value is passed through with no range check here; zero or negative
                 // increments are accepted or rejected only by the native call, and a rejection
@@ -339,6 +359,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr initialCallout;
                 // Returned as text, so a leading zero or a letter in the typed starting value
                 // survives the round trip.
@@ -350,6 +371,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The starting value is kept as text, not a number, so whatever the user typed is
                 // passed through unchanged; any parsing is left to the native side.
                 global::System.IntPtr initialCallout = NXOpen.Utilities.JAM.ToText(value);
@@ -371,6 +393,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool lockPartsListSetup;
                 // Each get goes to the native builder; nothing here remembers an earlier set.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_LockPartsListSetup(NXOpen.Utilities.JAM.Lookup(Tag), out lockPartsListSetup);
@@ -381,6 +404,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool lockPartsListSetup = value;
                 // Locks setup values only during column addition, as described above.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_set_LockPartsListSetup(NXOpen.Utilities.JAM.Lookup(Tag), lockPartsListSetup);
@@ -397,6 +421,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr mainSymbolCustomText;
                 // Text is converted only after a zero error code, so a failed read never builds a
                 // string.
@@ -408,6 +433,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr mainSymbolCustomText = NXOpen.Utilities.JAM.ToText(value);
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_set_MainSymbolCustomText(NXOpen.Utilities.JAM.Lookup(Tag), mainSymbolCustomText);
                 // Same order as the other text setters: free first, then report failure, so the
@@ -452,6 +478,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListMainSymbolText mainSymbolText;
                 // Read straight from the native builder; the managed side does not map or check
                 // the number.
@@ -463,6 +490,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListMainSymbolText mainSymbolText = value;
                 // When this is set to Custom, the text comes from MainSymbolCustomText; the two
                 // are stored separately, so setting one does not clear the other.
@@ -480,6 +508,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr referenceSymbolCustomText;
                 // Converted to a managed string only on success.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_ReferenceSymbolCustomText(NXOpen.Utilities.JAM.Lookup(Tag), out referenceSymbolCustomText);
@@ -490,6 +519,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr referenceSymbolCustomText = NXOpen.Utilities.JAM.ToText(value);
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_set_ReferenceSymbolCustomText(NXOpen.Utilities.JAM.Lookup(Tag), referenceSymbolCustomText);
                 // Free comes before the throw so that a failed set does not leak the native text.
@@ -533,6 +563,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListReferenceSymbolText referenceSymbolText;
                 // Read with no mapping, so the result is whatever number the native builder holds.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_ReferenceSymbolText(NXOpen.Utilities.JAM.Lookup(Tag), out referenceSymbolText);
@@ -543,6 +574,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListReferenceSymbolText referenceSymbolText = value;
                 // Custom here pairs with ReferenceSymbolCustomText, which is set through its own
                 // property.
@@ -582,6 +614,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListShowLockedDeletedRows showLockedDeletedRows;
                 // The four show styles are 0 to 3; the value is passed back as the native side
                 // stores it.
@@ -593,6 +626,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListShowLockedDeletedRows showLockedDeletedRows = value;
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_set_ShowLockedDeletedRows(NXOpen.Utilities.JAM.Lookup(Tag), showLockedDeletedRows);
                 if (errorCode != 0) { throw NXException.Create(errorCode); }
@@ -608,6 +642,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showReferenceCalloutSuffix;
                 // Read each time from the native builder; there is no local copy.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_ShowReferenceCalloutSuffix(NXOpen.Utilities.JAM.Lookup(Tag), out showReferenceCalloutSuffix);
@@ -618,6 +653,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showReferenceCalloutSuffix = value;
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_set_ShowReferenceCalloutSuffix(NXOpen.Utilities.JAM.Lookup(Tag), showReferenceCalloutSuffix);
                 // Applies to the reference symbol table only, not the main symbol.
@@ -634,6 +670,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool sortOnUpdate;
                 // Read each time from the native builder; there is no local copy.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_SortOnUpdate(NXOpen.Utilities.JAM.Lookup(Tag), out sortOnUpdate);
@@ -644,6 +681,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool sortOnUpdate = value;
                 // Sorting runs on update; this flag only chooses whether it happens then, it does
                 // not sort now.
@@ -719,6 +757,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListSymbolType symbol;
                 // Symbol kinds run from 0 (None) to 12 (Label); the number read here is cast
                 // without a range check.
@@ -730,6 +769,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListSymbolType symbol = value;
                 // The enum value goes to the native call as its int, for example Hexagon as 7.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_set_Symbol(NXOpen.Utilities.JAM.Lookup(Tag), symbol);
@@ -760,6 +800,7 @@ namespace NXOpen.Annotations
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListVerticalGroupLeaderAttachment position;
                 // Top is 0 and Bottom is 1; the out value is used as read.
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_get_VerticalGroupAttachment(NXOpen.Utilities.JAM.Lookup(Tag), out position);
@@ -773,6 +814,7 @@ namespace NXOpen.Annotations
                 // getter just above uses the plain form. Keep the two as they are when editing
                 // either one.
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartsListBuilder.PartsListVerticalGroupLeaderAttachment position = value;
                 int errorCode = JA_TABLE_PARTS_LIST_BUILDER_set_VerticalGroupAttachment(NXOpen.Utilities.JAM.Lookup(Tag), position);
                 if (errorCode != 0) { throw NXException.Create(errorCode); }
@@ -787,6 +829,7 @@ namespace NXOpen.Annotations
             // Validation reads the builder's current state; it does not change any option, so it
             // can be called at any point between sets.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Unlike every property, this call passes Tag itself rather than the pointer from
             // Lookup(Tag), because its import takes an NXOpen.Tag. Switching it to Lookup would

@@ -98,7 +98,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public PlistBuilder CreatePartsListBuilder(Table partsList)
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr builder;
 	        // A null partsList is passed as Tag.Null rather than dereferenced.
 	        int error = JA_PARTS_LIST_COLLECTION_create_parts_list_builder(Tag, partsList == null ? Tag.Null : partsList.Tag, out builder);
@@ -116,7 +117,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public PartsList FindObject(string journalIdentifier)
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // The native text is freed right after the call, before the error check, so it is
 	        // released on failure too.
 	        IntPtr journalIdentifier_native = Utilities.JAM.ToText(journalIdentifier);

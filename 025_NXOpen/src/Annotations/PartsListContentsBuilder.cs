@@ -109,7 +109,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public void AddMember(NXOpen.TaggedObject member, bool selectSubassemblies)
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // A null member is sent as Tag.Null; selectSubassemblies is passed through unchanged.
 	        int error = JA_PARTS_LIST_CONTENTS_BUILDER_AddMember(Utilities.JAM.Lookup(Tag), member == null ? Tag.Null : member.Tag, selectSubassemblies);
 	        if (error != 0)
@@ -123,7 +124,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public void RemoveMember(NXOpen.TaggedObject member, bool removeSubassemblies)
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // A null member is sent as Tag.Null; removeSubassemblies is passed through unchanged.
 	        int error = JA_PARTS_LIST_CONTENTS_BUILDER_RemoveMember(Utilities.JAM.Lookup(Tag), member == null ? Tag.Null : member.Tag, removeSubassemblies);
 	        if (error != 0)
@@ -139,7 +141,8 @@ namespace NXOpen.Annotations
         {
             get 
             {
-	            Utilities.JAM.StartCall();
+	            NXOpen.Utilities.JAM.StartCall();
+	            NXOpen.Utilities.JAM.SetLicenseContext();
 	            IntPtr arrangement;
 	            int error = JA_PARTS_LIST_CONTENTS_BUILDER_get_arrangement(Utilities.JAM.Lookup(Tag), out arrangement);
 	            if (error != 0)
@@ -159,7 +162,8 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeSubOrdinateDesignElements;
                 int error = JA_PARTS_LIST_CONTENTS_BUILDER_get_IncludeSubOrdinateDesignElements(Utilities.JAM.Lookup(Tag), out includeSubOrdinateDesignElements);
 	            if (error != 0)
@@ -170,7 +174,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeSubOrdinateDesignElements = value;
                 int error = JA_PARTS_LIST_CONTENTS_BUILDER_set_IncludeSubOrdinateDesignElements(Utilities.JAM.Lookup(Tag), includeSubOrdinateDesignElements);
 	            if (error != 0)
@@ -187,7 +192,8 @@ namespace NXOpen.Annotations
         {
             get 
             {
-	            Utilities.JAM.StartCall();
+	            NXOpen.Utilities.JAM.StartCall();
+	            NXOpen.Utilities.JAM.SetLicenseContext();
 	            Annotations.PartsListContentsBuilder.ScopeType scope;
 	            int error = JA_PARTS_LIST_CONTENTS_BUILDER_get_Scope(Utilities.JAM.Lookup(Tag), out scope);
 	            if (error != 0)
@@ -198,7 +204,8 @@ namespace NXOpen.Annotations
             }
             set 
             {
-	            Utilities.JAM.StartCall();
+	            NXOpen.Utilities.JAM.StartCall();
+	            NXOpen.Utilities.JAM.SetLicenseContext();
 	            Annotations.PartsListContentsBuilder.ScopeType scope = value;
 	            int error = JA_PARTS_LIST_CONTENTS_BUILDER_set_Scope(Utilities.JAM.Lookup(Tag), scope);
 	            if (error != 0)
@@ -215,7 +222,8 @@ namespace NXOpen.Annotations
         {
             get 
             {
-	            Utilities.JAM.StartCall();
+	            NXOpen.Utilities.JAM.StartCall();
+	            NXOpen.Utilities.JAM.SetLicenseContext();
 	            Annotations.PartsListContentsBuilder.TopLevelAssemblyType topLevelAssembly;
 	            int error = JA_PARTS_LIST_CONTENTS_BUILDER_get_TopLevelAssembly(Utilities.JAM.Lookup(Tag), out topLevelAssembly);
 	            if (error != 0)
@@ -226,7 +234,8 @@ namespace NXOpen.Annotations
             }
             set 
             {
-	            Utilities.JAM.StartCall();
+	            NXOpen.Utilities.JAM.StartCall();
+	            NXOpen.Utilities.JAM.SetLicenseContext();
 	            Annotations.PartsListContentsBuilder.TopLevelAssemblyType topLevelAssembly = value;
 	            int error = JA_PARTS_LIST_CONTENTS_BUILDER_set_TopLevelAssembly(Utilities.JAM.Lookup(Tag), topLevelAssembly);
 	            if (error != 0)
@@ -241,7 +250,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public bool Validate()
         {
-	        Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        bool result;
 	        // Unlike the other members, Tag is passed directly here, matching the
 	        // IComponentBuilder validate signature.

@@ -36,7 +36,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr associatedObjects;
                 // The sub-builder is owned by this dimension builder and is returned through its
                 // handle, mapped back to a tag.
@@ -55,7 +56,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr associatedObjectsSets;
                 // Each read asks the kernel again and looks the result up through the object
                 // manager.

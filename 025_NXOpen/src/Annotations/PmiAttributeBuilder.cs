@@ -159,6 +159,7 @@ namespace NXOpen.Annotations
             // Every wrapper calls StartCall before touching the kernel, and each native result of
             // nonzero is turned into an NXException right after the call.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int res;
             System.IntPtr attributeValues = System.IntPtr.Zero;
             // The builder's own tag is converted to the native handle with Lookup on every call,
@@ -178,6 +179,7 @@ namespace NXOpen.Annotations
         public void SetAttributeValues (NXOpen.NXObject[] attributeValues)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The length sent is the managed array's element count, so it must match the tag array
             // built from the same array. A null array throws before any native call is made.
             int jaResult = JA_PMI_ATTRIBUTE_BUILDER_set_attribute_values(NXOpen.Utilities.JAM.Lookup(this.Tag), attributeValues.Length, NXOpen.Utilities.JAM.ToTagArray((NXOpen.TaggedObject[])attributeValues));
@@ -193,6 +195,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr associatedObjects;
                 int jaResult = JA_PMI_ATTRIBUTE_BUILDER_get_associated_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), out associatedObjects);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -211,6 +214,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag attribute;
                 int jaResult = JA_PMI_ATTRIBUTE_BUILDER_get_attribute(NXOpen.Utilities.JAM.Lookup(this.Tag), out attribute);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -221,6 +225,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null value is sent as Tag.Null, so assigning null clears the target annotation
                 // instead of throwing.
                 int jaResult = JA_PMI_ATTRIBUTE_BUILDER_set_attribute(NXOpen.Utilities.JAM.Lookup(this.Tag), (value == null) ? NXOpen.Tag.Null : value.Tag);
@@ -236,6 +241,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag businessModifier;
                 int jaResult = JA_PMI_ATTRIBUTE_BUILDER_get_business_modifier(NXOpen.Utilities.JAM.Lookup(this.Tag), out businessModifier);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -246,6 +252,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null value is sent as Tag.Null, so assigning null clears the business
                 // modifier.
                 int jaResult = JA_PMI_ATTRIBUTE_BUILDER_set_business_modifier(NXOpen.Utilities.JAM.Lookup(this.Tag), (value == null) ? NXOpen.Tag.Null : value.Tag);
@@ -261,6 +268,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr knowledgeFusionClassName;
                 int jaResult = JA_PMI_ATTRIBUTE_BUILDER_get_knowledge_fusion_class_name(NXOpen.Utilities.JAM.Lookup(this.Tag), out knowledgeFusionClassName);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -271,6 +279,7 @@ namespace NXOpen.Annotations
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null class name is handed to ToText as it stands; whether that clears the name
                 // is decided by ToText and the kernel.
                 IntPtr knowledgeFusionClassName = NXOpen.Utilities.JAM.ToText(value);
@@ -291,6 +300,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr leader;
                 int jaResult = JA_PMI_ATTRIBUTE_BUILDER_get_leader(NXOpen.Utilities.JAM.Lookup(this.Tag), out leader);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -308,6 +318,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr origin;
                 int jaResult = JA_PMI_ATTRIBUTE_BUILDER_get_origin(NXOpen.Utilities.JAM.Lookup(this.Tag), out origin);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -325,6 +336,7 @@ namespace NXOpen.Annotations
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr style;
                 int jaResult = JA_PMI_ATTRIBUTE_BUILDER_get_style(NXOpen.Utilities.JAM.Lookup(this.Tag), out style);
                 if (jaResult != 0) throw NXException.Create(jaResult);

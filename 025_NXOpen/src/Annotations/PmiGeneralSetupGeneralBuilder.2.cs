@@ -92,7 +92,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_get_DeleteEmptyUserDefinedModelViews(JAM.Lookup(Tag), out result);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -102,7 +103,8 @@ namespace NXOpen.Annotations
             {
                 // Every write in this class goes through the same StartCall arguments. The Delete
                 // Empty flag gets no special handling here alongside UserDefinedModelViews.
-                JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_set_DeleteEmptyUserDefinedModelViews(JAM.Lookup(Tag), jaValue);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -116,7 +118,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_get_DisclosurePurpose(JAM.Lookup(Tag), out result);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -126,7 +129,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // This allocates a native locale-encoded copy of value. The copy must be released
                 // after the call on every path.
                 IntPtr jaValue = JAM.ToLocaleString(value);
@@ -167,7 +171,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_get_PmiSupportForGeometrySharing(JAM.Lookup(Tag), out result);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -175,7 +180,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_set_PmiSupportForGeometrySharing(JAM.Lookup(Tag), jaValue);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -189,7 +195,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_get_SuppressRetainedPMI(JAM.Lookup(Tag), out result);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -197,7 +204,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_set_SuppressRetainedPMI(JAM.Lookup(Tag), jaValue);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -211,7 +219,8 @@ namespace NXOpen.Annotations
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_get_UserDefinedModelViews(JAM.Lookup(Tag), out result);
                 if (jaResult != 0) throw NXException.Create(jaResult);
@@ -219,7 +228,8 @@ namespace NXOpen.Annotations
             }
             set
             {
-                JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
                 // This setter is independent of DeleteEmptyUserDefinedModelViews. No ordering
                 // between the two is enforced on the managed side.
@@ -233,7 +243,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Validation calls into libpart with the Tag directly. The behaviour is the same as in
             // the other general setup builders.

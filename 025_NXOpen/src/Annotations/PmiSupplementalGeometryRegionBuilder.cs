@@ -80,7 +80,8 @@ namespace NXOpen.Annotations
             // curve. Changes go through the returned object, not through this builder.
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr regionColorFontWidth;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_get_RegionBoundaryCurveCFW(JAM.Lookup(Tag), out regionColorFontWidth);
                 if (error != 0) throw NXException.Create(error);
@@ -97,7 +98,8 @@ namespace NXOpen.Annotations
         {
             get 
             { 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionHeight;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_get_RegionHeight(JAM.Lookup(Tag), out regionHeight);
                 if (error != 0) throw NXException.Create(error);
@@ -107,7 +109,8 @@ namespace NXOpen.Annotations
             { 
                 // Setters open the call with the geometric_tol and drafting arguments, while
                 // getters pass none. Keep this split when adding new setters.
-                JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionHeight = value;
                 // The value is passed unchanged to the engine. Any range check, such as rejecting
                 // a negative height, is left to the native side, which reports it as an error
@@ -126,7 +129,8 @@ namespace NXOpen.Annotations
         {
             get 
             { 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionInnerDiameter;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_get_RegionInnerDiameter(JAM.Lookup(Tag), out regionInnerDiameter);
                 if (error != 0) throw NXException.Create(error);
@@ -136,7 +140,8 @@ namespace NXOpen.Annotations
             { 
                 // The same call pattern as RegionHeight. Nothing here checks the inner diameter
                 // against the outer diameter; the engine decides whether a pair is consistent.
-                JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionInnerDiameter = value;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_set_RegionInnerDiameter(JAM.Lookup(Tag), regionInnerDiameter);
                 if (error != 0) throw NXException.Create(error);
@@ -152,7 +157,8 @@ namespace NXOpen.Annotations
         {
             get 
             { 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionOuterDiameter;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_get_RegionOuterDiameter(JAM.Lookup(Tag), out regionOuterDiameter);
                 if (error != 0) throw NXException.Create(error);
@@ -162,7 +168,8 @@ namespace NXOpen.Annotations
             { 
                 // Setting the outer diameter below the inner diameter is not rejected in this
                 // code, so such a pair is accepted or refused by the engine.
-                JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionOuterDiameter = value;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_set_RegionOuterDiameter(JAM.Lookup(Tag), regionOuterDiameter);
                 if (error != 0) throw NXException.Create(error);
@@ -178,7 +185,8 @@ namespace NXOpen.Annotations
         {
             get 
             { 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionWidth;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_get_RegionWidth(JAM.Lookup(Tag), out regionWidth);
                 if (error != 0) throw NXException.Create(error);
@@ -187,7 +195,8 @@ namespace NXOpen.Annotations
             set 
             { 
                 // Uses the same geometric_tol and drafting arguments as the other region setters.
-                JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionWidth = value;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_set_RegionWidth(JAM.Lookup(Tag), regionWidth);
                 if (error != 0) throw NXException.Create(error);
@@ -199,7 +208,8 @@ namespace NXOpen.Annotations
         /// <returns>Returns true if the validation passes, otherwise false </returns>
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // A false result means validation failed. A non-zero error means the check itself
             // could not run, and that case throws instead of returning false.

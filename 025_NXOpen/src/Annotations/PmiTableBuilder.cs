@@ -36,7 +36,8 @@ namespace NXOpen.Annotations
             // the returned object to change associations.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr associatedObjects;
                 int error = JA_PMI_TABLE_BUILDER_get_associated_objects(JAM.Lookup(Tag), out associatedObjects);
                 if (error != 0) throw NXException.Create(error);

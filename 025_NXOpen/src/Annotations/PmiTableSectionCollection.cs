@@ -82,7 +82,8 @@ namespace NXOpen.Annotations
         {
             // Passing a null section sends Tag.Null to the engine. Whether that creates a builder
             // for a new section or fails is decided natively.
-            JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             int error = JA_PMI_TABLE_SECTION_COLLECTION_create_pmi_table_builder(this.Tag, section == null ? Tag.Null : section.Tag, out builder);
             if (error != 0) throw NXException.Create(error);
@@ -95,7 +96,8 @@ namespace NXOpen.Annotations
         /// </summary>
         public PmiTableSection FindObject(String journalIdentifier)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The identifier text is freed before the error check, so no native buffer leaks when
             // the lookup fails.
             IntPtr journalIdentifierText = JAM.ToText(journalIdentifier);

@@ -35,7 +35,8 @@ namespace NXOpen.Annotations
             // dimension.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr associatedObjects;
                 int error = JA_PMI_THICKNESS_DIMENSION_BUILDER_get_AssociatedObjects(JAM.Lookup(Tag), out associatedObjects);
                 if (error != 0) throw NXException.Create(error);

@@ -42,7 +42,8 @@ namespace NXOpen.Assemblies
             System.IntPtr ptr;
             // Open, AddComponent and RemoveComponent pass "adv_assemblies" to StartCall, while the
             // read-only calls pass nothing. Keep that split when adding a new mutating call.
-            JAM.StartCall("adv_assemblies");
+            NXOpen.Utilities.JAM.StartCall("adv_assemblies");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_GROUP_open(base.Tag, out ptr);
             if (num != 0)
             {
@@ -53,7 +54,8 @@ namespace NXOpen.Assemblies
 
         public Component[] GetComponents()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nComponents = 0;
             System.IntPtr components = System.IntPtr.Zero;
             int num2 = JA_COMPONENT_GROUP_get_components(base.Tag, out nComponents, out components);
@@ -68,7 +70,8 @@ namespace NXOpen.Assemblies
 
         public void AddComponent(Component component, bool andChildren)
         {
-            JAM.StartCall("adv_assemblies");
+            NXOpen.Utilities.JAM.StartCall("adv_assemblies");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null component is sent as Tag.Null rather than rejected here, so the native
             // library decides how to handle it.
             int num = JA_COMPONENT_GROUP_add_component(base.Tag, (component == null) ? Tag.Null : component.Tag, andChildren);
@@ -80,7 +83,8 @@ namespace NXOpen.Assemblies
 
         public void RemoveComponent(Component component)
         {
-            JAM.StartCall("adv_assemblies");
+            NXOpen.Utilities.JAM.StartCall("adv_assemblies");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // As in AddComponent, null goes through as Tag.Null and any error comes back as a
             // native status.
             int num = JA_COMPONENT_GROUP_remove_component(base.Tag, (component == null) ? Tag.Null : component.Tag);
@@ -99,7 +103,8 @@ namespace NXOpen.Assemblies
             get
             {
                 int number = 0;
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num2 = JA_COMPONENT_GROUP_get_number_of_components(base.Tag, out number);
                 if (num2 != 0)
                 {

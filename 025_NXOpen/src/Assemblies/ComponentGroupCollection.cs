@@ -87,7 +87,8 @@ namespace NXOpen.Assemblies
         public ComponentGroup FindObject(string journalIdentifier)
         {
             Tag tag;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The native text must be freed whether or not the call succeeds. TextFree therefore
             // runs before the status check, and moving it below the throw would leak the text.
             System.IntPtr identifier = JAM.ToText(journalIdentifier);
@@ -104,7 +105,8 @@ namespace NXOpen.Assemblies
         public ComponentGroup CreateComponentGroup(string name)
         {
             Tag tag;
-            JAM.StartCall("adv_assemblies");
+            NXOpen.Utilities.JAM.StartCall("adv_assemblies");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // As in FindObject, the text is freed before a failure is raised.
             System.IntPtr ptr = JAM.ToText(name);
             int num = JA_ASSEMBLIES_COMPONENT_GROUP_create_component_group(this.Tag, ptr, out tag);

@@ -24,7 +24,8 @@ namespace NXOpen.Assemblies
 
         public Component[] AskChildrenOrder(Component parent)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numberOfChildren = 0;
             System.IntPtr children = System.IntPtr.Zero;
             // A null parent is sent as NXOpen.Tag.Null and the native side chooses what that

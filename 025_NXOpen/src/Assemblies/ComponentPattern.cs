@@ -52,7 +52,8 @@ namespace NXOpen.Assemblies
         {
             // Delete, Suppress, Unsuppress and LoadRelatedGeometry pass "assemblies" to StartCall,
             // while queries and ChangeReferencePatternTemplate pass nothing.
-            JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_delete(JAM.Lookup(base.Tag), deleteComponents);
             if (num != 0)
             {
@@ -62,7 +63,8 @@ namespace NXOpen.Assemblies
 
         public void Suppress()
         {
-            JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_suppress(JAM.Lookup(base.Tag));
             if (num != 0)
             {
@@ -72,7 +74,8 @@ namespace NXOpen.Assemblies
 
         public void Unsuppress()
         {
-            JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_unsuppress(JAM.Lookup(base.Tag));
             if (num != 0)
             {
@@ -82,7 +85,8 @@ namespace NXOpen.Assemblies
 
         public void DisplayInformation()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_display_information(JAM.Lookup(base.Tag));
             if (num != 0)
             {
@@ -97,7 +101,8 @@ namespace NXOpen.Assemblies
         public PartLoadStatus LoadRelatedGeometry()
         {
             System.IntPtr ptr;
-            JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_load_related_geometry(JAM.Lookup(base.Tag), out ptr);
             if (num != 0)
             {
@@ -109,7 +114,8 @@ namespace NXOpen.Assemblies
         public string GetPatternName()
         {
             System.IntPtr ptr;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_get_pattern_name(JAM.Lookup(base.Tag), out ptr);
             if (num != 0)
             {
@@ -123,7 +129,8 @@ namespace NXOpen.Assemblies
         public bool GetPatternSuppressedStatus()
         {
             bool flag;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_get_pattern_suppressed_status(JAM.Lookup(base.Tag), out flag);
             if (num != 0)
             {
@@ -135,7 +142,8 @@ namespace NXOpen.Assemblies
         public bool GetPatternDeferredStatus()
         {
             bool flag;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_get_pattern_deferred_status(JAM.Lookup(base.Tag), out flag);
             if (num != 0)
             {
@@ -152,7 +160,8 @@ namespace NXOpen.Assemblies
         {
             int numPatternMembers = 0;
             System.IntPtr patternMembers = System.IntPtr.Zero;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num2 = JA_COMPONENT_PATTERN_get_all_pattern_members(JAM.Lookup(base.Tag), out numPatternMembers, out patternMembers);
             if (num2 != 0)
             {
@@ -165,7 +174,8 @@ namespace NXOpen.Assemblies
         {
             int numComponents = 0;
             System.IntPtr components = System.IntPtr.Zero;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num2 = JA_COMPONENT_PATTERN_get_components_to_pattern(JAM.Lookup(base.Tag), out numComponents, out components);
             if (num2 != 0)
             {
@@ -180,7 +190,8 @@ namespace NXOpen.Assemblies
         /// </summary>
         public void ChangeReferencePatternTemplate(int firstBaseInstanceIndex, int secondBaseInstanceIndex)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_change_reference_pattern_template(JAM.Lookup(base.Tag), firstBaseInstanceIndex, secondBaseInstanceIndex);
             if (num != 0)
             {

@@ -43,7 +43,8 @@ namespace NXOpen.Assemblies
         public bool GetDynamicPositioning()
         {
             bool flag;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_BUILDER_get_dynamic_positioning(JAM.Lookup(base.Tag), out flag);
             if (num != 0)
             {
@@ -54,7 +55,8 @@ namespace NXOpen.Assemblies
 
         public void SetDynamicPositioning(bool isDynamicPositioning)
         {
-            JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_BUILDER_set_dynamic_positioning(JAM.Lookup(base.Tag), isDynamicPositioning);
             if (num != 0)
             {
@@ -68,7 +70,8 @@ namespace NXOpen.Assemblies
         /// </summary>
         public void SetObject(ComponentPattern compPattern)
         {
-            JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.StartCall("assemblies");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_BUILDER_set_object(JAM.Lookup(base.Tag), (compPattern == null) ? System.IntPtr.Zero : JAM.Lookup(compPattern.Tag));
             if (num != 0)
             {
@@ -81,7 +84,8 @@ namespace NXOpen.Assemblies
             get
             {
                 bool flag;
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_COMPONENT_PATTERN_BUILDER_get_associative(JAM.Lookup(base.Tag), out flag);
                 if (num != 0)
                 {
@@ -91,7 +95,8 @@ namespace NXOpen.Assemblies
             }
             set
             {
-                JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The property value is copied into a named local only to match the native
                 // parameter name, and the behaviour is the same as passing value directly.
                 bool isAssociative = value;
@@ -108,7 +113,8 @@ namespace NXOpen.Assemblies
             get
             {
                 System.IntPtr ptr;
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_COMPONENT_PATTERN_BUILDER_get_component_pattern_set(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
                 {
@@ -125,7 +131,8 @@ namespace NXOpen.Assemblies
             get
             {
                 bool flag;
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_COMPONENT_PATTERN_BUILDER_get_copy_constraint_pattern(JAM.Lookup(base.Tag), out flag);
                 if (num != 0)
                 {
@@ -135,7 +142,8 @@ namespace NXOpen.Assemblies
             }
             set
             {
-                JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isCopyConstraintReferencePattern = value;
                 int num = JA_COMPONENT_PATTERN_BUILDER_set_copy_constraint_pattern(JAM.Lookup(base.Tag), isCopyConstraintReferencePattern);
                 if (num != 0)
@@ -154,7 +162,8 @@ namespace NXOpen.Assemblies
             get
             {
                 System.IntPtr ptr;
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_COMPONENT_PATTERN_BUILDER_get_pattern_service(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
                 {

@@ -270,6 +270,7 @@ namespace NXOpen.Assemblies
                 // StartCall with no argument is used by every getter here, while most setters pass
                 // "assemblies".
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Assemblies.CreateNewComponentBuilder.ComponentCamType result;
                 // Tag is mapped to the native builder pointer on each call, so every access goes
                 // through a Lookup.
@@ -283,6 +284,7 @@ namespace NXOpen.Assemblies
                 // Unlike the other setters in this class, this one calls StartCall with no
                 // argument.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Assemblies.CreateNewComponentBuilder.ComponentCamType __input_value = value;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_set_component_cam(NXOpen.Utilities.JAM.Lookup(Tag), __input_value);
@@ -300,6 +302,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Assemblies.CreateNewComponentBuilder.ComponentOriginType result;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_get_component_origin(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (__call_result != 0)
@@ -310,6 +313,7 @@ namespace NXOpen.Assemblies
             {
                 // Setters pass "assemblies" to StartCall, which getters never do.
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Assemblies.CreateNewComponentBuilder.ComponentOriginType __input_value = value;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_set_component_origin(NXOpen.Utilities.JAM.Lookup(Tag), __input_value);
@@ -327,6 +331,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_get_defining_objects_added(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (__call_result != 0)
@@ -336,6 +341,7 @@ namespace NXOpen.Assemblies
             set
             {
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool __input_value = value;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_set_defining_objects_added(NXOpen.Utilities.JAM.Lookup(Tag), __input_value);
@@ -353,6 +359,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_get_layer_number(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (__call_result != 0)
@@ -364,6 +371,7 @@ namespace NXOpen.Assemblies
                 // The value is passed through unchanged; any range check on the layer number
                 // happens on the native side and surfaces as an NXException.
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int __input_value = value;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_set_layer_number(NXOpen.Utilities.JAM.Lookup(Tag), __input_value);
@@ -381,6 +389,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Assemblies.CreateNewComponentBuilder.ComponentLayerOptionType result;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_get_layer_option(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (__call_result != 0)
@@ -392,6 +401,7 @@ namespace NXOpen.Assemblies
                 // The chosen layer option decides how the new component's layer is picked;
                 // AsSpecified pairs with LayerNumber.
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Assemblies.CreateNewComponentBuilder.ComponentLayerOptionType __input_value = value;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_set_layer_option(NXOpen.Utilities.JAM.Lookup(Tag), __input_value);
@@ -409,6 +419,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr newComponentName;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_get_new_component_name(NXOpen.Utilities.JAM.Lookup(Tag), out newComponentName);
                 if (__call_result != 0)
@@ -419,6 +430,7 @@ namespace NXOpen.Assemblies
             set
             {
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // A null or empty name is handed to the native side as ToLocaleString produces it;
                 // any rejection comes back as a nonzero call result.
@@ -441,6 +453,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr fileNew;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_get_new_file(NXOpen.Utilities.JAM.Lookup(Tag), out fileNew);
                 if (__call_result != 0)
@@ -452,6 +465,7 @@ namespace NXOpen.Assemblies
             set
             {
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.FileNew __input_value = value;
                 // A null FileNew is sent as IntPtr.Zero; the cast to object makes this a reference
@@ -471,6 +485,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr objectForNewComponent;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_get_object_for_new_component(NXOpen.Utilities.JAM.Lookup(Tag), out objectForNewComponent);
                 if (__call_result != 0)
@@ -490,6 +505,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_get_original_objects_deleted(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (__call_result != 0)
@@ -499,6 +515,7 @@ namespace NXOpen.Assemblies
             set
             {
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool __input_value = value;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_set_original_objects_deleted(NXOpen.Utilities.JAM.Lookup(Tag), __input_value);
@@ -516,6 +533,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Assemblies.CreateNewComponentBuilder.ComponentReferenceSetType result;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_get_reference_set(NXOpen.Utilities.JAM.Lookup(Tag), out result);
                 if (__call_result != 0)
@@ -525,6 +543,7 @@ namespace NXOpen.Assemblies
             set
             {
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Assemblies.CreateNewComponentBuilder.ComponentReferenceSetType __input_value = value;
                 // When set to Other, the reference set used is the one named by ReferenceSetName,
@@ -544,6 +563,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr referenceSetName;
                 int __call_result = JA_CREATE_NEW_COMPONENT_BUILDER_get_reference_set_name(NXOpen.Utilities.JAM.Lookup(Tag), out referenceSetName);
                 if (__call_result != 0)
@@ -553,6 +573,7 @@ namespace NXOpen.Assemblies
             set
             {
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // Same allocate, call, free order as NewComponentName, with the same effect on
                 // failure.

@@ -41,6 +41,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr selectionComp;
                 int __call_result = JA_CREATE_OVERRIDE_PART_BUILDER_get_ComponentSelectionList(NXOpen.Utilities.JAM.Lookup(Tag), out selectionComp);
                 if (__call_result != 0)
@@ -59,6 +60,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool makeWorkPart;
                 int __call_result = JA_CREATE_OVERRIDE_PART_BUILDER_get_MakeWorkPart(NXOpen.Utilities.JAM.Lookup(Tag), out makeWorkPart);
                 if (__call_result != 0)
@@ -70,6 +72,7 @@ namespace NXOpen.Assemblies
                 // This setter calls StartCall with no argument, unlike the setters of
                 // CreateNewComponentBuilder.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool __input_value = value;
                 int __call_result = JA_CREATE_OVERRIDE_PART_BUILDER_set_MakeWorkPart(NXOpen.Utilities.JAM.Lookup(Tag), __input_value);

@@ -28,6 +28,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr selectionComp;
                 int __call_result = JA_DELETE_OVERRIDE_PART_BUILDER_get_ComponentSelectionList(NXOpen.Utilities.JAM.Lookup(Tag), out selectionComp);
                 if (__call_result != 0)

@@ -51,7 +51,8 @@ namespace NXOpen.Assemblies
         {
             // Every wrapper calls JAM.StartCall before touching the kernel, so keep it first in
             // each method.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed tag is converted to the kernel's handle with JAM.Lookup; any nonzero
             // return becomes an NXException.
             int err = JA_PARTITION_LoadImmediateChildPartitions(JAM.Lookup(Tag));
@@ -70,7 +71,8 @@ namespace NXOpen.Assemblies
         {
             // The returned array is freed only after every handle has been wrapped, because
             // wrapping reads it in place.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nPartitionChildren;
             IntPtr tempPartitionChildren = IntPtr.Zero;
             // If this call fails, the exception is thrown before the array is read or freed.

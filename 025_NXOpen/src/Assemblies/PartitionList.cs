@@ -155,7 +155,8 @@ namespace NXOpen.Assemblies
         public void Append(Partition[] objects)
         {
             // A null array throws NullReferenceException on objects.Length before any native call.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_append(Tag, objects.Length, JAM.ToTagArray(objects));
             if (err != 0)
                 throw NXException.Create(err);
@@ -170,7 +171,8 @@ namespace NXOpen.Assemblies
 
         public void Append(Partition @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null partition is sent as tag 0 rather than rejected here; the native side decides
             // what that means.
             int err = JA_OBJECT_LIST_append(Tag, @object == null ? (Tag)0 : @object.Tag);
@@ -187,7 +189,8 @@ namespace NXOpen.Assemblies
 
         public void ClearIndex(int deleteIdx)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The index is not checked on the managed side.
             int err = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
             if (err != 0)
@@ -203,7 +206,8 @@ namespace NXOpen.Assemblies
 
         public int FindIndex(Partition obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             // A null partition is sent as tag 0.
             int err = JA_OBJECT_LIST_find_index(Tag, obj == null ? (Tag)0 : obj.Tag, out returnValue);
@@ -221,7 +225,8 @@ namespace NXOpen.Assemblies
 
         public Partition FindItem(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tempObj;
             int err = JA_OBJECT_LIST_find_item(Tag, index, out tempObj);
             if (err != 0)
@@ -239,7 +244,8 @@ namespace NXOpen.Assemblies
 
         public void Erase(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Native errors, such as an index out of range, surface as NXException.
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index);
             if (err != 0)
@@ -258,7 +264,8 @@ namespace NXOpen.Assemblies
 
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index, deleteOption);
             if (err != 0)
                 throw NXException.Create(err);
@@ -273,7 +280,8 @@ namespace NXOpen.Assemblies
 
         public void Erase(Partition obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null partition is sent as tag 0.
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), obj == null ? (Tag)0 : obj.Tag);
             if (err != 0)
@@ -292,7 +300,8 @@ namespace NXOpen.Assemblies
 
         public void Erase(Partition obj, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), obj == null ? (Tag)0 : obj.Tag, deleteOption);
             if (err != 0)
                 throw NXException.Create(err);
@@ -304,7 +313,8 @@ namespace NXOpen.Assemblies
 
         public void Clear()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Without a delete option the native default is used.
             int err = JA_OBJECT_LIST_clear(JAM.Lookup(Tag));
             if (err != 0)
@@ -320,7 +330,8 @@ namespace NXOpen.Assemblies
 
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_clear(JAM.Lookup(Tag), deleteOption);
             if (err != 0)
                 throw NXException.Create(err);
@@ -332,7 +343,8 @@ namespace NXOpen.Assemblies
 
         public Partition[] GetContents()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
             int err = JA_OBJECT_LIST_get_contents(JAM.Lookup(Tag), out numObjects, out objects);
@@ -351,7 +363,8 @@ namespace NXOpen.Assemblies
 
         public void SetContents(Partition[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws before the native call; an empty array sends a count of zero.
             int err = JA_OBJECT_LIST_set_contents(JAM.Lookup(Tag), objects.Length, JAM.ToTagArray(objects));
             if (err != 0)
@@ -370,7 +383,8 @@ namespace NXOpen.Assemblies
 
         public void Swap(int index1, int index2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_swap(JAM.Lookup(Tag), index1, index2);
             if (err != 0)
                 throw NXException.Create(err);
@@ -388,7 +402,8 @@ namespace NXOpen.Assemblies
 
         public void Swap(Partition object1, Partition object2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Either null argument is sent as tag 0.
             int err = JA_OBJECT_LIST_swap_objects(JAM.Lookup(Tag), object1 == null ? (Tag)0 : object1.Tag, object2 == null ? (Tag)0 : object2.Tag);
             if (err != 0)
@@ -407,7 +422,8 @@ namespace NXOpen.Assemblies
 
         public void Insert(int location, Partition @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null partition is inserted as tag 0 unless the native side rejects it.
             int err = JA_OBJECT_LIST_insert(JAM.Lookup(Tag), location, @object == null ? (Tag)0 : @object.Tag);
             if (err != 0)
@@ -423,7 +439,8 @@ namespace NXOpen.Assemblies
 
         public void MoveToTop(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_move_to_top(JAM.Lookup(Tag), index);
             if (err != 0)
                 throw NXException.Create(err);
@@ -438,7 +455,8 @@ namespace NXOpen.Assemblies
 
         public void MoveToBottom(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(Tag), index);
             if (err != 0)
                 throw NXException.Create(err);
@@ -449,7 +467,8 @@ namespace NXOpen.Assemblies
         /// </summary>
 
         public int Length { get {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             int err = JA_OBJECT_LIST_get_length(JAM.Lookup(Tag), out returnValue);
             if (err != 0)

@@ -52,7 +52,8 @@ namespace NXOpen.Assemblies
 
         public unsafe void GetRootPartitions(out Partition[] rootPartitions)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nRootPartitions;
             IntPtr tempRootPartitions = IntPtr.Zero;
             // As with child partitions, the native array belongs to the caller and is freed below.
@@ -75,7 +76,8 @@ namespace NXOpen.Assemblies
         /// </summary>
 
         public CollaborativeDesign CollaborativeDesign { get {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag collaborativeDesign;
             int err = JA_PARTITION_SCHEME_get_CollaborativeDesign(JAM.Lookup(Tag), out collaborativeDesign);
             if (err != 0)

@@ -36,6 +36,7 @@ namespace NXOpen.Assemblies
         public Partition Partition { get {
             // This call names a license or context that StartCall checks before any kernel access.
             NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr partition;
             int err = JA_PARTITION_SEARCH_TERM_get_Partition(JAM.Lookup(Tag), out partition);
             if (err != 0)

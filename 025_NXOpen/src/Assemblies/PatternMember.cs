@@ -50,7 +50,8 @@ namespace NXOpen.Assemblies
 
         public Component[] GetAllComponents()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numComponents;
             IntPtr components = IntPtr.Zero;
             // Count and native array come back together and are converted below.
@@ -68,7 +69,8 @@ namespace NXOpen.Assemblies
         public bool IsPatternMaster()
         {
             // Lets callers tell a master from an instance without a type test.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool isPatternMaster;
             int err = JA_PATTERN_MEMBER_is_pattern_master(JAM.Lookup(Tag), out isPatternMaster);
             if (err != 0)

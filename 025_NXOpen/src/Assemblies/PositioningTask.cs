@@ -176,6 +176,7 @@ namespace NXOpen.Assemblies
             // Every public call begins with JAM.StartCall before any native call is made;
             // read-only queries pass no licence name.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool isInWorkCollection;
             // A null component is sent as Tag.Null instead of throwing here, so the native side
             // decides what a null component means and may report it through the error code.
@@ -197,6 +198,7 @@ namespace NXOpen.Assemblies
         public NXOpen.Assemblies.Component[] GetAllWorkCollectionMembers()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numWorkCollectionMembers;
             global::System.IntPtr workCollectionMembers = global::System.IntPtr.Zero;
             int __errorcode = JA_POSITIONING_TASK_GetAllWorkCollectionMembers(
@@ -220,6 +222,7 @@ namespace NXOpen.Assemblies
         public bool IsInContextCollection(NXOpen.Assemblies.Component component)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool isInContextCollection;
             int __errorcode = JA_POSITIONING_TASK_IsInContextCollection(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
@@ -237,6 +240,7 @@ namespace NXOpen.Assemblies
         public NXOpen.Assemblies.Component[] GetAllContextCollectionMembers()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numContextCollectionMembers;
             global::System.IntPtr contextCollectionMembers = global::System.IntPtr.Zero;
             int __errorcode = JA_POSITIONING_TASK_GetAllContextCollectionMembers(
@@ -256,6 +260,7 @@ namespace NXOpen.Assemblies
             // Operations that change positioning groups or the task pass "nx_4gd_integration" to
             // StartCall, while read-only queries pass nothing.
             NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __errorcode = JA_POSITIONING_TASK_activate_positioning_group(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 (object)positioningGroup == null ? global::System.IntPtr.Zero :
@@ -270,6 +275,7 @@ namespace NXOpen.Assemblies
         public void DeactivatePositioningGroup(NXOpen.Assemblies.PositioningGroup positioningGroup)
         {
             NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __errorcode = JA_POSITIONING_TASK_deactivate_positioning_group(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 (object)positioningGroup == null ? global::System.IntPtr.Zero :
@@ -286,6 +292,7 @@ namespace NXOpen.Assemblies
         public NXOpen.ErrorList CheckOutPositioningGroups(NXOpen.Assemblies.PositioningGroup[] positioningGroups)
         {
             NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr errors;
             // A null array throws NullReferenceException at positioningGroups.Length before any
             // native call, and an empty array sends a count of 0.
@@ -309,6 +316,7 @@ namespace NXOpen.Assemblies
         public NXOpen.ErrorList CheckInPositioningGroups(NXOpen.Assemblies.PositioningGroup[] positioningGroups)
         {
             NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr errors;
             int __errorcode = JA_POSITIONING_TASK_CheckInPositioningGroups(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
@@ -328,6 +336,7 @@ namespace NXOpen.Assemblies
         public void Ungroup(NXOpen.Assemblies.PositioningGroup positioningGroup)
         {
             NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __errorcode = JA_POSITIONING_TASK_Ungroup(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 (object)positioningGroup == null ? global::System.IntPtr.Zero :
@@ -342,6 +351,7 @@ namespace NXOpen.Assemblies
         public void RemoveFromTask(NXOpen.Assemblies.PositioningGroup positioningGroup)
         {
             NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __errorcode = JA_POSITIONING_TASK_RemoveFromTask(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 (object)positioningGroup == null ? global::System.IntPtr.Zero :
@@ -357,6 +367,7 @@ namespace NXOpen.Assemblies
         public unsafe NXOpen.Assemblies.PositioningGroup[] GetAllPositioningGroups()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nPositioningGroups;
             global::System.IntPtr positioningGroups = global::System.IntPtr.Zero;
             int __errorcode = JA_POSITIONING_TASK_GetAllPositioningGroups(
@@ -383,6 +394,7 @@ namespace NXOpen.Assemblies
         public void Activate()
         {
             NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __errorcode = JA_POSITIONING_TASK_activate(
                 NXOpen.Utilities.JAM.Lookup(Tag));
             if (__errorcode != 0)
@@ -395,6 +407,7 @@ namespace NXOpen.Assemblies
         public void Deactivate()
         {
             NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __errorcode = JA_POSITIONING_TASK_deactivate(
                 NXOpen.Utilities.JAM.Lookup(Tag));
             if (__errorcode != 0)
@@ -408,6 +421,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_POSITIONING_TASK_get_display_constraints(NXOpen.Utilities.JAM.Lookup(Tag), out bool isItDisplayed);
                 if (__errorcode != 0)
                     throw NXException.Create(__errorcode);
@@ -418,6 +432,7 @@ namespace NXOpen.Assemblies
                 // The getter needs no licence name, but the setter passes "nx_4gd_integration"
                 // because it changes the task.
                 NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_POSITIONING_TASK_set_display_constraints(NXOpen.Utilities.JAM.Lookup(Tag), value);
                 if (__errorcode != 0)
                     throw NXException.Create(__errorcode);
@@ -428,6 +443,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_POSITIONING_TASK_get_display_suppressed_constraints(NXOpen.Utilities.JAM.Lookup(Tag), out bool isItDisplayed);
                 if (__errorcode != 0)
                     throw NXException.Create(__errorcode);
@@ -436,6 +452,7 @@ namespace NXOpen.Assemblies
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_POSITIONING_TASK_set_display_suppressed_constraints(NXOpen.Utilities.JAM.Lookup(Tag), value);
                 if (__errorcode != 0)
                     throw NXException.Create(__errorcode);

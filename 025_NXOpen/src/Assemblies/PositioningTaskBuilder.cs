@@ -69,6 +69,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_POSITIONING_TASK_BUILDER_get_ContextCollection(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 out global::System.IntPtr contextCollection);
@@ -84,6 +85,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_POSITIONING_TASK_BUILDER_get_OwningSubset(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 out NXOpen.Tag subsetInstance);
@@ -98,6 +100,7 @@ namespace NXOpen.Assemblies
                 // Setting a null subset sends Tag.Null, which the native side handles; only the
                 // setter needs the "nx_4gd_integration" licence.
                 NXOpen.Utilities.JAM.StartCall("nx_4gd_integration");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_POSITIONING_TASK_BUILDER_set_OwningSubset(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 (object)value == null ? NXOpen.Tag.Null :
@@ -115,6 +118,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_POSITIONING_TASK_BUILDER_get_WorkCollection(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 out global::System.IntPtr workCollection);

@@ -120,6 +120,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_PRODUCT_OUTLINE_BUILDER_get_line_font_type(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 out LineFont lineFontType);
@@ -132,6 +133,7 @@ namespace NXOpen.Assemblies
                 // Setters in this builder pass the "assemblies" licence name, unlike the
                 // positioning task setters.
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_PRODUCT_OUTLINE_BUILDER_set_line_font_type(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 value);
@@ -147,6 +149,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_PRODUCT_OUTLINE_BUILDER_get_outline_color(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 out int outlineColor);
@@ -159,6 +162,7 @@ namespace NXOpen.Assemblies
             set
             {
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_PRODUCT_OUTLINE_BUILDER_set_outline_color(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 (object)value == null ? 0 : value.Handle);
@@ -175,6 +179,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_PRODUCT_OUTLINE_BUILDER_get_override_color(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 out bool overrideColor);
@@ -185,6 +190,7 @@ namespace NXOpen.Assemblies
             set
             {
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_PRODUCT_OUTLINE_BUILDER_set_override_color(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 value);
@@ -201,6 +207,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_PRODUCT_OUTLINE_BUILDER_get_select_object(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 out global::System.IntPtr selectObject);
@@ -217,6 +224,7 @@ namespace NXOpen.Assemblies
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_PRODUCT_OUTLINE_BUILDER_get_translucency(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 out int translucency);
@@ -227,6 +235,7 @@ namespace NXOpen.Assemblies
             set
             {
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __errorcode = JA_PRODUCT_OUTLINE_BUILDER_set_translucency(
                 NXOpen.Utilities.JAM.Lookup(Tag), 
                 value);

@@ -36,7 +36,8 @@ namespace NXOpen.Assemblies
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr xdesignElementsToUpdatePosition;
                 // The builder's tag is converted to its native pointer before the call.

@@ -248,7 +248,8 @@ namespace NXOpen.Assemblies
             out int[] pixels
         )
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pixels_ = new IntPtr();
             int numPixels_;
             // The spec string is copied to native memory in the session locale and must be freed
@@ -272,7 +273,8 @@ namespace NXOpen.Assemblies
         /// </summary>
         public string GetInSessionPartsXml(bool includeOnlyWithLinks)
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetInSessionPartsXml(Handle, includeOnlyWithLinks, out xmlStream);
             if(status != 0)    
@@ -286,7 +288,8 @@ namespace NXOpen.Assemblies
 
         public string GetPartsInContextAssemblyXml(bool includeOnlyWithLinks)
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetPartsInContextAssemblyXml(Handle, includeOnlyWithLinks, out xmlStream);
             if(status != 0)    
@@ -298,7 +301,8 @@ namespace NXOpen.Assemblies
 
         public string GetAllSelectedPartsXml(bool includeOnlyWithLinks)
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetAllSelectedPartsXml(Handle, includeOnlyWithLinks, out xmlStream);
             if(status != 0)    
@@ -310,7 +314,8 @@ namespace NXOpen.Assemblies
 
         public string GetWorkPartWithPartRelationsXml()
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetWorkPartWithPartRelationsXml(Handle, out xmlStream);
             if(status != 0)    
@@ -330,7 +335,8 @@ namespace NXOpen.Assemblies
             bool walkAll
         )
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_parentPartSpec_ = JAM.ToLocaleString(parentPartSpec);
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetChildPartRelationsXml(Handle, ptr_parentPartSpec_, parentPartIdentifier, walkAll, out xmlStream);
@@ -348,7 +354,8 @@ namespace NXOpen.Assemblies
             bool walkAll
         )
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_childPartSpec_ = JAM.ToLocaleString(childPartSpec);
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetParentPartRelationsXml(Handle, ptr_childPartSpec_, childPartIdentifier, walkAll, out xmlStream);
@@ -365,7 +372,8 @@ namespace NXOpen.Assemblies
             int partIdentifier
         )
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_partSpec_ = JAM.ToLocaleString(partSpec);
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetProductInterfacesXml(Handle, ptr_partSpec_, partIdentifier, out xmlStream);
@@ -382,7 +390,8 @@ namespace NXOpen.Assemblies
             int partIdentifier
         )
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_partSpec_ = JAM.ToLocaleString(partSpec);
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetInterPartLinksXml(Handle, ptr_partSpec_, partIdentifier, out xmlStream);
@@ -405,7 +414,8 @@ namespace NXOpen.Assemblies
             int prodintIdentifier
         )
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_owningPartSpec_ = JAM.ToLocaleString(owningPartSpec);
             IntPtr ptr_prodintHandle_ = JAM.ToLocaleString(prodintHandle);
             IntPtr xmlStream;
@@ -430,7 +440,8 @@ namespace NXOpen.Assemblies
             int[] entityIdentifiers
         )
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int returnStatus;
             IntPtr ptr_eventDescription_ = JAM.ToLocaleString(eventDescription);
             IntPtr[] ptr_entitySpecs_ = JAM.ToLocaleStringArray(entitySpecs);
@@ -453,7 +464,8 @@ namespace NXOpen.Assemblies
             int partIdentifier
         )
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_partSpec_ = JAM.ToLocaleString(partSpec);
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetPartFeatureDependenciesXml(Handle, ptr_partSpec_, partIdentifier, out xmlStream);
@@ -467,7 +479,8 @@ namespace NXOpen.Assemblies
 
         public bool AreAssemblyConstraintsDelayed()
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool constraintsDelayed;
             int status = JA_WAVEQUERY_AreAssemblyConstraintsDelayed(Handle, out constraintsDelayed);
             if(status != 0)    
@@ -487,7 +500,8 @@ namespace NXOpen.Assemblies
             bool includeOnlyWithLinks
         )
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] ptr_partSpecs_ = JAM.ToLocaleStringArray(partSpecs);
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetSpecifiedPartRelationsXml(Handle, partSpecs.Length, ptr_partSpecs_, partIdentifiers, includeOnlyWithLinks, out xmlStream);
@@ -509,7 +523,8 @@ namespace NXOpen.Assemblies
             bool forceQuery
         )
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] ptr_partSpecs_ = JAM.ToLocaleStringArray(partSpecs);
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetSpecifiedPartRelationsXml(Handle, partSpecs.Length, ptr_partSpecs_, partIdentifiers, includeOnlyWithLinks, forceQuery, out xmlStream);
@@ -527,7 +542,8 @@ namespace NXOpen.Assemblies
         /// </summary>
         public void SetChildRevisionOption(NXOpen.Assemblies.AssembliesChildRevisionOptions optionType)
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_WAVEQUERY_SetChildRevisionOption(Handle, optionType);
             if(status != 0)    
             {
@@ -537,7 +553,8 @@ namespace NXOpen.Assemblies
 
         public NXOpen.Assemblies.AssembliesChildRevisionOptions GetChildRevisionOption()
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             AssembliesChildRevisionOptions optionType;
             int status = JA_WAVEQUERY_GetChildRevisionOption(Handle, out optionType);
             if(status != 0)    
@@ -549,7 +566,8 @@ namespace NXOpen.Assemblies
 
         public void SetQueryProductInterfaces(bool queryProductInterfaces)
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_WAVEQUERY_SetQueryProductInterfaces(Handle, queryProductInterfaces);
             if(status != 0)    
             {
@@ -559,7 +577,8 @@ namespace NXOpen.Assemblies
 
         public bool GetQueryProductInterfaces()
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool queryProductInterfaces;
             int status = JA_WAVEQUERY_GetQueryProductInterfaces(Handle, out queryProductInterfaces);
             if(status != 0)    
@@ -571,7 +590,8 @@ namespace NXOpen.Assemblies
 
         public void SetIncludeTeamcenterRelations(bool includeTeamcenterRelations)
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_WAVEQUERY_SetIncludeTeamcenterRelations(Handle, includeTeamcenterRelations);
             if(status != 0)    
             {
@@ -581,7 +601,8 @@ namespace NXOpen.Assemblies
 
         public bool GetIncludeTeamcenterRelations()
         {
-            JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.StartCall("wave");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool includeTeamcenterRelations;
             int status = JA_WAVEQUERY_GetIncludeTeamcenterRelations(Handle, out includeTeamcenterRelations);
             if(status != 0)    

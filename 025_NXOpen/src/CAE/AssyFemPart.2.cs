@@ -45,7 +45,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void FinalizeCreation(Part cadPart, string solverTypeName, string analysisTypeType, BaseFemPart.AxisymAbstractionType abstractionType, string[] description, bool useCyclicSymmetryCSYS, CoordinateSystem cyclicSymmetryCsys)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr intPtr = JAM.ToLocaleString(solverTypeName);
             IntPtr intPtr2 = JAM.ToLocaleString(analysisTypeType);
             IntPtr[] array = JAM.ToLocaleStringArray(description);
@@ -107,7 +108,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag masterCadPart;
                 int num = JA_ASSY_FEM_PART_get_master_cad_part(this.Tag, out masterCadPart);
                 if (num != 0)

@@ -73,7 +73,8 @@ namespace NXOpen.CAE
 
             // Only PreviewButton registers the FE and design-simulation contexts; the property
             // getters call StartCall with no arguments.
-            JAM.StartCall("nx_masterfem" , "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This changes only the display, coloring the selected faces by partner group and
             // showing unmatched faces in red.
             int result = JA_AUTO_PAIRS_BUILDER_preview_button(Tag);
@@ -96,7 +97,8 @@ namespace NXOpen.CAE
             get
             {
                 // StartCall takes no context names here, unlike the AutoPairs methods.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr geometrySelection;
                 int result = JA_AUTO_PAIRS_BUILDER_get_displayableobject_selection(JAM.Lookup(Tag),out geometrySelection);
                 if (result != 0) throw NXException.Create(result);
@@ -150,7 +152,8 @@ namespace NXOpen.CAE
             {
                 // The builder is passed by pointer here, while AutoPairs.PropertyTable passes its
                 // Tag.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag propertyTable;
                 int result = JA_AUTO_PAIRS_BUILDER_get_property_table(JAM.Lookup(Tag),out propertyTable);
                 if (result != 0) throw NXException.Create(result);

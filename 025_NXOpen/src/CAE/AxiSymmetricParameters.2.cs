@@ -240,7 +240,8 @@ namespace NXOpen.CAE
             {
                 // Every getter and setter here registers three contexts, including the results
                 // viewer, before the native call.
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.Options enumOptions;
                 // The value is read from native storage on every access and is not cached, so
                 // reads see native changes.
@@ -250,7 +251,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is passed as an enum without a managed range check, so a cast
                 // out-of-range value reaches the native side unchanged.
                 NXOpen.CAE.AxiSymmetricParameters.Options enumOptions = value;
@@ -275,7 +277,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double endAngle;
                 // The value is in degrees. For example, a start of 0 and an end of 90 describe a
                 // quarter turn.
@@ -285,7 +288,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double endAngle = value;
                 // Setting the end angle does not change the start angle, and each is stored on its
                 // own.
@@ -310,7 +314,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.EnvVal enumEnv;
                 // EnvVal values run from 0 (Maximum) to 5 (Sum), and these numbers must match the
                 // native side.
@@ -320,7 +325,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.EnvVal enumEnv = value;
                 // The envelope type applies to the EnvelopeAcrossCircumference option.
                 int result = JA_AXI_SYM_RESULT_OPTIONS_set_EnvelopeVal(Tag,enumEnv);
@@ -343,7 +349,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int numberOfSections;
                 // The count is returned as the native side stores it.
                 int result = JA_AXI_SYM_RESULT_OPTIONS_get_NumberOfSections(Tag,out numberOfSections);
@@ -352,7 +359,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int numberOfSections = value;
                 // Zero or negative values are not blocked in managed code; the native status
                 // decides whether they are accepted.
@@ -376,7 +384,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.GetResult enumAxes;
                 // A value of 0 keeps results on the original model and 1 returns them on the
                 // revolved model.
@@ -386,7 +395,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.GetResult enumAxes = value;
                 // The local variable is named enumAxes but holds a GetResult value.
                 int result = JA_AXI_SYM_RESULT_OPTIONS_set_ResultOption(Tag,enumAxes);
@@ -409,7 +419,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double revAngle;
                 // The value is in degrees, according to the property docs.
                 int result = JA_AXI_SYM_RESULT_OPTIONS_get_RevolveAngle(Tag,out revAngle);
@@ -418,7 +429,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double revAngle = value;
                 // Any normalization of the angle, such as wrapping past 360, is left to the native
                 // call.
@@ -443,7 +455,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.AxisOfRotation enumAxes;
                 // Returns 0, 1 or 2 for the X, Y or Z axis.
                 int result = JA_AXI_SYM_RESULT_OPTIONS_get_RotationAxis(Tag,out enumAxes);
@@ -452,7 +465,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.AxisOfRotation enumAxes = value;
                 // The axis is stored independently of the angles, so changing it leaves the angle
                 // values as they were.
@@ -476,7 +490,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double startAngle;
                 // The value is in degrees. Together with EndRevolveAngle, it bounds the sweep.
                 int result = JA_AXI_SYM_RESULT_OPTIONS_get_StartRevolveAngle(Tag,out startAngle);
@@ -485,7 +500,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double startAngle = value;
                 // The start angle is stored without comparison to the end angle in managed code.
                 int result = JA_AXI_SYM_RESULT_OPTIONS_set_StartRevolveAngle(Tag,startAngle);

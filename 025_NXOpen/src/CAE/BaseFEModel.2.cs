@@ -188,6 +188,7 @@ namespace NXOpen.CAE
             // what the call is registered under, and the same name is passed by the other update
             // methods here.
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __funcReturningInt__;
              // The model is identified to native code only by its Tag.
@@ -208,6 +209,7 @@ namespace NXOpen.CAE
         public void EnableFemUpdate()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __funcReturningInt__;
              __funcReturningInt__ = JA_BASE_FEMODEL_enable_fem_update(this.Tag);
@@ -226,6 +228,7 @@ namespace NXOpen.CAE
         public bool AskUpdatePending()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // Only read after a zero return code; on failure the method throws before the out
             // value is used.

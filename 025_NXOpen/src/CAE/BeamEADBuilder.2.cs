@@ -259,7 +259,8 @@ namespace NXOpen.CAE
             // the stub directly.
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_elements(JAM.Lookup(this.Tag), out IntPtr elements);
                 // A nonzero status is thrown before the output is used, so a failed call never
                 // hands back an unresolved handle.
@@ -283,7 +284,8 @@ namespace NXOpen.CAE
             // on the managed side.
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndAOffsetCSYS(JAM.Lookup(this.Tag), out BeamEADBuilder.OffsetCsysChoice endAOffsetCSYS);
                 if (error != 0) throw NXException.Create(error);
                 return endAOffsetCSYS;
@@ -292,7 +294,8 @@ namespace NXOpen.CAE
             // left to the native side, which reports it through the status code.
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.OffsetCsysChoice endAOffsetCSYS = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndAOffsetCSYS(JAM.Lookup(this.Tag), endAOffsetCSYS);
                 if (error != 0) throw NXException.Create(error);
@@ -309,14 +312,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndBOffsetCSYS(JAM.Lookup(this.Tag), out BeamEADBuilder.OffsetCsysChoice endBOffsetCSYS);
                 if (error != 0) throw NXException.Create(error);
                 return endBOffsetCSYS;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.OffsetCsysChoice endBOffsetCSYS = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndBOffsetCSYS(JAM.Lookup(this.Tag), endBOffsetCSYS);
                 if (error != 0) throw NXException.Create(error);
@@ -335,7 +340,8 @@ namespace NXOpen.CAE
             // resolve the handle again each time instead of reusing an earlier one.
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetA1(JAM.Lookup(this.Tag), out IntPtr endOffsetA1);
                 if (error != 0) throw NXException.Create(error);
                 return (Expression)NXObjectManager.Get(JAM.Lookup(endOffsetA1));
@@ -352,7 +358,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetA2(JAM.Lookup(this.Tag), out IntPtr endOffsetA2);
                 if (error != 0) throw NXException.Create(error);
                 return (Expression)NXObjectManager.Get(JAM.Lookup(endOffsetA2));
@@ -369,7 +376,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetA3(JAM.Lookup(this.Tag), out IntPtr endOffsetA3);
                 if (error != 0) throw NXException.Create(error);
                 return (Expression)NXObjectManager.Get(JAM.Lookup(endOffsetA3));
@@ -385,14 +393,16 @@ namespace NXOpen.CAE
             // value, not the same as Ignore.
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetAState(JAM.Lookup(this.Tag), out BeamEADBuilder.State endOffsetAState);
                 if (error != 0) throw NXException.Create(error);
                 return endOffsetAState;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State endOffsetAState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndOffsetAState(JAM.Lookup(this.Tag), endOffsetAState);
                 if (error != 0) throw NXException.Create(error);
@@ -410,7 +420,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetB1(JAM.Lookup(this.Tag), out IntPtr endOffsetB1);
                 if (error != 0) throw NXException.Create(error);
                 return (Expression)NXObjectManager.Get(JAM.Lookup(endOffsetB1));
@@ -428,7 +439,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetB2(JAM.Lookup(this.Tag), out IntPtr endOffsetB2);
                 if (error != 0) throw NXException.Create(error);
                 return (Expression)NXObjectManager.Get(JAM.Lookup(endOffsetB2));
@@ -446,7 +458,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetB3(JAM.Lookup(this.Tag), out IntPtr endOffsetB3);
                 if (error != 0) throw NXException.Create(error);
                 return (Expression)NXObjectManager.Get(JAM.Lookup(endOffsetB3));
@@ -460,14 +473,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetBState(JAM.Lookup(this.Tag), out BeamEADBuilder.State endOffsetBState);
                 if (error != 0) throw NXException.Create(error);
                 return endOffsetBState;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State endOffsetBState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndOffsetBState(JAM.Lookup(this.Tag), endOffsetBState);
                 if (error != 0) throw NXException.Create(error);
@@ -483,14 +498,16 @@ namespace NXOpen.CAE
             // called changes, so a copy-paste edit must change the stub to match the property.
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA1(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA1(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -504,14 +521,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA2(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA2(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -525,14 +544,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA3(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA3(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -546,14 +567,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA4(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA4(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -567,14 +590,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA5(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA5(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -588,14 +613,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA6(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA6(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -611,14 +638,16 @@ namespace NXOpen.CAE
             // individual settings.
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_end_release_a_state(JAM.Lookup(this.Tag), out BeamEADBuilder.State endReleaseAState);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseAState;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State endReleaseAState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_end_release_a_state(JAM.Lookup(this.Tag), endReleaseAState);
                 if (error != 0) throw NXException.Create(error);
@@ -632,14 +661,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB1(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB1(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -653,14 +684,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB2(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB2(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -674,14 +707,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB3(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB3(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -695,14 +730,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB4(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB4(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -716,14 +753,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB5(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB5(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -737,14 +776,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB6(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseSetting;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB6(JAM.Lookup(this.Tag), endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -758,14 +799,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_end_release_b_state(JAM.Lookup(this.Tag), out BeamEADBuilder.State endReleaseBState);
                 if (error != 0) throw NXException.Create(error);
                 return endReleaseBState;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State endReleaseBState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_end_release_b_state(JAM.Lookup(this.Tag), endReleaseBState);
                 if (error != 0) throw NXException.Create(error);
@@ -781,7 +824,8 @@ namespace NXOpen.CAE
             // which tells it what wrapper type to build for this handle.
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_node(JAM.Lookup(this.Tag), out IntPtr node);
                 if (error != 0) throw NXException.Create(error);
                 return (SelectFENodeList)NXObjectManager.Get(JAM.Lookup(node), "NXOpen.CAE.SelectFENodeList");
@@ -796,14 +840,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_ori_method(JAM.Lookup(this.Tag), out BeamEADBuilder.OrientationMethod oriMethod);
                 if (error != 0) throw NXException.Create(error);
                 return oriMethod;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.OrientationMethod oriMethod = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_ori_method(JAM.Lookup(this.Tag), oriMethod);
                 if (error != 0) throw NXException.Create(error);
@@ -814,14 +860,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_orientation_csys_type(JAM.Lookup(this.Tag), out BeamEADBuilder.OrientationCsys orientationCsysType);
                 if (error != 0) throw NXException.Create(error);
                 return orientationCsysType;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.OrientationCsys orientationCsysType = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_orientation_csys_type(JAM.Lookup(this.Tag), orientationCsysType);
                 if (error != 0) throw NXException.Create(error);
@@ -836,14 +884,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_orientation_nodal_displacement_vector(JAM.Lookup(this.Tag), out Vector3d orientationVector);
                 if (error != 0) throw NXException.Create(error);
                 return orientationVector;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The local copy exists because the stub takes the vector by ref.
                 Vector3d orientationVector = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_orientation_nodal_displacement_vector(JAM.Lookup(this.Tag), ref orientationVector);
@@ -858,14 +908,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_orientation_state(JAM.Lookup(this.Tag), out BeamEADBuilder.State orientationState);
                 if (error != 0) throw NXException.Create(error);
                 return orientationState;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State orientationState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_orientation_state(JAM.Lookup(this.Tag), orientationState);
                 if (error != 0) throw NXException.Create(error);
@@ -881,14 +933,16 @@ namespace NXOpen.CAE
             // NXObjectManager.Get unchanged, and the cast follows.
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_physical_property_table(JAM.Lookup(this.Tag), out Tag physicalPropertyTable);
                 if (error != 0) throw NXException.Create(error);
                 return (PhysicalPropertyTable)NXObjectManager.Get(physicalPropertyTable);
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The cast to object makes the null test a reference comparison, bypassing any ==
                 // operator the NX object type might define. A null table is sent as Tag.Null.
                 Tag physicalPropertyTableTag = (object)value == null ? Tag.Null : value.Tag;
@@ -904,14 +958,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_physical_property_table_state(JAM.Lookup(this.Tag), out BeamEADBuilder.State physicalPropertyTableState);
                 if (error != 0) throw NXException.Create(error);
                 return physicalPropertyTableState;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State physicalPropertyTableState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_physical_property_table_state(JAM.Lookup(this.Tag), physicalPropertyTableState);
                 if (error != 0) throw NXException.Create(error);
@@ -929,14 +985,16 @@ namespace NXOpen.CAE
             // handling of Tag.Null.
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_select_section_ori(JAM.Lookup(this.Tag), out Tag selectSectionOri);
                 if (error != 0) throw NXException.Create(error);
                 return (Direction)NXObjectManager.Get(selectSectionOri);
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null assignment becomes Tag.Null, using the same reference-only null test as
                 // the property table setter.
                 Tag selectSectionOriTag = (object)value == null ? Tag.Null : value.Tag;
@@ -949,14 +1007,16 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_vector_choice(JAM.Lookup(this.Tag), out BeamEADBuilder.VectorChoiceType vectorChoice);
                 if (error != 0) throw NXException.Create(error);
                 return vectorChoice;
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.VectorChoiceType vectorChoice = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_vector_choice(JAM.Lookup(this.Tag), vectorChoice);
                 if (error != 0) throw NXException.Create(error);

@@ -153,6 +153,7 @@ namespace NXOpen.CAE
           // The "nx_masterfem" context is given on every data call of this class, so each read is
           // tied to that module; only disposal skips it.
           NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+          NXOpen.Utilities.JAM.SetLicenseContext();
           int nEndReleases;
           // The pointer starts at Zero so that if the native call fails before writing it, nothing
           // is converted or freed.
@@ -182,6 +183,7 @@ namespace NXOpen.CAE
           // This mirrors GetEndReleasesAtForeEnd and differs only in the native entry point, so a
           // change to one should be applied to both.
           NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+          NXOpen.Utilities.JAM.SetLicenseContext();
           int nEndReleases;
           System.IntPtr endReleasesNative = System.IntPtr.Zero;
           int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_end_releases_at_aft_end(Handle, out nEndReleases, out endReleasesNative);
@@ -203,6 +205,7 @@ namespace NXOpen.CAE
               // Each property get makes a fresh native call and nothing is cached, so reading the
               // same property twice costs two round trips.
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               bool hasSecAssigned;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_has_section_assigned_at_aft_end(Handle, out hasSecAssigned);
               if (_jret != 0)
@@ -221,6 +224,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               bool hasSecAssigned;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_has_section_assigned_at_fore_end(Handle, out hasSecAssigned);
               if (_jret != 0)
@@ -242,6 +246,7 @@ namespace NXOpen.CAE
               // Compare with SectionAtForeEnd and SectionAtAftEnd; when this is false the two ends
               // are expected to share one section.
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               bool isTapered;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_is_tapered(Handle, out isTapered);
               if (_jret != 0)
@@ -262,6 +267,7 @@ namespace NXOpen.CAE
               // The native name uses "language offset" while the summary calls it an offset to the
               // reference line. The managed name follows the native one.
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Vector3d langOffset;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_language_offset_at_aft_end(Handle, out langOffset);
               if (_jret != 0)
@@ -280,6 +286,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Vector3d langOffset;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_language_offset_at_fore_end(Handle, out langOffset);
               if (_jret != 0)
@@ -298,6 +305,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Vector3d neutralOffset;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_neutral_offset_at_aft_end(Handle, out neutralOffset);
               if (_jret != 0)
@@ -316,6 +324,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Vector3d neutralOffset;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_neutral_offset_at_fore_end(Handle, out neutralOffset);
               if (_jret != 0)
@@ -335,6 +344,7 @@ namespace NXOpen.CAE
             {
               // The value is returned as a Point3d even though it is described as an offset.
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Point3d offCentroid;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_offset_section_centroid_at_aft_end(Handle, out offCentroid);
               if (_jret != 0)
@@ -353,6 +363,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Point3d offCentroid;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_offset_section_centroid_at_fore_end(Handle, out offCentroid);
               if (_jret != 0)
@@ -371,6 +382,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Point3d offShearCenter;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_offset_section_shear_center_at_aft_end(Handle, out offShearCenter);
               if (_jret != 0)
@@ -389,6 +401,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Point3d offShearCenter;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_offset_section_shear_center_at_fore_end(Handle, out offShearCenter);
               if (_jret != 0)
@@ -409,6 +422,7 @@ namespace NXOpen.CAE
               // The 3x3 matrix comes back by value, so changing the returned copy has no effect on
               // the element.
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Matrix3x3 orientCS;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_orientation_coordinate_system(Handle, out orientCS);
               if (_jret != 0)
@@ -429,6 +443,7 @@ namespace NXOpen.CAE
               // The meaning of the node, vector and coordinate-system getters may depend on this
               // direction type, so read it before interpreting those.
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.CAE.BeamSection.DirectionOption direction;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_orientation_direction(Handle, out direction);
               if (_jret != 0)
@@ -447,6 +462,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Tag tOriNode;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_orientation_node(Handle, out tOriNode);
               if (_jret != 0)
@@ -467,6 +483,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Vector3d vOrientation;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_orientation_vector(Handle, out vOrientation);
               if (_jret != 0)
@@ -485,6 +502,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Tag section;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_section_at_aft_end(Handle, out section);
               if (_jret != 0)
@@ -505,6 +523,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Tag section;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_section_at_fore_end(Handle, out section);
               if (_jret != 0)
@@ -527,6 +546,7 @@ namespace NXOpen.CAE
               // These are the properties as the element sees them at this end, which can differ
               // from the section's own SectionProperties.
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.CAE.BeamSection.Properties secProperties;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_section_properties_at_aft_end(Handle, out secProperties);
               if (_jret != 0)
@@ -545,6 +565,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.CAE.BeamSection.Properties secProperties;
               int _jret = JA_CAE_BEAM_ELEMENT_INFO_get_section_properties_at_fore_end(Handle, out secProperties);
               if (_jret != 0)

@@ -60,6 +60,7 @@ namespace NXOpen.CAE
         {
           // The handler passes the same "nx_masterfem" context as the info getters it produces.
           NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+          NXOpen.Utilities.JAM.SetLicenseContext();
           IntPtr pBeamElemInfo;
           // A null element is passed on as Tag.Null, so rejecting it is left to the native call,
           // which reports it through the status code.

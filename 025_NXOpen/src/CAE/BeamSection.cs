@@ -149,6 +149,7 @@ namespace NXOpen.CAE
         {
           // No licence context is given here, unlike the BeamElementInfo getters.
           NXOpen.Utilities.JAM.StartCall();
+          NXOpen.Utilities.JAM.SetLicenseContext();
           IntPtr descriptorName;
           int _jret = JA_CAE_BEAM_SECTION_get_descriptor_name(NXOpen.Utilities.JAM.Lookup(Tag), out descriptorName);
           if (_jret != 0)
@@ -169,6 +170,7 @@ namespace NXOpen.CAE
         public void GetStressRecoveryPoints(out Point2d[] points)
         {
           NXOpen.Utilities.JAM.StartCall();
+          NXOpen.Utilities.JAM.SetLicenseContext();
           int numPoints;
           IntPtr pointsNative = IntPtr.Zero;
           int _jret = JA_CAE_BEAM_SECTION_get_stress_recovery_points(NXOpen.Utilities.JAM.Lookup(Tag), out numPoints, out pointsNative);
@@ -204,6 +206,7 @@ namespace NXOpen.CAE
             get 
             {
               NXOpen.Utilities.JAM.StartCall();
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.Tag propertyTable;
               int _jret = JA_CAE_BEAM_SECTION_get_property_table(NXOpen.Utilities.JAM.Lookup(Tag), out propertyTable);
               if (_jret != 0)
@@ -224,6 +227,7 @@ namespace NXOpen.CAE
             {
               // These are the section's own properties, independent of any element end.
               NXOpen.Utilities.JAM.StartCall();
+              NXOpen.Utilities.JAM.SetLicenseContext();
               NXOpen.CAE.BeamSection.Properties secProperties;
               int _jret = JA_CAE_BEAM_SECTION_get_section_properties(NXOpen.Utilities.JAM.Lookup(Tag), out secProperties);
               if (_jret != 0)

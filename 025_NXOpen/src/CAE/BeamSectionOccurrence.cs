@@ -37,6 +37,7 @@ namespace NXOpen.CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __retVal;
                 // The tag is translated into a native pointer first, and the returned pointer is
                 // mapped back to a tag below.

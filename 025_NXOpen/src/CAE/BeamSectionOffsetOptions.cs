@@ -173,7 +173,8 @@ namespace NXOpen.CAE
             {
                 // Getters call StartCall without licence names, while setters pass them, so only
                 // changes require the licences.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Offset __retVal;
                 _Offset __retVal_d;
                 int __fault = JA_CAE_BEAM_SECTION_OFFSET_OPTIONS_get_aft_offset(this.Handle, out __retVal_d);
@@ -192,7 +193,8 @@ namespace NXOpen.CAE
             {
                 // The value is copied field by field into the native struct because Expressions
                 // cannot be marshalled directly.
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Offset aftOffsets = value;
                 _Offset aftOffsets_d;
                 aftOffsets_d.y_eccentric = aftOffsets.YEccentric;
@@ -217,7 +219,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Offset __retVal;
                 _Offset __retVal_d;
                 int __fault = JA_CAE_BEAM_SECTION_OFFSET_OPTIONS_get_fore_offset(this.Handle, out __retVal_d);
@@ -233,7 +236,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Offset foreOffsets = value;
                 _Offset foreOffsets_d;
                 foreOffsets_d.y_eccentric = foreOffsets.YEccentric;
@@ -256,7 +260,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __retVal;
                 int __fault = JA_CAE_BEAM_SECTION_OFFSET_OPTIONS_get_is_offset_specified(this.Handle, out __retVal);
                 if (__fault != 0)
@@ -265,7 +270,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isOffsetSpecified = value;
                 int __fault = JA_CAE_BEAM_SECTION_OFFSET_OPTIONS_set_is_offset_specified(this.Handle, isOffsetSpecified);
                 if (__fault != 0)
@@ -281,7 +287,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Method __retVal;
                 // The native value is read straight into Method; a code outside 0 and 1 would give
                 // an enum value that is not declared.
@@ -292,7 +299,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Method method = value;
                 int __fault = JA_CAE_BEAM_SECTION_OFFSET_OPTIONS_set_offset_method_type(this.Handle, method);
                 if (__fault != 0)
@@ -308,7 +316,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __retVal;
                 // The getter marshals the result as a one-byte bool, while the setter uses default
                 // bool marshalling.
@@ -319,7 +328,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isSameEndOffsets = value;
                 int __fault = JA_CAE_BEAM_SECTION_OFFSET_OPTIONS_set_same_end_offsets(this.Handle, isSameEndOffsets);
                 if (__fault != 0)

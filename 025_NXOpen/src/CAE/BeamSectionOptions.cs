@@ -78,7 +78,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag beamSection;
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_get_beam_aft_section(this.Handle, out beamSection);
                 if (__fault != 0)
@@ -88,7 +89,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamSection beamSection = value;
                 // Setting null sends Tag.Null, which clears the aft section.
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_set_beam_aft_section(this.Handle, (beamSection == null ? NXOpen.Tag.Null : beamSection.Tag));
@@ -105,7 +107,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag beamSection;
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_get_beam_fore_section(this.Handle, out beamSection);
                 if (__fault != 0)
@@ -114,7 +117,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamSection beamSection = value;
                 // Setting null sends Tag.Null, which clears the fore section.
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_set_beam_fore_section(this.Handle, (beamSection == null ? NXOpen.Tag.Null : beamSection.Tag));
@@ -133,7 +137,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool bTapered;
                 // The tapered flag is read directly and is not derived here from whether the fore
                 // and aft sections are present.
@@ -144,7 +149,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool bTapered = value;
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_set_beam_section_tapered(this.Handle, bTapered);
                 if (__fault != 0)
@@ -162,7 +168,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool bTaperedChaining;
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_get_beam_section_tapered_chaining(this.Handle, out bTaperedChaining);
                 if (__fault != 0)
@@ -171,7 +178,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool bTaperedChaining = value;
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_set_beam_section_tapered_chaining(this.Handle, bTaperedChaining);
                 if (__fault != 0)

@@ -769,6 +769,7 @@ namespace NXOpen.CAE
         }
 #endif
 
+#if NXOPEN_REPEAT // repeat: CaePart.FieldApplicationType is built from its other declaration in this class
         /// <summary>
         /// Part Environment type
         /// </summary>
@@ -783,6 +784,7 @@ namespace NXOpen.CAE
             /// </summary>
             Abaqus
         }
+#endif
         
     }
 }

@@ -33,7 +33,8 @@ namespace NXOpen.CAE
         {
             // This starts the call under the "nx_masterfem" and "nx_design_dramerel" names, so the
             // region methods work only where those are available.
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_CAE_REGION_information(Tag);
             if (error != 0) {
                 // A non-zero status from the native routine becomes an exception, so the caller
@@ -53,7 +54,8 @@ namespace NXOpen.CAE
         {
             get 
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr descriptorName;
                 int error = JA_CAE_REGION_get_descriptor_name(Tag, out descriptorName);
                 if (error != 0) {
@@ -77,7 +79,8 @@ namespace NXOpen.CAE
         {
             // This call passes no names, unlike the other region members, so listing card syntax
             // does not depend on them.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nStrings;
             IntPtr strings = System.IntPtr.Zero;
             int error = JA_CAE_EXPORTABLE_FE_ENTITY_get_solver_card_syntax(Tag, out nStrings, out strings);

@@ -34,7 +34,8 @@ namespace NXOpen.CAE
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag propertyTable;
                 // A builder is identified to the native side by a handle looked up from its tag,
                 // not by the tag itself.
@@ -58,7 +59,8 @@ namespace NXOpen.CAE
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag targetSetManager;
                 // Here too the builder handle is resolved through its tag before the native call.
                 int error = JA_CAE_REGION_BUILDER_get_target_set_manager(JAM.Lookup(Tag), out targetSetManager);

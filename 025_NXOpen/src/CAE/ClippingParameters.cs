@@ -161,11 +161,8 @@ namespace NXOpen.CAE
         {
             // Every call first names the licenses it needs; the native call runs only after this
             // returns, so a missing license surfaces before any state is read or changed.
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool showOutline0;
             // JAM.Lookup turns the managed tag into the pointer the native routine expects; the
             // out value is meaningful only when the status is zero.
@@ -180,11 +177,8 @@ namespace NXOpen.CAE
         
         public void SetShowOutline(bool showOutline)
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_SetShowOutline(JAM.Lookup(Tag), 
                 showOutline
             );
@@ -193,11 +187,8 @@ namespace NXOpen.CAE
         
         public bool GetShowClippedGhost()
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool showClippedGhost0;
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_GetShowClippedGhost(JAM.Lookup(Tag), 
                 out showClippedGhost0
@@ -208,11 +199,8 @@ namespace NXOpen.CAE
         
         public void SetShowClippedGhost(bool showClippedGhost)
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_SetShowClippedGhost(JAM.Lookup(Tag), 
                 showClippedGhost
             );
@@ -221,11 +209,8 @@ namespace NXOpen.CAE
         
         public double GetClipValue()
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double clipValue0;
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_GetClipValue(JAM.Lookup(Tag), 
                 out clipValue0
@@ -240,11 +225,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetClipValue(double clipValue)
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_SetClipValue(JAM.Lookup(Tag), 
                 clipValue
             );
@@ -253,11 +235,8 @@ namespace NXOpen.CAE
         
         public Post.ClipSide GetSide()
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The enum crosses the boundary as its underlying integer, so its members must keep
             // the values the native library uses.
             Post.ClipSide side0;
@@ -270,11 +249,8 @@ namespace NXOpen.CAE
         
         public void SetSide(Post.ClipSide side)
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_SetSide(JAM.Lookup(Tag), 
                 side
             );
@@ -283,11 +259,8 @@ namespace NXOpen.CAE
         
         public Post.ClipPlane GetPlane()
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Post.ClipPlane plane0;
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_GetPlane(JAM.Lookup(Tag), 
                 out plane0
@@ -298,11 +271,8 @@ namespace NXOpen.CAE
         
         public void SetPlane(Post.ClipPlane plane)
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_SetPlane(JAM.Lookup(Tag), 
                 plane
             );
@@ -317,11 +287,8 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1847.0.0.  Use NXOpen.CAE.ClippingParameters.GetPostCoordinateSystem instead.")]
         public Result.CoordinateSystem GetCoordinateSystem()
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Result.CoordinateSystem coordinateSystem0;
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_GetCoordinateSystem(JAM.Lookup(Tag), 
                 out coordinateSystem0
@@ -333,11 +300,8 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1847.0.0.  Use NXOpen.CAE.ClippingParameters.SetPostCoordinateSystem instead.")]
         public void SetCoordinateSystem(Result.CoordinateSystem coordinateSystem)
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_SetCoordinateSystem(JAM.Lookup(Tag), 
                 coordinateSystem
             );
@@ -347,11 +311,8 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1847.0.0.  Use NXOpen.CAE.ClippingParameters.GetPostCoordinateSystem instead.")]
         public void GetSelectedCoordinateSystem(out Result.CoordinateSystemSource source, out int id)
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both out values are written by the native call and are returned to the caller even
             // when the status is nonzero, just before the exception is thrown.
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_GetSelectedCoordinateSystem(JAM.Lookup(Tag), 
@@ -363,11 +324,8 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1847.0.0.  Use NXOpen.CAE.ClippingParameters.SetPostCoordinateSystem instead.")]
         public void SetSelectedCoordinateSystem(Result.CoordinateSystemSource source, int id)
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_SetSelectedCoordinateSystem(JAM.Lookup(Tag), 
                 source, id
             );
@@ -376,11 +334,8 @@ namespace NXOpen.CAE
         
         public PostSelectionEntity GetRefNode()
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr val0;
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_GetRefNode(JAM.Lookup(Tag), 
                 out val0
@@ -393,11 +348,8 @@ namespace NXOpen.CAE
         
         public void SetRefNode(PostSelectionEntity val)
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_SetRefNode(JAM.Lookup(Tag), 
                 val == null ? System.IntPtr.Zero : val.Handle
             );
@@ -406,11 +358,8 @@ namespace NXOpen.CAE
         
         public PostCoordinateSystem GetPostCoordinateSystem()
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag val0;
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_GetPostCoordinateSystem(JAM.Lookup(Tag), 
                 out val0
@@ -423,11 +372,8 @@ namespace NXOpen.CAE
         
         public void SetPostCoordinateSystem(PostCoordinateSystem val)
         {
-            JAM.StartCall(new string[] {
-                "nx_masterfem",
-                "nx_design_dramerel",
-                "sc_results_viewer"
-                });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int routineStatus = JA_CAE_CLIPPING_PARAMETERS_SetPostCoordinateSystem(JAM.Lookup(Tag), 
                 val == null ? NXOpen.Tag.Null : val.Tag
             );

@@ -51,7 +51,8 @@ namespace NXOpen.CAE
             {
                 // Takes the license names as separate arguments instead of an array; both forms
                 // list the licenses checked before the native call.
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool deleteSourceRecipe0;
                 int routineStatus = JA_CAE_CLONE_SEL_RECIPE_BUILDER_get_delete_source_recipe(JAM.Lookup(Tag), 
                     out deleteSourceRecipe0
@@ -61,7 +62,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool deleteSourceRecipe0 = value;
                 int routineStatus = JA_CAE_CLONE_SEL_RECIPE_BUILDER_set_delete_source_recipe(JAM.Lookup(Tag), 
                     deleteSourceRecipe0
@@ -73,7 +75,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag sourceSelRecipe0;
                 int routineStatus = JA_CAE_CLONE_SEL_RECIPE_BUILDER_get_source_sel_recipe(JAM.Lookup(Tag), 
                     out sourceSelRecipe0
@@ -85,7 +88,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.SelectionRecipe sourceSelRecipe0 = value;
                 int routineStatus = JA_CAE_CLONE_SEL_RECIPE_BUILDER_set_source_sel_recipe(JAM.Lookup(Tag), 
                     sourceSelRecipe0 == null ? NXOpen.Tag.Null : sourceSelRecipe0.Tag

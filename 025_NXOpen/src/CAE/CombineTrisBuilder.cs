@@ -39,7 +39,8 @@ namespace NXOpen.CAE
         /// </summary>
         public NXOpen.CAE.Mesh CommitMesh()
         {
-            JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag mesh0;
             int routineStatus = JA_COMBINE_TRIS_BUILDER_commit_mesh(JAM.Lookup(Tag), 
                 out mesh0
@@ -54,7 +55,8 @@ namespace NXOpen.CAE
             {
                 // No license names are given, so these selection lists can be read without any CAE
                 // license.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr firstTri0;
                 int routineStatus = JA_COMBINE_TRIS_BUILDER_get_select_first_tri(JAM.Lookup(Tag), 
                     out firstTri0
@@ -71,7 +73,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr secondTri0;
                 int routineStatus = JA_COMBINE_TRIS_BUILDER_get_select_second_tri(JAM.Lookup(Tag), 
                     out secondTri0

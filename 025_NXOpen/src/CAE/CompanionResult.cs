@@ -39,7 +39,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name0;
                 int routineStatus = JA_COMPANION_RESULT_get_Name(JAM.Lookup(Tag), 
                     out name0
@@ -50,7 +51,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The locale copy is unmanaged memory; it is freed right after the call and before
                 // the status check, so it is released even when the call fails.
                 IntPtr name0 = NXOpen.Utilities.JAM.ToLocaleString(value);

@@ -27,7 +27,8 @@ namespace NXOpen.CAE
         public NXColor GetColorXAxis()
         {
             // StartCall without a licence name, unlike the other builders here.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int xAxisColor;
             int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_color_x_axis(JAM.Lookup(Tag), out xAxisColor);
             if (retcode != 0)
@@ -39,7 +40,8 @@ namespace NXOpen.CAE
 
         public void SetColorXAxis(NXColor xAxisColor)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null colour is sent as handle 0; what the native side does with 0 is decided
             // there.
             int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_set_color_x_axis(JAM.Lookup(Tag), (xAxisColor == null) ? 0 : xAxisColor.Handle);
@@ -51,7 +53,8 @@ namespace NXOpen.CAE
 
         public NXColor GetColorYAxis()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int yAxisColor;
             int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_color_y_axis(JAM.Lookup(Tag), out yAxisColor);
             if (retcode != 0)
@@ -63,7 +66,8 @@ namespace NXOpen.CAE
 
         public void SetColorYAxis(NXColor yAxisColor)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Same null-to-0 rule as the X axis.
             int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_set_color_y_axis(JAM.Lookup(Tag), (yAxisColor == null) ? 0 : yAxisColor.Handle);
             if (retcode != 0)
@@ -74,7 +78,8 @@ namespace NXOpen.CAE
 
         public NXColor GetColorZAxis()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int zAxisColor;
             int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_color_z_axis(JAM.Lookup(Tag), out zAxisColor);
             if (retcode != 0)
@@ -86,7 +91,8 @@ namespace NXOpen.CAE
 
         public void SetColorZAxis(NXColor zAxisColor)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Same null-to-0 rule as the X axis.
             int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_set_color_z_axis(JAM.Lookup(Tag), (zAxisColor == null) ? 0 : zAxisColor.Handle);
             if (retcode != 0)
@@ -99,7 +105,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DisplayNodalCsysType csysTypeEnum;
                 int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_CsysTypeEnum(JAM.Lookup(Tag), out csysTypeEnum);
                 if (retcode != 0)
@@ -110,7 +117,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum is passed by value, so its underlying integers must stay equal to the
                 // native values.
                 DisplayNodalCsysType csysTypeEnum = value;
@@ -129,7 +137,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 nint nodeSelector;
                 int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_NodeSelector(JAM.Lookup(Tag), out nodeSelector);
                 if (retcode != 0)
@@ -146,7 +155,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NodesToDisplayType selectionTypeEnum;
                 int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_SelectionTypeEnum(JAM.Lookup(Tag), out selectionTypeEnum);
                 if (retcode != 0)
@@ -157,7 +167,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NodesToDisplayType selectionTypeEnum = value;
                 int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_set_SelectionTypeEnum(JAM.Lookup(Tag), selectionTypeEnum);
                 if (retcode != 0)

@@ -22,7 +22,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_correl_base");
+                NXOpen.Utilities.JAM.StartCall("nx_correl_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int numDrivingPoints;
                 // Unlike the femg builders, this passes the Tag itself with no JAM.Lookup, to
                 // match the Tag-typed import.
@@ -35,7 +36,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_correl_base");
+                NXOpen.Utilities.JAM.StartCall("nx_correl_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The count is passed on unchecked; zero or negative values are left for the
                 // native side to accept or reject.
                 int numDrivingPoints = value;
@@ -51,7 +53,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_correl_base");
+                NXOpen.Utilities.JAM.StartCall("nx_correl_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SortingMethod sortingMethod;
                 int retcode = JA_DPR_EXCITER_CONFIG_get_DprSortingMode(Tag, out sortingMethod);
                 if (retcode != 0)
@@ -62,7 +65,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_correl_base");
+                NXOpen.Utilities.JAM.StartCall("nx_correl_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SortingMethod sortingMethod = value;
                 int retcode = JA_DPR_EXCITER_CONFIG_set_DprSortingMode(Tag, sortingMethod);
                 if (retcode != 0)

@@ -415,6 +415,7 @@ namespace NXOpen.CAE
 			// names given here differ from the single name used by the relabel and compress
 			// methods, so keep each method's names as they stand when editing.
 			NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			System.IntPtr[] tmp_description;
 			tmp_description = NXOpen.Utilities.JAM.ToLocaleStringArray(description);
@@ -436,6 +437,7 @@ namespace NXOpen.CAE
 		public void FinalizeCreation(NXOpen.CAE.CaePart femPart, int femLayerOpt, string[] description)
 		{
 			NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			System.IntPtr[] tmp_description;
 			tmp_description = NXOpen.Utilities.JAM.ToLocaleStringArray(description);
@@ -457,6 +459,7 @@ namespace NXOpen.CAE
 		public NXOpen.CAE.DramerelPart.ImportErrorCodes ImportDramerel(string fileName, string prependString, NXOpen.CAE.DramerelPart.ImportOptions selOptions, NXOpen.CAE.FEModelOccurrence[] selectedFemoccs)
 		{
 			NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// Filled by the native call through an out parameter; it is returned only when the
 			// status is zero, otherwise an NXException is thrown and the per-category codes are
@@ -485,6 +488,7 @@ namespace NXOpen.CAE
 		public NXOpen.CAE.ImportSimulationBuilder CreateImportDramerelBuilder()
 		{
 			NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			NXOpen.Tag tBuilder;
 			int __result = JA_DRAMEREL_PART_create_import_dramerel_builder((this).Tag, out tBuilder);
@@ -517,6 +521,7 @@ namespace NXOpen.CAE
 		public void RelabelEntitiesByOffsets(int csysOffset, int physOffset, int groupOffset, int ssmoOffset)
 		{
 			NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			int __result = JA_DRAMEREL_PART_relabel_entities_by_offsets((this).Tag, csysOffset, physOffset, groupOffset, ssmoOffset);
 			if (__result != 0)
@@ -543,6 +548,7 @@ namespace NXOpen.CAE
 		public void CompressEntityLabels(bool compressCsysLabels, bool compressPhysLabels, bool compressGroupLabels, bool compressSsmoLabels)
 		{
 			NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			int __result = JA_DRAMEREL_PART_compress_entity_labels((this).Tag, compressCsysLabels, compressPhysLabels, compressGroupLabels, compressSsmoLabels);
 			if (__result != 0)
@@ -558,6 +564,7 @@ namespace NXOpen.CAE
 			get
 			{
 				NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				
 				NXOpen.Tag femPart;
 				int __result = JA_DRAMEREL_PART_get_fem_part((this).Tag, out femPart);
@@ -579,6 +586,7 @@ namespace NXOpen.CAE
 			get
 			{
 				NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				
 				NXOpen.Tag dramerel;
 				int __result = JA_DRAMEREL_PART_get_simulation((this).Tag, out dramerel);

@@ -101,7 +101,8 @@ namespace NXOpen.CAE
         public DramerelAutoBcRecipe CreateAutoBcRecipe(string descriptorName, string recipeName)
         {
             // @nxctu
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");  
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both names are converted to locale strings; these must be freed with
             // FreeLocaleString, not TextFree.
             IntPtr localStringDescriptorName = JAM.ToLocaleString(descriptorName);
@@ -127,7 +128,8 @@ namespace NXOpen.CAE
         public DramerelRecipe FindObject(string journalIdentifier)
         {
             // @nxctu
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");  
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The journal identifier uses text encoding, unlike the locale strings used by
             // CreateAutoBcRecipe.
             IntPtr intPtrjournalIdentifier = JAM.ToText(journalIdentifier);

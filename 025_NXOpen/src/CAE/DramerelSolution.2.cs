@@ -1597,12 +1597,14 @@ namespace NXOpen.CAE
             ResultsOutOfDate = 3
         }
 
+#if NXOPEN_REPEAT // repeat: DramerelSolution.SetupCheckOption is built from its other declaration in this class
         public enum SetupCheckOption
         {
             DoNotCheck = 0,
             CheckAndStopAtFirstError = 1,
             CompleteCheckAndOutputErrors = 2
         }
+#endif
 
         public enum SolveMode
         {

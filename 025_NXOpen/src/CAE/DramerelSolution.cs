@@ -1678,7 +1678,6 @@ namespace NXOpen.CAE
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: DramerelSolution.SetupCheckOption is built from its other declaration in this class
         /// <summary>
         /// Passed by value to the solve binding. The number beside each member is what the native
         /// side receives, so the values must stay as written.
@@ -1691,7 +1690,6 @@ namespace NXOpen.CAE
             DeepCheckAndStopAtFirstError = 3,
             CompleteDeepCheckAndOutputErrors = 4
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: DramerelSolution.SolveMode is built from its other declaration in this class
         /// <summary>

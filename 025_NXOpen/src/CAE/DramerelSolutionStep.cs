@@ -52,7 +52,8 @@ namespace NXOpen.CAE
 
         public void AddBc(DramerelBC bc)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null bc is passed as tag zero, so the native side decides how a missing boundary
             // condition is reported.
             int num = JA_DRAMEREL_SOLUTION_STEP_add_bc(base.Tag, bc == null ? ((Tag) 0) : bc.Tag);
@@ -64,7 +65,8 @@ namespace NXOpen.CAE
 
         public void RemoveBc(DramerelBC bc)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Same null-to-zero mapping as AddBc.
             int num = JA_DRAMEREL_SOLUTION_STEP_remove_bc(base.Tag, bc == null ? ((Tag) 0) : bc.Tag);
             if (num != 0)
@@ -75,7 +77,8 @@ namespace NXOpen.CAE
 
         public void RemoveAllConstraints()
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLUTION_STEP_remove_all_constraints(base.Tag);
             if (num != 0)
             {
@@ -85,7 +88,8 @@ namespace NXOpen.CAE
 
         public void RemoveAllLoads()
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLUTION_STEP_remove_all_loads(base.Tag);
             if (num != 0)
             {
@@ -95,7 +99,8 @@ namespace NXOpen.CAE
 
         public void RemoveAllSimulationObjects()
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLUTION_STEP_remove_all_simulation_objects(base.Tag);
             if (num != 0)
             {
@@ -105,7 +110,8 @@ namespace NXOpen.CAE
 
         public void AddFolder(DramerelLbcFolder folder)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null folder becomes tag zero, as with the boundary-condition calls.
             int num = JA_DRAMEREL_SOLUTION_STEP_add_folder(base.Tag, folder == null ? ((Tag) 0) : folder.Tag);
             if (num != 0)
@@ -116,7 +122,8 @@ namespace NXOpen.CAE
 
         public void RemoveFolder(DramerelLbcFolder folder)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLUTION_STEP_remove_folder(base.Tag, folder == null ? ((Tag) 0) : folder.Tag);
             if (num != 0)
             {
@@ -130,7 +137,8 @@ namespace NXOpen.CAE
         /// </summary>
         public DramerelBC[] GetBcs()
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int datLen = 0;
             IntPtr zero = IntPtr.Zero;
             int num2 = JA_DRAMEREL_SOLUTION_STEP_get_bcs(base.Tag, out datLen, out zero);
@@ -143,7 +151,8 @@ namespace NXOpen.CAE
 
         public DramerelLbcFolder[] GetFolders()
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int datLen = 0;
             IntPtr zero = IntPtr.Zero;
             int num2 = JA_DRAMEREL_SOLUTION_STEP_get_folders(base.Tag, out datLen, out zero);
@@ -159,7 +168,8 @@ namespace NXOpen.CAE
         /// </summary>
         public DramerelBC[] GetUnfolderedBcs()
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int datLen = 0;
             IntPtr zero = IntPtr.Zero;
             int num2 = JA_DRAMEREL_SOLUTION_STEP_get_unfoldered_bcs(base.Tag, out datLen, out zero);
@@ -175,7 +185,8 @@ namespace NXOpen.CAE
         /// </summary>
         public DramerelSolutionStep CloneStep(string suggestedName)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The locale string is freed right after the native call and before the status check,
             // so it is released on both the success and failure paths.
             IntPtr destination = JAM.ToLocaleString(suggestedName);
@@ -195,7 +206,8 @@ namespace NXOpen.CAE
         /// </summary>
         public TaggedObject Find(string journalIdentifier)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr zero = JAM.ToText(journalIdentifier);
             Tag found = new Tag();
             int num = JA_DRAMEREL_SOLUTION_STEP_Find(base.Tag, zero, out found);
@@ -211,7 +223,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag propertyTable = new Tag();
                 int num = JA_DRAMEREL_SOLUTION_STEP_get_property_table(base.Tag, out propertyTable);
                 if (num != 0)
@@ -226,7 +239,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag solution = new Tag();
                 int num = JA_DRAMEREL_SOLUTION_STEP_get_solution(base.Tag, out solution);
                 if (num != 0)
@@ -244,7 +258,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int stepType = 0;
                 int num2 = JA_DRAMEREL_SOLUTION_STEP_get_step_type(base.Tag, out stepType);
                 if (num2 != 0)

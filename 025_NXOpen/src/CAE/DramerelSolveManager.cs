@@ -81,7 +81,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void GetChainOfPrerequisites(DramerelSolution pSol, out DramerelSolution[] pSolutions, out bool[] hasResult)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int datLen = 0;
             IntPtr zero = IntPtr.Zero;
             IntPtr destination = IntPtr.Zero;
@@ -110,7 +111,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void SolveChainOfSolutions(DramerelSolution[] pSolutions, DramerelSolution.SolveOption solveOption, DramerelSolution.SetupCheckOption setupCheckOption, DramerelSolution.SolveMode runModeOption, out int numSolutionsSolved, out int numSolutionsFailed, out int numSolutionsSkipped)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLVE_MANAGER_solve_chain_of_solutions(pSolutions.Length, JAM.ToPointerArray(pSolutions), solveOption, setupCheckOption, runModeOption, out numSolutionsSolved, out numSolutionsFailed, out numSolutionsSkipped);
             if (num != 0)
             {
@@ -124,7 +126,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void SolveAllSolutions(DramerelSolution.SolveOption solveOption, DramerelSolution.SetupCheckOption setupCheckOption, DramerelSolution.SolveMode runModeOption, bool skipSolutionWithResults, out int numSolutionsSolved, out int numSolutionsFailed, out int numSolutionsSkipped)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLVE_MANAGER_solve_all_solutions(solveOption, setupCheckOption, runModeOption, skipSolutionWithResults, out numSolutionsSolved, out numSolutionsFailed, out numSolutionsSkipped);
             if (num != 0)
             {
@@ -134,7 +137,8 @@ namespace NXOpen.CAE
 
         public void SolveAllMetaSolutions(DramerelSolution.SolveOption solveOption, DramerelSolution.SetupCheckOption setupCheckOption, DramerelSolution.SolveMode runModeOption, bool skipSolutionWithResults, out int numSolutionsSolved, out int numSolutionsFailed, out int numSolutionsSkipped)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLVE_MANAGER_solve_all_meta_solutions(solveOption, setupCheckOption, runModeOption, skipSolutionWithResults, out numSolutionsSolved, out numSolutionsFailed, out numSolutionsSkipped);
             if (num != 0)
             {

@@ -61,7 +61,8 @@ namespace NXOpen.CAE
             {
                 // The getter starts the call without a licence name, so reading this value does
                 // not require the advanced durability licence, while setting it does.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 // JAM.Lookup converts this object's tag into the native handle that the IntPtr
                 // parameter expects; the value is written to the out argument only when the call
@@ -76,7 +77,8 @@ namespace NXOpen.CAE
             {
                 // Setting is licensed under nx_adv_durability. Zero means that no post decimation
                 // is done, and the value is passed on without any range check.
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value_local = (int)value;
                 int error = JA_DURABILITY_DATA_CONTROL_BUILDER_set_DecimationOrder(JAM.Lookup(this.Tag), value_local);
                 if (error != 0)
@@ -92,7 +94,8 @@ namespace NXOpen.CAE
             {
                 // Unlike OutputStartTime, reading the end time does require the advanced
                 // durability licence.
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value;
                 int error = JA_DURABILITY_DATA_CONTROL_BUILDER_get_OutputEndTime(JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -112,7 +115,8 @@ namespace NXOpen.CAE
             {
                 // No licence name is passed here, so the start time can be read without the
                 // advanced durability licence.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value;
                 int error = JA_DURABILITY_DATA_CONTROL_BUILDER_get_OutputStartTime(JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -132,7 +136,8 @@ namespace NXOpen.CAE
             {
                 // Reading needs no licence, and the raw double comes back exactly as the native
                 // side stores it.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double value;
                 int error = JA_DURABILITY_DATA_CONTROL_BUILDER_get_PeakValleyTolerance(JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -144,7 +149,8 @@ namespace NXOpen.CAE
             {
                 // The tolerance is passed on unchecked; a zero or negative value is left for the
                 // native side to accept or reject.
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double value_local = (double)value;
                 int error = JA_DURABILITY_DATA_CONTROL_BUILDER_set_PeakValleyTolerance(JAM.Lookup(this.Tag), value_local);
                 if (error != 0)
@@ -171,7 +177,8 @@ namespace NXOpen.CAE
             get
             {
                 // Reading needs no licence, but writing it does.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 int error = JA_DURABILITY_DATA_CONTROL_BUILDER_get_TimeExtents(JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -184,7 +191,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum is sent by its ordinal, so the order of TimeExtentsEnum members must
                 // stay in step with the native codes.
                 int value_local = (int)value;

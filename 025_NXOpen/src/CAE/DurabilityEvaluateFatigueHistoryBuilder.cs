@@ -58,7 +58,8 @@ namespace NXOpen.CAE
         {
             // Every member of this builder, including the getter of OutputAfuFileName, requires
             // the advanced durability licence, except the FatigueHistoryDataType getter.
-            JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DURABILITY_EVALUATE_FATIGUE_HISTORY_BUILDER_EditEvent(this.Tag);
             if (error != 0)
                 throw NXException.Create(error);
@@ -66,7 +67,8 @@ namespace NXOpen.CAE
         /// <summary> Sets filename and data type with which .afu file is to be exported</summary>
         public void AfuFunction()
         {
-            JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DURABILITY_EVALUATE_FATIGUE_HISTORY_BUILDER_AfuFunction(this.Tag);
             if (error != 0)
                 throw NXException.Create(error);
@@ -75,7 +77,8 @@ namespace NXOpen.CAE
         /// <param name="csvFilename">File name for the .csv file</param>
         public void ExportFatigueHistoryToCsv(string csvFilename)
         {
-            JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is converted to a native locale string that has to be freed. It is freed
             // before the error check, so it is released whether or not the export fails.
             IntPtr csvFilename_local = JAM.ToLocaleString(csvFilename);
@@ -95,7 +98,8 @@ namespace NXOpen.CAE
             {
                 // This getter is the only member of the builder that runs without the advanced
                 // durability licence.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 int error = JA_DURABILITY_EVALUATE_FATIGUE_HISTORY_BUILDER_get_FatigueHistoryDataType(JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -107,7 +111,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is sent as its ordinal, so the member order of
                 // FatigueHistoryDataTypeEnum has to match the native codes.
                 int value_local = (int)value;
@@ -123,7 +128,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value;
                 int error = JA_DURABILITY_EVALUATE_FATIGUE_HISTORY_BUILDER_get_OutputAfuFileName(JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -135,7 +141,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value_local = JAM.ToLocaleString(value);
                 // The locale string is freed before the error is raised, so no native memory is
                 // left behind when the call fails.

@@ -40,7 +40,8 @@ namespace NXOpen.CAE
         {
             // Every member of DurabilityEvent requires the advanced durability licence, and it
             // works on the Tag directly rather than through a looked-up handle.
-            JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr name_local = JAM.ToLocaleString(name);
             int error = JA_DURABILITY_EVENT_rename(this.Tag, name_local);
             // Freeing the string before checking the error releases it even when the rename fails.
@@ -63,7 +64,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 // The native side reports the status as a single byte (U1), so marshalling it any
                 // other way would read the wrong width.
@@ -75,7 +77,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value_local = (bool)value;
                 int error = JA_DURABILITY_EVENT_set_activity_status(this.Tag, value_local);
                 if (error != 0)

@@ -44,7 +44,8 @@ namespace NXOpen.CAE
         {
             // A null strength is sent as Tag.Null. Whether that clears the setting or is rejected
             // is decided on the native side.
-            JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The builder is passed as a looked-up handle, while the argument is passed as a raw
             // Tag.
             int error = JA_DURABILITY_EVENT_BUILDER_set_strength(JAM.Lookup(this.Tag), strength == null ? NXOpen.Tag.Null : strength.Tag);
@@ -55,7 +56,8 @@ namespace NXOpen.CAE
         /// <param name="fatigue">Fatigue</param>
         public void SetFatigue(DurabilityFatigue fatigue)
         {
-            JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DURABILITY_EVENT_BUILDER_set_fatigue(JAM.Lookup(this.Tag), fatigue == null ? NXOpen.Tag.Null : fatigue.Tag);
             if (error != 0)
                 throw NXException.Create(error);
@@ -64,7 +66,8 @@ namespace NXOpen.CAE
         /// <param name="axisSearch">Axis Search</param>
         public void SetAxissearch(DurabilityAxisSearch axisSearch)
         {
-            JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DURABILITY_EVENT_BUILDER_set_axissearch(JAM.Lookup(this.Tag), axisSearch == null ? NXOpen.Tag.Null : axisSearch.Tag);
             if (error != 0)
                 throw NXException.Create(error);
@@ -73,7 +76,8 @@ namespace NXOpen.CAE
         /// <param name="solveOption">Solve Options</param>
         public void SetSolveoptions(DurabilitySolveOptions solveOption)
         {
-            JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DURABILITY_EVENT_BUILDER_set_solveoptions(JAM.Lookup(this.Tag), solveOption == null ? NXOpen.Tag.Null : solveOption.Tag);
             if (error != 0)
                 throw NXException.Create(error);
@@ -89,7 +93,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value;
                 int error = JA_DURABILITY_EVENT_BUILDER_get_EventName(JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -102,7 +107,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value_local = JAM.ToText(value);
                 int error = JA_DURABILITY_EVENT_BUILDER_set_EventName(JAM.Lookup(this.Tag), value_local);
                 // The text buffer is released before the error check, so it is freed on both
@@ -121,7 +127,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag value;
                 int error = JA_DURABILITY_EVENT_BUILDER_get_ResultSourceTag(JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -133,7 +140,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Setting null sends Tag.Null. This tag is how the event is identified in the
                 // current builder, so changing it changes which event the builder refers to.
                 Tag value_local = value == null ? NXOpen.Tag.Null : value.Tag;

@@ -75,7 +75,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void AddSeedEdge(FENode seedStartNode, FEElemEdge seedElemEdge, bool preferFreeEdges, bool preferGeometryAssociatedEdges, bool preferFeatureElementEdge, double featureAngleTolerance, bool allowGapJumping, double gapJumpingTolerance, PathType pathMethodType, double dTangentAngleTolerance)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int n = JA_ELEM_EDGE_PATH_METHOD_add_seed_edge(base.Handle, ((seedStartNode == null) ? ((Tag) 0) : seedStartNode.Tag), ((seedElemEdge == null) ? ((Tag) 0) : seedElemEdge.Tag), preferFreeEdges, preferGeometryAssociatedEdges, preferFeatureElementEdge, featureAngleTolerance, allowGapJumping, gapJumpingTolerance, pathMethodType, dTangentAngleTolerance);
             if (n != 0)
             {
@@ -88,7 +89,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void RemoveSeedEdge(FEElemEdge seedElemEdge)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int n = JA_ELEM_EDGE_PATH_METHOD_remove_seed_edge(base.Handle, ((seedElemEdge == null) ? ((Tag) 0) : seedElemEdge.Tag));
             if (n != 0)
             {
@@ -101,7 +103,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void FlipPath()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int n = JA_ELEM_EDGE_PATH_METHOD_flip_path(base.Handle);
             if (n != 0)
             {
@@ -139,7 +142,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void GetSeeds(out FENode[] seedStartNodes, out FEElemEdge[] seedElemEdges, out bool[] preferFreeEdges, out bool[] preferGeometryAssociatedEdges, out bool[] preferFeatureElementEdge, out double[] featureAngleTolerance, out bool[] allowGapJumping, out double[] gapJumpingTolerance)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr ptr = IntPtr.Zero;
             IntPtr ptr2 = IntPtr.Zero;
@@ -173,7 +177,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void GetPathEdges(out FENode[] pathStartNodes, out FEElemEdge[] pathElemEdges)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num2;
             IntPtr ptr = IntPtr.Zero;
             IntPtr ptr2 = IntPtr.Zero;

@@ -49,6 +49,7 @@ namespace NXOpen.CAE
             // StartCall comes before any conversion or native call, so every method here begins a
             // call with it ahead of touching the engine.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr journalIdentifier_as_text;
             // The journal identifier is marshalled by hand to native text here rather than through
             // the declared ANSI string parameter, which is why the import takes an IntPtr and the
@@ -80,6 +81,7 @@ namespace NXOpen.CAE
         public NXOpen.Assemblies.Component GetComponent()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag comp;
             int result = JA_FE_MODEL_OCC_get_component(this.Tag, out comp);
             if (result != 0)
@@ -119,6 +121,7 @@ namespace NXOpen.CAE
         public void GetCaeOccEntityLabelOffsets(out int nodeOffset, out int elemOffset, out int csysOffset, out int physOffset, out int groupOffset, out int plyOffset, out int ssmoOffset)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The out parameters are only meaningful when the result is zero; on a nonzero result
             // an exception replaces the values.
             int result = JA_FE_MODEL_OCC_get_cae_occ_entity_label_offsets(this.Tag, out nodeOffset, out elemOffset, out csysOffset, out physOffset, out groupOffset, out plyOffset, out ssmoOffset);
@@ -161,6 +164,7 @@ namespace NXOpen.CAE
         public void SetCaeOccEntityLabelOffsets(int nodeOffset, int elemOffset, int csysOffset, int physOffset, int groupOffset, int plyOffset, int ssmoOffset)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Arguments go to the engine positionally, so swapping any two offsets writes them to
             // the wrong entity kinds without any error.
             int result = JA_FE_MODEL_OCC_set_cae_occ_entity_label_offsets(this.Tag, nodeOffset, elemOffset, csysOffset, physOffset, groupOffset, plyOffset, ssmoOffset);
@@ -179,6 +183,7 @@ namespace NXOpen.CAE
         public NXOpen.CAE.FEModelOccAttribute GetAttributes()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag pAttTag;
             int result = JA_FE_MODEL_OCC_get_attributes(this.Tag, out pAttTag);
             if (result != 0)
@@ -199,6 +204,7 @@ namespace NXOpen.CAE
         public NXOpen.CAE.FEModelOccurrence[] GetChildren()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nChildren;
             // The pointer starts as zero so it holds a defined value before the native call writes
             // the array address and count.
@@ -224,6 +230,7 @@ namespace NXOpen.CAE
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag parent;
                 // The parent is returned as IFEModel rather than FEModelOccurrence, because the
                 // parent of an occurrence may be a model of another kind.

@@ -162,7 +162,8 @@ namespace NXOpen.CAE
         /// </summary>
         public string GetResultQuantity()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString;
             // The name comes back as a native string in the locale encoding and is turned into a
             // managed string only after the error check. On failure the string is never converted.
@@ -179,7 +180,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetResultQuantity(string resultQuantity)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(resultQuantity);
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_SetResultQuantity(JAM.Lookup(base.Tag), localeString);
             // The native string is freed before the error check. If the call fails the buffer is
@@ -198,7 +200,8 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.CAE.HotspotRecipeBuilder.GetOffsetValueForMinMax instead.")]
         public double GetOffsetForMinMax()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double offsetByValue;
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_GetOffsetForMinMax(JAM.Lookup(base.Tag), out offsetByValue);
             if (errorCode != 0)
@@ -211,7 +214,8 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.CAE.HotspotRecipeBuilder.SetOffsetValueForMinMax instead.")]
         public void SetOffsetForMinMax(double offsetByValue)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_SetOffsetForMinMax(JAM.Lookup(base.Tag), offsetByValue);
             if (errorCode != 0)
             {
@@ -225,7 +229,8 @@ namespace NXOpen.CAE
         /// </summary>
         public TaggedObject[] GetEntityObjects()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntityObjs;
             // The pointer starts at zero so it has a defined value even before the native call
             // fills it.
@@ -244,7 +249,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetEntityObjects(TaggedObject[] entityObjs)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_SetEntityObjects(JAM.Lookup(base.Tag), entityObjs.Length, JAM.ToTagArray(entityObjs));
             if (errorCode != 0)
             {
@@ -258,7 +264,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void InitFromRecipe(HotspotRecipe recipe)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_InitFromRecipe(JAM.Lookup(base.Tag), (recipe == null) ? Tag.Null : recipe.Tag);
             if (errorCode != 0)
             {
@@ -268,7 +275,8 @@ namespace NXOpen.CAE
 
         public Result.Quantity GetResultQuantityType()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Result.Quantity resQuan;
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_GetResultQuantityType(JAM.Lookup(base.Tag), out resQuan);
             if (errorCode != 0)
@@ -280,7 +288,8 @@ namespace NXOpen.CAE
 
         public void SetResultQuantityType(Result.Quantity resQuan)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_SetResultQuantityType(JAM.Lookup(base.Tag), resQuan);
             if (errorCode != 0)
             {
@@ -294,7 +303,8 @@ namespace NXOpen.CAE
         /// </summary>
         public UnitValue GetThresholdValue()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             UnitValue unitValue;
             _UnitValue nativeValue;
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_GetThresholdValue(JAM.Lookup(base.Tag), out nativeValue);
@@ -315,7 +325,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetThresholdValue(UnitValue seedValue)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             _UnitValue nativeValue;
             nativeValue.value = seedValue.Value;
             nativeValue.unit = (seedValue.Unit == null) ? Tag.Null : seedValue.Unit.Tag;
@@ -331,7 +342,8 @@ namespace NXOpen.CAE
         /// </summary>
         public UnitValue GetNeighbourOffset()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             UnitValue unitValue;
             _UnitValue nativeValue;
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_GetNeighbourOffset(JAM.Lookup(base.Tag), out nativeValue);
@@ -349,7 +361,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetNeighbourOffset(UnitValue neighbourvalue)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             _UnitValue nativeValue;
             nativeValue.value = neighbourvalue.Value;
             nativeValue.unit = (neighbourvalue.Unit == null) ? Tag.Null : neighbourvalue.Unit.Tag;
@@ -365,7 +378,8 @@ namespace NXOpen.CAE
         /// </summary>
         public UnitValue GetSortBelowParamVal()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             UnitValue unitValue;
             _UnitValue nativeValue;
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_GetSortBelowParamVal(JAM.Lookup(base.Tag), out nativeValue);
@@ -380,7 +394,8 @@ namespace NXOpen.CAE
 
         public void SetSortBelowParamVal(UnitValue belowValue)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             _UnitValue nativeValue;
             nativeValue.value = belowValue.Value;
             nativeValue.unit = (belowValue.Unit == null) ? Tag.Null : belowValue.Unit.Tag;
@@ -396,7 +411,8 @@ namespace NXOpen.CAE
         /// </summary>
         public UnitValue GetSortAboveParamVal()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             UnitValue unitValue;
             _UnitValue nativeValue;
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_GetSortAboveParamVal(JAM.Lookup(base.Tag), out nativeValue);
@@ -411,7 +427,8 @@ namespace NXOpen.CAE
 
         public void SetSortAboveParamVal(UnitValue aboveValue)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             _UnitValue nativeValue;
             nativeValue.value = aboveValue.Value;
             nativeValue.unit = (aboveValue.Unit == null) ? Tag.Null : aboveValue.Unit.Tag;
@@ -428,7 +445,8 @@ namespace NXOpen.CAE
         /// </summary>
         public UnitValue GetOffsetValueForMinMax()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             UnitValue unitValue;
             _UnitValue nativeValue;
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_GetOffsetValueForMinMax(JAM.Lookup(base.Tag), out nativeValue);
@@ -443,7 +461,8 @@ namespace NXOpen.CAE
 
         public void SetOffsetValueForMinMax(UnitValue offsetValue)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             _UnitValue nativeValue;
             nativeValue.value = offsetValue.Value;
             nativeValue.unit = (offsetValue.Unit == null) ? Tag.Null : offsetValue.Unit.Tag;
@@ -461,7 +480,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.DataType type;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_DataTypeFilter(JAM.Lookup(base.Tag), out type);
                 if (errorCode != 0)
@@ -472,7 +492,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.DataType eDataTypeFilter = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_DataTypeFilter(JAM.Lookup(base.Tag), eDataTypeFilter);
                 if (errorCode != 0)
@@ -489,7 +510,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSortAbove;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_IsSortRangeAboveRes(JAM.Lookup(base.Tag), out toggleSortAbove);
                 if (errorCode != 0)
@@ -500,7 +522,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSortAbove = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_IsSortRangeAboveRes(JAM.Lookup(base.Tag), toggleSortAbove);
                 if (errorCode != 0)
@@ -517,7 +540,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSortBelow;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_IsSortRangeBelowRes(JAM.Lookup(base.Tag), out toggleSortBelow);
                 if (errorCode != 0)
@@ -528,7 +552,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSortBelow = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_IsSortRangeBelowRes(JAM.Lookup(base.Tag), toggleSortBelow);
                 if (errorCode != 0)
@@ -545,7 +570,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSelectEntities;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_IsSortSelectedEntities(JAM.Lookup(base.Tag), out toggleSelectEntities);
                 if (errorCode != 0)
@@ -556,7 +582,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSelectEntities = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_IsSortSelectedEntities(JAM.Lookup(base.Tag), toggleSelectEntities);
                 if (errorCode != 0)
@@ -574,7 +601,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int iMaxRegions;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_MaxNumRegions(JAM.Lookup(base.Tag), out iMaxRegions);
                 if (errorCode != 0)
@@ -585,7 +613,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int iMaxRegions = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_MaxNumRegions(JAM.Lookup(base.Tag), iMaxRegions);
                 if (errorCode != 0)
@@ -603,7 +632,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int iSpanRegion;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_MinSpanOfRegion(JAM.Lookup(base.Tag), out iSpanRegion);
                 if (errorCode != 0)
@@ -614,7 +644,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int iSpanRegion = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_MinSpanOfRegion(JAM.Lookup(base.Tag), iSpanRegion);
                 if (errorCode != 0)
@@ -632,7 +663,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double dNeighborOffset;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_NeighborOffset(JAM.Lookup(base.Tag), out dNeighborOffset);
                 if (errorCode != 0)
@@ -643,7 +675,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double dNeighborOffset = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_NeighborOffset(JAM.Lookup(base.Tag), dNeighborOffset);
                 if (errorCode != 0)
@@ -660,7 +693,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumOffsetTypeMinMax max;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_OffsetTypeMinMax(JAM.Lookup(base.Tag), out max);
                 if (errorCode != 0)
@@ -671,7 +705,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumOffsetTypeMinMax offsetType = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_OffsetTypeMinMax(JAM.Lookup(base.Tag), offsetType);
                 if (errorCode != 0)
@@ -689,7 +724,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr localeString;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_RecipeName(JAM.Lookup(base.Tag), out localeString);
                 if (errorCode != 0)
@@ -700,7 +736,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr nameStr = JAM.ToLocaleString(value);
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_RecipeName(JAM.Lookup(base.Tag), nameStr);
                 JAM.FreeLocaleString(nameStr);
@@ -715,7 +752,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.Component enumResComp;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_ResultComponent(JAM.Lookup(base.Tag), out enumResComp);
                 if (errorCode != 0)
@@ -726,7 +764,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.Component enumResComp = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_ResultComponent(JAM.Lookup(base.Tag), enumResComp);
                 if (errorCode != 0)
@@ -740,7 +779,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.Location enumResultLoc;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_ResultLocation(JAM.Lookup(base.Tag), out enumResultLoc);
                 if (errorCode != 0)
@@ -751,7 +791,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.Location enumResultLoc = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_ResultLocation(JAM.Lookup(base.Tag), enumResultLoc);
                 if (errorCode != 0)
@@ -769,7 +810,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double dSortAbove;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_SortAboveParamVal(JAM.Lookup(base.Tag), out dSortAbove);
                 if (errorCode != 0)
@@ -780,7 +822,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double dSortAbove = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_SortAboveParamVal(JAM.Lookup(base.Tag), dSortAbove);
                 if (errorCode != 0)
@@ -798,7 +841,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double dSortBelow;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_SortBelowParamVal(JAM.Lookup(base.Tag), out dSortBelow);
                 if (errorCode != 0)
@@ -809,7 +853,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double dSortBelow = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_SortBelowParamVal(JAM.Lookup(base.Tag), dSortBelow);
                 if (errorCode != 0)
@@ -826,7 +871,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumSortingMethod method;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_SortMethod(JAM.Lookup(base.Tag), out method);
                 if (errorCode != 0)
@@ -837,7 +883,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumSortingMethod enumSortMethod = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_SortMethod(JAM.Lookup(base.Tag), enumSortMethod);
                 if (errorCode != 0)
@@ -854,7 +901,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int iSpanRegion;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_SpanOfRegion(JAM.Lookup(base.Tag), out iSpanRegion);
                 if (errorCode != 0)
@@ -865,7 +913,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int iSpanRegion = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_SpanOfRegion(JAM.Lookup(base.Tag), iSpanRegion);
                 if (errorCode != 0)
@@ -883,7 +932,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumThresholdType type;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_ThresholdType(JAM.Lookup(base.Tag), out type);
                 if (errorCode != 0)
@@ -894,7 +944,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumThresholdType enumThresholdType = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_ThresholdType(JAM.Lookup(base.Tag), enumThresholdType);
                 if (errorCode != 0)
@@ -912,7 +963,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double dThresholdVal;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_ThresholdValue(JAM.Lookup(base.Tag), out dThresholdVal);
                 if (errorCode != 0)
@@ -923,7 +975,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double dThresholdVal = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_ThresholdValue(JAM.Lookup(base.Tag), dThresholdVal);
                 if (errorCode != 0)

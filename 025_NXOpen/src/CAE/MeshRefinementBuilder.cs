@@ -24,7 +24,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;
                 // The property table is returned by Tag and mapped through NXObjectManager;
                 // settings live in the table, since this builder exposes no setters.
@@ -45,7 +46,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
                 // The native entry point keeps its mixed-case name get_SelectMesh; the EntryPoint
                 // string must match it exactly.

@@ -80,7 +80,8 @@ namespace NXOpen.CAE
 //------------------------------------------------------------------------------
         public ModelUpdateSolutionBuilder CreateSolutionBuilder(ModelUpdateSolution solution)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag solutionBuilder;
             int __result__ =  JA_MODEL_UPDATE_SOLUTION_COLLECTION_create_solution_builder(Tag, solution== null ? Tag.Null : solution.Tag, out solutionBuilder);
             if (__result__ != 0) throw NXException.Create(__result__);
@@ -93,7 +94,8 @@ namespace NXOpen.CAE
 //------------------------------------------------------------------------------
         public ModelUpdateSolution FindObject(string solutionName)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
 
             IntPtr tmp_solutionName = JAM.ToText(solutionName);
@@ -108,7 +110,8 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.CAE.ModelUpdateSolution.PlotSensitivities instead.")]
         public ModelUpdateSensitivityViewerBuilder CreateSensitivityViewerBuilder(ModelUpdateSolution solution)
         {
-            JAM.StartCall("nx_correl_update");
+            NXOpen.Utilities.JAM.StartCall("nx_correl_update");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag sensitivityViewerBuilder;
 
             int __result__ =  JA_MODEL_UPDATE_SOLUTION_COLLECTION_create_sensitivity_viewer_builder(Tag, solution== null ? Tag.Null : solution.Tag, out sensitivityViewerBuilder);
@@ -120,7 +123,8 @@ namespace NXOpen.CAE
         {
           get
           {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag activeSolution;
             int __result__ =  JA_MODEL_UPDATE_SOLUTION_COLLECTION_get_active_solution(Tag, out activeSolution);
             if (__result__ != 0) throw NXException.Create(__result__);
@@ -128,7 +132,8 @@ namespace NXOpen.CAE
           }
           set
           {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result__ =  JA_MODEL_UPDATE_SOLUTION_COLLECTION_set_active_solution(Tag, value== null ? Tag.Null : value.Tag);
             if (__result__ != 0) throw NXException.Create(__result__);
           }

@@ -1214,7 +1214,6 @@ namespace NXOpen.CAE
         private static extern int JA_CAE_PART_create_contact_preview_settings_builder(NXOpen.Tag self, out NXOpen.Tag builder);
 
 
-#if NXOPEN_REPEAT // repeat: CaePart.FieldApplicationType is built from its other declaration in this class
         /// <summary>
         /// The Field Application Type Values
         /// </summary>
@@ -1238,6 +1237,5 @@ namespace NXOpen.CAE
             Dyna = 2,
 
         };
-#endif
     }
 }

@@ -225,7 +225,8 @@ namespace NXOpen.CAE {
 
         public PropertyTable.PropertyType GetPropertyType(string propertyName) {
             // StartCall runs before any marshalling in every accessor here.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             PropertyTable.PropertyType propertyType;
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // The property name crosses as a locale-encoded string that the wrapper allocates. It
@@ -241,7 +242,8 @@ namespace NXOpen.CAE {
         }
 
         public string[] GetTextPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int lineCount;
             IntPtr linesHandle = IntPtr.Zero;
@@ -256,7 +258,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetTextPropertyValue(string propertyName, string[] propertyValue) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr[] lineHandles = JAM.ToTextArray(propertyValue);
             // The line count sent is the managed array length, so a null array throws before the
@@ -270,7 +273,8 @@ namespace NXOpen.CAE {
         }
 
         public void GetScalarWithDataPropertyValue(string propertyName, out double propertyValue, out Unit unitType) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag unitTag;
             int status = JA_PROPERTY_TABLE_get_scalar_with_data_property_value(base.Tag, nameHandle, out propertyValue, out unitTag);
@@ -282,7 +286,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetScalarWithDataPropertyValue(string propertyName, double propertyValue, Unit unitType) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // A null unit is sent as the default Tag.
             int status = JA_PROPERTY_TABLE_set_scalar_with_data_property_value(base.Tag, nameHandle, propertyValue, TagOf(unitType));
@@ -291,7 +296,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetScalarWithDataPropertyValue(string propertyName, string propertyValue, Unit unitType) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // The text form lets the value be given as a string and not a double. Both the name
             // buffer and the value buffer are freed before the status check.
@@ -303,7 +309,8 @@ namespace NXOpen.CAE {
         }
 
         public NXOpen.Fields.FieldExpression GetScalarFieldPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
             int status = JA_PROPERTY_TABLE_get_scalar_field_property_value(base.Tag, nameHandle, out valueTag);
@@ -315,7 +322,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetScalarFieldPropertyValue(string propertyName, NXOpen.Fields.FieldExpression propertyValue) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_scalar_field_property_value(base.Tag, nameHandle, TagOf(propertyValue));
             JAM.FreeLocaleString(nameHandle);
@@ -323,7 +331,8 @@ namespace NXOpen.CAE {
         }
 
         public Direction GetVectorPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
             int status = JA_PROPERTY_TABLE_get_vector_property_value(base.Tag, nameHandle, out valueTag);
@@ -334,7 +343,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetVectorPropertyValue(string propertyName, Direction propertyValue) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_vector_property_value(base.Tag, nameHandle, TagOf(propertyValue));
             JAM.FreeLocaleString(nameHandle);
@@ -342,7 +352,8 @@ namespace NXOpen.CAE {
         }
 
         public NXObject GetReferencePropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
             int status = JA_PROPERTY_TABLE_get_reference_property_value(base.Tag, nameHandle, out valueTag);
@@ -353,7 +364,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetReferencePropertyValue(string propertyName, NXObject propertyValue) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_reference_property_value(base.Tag, nameHandle, TagOf(propertyValue));
             JAM.FreeLocaleString(nameHandle);
@@ -361,7 +373,8 @@ namespace NXOpen.CAE {
         }
 
         public void GetReferencePropertyValueArray(string propertyName, out NXObject[] propertyValues) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int count;
             IntPtr arrayHandle = IntPtr.Zero;
@@ -374,7 +387,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetReferencePropertyValueArray(string propertyName, NXObject[] propertyValues) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // The length comes from the managed array, so null throws here, after the name has
             // been allocated. The tag array is built inline and passed for the duration of the
@@ -385,7 +399,8 @@ namespace NXOpen.CAE {
         }
 
         public Point GetPointPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
             int status = JA_PROPERTY_TABLE_get_point_property_value(base.Tag, nameHandle, out valueTag);
@@ -396,7 +411,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetPointPropertyValue(string propertyName, Point propertyValue) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_point_property_value(base.Tag, nameHandle, TagOf(propertyValue));
             JAM.FreeLocaleString(nameHandle);
@@ -404,7 +420,8 @@ namespace NXOpen.CAE {
         }
 
         public void GetDateTimePropertyValue(string propertyName, out int propertyYear, out int propertyMonth, out int propertyDay, out int propertyHour, out int propertyMin, out int propertySecond, out int propertyMsec) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // All seven parts of the date and time are passed through as plain integers with no
             // range checks in this wrapper. Any validation is left to the engine, and a failure is
@@ -415,7 +432,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetDateTimePropertyValue(string propertyName, int propertyYear, int propertyMonth, int propertyDay, int propertyHour, int propertyMin, int propertySecond, int propertyMsec) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // The values are forwarded unchanged. For example, a month of 13 is not rejected here
             // and reaches the engine as given.
@@ -425,7 +443,8 @@ namespace NXOpen.CAE {
         }
 
         public NamedPropertyTable[] GetNamedPropertyTableArrayPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int count;
             IntPtr arrayHandle = IntPtr.Zero;
@@ -438,7 +457,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetNamedPropertyTableArrayPropertyValue(string propertyName, NamedPropertyTable[] propertyValue) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // This replaces the whole array with the given tables. The Add and Remove methods
             // below change only the listed elements.
@@ -448,7 +468,8 @@ namespace NXOpen.CAE {
         }
 
         public void AddElementsToNamedPropertyTableArrayPropertyValue(string propertyName, NamedPropertyTable[] propertyValue) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // This appends the given tables to the existing array value.
             int status = JA_PROPERTY_TABLE_add_elements_to_named_property_table_array_property_value(base.Tag, nameHandle, propertyValue.Length, JAM.ToTagArray(propertyValue));
@@ -457,7 +478,8 @@ namespace NXOpen.CAE {
         }
 
         public void RemoveElementsFromNamedPropertyTableArrayPropertyValue(string propertyName, NamedPropertyTable[] propertyValue) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // This removes the listed tables from the array value. The tables are identified by
             // tag.
@@ -467,7 +489,8 @@ namespace NXOpen.CAE {
         }
 
         public SetManager GetSetManagerPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
             int status = JA_PROPERTY_TABLE_get_set_manager_property_value(base.Tag, nameHandle, out valueTag);
@@ -478,7 +501,8 @@ namespace NXOpen.CAE {
         }
 
         public NamedPropertyTable GetNamedPropertyTablePropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
             int status = JA_PROPERTY_TABLE_get_named_property_table_property_value(base.Tag, nameHandle, out valueTag);
@@ -489,7 +513,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetNamedPropertyTablePropertyValue(string propertyName, NamedPropertyTable namedPropertyTable) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_named_property_table_property_value(base.Tag, nameHandle, TagOf(namedPropertyTable));
             JAM.FreeLocaleString(nameHandle);
@@ -497,7 +522,8 @@ namespace NXOpen.CAE {
         }
 
         public Axis GetAxisPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
             int status = JA_PROPERTY_TABLE_get_axis_property_value(base.Tag, nameHandle, out valueTag);
@@ -508,7 +534,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetAxisPropertyValue(string propertyName, Axis propertyValue) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_axis_property_value(base.Tag, nameHandle, TagOf(propertyValue));
             JAM.FreeLocaleString(nameHandle);
@@ -516,7 +543,8 @@ namespace NXOpen.CAE {
         }
 
         public MaterialOptions GetPhysicalMaterialPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle;
             int status = JA_PROPERTY_TABLE_get_physical_material_property_value(base.Tag, nameHandle, out optionsHandle);
@@ -528,7 +556,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetPhysicalMaterialPropertyValue(string propertyName, MaterialOptions materialOptions) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // A null options object crosses as a zero handle. Otherwise the caller's native handle
             // is passed without being copied.
@@ -540,7 +569,8 @@ namespace NXOpen.CAE {
 
         public BeamSectionOptions GetCaeSectionPropertyValue(string propertyName) {
             // Unlike most accessors, this starts the call with two names passed to StartCall.
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle;
             int status = JA_PROPERTY_TABLE_get_cae_section_property_value(base.Tag, nameHandle, out optionsHandle);
@@ -551,7 +581,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetCaeSectionPropertyValue(string propertyName, BeamSectionOptions beamSectionOptions) {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // A null argument is sent as a zero handle.
             IntPtr optionsHandle = beamSectionOptions == null ? IntPtr.Zero : beamSectionOptions.Handle;
@@ -561,7 +592,8 @@ namespace NXOpen.CAE {
         }
 
         public NXOpen.Fields.VectorFieldWrapper GetVectorFieldWrapperPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
             int status = JA_PROPERTY_TABLE_get_vector_field_wrapper_property_value(base.Tag, nameHandle, out valueTag);
@@ -572,7 +604,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetVectorFieldWrapperPropertyValue(string propertyName, NXOpen.Fields.VectorFieldWrapper propertyValue) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_vector_field_wrapper_property_value(base.Tag, nameHandle, TagOf(propertyValue));
             JAM.FreeLocaleString(nameHandle);
@@ -580,7 +613,8 @@ namespace NXOpen.CAE {
         }
 
         public BeamSectionOrientationOptions GetSectionOrientationPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle;
             int status = JA_PROPERTY_TABLE_get_section_orientation_property_value(base.Tag, nameHandle, out optionsHandle);
@@ -592,7 +626,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetSectionOrientationPropertyValue(string propertyName, BeamSectionOrientationOptions beamSectionOptions) {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle = beamSectionOptions == null ? IntPtr.Zero : beamSectionOptions.Handle;
             int status = JA_PROPERTY_TABLE_set_section_orientation_property_value(base.Tag, nameHandle, optionsHandle);
@@ -601,7 +636,8 @@ namespace NXOpen.CAE {
         }
 
         public BeamSectionOffsetOptions GetSectionOffsetPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle;
             int status = JA_PROPERTY_TABLE_get_section_offset_property_value(base.Tag, nameHandle, out optionsHandle);
@@ -612,7 +648,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetSectionOffsetPropertyValue(string propertyName, BeamSectionOffsetOptions beamSectionOptions) {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle = beamSectionOptions == null ? IntPtr.Zero : beamSectionOptions.Handle;
             int status = JA_PROPERTY_TABLE_set_section_offset_property_value(base.Tag, nameHandle, optionsHandle);
@@ -621,7 +658,8 @@ namespace NXOpen.CAE {
         }
 
         public string GetExtMenuPropertyValue(string propertyName) {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr valueHandle;
             int status = JA_PROPERTY_TABLE_get_ext_menu_property_value(base.Tag, nameHandle, out valueHandle);
@@ -632,7 +670,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetExtMenuPropertyValue(string propertyName, string propertyValue) {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // The name and value are both marshalled as locale strings and both freed before the
             // status check.
@@ -644,7 +683,8 @@ namespace NXOpen.CAE {
         }
 
         public string[] GetStringArrayPropertyValue(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int count;
             IntPtr arrayHandle = IntPtr.Zero;
@@ -657,7 +697,8 @@ namespace NXOpen.CAE {
         }
 
         public void SetStringArrayPropertyValue(string propertyName, string[] propertyValue) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // The length sent is the managed array length, and every element buffer is freed after
             // the call.
@@ -669,7 +710,8 @@ namespace NXOpen.CAE {
         }
 
         public string[] GetStringArrayPropertyValueChoices(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int count;
             IntPtr arrayHandle = IntPtr.Zero;
@@ -681,7 +723,8 @@ namespace NXOpen.CAE {
         }
 
         public string GetPropertyDescriptorName(string propertyName) {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr descriptorHandle;
             int status = JA_PROPERTY_TABLE_get_property_descriptor_name(base.Tag, nameHandle, out descriptorHandle);

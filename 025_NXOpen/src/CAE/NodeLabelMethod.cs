@@ -45,6 +45,7 @@ namespace NXOpen.CAE
             int numNodes;
             IntPtr ptr = IntPtr.Zero;
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             if ((num = JA_node_label_method_get_nodes(base.Handle, out numNodes, out ptr)) != 0)
             {
                 throw NXException.Create(num);

@@ -56,6 +56,7 @@ namespace NXOpen.CAE
                 int num;
                 Tag tag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_get_disp_csys(NXOpen.Utilities.JAM.Lookup(base.Tag), out tag)) != 0)
                 {
                     throw NXException.Create(num);
@@ -68,6 +69,7 @@ namespace NXOpen.CAE
                 // Setters pass "nx_masterfem" to StartCall while getters pass nothing, so every
                 // write is tagged with that name and reads are not.
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null system is sent as tag 0, which clears the setting rather than throwing in
                 // managed code.
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_set_disp_csys(NXOpen.Utilities.JAM.Lookup(base.Tag), (value == null) ? ((Tag) 0) : value.Tag)) != 0)
@@ -88,6 +90,7 @@ namespace NXOpen.CAE
                 int num;
                 int num2;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_get_increment(NXOpen.Utilities.JAM.Lookup(base.Tag), out num2)) != 0)
                 {
                     throw NXException.Create(num);
@@ -98,6 +101,7 @@ namespace NXOpen.CAE
             {
                 int num;
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int increment = value;
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_set_increment(NXOpen.Utilities.JAM.Lookup(base.Tag), increment)) != 0)
                 {
@@ -117,6 +121,7 @@ namespace NXOpen.CAE
                 int num;
                 int num2;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_get_label(NXOpen.Utilities.JAM.Lookup(base.Tag), out num2)) != 0)
                 {
                     throw NXException.Create(num);
@@ -127,6 +132,7 @@ namespace NXOpen.CAE
             {
                 int num;
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int label = value;
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_set_label(NXOpen.Utilities.JAM.Lookup(base.Tag), label)) != 0)
                 {
@@ -146,6 +152,7 @@ namespace NXOpen.CAE
                 int num;
                 NodeModifyLabelBuilder.LabelType type;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_get_label_option(NXOpen.Utilities.JAM.Lookup(base.Tag), out type)) != 0)
                 {
                     throw NXException.Create(num);
@@ -156,6 +163,7 @@ namespace NXOpen.CAE
             {
                 int num;
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NodeModifyLabelBuilder.LabelType labelOption = value;
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_set_label_option(NXOpen.Utilities.JAM.Lookup(base.Tag), labelOption)) != 0)
                 {
@@ -175,6 +183,7 @@ namespace NXOpen.CAE
                 int num;
                 IntPtr ptr;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_get_node(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr)) != 0)
                 {
                     throw NXException.Create(num);
@@ -196,6 +205,7 @@ namespace NXOpen.CAE
                 int num;
                 int num2;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_get_offset(NXOpen.Utilities.JAM.Lookup(base.Tag), out num2)) != 0)
                 {
                     throw NXException.Create(num);
@@ -206,6 +216,7 @@ namespace NXOpen.CAE
             {
                 int num;
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int offset = value;
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_set_offset(NXOpen.Utilities.JAM.Lookup(base.Tag), offset)) != 0)
                 {
@@ -224,6 +235,7 @@ namespace NXOpen.CAE
                 int num;
                 Tag tag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_get_ref_csys(NXOpen.Utilities.JAM.Lookup(base.Tag), out tag)) != 0)
                 {
                     throw NXException.Create(num);
@@ -234,6 +246,7 @@ namespace NXOpen.CAE
             {
                 int num;
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LABEL_BUILDER_set_ref_csys(NXOpen.Utilities.JAM.Lookup(base.Tag), (value == null) ? ((Tag) 0) : value.Tag)) != 0)
                 {
                     throw NXException.Create(num);

@@ -57,6 +57,7 @@ namespace NXOpen.CAE
                 int num;
                 Tag tag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_get_csys(NXOpen.Utilities.JAM.Lookup(base.Tag), out tag)) != 0)
                 {
                     throw NXException.Create(num);
@@ -67,6 +68,7 @@ namespace NXOpen.CAE
             {
                 int num;
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_set_csys(NXOpen.Utilities.JAM.Lookup(base.Tag), (value == null) ? ((Tag) 0) : value.Tag)) != 0)
                 {
                     throw NXException.Create(num);
@@ -84,6 +86,7 @@ namespace NXOpen.CAE
                 int num;
                 IntPtr ptr;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_get_node(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr)) != 0)
                 {
                     throw NXException.Create(num);
@@ -103,6 +106,7 @@ namespace NXOpen.CAE
                 int num;
                 IntPtr ptr;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_get_phi(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr)) != 0)
                 {
                     throw NXException.Create(num);
@@ -118,6 +122,7 @@ namespace NXOpen.CAE
                 int num;
                 IntPtr ptr;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_get_theta(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr)) != 0)
                 {
                     throw NXException.Create(num);
@@ -137,6 +142,7 @@ namespace NXOpen.CAE
                 int num;
                 IntPtr ptr;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_get_x(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr)) != 0)
                 {
                     throw NXException.Create(num);
@@ -156,6 +162,7 @@ namespace NXOpen.CAE
                 int num;
                 bool flag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native flag is one byte, marshalled as U1 on read, so a wider bool layout
                 // would read the wrong value.
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_get_x_option(NXOpen.Utilities.JAM.Lookup(base.Tag), out flag)) != 0)
@@ -168,6 +175,7 @@ namespace NXOpen.CAE
             {
                 int num;
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool xOption = value;
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_set_x_option(NXOpen.Utilities.JAM.Lookup(base.Tag), xOption)) != 0)
                 {
@@ -186,6 +194,7 @@ namespace NXOpen.CAE
                 int num;
                 IntPtr ptr;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_get_y(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr)) != 0)
                 {
                     throw NXException.Create(num);
@@ -201,6 +210,7 @@ namespace NXOpen.CAE
                 int num;
                 bool flag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_get_y_option(NXOpen.Utilities.JAM.Lookup(base.Tag), out flag)) != 0)
                 {
                     throw NXException.Create(num);
@@ -211,6 +221,7 @@ namespace NXOpen.CAE
             {
                 int num;
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool yOption = value;
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_set_y_option(NXOpen.Utilities.JAM.Lookup(base.Tag), yOption)) != 0)
                 {
@@ -229,6 +240,7 @@ namespace NXOpen.CAE
                 int num;
                 IntPtr ptr;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_get_z(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr)) != 0)
                 {
                     throw NXException.Create(num);
@@ -244,6 +256,7 @@ namespace NXOpen.CAE
                 int num;
                 bool flag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_get_z_option(NXOpen.Utilities.JAM.Lookup(base.Tag), out flag)) != 0)
                 {
                     throw NXException.Create(num);
@@ -254,6 +267,7 @@ namespace NXOpen.CAE
             {
                 int num;
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool zOption = value;
                 if ((num = JA_NODE_MODIFY_LOCATION_BUILDER_set_z_option(NXOpen.Utilities.JAM.Lookup(base.Tag), zOption)) != 0)
                 {

@@ -7,14 +7,16 @@ namespace NXOpen.CAE
             // StartCall names the application contexts under which the call may run. It runs
             // before any marshalling, and every method here then turns a nonzero native return
             // code into an NXException.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetDeformedUndeformedSynchronization(postviewId, showDeformedPrimaryDisplay, showUndeformedModel, synchronizeLoadCaseAndIteration);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewSetColorbar(int postviewId, Post.Colorbar colorbar)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The public Colorbar is copied field by field into the marshalled struct. Colors are
             // passed as handles, so a null OverflowAboveColor or OverflowBelowColor throws a
             // NullReferenceException before any native call. A field added to Colorbar must be
@@ -45,7 +47,8 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX1847.0.0.  Use NXOpen.CAE.Post.PostviewSetColorbar and NXOpen.CAE.Post.PostviewSetColorbar instead.")]
         public void PostviewSetColorbar(int postviewId, Post.Colorbar colorbar, bool customOverwrite, double[] rangeValue, NXColor.Rgb[] rangeColors)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Post._Colorbar _colorbar;
             _colorbar.spectrum = colorbar.Spectrum;
             _colorbar.invert_spectrum = colorbar.InvertSpectrum;
@@ -74,7 +77,8 @@ namespace NXOpen.CAE
 
         public void PostviewSetColorbar(int postviewId, Post.Colorbar colorbar, bool customOverwriteValue, bool customOverwriteColor, double[] rangeValue, NXColor.Rgb[] rangeColors)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Post._Colorbar _colorbar;
             _colorbar.spectrum = colorbar.Spectrum;
             _colorbar.invert_spectrum = colorbar.InvertSpectrum;
@@ -106,7 +110,8 @@ namespace NXOpen.CAE
         /// </summary>
         public Post.Colorbar PostviewGetColorbar(int postviewId, out int customOverwrite)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The getter rebuilds the wrapper from the marshalled struct in the opposite direction
             // to the setters, turning color handles back into color objects through the factory.
             Post.Colorbar wrapper;
@@ -138,7 +143,8 @@ namespace NXOpen.CAE
 
         public Post.Colorbar PostviewGetColorbarWithCustomOptions(int postviewId, out bool customOverwriteValue, out bool customOverwriteColor)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Post.Colorbar wrapper;
             Post._Colorbar _colorbar;
             int ex = JA_SPP_PostviewGetColorbarWithCustomOptions(postviewId, out _colorbar, out customOverwriteValue, out customOverwriteColor);
@@ -166,14 +172,16 @@ namespace NXOpen.CAE
 
         public void PostviewSetShowHeader(int postviewId, Post.ShowHeader showHeader)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetShowHeader(postviewId, showHeader);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewSetHeaderlines(int postviewId, Post.Headerlines[] headerlines)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Headerlines is converted entry by entry into a parallel marshalled array, and the
             // array length is passed to the native side as the line count. An empty array sends a
             // count of zero.
@@ -203,7 +211,8 @@ namespace NXOpen.CAE
 
         public Post.ShowHeader PostviewGetShowHeader(int postviewId)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Post.ShowHeader showHeader;
             int ex = JA_SPP_PostviewGetShowHeader(postviewId, out showHeader);
             if (ex != 0) throw NXException.Create(ex);
@@ -213,7 +222,8 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX8.5.0.  Use NXOpen.CAE.Post.PostviewSetShowHeader and NXOpen.CAE.Post.PostviewSetColorbar instead.")]
         public void PostviewSetLegend(int postviewId, bool showLegend, Post.Legend legend)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetLegend(postviewId, showLegend, legend);
             if (ex != 0) throw NXException.Create(ex);
         }
@@ -221,7 +231,8 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX12.0.0.  Use NXOpen.CAE.Post.PostviewSetEdgeFace instead.")]
         public void PostviewSetEdgeFace(int postviewId, Post.EdgeFace primaryEdgeface, Post.EdgeFace undeformedEdgeface)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The primary and undeformed edge and face settings are marshalled separately. Each
             // color goes across as a handle, so neither color may be null.
             Post._EdgeFace _primaryEdgeFace;
@@ -242,7 +253,8 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX12.0.0.  Use NXOpen.CAE.Post.PostviewSetEdgeFace instead.")]
         public void PostviewSetEdgeFace(int postviewId, Post.EdgeFace edgeface)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Post._EdgeFace _edgeFace;
             _edgeFace.edge_style = edgeface.EdgeStyle;
             _edgeFace.edge_color = edgeface.EdgeColor.Handle;
@@ -255,14 +267,16 @@ namespace NXOpen.CAE
 
         public void CrossSectionViewSetLockRotation(int postviewId, bool lockRotation)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_CrossSectionViewSetLockRotation(postviewId, lockRotation);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewSetText(int postviewId, Post.Text text)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Post._Text _text;
             _text.font = text.Font;
             _text.size = text.Size;
@@ -275,7 +289,8 @@ namespace NXOpen.CAE
 
         public Post.Text PostviewGetText(int postviewId)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Post.Text wrapper;
             Post._Text _text;
             int ex = JA_SPP_PostviewGetText(postviewId, out _text);
@@ -289,14 +304,16 @@ namespace NXOpen.CAE
 
         public void PostviewSetFormat(int postviewId, Post.Format format, int numdecimal)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetFormat(postviewId, format, numdecimal);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewGetFormat(int postviewId, out Post.Format format, out int numdecimal)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewGetFormat(postviewId, out format, out numdecimal);
             if (ex != 0) throw NXException.Create(ex);
         }
@@ -304,7 +321,8 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX12.0.0.  Set NXOpen.CAE.PostPreference Position set through post preferences instead.")]
         public void PostviewSetPosition(int postviewId, Post.Position position)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetPosition(postviewId, position);
             if (ex != 0) throw NXException.Create(ex);
         }
@@ -312,7 +330,8 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX9.0.0.  Set NXOpen.CAE.PostAnnotation show hide instead.")]
         public void PostviewSetMarker(int postviewId, bool showMarker, Post.Marker marker)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetMarker(postviewId, showMarker, marker);
             if (ex != 0) throw NXException.Create(ex);
         }
@@ -320,7 +339,8 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX9.0.0.  Set NXOpen.CAE.PostAnnotation Display Attribute directly instead.")]
         public void PostviewSetAnnotationBox(int postviewId, Post.AnnotationBox annotationBox)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Post._AnnotationBox _annotationBox;
             _annotationBox.line_color = annotationBox.LineColor.Handle;
             _annotationBox.area_color = annotationBox.AreaColor.Handle;
@@ -334,7 +354,8 @@ namespace NXOpen.CAE
 
         public void PostviewSetFontSize(int postviewId, bool autoFontSize, double fontScale)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetFontSize(postviewId, autoFontSize, fontScale);
             if (ex != 0) throw NXException.Create(ex);
         }
@@ -344,14 +365,16 @@ namespace NXOpen.CAE
         /// </summary>
         public void PostviewGetFontSize(int postviewId, out int autoFontSize, out double fontScale)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewGetFontSize(postviewId, out autoFontSize, out fontScale);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewSetAxisymmetric(int postviewId, Post.Axisymmetric axisymmetric)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Axisymmetric is passed by ref, so the native side gets the caller's struct directly
             // without a field-by-field copy. This works because the managed layout is the
             // marshalled layout.
@@ -362,28 +385,32 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX7.5.1.  Use NXOpen.CAE.Post.PostviewSetClipping instead.")]
         public void PostviewSetClipping(int postviewId, Post.Clipping clipping)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetClipping(postviewId, ref clipping);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewSetLighting(int postviewId, bool lighted)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetLighting(postviewId, lighted);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewSetCompression(int postviewId, bool compress, double featureangle, double banddifference)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetCompression(postviewId, compress, featureangle, banddifference);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewSetClipping(int postviewId, ClippingParameters clipping)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null clipping object is passed as Tag.Null instead of being dereferenced, so null
             // is an accepted value here.
             int ex = JA_SPP_PostviewSetClipping(postviewId, null == clipping ? NXOpen.Tag.Null : clipping.Tag);
@@ -392,28 +419,32 @@ namespace NXOpen.CAE
 
         public void PostviewSetGroupContainerVisibility(int postviewId, Result.GroupContainer container, bool visibility)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetGroupContainerVisibility(postviewId, container, visibility);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewSetGroupVisibility(int postviewId, Result.GroupContainer container, int group, bool visibility)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetGroupVisibility(postviewId, container, group, visibility);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewUpdate(int postviewId)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewUpdate(postviewId);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewCaptureAnimatedGif(int postviewId, string fileName, bool includeOverlayedPostviews, bool whiteBackground)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The file name is converted to an unmanaged locale string. It must stay alive until
             // the native call returns.
             System.IntPtr nx_fileName = NXOpen.Utilities.JAM.ToLocaleString(fileName);
@@ -426,7 +457,8 @@ namespace NXOpen.CAE
 
         public void PostviewExportDisplay(int postviewId, string fileName, Post.Export format, bool ignoreClipping, bool ignoreVisibility)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr nx_fileName = NXOpen.Utilities.JAM.ToLocaleString(fileName);
             int ex = JA_SPP_PostviewExportDisplay(postviewId, nx_fileName, format, ignoreClipping, ignoreVisibility);
             NXOpen.Utilities.JAM.FreeLocaleString(nx_fileName);
@@ -435,7 +467,8 @@ namespace NXOpen.CAE
 
         public int PostviewSaveTemplate(int postviewId)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int templateId;
             // The template id returned here is the key that TemplateDelete, TemplateRename and
@@ -448,7 +481,8 @@ namespace NXOpen.CAE
 
         public void PostviewExportTemplate(int postviewId, string xmlFileName)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr nx_xmlFileName = NXOpen.Utilities.JAM.ToLocaleString(xmlFileName);
             int ex = JA_SPP_PostviewExportTemplate(postviewId, nx_xmlFileName);
             NXOpen.Utilities.JAM.FreeLocaleString(nx_xmlFileName);
@@ -459,28 +493,32 @@ namespace NXOpen.CAE
         {
             // Critical ply, layer and load display use only the composites context in StartCall,
             // not the result viewer contexts used by the other postview calls.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_lam_composites" });
+            NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetCriticalPlyIdDisplay(postviewId, displayCriticalPlies);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewSetCriticalLayerIdDisplay(int postviewId, bool displayCriticalLayers)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_lam_composites" });
+            NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetCriticalLayerIdDisplay(postviewId, displayCriticalLayers);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void PostviewSetCriticalLoadIdDisplay(int postviewId, bool displayCriticalLoads)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_lam_composites" });
+            NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetCriticalLoadIdDisplay(postviewId, displayCriticalLoads);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public int CreateUserGroupFromEntityLabels(int postviewId, CaeGroupCollection.EntityType entityType, int[] labels)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int usergroupId;
             // This overload takes no result and loads only the nx_masterfem licence context,
             // unlike the overload that takes a result.
@@ -491,7 +529,8 @@ namespace NXOpen.CAE
 
         public int CreateUserGroupFromEntityLabels(int postviewId, Result result, CaeGroupCollection.EntityType entityType, int[] labels)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int usergroupId;
             // A null result is sent as Tag.Null. Labels.Length gives the label count, so labels
             // itself must not be null.
@@ -503,7 +542,8 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.Post.UserGroupRename with resulttag.")]
         public void UserGroupRename(int usergroupId, string newName)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr nx_newName = NXOpen.Utilities.JAM.ToLocaleString(newName);
             int ex = JA_SPP_UserGroupRename(usergroupId, nx_newName);
             NXOpen.Utilities.JAM.FreeLocaleString(nx_newName);
@@ -513,14 +553,16 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.Post.UserGroupDelete with resulttag.")]
         public void UserGroupDelete(int usergroupId)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_UserGroupDelete(usergroupId);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public int CreateStreamlineSeedSet(int postviewId, string name, Post.StreamlineSeed[] seeds)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int seedsetId;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
             // Seeds.Length is passed as the seed count, so an empty array creates a set with zero
@@ -534,7 +576,8 @@ namespace NXOpen.CAE
 
         public void StreamlineSeedSetDelete(int seedsetId)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_StreamlineSeedSetDelete(seedsetId);
             if (ex != 0) throw NXException.Create(ex);
         }
@@ -542,7 +585,8 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.ResultManager.CreateQueryCurvePost with nodes, elements or free points.")]
         public int CreatePathFromNodeIds(int postviewId, string name, int[] nodeIds)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int pathId;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
             int ex = JA_SPP_CreatePathFromNodeIds(postviewId, nx_name, nodeIds, nodeIds.Length, out pathId);
@@ -555,7 +599,8 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.ResultManager.CreateQueryCurvePost with nodes, elements or free points.")]
         public int CreatePathFromElemIds(int postviewId, string name, int[] elemIds)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int pathId;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
             int ex = JA_SPP_CreatePathFromElemIds(postviewId, nx_name, elemIds, elemIds.Length, out pathId);
@@ -568,7 +613,8 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.ResultManager.CreateQueryCurvePost with nodes, elements or free points.")]
         public int CreatePathFromPoints(int postviewId, string name, double[] points, int numberOfInsertPointsPerSegment)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int pathId;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
             // Points is a flat coordinate array whose full Length is passed as the count. The
@@ -583,14 +629,16 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.ResultManager.DeleteQueryCurve to delete the query curves")]
         public void PathDelete(int pathId)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PathDelete(pathId);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public Post.GraphIds CreateSpatialGraph(int postviewId, string name, Post.GraphParameters graph, int pathId)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Post.GraphIds graphIds;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
             // Graph is passed by ref, and the returned GraphIds struct is what PlotGraph and
@@ -604,7 +652,8 @@ namespace NXOpen.CAE
 
         public Post.GraphIds CreateHistoryGraph(int postviewId, string name, Post.GraphParameters graph, int startIteration, int endIteration, int iterationIncrement, int nodeLabel, double[] point)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Post.GraphIds graphIds;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
             // Point.Length is passed as the count of coordinate values alongside the node label,
@@ -621,28 +670,32 @@ namespace NXOpen.CAE
         /// </summary>
         public void PlotGraph(int viewIndex, Post.GraphIds graphIds, bool overlay)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PlotGraph(viewIndex, ref graphIds, overlay);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void GraphDelete(Post.GraphIds graphIds)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_GraphDelete(ref graphIds);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void TemplateDelete(int templateId)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_TemplateDelete(templateId);
             if (ex != 0) throw NXException.Create(ex);
         }
 
         public void TemplateRename(int templateId, string newName)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr nx_newName = NXOpen.Utilities.JAM.ToLocaleString(newName);
             int ex = JA_SPP_TemplateRename(templateId, nx_newName);
             NXOpen.Utilities.JAM.FreeLocaleString(nx_newName);
@@ -651,7 +704,8 @@ namespace NXOpen.CAE
 
         public int TemplateSearch(string name)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
             int templateId;
             // The template name is freed before the error check. On success, the found id is
@@ -665,7 +719,8 @@ namespace NXOpen.CAE
 
         public void TemplateSetAsDefault(int templateId)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_TemplateSetAsDefault(templateId);
             if (ex != 0) throw NXException.Create(ex);
         }

@@ -12,6 +12,7 @@ namespace NXOpen.CAE
         public  void DeleteAllTemplates()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_SPP_DeleteAllTemplates();
             if (status != 0)
             {
@@ -25,6 +26,7 @@ namespace NXOpen.CAE
         public  string LoadTemplate(string filename, string name, out int templateId)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _filename = NXOpen.Utilities.JAM.ToLocaleString(filename);
             IntPtr _name = NXOpen.Utilities.JAM.ToLocaleString(name);
             IntPtr _warning_msg;
@@ -48,6 +50,7 @@ namespace NXOpen.CAE
         public  void ReloadTemplates()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_SPP_ReloadTemplates();
             if (status != 0)
             {
@@ -61,6 +64,7 @@ namespace NXOpen.CAE
         public  void SetFactoryDefaultTemplate()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_SPP_SetFactoryDefaultTemplate();
             if (status != 0)
             {
@@ -71,6 +75,7 @@ namespace NXOpen.CAE
         public  string CompareDisplayFiles(string benchmarkFileName, string testFileName, ASCIIDiffTolerances tolerances)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _benchmarkFileName = NXOpen.Utilities.JAM.ToLocaleString(benchmarkFileName);
             IntPtr _testFileName = NXOpen.Utilities.JAM.ToLocaleString(testFileName);
             IntPtr _str;
@@ -98,6 +103,7 @@ namespace NXOpen.CAE
         public  int CreatePostview(int viewIndex, Result result, bool overlay)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int postviewId;
             // A null result is sent as tag 0 rather than throwing, so the native side decides how
             // a missing result is handled.
@@ -112,6 +118,7 @@ namespace NXOpen.CAE
         public  int CreateNewPostview(int viewIndex, Result result, bool overlay, DisplayColorSchemeType colorscheme)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int postviewId;
             // This works like CreatePostview but also passes the colour scheme for the new view.
             int status = JA_SPP_CreateNewPostview(viewIndex, result == null ? (Tag)0 : result.Tag, overlay, colorscheme, out postviewId);
@@ -129,6 +136,7 @@ namespace NXOpen.CAE
         public  int CreatePostviewForResult(int viewIndex, Result result, bool overlay, ResultParameters resultParamter)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int postviewId;
             // Null for either object is passed as tag 0. Validation of a missing result or
             // parameter set is left to the native call.
@@ -143,6 +151,7 @@ namespace NXOpen.CAE
         public  int CreateNewPostviewForResult(int viewIndex, Result result, bool overlay, ResultParameters resultParamter, DisplayColorSchemeType colorscheme)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int postviewId;
             // This is the same as CreatePostviewForResult, with the colour scheme added.
             int status = JA_SPP_CreateNewPostviewForResult(viewIndex, result == null ? (Tag)0 : result.Tag, overlay, resultParamter == null ? (Tag)0 : resultParamter.Tag, colorscheme, out postviewId);
@@ -159,6 +168,7 @@ namespace NXOpen.CAE
         public  void GetResultForPostview(int postviewId, out Result result, out ResultParameters resultParamter)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag _result;
             Tag _resultParamter;
             int status = JA_SPP_GetResultForPostview(postviewId, out _result, out _resultParamter);
@@ -180,6 +190,7 @@ namespace NXOpen.CAE
         public  void CreatePostviewsForResultAndSE(int viewIndex, Result result, ResultParameters resultParamter, out int[] postviewIds)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int _postviewIds_count;
             IntPtr _postviewIds = System.IntPtr.Zero;
             // One call can create several postviews, so the ids come back as a counted native
@@ -228,6 +239,7 @@ namespace NXOpen.CAE
             // Only the "nx_masterfem" module is named here, unlike most viewer calls that also
             // name "nx_design_dramerel" and "sc_results_viewer".
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_SPP_PostviewSetStreamlineVelocity(postviewId, velocity == null ? (Tag)0 : velocity.Tag);
             if (status != 0)
             {
@@ -242,6 +254,7 @@ namespace NXOpen.CAE
         public  PostAnnotation CreateAnnotation(int postviewId, string name, int num, bool max, string[] usertext)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _name = NXOpen.Utilities.JAM.ToLocaleString(name);
             // A null usertext array would fail on usertext.Length below, so callers must pass an
             // array, even an empty one.
@@ -268,6 +281,7 @@ namespace NXOpen.CAE
         public  PostAnnotation CreateAnnotation(int postviewId, string name, int[] entities, int[] subEntities, string[] usertext)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _name = NXOpen.Utilities.JAM.ToLocaleString(name);
             IntPtr[] _usertext = NXOpen.Utilities.JAM.ToTextArray(usertext);
             IntPtr _annID;
@@ -290,6 +304,7 @@ namespace NXOpen.CAE
         public  PostAnnotation CreateAnnotation(int postviewId, string name, int[] elements, int[] nodes, int[] elmedgeface, string[] usertext)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _name = NXOpen.Utilities.JAM.ToLocaleString(name);
             IntPtr[] _usertext = NXOpen.Utilities.JAM.ToTextArray(usertext);
             IntPtr _annID;
@@ -312,6 +327,7 @@ namespace NXOpen.CAE
         public  PostAnnotation CreateAnnotation(int postviewId, string name, double xcoord, double ycoord, string[] usertext)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _name = NXOpen.Utilities.JAM.ToLocaleString(name);
             IntPtr[] _usertext = NXOpen.Utilities.JAM.ToTextArray(usertext);
             IntPtr _annID;
@@ -333,6 +349,7 @@ namespace NXOpen.CAE
         public  void GetAnnotations(int postviewId, out PostAnnotation[] annotation)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int _annotation_count;
             IntPtr _annotation = System.IntPtr.Zero;
             int status = JA_SPP_get_annotations(postviewId, out _annotation_count, out _annotation);
@@ -362,6 +379,7 @@ namespace NXOpen.CAE
         public  NXOpen.CAE.Xyplot.Plot Plotgraphs(int windowIndex, int viewIndex, PostGraph[] graphs, bool overlay)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _plot;
             // The graphs are marshalled as native pointers, and their count is the array length. A
             // null array throws before the call is made.
@@ -381,6 +399,7 @@ namespace NXOpen.CAE
         public  void Deletegraphs(PostGraph[] graphs)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Only the graphs passed in are deleted, despite the summary.
             int status = JA_SPP_deletegraphs(graphs.Length, NXOpen.Utilities.JAM.ToPointerArray(graphs));
             if (status != 0)
@@ -395,6 +414,7 @@ namespace NXOpen.CAE
         public  int CreatePostview(int viewIndex, ResultParametersWithProbe probeparams, bool overlay)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int postviewId;
             int status = JA_SPP_CreatePostview_from_probe(viewIndex, probeparams == null ? (Tag)0 : probeparams.Tag, overlay, out postviewId);
             if (status != 0)
@@ -410,6 +430,7 @@ namespace NXOpen.CAE
         public  void PostviewSetResultWithProbe(int postviewId, ResultParametersWithProbe probeparams)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_SPP_PostviewSetResultWithProbe(postviewId, probeparams == null ? (Tag)0 : probeparams.Tag);
             if (status != 0)
             {
@@ -423,6 +444,7 @@ namespace NXOpen.CAE
         public  int PostviewCreateClone(int postviewId, int viewIndex)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int clonedPostviewId;
             // The clone is placed in the view at viewIndex. The original postview id stays valid
             // and unchanged.
@@ -440,6 +462,7 @@ namespace NXOpen.CAE
         public  void PostviewAnimationPlay(int postviewId, AnimationParameters animation)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed AnimationParameters is copied field by field into the native layout. Any
             // field added to one struct must be added here too, or it will reach the native side
             // uninitialised.
@@ -474,6 +497,7 @@ namespace NXOpen.CAE
         public  void UserGroupRename(Result result, int usergroupId, string newName)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _newName = NXOpen.Utilities.JAM.ToLocaleString(newName);
             // The user group is identified by the result together with the group id, so the same
             // id can mean different groups under different results.
@@ -493,6 +517,7 @@ namespace NXOpen.CAE
         public  void UserGroupDelete(Result result, int usergroupId)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_SPP_UserGroupDelete(result == null ? (Tag)0 : result.Tag, usergroupId);
             if (status != 0)
             {
@@ -506,6 +531,7 @@ namespace NXOpen.CAE
         public  PostAnnotationBuilder CreateAnnotationBuilder(int pvid)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _abuilder;
             int status = JA_SPP_CreateAnnotationBuilder(pvid, out _abuilder);
             if (status != 0)
@@ -523,6 +549,7 @@ namespace NXOpen.CAE
         public  int[] GetElemsVisibility(int pvid, out bool includeOrExculdes)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int _elemids_count;
             IntPtr _elemids = System.IntPtr.Zero;
             int status = JA_SPP_get_elems_visibility(pvid, out _elemids_count, out _elemids, out includeOrExculdes);
@@ -541,6 +568,7 @@ namespace NXOpen.CAE
         public  void GetClipLocations(int pvid, out PostSelectionEntity[] cutinfos)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int _cutinfos_count;
             IntPtr _cutinfos = System.IntPtr.Zero;
             int status = JA_SPP_get_clip_locations(pvid, out _cutinfos_count, out _cutinfos);
@@ -566,6 +594,7 @@ namespace NXOpen.CAE
         public  PostShowhideBuilder CreatePostShowhideBuilder(int pvid)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _sbuilder;
             int status = JA_SPP_CreatePostShowhideBuilder(pvid, out _sbuilder);
             if (status != 0)
@@ -581,6 +610,7 @@ namespace NXOpen.CAE
         public  void PostviewSetMeshTransparency(int pvid, PostMesh[] meshes, bool isTransparent)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The meshes are sent as a tag array together with their count. A null array throws
             // before the native call.
             int status = JA_SPP_PostviewSetMeshTransparency(pvid, meshes.Length, NXOpen.Utilities.JAM.ToTagArray(meshes), isTransparent);
@@ -596,6 +626,7 @@ namespace NXOpen.CAE
         public  void PostviewSetGlobalTranslucency(int pvid, bool isTranslucent)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_SPP_PostviewSetGlobalTranslucency(pvid, isTranslucent);
             if (status != 0)
             {
@@ -611,6 +642,7 @@ namespace NXOpen.CAE
             // Only "nx_masterfem" and "nx_design_dramerel" are named for the nodal force report calls.
             // "sc_results_viewer" is not named here.
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int postviewId;
             int status = JA_SPP_CreatePostview_from_nodal_force_report(viewIndex, nodalforcereportparams == null ? (Tag)0 : nodalforcereportparams.Tag, out postviewId);
             if (status != 0)
@@ -626,6 +658,7 @@ namespace NXOpen.CAE
         public  void PostviewSetResultWithNodalForceReport(int postviewId, ResultParametersWithNodalForceReport nodalforcereportparams)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_SPP_PostviewSetResultWithNodalForceReport(postviewId, nodalforcereportparams == null ? (Tag)0 : nodalforcereportparams.Tag);
             if (status != 0)
             {

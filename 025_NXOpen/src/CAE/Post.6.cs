@@ -250,7 +250,7 @@ namespace NXOpen.CAE
         {
             // StartCall must run before the native call on every public entry point here; every
             // method and accessor starts with it.
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer"); NXOpen.Utilities.JAM.SetLicenseContext();
             // A null iteration becomes IntPtr.Zero, so passing null clears the start point instead
             // of throwing. Both the builder and the iteration are resolved from their tags at call
             // time.
@@ -266,7 +266,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void  SetEndIteration (NXOpen.CAE.BaseIteration iteration)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer"); NXOpen.Utilities.JAM.SetLicenseContext();
             // A null iteration becomes IntPtr.Zero here in the same way as in SetStartIteration.
             // Start and end are sent in separate calls, so their order is never checked on this
             // side.
@@ -286,6 +286,7 @@ namespace NXOpen.CAE
     {
         #region Nested Classes
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.Style is built from its other declaration in this class
         /// <summary>
         /// Indicates the type of leader line to draw for the annotation.
         /// </summary>
@@ -300,6 +301,7 @@ namespace NXOpen.CAE
             /// </summary>
             BoxWithLeader
         }
+#endif
 
         /// <summary>
         /// Text alignment options for annotation boxes.
@@ -481,7 +483,6 @@ namespace NXOpen.CAE
             base.initialize();
         }
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.FreeResource is built from its other declaration in this class
         /// <summary>
         /// This runs when the wrapper releases its native object. It throws on a nonzero status
         /// like any other call.
@@ -494,7 +495,6 @@ namespace NXOpen.CAE
             int err = JA_CAE_POSTANNOTATION_dispose(Handle);
             if (err != 0) { throw NXException.Create(err); }
         }
-#endif
         #endregion
 
         #region Methods

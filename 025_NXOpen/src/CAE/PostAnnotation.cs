@@ -30,7 +30,6 @@ namespace NXOpen.CAE
             Sum
         }
 
-#if NXOPEN_REPEAT // repeat: PostAnnotation.Style is built from its other declaration in this class
         ///<exclude/>
         public enum Style
         {
@@ -41,7 +40,6 @@ namespace NXOpen.CAE
             ///<exclude/>
             BoxAtModelLocation
         };
-#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.TextAlignment is built from its other declaration in this class
         ///<exclude/>
@@ -91,6 +89,7 @@ namespace NXOpen.CAE
         }
 #endif
 
+#if NXOPEN_REPEAT // repeat: PostAnnotation.FreeResource is built from its other declaration in this class
         //------------------------------------------------------------------------------
         // JaDispose
         //------------------------------------------------------------------------------
@@ -106,6 +105,7 @@ namespace NXOpen.CAE
             // calls it sees the failure.
             if (result != 0) throw NXException.Create(result);
         }
+#endif
 
 #if NXOPEN_REPEAT // repeat: PostAnnotation.JA_CAE_POSTANNOTATION_dispose is built from its other declaration in this class
         /// <summary>

@@ -48,7 +48,8 @@ namespace NXOpen.CAE
 		/// </summary>
 		public NXOpen.CAE.Xyplot.Plot Plot (int windowIndex, int viewIndex, bool overlay)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
 			System.IntPtr _localnewplot;
 			int __returnValue = NXOpen.CAE.PostGraph.JA_POST_GRAPH_plot(JAM.Lookup(Tag), windowIndex, viewIndex, overlay, out _localnewplot);
@@ -62,7 +63,8 @@ namespace NXOpen.CAE
 
 		public void Listgraphxydata ()
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
 			int __returnValue = NXOpen.CAE.PostGraph.JA_POST_GRAPH_listgraphxydata(JAM.Lookup(Tag));
 			if (__returnValue != 0)
@@ -77,7 +79,8 @@ namespace NXOpen.CAE
 		/// </summary>
 		public void Copyrecords (string filename)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
 			System.IntPtr _localfilename = JAM.ToLocaleString(filename);
 			int __returnValue = NXOpen.CAE.PostGraph.JA_POST_GRAPH_copyrecords(JAM.Lookup(Tag), _localfilename);
@@ -90,7 +93,8 @@ namespace NXOpen.CAE
 
 		public void Editgraph ()
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
 			int __returnValue = NXOpen.CAE.PostGraph.JA_POST_GRAPH_editgraph(JAM.Lookup(Tag));
 			if (__returnValue != 0)
@@ -101,7 +105,8 @@ namespace NXOpen.CAE
 
 		public void Infoofgraph ()
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
 			int __returnValue = NXOpen.CAE.PostGraph.JA_POST_GRAPH_infoofgraph(JAM.Lookup(Tag));
 			if (__returnValue != 0)
@@ -117,7 +122,8 @@ namespace NXOpen.CAE
 		/// </summary>
 		public void CreateTableField (out NXOpen.NXObject[] tables)
         {
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
 			int numTables;
 			System.IntPtr _localtables = System.IntPtr.Zero;

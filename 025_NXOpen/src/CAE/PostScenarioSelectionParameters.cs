@@ -96,7 +96,8 @@ namespace NXOpen.CAE
         public PostScenarioVariant NewVariant()
         {
             // This call names two contexts in StartCall, unlike Destroy, which names none.
-            JAM.StartCall( "nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem","nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr value_;
 
@@ -117,7 +118,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void Destroy()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // After this succeeds, the wrapper still exists but its native object has been
             // destroyed.
@@ -131,7 +133,8 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1847.0.0.  Use CAE.PostScenarioVariable.SetIterationValues")]
         public void SetIterationVariable(PostScenarioVariable variable)
         {
-            JAM.StartCall( "nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem","nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // Null is mapped to IntPtr.Zero, which resets iteration to its default behaviour.
             int __funcstat = JA_POST_SCENARIO_SELECTION_PARAMETERS_SetIterationVariable(JAM.Lookup(Tag), variable == null ? IntPtr.Zero : JAM.Lookup(variable.Tag));

@@ -50,7 +50,8 @@ namespace NXOpen.CAE
             {
                 // Must run before the native call; it names the license context the call is made
                 // under.
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr elementTypeBuilderTmp;
                 // The native side takes the builder's pointer, so the managed Tag is mapped
                 // through JAM.Lookup first.
@@ -73,7 +74,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr nameTmp;
                 int ugErrorCode = JA_CAE_PRIMITIVE_MESH_BUILDER_get_name(
                     JAM.Lookup(Tag), out nameTmp);
@@ -87,7 +89,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is marshalled to a locale-encoded native buffer that this
                 // setter owns.
                 IntPtr valueTmp = JAM.ToLocaleString(value);
@@ -109,7 +112,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Unlike the element type, the property table comes back as a Tag, so no pointer
                 // lookup is needed before resolving it.
                 Tag propertyTableTmp;

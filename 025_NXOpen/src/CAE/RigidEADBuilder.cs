@@ -52,7 +52,8 @@ namespace NXOpen.CAE
         public RigidEADBuilder.Dof[] GetDofs()
         {
             int num2;
-            JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The pointer starts as zero so that it holds a defined value even though the native
             // call is expected to fill it.
             IntPtr zero = IntPtr.Zero;
@@ -73,7 +74,8 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetDofs(RigidEADBuilder.Dof[] dofs)
         {
-            JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_RIGID_EADBUILDER_set_dofs(JAM.Lookup(base.Tag), dofs.Length, dofs);
             if (num != 0)
             {
@@ -85,7 +87,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Apply is only an initial value for the out parameter. The native result replaces
                 // it, and on failure the method throws instead of returning it.
                 RigidEADBuilder.State dofsState = RigidEADBuilder.State.Apply;
@@ -98,7 +101,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RigidEADBuilder.State dofsState = value;
                 int num = JA_RIGID_EADBUILDER_set_dofs_state(JAM.Lookup(base.Tag), dofsState);
                 if (num != 0)
@@ -112,7 +116,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr elements = IntPtr.Zero;
                 int num = JA_RIGID_EADBUILDER_get_elements(JAM.Lookup(base.Tag), out elements);
                 if (num != 0)
@@ -129,7 +134,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag physicalPropertyTable = new Tag();
                 int num = JA_RIGID_EADBUILDER_get_physical_property_table(JAM.Lookup(base.Tag), out physicalPropertyTable);
                 if (num != 0)
@@ -140,7 +146,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PhysicalPropertyTable physicalPropertyTable = value;
                 // A null table is sent as Tag.Null, so assigning null is passed on to the native
                 // side rather than rejected here.
@@ -156,7 +163,8 @@ namespace NXOpen.CAE
         {
             get
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RigidEADBuilder.State physicalPropertyTableState = RigidEADBuilder.State.Apply;
                 int num = JA_RIGID_EADBUILDER_get_physical_property_table_state(JAM.Lookup(base.Tag), out physicalPropertyTableState);
                 if (num != 0)
@@ -167,7 +175,8 @@ namespace NXOpen.CAE
             }
             set
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RigidEADBuilder.State physicalPropertyTableState = value;
                 int num = JA_RIGID_EADBUILDER_set_physical_property_table_state(JAM.Lookup(base.Tag), physicalPropertyTableState);
                 if (num != 0)

@@ -33,7 +33,8 @@ namespace NXOpen.CAM
             {
                 // This getter passes "cam_base" to StartCall, unlike the other accessors in this
                 // class.
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int num = JA_ACROSS_VOIDS_get_min_traverse_distance(JAM.Lookup(base.Tag), out tag);
                 if (num != 0)
@@ -50,7 +51,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MotionTypes types;
                 int num = JA_ACROSS_VOIDS_get_motion_type(JAM.Lookup(base.Tag), out types);
                 if (num != 0)
@@ -62,7 +64,8 @@ namespace NXOpen.CAM
             set
             {
                 // Both the getter and setter of MotionType call StartCall with no tag.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MotionTypes propValue = value;
                 int num = JA_ACROSS_VOIDS_set_motion_type(JAM.Lookup(base.Tag), propValue);
                 if (num != 0)

@@ -38,7 +38,8 @@ namespace NXOpen.CAM
                 
                 // The read takes no module name, while the write below uses "cam_base", as in the
                 // other blade wrappers.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.CAM.BladeGeometryType.GeometryType type;
                 int stat = JA_BLADE_GEOMETRY_TYPE_get_blade_geometry_fiveaxis_type(JAM.Lookup(Tag), out type);
                 if (stat != 0) { throw NXException.Create(stat); }
@@ -47,7 +48,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.CAM.BladeGeometryType.GeometryType type = value;
                 // The type is written straight through; an unsupported value comes back as a
                 // nonzero status and is thrown as an NXException.

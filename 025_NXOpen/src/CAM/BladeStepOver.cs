@@ -49,6 +49,7 @@ namespace NXOpen.CAM
 			get
 			{
 				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int noOfCutsPerDepth;
 				int __ = JA_BLADE_STEPOVER_get_number_of_cuts_per_depth(NXOpen.Utilities.JAM.Lookup(this.Tag), out noOfCutsPerDepth);
 				if (__ != 0)
@@ -64,6 +65,7 @@ namespace NXOpen.CAM
 				// Changing any stepover setting names "cam_base" in StartCall, while reads never
 				// do.
 				NXOpen.Utilities.JAM.StartCall("cam_base");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int __value = value;
 				int __ = JA_BLADE_STEPOVER_set_number_of_cuts_per_depth(NXOpen.Utilities.JAM.Lookup(this.Tag), __value);
 				if (__ != 0)
@@ -87,6 +89,7 @@ namespace NXOpen.CAM
 			get
 			{
 				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int noOfIntermDepths;
 				int __ = JA_BLADE_STEPOVER_get_number_of_intermediate_depths(NXOpen.Utilities.JAM.Lookup(this.Tag), out noOfIntermDepths);
 				if (__ != 0)
@@ -100,6 +103,7 @@ namespace NXOpen.CAM
 			set
 			{
 				NXOpen.Utilities.JAM.StartCall("cam_base");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int __value = value;
 				int __ = JA_BLADE_STEPOVER_set_number_of_intermediate_depths(NXOpen.Utilities.JAM.Lookup(this.Tag), __value);
 				if (__ != 0)
@@ -130,6 +134,7 @@ namespace NXOpen.CAM
 			get
 			{
 				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				BladeStepOver.BladePassesType passesType;
 				int __ = JA_BLADE_STEPOVER_get_passes_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out passesType);
 				if (__ != 0)
@@ -143,6 +148,7 @@ namespace NXOpen.CAM
 			set
 			{
 				NXOpen.Utilities.JAM.StartCall("cam_base");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				BladeStepOver.BladePassesType __value = value;
 				int __ = JA_BLADE_STEPOVER_set_passes_type(NXOpen.Utilities.JAM.Lookup(this.Tag), __value);
 				if (__ != 0)
@@ -168,6 +174,7 @@ namespace NXOpen.CAM
 			get
 			{
 				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				double percOfInfillStepOver;
 				int __ = JA_BLADE_STEPOVER_get_percent_of_infill_step_over(NXOpen.Utilities.JAM.Lookup(this.Tag), out percOfInfillStepOver);
 				if (__ != 0)
@@ -181,6 +188,7 @@ namespace NXOpen.CAM
 			set
 			{
 				NXOpen.Utilities.JAM.StartCall("cam_base");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				double __value = value;
 				int __ = JA_BLADE_STEPOVER_set_percent_of_infill_step_over(NXOpen.Utilities.JAM.Lookup(this.Tag), __value);
 				if (__ != 0)

@@ -44,7 +44,8 @@ namespace NXOpen.CAM
         {
             // StartCall takes no license argument here, unlike the mutating calls below that pass
             // "cam_base".
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             Tag tag2;
             int num = JA_CAM_BLANK_IPW_get_source(JAM.Lookup(base.Tag), out tag, out tag2);
@@ -58,7 +59,8 @@ namespace NXOpen.CAM
 
         public BlankIpw.StatusTypes GetStatus()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             BlankIpw.StatusTypes types;
             int num = JA_CAM_BLANK_IPW_get_status(JAM.Lookup(base.Tag), out types);
             if (num != 0)
@@ -72,7 +74,8 @@ namespace NXOpen.CAM
         {
             // Checking a source is gated on "cam_base" like the setters, even though nothing is
             // changed.
-            JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             // A null object is sent as Tag.Null rather than dereferenced, so the native side
             // decides what null means.
@@ -90,7 +93,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetSource(string sourcePartName, string sourceName)
         {
-            JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(sourcePartName);
             IntPtr sourceNameString = JAM.ToLocaleString(sourceName);
             // The native strings are freed before the status is checked, so they are released even
@@ -110,7 +114,8 @@ namespace NXOpen.CAM
         /// </summary>
         public BlankIpw.StatusTypes Update()
         {
-            JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             BlankIpw.StatusTypes types;
             int num = JA_CAM_BLANK_IPW_update(JAM.Lookup(base.Tag), out types);
             if (num != 0)

@@ -44,7 +44,8 @@ namespace NXOpen.CAM
         /// </summary>
         public CAMObject GetSource(out NXObject sourcePart)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             Tag tag2;
             int num = JA_CAM_BLANK_IPW_SET_get_source(JAM.Lookup(base.Tag), out tag, out tag2);
@@ -58,7 +59,8 @@ namespace NXOpen.CAM
 
         public BlankIpwSet.StatusTypes GetStatus()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             BlankIpwSet.StatusTypes types;
             int num = JA_CAM_BLANK_IPW_SET_get_status(JAM.Lookup(base.Tag), out types);
             if (num != 0)
@@ -73,7 +75,8 @@ namespace NXOpen.CAM
         /// </summary>
         public bool IsValidSource(CAMObject obj)
         {
-            JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_CAM_BLANK_IPW_SET_is_valid_source(JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag, out flag);
             if (num != 0)
@@ -89,7 +92,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetSource(string sourcePartName, string sourceName)
         {
-            JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(sourcePartName);
             IntPtr sourceNameString = JAM.ToLocaleString(sourceName);
             int num = JA_CAM_BLANK_IPW_SET_set_source(JAM.Lookup(base.Tag), localeString, sourceNameString);
@@ -106,7 +110,8 @@ namespace NXOpen.CAM
         /// </summary>
         public BlankIpwSet.StatusTypes Update()
         {
-            JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             BlankIpwSet.StatusTypes types;
             int num = JA_CAM_BLANK_IPW_SET_update(JAM.Lookup(base.Tag), out types);
             if (num != 0)
@@ -123,7 +128,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int num = JA_CAM_BLANK_IPW_SET_get_ipw_position_csys(JAM.Lookup(base.Tag), out tag);
                 if (num != 0)
@@ -134,7 +140,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CoordinateSystem csys = value;
                 // Setting null sends Tag.Null, passing the clearing decision to the native side.
                 int num = JA_CAM_BLANK_IPW_SET_set_ipw_position_csys(JAM.Lookup(base.Tag), (csys == null) ? Tag.Null : csys.Tag);
@@ -152,7 +159,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BlankIpwSet.PositionTypes positionType;
                 int num = JA_CAM_BLANK_IPW_SET_get_position_type(JAM.Lookup(base.Tag), out positionType);
                 if (num != 0)
@@ -164,7 +172,8 @@ namespace NXOpen.CAM
             set
             {
                 // Only changing the placement needs the "cam_base" license; reading it does not.
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BlankIpwSet.PositionTypes positionType = value;
                 int num = JA_CAM_BLANK_IPW_SET_set_position_type(JAM.Lookup(base.Tag), positionType);
                 if (num != 0)

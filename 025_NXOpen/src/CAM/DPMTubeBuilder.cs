@@ -47,7 +47,8 @@ namespace NXOpen.CAM
             {
                 // StartCall comes before every native call, and the handle passed is resolved from
                 // the tag through JAM.Lookup rather than passing the tag itself.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int cutDirection;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_cut_direction(JAM.Lookup(base.Tag), out cutDirection);
                 // The out value is read only after a zero return, because on failure it carries no
@@ -60,7 +61,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The raw int goes to native code unchecked, so an out-of-range direction is
                 // reported only through the error code.
                 int cutDirection = value;
@@ -76,7 +78,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_cut_type(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)
@@ -93,7 +96,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_maximum_depth_per_cut(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)
@@ -110,7 +114,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_maximum_stepover(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)
@@ -125,7 +130,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_minimum_radius(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)
@@ -140,7 +146,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_stepover(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)

@@ -32,7 +32,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 // The handle comes from JAM.Lookup, which matches the other IntPtr-based imports
                 // in this set.
@@ -49,7 +50,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BACK_COUNTERSINK_TOOL_get_MinimumHoleDiameter(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)

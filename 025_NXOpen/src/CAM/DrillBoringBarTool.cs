@@ -44,7 +44,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_BackInsertLength(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)
@@ -61,7 +62,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_FrontInsertLength(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)
@@ -80,7 +82,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_InsertAngle(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)
@@ -95,7 +98,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_LeadAngle(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)
@@ -110,7 +114,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_ReliefLength(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)
@@ -125,7 +130,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_ReliefWidth(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)

@@ -28,7 +28,8 @@ namespace NXOpen.CAM
             {
                 // Keeps the IntPtr convention of its base class and resolves the handle through
                 // JAM.Lookup.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_CHAMFER_BORING_BAR_TOOL_get_UpperCornerRadius(JAM.Lookup(base.Tag), out tag);
                 if (error != 0)

@@ -41,7 +41,8 @@ namespace NXOpen.CAM
         /// </summary>
         public int GetToolAxisType()
         {
-            JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int value;
             int error = JA_DRILL_GEOM_BUILDER_get_tool_axis_type(base.Tag, out value);
             if (error != 0)
@@ -56,7 +57,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetToolAxisType(int value)
         {
-            JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DRILL_GEOM_BUILDER_set_tool_axis_type(base.Tag, value);
             if (error != 0)
             {
@@ -70,7 +72,8 @@ namespace NXOpen.CAM
             {
                 // The surface getters call StartCall without "cam_base", while the axis members in
                 // this class pass it.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_GEOM_BUILDER_get_bottom_surface(base.Tag, out tag);
                 if (error != 0)
@@ -89,7 +92,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int toggleValue;
                 int error = JA_DRILL_GEOM_BUILDER_get_tool_axis_as_arc_axis(base.Tag, out toggleValue);
                 if (error != 0)
@@ -100,7 +104,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int toggleValue = value;
                 int error = JA_DRILL_GEOM_BUILDER_set_tool_axis_as_arc_axis(base.Tag, toggleValue);
                 if (error != 0)
@@ -117,7 +122,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_GEOM_BUILDER_get_tool_axis_vector(base.Tag, out tag);
                 if (error != 0)
@@ -129,7 +135,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXObject vector = value;
                 // A null vector is sent as tag 0, which gives native code a way to clear the axis
                 // vector.
@@ -145,7 +152,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_GEOM_BUILDER_get_top_surface(base.Tag, out tag);
                 if (error != 0)

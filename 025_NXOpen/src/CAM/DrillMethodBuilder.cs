@@ -28,7 +28,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_METHOD_BUILDER_get_feeds_builder(base.Tag, out tag);
                 if (error != 0)

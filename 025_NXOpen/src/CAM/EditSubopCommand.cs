@@ -120,6 +120,7 @@ namespace NXOpen.CAM
             // Every call into the native library first goes through StartCall, ahead of the native
             // entry point.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             System.IntPtr start_point;
             // A nonzero return is a native error code, turned into an NXException before any out
@@ -143,6 +144,7 @@ namespace NXOpen.CAM
             // A null array throws NullReferenceException at startPoint.Length before any native
             // call is made.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The length and the tag array both come from the same startPoint array, which keeps
             // the count and the data in step.
             int __result = JA_EDIT_SUBOP_COMMAND_set_start_points(this.Tag, startPoint.Length, NXOpen.Utilities.JAM.ToTagArray(startPoint));
@@ -160,6 +162,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.EditSubopCommand.ContainmentTypes containmentType;
                 int __result = JA_EDIT_SUBOP_COMMAND_get_containment_type(this.Tag, out containmentType);
                 if (__result != 0)
@@ -173,6 +176,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.EditSubopCommand.ContainmentTypes containmentType = value;
                 int __result = JA_EDIT_SUBOP_COMMAND_set_containment_type(this.Tag, containmentType);
                 if (__result != 0)
@@ -191,6 +195,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.EditSubopCommand.PointTypes pointType;
                 int __result = JA_EDIT_SUBOP_COMMAND_get_point_type(this.Tag, out pointType);
                 if (__result != 0)
@@ -204,6 +209,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.EditSubopCommand.PointTypes pointType = value;
                 int __result = JA_EDIT_SUBOP_COMMAND_set_point_type(this.Tag, pointType);
                 if (__result != 0)

@@ -54,6 +54,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double currentValue;
                 int __result = JA_ELEMENT_DOUBLE_BUILDER_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentValue);
                 if (__result != 0)
@@ -67,6 +68,7 @@ namespace NXOpen.CAM
                 // The setter passes "cam_base" to StartCall while the getter passes nothing, so
                 // reads and writes start differently.
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double newValue = value;
                 // Lookup runs on every access, so the native pointer is never cached in this
                 // object.

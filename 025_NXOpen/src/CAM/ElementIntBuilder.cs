@@ -54,6 +54,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int currentValue;
                 int __result = JA_ELEMENT_INT_BUILDER_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentValue);
                 if (__result != 0)
@@ -67,6 +68,7 @@ namespace NXOpen.CAM
                 // Writes go through StartCall("cam_base"), the same as the other setters in these
                 // builders.
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int newValue = value;
                 int __result = JA_ELEMENT_INT_BUILDER_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), newValue);
                 if (__result != 0)

@@ -54,6 +54,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr currentValue;
                 int __result = JA_ELEMENT_STRING_BUILDER_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentValue);
                 if (__result != 0)
@@ -67,6 +68,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The string is encoded into a native buffer that this setter owns and must free.
                 IntPtr newValue = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __result = JA_ELEMENT_STRING_BUILDER_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), newValue);

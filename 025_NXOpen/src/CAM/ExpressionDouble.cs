@@ -74,6 +74,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr currentValue;
                 int __result = JA_CAM_EXPRESSION_DOUBLE_get_expression(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentValue);
                 if (__result != 0)
@@ -85,6 +86,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The locale buffer here is owned by this setter, freed right after the call
                 // whatever it returns.
                 IntPtr newValue = NXOpen.Utilities.JAM.ToLocaleString(value);
@@ -107,6 +109,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.ParamValueIntent currentIntent;
                 int __result = JA_CAM_EXPRESSION_DOUBLE_get_intent(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentIntent);
                 if (__result != 0)
@@ -118,6 +121,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.ParamValueIntent newIntent = value;
                 int __result = JA_CAM_EXPRESSION_DOUBLE_set_intent(NXOpen.Utilities.JAM.Lookup(this.Tag), newIntent);
                 if (__result != 0)
@@ -136,6 +140,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double currentValue;
                 int __result = JA_CAM_EXPRESSION_DOUBLE_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentValue);
                 if (__result != 0)
@@ -149,6 +154,7 @@ namespace NXOpen.CAM
                 // Both the value and expression setters go through StartCall("cam_base"), the same
                 // as the other writes.
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double newValue = value;
                 int __result = JA_CAM_EXPRESSION_DOUBLE_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), newValue);
                 if (__result != 0)

@@ -69,6 +69,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr currentValue;
                 int __result = JA_CAM_EXPRESSION_INTEGER_get_expression(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentValue);
                 if (__result != 0)
@@ -80,6 +81,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The string is encoded in the current locale; characters the locale cannot hold
                 // may not survive.
                 IntPtr newValue = NXOpen.Utilities.JAM.ToLocaleString(value);
@@ -102,6 +104,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.ParamValueIntent currentIntent;
                 int __result = JA_CAM_EXPRESSION_INTEGER_get_intent(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentIntent);
                 if (__result != 0)
@@ -113,6 +116,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.ParamValueIntent newIntent = value;
                 int __result = JA_CAM_EXPRESSION_INTEGER_set_intent(NXOpen.Utilities.JAM.Lookup(this.Tag), newIntent);
                 if (__result != 0)
@@ -131,6 +135,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int currentValue;
                 int __result = JA_CAM_EXPRESSION_INTEGER_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentValue);
                 if (__result != 0)
@@ -144,6 +149,7 @@ namespace NXOpen.CAM
                 // Only the int value is written; the intent and expression are set through their
                 // own properties.
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int newValue = value;
                 int __result = JA_CAM_EXPRESSION_INTEGER_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), newValue);
                 if (__result != 0)

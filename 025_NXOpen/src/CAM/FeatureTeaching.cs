@@ -59,7 +59,8 @@ namespace NXOpen.CAM
         {
             // Every entry point first calls StartCall with the same name, "fbm_author", before
             // touching the native library. New methods here should keep this first step.
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr path;
             // JAM.Lookup maps this builder's Tag to the native handle that each extern receives as
             // its first argument.
@@ -83,7 +84,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetRulePath(string path)
         {
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr path_ = JAM.ToText(path);
             int ugerror = JA_FEATURE_TEACHING_set_rule_path(JAM.Lookup(this.Tag), path_);
             // The native text is freed right after the call and before the error check, so a
@@ -100,7 +102,8 @@ namespace NXOpen.CAM
         /// </summary>
         public DisplayableObject[] GetFaces()
         {
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nFaces;
             // Set to zero first so the pointer has a defined value whatever the native side writes
             // on a failing call.
@@ -123,7 +126,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetFaces(NXOpen.DisplayableObject[] aFaces)
         {
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The length passed comes from the managed array, so count and tag array always agree.
             // A null array throws here, before any native call is made.
             int ugerror = JA_FEATURE_TEACHING_set_faces(JAM.Lookup(this.Tag), aFaces.Length, JAM.ToTagArray(aFaces));
@@ -137,7 +141,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void AddNewFeatureType(string name, string superName)
         {
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr name_ = JAM.ToText(name);
             IntPtr superName_ = JAM.ToText(superName);
             int ugerror = JA_FEATURE_TEACHING_add_new_feature_type(JAM.Lookup(this.Tag), name_, superName_);
@@ -156,7 +161,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void RemoveFeatureType(string name)
         {
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr name_ = JAM.ToText(name);
             int ugerror = JA_FEATURE_TEACHING_remove_feature_type(JAM.Lookup(this.Tag), name_);
             JAM.TextFree(name_);
@@ -170,7 +176,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void RenameFeatureType(string name, string newName)
         {
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr name_ = JAM.ToText(name);
             IntPtr newName_ = JAM.ToText(newName);
             int ugerror = JA_FEATURE_TEACHING_rename_feature_type(JAM.Lookup(this.Tag), name_, newName_);
@@ -186,7 +193,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void AddNewRule(string name, string libraryPath, string featureTypeName)
         {
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr name_ = JAM.ToText(name);
             IntPtr libraryPath_ = JAM.ToText(libraryPath);
             IntPtr featureTypeName_ = JAM.ToText(featureTypeName);
@@ -206,7 +214,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void RemoveRule(string path)
         {
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The rule is identified by its path, not by the name given in AddNewRule.
             IntPtr path_ = JAM.ToText(path);
             int ugerror = JA_FEATURE_TEACHING_remove_rule(JAM.Lookup(this.Tag), path_);
@@ -221,7 +230,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void RenameRule(string path, string newName)
         {
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr path_ = JAM.ToText(path);
             IntPtr newName_ = JAM.ToText(newName);
             int ugerror = JA_FEATURE_TEACHING_rename_rule(JAM.Lookup(this.Tag), path_, newName_);
@@ -239,7 +249,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void Teach()
         {
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Teach works on the faces, rules and options already set on this builder, so those
             // must be set before calling it.
             int ugerror = JA_FEATURE_TEACHING_Teach(JAM.Lookup(this.Tag));
@@ -252,7 +263,8 @@ namespace NXOpen.CAM
         {
             // Test runs the current rules to recognise features and returns the CAM features it
             // found.
-            JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nFeatures;
             // As in GetFaces, the pointer starts at zero. It is only read after a zero error code.
             IntPtr aFeatures = IntPtr.Zero;
@@ -277,7 +289,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall("fbm_author");
+                NXOpen.Utilities.JAM.StartCall("fbm_author");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RuleMatchOptionType options;
                 // The options come back as a combined mask of RuleMatchOptionType flags and may
                 // hold several bits at once.
@@ -294,7 +307,8 @@ namespace NXOpen.CAM
 
             set
             {
-                JAM.StartCall("fbm_author");
+                NXOpen.Utilities.JAM.StartCall("fbm_author");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RuleMatchOptionType options = value;
                 // The value is passed through unchanged, so a combination of flags is sent as a
                 // single mask.

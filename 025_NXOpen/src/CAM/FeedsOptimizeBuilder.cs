@@ -25,6 +25,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag __retVal;
                 // Unlike the data class, this passes the builder's Tag directly, because the
                 // native function takes a tag, not a looked-up pointer.

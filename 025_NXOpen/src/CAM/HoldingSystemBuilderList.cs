@@ -112,6 +112,7 @@ namespace NXOpen.CAM
         public void Append(HoldingSystemBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // objects.Length is read before conversion, so a null array throws
             // NullReferenceException before any native call; an empty array sends a count of 0.
             int __result = JA_OBJECT_LIST_append(this.Tag, objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -121,6 +122,7 @@ namespace NXOpen.CAM
         public void Append(HoldingSystemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder goes to the native side as Tag.Null rather than failing in managed
             // code; whether that is accepted depends on the native return code.
             int __result = JA_OBJECT_LIST_append(this.Tag, (object)@object == null ? NXOpen.Tag.Null : @object.Tag);
@@ -130,6 +132,7 @@ namespace NXOpen.CAM
         public void ClearIndex(int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = JA_OBJECT_LIST_clear_index(this.Tag, deleteIdx);
             if (__result != 0) throw NXException.Create(__result);
         }
@@ -137,6 +140,7 @@ namespace NXOpen.CAM
         public int FindIndex(HoldingSystemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // The index is only returned when the call succeeds; on a nonzero code the exception
             // is thrown and the out value is never used.
@@ -148,6 +152,7 @@ namespace NXOpen.CAM
         public HoldingSystemBuilder FindItem(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag obj;
             int __result = JA_OBJECT_LIST_find_item(this.Tag, index, out obj);
             if (__result != 0) throw NXException.Create(__result);
@@ -160,6 +165,7 @@ namespace NXOpen.CAM
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Erase and the later members pass the native pointer from JAM.Lookup, while Append,
             // ClearIndex, FindIndex and FindItem pass the Tag itself; the two families use
             // different native signatures, so keep each call's argument kind as it stands.
@@ -172,6 +178,7 @@ namespace NXOpen.CAM
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), index, deleteOption);
             if (__result != 0) throw NXException.Create(__result);
         }
@@ -180,6 +187,7 @@ namespace NXOpen.CAM
         public void Erase(HoldingSystemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), (object)obj == null ? NXOpen.Tag.Null : obj.Tag);
             if (__result != 0) throw NXException.Create(__result);
         }
@@ -189,6 +197,7 @@ namespace NXOpen.CAM
         public void Erase(HoldingSystemBuilder obj, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), (object)obj == null ? NXOpen.Tag.Null : obj.Tag, deleteOption);
             if (__result != 0) throw NXException.Create(__result);
         }
@@ -197,6 +206,7 @@ namespace NXOpen.CAM
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (__result != 0) throw NXException.Create(__result);
         }
@@ -205,6 +215,7 @@ namespace NXOpen.CAM
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(this.Tag), deleteOption);
             if (__result != 0) throw NXException.Create(__result);
         }
@@ -213,6 +224,7 @@ namespace NXOpen.CAM
         public HoldingSystemBuilder[] GetContents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = System.IntPtr.Zero;
             int __result = JA_OBJECT_LIST_get_contents(NXOpen.Utilities.JAM.Lookup(this.Tag), out numObjects, out objects);
@@ -226,6 +238,7 @@ namespace NXOpen.CAM
         public void SetContents(HoldingSystemBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Like Append, a null array fails on objects.Length before the native call; the native
             // side receives the whole replacement list in one call.
             int __result = JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(this.Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -236,6 +249,7 @@ namespace NXOpen.CAM
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(this.Tag), index1, index2);
             if (__result != 0) throw NXException.Create(__result);
         }
@@ -244,6 +258,7 @@ namespace NXOpen.CAM
         public void Swap(HoldingSystemBuilder object1, HoldingSystemBuilder object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Either argument may be null and is sent as Tag.Null; the native call decides whether
             // that is an error.
             int __result = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), (object)object1 == null ? NXOpen.Tag.Null : object1.Tag, (object)object2 == null ? NXOpen.Tag.Null : object2.Tag);
@@ -253,6 +268,7 @@ namespace NXOpen.CAM
         public void Insert(int location, HoldingSystemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // location is passed through unchecked; the valid range is enforced only by the native
             // return code.
             int __result = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(this.Tag), location, (object)@object == null ? NXOpen.Tag.Null : @object.Tag);
@@ -262,6 +278,7 @@ namespace NXOpen.CAM
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
             if (__result != 0) throw NXException.Create(__result);
         }
@@ -269,6 +286,7 @@ namespace NXOpen.CAM
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
             if (__result != 0) throw NXException.Create(__result);
         }
@@ -282,6 +300,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 int __result = JA_OBJECT_LIST_get_length(NXOpen.Utilities.JAM.Lookup(this.Tag), out length);
                 if (__result != 0) throw NXException.Create(__result);

@@ -166,6 +166,7 @@ namespace NXOpen.CAM
         public string GetToolDrivePoint()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr toolDrivePoint;
             int result = JA_HOLE_DRILLING_BUILDER_get_tool_drive_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out toolDrivePoint);
             if (result != 0)
@@ -188,6 +189,7 @@ namespace NXOpen.CAM
             // The setter starts the call with "cam_base", matching the other setters in this
             // class.
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // ToText allocates unmanaged text for the call. It has to stay alive until the native
             // setter has returned.
             IntPtr toolDrivePoint_ = NXOpen.Utilities.JAM.ToText(toolDrivePoint);
@@ -209,6 +211,7 @@ namespace NXOpen.CAM
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 HoleDrillingBuilder.ControlPointOffsetType currentValue;
                 int result = JA_HOLE_DRILLING_BUILDER_get_control_point_offset(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentValue);
                 if (result != 0)
@@ -220,6 +223,7 @@ namespace NXOpen.CAM
             set 
             {   
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum is passed by value, so its numeric values (None 0, Feature 1) have to
                 // agree with the native definitions.
                 HoleDrillingBuilder.ControlPointOffsetType currentValue = value;
@@ -239,6 +243,7 @@ namespace NXOpen.CAM
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag builderTag;
                 int result = JA_HOLE_DRILLING_BUILDER_get_cross_over_distance(NXOpen.Utilities.JAM.Lookup(this.Tag), out builderTag);
                 if (result != 0)
@@ -260,6 +265,7 @@ namespace NXOpen.CAM
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cutParameters;
                 int result = JA_HOLE_DRILLING_BUILDER_get_cut_parameters(NXOpen.Utilities.JAM.Lookup(this.Tag), out cutParameters);
                 if (result != 0)
@@ -286,6 +292,7 @@ namespace NXOpen.CAM
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int result = JA_HOLE_DRILLING_BUILDER_get_ignore_tool_tip(NXOpen.Utilities.JAM.Lookup(this.Tag), out flag);
                 if (result != 0)
@@ -297,6 +304,7 @@ namespace NXOpen.CAM
             set 
             {   
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag = value;
                 int result = JA_HOLE_DRILLING_BUILDER_set_ignore_tool_tip(NXOpen.Utilities.JAM.Lookup(this.Tag), flag);
                 if (result != 0)
@@ -317,6 +325,7 @@ namespace NXOpen.CAM
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 HoleDrillingBuilder.IntersectionStrategyType currentValue;
                 int result = JA_HOLE_DRILLING_BUILDER_get_intersection_strategy(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentValue);
                 if (result != 0)
@@ -328,6 +337,7 @@ namespace NXOpen.CAM
             set 
             {   
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The strategy values run from 0 to 3, with IpwAndPart (3) meaning part and
                 // in-process part together. Any number passed here reaches native code unchecked.
                 HoleDrillingBuilder.IntersectionStrategyType currentValue = value;
@@ -371,6 +381,7 @@ namespace NXOpen.CAM
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 HoleDrillingBuilder.RetractOutputModeType currentValue;
                 int result = JA_HOLE_DRILLING_BUILDER_get_retract_output_mode(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentValue);
                 if (result != 0)
@@ -382,6 +393,7 @@ namespace NXOpen.CAM
             set 
             {   
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // ClearanceOnly is 0, ClearanceInitial is 1 and Always is 2. These numbers go to
                 // native code as they are, so the enum values must not be renumbered.
                 HoleDrillingBuilder.RetractOutputModeType currentValue = value;

@@ -49,7 +49,8 @@ namespace NXOpen.CAM
             {
                 // Reads call StartCall with no argument, while the setter below passes
                 // "insp_programming". Keep that split if you add members.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.AxisExtrapolationTypes itemValue;
                 int err = JA_INSPECTION_AXIS_EXTRAPOLATION_MODE_BUILDER_get_value(JAM.Lookup(Tag), out itemValue);
                 // Any nonzero status from the native library becomes an NXException, so the out
@@ -61,7 +62,8 @@ namespace NXOpen.CAM
             {
                 // Writes pass "insp_programming" to StartCall, unlike the getter. Every setter and
                 // action in these builders follows the same pattern.
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.AxisExtrapolationTypes itemValue = value;
                 // The enum is passed to the native side as it stands, with no range check here. A
                 // value outside AxisExtrapolationTypes is left for the native call to accept or

@@ -259,6 +259,7 @@ namespace NXOpen.CAM
         public string[] GetProgStatements()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nProgStatements;
             IntPtr progStatements = System.IntPtr.Zero;
             // JAM.Lookup maps this object's Tag to the native handle that the entry point expects.
@@ -278,6 +279,7 @@ namespace NXOpen.CAM
             // Every setter in this class passes "insp_programming" to StartCall, while the getters
             // pass nothing. Keep that pairing when adding members.
             NXOpen.Utilities.JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each string is converted to a locale-encoded native buffer. The array of pointers
             // stays valid until it is freed after the call.
             IntPtr[] ptr_progStatements = NXOpen.Utilities.JAM.ToLocaleStringArray(progStatements);
@@ -297,6 +299,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int angularPlaces;
                 int __execute_result = JA_STATIC.get_AngularPlaces(NXOpen.Utilities.JAM.Lookup(this.Tag), out angularPlaces);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -305,6 +308,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // No range check is made on the managed side. Any int, including a negative one,
                 // reaches the native library, which decides whether to reject it through a nonzero
                 // status.
@@ -321,6 +325,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.AngularUnitsOptions angularUnits;
                 int __execute_result = JA_STATIC.get_AngularUnits(NXOpen.Utilities.JAM.Lookup(this.Tag), out angularUnits);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -329,6 +334,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.AngularUnitsOptions ugpp_value = value;
                 // The enum is passed as its underlying int. A value cast from an int outside the
                 // declared members still reaches the native side unchecked.
@@ -344,6 +350,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool autoToggle;
                 int __execute_result = JA_STATIC.get_AutoToggle(NXOpen.Utilities.JAM.Lookup(this.Tag), out autoToggle);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -352,6 +359,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool ugpp_value = value;
                 int __execute_result = JA_STATIC.set_AutoToggle(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -365,6 +373,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.CommandTypes commandType;
                 int __execute_result = JA_STATIC.get_CommandType(NXOpen.Utilities.JAM.Lookup(this.Tag), out commandType);
                 // A nonzero status turns into an NXException, and the out value is not returned in
@@ -375,6 +384,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.CommandTypes ugpp_value = value;
                 // The enum is passed as its underlying int. An out-of-range cast value reaches the
                 // native side unchecked.
@@ -390,6 +400,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int devTolPlaces;
                 int __execute_result = JA_STATIC.get_DevTolPlaces(NXOpen.Utilities.JAM.Lookup(this.Tag), out devTolPlaces);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -398,6 +409,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int ugpp_value = value;
                 // No range check is made on the managed side. A nonzero native status is the only
                 // way a bad decimal count is rejected.
@@ -413,6 +425,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr deviceName;
                 int __execute_result = JA_STATIC.get_DeviceName(NXOpen.Utilities.JAM.Lookup(this.Tag), out deviceName);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -422,6 +435,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is copied into a locale-encoded native buffer. The buffer
                 // must outlive the native call and is freed just after it.
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
@@ -440,6 +454,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.DeviceTypeOptions deviceType;
                 int __execute_result = JA_STATIC.get_DeviceType(NXOpen.Utilities.JAM.Lookup(this.Tag), out deviceType);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -448,6 +463,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.DeviceTypeOptions ugpp_value = value;
                 int __execute_result = JA_STATIC.set_DeviceType(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -461,6 +477,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double gotoAangle;
                 int __execute_result = JA_STATIC.get_GotoAangle(NXOpen.Utilities.JAM.Lookup(this.Tag), out gotoAangle);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -469,6 +486,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double ugpp_value = value;
                 // The angle is sent as a raw double with no unit conversion or range check. Its
                 // interpretation is left to the native side.
@@ -484,6 +502,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double gotoBangle;
                 int __execute_result = JA_STATIC.get_GotoBangle(NXOpen.Utilities.JAM.Lookup(this.Tag), out gotoBangle);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -492,6 +511,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double ugpp_value = value;
                 // The angle is sent as a raw double with no unit conversion or range check. Its
                 // interpretation is left to the native side.
@@ -507,6 +527,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.HomePtMethods homePtMethod;
                 int __execute_result = JA_STATIC.get_HomePtMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), out homePtMethod);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -515,6 +536,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.HomePtMethods ugpp_value = value;
                 int __execute_result = JA_STATIC.set_HomePtMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -528,6 +550,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag homePtPoint;
                 int __execute_result = JA_STATIC.get_HomePtPoint(NXOpen.Utilities.JAM.Lookup(this.Tag), out homePtPoint);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -539,6 +562,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Point ugpp_value = value;
                 // A null Point is sent as Tag.Null. Assigning null therefore clears the home point
                 // on the native side instead of throwing.
@@ -555,6 +579,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int humidityPlaces;
                 int __execute_result = JA_STATIC.get_HumidityPlaces(NXOpen.Utilities.JAM.Lookup(this.Tag), out humidityPlaces);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -563,6 +588,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int ugpp_value = value;
                 // No range check is made on the managed side. The native status decides whether
                 // the value is accepted.
@@ -578,6 +604,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr idName;
                 int __execute_result = JA_STATIC.get_IdName(NXOpen.Utilities.JAM.Lookup(this.Tag), out idName);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -586,6 +613,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The string is converted to a native buffer. That buffer is freed after the call
                 // whether or not the call succeeds.
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
@@ -602,6 +630,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.IdnameMethods idnameMethod;
                 int __execute_result = JA_STATIC.get_IdnameMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), out idnameMethod);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -610,6 +639,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.IdnameMethods ugpp_value = value;
                 int __execute_result = JA_STATIC.set_IdnameMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -623,6 +653,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int indexSize;
                 int __execute_result = JA_STATIC.get_IndexSize(NXOpen.Utilities.JAM.Lookup(this.Tag), out indexSize);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -631,6 +662,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int ugpp_value = value;
                 // Passed through unchecked. Zero and negative sizes are accepted or rejected only
                 // by the native status.
@@ -646,6 +678,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag intermediatePoint;
                 int __execute_result = JA_STATIC.get_IntermediatePoint(NXOpen.Utilities.JAM.Lookup(this.Tag), out intermediatePoint);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -656,6 +689,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Point ugpp_value = value;
                 // A null Point is sent as Tag.Null. Assigning null therefore clears the
                 // intermediate point on the native side.
@@ -672,6 +706,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr jumpLabel;
                 int __execute_result = JA_STATIC.get_JumpLabel(NXOpen.Utilities.JAM.Lookup(this.Tag), out jumpLabel);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -680,6 +715,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __execute_result = JA_STATIC.set_JumpLabel(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 NXOpen.Utilities.JAM.FreeLocaleString( ugpp_value);
@@ -694,6 +730,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int linearPlaces;
                 int __execute_result = JA_STATIC.get_LinearPlaces(NXOpen.Utilities.JAM.Lookup(this.Tag), out linearPlaces);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -702,6 +739,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int ugpp_value = value;
                 // Passed through unchecked. The native status decides whether the decimal count is
                 // valid.
@@ -717,6 +755,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.LinearUnitsOptions linearUnits;
                 int __execute_result = JA_STATIC.get_LinearUnits(NXOpen.Utilities.JAM.Lookup(this.Tag), out linearUnits);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -725,6 +764,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.LinearUnitsOptions ugpp_value = value;
                 int __execute_result = JA_STATIC.set_LinearUnits(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -738,6 +778,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool manualToggle;
                 int __execute_result = JA_STATIC.get_ManualToggle(NXOpen.Utilities.JAM.Lookup(this.Tag), out manualToggle);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -746,6 +787,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool ugpp_value = value;
                 int __execute_result = JA_STATIC.set_ManualToggle(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -759,6 +801,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool maxToggle;
                 int __execute_result = JA_STATIC.get_MaxToggle(NXOpen.Utilities.JAM.Lookup(this.Tag), out maxToggle);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -767,6 +810,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool ugpp_value = value;
                 int __execute_result = JA_STATIC.set_MaxToggle(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -780,6 +824,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double maxValue;
                 int __execute_result = JA_STATIC.get_MaxValue(NXOpen.Utilities.JAM.Lookup(this.Tag), out maxValue);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -788,6 +833,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double ugpp_value = value;
                 // MaxValue and MinValue are set independently. No managed check ensures that the
                 // minimum does not exceed the maximum.
@@ -803,6 +849,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool minToggle;
                 int __execute_result = JA_STATIC.get_MinToggle(NXOpen.Utilities.JAM.Lookup(this.Tag), out minToggle);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -811,6 +858,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool ugpp_value = value;
                 int __execute_result = JA_STATIC.set_MinToggle(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -824,6 +872,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double minValue;
                 int __execute_result = JA_STATIC.get_MinValue(NXOpen.Utilities.JAM.Lookup(this.Tag), out minValue);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -832,6 +881,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double ugpp_value = value;
                 // MinValue and MaxValue are set independently. No managed check ensures that the
                 // minimum does not exceed the maximum.
@@ -847,6 +897,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.MoveTypes moveType;
                 int __execute_result = JA_STATIC.get_MoveType(NXOpen.Utilities.JAM.Lookup(this.Tag), out moveType);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -855,6 +906,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.MoveTypes ugpp_value = value;
                 int __execute_result = JA_STATIC.set_MoveType(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -868,6 +920,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int numChar;
                 int __execute_result = JA_STATIC.get_NumChar(NXOpen.Utilities.JAM.Lookup(this.Tag), out numChar);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -876,6 +929,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int ugpp_value = value;
                 // Passed through unchecked. Zero and negative counts are accepted or rejected only
                 // by the native status.
@@ -891,6 +945,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr opName;
                 int __execute_result = JA_STATIC.get_OpName(NXOpen.Utilities.JAM.Lookup(this.Tag), out opName);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -899,6 +954,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __execute_result = JA_STATIC.set_OpName(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 NXOpen.Utilities.JAM.FreeLocaleString( ugpp_value);
@@ -913,6 +969,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr programName;
                 int __execute_result = JA_STATIC.get_ProgramName(NXOpen.Utilities.JAM.Lookup(this.Tag), out programName);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -921,6 +978,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __execute_result = JA_STATIC.set_ProgramName(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 NXOpen.Utilities.JAM.FreeLocaleString( ugpp_value);
@@ -935,6 +993,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.ProgramNameMethods programNameMethod;
                 int __execute_result = JA_STATIC.get_ProgramNameMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), out programNameMethod);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -943,6 +1002,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.ProgramNameMethods ugpp_value = value;
                 int __execute_result = JA_STATIC.set_ProgramNameMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -956,6 +1016,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool programToggle;
                 int __execute_result = JA_STATIC.get_ProgramToggle(NXOpen.Utilities.JAM.Lookup(this.Tag), out programToggle);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -964,6 +1025,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool ugpp_value = value;
                 int __execute_result = JA_STATIC.set_ProgramToggle(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -977,6 +1039,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.PromptVars promptVar;
                 int __execute_result = JA_STATIC.get_PromptVar(NXOpen.Utilities.JAM.Lookup(this.Tag), out promptVar);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -985,6 +1048,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.PromptVars ugpp_value = value;
                 int __execute_result = JA_STATIC.set_PromptVar(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -998,6 +1062,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.QisvarTypes qisvarType;
                 int __execute_result = JA_STATIC.get_QisvarType(NXOpen.Utilities.JAM.Lookup(this.Tag), out qisvarType);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1006,6 +1071,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.QisvarTypes ugpp_value = value;
                 int __execute_result = JA_STATIC.set_QisvarType(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1019,6 +1085,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr qisvarValue;
                 int __execute_result = JA_STATIC.get_QisvarValue(NXOpen.Utilities.JAM.Lookup(this.Tag), out qisvarValue);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1027,6 +1094,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __execute_result = JA_STATIC.set_QisvarValue(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 NXOpen.Utilities.JAM.FreeLocaleString( ugpp_value);
@@ -1041,6 +1109,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.RevMethods revMethod;
                 int __execute_result = JA_STATIC.get_RevMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), out revMethod);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1049,6 +1118,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.RevMethods ugpp_value = value;
                 int __execute_result = JA_STATIC.set_RevMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1062,6 +1132,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr revName;
                 int __execute_result = JA_STATIC.get_RevName(NXOpen.Utilities.JAM.Lookup(this.Tag), out revName);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1070,6 +1141,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __execute_result = JA_STATIC.set_RevName(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 NXOpen.Utilities.JAM.FreeLocaleString( ugpp_value);
@@ -1084,6 +1156,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr saveDmlDidLabel;
                 int __execute_result = JA_STATIC.get_SaveDmlDidLabel(NXOpen.Utilities.JAM.Lookup(this.Tag), out saveDmlDidLabel);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1092,6 +1165,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __execute_result = JA_STATIC.set_SaveDmlDidLabel(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 // The buffer is freed before the status check, so a failure does not leak it.
@@ -1107,6 +1181,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The local name differs from the property name, but the value read is the PCS
                 // label.
                 IntPtr savePcsDidLabel;
@@ -1117,6 +1192,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __execute_result = JA_STATIC.set_SaveDmlPcsLabel(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 // The buffer is freed before the status check, so a failure does not leak it.
@@ -1132,6 +1208,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool saveDmlPointData;
                 int __execute_result = JA_STATIC.get_SaveDmlPointData(NXOpen.Utilities.JAM.Lookup(this.Tag), out saveDmlPointData);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1140,6 +1217,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool ugpp_value = value;
                 int __execute_result = JA_STATIC.set_SaveDmlPointData(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1153,6 +1231,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr saveDmlVersion;
                 int __execute_result = JA_STATIC.get_SaveDmlVersion(NXOpen.Utilities.JAM.Lookup(this.Tag), out saveDmlVersion);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1161,6 +1240,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 // The version is handled as an opaque string. No format is checked on the managed
                 // side.
@@ -1177,6 +1257,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr sensorName;
                 int __execute_result = JA_STATIC.get_SensorName(NXOpen.Utilities.JAM.Lookup(this.Tag), out sensorName);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1185,6 +1266,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __execute_result = JA_STATIC.set_SensorName(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 NXOpen.Utilities.JAM.FreeLocaleString( ugpp_value);
@@ -1199,6 +1281,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag targetPoint;
                 int __execute_result = JA_STATIC.get_TargetPoint(NXOpen.Utilities.JAM.Lookup(this.Tag), out targetPoint);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1209,6 +1292,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Point ugpp_value = value;
                 // A null Point is sent as Tag.Null. Assigning null therefore clears the target
                 // point on the native side.
@@ -1225,6 +1309,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int temperaturePlaces;
                 int __execute_result = JA_STATIC.get_TemperaturePlaces(NXOpen.Utilities.JAM.Lookup(this.Tag), out temperaturePlaces);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1233,6 +1318,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int ugpp_value = value;
                 // Passed through unchecked. The native status decides whether the decimal count is
                 // valid.
@@ -1248,6 +1334,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.TemperatureUnitsOptions temperatureUnits;
                 int __execute_result = JA_STATIC.get_TemperatureUnits(NXOpen.Utilities.JAM.Lookup(this.Tag), out temperatureUnits);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1256,6 +1343,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.TemperatureUnitsOptions ugpp_value = value;
                 int __execute_result = JA_STATIC.set_TemperatureUnits(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1269,6 +1357,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr toolName;
                 int __execute_result = JA_STATIC.get_ToolName(NXOpen.Utilities.JAM.Lookup(this.Tag), out toolName);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1277,6 +1366,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __execute_result = JA_STATIC.set_ToolName(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 NXOpen.Utilities.JAM.FreeLocaleString( ugpp_value);
@@ -1291,6 +1381,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr userPrompt;
                 int __execute_result = JA_STATIC.get_UserPrompt(NXOpen.Utilities.JAM.Lookup(this.Tag), out userPrompt);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1299,6 +1390,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __execute_result = JA_STATIC.set_UserPrompt(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 NXOpen.Utilities.JAM.FreeLocaleString( ugpp_value);
@@ -1313,6 +1405,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr varName;
                 int __execute_result = JA_STATIC.get_VarName(NXOpen.Utilities.JAM.Lookup(this.Tag), out varName);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1321,6 +1414,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ugpp_value = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __execute_result = JA_STATIC.set_VarName(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 NXOpen.Utilities.JAM.FreeLocaleString( ugpp_value);
@@ -1335,6 +1429,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.VarScopes varScope;
                 int __execute_result = JA_STATIC.get_VarScope(NXOpen.Utilities.JAM.Lookup(this.Tag), out varScope);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1343,6 +1438,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.VarScopes ugpp_value = value;
                 int __execute_result = JA_STATIC.set_VarScope(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1356,6 +1452,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.VarTypes varType;
                 int __execute_result = JA_STATIC.get_VarType(NXOpen.Utilities.JAM.Lookup(this.Tag), out varType);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1364,6 +1461,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionCmmCommandBuilder.VarTypes ugpp_value = value;
                 int __execute_result = JA_STATIC.set_VarType(NXOpen.Utilities.JAM.Lookup(this.Tag), ugpp_value);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1377,6 +1475,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int vectorPlaces;
                 int __execute_result = JA_STATIC.get_VectorPlaces(NXOpen.Utilities.JAM.Lookup(this.Tag), out vectorPlaces);
                 if (__execute_result != 0) throw NXException.Create(__execute_result);
@@ -1385,6 +1484,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int ugpp_value = value;
                 // Passed through unchecked. The native status decides whether the decimal count is
                 // valid.

@@ -56,7 +56,8 @@ namespace NXOpen.CAM
         /// <returns>  (Can throw an exception)</returns>
         public string[] GetSelectedFeatures()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nFeatures;
             IntPtr selectedFeatures = IntPtr.Zero;
             // JAM.Lookup(Tag) turns this builder's tag into the native handle that every entry
@@ -88,7 +89,8 @@ namespace NXOpen.CAM
         {
             // Every call that changes builder state passes the same argument to StartCall, while
             // reads pass none. A new setter should follow this so it is handled like the others.
-            JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array is not accepted, because its Length is read for the count passed to the
             // engine. An empty array passes a count of zero.
             IntPtr[] cse_selectedFeatures_gtnxutf8cs = JAM.ToLocaleStringArray(selectedFeatures);
@@ -118,7 +120,8 @@ namespace NXOpen.CAM
             // Paths are generated from whatever settings are in the native builder at this moment.
             // Setup, groups, tip settings, feature methods and selected features must all be
             // assigned before this call.
-            JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A nonzero result means no usable outcome should be assumed. The error is rethrown as
             // an NXException carrying the engine's code.
             int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_create_paths(JAM.Lookup(Tag));
@@ -144,7 +147,8 @@ namespace NXOpen.CAM
         {
             // Reads do not pass a StartCall argument, which matches the other getters in this
             // class.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nTags;
             IntPtr featureMethods = IntPtr.Zero;
             int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_GetFeatureMethods(JAM.Lookup(Tag), out nTags, out featureMethods);
@@ -173,7 +177,8 @@ namespace NXOpen.CAM
         public void SetFeatureMethods(InspectionGroup[] featureMethods)
         {
             // The setter uses the same StartCall argument as the other mutating calls.
-            JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array is not accepted, because its Length is read for the count. An empty
             // array sends a count of zero. Tags are taken in array order.
             int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_SetFeatureMethods(JAM.Lookup(Tag), featureMethods.Length, JAM.ToTagArray(featureMethods));
@@ -201,7 +206,8 @@ namespace NXOpen.CAM
             {
                 // Getters return the value currently stored in the native builder, not a cached
                 // managed copy, so a change made through any other path is seen here.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleA;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_AngleA(JAM.Lookup(Tag), out angleA);
                 if (exception != 0)
@@ -212,7 +218,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is handed over as a double with no range check on this side. Any
                 // limits on the angle are enforced by the engine and show up as an NXException.
                 double cse_value_ja = value;
@@ -240,7 +247,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleB;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_AngleB(JAM.Lookup(Tag), out angleB);
                 if (exception != 0)
@@ -251,7 +259,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // As with AngleA, there is no managed validation, and rejection comes back from
                 // the engine as a nonzero code.
                 double cse_value_ja = value;
@@ -284,7 +293,8 @@ namespace NXOpen.CAM
             {
                 // This property is marked obsolete in favour of AngleA and AngleB. New code should
                 // use the numeric pair rather than this text form.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_AngleString(JAM.Lookup(Tag), out cse_temp_return);
                 if (exception != 0)
@@ -297,7 +307,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The string is converted to an unmanaged locale copy for the call. It must be
                 // freed afterwards, which happens on the next line regardless of the result.
                 IntPtr cse_value_gtnxutf8cs = JAM.ToLocaleString(value);
@@ -330,7 +341,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Tag.Null is the starting value. It is overwritten by the out parameter when the
                 // call succeeds.
                 Tag cse_temp_return = Tag.Null;
@@ -345,7 +357,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionGroup cse_value = value;
                 // Assigning null is allowed and sends Tag.Null, which clears the geometry group on
                 // the builder.
@@ -373,7 +386,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.ProbeTipTypes tipType;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_ProbeTipType(JAM.Lookup(Tag), out tipType);
                 if (exception != 0)
@@ -384,7 +398,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum value is passed unchecked, so an undefined value cast into the enum
                 // reaches the engine as is.
                 InspectionMoveBuilder.ProbeTipTypes cse_value = value;
@@ -414,7 +429,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cse_temp_return = Tag.Null;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_ProgramGroup(JAM.Lookup(Tag), out cse_temp_return);
                 if (exception != 0)
@@ -427,7 +443,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionGroup cse_value = value;
                 // Null clears the program group by sending Tag.Null. The class summary lists this
                 // group as mandatory for new creation, so clearing it before CreatePaths leaves
@@ -456,7 +473,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_ProgramLocationString(JAM.Lookup(Tag), out cse_temp_return);
                 if (exception != 0)
@@ -467,7 +485,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The converted string is freed on the next line before any throw, which follows
                 // the same pattern as the other string setters.
                 IntPtr cse_value_gtnxutf8cs = JAM.ToLocaleString(value);
@@ -499,7 +518,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_SelectFeatures(JAM.Lookup(Tag), out cse_temp_return);
                 if (exception != 0)
@@ -529,7 +549,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cse_temp_return = Tag.Null;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_SensorGroup(JAM.Lookup(Tag), out cse_temp_return);
                 if (exception != 0)
@@ -540,7 +561,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionGroup cse_value = value;
                 // Null clears the sensor group by sending Tag.Null. The sensor group and
                 // SensorOpName together describe the sensor and tool pair.
@@ -568,7 +590,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_SensorOpName(JAM.Lookup(Tag), out cse_temp_return);
                 if (exception != 0)
@@ -579,7 +602,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The operation name is sent as a locale string and freed before the error check.
                 IntPtr cse_value_gtnxutf8cs = JAM.ToLocaleString(value);
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_set_SensorOpName(JAM.Lookup(Tag), cse_value_gtnxutf8cs);
@@ -607,7 +631,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.SensorStrategyTypes sensorStrategy;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_SensorStrategy(JAM.Lookup(Tag), out sensorStrategy);
                 if (exception != 0)
@@ -618,7 +643,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The strategy enum comes from InspectionMoveBuilder and is passed without managed
                 // validation.
                 InspectionMoveBuilder.SensorStrategyTypes cse_value = value;
@@ -648,7 +674,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cse_temp_return = Tag.Null;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_Setup(JAM.Lookup(Tag), out cse_temp_return);
                 if (exception != 0)
@@ -661,7 +688,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionSetup cse_value = value;
                 // Null is allowed here and sends Tag.Null. The summary describes the parent as
                 // optional.
@@ -689,7 +717,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.TipAngleTypes tipAngleMode;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_TipAngleMode(JAM.Lookup(Tag), out tipAngleMode);
                 if (exception != 0)
@@ -700,7 +729,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tip angle enum is passed without managed validation, and rejection comes
                 // back as an NXException.
                 InspectionMoveBuilder.TipAngleTypes cse_value = value;
@@ -728,7 +758,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.TipModeTypes tipMode;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_TipMode(JAM.Lookup(Tag), out tipMode);
                 if (exception != 0)
@@ -739,7 +770,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Per the class summary, a constant tip is chosen through this mode, and TipNumber
                 // then selects which tip is used.
                 InspectionMoveBuilder.TipModeTypes cse_value = value;
@@ -767,7 +799,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tipNumber;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_TipNumber(JAM.Lookup(Tag), out tipNumber);
                 if (exception != 0)
@@ -778,7 +811,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tip number is not range checked here. The engine decides which numbers are
                 // valid.
                 int cse_value_ja = value;
@@ -811,7 +845,8 @@ namespace NXOpen.CAM
             {
                 // This property is obsolete in favour of the integer TipNumber. Keep new code on
                 // TipNumber.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_TipString(JAM.Lookup(Tag), out cse_temp_return);
                 if (exception != 0)
@@ -822,7 +857,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The string is converted for the call and freed before the error check, so a
                 // failing set does not leak it.
                 IntPtr cse_value_gtnxutf8cs = JAM.ToLocaleString(value);
@@ -853,7 +889,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cse_temp_return = Tag.Null;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_ToolGroup(JAM.Lookup(Tag), out cse_temp_return);
                 if (exception != 0)
@@ -864,7 +901,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionGroup cse_value = value;
                 // Null clears the tool group by sending Tag.Null.
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_set_ToolGroup(JAM.Lookup(Tag), (cse_value == null) ? Tag.Null : cse_value.Tag);
@@ -891,7 +929,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_ToolString(JAM.Lookup(Tag), out cse_temp_return);
                 if (exception != 0)
@@ -902,7 +941,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tool text is sent as a locale string and freed before any throw.
                 IntPtr cse_value_gtnxutf8cs = JAM.ToLocaleString(value);
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_set_ToolString(JAM.Lookup(Tag), cse_value_gtnxutf8cs);
@@ -930,7 +970,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_TypeName(JAM.Lookup(Tag), out cse_temp_return);
                 if (exception != 0)
@@ -941,7 +982,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The type name is sent as a locale string and freed before any throw.
                 IntPtr cse_value_gtnxutf8cs = JAM.ToLocaleString(value);
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_set_TypeName(JAM.Lookup(Tag), cse_value_gtnxutf8cs);

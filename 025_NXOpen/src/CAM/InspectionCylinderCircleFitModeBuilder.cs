@@ -39,6 +39,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.CAM.InspectionMethodBuilder.CylinderFittingTypes itemValue;
                 int ex = JA_INSPECTION_CYLINDER_CIRCLE_FIT_MODE_BUILDER_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out itemValue);
                 // A nonzero native return is an error code; it becomes an NXException here, so
@@ -52,6 +53,7 @@ namespace NXOpen.CAM
                 // The setter names a context when it starts the call and the getter does not, so
                 // keep these arguments as they are when editing either accessor.
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.CAM.InspectionMethodBuilder.CylinderFittingTypes itemValue = value;
                 int ex = JA_INSPECTION_CYLINDER_CIRCLE_FIT_MODE_BUILDER_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), itemValue);
                 // A nonzero code throws after the native call has returned, so callers should not

@@ -77,7 +77,8 @@ namespace NXOpen.CAM
         {
             // Calls that change state open the call with the "insp_programming" context. Read-only
             // getters call StartCall with no argument. Keep this split when adding members.
-            Utilities.JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Lookup maps the managed tag to the native pointer that every entry point expects.
             int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_SetSpikeEliminationStdDev(Utilities.JAM.Lookup(base.Tag), multiplier);
             // Any nonzero status is an error. The value is passed through to NXException.Create
@@ -94,7 +95,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetMinimumPassValue(double passValue)
         {
-            Utilities.JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_SetMinimumPassValue(Utilities.JAM.Lookup(base.Tag), passValue);
             if (errorcode != 0)
             {
@@ -107,7 +109,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetMaximumPassValue(double passValue)
         {
-            Utilities.JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_SetMaximumPassValue(Utilities.JAM.Lookup(base.Tag), passValue);
             if (errorcode != 0)
             {
@@ -120,7 +123,8 @@ namespace NXOpen.CAM
             get
             {
                 // Reads use the argument-less StartCall, unlike the setters.
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.DataFilterTypes dataFilter;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_DataFilter(Utilities.JAM.Lookup(base.Tag), out dataFilter);
                 if (errorcode != 0)
@@ -131,7 +135,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The copy into a local only mirrors the native parameter name. It has no effect
                 // on the value sent.
                 InspectionMethodBuilder.DataFilterTypes dataFilter = value;
@@ -147,7 +152,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.DataFilterFunctionTypes filterFunction;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_DataFilterFunction(Utilities.JAM.Lookup(base.Tag), out filterFunction);
                 if (errorcode != 0)
@@ -158,7 +164,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.DataFilterFunctionTypes filterFunction = value;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_set_DataFilterFunction(Utilities.JAM.Lookup(base.Tag), filterFunction);
                 if (errorcode != 0)
@@ -175,7 +182,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tag is initialised to Tag.Null so it has a defined value before the out
                 // call, even though the call must assign it.
                 Tag doubleBuilder = Tag.Null;
@@ -197,7 +205,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag doubleBuilder = Tag.Null;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_DataFilterMinPassValueBuilder(Utilities.JAM.Lookup(base.Tag), out doubleBuilder);
                 if (errorcode != 0)
@@ -212,7 +221,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.DataFilterPassTypes passType;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_DataFilterPass(Utilities.JAM.Lookup(base.Tag), out passType);
                 if (errorcode != 0)
@@ -223,7 +233,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.DataFilterPassTypes passType = value;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_set_DataFilterPass(Utilities.JAM.Lookup(base.Tag), passType);
                 if (errorcode != 0)
@@ -237,7 +248,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.SpikeEliminationTypes spikeElim;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_SpikeElimination(Utilities.JAM.Lookup(base.Tag), out spikeElim);
                 if (errorcode != 0)
@@ -248,7 +260,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.SpikeEliminationTypes spikeElim = value;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_set_SpikeElimination(Utilities.JAM.Lookup(base.Tag), spikeElim);
                 if (errorcode != 0)
@@ -265,7 +278,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag doubleBuilder = Tag.Null;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_SpikeEliminationStdDevBuilder(Utilities.JAM.Lookup(base.Tag), out doubleBuilder);
                 if (errorcode != 0)

@@ -35,7 +35,8 @@ namespace NXOpen.CAM
             {
                 // Getters start the call with no argument, while setters pass "insp_programming",
                 // so only writes name that context.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.ProbeTipTypes itemValue;
                 int __result = JA_INSPECTION_PROBE_TIP_TYPE_BUILDER_get_value(JAM.Lookup(this.Tag), out itemValue);
                 // A non-zero status from the native call becomes an NXException, and the out value
@@ -51,7 +52,8 @@ namespace NXOpen.CAM
             {
                 // Started before the native set, so the call context is in place when the value
                 // reaches the builder.
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.ProbeTipTypes itemValue = value;
                 int __result = JA_INSPECTION_PROBE_TIP_TYPE_BUILDER_set_value(JAM.Lookup(this.Tag), itemValue);
                 if (__result != 0)

@@ -74,7 +74,8 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetLocationParameters(NXObject tpLocation)
         {
-            JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_SetLocationParameters(JAM.Lookup(this.Tag), tpLocation == null? (Tag)0 : tpLocation.Tag);
             if (__result != 0)
             {
@@ -90,7 +91,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double pct;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_get_AxialPercent(JAM.Lookup(this.Tag), out pct);
                 if (__result != 0)
@@ -102,7 +104,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double pct = value;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_set_AxialPercent(JAM.Lookup(this.Tag), pct);
                 if (__result != 0)
@@ -120,7 +123,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag axis;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_get_axis(JAM.Lookup(this.Tag), out axis);
                 if (__result != 0)
@@ -132,7 +136,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXObject axis = value;
                 // Null is sent as tag 0, so assigning null passes an empty reference rather than
                 // failing in managed code.
@@ -151,7 +156,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag stemTop;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_get_stem_top(JAM.Lookup(this.Tag), out stemTop);
                 if (__result != 0)
@@ -163,7 +169,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXObject stemTop = value;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_set_stem_top(JAM.Lookup(this.Tag), stemTop == null? (Tag)0 : stemTop.Tag);
                 if (__result != 0)
@@ -181,7 +188,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionProbeTrackingBuilder.TipTypes type;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_get_TipType(JAM.Lookup(this.Tag), out type);
                 if (__result != 0)
@@ -193,7 +201,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionProbeTrackingBuilder.TipTypes type = value;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_set_TipType(JAM.Lookup(this.Tag), type);
                 if (__result != 0)

@@ -35,7 +35,8 @@ namespace NXOpen.CAM
             {
                 // Reads use a call start with no argument, while the setter passes
                 // "insp_programming".
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.ReferenceFeatureModeTypes itemValue;
                 int __result = JA_INSPECTION_REFERENCE_FEATURE_MODE_BUILDER_get_value(JAM.Lookup(this.Tag), out itemValue);
                 // A non-zero native status becomes an NXException before the out value is used.
@@ -48,7 +49,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.ReferenceFeatureModeTypes itemValue = value;
                 // The enum is passed by its integer value with no managed check, so an undefined
                 // value reaches the native set as is.

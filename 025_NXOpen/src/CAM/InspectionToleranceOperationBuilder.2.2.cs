@@ -20,6 +20,7 @@ namespace NXOpen.CAM
                 // The out value is returned only when the status is zero, so a failed read never
                 // gives the caller a value.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.InspectionToleranceOperationBuilder.ParamXYZAxis val;
                 // The handle is looked up from this.Tag on each call and never cached in a field.
                 // Every accessor in the class repeats this lookup.
@@ -38,6 +39,7 @@ namespace NXOpen.CAM
                 // calls StartCall with none. Any member added to this class should follow the same
                 // split, because all the writes and reads shown here do.
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.InspectionToleranceOperationBuilder.ParamXYZAxis val = value;
                 // The enum value is forwarded unchecked. C# lets any integer be cast to an enum,
                 // so (ParamXYZAxis)42 compiles and reaches the native setter. Nothing on this side
@@ -59,6 +61,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_IsAlignVector(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -70,6 +73,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool val = value;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_IsAlignVector(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 if (error != 0)
@@ -88,6 +92,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_IsComposite(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -99,6 +104,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool val = value;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_IsComposite(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 if (error != 0)
@@ -117,6 +123,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_LimitsOfSizeModeBuilder(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -140,6 +147,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_LowerDMS(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -153,6 +161,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // ToLocaleString hands back a native buffer that this setter owns until
                 // FreeLocaleString runs two lines down. Only the pointer is passed to the native
                 // setter, never the managed string.
@@ -180,6 +189,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_LowerSource(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -191,6 +201,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The ToleranceSource value is forwarded unchecked, so an undefined enum value
                 // reaches the native layer. It can be stopped only through a nonzero status.
                 NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource val = value;
@@ -207,6 +218,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_NominalDMS(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -218,6 +230,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_NominalDMS(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check, so a failing set still releases the buffer. Keep
@@ -239,6 +252,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_NominalSource(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -250,6 +264,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource val = value;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_NominalSource(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 if (error != 0)
@@ -268,6 +283,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_ProfileDispositionModeBuilder(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -289,6 +305,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_SelectionFeature(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -312,6 +329,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_SelectionOriginFeature(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -330,6 +348,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_SelectionPMI(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -350,6 +369,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_SelectionTolerancedFeature(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -369,6 +389,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_StringDatumFeatName(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -380,6 +401,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_StringDatumFeatName(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check, so the buffer is released whether or not the
@@ -397,6 +419,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_StringDatumLetter(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -408,6 +431,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_StringDatumLetter(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check, as in every string setter here. A throw above this
@@ -429,6 +453,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_StringOriginFeatName(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -440,6 +465,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_StringOriginFeatName(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check, so a rejected origin feature name still releases
@@ -462,6 +488,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_StringPriDatum(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -473,6 +500,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_StringPriDatum(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check, so the buffer is released on both the success and
@@ -493,6 +521,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_StringPriDatum1(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -504,6 +533,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_StringPriDatum1(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check. The order matches the other string setters and
@@ -521,6 +551,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_StringSecDatum(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -532,6 +563,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_StringSecDatum(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check, so a failing set does not keep the buffer.
@@ -551,6 +583,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_StringSecDatum1(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -562,6 +595,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_StringSecDatum1(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check. Moving it after the throw would skip the release
@@ -579,6 +613,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_StringTerDatum(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -590,6 +625,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_StringTerDatum(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check, so the buffer is released even when the native
@@ -610,6 +646,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_StringTerDatum1(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -621,6 +658,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_StringTerDatum1(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check, the same as every other string setter in this
@@ -642,6 +680,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_StringTolName(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -653,6 +692,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_StringTolName(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check, so a rejected tolerance name still releases the
@@ -673,6 +713,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_StringTolerancedFeat(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -684,6 +725,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr val = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_StringTolerancedFeat(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 // Freed before the error check, so the release happens whatever status comes back.
@@ -704,6 +746,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_SurfaceProfileModeBuilder(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -723,6 +766,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.InspectionToleranceOperationBuilder.TolType val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_TolOpType(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -734,6 +778,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Forwarded unchecked like the other enum setters. An undefined TolType value
                 // reaches the native layer.
                 NXOpen.CAM.InspectionToleranceOperationBuilder.TolType val = value;
@@ -754,6 +799,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_ToleranceValueSource(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -765,6 +811,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource val = value;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_ToleranceValueSource(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 if (error != 0)
@@ -783,6 +830,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_UnitBasisExtentDiameter(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -794,6 +842,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The double is passed as is, with no range check here. Zero, negative, NaN or
                 // infinite values reach the native setter and raise an exception only if it
                 // returns a nonzero status.
@@ -811,6 +860,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource val;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_UnitBasisExtentDiameterSource(NXOpen.Utilities.JAM.Lookup(this.Tag), out val);
                 if (error != 0)
@@ -822,6 +872,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.InspectionToleranceOperationBuilder.ToleranceSource val = value;
                 int error = InspectionToleranceOperationBuilder.JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_UnitBasisExtentDiameterSource(NXOpen.Utilities.JAM.Lookup(this.Tag), val);
                 if (error != 0)

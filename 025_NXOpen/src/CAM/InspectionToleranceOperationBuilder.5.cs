@@ -968,6 +968,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamTolWidthDirectionMode value;
                 int error = JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_EnumParamTolWidthDirectionMode(NXOpen.Utilities.JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -979,6 +980,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamTolWidthDirectionMode value_ = value;
                 int error = JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_EnumParamTolWidthDirectionMode(NXOpen.Utilities.JAM.Lookup(this.Tag), value_);
                 if (error != 0)
@@ -993,6 +995,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamTolZoneShape value;
                 int error = JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_EnumParamTolZoneShape(NXOpen.Utilities.JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -1004,6 +1007,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamTolZoneShape value_ = value;
                 int error = JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_EnumParamTolZoneShape(NXOpen.Utilities.JAM.Lookup(this.Tag), value_);
                 if (error != 0)
@@ -1022,6 +1026,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamTolZoneShape value;
                 int error = JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_EnumParamTolZoneShape1(NXOpen.Utilities.JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -1033,6 +1038,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamTolZoneShape value_ = value;
                 int error = JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_EnumParamTolZoneShape1(NXOpen.Utilities.JAM.Lookup(this.Tag), value_);
                 if (error != 0)
@@ -1047,6 +1053,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamXYZAxis value;
                 int error = JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_EnumParamXYZAxis(NXOpen.Utilities.JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -1058,6 +1065,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamXYZAxis value_ = value;
                 int error = JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_EnumParamXYZAxis(NXOpen.Utilities.JAM.Lookup(this.Tag), value_);
                 if (error != 0)
@@ -1076,6 +1084,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamExtent value;
                 int error = JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_get_EnumParameterExtent(NXOpen.Utilities.JAM.Lookup(this.Tag), out value);
                 if (error != 0)
@@ -1087,6 +1096,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamExtent value_ = value;
                 int error = JA_INSPECTION_TOLERANCE_OPERATION_BUILDER_set_EnumParameterExtent(NXOpen.Utilities.JAM.Lookup(this.Tag), value_);
                 if (error != 0)

@@ -53,7 +53,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cutParamsTag;
                 int err = JA_MILL_OPERATION_BUILDER_get_cut_parameters(Tag, out cutParamsTag);
                 if (err != 0) throw NXException.Create(err);
@@ -72,7 +73,8 @@ namespace NXOpen.CAM
             {
                 // The getters here mix the argumentless StartCall form and the "cam_base" form;
                 // keep each as it stands when editing.
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag feedsBuilderTag;
                 int err = JA_MILL_OPERATION_BUILDER_get_feeds_builder(Tag, out feedsBuilderTag);
                 if (err != 0) throw NXException.Create(err);
@@ -87,7 +89,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag minCutLengthBuilderTag;
                 int err = JA_MILL_OPERATION_BUILDER_get_min_cut_length(Tag, out minCutLengthBuilderTag);
                 if (err != 0) throw NXException.Create(err);
@@ -104,7 +107,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag outputTypeBuilderTag;
                 int err = JA_MILL_OPERATION_BUILDER_get_motion_output(Tag, out outputTypeBuilderTag);
                 if (err != 0) throw NXException.Create(err);
@@ -119,7 +123,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag refToolTag;
                 int err = JA_MILL_OPERATION_BUILDER_get_reference_tool(Tag, out refToolTag);
                 if (err != 0) throw NXException.Create(err);
@@ -127,7 +132,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Assigning null clears the reference tool by passing Tag.Null.
                 Tag valueTag = value == null ? NXOpen.Tag.Null : value.Tag;
                 int err = JA_MILL_OPERATION_BUILDER_set_reference_tool(Tag, valueTag);
@@ -143,7 +149,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MillOperationBuilder.WallCleanupTypes mode;
                 int err = JA_MILL_OPERATION_BUILDER_get_wall_cleanup_type(Tag, out mode);
                 if (err != 0) throw NXException.Create(err);
@@ -151,7 +158,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is passed through unchecked, so an integer cast to WallCleanupTypes
                 // outside the defined members reaches the native side as is.
                 MillOperationBuilder.WallCleanupTypes mode = value;

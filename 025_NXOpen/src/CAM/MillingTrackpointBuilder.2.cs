@@ -79,7 +79,8 @@ namespace NXOpen.CAM
             // Every native call is preceded by StartCall; the string argument is passed here but
             // omitted in MoveUp and MoveDown, so the two forms are not interchangeable without
             // checking what StartCall does with it.
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int outputIndex;
             // The name is converted to a native locale string that must be released after the
             // call, whether or not the call fails.
@@ -107,7 +108,8 @@ namespace NXOpen.CAM
         [Obsolete("Deprecated in NX10.0.0.  Use new version with additional arguments instead.")]
         public string Modify(int index, string name, double diameter, double distance, double zOffset, int zOffsetUsed, int adjust, int adjustUsed, int cutcom, int cutcomUsed)
         {
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localName = Utilities.JAM.ToLocaleString(name);
             IntPtr localNewName;
             int err = JA_MILLING_TRACKPOINT_BUILDER_modify(Tag, index, localName, diameter, distance, zOffset, zOffsetUsed, adjust, adjustUsed, cutcom, cutcomUsed, out localNewName);
@@ -122,7 +124,8 @@ namespace NXOpen.CAM
         ///</summary>
         public void Delete(int index)
         {
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Deleting shifts which point sits at each later position, so indexes held from
             // earlier calls may no longer match.
             int err = JA_MILLING_TRACKPOINT_BUILDER_delete(Tag, index);if (err != 0) throw NXException.Create(err);
@@ -135,7 +138,8 @@ namespace NXOpen.CAM
         {
             // This call, like MoveDown, uses the argumentless StartCall form, unlike the rest of
             // this class.
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_MILLING_TRACKPOINT_BUILDER_move_up(Tag, index);if (err != 0) throw NXException.Create(err);
         }
         
@@ -144,7 +148,8 @@ namespace NXOpen.CAM
         ///</summary>
         public void MoveDown(int index)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_MILLING_TRACKPOINT_BUILDER_move_down(Tag, index);if (err != 0) throw NXException.Create(err);
         }
         
@@ -155,7 +160,8 @@ namespace NXOpen.CAM
         [Obsolete("Deprecated in NX10.0.0.  Use new version _tp with additional arguments instead.")]
         public void Get(NXObject pointTag, out string name, out double diameter, out double distance, out double zOffset, out int zOffsetUsed, out int adjust, out int adjustUsed, out int cutcom, out int cutcomUsed)
         {
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localName;
             // A null point is sent as Tag.Null, so the native side decides whether that is an
             // error and no managed null check is made.
@@ -172,7 +178,8 @@ namespace NXOpen.CAM
         ///</summary>
         public NXObject GetTrackPoint(int position)
         {
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag trackPointTag;
             int err = JA_MILLING_TRACKPOINT_BUILDER_get_track_point(Tag, position, out trackPointTag);
             if (err != 0) throw NXException.Create(err);
@@ -186,7 +193,8 @@ namespace NXOpen.CAM
         ///</summary>
         public int Add(int inputIndex, string name, int definitionType, double diameter, double distance, double zOffset, int zOffsetUsed, int adjust, int adjustUsed, int cutcom, int cutcomUsed, out string newName)
         {
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int outputIndex;
             IntPtr localName = Utilities.JAM.ToLocaleString(name);
             IntPtr localNewName;
@@ -203,7 +211,8 @@ namespace NXOpen.CAM
         ///</summary>
         public string Modify(int index, string name, int definitionType, double diameter, double distance, double zOffset, int zOffsetUsed, int adjust, int adjustUsed, int cutcom, int cutcomUsed)
         {
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localName = Utilities.JAM.ToLocaleString(name);
             IntPtr localNewName;
             int err = JA_MILLING_TRACKPOINT_BUILDER_modify(Tag, index, localName, definitionType, diameter, distance, zOffset, zOffsetUsed, adjust, adjustUsed, cutcom, cutcomUsed, out localNewName);
@@ -218,7 +227,8 @@ namespace NXOpen.CAM
         ///</summary>
         public void GetTrackPoint(NXObject pointTag, out string name, out int definitionType, out double diameter, out double distance, out double zOffset, out int zOffsetUsed, out int adjust, out int adjustUsed, out int cutcom, out int cutcomUsed)
         {
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localName;
             // Null pointTag becomes Tag.Null and is passed straight through to the native lookup.
             int err = JA_MILLING_TRACKPOINT_BUILDER_get_track_point(Tag, pointTag == null ? NXOpen.Tag.Null : pointTag.Tag, out localName, out definitionType, out diameter, out distance, out zOffset, out zOffsetUsed, out adjust, out adjustUsed, out cutcom, out cutcomUsed);
@@ -232,7 +242,8 @@ namespace NXOpen.CAM
         ///</summary>
         public double CalculateDistance(int definitionType, out double diameter)
         {
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double localDistance;
             // Both results come from the native side for the given definitionType; diameter is an
             // out parameter, and the distance is returned.
@@ -248,7 +259,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int numberOfPoints;
                 // The count is read fresh on every access, so it reflects any Add or Delete made
                 // before.

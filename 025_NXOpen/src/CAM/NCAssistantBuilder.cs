@@ -29,6 +29,7 @@ namespace NXOpen.CAM
         public void Information ()
         {
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // Unlike the property accessors, this call passes this.Tag directly rather than
             // JAM.Lookup(this.Tag), because the extern is declared to take a Tag. The argument
@@ -47,6 +48,7 @@ namespace NXOpen.CAM
             // Actions and setters in this class pass the "cam_base" module name to StartCall,
             // while getters call it with no name. Follow the same pattern when adding members.
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // Passes the raw Tag as the extern declaration requires. Set AnalysisType, the limits
             // and the tolerances before this call, since they are the builder state it runs on.
@@ -70,6 +72,7 @@ namespace NXOpen.CAM
             IntPtr factArray2;
 
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The native call reports failure in two ways. A nonzero return code throws here,
             // while a false success flag comes back to the caller with whatever arrays were
             // produced, so callers must check the returned bool as well as catching exceptions.
@@ -99,6 +102,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.NCAssistantBuilder.AnalysisTypes analysisType;
                 int ret = JA_NCASSISTANT_BUILDER_get_analysis_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out analysisType);
                 if (0 != ret)
@@ -110,6 +114,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.NCAssistantBuilder.AnalysisTypes data = value;
                 // The enum is passed straight through as its integer value, with no range check on
                 // the managed side. A value cast from an int outside 0..3 reaches the native call
@@ -134,6 +139,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleTolerance;
                 int ret = JA_NCASSISTANT_BUILDER_get_angle_tolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), out angleTolerance);
                 if (0 != ret)
@@ -145,6 +151,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // No range check is made here; any bound on the tolerance is left to the native
                 // side, which reports it through the return code.
                 double data = value;
@@ -165,6 +172,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance;
                 int ret = JA_NCASSISTANT_BUILDER_get_distance_tolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), out distanceTolerance);
                 if (0 != ret)
@@ -176,6 +184,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double data = value;
                 int ret = JA_NCASSISTANT_BUILDER_set_distance_tolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), data);
                 if (0 != ret)
@@ -196,6 +205,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp;
                 int ret = JA_NCASSISTANT_BUILDER_get_faces_to_analyze(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if (0 != ret)
@@ -216,6 +226,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double maximum;
                 int ret = JA_NCASSISTANT_BUILDER_get_maximum_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), out maximum);
                 if (0 != ret)
@@ -227,6 +238,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The minimum and maximum are set independently, and nothing here keeps
                 // MinimumAngle at or below MaximumAngle.
                 double data = value;
@@ -245,6 +257,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double maximum;
                 int ret = JA_NCASSISTANT_BUILDER_get_maximum_level(NXOpen.Utilities.JAM.Lookup(this.Tag), out maximum);
                 if (0 != ret)
@@ -256,6 +269,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Setting this value does not adjust MinimumLevel; any check that the pair is
                 // consistent happens natively, if it happens at all.
                 double data = value;
@@ -274,6 +288,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double maximum;
                 int ret = JA_NCASSISTANT_BUILDER_get_maximum_radius(NXOpen.Utilities.JAM.Lookup(this.Tag), out maximum);
                 if (0 != ret)
@@ -285,6 +300,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Compared against blend radii together with RadiusTolerance; only the native side
                 // applies the tolerance.
                 double data = value;
@@ -303,6 +319,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double minimum;
                 int ret = JA_NCASSISTANT_BUILDER_get_minimum_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), out minimum);
                 if (0 != ret)
@@ -314,6 +331,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double data = value;
                 int ret = JA_NCASSISTANT_BUILDER_set_minimum_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), data);
                 if (0 != ret)
@@ -330,6 +348,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double minimum;
                 int ret = JA_NCASSISTANT_BUILDER_get_minimum_level(NXOpen.Utilities.JAM.Lookup(this.Tag), out minimum);
                 if (0 != ret)
@@ -341,6 +360,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double data = value;
                 int ret = JA_NCASSISTANT_BUILDER_set_minimum_level(NXOpen.Utilities.JAM.Lookup(this.Tag), data);
                 if (0 != ret)
@@ -357,6 +377,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double minimum;
                 int ret = JA_NCASSISTANT_BUILDER_get_minimum_radius(NXOpen.Utilities.JAM.Lookup(this.Tag), out minimum);
                 if (0 != ret)
@@ -368,6 +389,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double data = value;
                 int ret = JA_NCASSISTANT_BUILDER_set_minimum_radius(NXOpen.Utilities.JAM.Lookup(this.Tag), data);
                 if (0 != ret)
@@ -386,6 +408,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double radiusTolerance;
                 int ret = JA_NCASSISTANT_BUILDER_get_radius_tolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), out radiusTolerance);
                 if (0 != ret)
@@ -397,6 +420,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double data = value;
                 int ret = JA_NCASSISTANT_BUILDER_set_radius_tolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), data);
                 if (0 != ret)
@@ -419,6 +443,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int ret = JA_NCASSISTANT_BUILDER_get_reference_plane(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if (0 != ret)
@@ -430,6 +455,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Plane data = value;
                 // A null plane becomes Tag.Null, which clears the plane on the builder. The cast
                 // to object makes the null test bypass any overloaded equality operator on Plane.
@@ -454,6 +480,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int ret = JA_NCASSISTANT_BUILDER_get_reference_vector(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if (0 != ret)
@@ -465,6 +492,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Direction data = value;
                 // A null direction is sent as Tag.Null, which clears the vector. The object cast
                 // keeps the test a plain reference comparison.
@@ -485,6 +513,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool saveFaceColorsOnExit;
                 int ret = JA_NCASSISTANT_BUILDER_get_save_face_colors(NXOpen.Utilities.JAM.Lookup(this.Tag), out saveFaceColorsOnExit);
                 if (0 != ret)
@@ -496,6 +525,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool data = value;
                 int ret = JA_NCASSISTANT_BUILDER_set_save_face_colors(NXOpen.Utilities.JAM.Lookup(this.Tag), data);
                 if (0 != ret)

@@ -232,6 +232,7 @@ namespace NXOpen.CAM
             // Reads open the call with no module name, while every write in this class opens it
             // with "cam_base". Keep that split when adding members.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Set by the native call. It is the length of the array built below, so zero gives an
             // empty array.
             int count;
@@ -258,6 +259,7 @@ namespace NXOpen.CAM
         {
             // Write calls name "cam_base" when starting the call, unlike the read calls.
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Passing a null array throws a NullReferenceException on points.Length before any
             // native call is made. An empty array sends a count of zero and an empty tag array.
             int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_set_points(Tag, points.Length, NXOpen.Utilities.JAM.ToTagArray(points));
@@ -278,6 +280,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double currentValue;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_arc_angle(Tag, out currentValue);
                 if (__nx_result != 0)
@@ -291,6 +294,7 @@ namespace NXOpen.CAM
                 // Writes pass the value straight through with no range check here. Any rejection
                 // comes back as a nonzero status and becomes an NXException.
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double newValue = value;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_set_arc_angle(Tag, newValue);
                 if (__nx_result != 0)
@@ -310,6 +314,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag compBuilder;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_diameter_builder(Tag, out compBuilder);
                 if (__nx_result != 0)
@@ -333,6 +338,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag compBuilder;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_effect_dist_builder(Tag, out compBuilder);
                 if (__nx_result != 0)
@@ -354,6 +360,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 EngRetTypes currentValue;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_eng_ret_type(Tag, out currentValue);
                 if (__nx_result != 0)
@@ -365,6 +372,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Copied into a local so the native call receives a plain enum value.
                 EngRetTypes newValue = value;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_set_eng_ret_type(Tag, newValue);
@@ -387,6 +395,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag compBuilder;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_extend_after_arc(Tag, out compBuilder);
                 if (__nx_result != 0)
@@ -409,6 +418,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag compBuilder;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_extend_before_arc(Tag, out compBuilder);
                 if (__nx_result != 0)
@@ -429,6 +439,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag compBuilder;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_height_builder(Tag, out compBuilder);
                 if (__nx_result != 0)
@@ -451,6 +462,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double currentValue;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_helical_ramp_angle(Tag, out currentValue);
                 if (__nx_result != 0)
@@ -464,6 +476,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double newValue = value;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_set_helical_ramp_angle(Tag, newValue);
                 if (__nx_result != 0)
@@ -483,6 +496,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag compBuilder;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_helical_ramp_angle_builder(Tag, out compBuilder);
                 if (__nx_result != 0)
@@ -501,6 +515,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag compBuilder;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_length_builder(Tag, out compBuilder);
                 if (__nx_result != 0)
@@ -523,6 +538,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag compBuilder;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_linear_extension_builder(Tag, out compBuilder);
                 if (__nx_result != 0)
@@ -544,6 +560,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MeasureFromTypes currentValue;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_measure_from(Tag, out currentValue);
                 if (__nx_result != 0)
@@ -555,6 +572,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MeasureFromTypes newValue = value;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_set_measure_from(Tag, newValue);
                 if (__nx_result != 0)
@@ -575,6 +593,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag plane;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_plane(Tag, out plane);
                 if (__nx_result != 0)
@@ -586,6 +605,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Plane plane = value;
                 // A null Plane is sent as Tag.Null, so assigning null is how a script clears the
                 // stop plane rather than a call that fails on the managed side.
@@ -606,6 +626,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag compBuilder;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_radius_builder(Tag, out compBuilder);
                 if (__nx_result != 0)
@@ -626,6 +647,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double currentValue;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_ramp_angle(Tag, out currentValue);
                 if (__nx_result != 0)
@@ -637,6 +659,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double newValue = value;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_set_ramp_angle(Tag, newValue);
                 if (__nx_result != 0)
@@ -657,6 +680,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double currentValue;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_swing_angle(Tag, out currentValue);
                 if (__nx_result != 0)
@@ -668,6 +692,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double newValue = value;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_set_swing_angle(Tag, newValue);
                 if (__nx_result != 0)
@@ -685,6 +710,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Filled by the native call through the single-byte boolean marshalling declared
                 // on the import.
                 bool currentValue;
@@ -698,6 +724,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Passed with default bool marshalling. Only the getter's import carries an
                 // explicit U1 attribute.
                 bool newValue = value;
@@ -719,6 +746,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag vector;
                 int __nx_result = NcmScEngRetBuilder.JA_NCM_SC_ENG_RET_BUILDER_get_vector(Tag, out vector);
                 if (__nx_result != 0)
@@ -730,6 +758,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction vector = value;
                 // A null Direction is sent as Tag.Null, matching the Plane setter. Per the
                 // summary, assigning a vector can also change EngRetType, so set the vector before

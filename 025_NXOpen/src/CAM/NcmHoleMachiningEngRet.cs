@@ -64,7 +64,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 EngRetTypes __returnValue;
                 // This class passes a native pointer obtained through JAM.Lookup(Tag), while the
                 // laser classes pass the Tag itself; each import declares which one its entry
@@ -80,7 +81,8 @@ namespace NXOpen.CAM
             {
                 // Setters start the call with "cam_base" and getters start it with no argument, so
                 // changing a value goes through a different StartCall path than reading one.
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 EngRetTypes _engRetType;
                 _engRetType = value;
                 int __result = JA_NCM_HOLE_MACHINING_ENG_RET_set_eng_ret_type(JAM.Lookup(Tag), _engRetType);
@@ -102,7 +104,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_HOLE_MACHINING_ENG_RET_get_height is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_HOLE_MACHINING_ENG_RET_get_height(JAM.Lookup(Tag), out __returnValue);
                 if (__result != 0)
@@ -125,7 +128,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_HOLE_MACHINING_ENG_RET_get_min_clearance is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 // MinClearance is returned whatever the type is; by the enum's own description it
                 // is meant for the MinimumClearance type.
@@ -146,7 +150,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __returnValue;
                 // A nonzero result throws before the out value is read, so a failed call never
                 // returns a default false.
@@ -159,7 +164,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _startFromCenter;
                 _startFromCenter = value;
                 int __result = JA_NCM_HOLE_MACHINING_ENG_RET_set_start_from_center(JAM.Lookup(Tag), _startFromCenter);

@@ -60,7 +60,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_ENGAGE_get_arc_angle is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 // This getter returns a double builder, while Length, Radius and ExtendDistance
                 // return tool-dependent builders.
@@ -83,7 +84,8 @@ namespace NXOpen.CAM
             {
                 // Every getter starts with JAM.StartCall before the native call, and the order
                 // must not be swapped.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Type __returnValue;
                 int __result = JA_NCM_LASER_ENGAGE_get_engage_type(this.Tag, out __returnValue);
                 if (__result != 0)
@@ -96,7 +98,8 @@ namespace NXOpen.CAM
             {
                 // Setting the type goes through the "cam_base" StartCall path, while reading it
                 // uses the plain one.
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Type engageType;
                 engageType = value;
                 // An undefined Type value is cast and sent on unchanged; the only check is the
@@ -120,7 +123,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_ENGAGE_get_extend_distance is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_ENGAGE_get_extend_distance(this.Tag, out __returnValue);
                 if (__result != 0)
@@ -143,7 +147,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_ENGAGE_get_length is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 // By this property's own summary the value applies when the engage is linear; it
                 // is still returned for Arc.
@@ -166,7 +171,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_ENGAGE_get_radius is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_ENGAGE_get_radius(this.Tag, out __returnValue);
                 if (__result != 0)
@@ -187,7 +193,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_ENGAGE_get_swing_angle is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_ENGAGE_get_swing_angle(this.Tag, out __returnValue);
                 if (__result != 0)

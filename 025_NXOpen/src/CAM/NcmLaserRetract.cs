@@ -60,7 +60,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_RETRACT_get_arc_angle is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_RETRACT_get_arc_angle(this.Tag, out __returnValue);
                 if (__result != 0)
@@ -81,7 +82,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_RETRACT_get_extend_distance is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_RETRACT_get_extend_distance(this.Tag, out __returnValue);
                 if (__result != 0)
@@ -102,7 +104,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_RETRACT_get_length is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 // As the summary says, the value applies when the retract is linear; it is still
                 // returned for Arc.
@@ -125,7 +128,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_RETRACT_get_radius is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_RETRACT_get_radius(this.Tag, out __returnValue);
                 if (__result != 0)
@@ -144,7 +148,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Type __returnValue;
                 int __result = JA_NCM_LASER_RETRACT_get_retract_type(this.Tag, out __returnValue);
                 if (__result != 0)
@@ -157,7 +162,8 @@ namespace NXOpen.CAM
             {
                 // Only the setter uses the "cam_base" StartCall path; the getter starts the call
                 // with no argument.
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Type retractType;
                 retractType = value;
                 // An undefined enum value is sent on unchanged and is only rejected through a
@@ -181,7 +187,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_RETRACT_get_swing_angle is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_RETRACT_get_swing_angle(this.Tag, out __returnValue);
                 if (__result != 0)

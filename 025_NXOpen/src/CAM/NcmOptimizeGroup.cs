@@ -72,7 +72,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __returnValue;
                 // The flag crosses as one byte (U1) on the way out; the setter passes a plain
                 // bool.
@@ -86,7 +87,8 @@ namespace NXOpen.CAM
             set
             {
                 // Changing the flag goes through the "cam_base" StartCall path.
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _newValue;
                 _newValue = value;
                 int __result = JA_NCM_OPTIMIZE_GROUP_set_collision_check(JAM.Lookup(Tag), _newValue);
@@ -108,7 +110,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_ncm_smoothing is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_ncm_smoothing(JAM.Lookup(Tag), out __returnValue);
                 if (__result != 0)
@@ -131,7 +134,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_from is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_from(JAM.Lookup(Tag), out __returnValue);
                 if (__result != 0)
@@ -154,7 +158,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_gohome is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_gohome(JAM.Lookup(Tag), out __returnValue);
                 if (__result != 0)
@@ -175,7 +180,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_return is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_return(JAM.Lookup(Tag), out __returnValue);
                 if (__result != 0)
@@ -196,7 +202,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_start is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_start(JAM.Lookup(Tag), out __returnValue);
                 if (__result != 0)
@@ -217,7 +224,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_between_regions is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_between_regions(JAM.Lookup(Tag), out __returnValue);
                 if (__result != 0)
@@ -240,7 +248,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_clearance is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_clearance(JAM.Lookup(Tag), out __returnValue);
                 if (__result != 0)
@@ -263,7 +272,8 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_initial_final is detected.")]
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_initial_final(JAM.Lookup(Tag), out __returnValue);
                 if (__result != 0)

@@ -252,6 +252,7 @@ namespace NXOpen.CAM
             // Every getter in this class opens the call with StartCall() and no argument, while
             // every setter passes "cam_base". Keep that pairing when adding members.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int points_count;
             System.IntPtr points_ptrTag; 
             // A nonzero return is an error code. It is turned into an NXException before any out
@@ -276,6 +277,7 @@ namespace NXOpen.CAM
             // This is a write, so it uses the "cam_base" form of StartCall like the property
             // setters.
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // points must not be null, because points.Length is read before any native call is
             // made. A null array throws NullReferenceException here and the engine is left
             // unchanged.
@@ -299,6 +301,7 @@ namespace NXOpen.CAM
                 // Reads the current arc angle straight from the engine. No value is cached on the
                 // managed side.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double currentValue;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_arc_angle(this.Tag, out currentValue);
                 if (inv_result != 0)
@@ -309,6 +312,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The copy into newValue only matches the shape of the other setters. The double
                 // goes to the native call as it is, with no range check on this side.
                 double newValue = value;
@@ -336,6 +340,7 @@ namespace NXOpen.CAM
                 // All component-builder getters follow one pattern: fetch the child tag, throw on
                 // a nonzero result, then map the tag to its managed wrapper.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tag starts as Tag.Null even though the native call overwrites it. A failed
                 // call therefore never leaves an unset value behind before the throw.
                 NXOpen.Tag compBuilder = NXOpen.Tag.Null;
@@ -362,6 +367,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts as Tag.Null, the same as the other component getters.
                 NXOpen.Tag compBuilder = NXOpen.Tag.Null;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_effect_dist_builder(this.Tag, out compBuilder);
@@ -387,6 +393,7 @@ namespace NXOpen.CAM
                 // still come through as an unnamed enum value, because C# does not check enum
                 // ranges on marshalling.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NcmPlanarEngRetBuilder.EngRetTypes currentValue;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_eng_ret_type(this.Tag, out currentValue);
                 if (inv_result != 0)
@@ -397,6 +404,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Any EngRetTypes value, including an out-of-range cast integer, is passed on
                 // unchecked. Only the native result code decides whether it is rejected.
                 NcmPlanarEngRetBuilder.EngRetTypes newValue = value;
@@ -422,6 +430,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts as Tag.Null before the native call fills it.
                 NXOpen.Tag compBuilder = NXOpen.Tag.Null;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_extend_after_arc(this.Tag, out compBuilder);
@@ -445,6 +454,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts as Tag.Null before the native call fills it.
                 NXOpen.Tag compBuilder = NXOpen.Tag.Null;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_extend_before_arc(this.Tag, out compBuilder);
@@ -468,6 +478,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts as Tag.Null before the native call fills it.
                 NXOpen.Tag compBuilder = NXOpen.Tag.Null;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_height_builder(this.Tag, out compBuilder);
@@ -488,6 +499,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value arrives as a MeasureHeightFrom integer with no range check on the
                 // managed side.
                 NcmPlanarEngRetBuilder.MeasureHeightFrom currentValue;
@@ -500,6 +512,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // No managed validation takes place. A rejected value surfaces only as the
                 // NXException thrown below.
                 NcmPlanarEngRetBuilder.MeasureHeightFrom newValue = value;
@@ -525,6 +538,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts as Tag.Null before the native call fills it.
                 NXOpen.Tag compBuilder = NXOpen.Tag.Null;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_helical_ramp_angle_builder(this.Tag, out compBuilder);
@@ -547,6 +561,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NcmPlanarEngRetBuilder.IfEngageDoesNotFitTypes currentValue;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_if_engage_does_not_fit(this.Tag, out currentValue);
                 if (inv_result != 0)
@@ -557,6 +572,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is forwarded unchecked. The native side alone decides whether it is
                 // accepted.
                 NcmPlanarEngRetBuilder.IfEngageDoesNotFitTypes newValue = value;
@@ -579,6 +595,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool currentValue;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_ignore_blank_on_trim_side(this.Tag, out currentValue);
                 if (inv_result != 0)
@@ -589,6 +606,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The bool is marshalled with default rules here, while the matching getter
                 // declares U1.
                 bool newValue = value;
@@ -614,6 +632,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts as Tag.Null before the native call fills it.
                 NXOpen.Tag compBuilder = NXOpen.Tag.Null;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_length_builder(this.Tag, out compBuilder);
@@ -637,6 +656,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts as Tag.Null before the native call fills it.
                 NXOpen.Tag compBuilder = NXOpen.Tag.Null;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_max_width_builder(this.Tag, out compBuilder);
@@ -660,6 +680,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts as Tag.Null before the native call fills it.
                 NXOpen.Tag compBuilder = NXOpen.Tag.Null;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_min_clearance_builder(this.Tag, out compBuilder);
@@ -683,6 +704,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts as Tag.Null before the native call fills it.
                 NXOpen.Tag compBuilder = NXOpen.Tag.Null;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_min_ramp_length_builder(this.Tag, out compBuilder);
@@ -703,6 +725,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NcmPlanarEngRetBuilder.MinClearanceTypes currentValue;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_minimum_clearance(this.Tag, out currentValue);
                 if (inv_result != 0)
@@ -713,6 +736,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is forwarded unchecked to the native setter.
                 NcmPlanarEngRetBuilder.MinClearanceTypes newValue = value;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_set_minimum_clearance(this.Tag, newValue);
@@ -734,6 +758,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // There is no Tag.Null preset here, unlike the component getters. The out
                 // parameter is assigned by the marshaller either way.
                 NXOpen.Tag plane;
@@ -748,6 +773,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null Plane is sent as Tag.Null instead of throwing. A null assignment
                 // therefore reaches the engine, which decides what an empty plane means.
                 NXOpen.Tag plane = (value == null) ? NXOpen.Tag.Null : value.Tag;
@@ -773,6 +799,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts as Tag.Null before the native call fills it.
                 NXOpen.Tag compBuilder = NXOpen.Tag.Null;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_radius_builder(this.Tag, out compBuilder);
@@ -793,6 +820,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double currentValue;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_ramp_angle(this.Tag, out currentValue);
                 if (inv_result != 0)
@@ -803,6 +831,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The angle is passed on unchanged. No unit conversion or range check happens on
                 // the managed side.
                 double newValue = value;
@@ -825,6 +854,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool currentValue;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_start_at_arc_center(this.Tag, out currentValue);
                 if (inv_result != 0)
@@ -835,6 +865,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Forwards the flag unchanged to the native setter.
                 bool newValue = value;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_set_start_at_arc_center(this.Tag, newValue);
@@ -856,6 +887,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double currentValue;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_swing_angle(this.Tag, out currentValue);
                 if (inv_result != 0)
@@ -866,6 +898,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The angle is passed on unchanged, with no range check on this side.
                 double newValue = value;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_set_swing_angle(this.Tag, newValue);
@@ -890,6 +923,7 @@ namespace NXOpen.CAM
                 // Still reads the native trim flag directly, even though the attribute points
                 // callers to MinimumClearance.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool currentValue;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_trim(this.Tag, out currentValue);
                 if (inv_result != 0)
@@ -900,6 +934,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Writes the native trim flag directly, with no step that maps it onto
                 // MinimumClearance.
                 bool newValue = value;
@@ -922,6 +957,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool currentValue;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_use_effect_dist(this.Tag, out currentValue);
                 if (inv_result != 0)
@@ -932,6 +968,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Forwards the override flag unchanged.
                 bool newValue = value;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_set_use_effect_dist(this.Tag, newValue);
@@ -953,6 +990,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool currentValue;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_get_use_max_width(this.Tag, out currentValue);
                 if (inv_result != 0)
@@ -963,6 +1001,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Forwards the override flag unchanged.
                 bool newValue = value;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_set_use_max_width(this.Tag, newValue);
@@ -984,6 +1023,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // There is no Tag.Null preset here. The out parameter is assigned by the
                 // marshaller.
                 NXOpen.Tag vector;
@@ -998,6 +1038,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null Direction is sent as Tag.Null, the same as the Plane setter.
                 NXOpen.Tag vector = (value == null) ? NXOpen.Tag.Null : value.Tag;
                 int inv_result = JA_NCM_PLANAR_ENG_RET_BUILDER_set_vector(this.Tag, vector);

@@ -101,6 +101,7 @@ namespace NXOpen.CAM
                 // Getters start the call with no argument, while setters pass "cam_base"; keep
                 // that split when adding new properties.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_apply_corners_smoothing(base.Tag, out flag);
                 // Zero is the only success status; any other code becomes an NXException and the
                 // out value is discarded.
@@ -117,6 +118,7 @@ namespace NXOpen.CAM
                 // The native set runs only after this call has been started, so keep it before the
                 // native invocation.
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool newValue = value;
                 int num = JA_NCM_SMOOTHING_BUILDER_set_apply_corners_smoothing(base.Tag, newValue);
                 // On a nonzero status the exception is thrown after the native call has already
@@ -134,6 +136,7 @@ namespace NXOpen.CAM
             {
                 bool flag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_apply_corners_smoothing_transfers(base.Tag, out flag);
                 if (num != 0)
                 {
@@ -144,6 +147,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool newValue = value;
                 int num = JA_NCM_SMOOTHING_BUILDER_set_apply_corners_smoothing_transfers(base.Tag, newValue);
                 if (num != 0)
@@ -163,6 +167,7 @@ namespace NXOpen.CAM
             {
                 double num2;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_eng_ret_max_tool_axis_change(base.Tag, out num2);
                 if (num != 0)
                 {
@@ -173,6 +178,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double newValue = value;
                 int num = JA_NCM_SMOOTHING_BUILDER_set_eng_ret_max_tool_axis_change(base.Tag, newValue);
                 if (num != 0)
@@ -191,6 +197,7 @@ namespace NXOpen.CAM
             {
                 double num2;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_eng_ret_tolerance(base.Tag, out num2);
                 if (num != 0)
                 {
@@ -201,6 +208,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double newValue = value;
                 int num = JA_NCM_SMOOTHING_BUILDER_set_eng_ret_tolerance(base.Tag, newValue);
                 if (num != 0)
@@ -219,6 +227,7 @@ namespace NXOpen.CAM
             {
                 SmoothToleranceSources sources;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_eng_ret_tolerance_source(base.Tag, out sources);
                 if (num != 0)
                 {
@@ -229,6 +238,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SmoothToleranceSources newValue = value;
                 int num = JA_NCM_SMOOTHING_BUILDER_set_eng_ret_tolerance_source(base.Tag, newValue);
                 if (num != 0)
@@ -248,6 +258,7 @@ namespace NXOpen.CAM
             {
                 Tag tag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_max_stepover_distance(base.Tag, out tag);
                 if (num != 0)
                 {
@@ -265,6 +276,7 @@ namespace NXOpen.CAM
             {
                 bool flag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_override_with_smooth_connections(base.Tag, out flag);
                 if (num != 0)
                 {
@@ -275,6 +287,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool newValue = value;
                 int num = JA_NCM_SMOOTHING_BUILDER_set_override_with_smooth_connections(base.Tag, newValue);
                 if (num != 0)
@@ -293,6 +306,7 @@ namespace NXOpen.CAM
             {
                 Tag tag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_part_safe_clearance(base.Tag, out tag);
                 if (num != 0)
                 {
@@ -311,6 +325,7 @@ namespace NXOpen.CAM
             {
                 Tag tag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_region_distance(base.Tag, out tag);
                 if (num != 0)
                 {
@@ -329,6 +344,7 @@ namespace NXOpen.CAM
             {
                 Tag tag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_smooth_height(base.Tag, out tag);
                 if (num != 0)
                 {
@@ -347,6 +363,7 @@ namespace NXOpen.CAM
             {
                 Tag tag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_smooth_length(base.Tag, out tag);
                 if (num != 0)
                 {
@@ -365,6 +382,7 @@ namespace NXOpen.CAM
             {
                 Tag tag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_smoothing_radius(base.Tag, out tag);
                 if (num != 0)
                 {
@@ -383,6 +401,7 @@ namespace NXOpen.CAM
             {
                 double num2;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_transfer_max_tool_axis_change(base.Tag, out num2);
                 if (num != 0)
                 {
@@ -393,6 +412,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double newValue = value;
                 int num = JA_NCM_SMOOTHING_BUILDER_set_transfer_max_tool_axis_change(base.Tag, newValue);
                 if (num != 0)
@@ -411,6 +431,7 @@ namespace NXOpen.CAM
             {
                 double num2;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_transfer_tolerance(base.Tag, out num2);
                 if (num != 0)
                 {
@@ -421,6 +442,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double newValue = value;
                 int num = JA_NCM_SMOOTHING_BUILDER_set_transfer_tolerance(base.Tag, newValue);
                 if (num != 0)
@@ -439,6 +461,7 @@ namespace NXOpen.CAM
             {
                 SmoothToleranceSources sources;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SMOOTHING_BUILDER_get_transfer_tolerance_source(base.Tag, out sources);
                 if (num != 0)
                 {
@@ -449,6 +472,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SmoothToleranceSources newValue = value;
                 int num = JA_NCM_SMOOTHING_BUILDER_set_transfer_tolerance_source(base.Tag, newValue);
                 if (num != 0)

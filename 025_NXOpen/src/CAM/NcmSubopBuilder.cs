@@ -48,6 +48,7 @@ namespace NXOpen.CAM
         public void GetRegionStartPoints(out Point[] regionStartPoints)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             // Initialized before the call, although the out parameter is overwritten by the native
             // call.
@@ -70,6 +71,7 @@ namespace NXOpen.CAM
         public void SetRegionStartPoints(Point[] regionStartPoints)
         {
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException at Length before any native call is made.
             // The count is taken from the same array that is converted to tags, so they cannot
             // disagree.
@@ -89,6 +91,7 @@ namespace NXOpen.CAM
             {
                 DefaultRegionStartTypes types;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SUBOP_BUILDER_get_default_region_start_type(base.Tag, out types);
                 if (num != 0)
                 {
@@ -99,6 +102,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DefaultRegionStartTypes defaultRegionStartType = value;
                 int num = JA_NCM_SUBOP_BUILDER_set_default_region_start_type(base.Tag, defaultRegionStartType);
                 if (num != 0)
@@ -117,6 +121,7 @@ namespace NXOpen.CAM
             {
                 Tag tag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SUBOP_BUILDER_get_start_points_effect_dist_builder(base.Tag, out tag);
                 if (num != 0)
                 {
@@ -136,6 +141,7 @@ namespace NXOpen.CAM
             {
                 bool flag;
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_NCM_SUBOP_BUILDER_get_start_points_use_effect_dist(base.Tag, out flag);
                 if (num != 0)
                 {
@@ -146,6 +152,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool newValue = value;
                 int num = JA_NCM_SUBOP_BUILDER_set_start_points_use_effect_dist(base.Tag, newValue);
                 if (num != 0)

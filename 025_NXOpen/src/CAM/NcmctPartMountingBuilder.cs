@@ -123,7 +123,8 @@ namespace NXOpen.CAM
             // this property.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp0;
                 int returnValue = JA_NCMCT_PART_MOUNTING_BUILDER_get_Geometry(this.Tag, out tmp0);
                 if (returnValue != 0) { throw NXException.Create(returnValue); }
@@ -144,7 +145,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmp0;
                 int returnValue = JA_NCMCT_PART_MOUNTING_BUILDER_get_layer(this.Tag, out tmp0);
                 if (returnValue != 0) { throw NXException.Create(returnValue); }
@@ -154,7 +156,8 @@ namespace NXOpen.CAM
             {
                 // Setters in this class pass two names, "cam_base" and "insp_programming", while
                 // getters pass none.
-                JAM.StartCall("cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall("cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                  int tmp0 = value;
                 int returnValue = 
                     JA_NCMCT_PART_MOUNTING_BUILDER_set_layer(this.Tag, tmp0);
@@ -172,7 +175,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.NcmctPartMountingBuilder.LayerTypes tmp0;
                 int returnValue = JA_NCMCT_PART_MOUNTING_BUILDER_get_layer_options(this.Tag, out tmp0);
                 if (returnValue != 0) { throw NXException.Create(returnValue); }
@@ -180,7 +184,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall("cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                  NXOpen.CAM.NcmctPartMountingBuilder.LayerTypes tmp0 = value;
                 int returnValue = 
                     JA_NCMCT_PART_MOUNTING_BUILDER_set_layer_options(this.Tag, tmp0);
@@ -198,7 +203,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 int returnValue = JA_NCMCT_PART_MOUNTING_BUILDER_get_part_mount_junction(this.Tag, out tmp0);
                 if (returnValue != 0) { throw NXException.Create(returnValue); }
@@ -207,7 +213,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall("cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CartesianCoordinateSystem tmp0 = value;
                 int returnValue = 
                     JA_NCMCT_PART_MOUNTING_BUILDER_set_part_mount_junction(this.Tag, tmp0 == null ? NXOpen.Tag.Null : tmp0.Tag);
@@ -226,7 +233,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.NcmctPartMountingBuilder.PositioningTypes tmp0;
                 int returnValue = JA_NCMCT_PART_MOUNTING_BUILDER_get_positioning(this.Tag, out tmp0);
                 if (returnValue != 0) { throw NXException.Create(returnValue); }
@@ -234,7 +242,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                JAM.StartCall("cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall("cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                  NXOpen.CAM.NcmctPartMountingBuilder.PositioningTypes tmp0 = value;
                 int returnValue = 
                     JA_NCMCT_PART_MOUNTING_BUILDER_set_positioning(this.Tag, tmp0);

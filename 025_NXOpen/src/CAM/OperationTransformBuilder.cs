@@ -98,6 +98,7 @@ namespace NXOpen.CAM
             // StartCall("cam_base"), while the getters call StartCall() with no argument. Keep
             // that split when adding members.
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The builder's tag is passed as is here. The accessors instead resolve it through
             // JAM.Lookup first.
             int error = JA_OPERATION_TRANSFORM_BUILDER_remove_transformation(this.Tag);
@@ -123,6 +124,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 // tmp is only meaningful when error is zero. The check on the next line runs
                 // before tmp is used.
@@ -138,6 +140,7 @@ namespace NXOpen.CAM
                 // The module name tells JAM which component a mutating call belongs to, while
                 // read-only getters open with no name.
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point tmpwrapper = value;
                 // A null Point is sent as Tag.Null rather than dereferenced. Clearing a point
                 // setting is therefore passed to the native side, which decides whether it accepts
@@ -161,6 +164,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OperationTransformBuilder.Angle tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_angle_method(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -170,6 +174,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OperationTransformBuilder.Angle tmpwrapper = value;
                 // The value goes to the native side without managed range checking. An invalid
                 // enum value is reported only through the native error code.
@@ -188,6 +193,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_angle_pivot_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -197,6 +203,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point tmpwrapper = value;
                 // Null becomes Tag.Null here as well, so assigning null does not throw in managed
                 // code.
@@ -215,6 +222,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_angle_start_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -224,6 +232,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_angle_start_point(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper == null ? NXOpen.Tag.Null : tmpwrapper.Tag);
                 if(error != 0)
@@ -244,6 +253,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_angle_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -253,6 +263,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmpwrapper = value;
                 // NaN or infinite values are forwarded unchanged, because nothing in managed code
                 // filters them.
@@ -271,6 +282,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_array_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -280,6 +292,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_array_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -296,6 +309,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_array_circular_increment_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -305,6 +319,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_array_circular_increment_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -325,6 +340,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_array_circular_number(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -334,6 +350,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmpwrapper = value;
                 // No managed clamping is done. The native error code is the only guard on the
                 // value.
@@ -352,6 +369,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_array_circular_radius(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -361,6 +379,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_array_circular_radius(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -377,6 +396,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_array_circular_start_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -386,6 +406,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_array_circular_start_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -407,6 +428,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_array_number_along_xc(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -416,6 +438,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_array_number_along_xc(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -436,6 +459,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_array_number_along_yc(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -445,6 +469,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_array_number_along_yc(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -465,6 +490,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_array_offset_xc(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -474,6 +500,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_array_offset_xc(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -490,6 +517,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_array_offset_yc(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -499,6 +527,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_array_offset_yc(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -515,6 +544,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_array_origin_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -524,6 +554,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_array_origin_point(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper == null ? NXOpen.Tag.Null : tmpwrapper.Tag);
                 if(error != 0)
@@ -545,6 +576,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_delta_xc(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -554,6 +586,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_delta_xc(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -570,6 +603,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_delta_yc(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -579,6 +613,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_delta_yc(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -595,6 +630,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_delta_zc(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -604,6 +640,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_delta_zc(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -623,6 +660,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_distance_angle_division(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -632,6 +670,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_distance_angle_division(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -648,6 +687,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_line_end_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -657,6 +697,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_line_end_point(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper == null ? NXOpen.Tag.Null : tmpwrapper.Tag);
                 if(error != 0)
@@ -678,6 +719,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OperationTransformBuilder.Line tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_line_method(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -687,6 +729,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OperationTransformBuilder.Line tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_line_method(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -703,6 +746,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_line_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -712,6 +756,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_line_point(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper == null ? NXOpen.Tag.Null : tmpwrapper.Tag);
                 if(error != 0)
@@ -734,6 +779,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_line_selection(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -754,6 +800,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_line_start_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -763,6 +810,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_line_start_point(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper == null ? NXOpen.Tag.Null : tmpwrapper.Tag);
                 if(error != 0)
@@ -783,6 +831,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_line_vector(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -792,6 +841,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_line_vector(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper == null ? NXOpen.Tag.Null : tmpwrapper.Tag);
                 if(error != 0)
@@ -812,6 +862,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OperationTransformBuilder.Motion tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_motion_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -821,6 +872,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OperationTransformBuilder.Motion tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_motion_type(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -841,6 +893,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OperationTransformBuilder.Result tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_move_copy_instance(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -850,6 +903,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OperationTransformBuilder.Result tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_move_copy_instance(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -870,6 +924,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_num_of_copy_instance(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -879,6 +934,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_num_of_copy_instance(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -900,6 +956,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_plane(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -909,6 +966,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Plane tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_plane(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper == null ? NXOpen.Tag.Null : tmpwrapper.Tag);
                 if(error != 0)
@@ -925,6 +983,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_reference_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -934,6 +993,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_reference_point(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper == null ? NXOpen.Tag.Null : tmpwrapper.Tag);
                 if(error != 0)
@@ -954,6 +1014,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_reposition_from_csys(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -963,6 +1024,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CoordinateSystem tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_reposition_from_csys(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper == null ? NXOpen.Tag.Null : tmpwrapper.Tag);
                 if(error != 0)
@@ -979,6 +1041,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_reposition_to_csys(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -988,6 +1051,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CoordinateSystem tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_reposition_to_csys(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper == null ? NXOpen.Tag.Null : tmpwrapper.Tag);
                 if(error != 0)
@@ -1008,6 +1072,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_scale_factor(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -1017,6 +1082,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_scale_factor(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper);
                 if(error != 0)
@@ -1033,6 +1099,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_to_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -1042,6 +1109,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point tmpwrapper = value;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_set_to_point(NXOpen.Utilities.JAM.Lookup(this.Tag), tmpwrapper == null ? NXOpen.Tag.Null : tmpwrapper.Tag);
                 if(error != 0)
@@ -1062,6 +1130,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OperationTransformBuilder.Transform tmp;
                 int error = JA_OPERATION_TRANSFORM_BUILDER_get_transform_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp);
                 if(error != 0)
@@ -1071,6 +1140,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OperationTransformBuilder.Transform tmpwrapper = value;
                 // As with the other enums, the integer value is sent unchecked, and the native
                 // status decides whether it is accepted.

@@ -45,7 +45,8 @@ namespace NXOpen.CAM
             { 
                 // The getter starts the call without a license name, while the setter below passes
                 // "cam_base", so reading needs no module argument but changing does.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool currentValue;
                 // The native side identifies this object by the pointer that JAM.Lookup resolves
                 // from Tag, not by the tag itself.
@@ -62,7 +63,8 @@ namespace NXOpen.CAM
 
             set
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool newValue = value;
                 // A failed set throws and leaves the stored value as the native library reports
                 // it; nothing is cached on the managed side.

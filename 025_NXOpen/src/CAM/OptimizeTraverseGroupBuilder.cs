@@ -49,7 +49,8 @@ namespace NXOpen.CAM
             {
                 // Each getter returns a child builder owned by this group builder, fetched fresh
                 // from the native side on every read.
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cutParamsTag;
                 // The raw Tag is passed directly here, unlike the non-cutting getter below, which
                 // resolves a pointer first.
@@ -72,7 +73,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag featureGeomTag;
                 int ex = JA_OPTIMIZE_TRAVERSE_GROUP_BUILDER_get_feature_geometry(Tag, out featureGeomTag);
                 if (ex != 0)
@@ -91,7 +93,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag ncmBuilder;
                 // This import expects a pointer, so the tag must go through JAM.Lookup.
                 int ex = JA_OPTIMIZE_TRAVERSE_GROUP_BUILDER_get_non_cutting_builder(JAM.Lookup(Tag), out ncmBuilder);

@@ -39,7 +39,6 @@ namespace NXOpen.CAM
          base.initialize();
       }
 
-#if NXOPEN_REPEAT // repeat: PathLaserPowderData.FreeResource is built from its other declaration in this class
       /// <summary>
       /// This method is unsupported and is not intended for general customer usage.
       /// </summary>
@@ -54,7 +53,6 @@ namespace NXOpen.CAM
             throw NXException.Create(result);
          }
       }
-#endif
 
 #if NXOPEN_REPEAT // repeat: PathLaserPowderData.GetMaterial is built from its other declaration in this class
       /// <summary>

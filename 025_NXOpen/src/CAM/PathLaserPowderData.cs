@@ -47,6 +47,7 @@ namespace NXOpen.CAM
             base.initialize();
         }
 #endif
+#if NXOPEN_REPEAT // repeat: PathLaserPowderData.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Internal.Do not use.
         /// </summary>
@@ -62,6 +63,7 @@ namespace NXOpen.CAM
                 throw NXException.Create(res);
             }
         }
+#endif
         /// <summary>
         /// Gets the material name of the laser powder.
         /// </summary>

@@ -51,7 +51,8 @@ namespace NXOpen.CAM
     {
         get
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ProfileStrategy.Types type;
             int __lret = JA_PROFILE_STRATEGY_get_type(JAM.Lookup(this.Tag), out type);
             if (__lret != 0)
@@ -64,7 +65,8 @@ namespace NXOpen.CAM
         set
         {
             // The setter starts with "cam_base", and the getter starts with no argument.
-            JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ProfileStrategy.Types type;
             type = value;
             int __lret = JA_PROFILE_STRATEGY_set_type(JAM.Lookup(this.Tag), type);

@@ -33,7 +33,8 @@ namespace NXOpen.CAM
                 // The getter opens the call against the "cam_base" component, while the other
                 // getters here open it with no component name; keep that difference unless the
                 // native side's requirements are known.
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.Tag backoffDistanceBuilder;
                 // This class passes its Tag straight to native code, whereas most of the other
                 // builders pass JAM.Lookup(Tag); each import's first parameter type has to match
@@ -65,7 +66,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ProjVecCiBuilder.DpmProjTypes projType;
                 // The enum is marshalled as its underlying int, so the member order of
                 // DpmProjTypes has to stay in step with the native list.
@@ -81,7 +83,8 @@ namespace NXOpen.CAM
             set
             {
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ProjVecCiBuilder.DpmProjTypes projTypeValue = value;
                 // The value is passed through unchecked, so a value outside the defined members,
                 // ProjVecTotal included, reaches native code and is rejected only if native code
@@ -108,7 +111,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.Tag pointTag;
                 int retValMustCheck = JA_PROJ_VEC_CI_BUILDER_get_point(this.Tag, out pointTag);
                 if (retValMustCheck != 0)
@@ -123,7 +127,8 @@ namespace NXOpen.CAM
             set
             {
 
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Point pointTagValue = value;
                 // A null Point is sent as Tag.Null, so assigning null clears the point on the
                 // native side rather than throwing here.
@@ -149,7 +154,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.Tag vector;
                 int retValMustCheck = JA_PROJ_VEC_CI_BUILDER_get_vector(this.Tag, out vector);
                 if (retValMustCheck != 0)
@@ -163,7 +169,8 @@ namespace NXOpen.CAM
             set
             {
 
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Direction vectorValue = value;
                 // As with Point, assigning null sends Tag.Null.
                 int retValMustCheck = JA_PROJ_VEC_CI_BUILDER_set_vector(this.Tag, vectorValue == null ? global::NXOpen.Tag.Null : vectorValue.Tag);

@@ -29,7 +29,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RampingMode.Types rampingMode;
                 // The native side returns the mode as an int that is read back as Types; a value
                 // outside the enum would come back unchanged as an undefined member.
@@ -45,7 +46,8 @@ namespace NXOpen.CAM
             set
             {
 
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RampingMode.Types rampingModeValue = value;
                 // Writes are opened against "cam_base", while reads open the call with no
                 // component name.

@@ -157,6 +157,7 @@ namespace NXOpen.CAM
             /// </summary>
             Percentage
         }
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadModeTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the multi channel turning lead mode types.
         /// </summary>
@@ -175,6 +176,7 @@ namespace NXOpen.CAM
             /// </summary>            
             Time
         }
+#endif
         /// <summary>
         /// Represents the multi channel turning modes types.
         /// </summary>

@@ -158,7 +158,6 @@ namespace NXOpen.CAM
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadModeTypes is built from its other declaration in this class
         /// <summary>
         /// Distance is 0, TimeFromDistnace 1, Time 2 and Revolutions 3. The matching numbers live
         /// in three separate double properties, and this wrapper writes any of them whatever mode
@@ -175,7 +174,6 @@ namespace NXOpen.CAM
             Time,
             Revolutions,
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningModeTypes is built from its other declaration in this class
         /// <summary>

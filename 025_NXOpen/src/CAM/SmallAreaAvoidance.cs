@@ -69,6 +69,7 @@ namespace NXOpen.CAM
                 // StartCall is made before every native call; getters pass no argument while the
                 // status setter passes "cam_base".
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 int ex = JA_SMALL_AREA_AVOIDANCE_get_area_size(this.Tag, out tmp0);
                 if (ex != 0)
@@ -93,6 +94,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.SmallAreaAvoidance.StatusTypes currentValue;
                 int ex = JA_SMALL_AREA_AVOIDANCE_get_small_area_status(this.Tag, out currentValue);
                 if (ex != 0)
@@ -107,6 +109,7 @@ namespace NXOpen.CAM
             {
                 // Unlike the getters here, this setter names "cam_base" when starting the call.
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Any StatusTypes value, including one outside Cut and Ignore, is passed on; range
                 // checking is left to the native side.
                 NXOpen.CAM.SmallAreaAvoidance.StatusTypes newValue = (NXOpen.CAM.SmallAreaAvoidance.StatusTypes)value;

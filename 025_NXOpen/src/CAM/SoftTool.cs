@@ -38,6 +38,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 int ex = JA_SOFT_TOOL_get_holder_section(this.Tag, out tmp0);
                 if (ex != 0)

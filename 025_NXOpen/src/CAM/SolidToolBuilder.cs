@@ -38,6 +38,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 int ex = JA_SOLID_TOOL_BUILDER_get_tl_mounting_junction(this.Tag, out tmp0);
                 if (ex != 0)
@@ -51,6 +52,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.NXObject tlMountingJunction = value;
                 // Null is sent as Tag.Null, so assigning null clears the junction rather than
                 // throwing here.

@@ -56,6 +56,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 int ex = JA_SOLID_TRACKING_BUILDER_get_location(this.Tag, out tmp0);
                 if (ex != 0)
@@ -69,6 +70,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.NXObject tpLocation = value;
                 // Null is sent as Tag.Null, so assigning null clears the location.
                 int ex = JA_SOLID_TRACKING_BUILDER_set_location(this.Tag, tpLocation == null? NXOpen.Tag.Null : tpLocation.Tag);
@@ -87,6 +89,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0;
                 int ex = JA_SOLID_TRACKING_BUILDER_get_tracking_x_off(this.Tag, out tmp0);
                 if (ex != 0)
@@ -99,6 +102,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double xoffValue = value;
                 // The value goes straight to the engine with no range or NaN check here.
                 int ex = JA_SOLID_TRACKING_BUILDER_set_tracking_x_off(this.Tag, xoffValue);
@@ -117,6 +121,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0;
                 int ex = JA_SOLID_TRACKING_BUILDER_get_tracking_y_off(this.Tag, out tmp0);
                 if (ex != 0)
@@ -128,6 +133,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double yoffValue = value;
                 // The value goes straight to the engine with no range or NaN check here.
                 int ex = JA_SOLID_TRACKING_BUILDER_set_tracking_y_off(this.Tag, yoffValue);
@@ -146,6 +152,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0;
                 int ex = JA_SOLID_TRACKING_BUILDER_get_tracking_z_off(this.Tag, out tmp0);
                 if (ex != 0)
@@ -157,6 +164,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double zoffValue = value;
                 // The value goes straight to the engine with no range or NaN check here.
                 int ex = JA_SOLID_TRACKING_BUILDER_set_tracking_z_off(this.Tag, zoffValue);

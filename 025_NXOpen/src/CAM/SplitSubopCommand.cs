@@ -155,6 +155,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 int ex = JA_SPLIT_SUBOP_COMMAND_get_divide_plane(this.Tag, out tmp0);
                 if (ex != 0)
@@ -167,6 +168,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Plane plane = value;
                 // Null is sent as Tag.Null, so assigning null clears the plane; documented errors
                 // appear at Commit.
@@ -199,6 +201,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 int ex = JA_SPLIT_SUBOP_COMMAND_get_end_point(this.Tag, out tmp0);
                 if (ex != 0)
@@ -210,6 +213,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point endPoint = value;
                 // Null is sent as Tag.Null and clears the end point.
                 int ex = JA_SPLIT_SUBOP_COMMAND_set_end_point(this.Tag, endPoint == null? NXOpen.Tag.Null : endPoint.Tag);
@@ -242,6 +246,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.SplitSubopCommand.LinePlaneTypes type;
                 int ex = JA_SPLIT_SUBOP_COMMAND_get_line_plane_type(this.Tag, out type);
                 if (ex != 0)
@@ -254,6 +259,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Values outside the three defined members are passed on unchecked.
                 NXOpen.CAM.SplitSubopCommand.LinePlaneTypes type = (NXOpen.CAM.SplitSubopCommand.LinePlaneTypes)value;
                 int ex = JA_SPLIT_SUBOP_COMMAND_set_line_plane_type(this.Tag, type);
@@ -286,6 +292,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double rotateAngle;
                 int ex = JA_SPLIT_SUBOP_COMMAND_get_rotate_angle(this.Tag, out rotateAngle);
                 if (ex != 0)
@@ -298,6 +305,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double rotateAngle = value;
                 // No range check here; a bad angle is reported by the engine.
                 int ex = JA_SPLIT_SUBOP_COMMAND_set_rotate_angle(this.Tag, rotateAngle);
@@ -329,6 +337,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 int ex = JA_SPLIT_SUBOP_COMMAND_get_start_point(this.Tag, out tmp0);
                 if (ex != 0)
@@ -340,6 +349,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point startPoint = value;
                 // Null is sent as Tag.Null and clears the start point.
                 int ex = JA_SPLIT_SUBOP_COMMAND_set_start_point(this.Tag, startPoint == null? NXOpen.Tag.Null : startPoint.Tag);
@@ -372,6 +382,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.SplitSubopCommand.Types type;
                 int ex = JA_SPLIT_SUBOP_COMMAND_get_type(this.Tag, out type);
                 if (ex != 0)
@@ -383,6 +394,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Changing the type does not reset the other properties in this wrapper.
                 NXOpen.CAM.SplitSubopCommand.Types type = (NXOpen.CAM.SplitSubopCommand.Types)value;
                 int ex = JA_SPLIT_SUBOP_COMMAND_set_type(this.Tag, type);

@@ -54,6 +54,7 @@ namespace NXOpen.CAM
         public NXOpen.NXObject[] GetWallFaces()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp0;
             // Starts at zero so the pointer is defined even if the native call fails before
             // writing it.
@@ -80,6 +81,7 @@ namespace NXOpen.CAM
             // Mutating calls on Splitter start with "cam_base"; read-only calls start with no
             // argument.
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException at Length before any native call; the
             // whole set replaces the current wall faces.
             int ex = JA_SPLITTER_set_wall_faces(NXOpen.Utilities.JAM.Lookup(this.Tag), wallFaces.Length, NXOpen.Utilities.JAM.ToTagArray(wallFaces));
@@ -99,6 +101,7 @@ namespace NXOpen.CAM
         public void RemoveWallFaces(NXOpen.NXObject[] faces)
         {
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws before the native call; an empty array sends a count of zero.
             int ex = JA_SPLITTER_remove_wall_faces(NXOpen.Utilities.JAM.Lookup(this.Tag), faces.Length, NXOpen.Utilities.JAM.ToTagArray(faces));
             if (ex != 0)
@@ -116,6 +119,7 @@ namespace NXOpen.CAM
         public NXOpen.NXObject[] GetBlendFaces()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp0;
             System.IntPtr tmp1 = System.IntPtr.Zero;
             // May fail with the multiple-solid error documented above, which is then raised as
@@ -138,6 +142,7 @@ namespace NXOpen.CAM
         public void SetBlendFaces(NXOpen.NXObject[] blendFaces)
         {
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws before the native call; the whole set replaces the current blend
             // faces.
             int ex = JA_SPLITTER_set_blend_faces(NXOpen.Utilities.JAM.Lookup(this.Tag), blendFaces.Length, NXOpen.Utilities.JAM.ToTagArray(blendFaces));
@@ -157,6 +162,7 @@ namespace NXOpen.CAM
         public void RemoveBlendFaces(NXOpen.NXObject[] faces)
         {
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws before the native call; an empty array sends a count of zero.
             int ex = JA_SPLITTER_remove_blend_faces(NXOpen.Utilities.JAM.Lookup(this.Tag), faces.Length, NXOpen.Utilities.JAM.ToTagArray(faces));
             if (ex != 0)
@@ -180,6 +186,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int count;
                 int ex = JA_SPLITTER_get_count_of_faces(NXOpen.Utilities.JAM.Lookup(this.Tag), out count);
                 if (ex != 0)
@@ -191,6 +198,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int count = value;
                 // No range check here; zero or a negative count goes to the engine as given.
                 int ex = JA_SPLITTER_set_count_of_faces(NXOpen.Utilities.JAM.Lookup(this.Tag), count);

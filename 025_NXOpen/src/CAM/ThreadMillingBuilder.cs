@@ -48,6 +48,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag cutParametersTag;
                 int __jamresult = JA_THREAD_MILLING_BUILDER_get_cut_parameters(this.Tag, out cutParametersTag);
                 if (__jamresult != 0)
@@ -66,6 +67,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ThreadMillingBuilder.MotionOutputTypes currentValue;
                 int __jamresult = JA_THREAD_MILLING_BUILDER_get_motion_output(NXOpen.Utilities.JAM.Lookup(this.Tag), out currentValue);
                 if (__jamresult != 0)
@@ -76,6 +78,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ThreadMillingBuilder.MotionOutputTypes newValue = value;
                 int __jamresult = JA_THREAD_MILLING_BUILDER_set_motion_output(NXOpen.Utilities.JAM.Lookup(this.Tag), newValue);
                 if (__jamresult != 0)
@@ -93,6 +96,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag oppositeBuilderTag;
                 int __jamresult = JA_THREAD_MILLING_BUILDER_get_opposite_direction_builder(NXOpen.Utilities.JAM.Lookup(this.Tag), out oppositeBuilderTag);
                 if (__jamresult != 0)
@@ -110,6 +114,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int springPasses;
                 int __jamresult = JA_THREAD_MILLING_BUILDER_get_spring_passes(this.Tag, out springPasses);
                 if (__jamresult != 0)
@@ -120,6 +125,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int springPasses = value;
                 int __jamresult = JA_THREAD_MILLING_BUILDER_set_spring_passes(this.Tag, springPasses);
                 if (__jamresult != 0)

@@ -34,6 +34,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ThreadMillingCutParameters.CutDirectionTypes cutDir;
                 int __jamresult = JA_THREAD_MILLING_CUT_PARAMETERS_get_cut_direction(NXOpen.Utilities.JAM.Lookup(this.Tag), out cutDir);
                 if (__jamresult != 0)
@@ -44,6 +45,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ThreadMillingCutParameters.CutDirectionTypes cutDir = value;
                 int __jamresult = JA_THREAD_MILLING_CUT_PARAMETERS_set_cut_direction(NXOpen.Utilities.JAM.Lookup(this.Tag), cutDir);
                 if (__jamresult != 0)

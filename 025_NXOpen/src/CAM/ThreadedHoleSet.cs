@@ -49,6 +49,7 @@ namespace NXOpen.CAM
             // Getters start the call with no module argument, while setters pass "cam_base", so
             // writes and reads are dispatched differently.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr standardBytes;
             int __jamresult = JA_THREADED_HOLE_SET_get_standard(NXOpen.Utilities.JAM.Lookup(this.Tag), out standardBytes);
             if (__jamresult != 0)
@@ -62,6 +63,7 @@ namespace NXOpen.CAM
         public void SetStandard(string standard)
         {
             NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The string is marshalled into a locale buffer that this method owns and must
             // release.
             System.IntPtr standardBytes = NXOpen.Utilities.JAM.ToLocaleString(standard);
@@ -79,6 +81,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr threadHoleValueBytes;
                 // The value is a string, not a number, so any text the native side accepts can
                 // round-trip.
@@ -92,6 +95,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr threadHoleValueBytes = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __jamresult = JA_THREADED_HOLE_SET_set_radial_engage(NXOpen.Utilities.JAM.Lookup(this.Tag), threadHoleValueBytes);
                 // Freed before the status check, as in SetStandard, so a thrown error cannot leak
@@ -109,6 +113,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Despite its name the local is a double; the native export writes a double.
                 double intValue;
                 int __jamresult = JA_THREADED_HOLE_SET_get_tap_drill_size(NXOpen.Utilities.JAM.Lookup(this.Tag), out intValue);
@@ -121,6 +126,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double intValue = value;
                 int __jamresult = JA_THREADED_HOLE_SET_set_tap_drill_size(NXOpen.Utilities.JAM.Lookup(this.Tag), intValue);
                 if (__jamresult != 0)
@@ -139,6 +145,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag builderTag;
                 int __jamresult = JA_THREADED_HOLE_SET_get_tap_drill_size_builder(NXOpen.Utilities.JAM.Lookup(this.Tag), out builderTag);
                 if (__jamresult != 0)

@@ -72,6 +72,7 @@ namespace NXOpen.CAM
         public void Append(ThreadedHoleSet[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The count comes from the managed array, so the tag array and the count always match.
             int __jamresult = JA_OBJECT_LIST_append(this.Tag, objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
             if (__jamresult != 0)
@@ -83,6 +84,7 @@ namespace NXOpen.CAM
         public void Append(ThreadedHoleSet @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null item is sent as Tag.Null; whether that is accepted is up to the native list.
             int __jamresult = JA_OBJECT_LIST_append(this.Tag, @object == null? NXOpen.Tag.Null: @object.Tag);
             if (__jamresult != 0)
@@ -98,6 +100,7 @@ namespace NXOpen.CAM
         public void ClearIndex(int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_clear_index(this.Tag, deleteIdx);
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -111,6 +114,7 @@ namespace NXOpen.CAM
         public int FindIndex(ThreadedHoleSet obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             int __jamresult = JA_OBJECT_LIST_find_index(this.Tag, obj == null? NXOpen.Tag.Null: obj.Tag, out index);
             if (__jamresult != 0)
@@ -122,6 +126,7 @@ namespace NXOpen.CAM
         public ThreadedHoleSet FindItem(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag objTag;
             int __jamresult = JA_OBJECT_LIST_find_item(this.Tag, index, out objTag);
             if (__jamresult != 0)
@@ -135,6 +140,7 @@ namespace NXOpen.CAM
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -149,6 +155,7 @@ namespace NXOpen.CAM
         public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), index, deleteOption);
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -162,6 +169,7 @@ namespace NXOpen.CAM
         public void Erase(ThreadedHoleSet obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), obj == null? NXOpen.Tag.Null: obj.Tag);
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -172,6 +180,7 @@ namespace NXOpen.CAM
         public void Erase(ThreadedHoleSet obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), obj == null? NXOpen.Tag.Null: obj.Tag, deleteOption);
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -182,6 +191,7 @@ namespace NXOpen.CAM
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -195,6 +205,7 @@ namespace NXOpen.CAM
         public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(this.Tag), deleteOption);
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -205,6 +216,7 @@ namespace NXOpen.CAM
         public ThreadedHoleSet[] GetContents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             // Initialized so the variable is definite even though the out parameter always sets
             // it.
@@ -223,6 +235,7 @@ namespace NXOpen.CAM
         public void SetContents(ThreadedHoleSet[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(this.Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -237,6 +250,7 @@ namespace NXOpen.CAM
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(this.Tag), index1, index2);
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -250,6 +264,7 @@ namespace NXOpen.CAM
         public void Swap(ThreadedHoleSet object1, ThreadedHoleSet object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), object1 == null? NXOpen.Tag.Null: object1.Tag, object2 == null? NXOpen.Tag.Null: object2.Tag);
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -263,6 +278,7 @@ namespace NXOpen.CAM
         public void Insert(int location, ThreadedHoleSet @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(this.Tag), location, @object == null? NXOpen.Tag.Null: @object.Tag);
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -273,6 +289,7 @@ namespace NXOpen.CAM
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -283,6 +300,7 @@ namespace NXOpen.CAM
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamresult = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
             if (__jamresult != 0)
                 throw NXException.Create(__jamresult);
@@ -298,6 +316,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 int __jamresult = JA_OBJECT_LIST_get_length(NXOpen.Utilities.JAM.Lookup(this.Tag), out length);
                 if (__jamresult != 0)

@@ -102,6 +102,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool propValue;
                 {
                     // Lookup converts the managed tag to the native pointer each call, so a stale
@@ -118,6 +119,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueTag = value;
                 
                 {
@@ -140,6 +142,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool propValue;
                 {
                     int __retVal = JA_TOOL_AXIS_CHANGE_get_lift_at_convex_corner(NXOpen.Utilities.JAM.Lookup(this.Tag), out propValue);
@@ -154,6 +157,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueTag = value;
                 
                 {
@@ -176,6 +180,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag builderTag;
                 {
                     int __retVal = JA_TOOL_AXIS_CHANGE_get_max_corner_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), out builderTag);
@@ -199,6 +204,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag builderTag;
                 {
                     int __retVal = JA_TOOL_AXIS_CHANGE_get_max_tool_axis_change(NXOpen.Utilities.JAM.Lookup(this.Tag), out builderTag);
@@ -221,6 +227,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int propValue;
                 {
                     int __retVal = JA_TOOL_AXIS_CHANGE_get_method(NXOpen.Utilities.JAM.Lookup(this.Tag), out propValue);
@@ -237,6 +244,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Enum order fixes the wire value: PerStep is 0, PerMinute is 1; reordering the
                 // members changes what native code receives.
                 int valueTag = (int)value;
@@ -260,6 +268,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag builderTag;
                 {
                     int __retVal = JA_TOOL_AXIS_CHANGE_get_min_tool_axis_change(NXOpen.Utilities.JAM.Lookup(this.Tag), out builderTag);
@@ -282,6 +291,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag builderTag;
                 {
                     int __retVal = JA_TOOL_AXIS_CHANGE_get_tilt_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), out builderTag);

@@ -124,6 +124,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool preferredAnglesDefined;
                 {
                     int __retVal = JA_TOOL_AXIS_FIXED_get_is_preferred_angles_defined(this.Tag, out preferredAnglesDefined);
@@ -145,6 +146,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double fifthAngle;
                 {
                     int __retVal = JA_TOOL_AXIS_FIXED_get_preferred_fifth_angle(this.Tag, out fifthAngle);
@@ -166,6 +168,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double fourthAngle;
                 {
                     int __retVal = JA_TOOL_AXIS_FIXED_get_preferred_fourth_angle(this.Tag, out fourthAngle);
@@ -188,6 +191,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tangentToCurveAngle;
                 {
                     int __retVal = JA_TOOL_AXIS_FIXED_get_tangent_to_curve_angle(this.Tag, out tangentToCurveAngle);
@@ -204,6 +208,7 @@ namespace NXOpen.CAM
                 // This setter calls StartCall with no module name, unlike the other setters, which
                 // pass "cam_base".
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tangentToCurveAngle = value;
                 {
                     // The angle is passed unchanged with no range check.
@@ -226,6 +231,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int toolAxis;
                 {
                     int __retVal = JA_TOOL_AXIS_FIXED_get_tool_axis_type(this.Tag, out toolAxis);
@@ -241,6 +247,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Types members have implicit values from None as 0 to TangentToCurveAtAngle as 6;
                 // reordering them changes the number sent to native code.
                 int valueTag = (int)value;

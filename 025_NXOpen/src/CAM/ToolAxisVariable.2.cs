@@ -171,6 +171,7 @@ namespace NXOpen.CAM
                 // keep that split when adding a property, since the setters depend on that library
                 // context and the getters do not pass it.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Types toolAxis;
                 // If the call fails, toolAxis is never returned; the exception is thrown before
                 // the out value is used.
@@ -186,6 +187,7 @@ namespace NXOpen.CAM
                 // Any nonzero result from the native call becomes an NXException built from that
                 // code; a zero result is the only success, and the value is then assumed stored.
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Types toolAxis = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_tool_axis_type(this.Tag, toolAxis);
                 if (pInvokeResult != 0)
@@ -210,6 +212,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double minimumTiltAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_minimum_tilt_angle(this.Tag, out minimumTiltAngle);
                 if (pInvokeResult != 0)
@@ -221,6 +224,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double minimumTiltAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_minimum_tilt_angle(this.Tag, minimumTiltAngle);
                 if (pInvokeResult != 0)
@@ -245,6 +249,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double maximumTiltAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_maximum_tilt_angle(this.Tag, out maximumTiltAngle);
                 if (pInvokeResult != 0)
@@ -256,6 +261,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double maximumTiltAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_maximum_tilt_angle(this.Tag, maximumTiltAngle);
                 if (pInvokeResult != 0)
@@ -280,6 +286,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double minimumLeadAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_minimum_lead_angle(this.Tag, out minimumLeadAngle);
                 if (pInvokeResult != 0)
@@ -291,6 +298,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double minimumLeadAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_minimum_lead_angle(this.Tag, minimumLeadAngle);
                 if (pInvokeResult != 0)
@@ -315,6 +323,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double maximumLeadAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_maximum_lead_angle(this.Tag, out maximumLeadAngle);
                 if (pInvokeResult != 0)
@@ -326,6 +335,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double maximumLeadAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_maximum_lead_angle(this.Tag, maximumLeadAngle);
                 if (pInvokeResult != 0)
@@ -350,6 +360,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double minimumHeelClearanceDistance;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_minimum_heel_clearance_distance(this.Tag, out minimumHeelClearanceDistance);
                 if (pInvokeResult != 0)
@@ -361,6 +372,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double minimumHeelClearanceDistance = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_minimum_heel_clearance_distance(this.Tag, minimumHeelClearanceDistance);
                 if (pInvokeResult != 0)
@@ -385,6 +397,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double swarfTiltAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_swarf_tilt_angle(this.Tag, out swarfTiltAngle);
                 if (pInvokeResult != 0)
@@ -396,6 +409,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double swarfTiltAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_swarf_tilt_angle(this.Tag, swarfTiltAngle);
                 if (pInvokeResult != 0)
@@ -420,6 +434,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tiltAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_tilt_angle(this.Tag, out tiltAngle);
                 if (pInvokeResult != 0)
@@ -431,6 +446,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tiltAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_tilt_angle(this.Tag, tiltAngle);
                 if (pInvokeResult != 0)
@@ -455,6 +471,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double leadAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_lead_angle(this.Tag, out leadAngle);
                 if (pInvokeResult != 0)
@@ -466,6 +483,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double leadAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_lead_angle(this.Tag, leadAngle);
                 if (pInvokeResult != 0)
@@ -490,6 +508,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double nominalLeadAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_nominal_lead_angle(this.Tag, out nominalLeadAngle);
                 if (pInvokeResult != 0)
@@ -501,6 +520,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double nominalLeadAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_nominal_lead_angle(this.Tag, nominalLeadAngle);
                 if (pInvokeResult != 0)
@@ -525,6 +545,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NominalLeadAngleTypes nominalLeadAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_nominal_lead_angle_type(this.Tag, out nominalLeadAngle);
                 if (pInvokeResult != 0)
@@ -536,6 +557,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NominalLeadAngleTypes nominalLeadAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_nominal_lead_angle_type(this.Tag, nominalLeadAngle);
                 if (pInvokeResult != 0)
@@ -560,6 +582,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MaximumLeadAngleTypes maximumLeadAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_maximum_lead_angle_type(this.Tag, out maximumLeadAngle);
                 if (pInvokeResult != 0)
@@ -571,6 +594,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MaximumLeadAngleTypes maximumLeadAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_maximum_lead_angle_type(this.Tag, maximumLeadAngle);
                 if (pInvokeResult != 0)
@@ -592,6 +616,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RulingTypes rulingType;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_ruling_type(this.Tag, out rulingType);
                 if (pInvokeResult != 0)
@@ -603,6 +628,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RulingTypes rulingType = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_ruling_type(this.Tag, rulingType);
                 if (pInvokeResult != 0)
@@ -634,6 +660,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool applySmoothing;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_apply_smoothing(this.Tag, out applySmoothing);
                 if (pInvokeResult != 0)
@@ -645,6 +672,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool applySmoothing = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_apply_smoothing(this.Tag, applySmoothing);
                 if (pInvokeResult != 0)
@@ -669,6 +697,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr section;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_tilting_drive_curve(this.Tag, out section);
                 if (pInvokeResult != 0)
@@ -683,6 +712,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Section section = value;
                 // A null section is sent as IntPtr.Zero; any other section's Tag is first passed
                 // through JAM.Lookup, because this entry point takes a pointer, not a Tag as the
@@ -709,6 +739,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag interpolateBuilder;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_interpolate_angle_to_part(this.Tag, out interpolateBuilder);
                 if (pInvokeResult != 0)
@@ -732,6 +763,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag interpolateBuilder;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_interpolate_angle_to_drive(this.Tag, out interpolateBuilder);
                 if (pInvokeResult != 0)
@@ -754,6 +786,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag interpolateBuilder;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_interpolate_vector(this.Tag, out interpolateBuilder);
                 if (pInvokeResult != 0)
@@ -778,6 +811,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag fanDistance;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_fan_distance(this.Tag, out fanDistance);
                 if (pInvokeResult != 0)
@@ -802,6 +836,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag vector;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_rotation_axis(this.Tag, out vector);
                 if (pInvokeResult != 0)
@@ -813,6 +848,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Direction vector = value;
                 // A null direction is passed as Tag.Null rather than dereferenced, so assigning
                 // null does not throw in managed code; whether the native side accepts Tag.Null is
@@ -840,6 +876,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double rotationAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_rotation_angle(this.Tag, out rotationAngle);
                 if (pInvokeResult != 0)
@@ -851,6 +888,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double rotationAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_rotation_angle(this.Tag, rotationAngle);
                 if (pInvokeResult != 0)
@@ -875,6 +913,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double zagTilt;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_zag_tilt_angle(this.Tag, out zagTilt);
                 if (pInvokeResult != 0)
@@ -886,6 +925,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double zagTilt = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_zag_tilt_angle(this.Tag, zagTilt);
                 if (pInvokeResult != 0)
@@ -910,6 +950,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double zagLead;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_zag_lead_angle(this.Tag, out zagLead);
                 if (pInvokeResult != 0)
@@ -921,6 +962,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double zagLead = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_zag_lead_angle(this.Tag, zagLead);
                 if (pInvokeResult != 0)
@@ -945,6 +987,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag vector;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_zag_rotation_axis(this.Tag, out vector);
                 if (pInvokeResult != 0)
@@ -956,6 +999,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Direction vector = value;
                 // Same null rule as RotationAxis: null becomes Tag.Null, otherwise the direction's
                 // own Tag is passed straight through without a lookup.
@@ -982,6 +1026,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double zagAngle;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_zag_rotation_angle(this.Tag, out zagAngle);
                 if (pInvokeResult != 0)
@@ -993,6 +1038,7 @@ namespace NXOpen.CAM
             set
             {
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double zagAngle = value;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_set_zag_rotation_angle(this.Tag, zagAngle);
                 if (pInvokeResult != 0)
@@ -1017,6 +1063,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag toolAxisFixed;
                 int pInvokeResult = JA_TOOL_AXIS_VARIABLE_get_fixed_axis_orient_type(this.Tag, out toolAxisFixed);
                 if (pInvokeResult != 0)

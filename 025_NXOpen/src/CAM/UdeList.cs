@@ -29,6 +29,7 @@ namespace NXOpen.CAM
         public void Append(NXOpen.CAM.Ude[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The count passed is objects.Length, so a null array throws in managed code before
             // any native call is made.
             int num = JA_OBJECT_LIST_append(base.Tag, objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -44,6 +45,7 @@ namespace NXOpen.CAM
         public void Append(NXOpen.CAM.Ude @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null Ude is passed on as Tag.Null, leaving it to the native call whether to accept
             // or reject it.
             int num = JA_OBJECT_LIST_append(base.Tag, @object == null ? NXOpen.Tag.Null : @object.Tag);
@@ -61,6 +63,7 @@ namespace NXOpen.CAM
         public void ClearIndex(int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Any rejection of the index is reported by the native call's return code, which this
             // method throws as an NXException.
             int num = JA_OBJECT_LIST_clear_index(base.Tag, deleteIdx);
@@ -79,6 +82,7 @@ namespace NXOpen.CAM
         public int FindIndex(NXOpen.CAM.Ude obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // Returns the native index of the Ude; an Ude that is not in the list is handled by
             // the native call, and any error code is thrown.
@@ -99,6 +103,7 @@ namespace NXOpen.CAM
         public NXOpen.CAM.Ude FindItem(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag obj;
             int num = JA_OBJECT_LIST_find_item(base.Tag, index, out obj);
             if (num != 0)
@@ -128,6 +133,7 @@ namespace NXOpen.CAM
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This overload passes no delete option, so what happens to the removed Ude is decided
             // on the native side.
             int num = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(base.Tag), index);
@@ -145,6 +151,7 @@ namespace NXOpen.CAM
         public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The delete option is passed through unchanged to say what becomes of the removed
             // Ude.
             int num = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(base.Tag), index, deleteOption);
@@ -160,6 +167,7 @@ namespace NXOpen.CAM
         public void Erase(NXOpen.CAM.Ude obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null Ude becomes Tag.Null, so the native call decides how a null entry is handled.
             int num = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(base.Tag), obj == null ? NXOpen.Tag.Null : obj.Tag);
             if (num != 0)
@@ -176,6 +184,7 @@ namespace NXOpen.CAM
         public void Erase(NXOpen.CAM.Ude obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(base.Tag), obj == null ? NXOpen.Tag.Null : obj.Tag, deleteOption);
             if (num != 0)
             {
@@ -192,6 +201,7 @@ namespace NXOpen.CAM
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This overload passes no delete option, so the native side decides what becomes of
             // the removed Udes.
             int num = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(base.Tag));
@@ -207,6 +217,7 @@ namespace NXOpen.CAM
         public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(base.Tag), deleteOption);
             if (num != 0)
             {
@@ -221,6 +232,7 @@ namespace NXOpen.CAM
         public NXOpen.CAM.Ude[] GetContents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             // Starts at zero so the out pointer is defined before the native call sets it.
             System.IntPtr objects = System.IntPtr.Zero;
@@ -241,6 +253,7 @@ namespace NXOpen.CAM
         public void SetContents(NXOpen.CAM.Ude[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Replaces the whole list with the given Udes; objects.Length is read first, so a null
             // array throws before the list is touched.
             int num = JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(base.Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -259,6 +272,7 @@ namespace NXOpen.CAM
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both indexes are checked by the native call, and any error code it returns is
             // thrown.
             int num = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(base.Tag), index1, index2);
@@ -277,6 +291,7 @@ namespace NXOpen.CAM
         public void Swap(NXOpen.CAM.Ude object1, NXOpen.CAM.Ude object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Either null argument is passed on as Tag.Null for the native call to reject or
             // accept.
             int num = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(base.Tag), object1 == null ? NXOpen.Tag.Null : object1.Tag, object2 == null ? NXOpen.Tag.Null : object2.Tag);
@@ -295,6 +310,7 @@ namespace NXOpen.CAM
         public void Insert(int location, NXOpen.CAM.Ude @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null Ude goes in as Tag.Null; the native call decides whether to accept it.
             int num = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(base.Tag), location, @object == null ? NXOpen.Tag.Null : @object.Tag);
             if (num != 0)
@@ -311,6 +327,7 @@ namespace NXOpen.CAM
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Moves the Ude at this index to the front, which changes the indexes of the Udes that
             // were ahead of it.
             int num = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(base.Tag), index);
@@ -328,6 +345,7 @@ namespace NXOpen.CAM
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Moves the Ude at this index to the end, which changes the indexes of the Udes that
             // followed it.
             int num = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(base.Tag), index);
@@ -346,6 +364,7 @@ namespace NXOpen.CAM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 // The length is read from the native list each time, so it reflects appends and
                 // erases made since the last read.

@@ -22,6 +22,7 @@ namespace NXOpen.CAM
             {
                 // This getter passes "cam_base" to StartCall.
                 NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr ptr;
                 // This call takes the raw tag, while the returned pointer still goes through
                 // JAM.Lookup before it is mapped to a managed object.

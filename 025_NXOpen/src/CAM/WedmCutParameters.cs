@@ -127,7 +127,8 @@ namespace NXOpen.CAM
             // accessor should keep that order.
             get
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WedmCutParameters.CutDirectionTypes _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_cut_direction(Tag, out _result);
                 // A nonzero code means the native call failed and the out value is not returned to
@@ -140,7 +141,8 @@ namespace NXOpen.CAM
             // direction in place as far as this code shows.
             set
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WedmCutParameters.CutDirectionTypes valueTmp = value;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_set_cut_direction(Tag, valueTmp);
                 if (_errorCode != 0)
@@ -157,7 +159,8 @@ namespace NXOpen.CAM
             // InheritableDoubleBuilder.
             get
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_intol(Tag, out _result);
                 if (_errorCode != 0)
@@ -166,7 +169,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double param0Tmp = value;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_set_intol(Tag, param0Tmp);
                 if (_errorCode != 0)
@@ -181,7 +185,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _result;
                 // The property's Tag is converted to a pointer for the pointer-based import, and
                 // the returned pointer is mapped back to a tag before lookup.
@@ -201,7 +206,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_lower_plane_builder(Tag, out _result);
                 if (_errorCode != 0)
@@ -219,7 +225,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_outtol(Tag, out _result);
                 if (_errorCode != 0)
@@ -228,7 +235,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double param0Tmp = value;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_set_outtol(Tag, param0Tmp);
                 if (_errorCode != 0)
@@ -243,7 +251,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_overlap_distance_builder(Tag, out _result);
                 if (_errorCode != 0)
@@ -261,7 +270,8 @@ namespace NXOpen.CAM
             {
                 // Called as JAM.StartCall, not Utilities.JAM.StartCall; both name the same type
                 // through the NXOpen.Utilities using directive.
-                JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_upper_guide_offset( JAM.Lookup(Tag), out _result);
                 if (_errorCode != 0)
@@ -277,7 +287,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_upper_plane_builder(Tag, out _result);
                 if (_errorCode != 0)
@@ -293,7 +304,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_wedm_stepover_builder(Tag, out _result);
                 if (_errorCode != 0)
@@ -311,7 +323,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_wire_diameter_builder(Tag, out _result);
                 if (_errorCode != 0)
@@ -327,7 +340,8 @@ namespace NXOpen.CAM
         {
             get
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WedmCutParameters.WirePositionTypes _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_wire_position(Tag, out _result);
                 if (_errorCode != 0)
@@ -338,7 +352,8 @@ namespace NXOpen.CAM
             // integer, is passed straight to the native library.
             set
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WedmCutParameters.WirePositionTypes valueTmp = value;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_set_wire_position(Tag, valueTmp);
                 if (_errorCode != 0)

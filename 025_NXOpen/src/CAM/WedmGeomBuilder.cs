@@ -114,7 +114,8 @@ namespace NXOpen.CAM
         {
             // StartCall is made before every native call in this class, including failing ones.
             // Each member keeps the order StartCall, native call, then return-code check.
-            Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.StartCall("cam_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
             int __jamReturnValue = JA_WEDM_GEOM_BUILDER_execute_api_exit(Utilities.JAM.Lookup(this.Tag));
             // A nonzero return code from the engine is turned into an NXException. Zero is the
@@ -146,7 +147,8 @@ namespace NXOpen.CAM
             {
                 // The getter and setter each start their own call, so reading and then writing the
                 // name is two separate engine calls. A change made in between is not detected.
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr exitName__native;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_api_exit_name(Utilities.JAM.Lookup(this.Tag), out exitName__native);
@@ -159,7 +161,8 @@ namespace NXOpen.CAM
             }
             set
             {
-                Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.StartCall("cam_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr exitName__native = Utilities.JAM.ToLocaleString(value);
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_set_api_exit_name(Utilities.JAM.Lookup(this.Tag), exitName__native);
@@ -192,7 +195,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag backburnDistance__tag;
                 // The out tag is read only after a zero return code. On failure it is never passed
@@ -231,7 +235,8 @@ namespace NXOpen.CAM
             // and only the engine's return code decides whether a value is rejected.
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int backburnFlag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_backburn_flag(this.Tag, out backburnFlag);
@@ -242,7 +247,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int backburnFlag = value;
                 // An out-of-range int reaches the engine unchanged. Rejection shows up only as an
@@ -275,7 +281,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.BackburnPassesTypes backburnPasses;
                 // The engine fills the enum directly through the out parameter, so the result is
@@ -288,7 +295,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.BackburnPassesTypes backburnPasses = value;
                 // The enum is marshalled as its integer value. For example, MultipleCutoffFirst
@@ -314,7 +322,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr boundary__native;
                 // Entry points declared with IntPtr take the builder through Lookup(this.Tag).
@@ -353,7 +362,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.ConvexCornerTypes convexCorner;
                 // Read straight from the engine on every access. Two reads can differ if the
@@ -366,7 +376,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.ConvexCornerTypes convexCorner = value;
                 // Setting is immediate, not deferred. A failure throws before the property
@@ -392,7 +403,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cornerMaximumAngle__tag;
                 // Minimum angle, maximum angle and radius are separate sub-builders fetched
@@ -420,7 +432,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cornerMinimumAngle__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_corner_minimum_angle_builder(this.Tag, out cornerMinimumAngle__tag);
@@ -445,7 +458,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cornerRadius__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_corner_radius_builder(this.Tag, out cornerRadius__tag);
@@ -470,7 +484,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr customBndDataList__native;
                 // The builder is passed as a looked-up native pointer, the same form used for
@@ -502,7 +517,8 @@ namespace NXOpen.CAM
             {
                     // This getter starts the call without the module name used by most members
                     // here, as do LoopRadius, the loop angles and NcmWedmBuilder.
-                    Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cutParamsTag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_cut_parameters(this.Tag, out cutParamsTag);
@@ -529,7 +545,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cutoffDistance__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_cutoff_distance_builder(this.Tag, out cutoffDistance__tag);
@@ -561,7 +578,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int cutoffFlag;
                 // The cutoff flag exists both as a plain int here and as an inheritable builder in
@@ -575,7 +593,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int cutoffFlag = value;
                 // The value is passed as given, with no check on range or sign.
@@ -600,7 +619,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cutoffFlag__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_cutoff_flag_builder(this.Tag, out cutoffFlag__tag);
@@ -627,7 +647,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cutoffStock__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_cutoff_stock_builder(this.Tag, out cutoffStock__tag);
@@ -652,7 +673,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag finishPasses__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_finish_passes_builder(this.Tag, out finishPasses__tag);
@@ -679,7 +701,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag layoutCiBuilder__tag;
                 // The native parameter is declared under another builder name, but it receives
@@ -706,7 +729,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag leadInCircleAngleBuilder__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_lead_in_circle_angle_builder(this.Tag, out leadInCircleAngleBuilder__tag);
@@ -731,7 +755,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr leadInPoint__native;
                 // The lead-in, lead-out, retract and thread-hole points use the IntPtr path. The
@@ -761,7 +786,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag leadInRadiusBuilder__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_lead_in_radius_builder(this.Tag, out leadInRadiusBuilder__tag);
@@ -786,7 +812,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag leadOutCircleAngleBuilder__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_lead_out_circle_angle_builder(this.Tag, out leadOutCircleAngleBuilder__tag);
@@ -811,7 +838,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr leadOutPoint__native;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_lead_out_point(Utilities.JAM.Lookup(this.Tag), out leadOutPoint__native);
@@ -836,7 +864,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag leadOutRadiusBuilder__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_lead_out_radius_builder(this.Tag, out leadOutRadiusBuilder__tag);
@@ -861,7 +890,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag loopRadius__tag;
                 // Loop radius and the loop angle builders are exposed without the Builder suffix
@@ -888,7 +918,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag maximumLoopAngle__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_maximum_loop_angle(this.Tag, out maximumLoopAngle__tag);
@@ -913,7 +944,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag minimumLoopAngle__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_minimum_loop_angle(this.Tag, out minimumLoopAngle__tag);
@@ -938,7 +970,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag ncmBuilder__tag;
                 // Returns the associated NcmWedmBuilder. The cast fails with InvalidCastException
@@ -965,7 +998,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag nocoreStock__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_nocore_stock_builder(this.Tag, out nocoreStock__tag);
@@ -997,7 +1031,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int numTabs;
                 // The tab count is a raw int. Zero or negative values are passed to the engine
@@ -1010,7 +1045,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int numTabs = value;
                 // Any int is accepted here, and limits are enforced only by the engine's return
@@ -1043,7 +1079,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int regionMethod;
                 // The region method is a plain int with no enum, so its accepted values are
@@ -1056,7 +1093,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int regionMethod = value;
                 // An unsupported value surfaces only as an NXException from the returned code.
@@ -1081,7 +1119,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr retractPoint__native;
                 // Same pattern as the other point properties: the native pointer goes in and comes
@@ -1108,7 +1147,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag roughPasses__tag;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_get_rough_passes_builder(this.Tag, out roughPasses__tag);
@@ -1140,7 +1180,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.SmoothLeadInTypes leadInFlag;
                 // The engine writes a SmoothLeadInTypes value directly. Values other than 0 or 1
@@ -1153,7 +1194,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.SmoothLeadInTypes leadInFlag = value;
                 // Switching the option does not touch any related lead-in distance or radius
@@ -1179,7 +1221,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag smoothLeadOutDistance__tag;
                 // Only the lead-out has a smooth distance builder exposed in this class.
@@ -1212,7 +1255,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.SmoothLeadOutTypes leadoutFlag;
                 // The local name differs from the setter's parameter name, but both refer to the
@@ -1225,7 +1269,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.SmoothLeadOutTypes leadOutOption = value;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_set_smooth_lead_out_option(this.Tag, leadOutOption);
@@ -1256,7 +1301,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.CornerSmoothingType smoothing;
                 // Corner smoothing is a separate setting from ConvexCorner, and each is read and
@@ -1269,7 +1315,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.CornerSmoothingType smoothing = value;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_set_smoothing(this.Tag, smoothing);
@@ -1293,7 +1340,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag stopPointDistance__tag;
                 // The distance builder is independent of StopPointFlag. It can be read or changed
@@ -1327,7 +1375,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.StopPointFlagTypes stopPointFlag;
                 // The flag is returned as the raw enum value the engine writes.
@@ -1339,7 +1388,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.StopPointFlagTypes stopPointFlag = value;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_set_stop_point_flag(this.Tag, stopPointFlag);
@@ -1370,7 +1420,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.StopPointTypes stopPointType;
                 // StopPointType chooses between Opstop = 0 and Stop = 1, as sent to the engine.
@@ -1382,7 +1433,8 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.StopPointTypes stopPointType = value;
                 int __jamReturnValue = JA_WEDM_GEOM_BUILDER_set_stop_point_type(this.Tag, stopPointType);
@@ -1406,7 +1458,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr threadHolePoint__native;
                 // The thread-hole point goes through the same IntPtr lookup path as the lead-in
@@ -1433,7 +1486,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag arcOutputType__tag;
                 // Arc output and status control each return their own builder type, and each
@@ -1460,7 +1514,8 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag arcOutputType__tag;
                 // The local variable is named after arc output, but it holds the status control

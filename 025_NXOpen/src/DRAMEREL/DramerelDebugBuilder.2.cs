@@ -25,7 +25,8 @@ namespace NXOpen.DRAMEREL
         {
             // Getters start the call with no license argument. Setters pass "ug_isv_full", so
             // reading an option and changing it may be gated differently.
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool state;
             // The native side writes the flag as a single byte. The import marshals it with U1, so
             // a nonzero byte reads back as true.
@@ -38,13 +39,15 @@ namespace NXOpen.DRAMEREL
             // The setter's bool carries no MarshalAs attribute, so it goes out with the default
             // four-byte bool marshalling. Only the out parameters on the getters are declared as
             // one byte.
-            Utilities.JAM.StartCall("ug_isv_full");
+            NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_DRAMEREL_DEBUG_BUILDER_set_ui_setting(Utilities.JAM.Lookup(this.Tag), type, state);
             if (ret != 0) throw NXException.Create(ret);
         }
         public bool GetTrace(DramerelDebugBuilder.TraceType type)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool state;
             int ret = JA_DRAMEREL_DEBUG_BUILDER_get_trace(Utilities.JAM.Lookup(this.Tag), type, out state);
             if (ret != 0) throw NXException.Create(ret);
@@ -52,7 +55,8 @@ namespace NXOpen.DRAMEREL
         }
         public void SetTrace(DramerelDebugBuilder.TraceType type, bool state)
         {
-            Utilities.JAM.StartCall("ug_isv_full");
+            NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_DRAMEREL_DEBUG_BUILDER_set_trace(Utilities.JAM.Lookup(this.Tag), type, state);
             if (ret != 0) throw NXException.Create(ret);
         }
@@ -73,7 +77,8 @@ namespace NXOpen.DRAMEREL
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.DriverType type;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_get_Driver(Utilities.JAM.Lookup(this.Tag), out type);
                 if (ret != 0) throw NXException.Create(ret);
@@ -81,7 +86,8 @@ namespace NXOpen.DRAMEREL
             }
             set
             {
-                Utilities.JAM.StartCall("ug_isv_full");
+                NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.DriverType type = value;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_set_Driver(Utilities.JAM.Lookup(this.Tag), type);
                 if (ret != 0) throw NXException.Create(ret);
@@ -109,7 +115,8 @@ namespace NXOpen.DRAMEREL
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.OutputType type;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_get_DumpOutput(Utilities.JAM.Lookup(this.Tag), out type);
                 if (ret != 0) throw NXException.Create(ret);
@@ -117,7 +124,8 @@ namespace NXOpen.DRAMEREL
             }
             set
             {
-                Utilities.JAM.StartCall("ug_isv_full");
+                NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.OutputType type = value;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_set_DumpOutput(Utilities.JAM.Lookup(this.Tag), type);
                 if (ret != 0) throw NXException.Create(ret);
@@ -131,7 +139,8 @@ namespace NXOpen.DRAMEREL
         {
             get
             {
-                Utilities.JAM.StartCall("ug_isv_full");
+                NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_get_DumpToFileName(Utilities.JAM.Lookup(this.Tag), out name);
                 if (ret != 0) throw NXException.Create(ret);
@@ -141,7 +150,8 @@ namespace NXOpen.DRAMEREL
             }
             set
             {
-                Utilities.JAM.StartCall("ug_isv_full");
+                NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a locale-encoded native buffer. The buffer is freed
                 // straight after the call and before the return code is checked, so it is released
                 // even when the call fails and an exception follows.
@@ -173,7 +183,8 @@ namespace NXOpen.DRAMEREL
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.PrintoutTagsOrPointersType type;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_get_PrintoutTags(Utilities.JAM.Lookup(this.Tag), out type);
                 if (ret != 0) throw NXException.Create(ret);
@@ -181,7 +192,8 @@ namespace NXOpen.DRAMEREL
             }
             set
             {
-                Utilities.JAM.StartCall("ug_isv_full");
+                NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.PrintoutTagsOrPointersType type = value;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_set_PrintoutTags(Utilities.JAM.Lookup(this.Tag), type);
                 if (ret != 0) throw NXException.Create(ret);

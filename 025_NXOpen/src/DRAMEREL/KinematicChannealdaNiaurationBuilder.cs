@@ -20,7 +20,8 @@ namespace NXOpen.DRAMEREL
             // tag and type name.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __retval;
                 // The builder tag is mapped to a native handle with JAM.Lookup before the call,
                 // and the returned handle is mapped back in the same way.

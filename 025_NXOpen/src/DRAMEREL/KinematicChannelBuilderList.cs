@@ -16,7 +16,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Append(KinematicChannelBuilder[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Nonzero status from the native call is turned into an NXException, so no element of
             // the array is known to be appended when this throws. A null array fails on
             // objects.Length before the native call is made.
@@ -29,7 +30,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Append(KinematicChannelBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is passed on as Tag.Null rather than rejected here; whether the
             // native list accepts it is decided there.
             int __jtry__2_ = JA_OBJECT_LIST_append(Tag, @object == null ? Tag.Null : @object.Tag);
@@ -42,7 +44,8 @@ namespace NXOpen.DRAMEREL
         /// <param name="deleteIdx">index</param>
         public void ClearIndex(int deleteIdx)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The index goes to the native side unchecked, so an out-of-range value shows up only
             // as an NXException from the returned status.
             int __jtry__104_ = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
@@ -56,7 +59,8 @@ namespace NXOpen.DRAMEREL
         /// <param name="obj">  object  </param>
         public int FindIndex(KinematicChannelBuilder obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retval;
             // The index comes back through the out parameter and is returned only when the status
             // is zero. A null builder is looked up as Tag.Null.
@@ -71,7 +75,8 @@ namespace NXOpen.DRAMEREL
         /// <param name="index">  index  </param>
         public KinematicChannelBuilder FindItem(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag __retval;
             // The native call yields a tag, not an object, so the managed wrapper is resolved from
             // it by NXObjectManager below.
@@ -87,7 +92,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Erase(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // From here on the list handle goes through JAM.Lookup, since these entry points take
             // an IntPtr, while Append, ClearIndex, FindIndex and FindItem pass the Tag directly.
             int __jtry__105_ = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index);
@@ -99,7 +105,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The delete option is passed as NXOpen.ObjectList.DeleteOption; the cast names the
             // same type as the parameter.
             int __jtry__106_ = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index, (NXOpen.ObjectList.DeleteOption) deleteOption);
@@ -111,7 +118,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Erase(KinematicChannelBuilder obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Only the first match is removed, so a builder appended twice keeps one entry after
             // this call.
             int __jtry__107_ = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), obj == null ? Tag.Null : obj.Tag);
@@ -123,7 +131,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Erase(KinematicChannelBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__108_ = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), obj == null ? Tag.Null : obj.Tag, (NXOpen.ObjectList.DeleteOption) deleteOption);
             if (__jtry__108_ != 0)
                 throw NXException.Create(__jtry__108_);
@@ -133,7 +142,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Clear()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This overload sends no delete option, so the native default decides what happens to
             // the removed builders.
             int __jtry__109_ = JA_OBJECT_LIST_clear(JAM.Lookup(Tag));
@@ -145,7 +155,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__110_ = JA_OBJECT_LIST_clear(JAM.Lookup(Tag), (NXOpen.ObjectList.DeleteOption) deleteOption);
             if (__jtry__110_ != 0)
                 throw NXException.Create(__jtry__110_);
@@ -155,7 +166,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public KinematicChannelBuilder[] GetContents()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retval_length;
             // Starts as IntPtr.Zero so the pointer has a defined value even if the native call
             // leaves it unset.
@@ -172,7 +184,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void SetContents(KinematicChannelBuilder[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The whole sequence replaces the current contents; the length is taken from the
             // array, so a null array throws before any native call.
             int __jtry__112_ = JA_OBJECT_LIST_set_contents(JAM.Lookup(Tag), objects.Length, JAM.ToTagArray(objects));
@@ -184,7 +197,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Swap(int index1, int index2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both indices are checked only natively; a bad one surfaces as an NXException.
             int __jtry__113_ = JA_OBJECT_LIST_swap(JAM.Lookup(Tag), index1, index2);
             if (__jtry__113_ != 0)
@@ -195,7 +209,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Swap(KinematicChannelBuilder object1, KinematicChannelBuilder object2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each null argument becomes Tag.Null on its own, so one null and one real builder
             // still reach the native swap.
             int __jtry__114_ = JA_OBJECT_LIST_swap_objects(JAM.Lookup(Tag), object1 == null ? Tag.Null : object1.Tag, object2 == null ? Tag.Null : object2.Tag);
@@ -207,7 +222,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Insert(int location, KinematicChannelBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The location is an index into the list; range limits are enforced by the native
             // side.
             int __jtry__115_ = JA_OBJECT_LIST_insert(JAM.Lookup(Tag), location, @object == null ? Tag.Null : @object.Tag);
@@ -219,7 +235,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void MoveToTop(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__116_ = JA_OBJECT_LIST_move_to_top(JAM.Lookup(Tag), index);
             if (__jtry__116_ != 0)
                 throw NXException.Create(__jtry__116_);
@@ -229,7 +246,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void MoveToBottom(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__117_ = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(Tag), index);
             if (__jtry__117_ != 0)
                 throw NXException.Create(__jtry__117_);
@@ -249,7 +267,8 @@ namespace NXOpen.DRAMEREL
         {
             get 	
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __retval;
                 // The count is read natively on every access, so a length taken before an Erase or
                 // Insert is stale afterwards.

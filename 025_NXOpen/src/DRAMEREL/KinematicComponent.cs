@@ -18,7 +18,8 @@ namespace NXOpen.DRAMEREL
         {
             // StartCall names the licences this call requires; insert and delete of components
             // also name resource_manager_nx, which the junction calls do not.
-            JAM.StartCall("ug_isv_full", "nx_isv_mtb", "resource_manager_nx");
+            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb", "resource_manager_nx");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__106_ = JA_DRAMEREL_KINEMATIC_COMPONENT_insert_component(Tag, newChild == null ? Tag.Null : newChild.Tag);
             if (__jtry__106_ != 0)
                 throw NXException.Create(__jtry__106_);
@@ -28,7 +29,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void DeleteComponent(KinematicComponent oldChild)
         {
-            JAM.StartCall("ug_isv_full", "nx_isv_mtb", "resource_manager_nx");
+            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb", "resource_manager_nx");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null child goes to the native side as Tag.Null; any rejection comes back as an
             // NXException.
             int __jtry__107_ = JA_DRAMEREL_KINEMATIC_COMPONENT_delete_component(Tag, oldChild == null ? Tag.Null : oldChild.Tag);
@@ -40,7 +42,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void InsertJunction(KinematicJunction junction)
         {
-            JAM.StartCall("ug_isv_full", "nx_isv_mtb");
+            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__108_ = JA_DRAMEREL_KINEMATIC_COMPONENT_insert_junction(Tag, junction == null ? Tag.Null : junction.Tag);
             if (__jtry__108_ != 0)
                 throw NXException.Create(__jtry__108_);
@@ -52,7 +55,8 @@ namespace NXOpen.DRAMEREL
         {
             // Besides the shared licences, this call names nx_sinumerik_ca, so it can fail where
             // the other methods succeed.
-            JAM.StartCall("ug_isv_full", "nx_isv_mtb", "nx_sinumerik_ca");
+            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb", "nx_sinumerik_ca");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__109_ = JA_DRAMEREL_KINEMATIC_COMPONENT_delete_ca_config_properties(Tag);
             if (__jtry__109_ != 0)
                 throw NXException.Create(__jtry__109_);
@@ -62,7 +66,8 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void GetJunctions(out KinematicJunction[] junctions)
         {
-            JAM.StartCall("ug_isv_full", "nx_isv_mtb");
+            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retval_length;
             // Starts as IntPtr.Zero so the pointer is defined when the native call fails before
             // writing it.
@@ -80,7 +85,8 @@ namespace NXOpen.DRAMEREL
         /// <returns>  axis  </returns>
         public KinematicAxis GetAxis()
         {
-            JAM.StartCall("ug_isv_full", "nx_isv_mtb");
+            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag __retval;
             int __jtry__4_ = JA_DRAMEREL_KINEMATIC_COMPONENT_get_axis(Tag, out __retval);
             if (__jtry__4_ != 0)

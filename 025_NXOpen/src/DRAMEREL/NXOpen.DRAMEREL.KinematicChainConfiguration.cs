@@ -46,6 +46,7 @@ namespace NXOpen.DRAMEREL
 			get 
 			{
 				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				IntPtr list;
 				
 				// The builder goes in as the handle JAM.Lookup gives for its Tag. The list comes

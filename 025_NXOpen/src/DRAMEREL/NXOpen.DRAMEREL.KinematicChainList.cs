@@ -130,6 +130,7 @@ namespace NXOpen.DRAMEREL
 			// Every public member starts with JAM.StartCall before touching native code and turns
 			// any nonzero status into an NXException.
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// objects.Length is read before the call, so a null array throws here rather than
 			// appending nothing. An empty array passes a count of zero.
@@ -146,6 +147,7 @@ namespace NXOpen.DRAMEREL
 		public void Append(KinematicChain @object)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// A null chain is sent as Tag.Null, so the list can hold empty items. Erase, Find,
 			// Swap and Insert map null the same way.
@@ -163,6 +165,7 @@ namespace NXOpen.DRAMEREL
 		public void ClearIndex(int deleteIdx)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// Any bad index is reported by the kernel as a nonzero status and raised as an
 			// exception; nothing is checked here.
@@ -179,6 +182,7 @@ namespace NXOpen.DRAMEREL
 		public int FindIndex(KinematicChain obj)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// index is only meaningful when ex is zero. On failure the method throws before
 			// returning it.
@@ -199,6 +203,7 @@ namespace NXOpen.DRAMEREL
 		public KinematicChain FindItem(int index)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			Tag obj;
 			int ex = KinematicChainListImports.JA_OBJECT_LIST_find_item(this.Tag, index, out obj);
@@ -218,6 +223,7 @@ namespace NXOpen.DRAMEREL
 		public void Erase(int index)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// Unlike ClearIndex, this goes through JAM.Lookup, and per the summary it breaks the
 			// list's connectivity.
@@ -236,6 +242,7 @@ namespace NXOpen.DRAMEREL
 		public void Erase(int index, ObjectList.DeleteOption deleteOption)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// deleteOption is passed through unchanged. Whether the chain itself is deleted
 			// depends on it, not on this wrapper.
@@ -253,6 +260,7 @@ namespace NXOpen.DRAMEREL
 		public void Erase(KinematicChain obj)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// Searches by object, so with duplicates only the item the kernel matches is erased.
 			int ex = KinematicChainListImports.JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), (obj == null ? Tag.Null : obj.Tag));
@@ -270,6 +278,7 @@ namespace NXOpen.DRAMEREL
 		public void Erase(KinematicChain obj, ObjectList.DeleteOption deleteOption)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			int ex = KinematicChainListImports.JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), (obj == null ? Tag.Null : obj.Tag), deleteOption);
 			if (ex != 0)
@@ -284,6 +293,7 @@ namespace NXOpen.DRAMEREL
 		public void Clear()
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// The list is emptied, but the chains themselves are kept, per the summary. Use the
 			// DeleteOption overload to also delete them.
@@ -301,6 +311,7 @@ namespace NXOpen.DRAMEREL
 		public void Clear(ObjectList.DeleteOption deleteOption)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			int ex = KinematicChainListImports.JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(this.Tag), deleteOption);
 			if (ex != 0)
@@ -316,6 +327,7 @@ namespace NXOpen.DRAMEREL
 		public KinematicChain[] GetContents()
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			int numObjects;
 			// Starts at IntPtr.Zero so the out pointer has a defined value even though the kernel
@@ -339,6 +351,7 @@ namespace NXOpen.DRAMEREL
 		public void SetContents(KinematicChain[] objects)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// Replaces everything at once. An empty array clears the list, and a null array throws
 			// on Length before the native call.
@@ -355,6 +368,7 @@ namespace NXOpen.DRAMEREL
 		public void Swap(int index1, int index2)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// Indices are not validated here. An out-of-range pair surfaces as an NXException from
 			// the kernel.
@@ -371,6 +385,7 @@ namespace NXOpen.DRAMEREL
 		public void Swap(KinematicChain object1, KinematicChain object2)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// Either argument may be null and is sent as Tag.Null, which the kernel then tries to
 			// match like any item.
@@ -387,6 +402,7 @@ namespace NXOpen.DRAMEREL
 		public void Insert(int location, KinematicChain @object)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// The summary places the new object after the item at location, not before it.
 			int ex = KinematicChainListImports.JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(this.Tag), location, (@object == null ? Tag.Null : @object.Tag));
@@ -402,6 +418,7 @@ namespace NXOpen.DRAMEREL
 		public void MoveToTop(int index)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			// Only the item at index moves. The relative order of the others is left to the
 			// kernel.
@@ -418,6 +435,7 @@ namespace NXOpen.DRAMEREL
 		public void MoveToBottom(int index)
 		{
 			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			
 			int ex = KinematicChainListImports.JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
 			if (ex != 0)
@@ -438,6 +456,7 @@ namespace NXOpen.DRAMEREL
 			get 
 			{
 				NXOpen.Utilities.JAM.StartCall();
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				int length;
 				
 				// Counts items, including any Tag.Null entries, so it can exceed GetContents only

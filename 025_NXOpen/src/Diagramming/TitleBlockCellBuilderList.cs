@@ -75,7 +75,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Append(TitleBlockCellBuilder[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The count passed must match the tag array length, since the native side reads
             // exactly nItems entries.
             int num = JA_OBJECT_LIST_append(base.Tag, objects.Length, JAM.ToTagArray(objects));
@@ -91,7 +92,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Append(TitleBlockCellBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_append(base.Tag, (@object == null) ? Tag.Null : @object.Tag);
             if (num != 0)
             {
@@ -105,7 +107,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void ClearIndex(int deleteIdx)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear_index(base.Tag, deleteIdx);
             if (num != 0)
             {
@@ -119,7 +122,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public int FindIndex(TitleBlockCellBuilder obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index = 0;
             int num2 = JA_OBJECT_LIST_find_index(base.Tag, (obj == null) ? Tag.Null : obj.Tag, out index);
             if (num2 != 0)
@@ -135,7 +139,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public TitleBlockCellBuilder FindItem(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int num = JA_OBJECT_LIST_find_item(base.Tag, index, out tag);
             if (num != 0)
@@ -151,7 +156,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Erase(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), index);
             if (num != 0)
             {
@@ -161,7 +167,8 @@ namespace NXOpen.Diagramming
 
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), index, deleteOption);
             if (num != 0)
             {
@@ -171,7 +178,8 @@ namespace NXOpen.Diagramming
 
         public void Erase(TitleBlockCellBuilder obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag);
             if (num != 0)
             {
@@ -181,7 +189,8 @@ namespace NXOpen.Diagramming
 
         public void Erase(TitleBlockCellBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag, deleteOption);
             if (num != 0)
             {
@@ -195,7 +204,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Clear()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(JAM.Lookup(base.Tag));
             if (num != 0)
             {
@@ -205,7 +215,8 @@ namespace NXOpen.Diagramming
 
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(JAM.Lookup(base.Tag), deleteOption);
             if (num != 0)
             {
@@ -219,7 +230,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public TitleBlockCellBuilder[] GetContents()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects = 0;
             IntPtr zero = IntPtr.Zero;
             int num2 = JA_OBJECT_LIST_get_contents(JAM.Lookup(base.Tag), out numObjects, out zero);
@@ -236,7 +248,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void SetContents(TitleBlockCellBuilder[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_set_contents(JAM.Lookup(base.Tag), objects.Length, JAM.ToTagArray(objects));
             if (num != 0)
             {
@@ -246,7 +259,8 @@ namespace NXOpen.Diagramming
 
         public void Swap(int index1, int index2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap(JAM.Lookup(base.Tag), index1, index2);
             if (num != 0)
             {
@@ -260,7 +274,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Swap(TitleBlockCellBuilder object1, TitleBlockCellBuilder object2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap_objects(JAM.Lookup(base.Tag), (object1 == null) ? Tag.Null : object1.Tag, (object2 == null) ? Tag.Null : object2.Tag);
             if (num != 0)
             {
@@ -274,7 +289,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Insert(int location, TitleBlockCellBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_insert(JAM.Lookup(base.Tag), location, (@object == null) ? Tag.Null : @object.Tag);
             if (num != 0)
             {
@@ -284,7 +300,8 @@ namespace NXOpen.Diagramming
 
         public void MoveToTop(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_top(JAM.Lookup(base.Tag), index);
             if (num != 0)
             {
@@ -294,7 +311,8 @@ namespace NXOpen.Diagramming
 
         public void MoveToBottom(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(base.Tag), index);
             if (num != 0)
             {
@@ -310,7 +328,8 @@ namespace NXOpen.Diagramming
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length = 0;
                 int num2 = JA_OBJECT_LIST_get_length(JAM.Lookup(base.Tag), out length);
                 if (num2 != 0)

@@ -91,7 +91,8 @@ namespace NXOpen.Diagramming
 
         public DefineTitleBlockBuilder CreateDefineTitleBlockBuilder(TitleBlock titleBlock)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr zero = IntPtr.Zero;
             // A null title block is passed as a zero pointer; otherwise its tag is resolved to a
             // native pointer first.
@@ -105,7 +106,8 @@ namespace NXOpen.Diagramming
 
         public PopulateTitleBlockBuilder CreatePopulateTitleBlockBuilder(TitleBlock[] titleBlocks)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr zero = IntPtr.Zero;
             // A null array throws on Length before the native call.
             int num2 = JA_TITLE_BLOCK_COLLECTION_create_populate_title_block_builder(this.Tag, titleBlocks.Length, JAM.ToPointerArray(titleBlocks), out zero);
@@ -118,7 +120,8 @@ namespace NXOpen.Diagramming
 
         public TitleBlock FindObject(string journalIdentifier)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The journal identifier is marshalled to native text, which is freed right after the
             // call and before the status check, so it is released even when the lookup then
             // throws.

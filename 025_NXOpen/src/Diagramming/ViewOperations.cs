@@ -43,7 +43,8 @@ namespace NXOpen.Diagramming
 
         public void Fit(Sheet sheet)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null sheet is sent as a zero pointer; the native side decides whether that is an
             // error.
             int num = JA_VIEW_OPERATIONS_Fit((sheet == null) ? IntPtr.Zero : JAM.Lookup(sheet.Tag));
@@ -55,7 +56,8 @@ namespace NXOpen.Diagramming
 
         public void FitToElements(Sheet sheet, SheetElement[] elements)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null elements array throws on Length before the call; an empty array passes a
             // count of zero.
             int num = JA_VIEW_OPERATIONS_FitToElements((sheet == null) ? IntPtr.Zero : JAM.Lookup(sheet.Tag), elements.Length, JAM.ToPointerArray(elements));
@@ -71,7 +73,8 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void SetViewport(Sheet sheet, double x, double y, double width, double height)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_VIEW_OPERATIONS_SetViewport((sheet == null) ? IntPtr.Zero : JAM.Lookup(sheet.Tag), x, y, width, height);
             if (num != 0)
             {
@@ -81,7 +84,8 @@ namespace NXOpen.Diagramming
 
         public void Scale(Sheet sheet, double scale)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_VIEW_OPERATIONS_Scale((sheet == null) ? IntPtr.Zero : JAM.Lookup(sheet.Tag), scale);
             if (num != 0)
             {

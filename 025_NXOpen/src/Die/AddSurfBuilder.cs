@@ -133,7 +133,8 @@ namespace NXOpen.Die
         {
             // Setters pass a module name to StartCall while getters pass none, so reading works
             // without the die-engineering context but every change does not.
-            Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __funcrc__;
             // Unlike every other call in this class, the raw Tag is passed without JAM.Lookup,
@@ -158,7 +159,8 @@ namespace NXOpen.Die
                  bool __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_associative(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)
@@ -171,7 +173,8 @@ namespace NXOpen.Die
             {
                 // Changing associativity needs the die-engineering or progressive-die context,
                 // unlike reading it.
-                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool _associative = value;
                 int __funcrc__;
@@ -196,7 +199,8 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_concave_corner_radius(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)
@@ -220,7 +224,8 @@ namespace NXOpen.Die
                  double __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_distance_tolerance(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)
@@ -233,7 +238,8 @@ namespace NXOpen.Die
             {
                 // Setting the tolerance goes through the same licensed call start as the other
                 // setters.
-                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double _distanceTolerance = value;
                 int __funcrc__;
@@ -257,7 +263,8 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_limits(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)
@@ -281,7 +288,8 @@ namespace NXOpen.Die
                  AddSurfBuilder.Methods __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_method(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)
@@ -293,7 +301,8 @@ namespace NXOpen.Die
             set
             {
                 // Changing the method needs the same context as the other setters.
-                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
 
                 AddSurfBuilder.Methods _type = value;
@@ -317,7 +326,8 @@ namespace NXOpen.Die
                  Tag __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_ref_point(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)
@@ -332,7 +342,8 @@ namespace NXOpen.Die
             }
             set
             {
-                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Point _point0 = value;
                 int __funcrc__;
@@ -359,7 +370,8 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_select_section(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)
@@ -384,7 +396,8 @@ namespace NXOpen.Die
                  bool __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_sewn(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)
@@ -396,7 +409,8 @@ namespace NXOpen.Die
             set
             {
                 // Setting the sew flag needs the same context as the other setters.
-                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool _sewn = value;
                 int __funcrc__;
@@ -419,7 +433,8 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_spine(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)
@@ -444,7 +459,8 @@ namespace NXOpen.Die
                  double __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_SpineRadius(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)
@@ -456,7 +472,8 @@ namespace NXOpen.Die
             set
             {
                 // Setting the spine radius needs the same context as the other setters.
-                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
 
                 double _spineRadius = value;
@@ -481,7 +498,8 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_trim_bound(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)

@@ -41,7 +41,8 @@ namespace NXOpen.Die
             Tag self;
             int __funcrc__;
 
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The output curve Tag is resolved through the object manager after the return code is
             // checked, so a failed call never wraps an unset Tag.
             __funcrc__ = JA_ADDENDUM_SECTION_USER_DEFINED_BUILDER_CreateUserDefinedSection(Utilities.JAM.Lookup(Tag), out self);
@@ -62,7 +63,8 @@ namespace NXOpen.Die
                  bool __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADDENDUM_SECTION_USER_DEFINED_BUILDER_get_ReverseAnchorPoint(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)
@@ -75,7 +77,8 @@ namespace NXOpen.Die
             {
                 // Only the setter passes the die-engineering module name, so changing the flag
                 // needs that context while reading it does not.
-                Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool _reverseAnchorPoint = value;
                 int __funcrc__;
@@ -94,7 +97,8 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADDENDUM_SECTION_USER_DEFINED_BUILDER_get_Section(Utilities.JAM.Lookup(Tag), out __value);
 
                 if (__funcrc__ != 0)

@@ -41,7 +41,8 @@ namespace NXOpen.Die
             {
                 // This class opens its calls with "die_engineering", unlike the punch section
                 // builder, which uses "ug_die_design".
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.Tag __return_value;
                 int retValue = JA_FACE_SHEET_get_stamping_output(Tag, out __return_value);
                 if (retValue != 0)
@@ -52,7 +53,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.Features.Feature object1 = value;
                 // A null feature is sent as Tag.Null, so assigning null passes a null tag to the
                 // native setter instead of throwing in managed code.

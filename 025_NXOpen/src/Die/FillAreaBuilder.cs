@@ -109,6 +109,7 @@ namespace NXOpen.Die
                 // Getters start the call with no argument, while setters pass "ug_die_design", so
                 // reading needs no named argument but every write does.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 // The builder is passed as a native pointer from JAM.Lookup(base.Tag), unlike
                 // FillBuilder, which passes the Tag directly.
@@ -124,6 +125,7 @@ namespace NXOpen.Die
                 // Writes start the call with "ug_die_design"; keep this before the native set so
                 // the value is never applied without it.
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleTolerance = value;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_set_AngleTolerance(NXOpen.Utilities.JAM.Lookup(base.Tag), angleTolerance);
                 if (error != 0)
@@ -138,6 +140,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr convertedCall__;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_get_BaseOrientation(NXOpen.Utilities.JAM.Lookup(base.Tag), out convertedCall__);
                 if (error != 0)
@@ -155,6 +158,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr convertedCall__;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_get_Boundary(NXOpen.Utilities.JAM.Lookup(base.Tag), out convertedCall__);
                 if (error != 0)
@@ -172,6 +176,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_get_DistanceTolerance(NXOpen.Utilities.JAM.Lookup(base.Tag), out result);
                 if (error != 0)
@@ -183,6 +188,7 @@ namespace NXOpen.Die
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance = value;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_set_DistanceTolerance(NXOpen.Utilities.JAM.Lookup(base.Tag), distanceTolerance);
                 if (error != 0)
@@ -201,6 +207,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr convertedCall__;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_get_LowerLimitOffset(NXOpen.Utilities.JAM.Lookup(base.Tag), out convertedCall__);
                 if (error != 0)
@@ -216,6 +223,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr convertedCall__;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_get_LowerLimitSheet(NXOpen.Utilities.JAM.Lookup(base.Tag), out convertedCall__);
                 if (error != 0)
@@ -233,6 +241,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr convertedCall__;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_get_Target(NXOpen.Utilities.JAM.Lookup(base.Tag), out convertedCall__);
                 if (error != 0)
@@ -248,6 +257,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Die.FillAreaBuilder.Types result;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_get_Type(NXOpen.Utilities.JAM.Lookup(base.Tag), out result);
                 if (error != 0)
@@ -259,6 +269,7 @@ namespace NXOpen.Die
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local of the enum type before the native call, the
                 // same pattern as every setter in this file.
                 global::NXOpen.Die.FillAreaBuilder.Types type = value;
@@ -279,6 +290,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr convertedCall__;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_get_UpperLimitPlane(NXOpen.Utilities.JAM.Lookup(base.Tag), out convertedCall__);
                 if (error != 0)
@@ -294,6 +306,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr convertedCall__;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_get_UpperLimitSheet(NXOpen.Utilities.JAM.Lookup(base.Tag), out convertedCall__);
                 if (error != 0)
@@ -309,6 +322,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Die.FillAreaBuilder.UpperLimitTypes result;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_get_UpperLimitType(NXOpen.Utilities.JAM.Lookup(base.Tag), out result);
                 if (error != 0)
@@ -320,6 +334,7 @@ namespace NXOpen.Die
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.Die.FillAreaBuilder.UpperLimitTypes upperLimitType = value;
                 global::System.Int32 error = JA_FILL_AREA_BUILDER_set_UpperLimitType(NXOpen.Utilities.JAM.Lookup(base.Tag), upperLimitType);
                 if (error != 0)

@@ -257,7 +257,8 @@ namespace NXOpen.Die
 
         public void SetPierceHoleLocation(ILocation[] pierceHoleLocations)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The count sent to the kernel is taken from the managed array, so both always agree;
             // a null array throws NullReferenceException here before any native call is made.
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_pierce_hole_location(Tag, pierceHoleLocations.Length, JAM.ToTagArray(pierceHoleLocations));
@@ -269,7 +270,8 @@ namespace NXOpen.Die
 
         public ILocation[] GetPierceHoleLocation()
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntries;
             IntPtr entries = IntPtr.Zero;
             // The kernel returns a count and a pointer to a tag array; the pointer starts as
@@ -286,7 +288,8 @@ namespace NXOpen.Die
 
         public void SetPierceHoleShape(DirectionOption direction, IProfile[] profileEntries)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The count comes from the managed array, so a null array throws before the kernel is
             // reached.
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_pierce_hole_shape(Tag, direction, profileEntries.Length, JAM.ToTagArray(profileEntries));
@@ -298,7 +301,8 @@ namespace NXOpen.Die
 
         public IProfile[] GetPierceHoleShape(out DirectionOption direction)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntries;
             IntPtr entries = IntPtr.Zero;
             // The direction out value is assigned by the native call itself, so it is set even
@@ -315,7 +319,8 @@ namespace NXOpen.Die
 
         public void SetSlugHoleShape(DirectionOption direction, IProfile[] profileEntries)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The count comes from the managed array, so a null array throws before the kernel is
             // reached.
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_slug_hole_shape(Tag, direction, profileEntries.Length, JAM.ToTagArray(profileEntries));
@@ -327,7 +332,8 @@ namespace NXOpen.Die
 
         public IProfile[] GetSlugHoleShape(out DirectionOption direction)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntries;
             IntPtr entries = IntPtr.Zero;
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_slug_hole_shape(Tag, out direction, out numEntries, out entries);
@@ -342,7 +348,8 @@ namespace NXOpen.Die
 
         public void SetBreakerHoleShape(DirectionOption direction, IProfile[] profileEntries)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The count comes from the managed array, so a null array throws before the kernel is
             // reached.
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_breaker_hole_shape(Tag, direction, profileEntries.Length, JAM.ToTagArray(profileEntries));
@@ -354,7 +361,8 @@ namespace NXOpen.Die
 
         public IProfile[] GetBreakerHoleShape(out DirectionOption direction)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntries;
             IntPtr entries = IntPtr.Zero;
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_breaker_hole_shape(Tag, out direction, out numEntries, out entries);
@@ -369,7 +377,8 @@ namespace NXOpen.Die
 
         public void SetProfileBlendRadius(string profileBlendRadius)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The value goes to the kernel as an expression string, converted to a native locale
             // buffer that this method owns.
             IntPtr text = JAM.ToLocaleString(profileBlendRadius);
@@ -385,7 +394,8 @@ namespace NXOpen.Die
 
         public void SetDieClearance(string dieClearance)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Passed as an expression string in a native buffer owned by this method.
             IntPtr text = JAM.ToLocaleString(dieClearance);
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_die_clearance(Tag, text);
@@ -398,7 +408,8 @@ namespace NXOpen.Die
 
         public void SetDiameter(string diameter)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Passed as an expression string in a native buffer owned by this method.
             IntPtr text = JAM.ToLocaleString(diameter);
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_diameter(Tag, text);
@@ -411,7 +422,8 @@ namespace NXOpen.Die
 
         public void SetDepth(string depth)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr text = JAM.ToLocaleString(depth);
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_depth(Tag, text);
             JAM.FreeLocaleString(text);
@@ -423,7 +435,8 @@ namespace NXOpen.Die
 
         public void SetLength(string length)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr text = JAM.ToLocaleString(length);
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_length(Tag, text);
             JAM.FreeLocaleString(text);
@@ -435,7 +448,8 @@ namespace NXOpen.Die
 
         public void SetWidth(string width)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr text = JAM.ToLocaleString(width);
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_width(Tag, text);
             JAM.FreeLocaleString(text);
@@ -447,7 +461,8 @@ namespace NXOpen.Die
 
         public void SetSlugHoleDiameterIncrement(string slugHoleDiameterIncrement)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr text = JAM.ToLocaleString(slugHoleDiameterIncrement);
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_slug_hole_diameter_increment(Tag, text);
             JAM.FreeLocaleString(text);
@@ -459,7 +474,8 @@ namespace NXOpen.Die
 
         public void SetSlugHoleOffset(string slugHoleOffset)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr text = JAM.ToLocaleString(slugHoleOffset);
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_slug_hole_offset(Tag, text);
             JAM.FreeLocaleString(text);
@@ -471,7 +487,8 @@ namespace NXOpen.Die
 
         public void SetBreakerHoleFactor(string breakerHoleFactor)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr text = JAM.ToLocaleString(breakerHoleFactor);
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_breaker_hole_factor(Tag, text);
             JAM.FreeLocaleString(text);
@@ -483,7 +500,8 @@ namespace NXOpen.Die
 
         public void SetBreakerHoleOffset(string breakerHoleOffset)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr text = JAM.ToLocaleString(breakerHoleOffset);
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_breaker_hole_offset(Tag, text);
             JAM.FreeLocaleString(text);
@@ -495,7 +513,8 @@ namespace NXOpen.Die
 
         public void SetBreakerHoleDepth(string breakerHoleDepth)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr text = JAM.ToLocaleString(breakerHoleDepth);
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_breaker_hole_depth(Tag, text);
             JAM.FreeLocaleString(text);
@@ -507,7 +526,8 @@ namespace NXOpen.Die
 
         public void GetHoleAttributes(out string title, out string value, out int color, out string diameterTitle)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleText, valueText, diameterTitleText;
             // Color comes back by value and is set even if the call then fails; the three text
             // values come back as native pointers and need converting.
@@ -525,7 +545,8 @@ namespace NXOpen.Die
 
         public void SetHoleAttributes(string title, string value, int color, string diameterTitle)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each string is converted to a separate native buffer; all three stay valid until the
             // call returns.
             IntPtr titleText = JAM.ToLocaleString(title);
@@ -546,7 +567,8 @@ namespace NXOpen.Die
 
         public void GetSlugHoleAttributes(out string title, out string value, out int color, out string diameterTitle)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleText, valueText, diameterTitleText;
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_slug_hole_attributes(Tag, out titleText, out valueText, out color, out diameterTitleText);
             if (errorCode != 0)
@@ -560,7 +582,8 @@ namespace NXOpen.Die
 
         public void SetSlugHoleAttributes(string title, string value, int color, string diameterTitle)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleText = JAM.ToLocaleString(title);
             IntPtr valueText = JAM.ToLocaleString(value);
             IntPtr diameterTitleText = JAM.ToLocaleString(diameterTitle);
@@ -578,7 +601,8 @@ namespace NXOpen.Die
 
         public void GetBreakerHoleAttributes(out string title, out string value, out int color, out string diameterTitle)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleText, valueText, diameterTitleText;
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_breaker_hole_attributes(Tag, out titleText, out valueText, out color, out diameterTitleText);
             if (errorCode != 0)
@@ -592,7 +616,8 @@ namespace NXOpen.Die
 
         public void SetBreakerHoleAttributes(string title, string value, int color, string diameterTitle)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleText = JAM.ToLocaleString(title);
             IntPtr valueText = JAM.ToLocaleString(value);
             IntPtr diameterTitleText = JAM.ToLocaleString(diameterTitle);
@@ -610,7 +635,8 @@ namespace NXOpen.Die
 
         public void TranslatePierceHoleLocation(Vector3d translateDist)
         {
-            JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The vector goes by reference only to match the native signature; the caller's copy
             // is a value-type argument and never changes.
             int errorCode = JA_DIE_PIERCE_HOLE_CHILD_translate_pierce_hole_location(Tag, ref translateDist);
@@ -624,7 +650,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_breaker_hole_depth(Tag, out result);
                 if (errorCode != 0)
@@ -641,7 +668,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_breaker_hole_direction(Tag, out result);
                 if (errorCode != 0)
@@ -652,7 +680,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null value is passed to the kernel as Tag.Null, which the kernel receives as a
                 // request to clear the reference; any other value must be a TaggedObject or the
                 // cast throws InvalidCastException.
@@ -668,7 +697,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_breaker_hole_factor(Tag, out result);
                 if (errorCode != 0)
@@ -683,7 +713,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_breaker_hole_location(Tag, out result);
                 if (errorCode != 0)
@@ -694,7 +725,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null value is passed on as Tag.Null; any other value must be a TaggedObject or
                 // the cast throws InvalidCastException.
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_breaker_hole_location(Tag, value == null ? Tag.Null : ((TaggedObject)value).Tag);
@@ -709,7 +741,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_breaker_hole_offset(Tag, out result);
                 if (errorCode != 0)
@@ -724,7 +757,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DieBuildStatusOption result;
                 // A read-only status reported by the kernel; there is no setter.
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_build_status(Tag, out result);
@@ -740,7 +774,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 // The bool is marshalled as one byte to match the native signature.
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_circular_slug_hole(Tag, out result);
@@ -752,7 +787,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The bool is passed with the default marshalling, as in the other bool setters
                 // here.
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_circular_slug_hole(Tag, value);
@@ -767,7 +803,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_depth(Tag, out result);
                 if (errorCode != 0)
@@ -782,7 +819,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_design_status(Tag, out result);
                 if (errorCode != 0)
@@ -793,7 +831,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_design_status(Tag, value);
                 if (errorCode != 0)
                 {
@@ -806,7 +845,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_diameter(Tag, out result);
                 if (errorCode != 0)
@@ -821,7 +861,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_die_clearance(Tag, out result);
                 if (errorCode != 0)
@@ -836,7 +877,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_display_holes(Tag, out result);
                 if (errorCode != 0)
@@ -847,7 +889,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_display_holes(Tag, value);
                 if (errorCode != 0)
                 {
@@ -860,7 +903,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_display_status(Tag, out result);
                 if (errorCode != 0)
@@ -871,7 +915,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_display_status(Tag, value);
                 if (errorCode != 0)
                 {
@@ -884,7 +929,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_length(Tag, out result);
                 if (errorCode != 0)
@@ -899,7 +945,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_pierce_hole_direction(Tag, out result);
                 if (errorCode != 0)
@@ -910,7 +957,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null value is passed on as Tag.Null; any other value must be a TaggedObject or
                 // the cast throws InvalidCastException.
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_pierce_hole_direction(Tag, value == null ? Tag.Null : ((TaggedObject)value).Tag);
@@ -925,7 +973,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_profile_blend_radius(Tag, out result);
                 if (errorCode != 0)
@@ -940,7 +989,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ShapeTypeOption result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_shape_type(Tag, out result);
                 if (errorCode != 0)
@@ -951,7 +1001,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_set_shape_type(Tag, value);
                 if (errorCode != 0)
                 {
@@ -964,7 +1015,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_slug_hole_diameter_increment(Tag, out result);
                 if (errorCode != 0)
@@ -979,7 +1031,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_slug_hole_offset(Tag, out result);
                 if (errorCode != 0)
@@ -994,7 +1047,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int errorCode = JA_DIE_PIERCE_HOLE_CHILD_get_width(Tag, out result);
                 if (errorCode != 0)

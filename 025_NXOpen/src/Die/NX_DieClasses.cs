@@ -158,7 +158,8 @@ namespace NXOpen.Die
         {
             // StartCall runs before each native call and is given the "die_engineering" license
             // name for every member of this class, getters included.
-            NXOpen.Utilities.JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_FORM_TASK_set_region_bounds(Tag, direction, profileEntries.Length, NXOpen.Utilities.JAM.ToTagArray(profileEntries));
             if (status != 0)
                 throw NXException.Create(status);
@@ -170,7 +171,8 @@ namespace NXOpen.Die
         /// </summary>
         public IProfile[] GetRegionBounds(out DirectionOption direction)
         {
-            NXOpen.Utilities.JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr entries = IntPtr.Zero;
             // The native side fills in a count and a pointer to the tags, and ToObjectArray turns
@@ -184,7 +186,8 @@ namespace NXOpen.Die
 
         public void SetShapeDetail(DirectionOption direction, IProfile[] profileEntries)
         {
-            NXOpen.Utilities.JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This goes to the X8 entry point, which takes a direction. The Body[] overload below
             // goes to a different entry point that takes none.
             int status = JA_FORM_TASK_set_shape_detail(Tag, direction, profileEntries.Length, NXOpen.Utilities.JAM.ToTagArray(profileEntries));
@@ -194,7 +197,8 @@ namespace NXOpen.Die
 
         public IProfile[] GetShapeDetail(out DirectionOption direction)
         {
-            NXOpen.Utilities.JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr entries = IntPtr.Zero;
             int status = JA_FORM_TASK_get_shape_detail(Tag, out direction, out count, out entries);
@@ -209,7 +213,8 @@ namespace NXOpen.Die
         /// </summary>
         public void SetShapeDetail(Body[] bodies)
         {
-            NXOpen.Utilities.JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_FORM_TASK_set_shape_detail(Tag, bodies.Length, NXOpen.Utilities.JAM.ToTagArray(bodies));
             if (status != 0)
                 throw NXException.Create(status);
@@ -217,7 +222,8 @@ namespace NXOpen.Die
 
         public Body[] GetShapeDetail()
         {
-            NXOpen.Utilities.JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr entries = IntPtr.Zero;
             int status = JA_FORM_TASK_get_shape_detail(Tag, out count, out entries);
@@ -228,7 +234,8 @@ namespace NXOpen.Die
 
         public void SetDetails(string[] strings)
         {
-            NXOpen.Utilities.JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The locale strings are unmanaged memory made for this call and have to be freed
             // whatever status comes back.
             IntPtr[] localeStrings = NXOpen.Utilities.JAM.ToLocaleStringArray(strings);
@@ -242,7 +249,8 @@ namespace NXOpen.Die
 
         public string[] GetDetails()
         {
-            NXOpen.Utilities.JAM.StartCall(License);
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr strings = IntPtr.Zero;
             int status = JA_FORM_TASK_get_details(Tag, out count, out strings);
@@ -257,7 +265,8 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleTolerance;
                 int status = JA_FORM_TASK_get_angle_tolerance(Tag, out angleTolerance);
                 if (status != 0)
@@ -266,7 +275,8 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int status = JA_FORM_TASK_set_angle_tolerance(Tag, value);
                 if (status != 0)
                     throw NXException.Create(status);
@@ -277,7 +287,8 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag camDirection;
                 int status = JA_FORM_TASK_get_cam_direction(Tag, out camDirection);
                 if (status != 0)
@@ -286,7 +297,8 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null location is sent as tag 0 so that the native side can clear the cam
                 // direction. A non-null value must be a TaggedObject, or the cast throws
                 // InvalidCastException.
@@ -300,7 +312,8 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance;
                 int status = JA_FORM_TASK_get_distance_tolerance(Tag, out distanceTolerance);
                 if (status != 0)
@@ -309,7 +322,8 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int status = JA_FORM_TASK_set_distance_tolerance(Tag, value);
                 if (status != 0)
                     throw NXException.Create(status);
@@ -320,7 +334,8 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool finishOperation;
                 int status = JA_FORM_TASK_get_finish_operation(Tag, out finishOperation);
                 if (status != 0)
@@ -329,7 +344,8 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int status = JA_FORM_TASK_set_finish_operation(Tag, value);
                 if (status != 0)
                     throw NXException.Create(status);
@@ -340,7 +356,8 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag pointInRegion;
                 int status = JA_FORM_TASK_get_point_in_region(Tag, out pointInRegion);
                 if (status != 0)
@@ -349,7 +366,8 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The cast to object forces a reference comparison with null, so no == operator
                 // defined on Point is used. Null is sent as tag 0.
                 int status = JA_FORM_TASK_set_point_in_region(Tag, (object)value == null ? (Tag)0 : value.Tag);
@@ -362,7 +380,8 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tippedProduct;
                 int status = JA_FORM_TASK_get_tipped_product(Tag, out tippedProduct);
                 if (status != 0)
@@ -371,7 +390,8 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as tag 0 here as well, and the reference comparison skips any ==
                 // operator defined on Feature.
                 int status = JA_FORM_TASK_set_tipped_product(Tag, (object)value == null ? (Tag)0 : value.Tag);
@@ -500,6 +520,7 @@ namespace NXOpen.Die
                 // Getters call StartCall with no license name, while the setters in this class
                 // pass License.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleTolerance;
                 int status = JA_HANDLING_CORE_BUILDER_get_AngleTolerance(Handle, out angleTolerance);
                 if (status != 0)
@@ -510,7 +531,8 @@ namespace NXOpen.Die
             {
                 // Only setters pass the license name in this class, so reading a value has no
                 // license argument but changing one does.
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int status = JA_HANDLING_CORE_BUILDER_set_AngleTolerance(Handle, value);
                 if (status != 0)
                     throw NXException.Create(status);
@@ -526,6 +548,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr baseOrientation;
                 int status = JA_HANDLING_CORE_BUILDER_get_BaseOrientation(Handle, out baseOrientation);
                 if (status != 0)
@@ -543,6 +566,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr clearance;
                 int status = JA_HANDLING_CORE_BUILDER_get_Clearance(Handle, out clearance);
                 if (status != 0)
@@ -556,6 +580,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr coreOrientation;
                 int status = JA_HANDLING_CORE_BUILDER_get_CoreOrientation(Handle, out coreOrientation);
                 if (status != 0)
@@ -569,6 +594,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr depth;
                 int status = JA_HANDLING_CORE_BUILDER_get_Depth(Handle, out depth);
                 if (status != 0)
@@ -582,6 +608,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance;
                 int status = JA_HANDLING_CORE_BUILDER_get_DistanceTolerance(Handle, out distanceTolerance);
                 if (status != 0)
@@ -590,7 +617,8 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int status = JA_HANDLING_CORE_BUILDER_set_DistanceTolerance(Handle, value);
                 if (status != 0)
                     throw NXException.Create(status);
@@ -602,6 +630,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr height;
                 int status = JA_HANDLING_CORE_BUILDER_get_Height(Handle, out height);
                 if (status != 0)
@@ -615,6 +644,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr location;
                 int status = JA_HANDLING_CORE_BUILDER_get_Location(Handle, out location);
                 if (status != 0)
@@ -628,6 +658,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr target;
                 int status = JA_HANDLING_CORE_BUILDER_get_Target(Handle, out target);
                 if (status != 0)
@@ -643,6 +674,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type;
                 int status = JA_HANDLING_CORE_BUILDER_get_Type(Handle, out type);
                 if (status != 0)
@@ -651,7 +683,8 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(License);
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum value is passed as its underlying int, so the native side sees 0, 1 or
                 // 2 as declared in Types.
                 int status = JA_HANDLING_CORE_BUILDER_set_Type(Handle, value);
@@ -665,6 +698,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr width;
                 int status = JA_HANDLING_CORE_BUILDER_get_Width(Handle, out width);
                 if (status != 0)

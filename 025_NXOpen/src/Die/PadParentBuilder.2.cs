@@ -137,7 +137,8 @@ namespace NXOpen.Die
         {
             // Each public member calls JAM.StartCall with the same name before entering native
             // code.
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int num = JA_DIE_PAD_PARENT_create_child(base.Tag, out tag);
             if (num != 0)
@@ -154,7 +155,8 @@ namespace NXOpen.Die
         /// </summary>
         public void DeleteChild(PadChildBuilder diepadchild)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null argument is sent as Tag.Null. The native routine decides whether that is an
             // error, and a nonzero result is raised as an exception.
             int num = JA_DIE_PAD_PARENT_delete_child(base.Tag, (diepadchild == null) ? Tag.Null : diepadchild.Tag);
@@ -169,7 +171,8 @@ namespace NXOpen.Die
         /// </summary>
         public PadChildBuilder[] GetChildren()
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numChildren;
             // Starts as IntPtr.Zero so the variable has a defined value before the native call
             // fills it.
@@ -188,7 +191,8 @@ namespace NXOpen.Die
         /// </summary>
         public void GetHoleAttributes(out string title, out string value, out int color, out string diameterTitle)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             IntPtr ptr2;
             IntPtr ptr3;
@@ -209,7 +213,8 @@ namespace NXOpen.Die
         /// </summary>
         public void GetPadAttributes(out string title, out string value, out int color)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             IntPtr ptr2;
             int num = JA_DIE_PAD_PARENT_get_pad_attributes(base.Tag, out ptr, out ptr2, out color);
@@ -226,7 +231,8 @@ namespace NXOpen.Die
         /// </summary>
         public void GetReliefAttributes(out string title, out string value, out int color)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             IntPtr ptr2;
             int num = JA_DIE_PAD_PARENT_get_relief_attributes(base.Tag, out ptr, out ptr2, out color);
@@ -243,7 +249,8 @@ namespace NXOpen.Die
         /// </summary>
         public void SetHoleAttributes(string title, string value, int color, string diameterTitle)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(title);
             IntPtr ptr2 = JAM.ToLocaleString(value);
             IntPtr ptr3 = JAM.ToLocaleString(diameterTitle);
@@ -265,7 +272,8 @@ namespace NXOpen.Die
         /// </summary>
         public void SetPadAttributes(string title, string value, int color)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(title);
             IntPtr ptr2 = JAM.ToLocaleString(value);
             int num = JA_DIE_PAD_PARENT_set_pad_attributes(base.Tag, localeString, ptr2, color);
@@ -283,7 +291,8 @@ namespace NXOpen.Die
         /// </summary>
         public void SetReliefAttributes(string title, string value, int color)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(title);
             IntPtr ptr2 = JAM.ToLocaleString(value);
             int num = JA_DIE_PAD_PARENT_set_relief_attributes(base.Tag, localeString, ptr2, color);
@@ -302,7 +311,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DieBuildStatusOption option;
                 int num = JA_DIE_PAD_PARENT_get_build_status(base.Tag, out option);
                 if (num != 0)
@@ -320,7 +330,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_DIE_PAD_PARENT_get_center_hole(base.Tag, out flag);
                 if (num != 0)
@@ -331,7 +342,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag = value;
                 int num = JA_DIE_PAD_PARENT_set_center_hole(base.Tag, flag);
                 if (num != 0)
@@ -349,7 +361,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_DIE_PAD_PARENT_get_design_status(base.Tag, out flag);
                 if (num != 0)
@@ -360,7 +373,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag = value;
                 int num = JA_DIE_PAD_PARENT_set_design_status(base.Tag, flag);
                 if (num != 0)
@@ -378,7 +392,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_diameter(base.Tag, out num);
                 if (num2 != 0)
@@ -389,7 +404,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_diameter(base.Tag, num);
                 if (num2 != 0)
@@ -406,7 +422,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_DIE_PAD_PARENT_get_display_status(base.Tag, out flag);
                 if (num != 0)
@@ -417,7 +434,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag = value;
                 int num = JA_DIE_PAD_PARENT_set_display_status(base.Tag, flag);
                 if (num != 0)
@@ -434,7 +452,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_height(base.Tag, out num);
                 if (num2 != 0)
@@ -445,7 +464,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_height(base.Tag, num);
                 if (num2 != 0)
@@ -462,7 +482,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_hole_diameter(base.Tag, out num);
                 if (num2 != 0)
@@ -473,7 +494,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_hole_diameter(base.Tag, num);
                 if (num2 != 0)
@@ -490,7 +512,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_length(base.Tag, out num);
                 if (num2 != 0)
@@ -501,7 +524,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_length(base.Tag, num);
                 if (num2 != 0)
@@ -518,7 +542,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_location_offset(base.Tag, out num);
                 if (num2 != 0)
@@ -529,7 +554,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_location_offset(base.Tag, num);
                 if (num2 != 0)
@@ -546,7 +572,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_DIE_PAD_PARENT_get_relief(base.Tag, out flag);
                 if (num != 0)
@@ -557,7 +584,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag = value;
                 int num = JA_DIE_PAD_PARENT_set_relief(base.Tag, flag);
                 if (num != 0)
@@ -574,7 +602,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_relief_depth(base.Tag, out num);
                 if (num2 != 0)
@@ -585,7 +614,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_relief_depth(base.Tag, num);
                 if (num2 != 0)
@@ -602,7 +632,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_relief_width(base.Tag, out num);
                 if (num2 != 0)
@@ -613,7 +644,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_relief_width(base.Tag, num);
                 if (num2 != 0)
@@ -631,7 +663,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ShapeTypeOption option;
                 int num = JA_DIE_PAD_PARENT_get_shape_type(base.Tag, out option);
                 if (num != 0)
@@ -642,7 +675,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ShapeTypeOption option = value;
                 int num = JA_DIE_PAD_PARENT_set_shape_type(base.Tag, option);
                 if (num != 0)
@@ -659,7 +693,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_surface_offset(base.Tag, out num);
                 if (num2 != 0)
@@ -670,7 +705,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_surface_offset(base.Tag, num);
                 if (num2 != 0)
@@ -687,7 +723,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_width(base.Tag, out num);
                 if (num2 != 0)
@@ -698,7 +735,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_width(base.Tag, num);
                 if (num2 != 0)

@@ -194,6 +194,7 @@ namespace NXOpen.Die
             // Each native call is preceded by StartCall on the same channel name that every other
             // member here uses.
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Turns the managed string into a native locale buffer. That buffer must be released
             // with FreeLocaleString.
             IntPtr profileBlendRadiusLocaleString= NXOpen.Utilities.JAM.ToLocaleString(profileBlendRadius);
@@ -216,6 +217,7 @@ namespace NXOpen.Die
         public void SetDieClearance(string dieClearance)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr dieClearanceLocaleString= NXOpen.Utilities.JAM.ToLocaleString(dieClearance);
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_die_clearance(this.Tag, dieClearanceLocaleString);
             // Frees the buffer before a possible throw, so a failed set does not keep the buffer.
@@ -233,6 +235,7 @@ namespace NXOpen.Die
         public void SetDiameter(string diameter)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr diameterLocaleString= NXOpen.Utilities.JAM.ToLocaleString(diameter);
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_diameter(this.Tag, diameterLocaleString);
             NXOpen.Utilities.JAM.FreeLocaleString(diameterLocaleString);
@@ -249,6 +252,7 @@ namespace NXOpen.Die
         public void SetDepth(string depth)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr depthLocaleString= NXOpen.Utilities.JAM.ToLocaleString(depth);
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_depth(this.Tag, depthLocaleString);
             NXOpen.Utilities.JAM.FreeLocaleString(depthLocaleString);
@@ -265,6 +269,7 @@ namespace NXOpen.Die
         public void SetLength(string length)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr lengthLocaleString= NXOpen.Utilities.JAM.ToLocaleString(length);
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_length(this.Tag, lengthLocaleString);
             NXOpen.Utilities.JAM.FreeLocaleString(lengthLocaleString);
@@ -281,6 +286,7 @@ namespace NXOpen.Die
         public void SetWidth(string pierceHoleWidth)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pierceHoleWidthLocaleString= NXOpen.Utilities.JAM.ToLocaleString(pierceHoleWidth);
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_width(this.Tag, pierceHoleWidthLocaleString);
             NXOpen.Utilities.JAM.FreeLocaleString(pierceHoleWidthLocaleString);
@@ -297,6 +303,7 @@ namespace NXOpen.Die
         public void SetSlugHoleDiameterIncrement(string slugHoleDiameterIncrement)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr slugHoleDiameterIncrementLocaleString= NXOpen.Utilities.JAM.ToLocaleString(slugHoleDiameterIncrement);
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_slug_hole_diameter_increment(this.Tag, slugHoleDiameterIncrementLocaleString);
             NXOpen.Utilities.JAM.FreeLocaleString(slugHoleDiameterIncrementLocaleString);
@@ -313,6 +320,7 @@ namespace NXOpen.Die
         public void SetSlugHoleOffset(string slugHoleOffset)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr slugHoleOffsetLocaleString= NXOpen.Utilities.JAM.ToLocaleString(slugHoleOffset);
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_slug_hole_offset(this.Tag, slugHoleOffsetLocaleString);
             NXOpen.Utilities.JAM.FreeLocaleString(slugHoleOffsetLocaleString);
@@ -329,6 +337,7 @@ namespace NXOpen.Die
         public void SetBreakerHoleFactor(string breakerHoleFactor)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr breakerHoleFactorLocaleString= NXOpen.Utilities.JAM.ToLocaleString(breakerHoleFactor);
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_breaker_hole_factor(this.Tag, breakerHoleFactorLocaleString);
             NXOpen.Utilities.JAM.FreeLocaleString(breakerHoleFactorLocaleString);
@@ -345,6 +354,7 @@ namespace NXOpen.Die
         public void SetBreakerHoleOffset(string breakerHoleOffset)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr breakerHoleOffsetLocaleString= NXOpen.Utilities.JAM.ToLocaleString(breakerHoleOffset);
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_breaker_hole_offset(this.Tag, breakerHoleOffsetLocaleString);
             NXOpen.Utilities.JAM.FreeLocaleString(breakerHoleOffsetLocaleString);
@@ -361,6 +371,7 @@ namespace NXOpen.Die
         public void SetBreakerHoleDepth(string breakerHoleDepth)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr breakerHoleDepthLocaleString= NXOpen.Utilities.JAM.ToLocaleString(breakerHoleDepth);
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_breaker_hole_depth(this.Tag, breakerHoleDepthLocaleString);
             NXOpen.Utilities.JAM.FreeLocaleString(breakerHoleDepthLocaleString);
@@ -377,6 +388,7 @@ namespace NXOpen.Die
         public void GetHoleAttributes(out string title, out string value, out int color, out string diameterTitle)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleLocalePointer;
             IntPtr valueLocalePointer;
             IntPtr diameterTitleLocalePointer;
@@ -401,6 +413,7 @@ namespace NXOpen.Die
         public void SetHoleAttributes(string title, string value, int color, string diameterTitle)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleLocaleString= NXOpen.Utilities.JAM.ToLocaleString(title);
             IntPtr valueLocaleString= NXOpen.Utilities.JAM.ToLocaleString(value);
             // All three buffers are allocated before the native call, because it takes them in a
@@ -424,6 +437,7 @@ namespace NXOpen.Die
         public void GetSlugHoleAttributes(out string title, out string value, out int color, out string diameterTitle)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleLocalePointer;
             IntPtr valueLocalePointer;
             IntPtr diameterTitleLocalePointer;
@@ -446,6 +460,7 @@ namespace NXOpen.Die
         public void SetSlugHoleAttributes(string title, string value, int color, string diameterTitle)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleLocaleString= NXOpen.Utilities.JAM.ToLocaleString(title);
             IntPtr valueLocaleString= NXOpen.Utilities.JAM.ToLocaleString(value);
             IntPtr diameterTitleLocaleString= NXOpen.Utilities.JAM.ToLocaleString(diameterTitle);
@@ -466,6 +481,7 @@ namespace NXOpen.Die
         public void GetBreakerHoleAttributes(out string title, out string value, out int color, out string diameterTitle)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleLocalePointer;
             IntPtr valueLocalePointer;
             IntPtr diameterTitleLocalePointer;
@@ -487,6 +503,7 @@ namespace NXOpen.Die
         public void SetBreakerHoleAttributes(string title, string value, int color, string diameterTitle)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleLocaleString= NXOpen.Utilities.JAM.ToLocaleString(title);
             IntPtr valueLocaleString= NXOpen.Utilities.JAM.ToLocaleString(value);
             IntPtr diameterTitleLocaleString= NXOpen.Utilities.JAM.ToLocaleString(diameterTitle);
@@ -507,6 +524,7 @@ namespace NXOpen.Die
         public PierceHoleChildBuilder CreateChild()
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tmpReturn;
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_create_child(this.Tag, out tmpReturn);
             if ((errorCode != 0))
@@ -524,6 +542,7 @@ namespace NXOpen.Die
         public void DeleteChild(PierceHoleChildBuilder dieholechild)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null argument is sent as Tag.Null. How that case is handled is left to the native
             // call, which reports it through the error code.
             int errorCode = JA_DIE_PIERCE_HOLE_PARENT_delete_child(this.Tag, dieholechild == null ? NXOpen.Tag.Null : dieholechild.Tag);
@@ -540,6 +559,7 @@ namespace NXOpen.Die
         public PierceHoleChildBuilder[] GetChildren()
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numChildren;
             // Starts at zero so the pointer has a defined value before the out call fills it.
             IntPtr children = IntPtr.Zero;
@@ -562,6 +582,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_breaker_hole_depth(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -579,6 +600,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_breaker_hole_factor(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -594,6 +616,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_breaker_hole_offset(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -612,6 +635,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DieBuildStatusOption tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_build_status(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -631,6 +655,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_circular_slug_hole(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -642,6 +667,7 @@ namespace NXOpen.Die
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Passes a local copy of the value to the native setter. The getter marshals the
                 // flag as one byte, but this parameter has no MarshalAs attribute.
                 bool circularSlugHoleCopy = value == true ? (bool)true : (bool)false;
@@ -662,6 +688,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_common_slug_hole(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -673,6 +700,7 @@ namespace NXOpen.Die
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool commonSlugHoleCopy = value == true ? (bool)true : (bool)false;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_common_slug_hole(this.Tag, commonSlugHoleCopy);
                 if ((errorCode != 0))
@@ -687,6 +715,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_depth(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -705,6 +734,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_design_status(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -716,6 +746,7 @@ namespace NXOpen.Die
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool designStatusCopy = value == true ? (bool)true : (bool)false;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_design_status(this.Tag, designStatusCopy);
                 if ((errorCode != 0))
@@ -730,6 +761,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_diameter(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -745,6 +777,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_die_clearance(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -763,6 +796,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_display_holes(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -774,6 +808,7 @@ namespace NXOpen.Die
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayPierceHolesCopy = value == true ? (bool)true : (bool)false;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_display_holes(this.Tag, displayPierceHolesCopy);
                 if ((errorCode != 0))
@@ -792,6 +827,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_display_status(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -803,6 +839,7 @@ namespace NXOpen.Die
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayStatusCopy = value == true ? (bool)true : (bool)false;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_set_display_status(this.Tag, displayStatusCopy);
                 if ((errorCode != 0))
@@ -817,6 +854,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_length(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -832,6 +870,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_profile_blend_radius(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -847,6 +886,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_slug_hole_diameter_increment(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -862,6 +902,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_slug_hole_offset(this.Tag, out tmpReturn);
                 if ((errorCode != 0))
@@ -877,6 +918,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tmpReturn;
                 int errorCode = JA_DIE_PIERCE_HOLE_PARENT_get_width(this.Tag, out tmpReturn);
                 if ((errorCode != 0))

@@ -124,7 +124,8 @@ namespace NXOpen.Die
         {
             // StartCall is made before every native call in this class, always with the same
             // "ug_die_design" argument, and must stay ahead of the call it guards.
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DIE_STEELINSERT_set_main_profile(base.Tag, direction, profileEntries.Length, JAM.ToTagArray(profileEntries));
             if (num != 0)
             {
@@ -137,7 +138,8 @@ namespace NXOpen.Die
         /// </summary>
         public IProfile[] GetMainProfile(out DirectionOption direction)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The count and pointer start at zero so that, if the call fails, nothing is read from
             // them; the exception is thrown before conversion.
             int length = 0;
@@ -157,7 +159,8 @@ namespace NXOpen.Die
         /// </summary>
         public void SetFlangeEndProfile(DirectionOption direction, IProfile[] profileEntries)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DIE_STEELINSERT_set_flange_end_profile(base.Tag, direction, profileEntries.Length, JAM.ToTagArray(profileEntries));
             if (num != 0)
             {
@@ -170,7 +173,8 @@ namespace NXOpen.Die
         /// </summary>
         public IProfile[] GetFlangeEndProfile(out DirectionOption direction)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int length = 0;
             IntPtr profileEntries = IntPtr.Zero;
             int num2 = JA_DIE_STEELINSERT_get_flange_end_profile(base.Tag, out direction, out length, out profileEntries);
@@ -187,7 +191,8 @@ namespace NXOpen.Die
         /// </summary>
         public void SetBackShape(ISurface[] backEntries)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DIE_STEELINSERT_set_back_shape(base.Tag, backEntries.Length, JAM.ToTagArray(backEntries));
             if (num != 0)
             {
@@ -200,7 +205,8 @@ namespace NXOpen.Die
         /// </summary>
         public ISurface[] GetBackShape()
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int length = 0;
             IntPtr backEntries = IntPtr.Zero;
             int num2 = JA_DIE_STEELINSERT_get_back_shape(base.Tag, out length, out backEntries);
@@ -217,7 +223,8 @@ namespace NXOpen.Die
         /// </summary>
         public void GetHoleGridOrientation(out Point3d gridOrigin, out Matrix3x3 gridMatrix)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DIE_STEELINSERT_get_hole_grid_orientation(base.Tag, out gridOrigin, out gridMatrix);
             if (num != 0)
             {
@@ -231,7 +238,8 @@ namespace NXOpen.Die
         /// </summary>
         public void SetHoleGridOrientation(Point3d gridOrigin, Matrix3x3 gridMatrix)
         {
-            JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DIE_STEELINSERT_set_hole_grid_orientation(base.Tag, ref gridOrigin, ref gridMatrix);
             if (num != 0)
             {
@@ -247,7 +255,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleTolerance = 0.0;
                 int num2 = JA_DIE_STEELINSERT_get_angle_tolerance(base.Tag, out angleTolerance);
                 if (num2 != 0)
@@ -258,7 +267,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local before the call, matching the pattern used by
                 // every setter here.
                 double angleTolerance = value;
@@ -278,7 +288,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int backReliefToggle = 0;
                 int num2 = JA_DIE_STEELINSERT_get_back_relief_toggle(base.Tag, out backReliefToggle);
                 if (num2 != 0)
@@ -289,7 +300,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int backReliefToggle = value;
                 int num2 = JA_DIE_STEELINSERT_set_back_relief_toggle(base.Tag, backReliefToggle);
                 if (num2 != 0)
@@ -307,7 +319,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag baseOrientation = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_base_orientation(base.Tag, out baseOrientation);
                 if (num2 != 0)
@@ -318,7 +331,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ISurface surface = value;
                 // A null surface is sent as Tag.Null, so assigning null is how the orientation is
                 // cleared; a non-null value must also be a TaggedObject or the cast throws.
@@ -338,7 +352,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_bolt_hole_parent(base.Tag, out builder);
                 if (num2 != 0)
@@ -356,7 +371,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag camDirection = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_cam_direction(base.Tag, out camDirection);
                 if (num2 != 0)
@@ -367,7 +383,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IReferenceAxis axis = value;
                 // Cast to TaggedObject to get the tag, so the axis passed in must be a tagged
                 // object.
@@ -387,7 +404,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_connect_profiles_parent(base.Tag, out builder);
                 if (num2 != 0)
@@ -406,7 +424,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayHoles = false;
                 int num2 = JA_DIE_STEELINSERT_get_display_holes(base.Tag, out displayHoles);
                 if (num2 != 0)
@@ -417,7 +436,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayHoles = value;
                 int num2 = JA_DIE_STEELINSERT_set_display_holes(base.Tag, displayHoles);
                 if (num2 != 0)
@@ -435,7 +455,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance = 0.0;
                 int num2 = JA_DIE_STEELINSERT_get_distance_tolerance(base.Tag, out distanceTolerance);
                 if (num2 != 0)
@@ -446,7 +467,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance = value;
                 int num2 = JA_DIE_STEELINSERT_set_distance_tolerance(base.Tag, distanceTolerance);
                 if (num2 != 0)
@@ -464,7 +486,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_dowel_hole_parent(base.Tag, out builder);
                 if (num2 != 0)
@@ -482,7 +505,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag endOrientation = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_end_orientation(base.Tag, out endOrientation);
                 if (num2 != 0)
@@ -493,7 +517,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ISurface surface = value;
                 int num = JA_DIE_STEELINSERT_set_end_orientation(base.Tag, (surface == null) ? Tag.Null : ((TaggedObject) surface).Tag);
                 if (num != 0)
@@ -510,7 +535,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Trim is only a placeholder until the out parameter is written, and it is never
                 // returned if the call fails.
                 InsertTypeOption insertType = InsertTypeOption.Trim;
@@ -523,7 +549,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InsertTypeOption insertType = value;
                 int num2 = JA_DIE_STEELINSERT_set_insert_type(base.Tag, insertType);
                 if (num2 != 0)
@@ -540,7 +567,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_pierce_hole_parent(base.Tag, out builder);
                 if (num2 != 0)
@@ -558,7 +586,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int profileReliefToggle = 0;
                 int num2 = JA_DIE_STEELINSERT_get_profile_relief_toggle(base.Tag, out profileReliefToggle);
                 if (num2 != 0)
@@ -569,7 +598,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int profileReliefToggle = value;
                 int num2 = JA_DIE_STEELINSERT_set_profile_relief_toggle(base.Tag, profileReliefToggle);
                 if (num2 != 0)
@@ -586,7 +616,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverse = false;
                 int num2 = JA_DIE_STEELINSERT_get_reverse_trim_side(base.Tag, out reverse);
                 if (num2 != 0)
@@ -597,7 +628,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverse = value;
                 int num2 = JA_DIE_STEELINSERT_set_reverse_trim_side(base.Tag, reverse);
                 if (num2 != 0)
@@ -614,7 +646,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_ribs_parent(base.Tag, out builder);
                 if (num2 != 0)
@@ -633,7 +666,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_section(base.Tag, out builder);
                 if (num2 != 0)
@@ -651,7 +685,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_segments_parent(base.Tag, out builder);
                 if (num2 != 0)
@@ -670,7 +705,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag sheetMetal = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_sheet_metal(base.Tag, out sheetMetal);
                 if (num2 != 0)
@@ -681,7 +717,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Body body = value;
                 // Null is sent as Tag.Null, which clears the body.
                 int num = JA_DIE_STEELINSERT_set_sheet_metal(base.Tag, (body == null) ? Tag.Null : body.Tag);
@@ -699,7 +736,8 @@ namespace NXOpen.Die
         {
             get
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag startOrientation = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_start_orientation(base.Tag, out startOrientation);
                 if (num2 != 0)
@@ -710,7 +748,8 @@ namespace NXOpen.Die
             }
             set
             {
-                JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ISurface surface = value;
                 int num = JA_DIE_STEELINSERT_set_start_orientation(base.Tag, (surface == null) ? Tag.Null : ((TaggedObject) surface).Tag);
                 if (num != 0)

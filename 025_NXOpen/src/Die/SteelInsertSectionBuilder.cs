@@ -140,6 +140,7 @@ namespace NXOpen.Die
             // Every entry point starts with this call before touching the native library; keep it
             // first so it runs even when a later step throws.
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is copied into a native locale string because the native function
             // takes a pointer, not a .NET string.
             IntPtr backSideReliefDistance_locale = NXOpen.Utilities.JAM.ToLocaleString(backSideReliefDistance);
@@ -158,6 +159,7 @@ namespace NXOpen.Die
         public void SetProductContactWidth(string productContactWidth)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr productContactWidth_locale = NXOpen.Utilities.JAM.ToLocaleString(productContactWidth);
             int errorCode = JA_STEELINSERT_SECTION_set_product_contact_width(this.Tag, productContactWidth_locale);
             NXOpen.Utilities.JAM.FreeLocaleString(productContactWidth_locale);
@@ -169,6 +171,7 @@ namespace NXOpen.Die
         public void SetProductContactRelief(string productContactRelief)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr productContactRelief_locale = NXOpen.Utilities.JAM.ToLocaleString(productContactRelief);
             int errorCode = JA_STEELINSERT_SECTION_set_product_contact_relief(this.Tag, productContactRelief_locale);
             NXOpen.Utilities.JAM.FreeLocaleString(productContactRelief_locale);
@@ -180,6 +183,7 @@ namespace NXOpen.Die
         public void SetPlanarOffsetHeight(string planarOffsetHeight)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr planarOffsetHeight_locale = NXOpen.Utilities.JAM.ToLocaleString(planarOffsetHeight);
             int errorCode = JA_STEELINSERT_SECTION_set_planar_offset_height(this.Tag, planarOffsetHeight_locale);
             NXOpen.Utilities.JAM.FreeLocaleString(planarOffsetHeight_locale);
@@ -191,6 +195,7 @@ namespace NXOpen.Die
         public void SetOffsetProfileToTop(string offsetProfileToTop)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr offsetProfileToTop_locale = NXOpen.Utilities.JAM.ToLocaleString(offsetProfileToTop);
             int errorCode = JA_STEELINSERT_SECTION_set_offset_profile_to_top(this.Tag, offsetProfileToTop_locale);
             NXOpen.Utilities.JAM.FreeLocaleString(offsetProfileToTop_locale);
@@ -202,6 +207,7 @@ namespace NXOpen.Die
         public void SetBeltThickness(string beltThickness)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr beltThickness_locale = NXOpen.Utilities.JAM.ToLocaleString(beltThickness);
             int errorCode = JA_STEELINSERT_SECTION_set_belt_thickness(this.Tag, beltThickness_locale);
             NXOpen.Utilities.JAM.FreeLocaleString(beltThickness_locale);
@@ -214,6 +220,7 @@ namespace NXOpen.Die
         public void SetReliefAngle(string reliefAngle)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr reliefAngle_locale = NXOpen.Utilities.JAM.ToLocaleString(reliefAngle);
             int errorCode = JA_STEELINSERT_SECTION_set_relief_angle(this.Tag, reliefAngle_locale);
             NXOpen.Utilities.JAM.FreeLocaleString(reliefAngle_locale);
@@ -225,6 +232,7 @@ namespace NXOpen.Die
         public void SetProfileRelief(string profileRelief)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr profileRelief_locale = NXOpen.Utilities.JAM.ToLocaleString(profileRelief);
             int errorCode = JA_STEELINSERT_SECTION_set_profile_relief(this.Tag, profileRelief_locale);
             NXOpen.Utilities.JAM.FreeLocaleString(profileRelief_locale);
@@ -237,6 +245,7 @@ namespace NXOpen.Die
         public void SetExtensionDistance(string extensionDistance)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr extensionDistance_locale = NXOpen.Utilities.JAM.ToLocaleString(extensionDistance);
             int errorCode = JA_STEELINSERT_SECTION_set_extension_distance(this.Tag, extensionDistance_locale);
             NXOpen.Utilities.JAM.FreeLocaleString(extensionDistance_locale);
@@ -249,6 +258,7 @@ namespace NXOpen.Die
         public void GetFormingAttributes(out string title,out string value,[System.Runtime.InteropServices.Out]out int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr title_locale;
             IntPtr value_locale;
             // The native call fills both string pointers and the color in one step.
@@ -270,6 +280,7 @@ namespace NXOpen.Die
         public void SetFormingAttributes(string title, string value,int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both strings are converted before the single native call, which takes them together
             // with the color as one triple; there is no way to set title, value or color alone.
             IntPtr title_locale = NXOpen.Utilities.JAM.ToLocaleString(title);
@@ -288,6 +299,7 @@ namespace NXOpen.Die
         public void GetTrimWallAttributes(out string title,out string value,[System.Runtime.InteropServices.Out]out int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr title_locale;
             IntPtr value_locale;
             int errorCode = JA_STEELINSERT_SECTION_get_trim_wall_attributes(this.Tag, out title_locale, out value_locale, out color);
@@ -301,6 +313,7 @@ namespace NXOpen.Die
         public void SetTrimWallAttributes(string title, string value,int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr title_locale = NXOpen.Utilities.JAM.ToLocaleString(title);
             IntPtr value_locale = NXOpen.Utilities.JAM.ToLocaleString(value);
             int errorCode = JA_STEELINSERT_SECTION_set_trim_wall_attributes(this.Tag, title_locale, value_locale, color);
@@ -314,6 +327,7 @@ namespace NXOpen.Die
         public void GetFlangeWallAttributes(out string title,out string value,[System.Runtime.InteropServices.Out]out int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr title_locale;
             IntPtr value_locale;
             int errorCode = JA_STEELINSERT_SECTION_get_flange_wall_attributes(this.Tag, out title_locale, out value_locale, out color);
@@ -327,6 +341,7 @@ namespace NXOpen.Die
         public void SetFlangeWallAttributes(string title, string value,int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr title_locale = NXOpen.Utilities.JAM.ToLocaleString(title);
             IntPtr value_locale = NXOpen.Utilities.JAM.ToLocaleString(value);
             int errorCode = JA_STEELINSERT_SECTION_set_flange_wall_attributes(this.Tag, title_locale, value_locale, color);
@@ -340,6 +355,7 @@ namespace NXOpen.Die
         public void GetEndAttributes(out string title,out string value,[System.Runtime.InteropServices.Out]out int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr title_locale;
             IntPtr value_locale;
             int errorCode = JA_STEELINSERT_SECTION_get_end_attributes(this.Tag, out title_locale, out value_locale, out color);
@@ -353,6 +369,7 @@ namespace NXOpen.Die
         public void SetEndAttributes(string title, string value,int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr title_locale = NXOpen.Utilities.JAM.ToLocaleString(title);
             IntPtr value_locale = NXOpen.Utilities.JAM.ToLocaleString(value);
             int errorCode = JA_STEELINSERT_SECTION_set_end_attributes(this.Tag, title_locale, value_locale, color);
@@ -366,6 +383,7 @@ namespace NXOpen.Die
         public void GetBackAttributes(out string title,out string value,[System.Runtime.InteropServices.Out]out int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr title_locale;
             IntPtr value_locale;
             int errorCode = JA_STEELINSERT_SECTION_get_back_attributes(this.Tag, out title_locale, out value_locale, out color);
@@ -379,6 +397,7 @@ namespace NXOpen.Die
         public void SetBackAttributes(string title, string value,int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr title_locale = NXOpen.Utilities.JAM.ToLocaleString(title);
             IntPtr value_locale = NXOpen.Utilities.JAM.ToLocaleString(value);
             int errorCode = JA_STEELINSERT_SECTION_set_back_attributes(this.Tag, title_locale, value_locale, color);
@@ -392,6 +411,7 @@ namespace NXOpen.Die
         public void GetBaseAttributes(out string title,out string value,[System.Runtime.InteropServices.Out]out int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr title_locale;
             IntPtr value_locale;
             int errorCode = JA_STEELINSERT_SECTION_get_base_attributes(this.Tag, out title_locale, out value_locale, out color);
@@ -405,6 +425,7 @@ namespace NXOpen.Die
         public void SetBaseAttributes(string title, string value,int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr title_locale = NXOpen.Utilities.JAM.ToLocaleString(title);
             IntPtr value_locale = NXOpen.Utilities.JAM.ToLocaleString(value);
             int errorCode = JA_STEELINSERT_SECTION_set_base_attributes(this.Tag, title_locale, value_locale, color);
@@ -420,6 +441,7 @@ namespace NXOpen.Die
         {
             get {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag backSideReliefDistance_return;
             int errorCode = JA_STEELINSERT_SECTION_get_back_side_relief_distance(this.Tag, out backSideReliefDistance_return);
             if (errorCode != 0) { throw NXException.Create(errorCode); };
@@ -436,6 +458,7 @@ namespace NXOpen.Die
         {
             get {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag beltThickness_return;
             int errorCode = JA_STEELINSERT_SECTION_get_belt_thickness(this.Tag, out beltThickness_return);
             if (errorCode != 0) { throw NXException.Create(errorCode); };
@@ -449,6 +472,7 @@ namespace NXOpen.Die
         {
             get {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag extensionDistance_return;
             int errorCode = JA_STEELINSERT_SECTION_get_extension_distance(this.Tag, out extensionDistance_return);
             if (errorCode != 0) { throw NXException.Create(errorCode); };
@@ -463,6 +487,7 @@ namespace NXOpen.Die
         {
             get {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Die.SteelInsertSectionBuilder.ExtensionTypeOption extensionType_return;
             int errorCode = JA_STEELINSERT_SECTION_get_extension_type(this.Tag, out extensionType_return);
             if (errorCode != 0) { throw NXException.Create(errorCode); };
@@ -470,6 +495,7 @@ namespace NXOpen.Die
             }
             set {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The value is passed across as its underlying number, so a value cast from an int
             // outside the declared members still reaches the native call, and only a nonzero code
             // from that call rejects it.
@@ -487,6 +513,7 @@ namespace NXOpen.Die
         {
             get {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double massLimit_return;
             int errorCode = JA_STEELINSERT_SECTION_get_mass_limit(this.Tag, out massLimit_return);
             if (errorCode != 0) { throw NXException.Create(errorCode); };
@@ -494,6 +521,7 @@ namespace NXOpen.Die
             }
             set {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double massLimit_value = value;
             int errorCode = JA_STEELINSERT_SECTION_set_mass_limit(this.Tag, massLimit_value);
             if (errorCode != 0) { throw NXException.Create(errorCode); }
@@ -506,6 +534,7 @@ namespace NXOpen.Die
         {
             get {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag offsetProfileToTop_return;
             int errorCode = JA_STEELINSERT_SECTION_get_offset_profile_to_top(this.Tag, out offsetProfileToTop_return);
             if (errorCode != 0) { throw NXException.Create(errorCode); };
@@ -519,6 +548,7 @@ namespace NXOpen.Die
         {
             get {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag planarOffsetHeight_return;
             int errorCode = JA_STEELINSERT_SECTION_get_planar_offset_height(this.Tag, out planarOffsetHeight_return);
             if (errorCode != 0) { throw NXException.Create(errorCode); };
@@ -532,6 +562,7 @@ namespace NXOpen.Die
         {
             get {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag productContactRelief_return;
             int errorCode = JA_STEELINSERT_SECTION_get_product_contact_relief(this.Tag, out productContactRelief_return);
             if (errorCode != 0) { throw NXException.Create(errorCode); };
@@ -545,6 +576,7 @@ namespace NXOpen.Die
         {
             get {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag productContactWidth_return;
             int errorCode = JA_STEELINSERT_SECTION_get_product_contact_width(this.Tag, out productContactWidth_return);
             if (errorCode != 0) { throw NXException.Create(errorCode); };
@@ -558,6 +590,7 @@ namespace NXOpen.Die
         {
             get {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag profileRelief_return;
             int errorCode = JA_STEELINSERT_SECTION_get_profile_relief(this.Tag, out profileRelief_return);
             if (errorCode != 0) { throw NXException.Create(errorCode); };
@@ -571,6 +604,7 @@ namespace NXOpen.Die
         {
             get {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag reliefAngle_return;
             int errorCode = JA_STEELINSERT_SECTION_get_relief_angle(this.Tag, out reliefAngle_return);
             if (errorCode != 0) { throw NXException.Create(errorCode); };

@@ -176,6 +176,7 @@ namespace NXOpen.Die
             // Every entry point calls StartCall before touching native state. The same name is
             // passed in every member of this class.
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The string is converted to a locale-encoded native buffer here and must be released
             // with FreeLocaleString once the native call returns; this method owns the buffer.
             IntPtr pointLocationStr = NXOpen.Utilities.JAM.ToLocaleString(pointLocation);
@@ -196,6 +197,7 @@ namespace NXOpen.Die
         public void SetWearPlateWidth(string width)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The width is sent as a string so that it can be taken as an expression value. The
             // matching WearPlateWidth getter returns the resulting Expression object, not the
             // string.
@@ -213,6 +215,7 @@ namespace NXOpen.Die
         public void SetWearPlateLength(string length)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The length is passed as text. WearPlateLength later returns it as an Expression
             // looked up by tag.
             IntPtr lengthStr = NXOpen.Utilities.JAM.ToLocaleString(length);
@@ -229,6 +232,7 @@ namespace NXOpen.Die
         public void SetLocatorWidth(string width)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The locator width is set from a string but read back through LocatorWidth as an
             // Expression.
             IntPtr widthStr = NXOpen.Utilities.JAM.ToLocaleString(width);
@@ -245,6 +249,7 @@ namespace NXOpen.Die
         public void SetLocatorDepth(string depth)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The depth is set from a string but read back through LocatorDepth as an Expression.
             IntPtr depthStr = NXOpen.Utilities.JAM.ToLocaleString(depth);
             int __lwret = JA_DIE_WEAR_PLATE_LOC_CHILD_set_locator_depth(this.Tag, depthStr);
@@ -260,6 +265,7 @@ namespace NXOpen.Die
         public void SetRibSupportWidth(string ribSupportWidth)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The rib support width is set from a string but read back through RibSupportWidth as
             // an Expression.
             IntPtr ribSupportWidthStr = NXOpen.Utilities.JAM.ToLocaleString(ribSupportWidth);
@@ -277,6 +283,7 @@ namespace NXOpen.Die
         public void GetPadAttributes(out string title, out string value, out int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleStr, valueStr;
             // Title and value come back as native string pointers and color as a plain int. None
             // of the three is read until the return code has been checked.
@@ -298,6 +305,7 @@ namespace NXOpen.Die
         public void SetPadAttributes(string title, string value, int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both strings are converted before the native call, and both buffers are owned here
             // until the two FreeLocaleString calls below.
             IntPtr titleStr = NXOpen.Utilities.JAM.ToLocaleString(title);
@@ -318,6 +326,7 @@ namespace NXOpen.Die
         public void GetReliefAttributes(out string title, out string value, out int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleStr, valueStr;
             // This follows the same order as GetPadAttributes: call, check the code, and only then
             // convert the returned pointers.
@@ -335,6 +344,7 @@ namespace NXOpen.Die
         public void SetReliefAttributes(string title, string value, int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This follows the same convert, call, free, then check order as SetPadAttributes, so
             // both buffers are freed even on failure.
             IntPtr titleStr = NXOpen.Utilities.JAM.ToLocaleString(title);
@@ -353,6 +363,7 @@ namespace NXOpen.Die
         public void GetRecessAttributes(out string title, out string value, out int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr titleStr, valueStr;
             // This follows the same order as the pad and relief getters: the strings are converted
             // only after a zero return code.
@@ -370,6 +381,7 @@ namespace NXOpen.Die
         public void SetRecessAttributes(string title, string value, int color)
         {
             NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This follows the same convert, call, free, then check order as the other attribute
             // setters.
             IntPtr titleStr = NXOpen.Utilities.JAM.ToLocaleString(title);
@@ -393,6 +405,7 @@ namespace NXOpen.Die
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Die.DieBuildStatusOption buildStatus;
                 // The enum value is written by the native call and returned unchanged. No range
                 // check is made on it.
@@ -412,6 +425,7 @@ namespace NXOpen.Die
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool designStatus;
                 // The out bool is marshalled as a single byte (U1), as declared in the import
                 // above.
@@ -423,6 +437,7 @@ namespace NXOpen.Die
             set 
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool designStatus = value;
                 // The value is passed straight through. A nonzero return code throws, and the
                 // stored status is then whatever the native side kept.
@@ -441,6 +456,7 @@ namespace NXOpen.Die
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayStatus;
                 // The out bool is marshalled as a single byte, the same as the design status
                 // getter.
@@ -452,6 +468,7 @@ namespace NXOpen.Die
             set 
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayStatus = value;
                 // The value is passed straight through, and failure is reported only through the
                 // exception.
@@ -470,6 +487,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag depthTag;
                 // The native side returns a tag, and the managed wrapper is looked up from that
                 // tag.
@@ -491,6 +509,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Die.WearPlateLocChildBuilder.PositionType position;
                 // The enum value comes from native code unchecked, so it may lie outside the four
                 // declared members.
@@ -502,6 +521,7 @@ namespace NXOpen.Die
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Die.WearPlateLocChildBuilder.PositionType position = value;
                 // Any integer cast to PositionType is passed on without validation, and the native
                 // return code alone decides whether it is accepted.
@@ -520,6 +540,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag widthTag;
                 int __lwret = JA_DIE_WEAR_PLATE_LOC_CHILD_get_locator_width(this.Tag, out widthTag);
                 if (__lwret != 0)
@@ -538,6 +559,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag orientationTag;
                 // A face tag is returned and resolved through NXObjectManager.
                 int __lwret = JA_DIE_WEAR_PLATE_LOC_CHILD_get_orientation(this.Tag, out orientationTag);
@@ -549,6 +571,7 @@ namespace NXOpen.Die
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.ISurface orientation = value;
                 // A null surface is sent as Tag.Null, so assigning null passes an empty tag rather
                 // than throwing here. A non-null value must be a TaggedObject, or the cast throws.
@@ -567,6 +590,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag pointLocationTag;
                 int __lwret = JA_DIE_WEAR_PLATE_LOC_CHILD_get_point(this.Tag, out pointLocationTag);
                 if (__lwret != 0)
@@ -585,6 +609,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int reverseNormal;
                 // The value is a plain int and is returned as the native side reports it. No
                 // mapping to a bool is done here.
@@ -596,6 +621,7 @@ namespace NXOpen.Die
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int reverseNormal = value;
                 // Any int is forwarded unchanged. Which values are valid is decided by the native
                 // library.
@@ -614,6 +640,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag ribSupportWidthTag;
                 int __lwret = JA_DIE_WEAR_PLATE_LOC_CHILD_get_rib_support_width(this.Tag, out ribSupportWidthTag);
                 if (__lwret != 0)
@@ -632,6 +659,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag lengthTag;
                 int __lwret = JA_DIE_WEAR_PLATE_LOC_CHILD_get_wear_plate_length(this.Tag, out lengthTag);
                 if (__lwret != 0)
@@ -650,6 +678,7 @@ namespace NXOpen.Die
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag widthTag;
                 int __lwret = JA_DIE_WEAR_PLATE_LOC_CHILD_get_wear_plate_width(this.Tag, out widthTag);
                 if (__lwret != 0)

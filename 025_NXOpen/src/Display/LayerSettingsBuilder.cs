@@ -81,6 +81,7 @@ namespace NXOpen.Display
             // Each call into native code starts with JAM.StartCall, before the handle lookup and
             // the native call itself.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool valid;
             // The builder's Tag is turned into a native pointer on every call rather than cached,
             // so each call uses the current mapping for this object.
@@ -100,6 +101,7 @@ namespace NXOpen.Display
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int layer;
                 int ret = JA_LAYER_SETTINGS_BUILDER_get_Layer(NXOpen.Utilities.JAM.Lookup(Tag), out layer);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -108,6 +110,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int layer = value;
                 int ret = JA_LAYER_SETTINGS_BUILDER_set_Layer(NXOpen.Utilities.JAM.Lookup(Tag), layer);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -123,6 +126,7 @@ namespace NXOpen.Display
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Display.LayerSettingsBuilder.LayerOptionType layerOption;
                 int ret = JA_LAYER_SETTINGS_BUILDER_get_LayerOption(NXOpen.Utilities.JAM.Lookup(Tag), out layerOption);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -131,6 +135,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Display.LayerSettingsBuilder.LayerOptionType layerOption = value;
                 int ret = JA_LAYER_SETTINGS_BUILDER_set_LayerOption(NXOpen.Utilities.JAM.Lookup(Tag), layerOption);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -147,6 +152,7 @@ namespace NXOpen.Display
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // The Tag is passed directly here, unlike the members above, because this import
             // expects a Tag rather than a looked-up pointer.

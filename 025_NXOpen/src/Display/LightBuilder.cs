@@ -131,6 +131,7 @@ namespace NXOpen.Display
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double coneAngle;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_get_cone_angle(NXOpen.Utilities.JAM.Lookup(Tag), out coneAngle);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -139,6 +140,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double coneAngle = value;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_set_cone_angle(NXOpen.Utilities.JAM.Lookup(Tag), coneAngle);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -153,6 +155,7 @@ namespace NXOpen.Display
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag destinationPosition;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_get_destination_position(NXOpen.Utilities.JAM.Lookup(Tag), out destinationPosition);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -163,6 +166,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null Point is sent as Tag.Null; the cast to object in the next line makes the
                 // test a reference check, so an overloaded equality operator on Point cannot
                 // change it.
@@ -181,6 +185,7 @@ namespace NXOpen.Display
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double intensity;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_get_intensity(NXOpen.Utilities.JAM.Lookup(Tag), out intensity);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -189,6 +194,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double intensity = value;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_set_intensity(NXOpen.Utilities.JAM.Lookup(Tag), intensity);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -203,6 +209,7 @@ namespace NXOpen.Display
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Display.LightBuilder.ShadowType lightShadowType;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_get_light_shadow_type(NXOpen.Utilities.JAM.Lookup(Tag), out lightShadowType);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -211,6 +218,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Display.LightBuilder.ShadowType lightShadowType = value;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_set_light_shadow_type(NXOpen.Utilities.JAM.Lookup(Tag), lightShadowType);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -225,6 +233,7 @@ namespace NXOpen.Display
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.LightType lightType;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_get_light_type(NXOpen.Utilities.JAM.Lookup(Tag), out lightType);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -233,6 +242,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.LightType lightType = value;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_set_light_type(NXOpen.Utilities.JAM.Lookup(Tag), lightType);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -247,6 +257,7 @@ namespace NXOpen.Display
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag sourcePosition;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_get_source_position(NXOpen.Utilities.JAM.Lookup(Tag), out sourcePosition);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -257,6 +268,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null here as well, which is how a caller clears the source
                 // position.
                 NXOpen.Tag sourcePosition = NXOpen.Tag.Null;
@@ -276,6 +288,7 @@ namespace NXOpen.Display
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useWithAdvancedStudioIBL;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_get_use_with_advanced_studio_image_based_lighting(NXOpen.Utilities.JAM.Lookup(Tag), out useWithAdvancedStudioIBL);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -284,6 +297,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useWithAdvancedStudioIBL = value;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_set_use_with_advanced_studio_image_based_lighting(NXOpen.Utilities.JAM.Lookup(Tag), useWithAdvancedStudioIBL);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -302,6 +316,7 @@ namespace NXOpen.Display
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useWithIBL;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_get_use_with_ibl(NXOpen.Utilities.JAM.Lookup(Tag), out useWithIBL);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -310,6 +325,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useWithIBL = value;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_set_use_with_ibl(NXOpen.Utilities.JAM.Lookup(Tag), useWithIBL);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -324,6 +340,7 @@ namespace NXOpen.Display
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useWithRayTracedIBL;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_get_use_with_ray_traced_image_based_lighting(NXOpen.Utilities.JAM.Lookup(Tag), out useWithRayTracedIBL);
                 if (ret != 0) { throw NXException.Create(ret); }
@@ -332,6 +349,7 @@ namespace NXOpen.Display
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useWithRayTracedIBL = value;
                 int ret = JA_DISPLAY_LIGHT_BUILDER_set_use_with_ray_traced_image_based_lighting(NXOpen.Utilities.JAM.Lookup(Tag), useWithRayTracedIBL);
                 if (ret != 0) { throw NXException.Create(ret); }

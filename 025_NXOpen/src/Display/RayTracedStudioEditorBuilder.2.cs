@@ -300,7 +300,8 @@ namespace NXOpen.Display
             {
                 // StartCall comes before Lookup and before the native call in every accessor. Keep
                 // that order when adding properties.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.DynamicRayTracedStudioTilingQualityType result;
                 
                 
@@ -325,7 +326,8 @@ namespace NXOpen.Display
                 // The setter changes nothing on the managed side. If the native call fails, the
                 // exception propagates, and this class makes no attempt to restore a previous
                 // value.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum value is not range-checked here. A cast integer outside the three
                 // declared members is still passed to native, and any rejection comes back as a
                 // nonzero status.
@@ -355,7 +357,8 @@ namespace NXOpen.Display
             // Validation, if any, happens natively and surfaces as an NXException.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 
                 
@@ -371,7 +374,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double input = value;
                 
                 
@@ -397,7 +401,8 @@ namespace NXOpen.Display
             // Dots per inch is an int. Zero or negative values are not filtered here.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 
                 
@@ -413,7 +418,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int input = value;
                 
                 
@@ -440,7 +446,8 @@ namespace NXOpen.Display
             // Each pair is read and written by its own native call.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 
                 
@@ -456,7 +463,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double input = value;
                 
                 
@@ -482,7 +490,8 @@ namespace NXOpen.Display
             // This is the double-valued counterpart of the pixel width.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 
                 
@@ -498,7 +507,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double input = value;
                 
                 
@@ -531,7 +541,8 @@ namespace NXOpen.Display
             // The file format maps to tif, png or jpg by enum position.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageFileFormatType result;
                 
                 
@@ -547,7 +558,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageFileFormatType input = value;
                 
                 
@@ -577,7 +589,8 @@ namespace NXOpen.Display
             // The getter reads the one-byte flag declared at the matching import.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 
                 
@@ -593,7 +606,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool input = value;
                 
                 
@@ -619,7 +633,8 @@ namespace NXOpen.Display
             // Landscape and Portrait are passed by their declaration positions, 0 and 1.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageOrientationType result;
                 
                 
@@ -635,7 +650,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageOrientationType input = value;
                 
                 
@@ -660,7 +676,8 @@ namespace NXOpen.Display
             // values.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 
                 
@@ -676,7 +693,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int input = value;
                 
                 
@@ -701,7 +719,8 @@ namespace NXOpen.Display
             // The pixel width is the int counterpart of the double width.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 
                 
@@ -717,7 +736,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int input = value;
                 
                 
@@ -752,7 +772,8 @@ namespace NXOpen.Display
             // appending values after it keeps the existing positions intact.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageResolutionType result;
                 
                 
@@ -768,7 +789,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageResolutionType input = value;
                 
                 
@@ -800,7 +822,8 @@ namespace NXOpen.Display
             // RenderWindow is 0 and UserDefined is 1 in the enum.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageSizeType result;
                 
                 
@@ -816,7 +839,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageSizeType input = value;
                 
                 
@@ -843,7 +867,8 @@ namespace NXOpen.Display
             // and "inch". Only the position reaches native code.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageUnitsType result;
                 
                 
@@ -859,7 +884,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageUnitsType input = value;
                 
                 
@@ -893,7 +919,8 @@ namespace NXOpen.Display
             // Static anti-aliasing has four levels, including None at position 3.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StaticAntialiasingType result;
                 
                 
@@ -909,7 +936,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StaticAntialiasingType input = value;
                 
                 
@@ -943,7 +971,8 @@ namespace NXOpen.Display
             // UserDefined sits at position 3, as it does in the resolution enum.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StaticRayTracedStudioQualityType result;
                 
                 
@@ -959,7 +988,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StaticRayTracedStudioQualityType input = value;
                 
                 
@@ -983,7 +1013,8 @@ namespace NXOpen.Display
             // Render depth is a plain int, with no bounds enforced in this class.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 
                 
@@ -999,7 +1030,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int input = value;
                 
                 
@@ -1035,7 +1067,8 @@ namespace NXOpen.Display
             // interchangeable by casting.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StationaryAntialiasingType result;
                 
                 
@@ -1051,7 +1084,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StationaryAntialiasingType input = value;
                 
                 
@@ -1085,7 +1119,8 @@ namespace NXOpen.Display
             // enum.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StationaryRayTracedStudioQualityType result;
                 
                 
@@ -1101,7 +1136,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StationaryRayTracedStudioQualityType input = value;
                 
                 
@@ -1129,7 +1165,8 @@ namespace NXOpen.Display
             // must stay consistent with it.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 
                 
@@ -1145,7 +1182,8 @@ namespace NXOpen.Display
             }
              set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool input = value;
                 
                 

@@ -50,6 +50,7 @@ namespace NXOpen.Drafting
                 // StartCall is made before every native call in these files, getters and setters
                 // alike. Keep it first when adding members.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var __result0 = JA_PRIMARY_CONTENT_ITEM_BUILDER_get_Content(NXOpen.Utilities.JAM.Lookup(this.Tag), out global::System.IntPtr raw_content);
                 if (__result0 != 0) throw NXException.Create(__result0);
                 // The native call returns a pointer, which is mapped back to a tag before the
@@ -64,6 +65,7 @@ namespace NXOpen.Drafting
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var __result0 = JA_PRIMARY_CONTENT_ITEM_BUILDER_get_GeometryTemplate(NXOpen.Utilities.JAM.Lookup(this.Tag), out global::System.IntPtr raw_geometryTemplate);
                 if (__result0 != 0) throw NXException.Create(__result0);
                 return NXOpen.Utilities.JAM.ToStringFromText(raw_geometryTemplate);
@@ -73,6 +75,7 @@ namespace NXOpen.Drafting
                 // Unlike the getters, setters pass a name to StartCall, so writing a value goes
                 // through a different start path than reading one.
                 NXOpen.Utilities.JAM.StartCall("nx_drawing_auto");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is turned into native text that this method owns. It must be
                 // freed whether or not the native call succeeds.
                 var __value0 = NXOpen.Utilities.JAM.ToText(value);
@@ -93,6 +96,7 @@ namespace NXOpen.Drafting
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This call passes the Tag itself, not JAM.Lookup(this.Tag), to match the extern's Tag
             // parameter.
             var __result0 = JA_ICOMPONENT_BUILDER_validate(this.Tag, out bool raw_result);

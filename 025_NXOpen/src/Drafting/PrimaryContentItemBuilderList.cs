@@ -103,6 +103,7 @@ namespace NXOpen.Drafting
         public void Append(global::NXOpen.Drafting.PrimaryContentItemBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // objects must not be null, because Length is read before the native call. Count and
             // tag array are passed as a pair, so an empty array appends nothing with a count of
             // zero.
@@ -113,6 +114,7 @@ namespace NXOpen.Drafting
         public void Append(global::NXOpen.Drafting.PrimaryContentItemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is sent as Tag.Null rather than throwing here. Whether the native
             // list accepts it is decided there.
             var __result0 = JA_OBJECT_LIST_append(this.Tag, @object == null ? NXOpen.Tag.Null : @object.Tag);
@@ -122,6 +124,7 @@ namespace NXOpen.Drafting
         public void ClearIndex(int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Passes the raw Tag, unlike Erase, which passes a looked-up pointer. The index range
             // check is left to the native side, which reports it through the status code.
             var __result0 = JA_OBJECT_LIST_clear_index(this.Tag, deleteIdx);
@@ -131,6 +134,7 @@ namespace NXOpen.Drafting
         public int FindIndex(global::NXOpen.Drafting.PrimaryContentItemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The list is searched by tag identity. A null argument is searched as Tag.Null.
             var __result0 = JA_OBJECT_LIST_find_index(this.Tag, obj == null ? NXOpen.Tag.Null : obj.Tag, out int raw_index);
             if (__result0 != 0) throw NXException.Create(__result0);
@@ -140,6 +144,7 @@ namespace NXOpen.Drafting
         public global::NXOpen.Drafting.PrimaryContentItemBuilder FindItem(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             var __result0 = JA_OBJECT_LIST_find_item(this.Tag, index, out Tag raw_obj);
             if (__result0 != 0) throw NXException.Create(__result0);
             // The returned tag is turned into its managed wrapper through the object manager, then
@@ -150,6 +155,7 @@ namespace NXOpen.Drafting
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             var __result0 = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
             if (__result0 != 0) throw NXException.Create(__result0);
         }
@@ -161,6 +167,7 @@ namespace NXOpen.Drafting
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             var __result0 = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), index, deleteOption);
             if (__result0 != 0) throw NXException.Create(__result0);
         }
@@ -172,6 +179,7 @@ namespace NXOpen.Drafting
         public void Erase(global::NXOpen.Drafting.PrimaryContentItemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             var __result0 = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), obj == null ? NXOpen.Tag.Null : obj.Tag);
             if (__result0 != 0) throw NXException.Create(__result0);
         }
@@ -179,6 +187,7 @@ namespace NXOpen.Drafting
         public void Erase(global::NXOpen.Drafting.PrimaryContentItemBuilder obj, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             var __result0 = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), obj == null ? NXOpen.Tag.Null : obj.Tag, deleteOption);
             if (__result0 != 0) throw NXException.Create(__result0);
         }
@@ -186,6 +195,7 @@ namespace NXOpen.Drafting
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Clear without an option uses the native default for what happens to the removed
             // items. Use the DeleteOption overload to choose it explicitly.
             var __result0 = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(this.Tag));
@@ -195,6 +205,7 @@ namespace NXOpen.Drafting
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             var __result0 = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(this.Tag), deleteOption);
             if (__result0 != 0) throw NXException.Create(__result0);
         }
@@ -202,6 +213,7 @@ namespace NXOpen.Drafting
         public global::NXOpen.Drafting.PrimaryContentItemBuilder[] GetContents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The native side returns a count and a pointer to its tag array. Both feed
             // ToObjectArray, so a zero count yields an empty array.
             var __result0 = JA_OBJECT_LIST_get_contents(NXOpen.Utilities.JAM.Lookup(this.Tag), out int raw_numObjects, out global::System.IntPtr raw_objects);
@@ -214,6 +226,7 @@ namespace NXOpen.Drafting
         public void SetContents(global::NXOpen.Drafting.PrimaryContentItemBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Replaces the whole list in one native call. objects must not be null, since Length
             // is read before the call.
             var __result0 = JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(this.Tag), objects.Length, global::NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -223,6 +236,7 @@ namespace NXOpen.Drafting
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Swaps by position. Swapping by object uses a separate native export, swap_objects,
             // through the overload below.
             var __result0 = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(this.Tag), index1, index2);
@@ -232,6 +246,7 @@ namespace NXOpen.Drafting
         public void Swap(global::NXOpen.Drafting.PrimaryContentItemBuilder object1, global::NXOpen.Drafting.PrimaryContentItemBuilder object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Either object may be null and is then sent as Tag.Null. Matching is by tag identity.
             var __result0 = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), object1 == null ? NXOpen.Tag.Null : object1.Tag, object2 == null ? NXOpen.Tag.Null : object2.Tag);
             if (__result0 != 0) throw NXException.Create(__result0);
@@ -240,6 +255,7 @@ namespace NXOpen.Drafting
         public void Insert(int location, global::NXOpen.Drafting.PrimaryContentItemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // location is a native list index. Range handling happens natively and fails through
             // the status code.
             var __result0 = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(this.Tag), location, @object == null ? NXOpen.Tag.Null : @object.Tag);
@@ -249,6 +265,7 @@ namespace NXOpen.Drafting
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // MoveToTop and MoveToBottom take the item's current index. To move a known object,
             // get its index with FindIndex first.
             var __result0 = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
@@ -258,6 +275,7 @@ namespace NXOpen.Drafting
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             var __result0 = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
             if (__result0 != 0) throw NXException.Create(__result0);
         }
@@ -270,6 +288,7 @@ namespace NXOpen.Drafting
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The length is re-read from native code on each access, so it reflects changes
                 // made by any earlier call on this list.
                 var __result0 = JA_OBJECT_LIST_get_length(NXOpen.Utilities.JAM.Lookup(this.Tag), out int raw_length);

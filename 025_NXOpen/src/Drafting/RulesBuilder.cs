@@ -51,6 +51,7 @@ namespace NXOpen.Drafting
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The rule is read fresh from native code each time. Nothing is cached, so values
                 // set elsewhere are visible right away.
                 var __result0 = JA_RULES_BUILDER_get_DimensionRule(NXOpen.Utilities.JAM.Lookup(this.Tag), out global::System.IntPtr raw_dimensionRule);
@@ -64,6 +65,7 @@ namespace NXOpen.Drafting
                 // Setting a rule starts the call with a name passed to StartCall, while reading
                 // passes none. Keep this pairing when adding new rule properties.
                 NXOpen.Utilities.JAM.StartCall("nx_drawing_auto");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var __value0 = NXOpen.Utilities.JAM.ToText(value);
                 // The native call receives a pointer to text converted from value, not the managed
                 // string itself.
@@ -83,6 +85,7 @@ namespace NXOpen.Drafting
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var __result0 = JA_RULES_BUILDER_get_NoteRule(NXOpen.Utilities.JAM.Lookup(this.Tag), out global::System.IntPtr raw_noteRule);
                 if (__result0 != 0) throw NXException.Create(__result0);
                 return NXOpen.Utilities.JAM.ToStringFromText(raw_noteRule);
@@ -92,6 +95,7 @@ namespace NXOpen.Drafting
                 // Follows the same order as DimensionRule: start, convert, call, free, then check
                 // the status.
                 NXOpen.Utilities.JAM.StartCall("nx_drawing_auto");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var __value0 = NXOpen.Utilities.JAM.ToText(value);
                 var __result0 = JA_RULES_BUILDER_set_NoteRule(NXOpen.Utilities.JAM.Lookup(this.Tag), __value0);
                 NXOpen.Utilities.JAM.TextFree(__value0);
@@ -107,6 +111,7 @@ namespace NXOpen.Drafting
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var __result0 = JA_RULES_BUILDER_get_SymbolRule(NXOpen.Utilities.JAM.Lookup(this.Tag), out global::System.IntPtr raw_symbolRule);
                 if (__result0 != 0) throw NXException.Create(__result0);
                 return NXOpen.Utilities.JAM.ToStringFromText(raw_symbolRule);
@@ -116,6 +121,7 @@ namespace NXOpen.Drafting
                 // Follows the same order as the other rule setters. The text free must stay ahead
                 // of the throw.
                 NXOpen.Utilities.JAM.StartCall("nx_drawing_auto");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var __value0 = NXOpen.Utilities.JAM.ToText(value);
                 var __result0 = JA_RULES_BUILDER_set_SymbolRule(NXOpen.Utilities.JAM.Lookup(this.Tag), __value0);
                 NXOpen.Utilities.JAM.TextFree(__value0);

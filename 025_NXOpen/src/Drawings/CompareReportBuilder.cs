@@ -43,7 +43,8 @@ namespace NXOpen.Drawings
         {
             // StartCall is made before the native call in every wrapper here; keep that order when
             // adding a new member.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Int32 nSummary;
             IntPtr summary = System.IntPtr.Zero;
             // The native side fills both out values, a line count and a text block, and only the
@@ -63,7 +64,8 @@ namespace NXOpen.Drawings
         ///</returns>
         public string[] GetDetailSummary()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Int32 nSummary;
             IntPtr detailSummary = System.IntPtr.Zero;
             // Same contract as GetSummary: status code first, then a count and a text pointer that
@@ -81,7 +83,8 @@ namespace NXOpen.Drawings
         ///</returns>
         public string[] GetChangesSummary()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Int32 nSummary;
             IntPtr changesSummary = System.IntPtr.Zero;
             // The changed items come back in the same count-plus-text form as the other two
@@ -101,7 +104,8 @@ namespace NXOpen.Drawings
         {
              get
              {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr summaryStatusLine = System.IntPtr.Zero;
                 // The status line is a single text value, so it is read with ToStringFromText and
                 // not split into an array.

@@ -31,7 +31,8 @@ namespace NXOpen.Drawings
             {
                 // Getters call StartCall with no argument, while every setter passes "drafting";
                 // keep that split when adding a property.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConversionProcessSettingsBuilder.ActionOnErrorEnum __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_ActionOnError(JAM.Lookup(Tag), out __jaReturnValue);
                 if (__jaErrorCode != 0)
@@ -44,7 +45,8 @@ namespace NXOpen.Drawings
             {
                 // Setters pass "drafting" to StartCall, unlike the getters, so writes are started
                 // in that context before the native call.
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum goes to the native side as its underlying int, so the member order of
                 // ActionOnErrorEnum must stay as declared: 0, 1, 2.
                 ConversionProcessSettingsBuilder.ActionOnErrorEnum __jaArgValue = value;
@@ -66,7 +68,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_ConfigurationFile(JAM.Lookup(Tag), out __jaReturnValue);
                 if (__jaErrorCode != 0)
@@ -79,7 +82,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is turned into a native locale buffer that this setter owns
                 // until it is freed two lines below.
                 IntPtr __jaArgValue = JAM.ToLocaleString(value);
@@ -110,7 +114,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaReturnValue;
                 // The bool import is marshalled as a single byte (U1), which must match the native
                 // out parameter's size.
@@ -123,7 +128,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaArgValue = value;
                 // The setter passes the bool without a MarshalAs attribute, unlike the getter, so
                 // it uses the default bool marshalling.
@@ -144,7 +150,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_ErrorLimit(JAM.Lookup(Tag), out __jaReturnValue);
                 if (__jaErrorCode != 0)
@@ -155,7 +162,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is passed on unchanged; this wrapper does no range check on the limit,
                 // and any rejection comes back as a nonzero status.
                 int __jaArgValue = value;
@@ -179,7 +187,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_JTGeometryTolerance(JAM.Lookup(Tag), out __jaReturnValue);
                 if (__jaErrorCode != 0)
@@ -190,7 +199,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double __jaArgValue = value;
                 // The tolerance is passed unchanged as a double; only a nonzero status from the
                 // native call stops it.
@@ -219,7 +229,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_JTPartNameAttribute(JAM.Lookup(Tag), out __jaReturnValue);
                 if (__jaErrorCode != 0)
@@ -230,7 +241,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Same ownership rule as ConfigurationFile: the locale buffer is created here and
                 // freed right after the native call.
                 IntPtr __jaArgValue = JAM.ToLocaleString(value);
@@ -252,7 +264,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_LogFileLocation(JAM.Lookup(Tag), out __jaReturnValue);
                 if (__jaErrorCode != 0)
@@ -263,7 +276,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaArgValue = JAM.ToLocaleString(value);
                 // The location string is converted and freed in the same way as the other string
                 // setters.
@@ -291,7 +305,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_MultiCADAssembly(JAM.Lookup(Tag), out __jaReturnValue);
                 if (__jaErrorCode != 0)
@@ -302,7 +317,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaArgValue = value;
                 // Passed without a MarshalAs attribute, like the other bool setters in this class.
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_set_MultiCADAssembly(JAM.Lookup(Tag), __jaArgValue);
@@ -327,7 +343,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_SaveAsLocation(JAM.Lookup(Tag), out __jaReturnValue);
                 if (__jaErrorCode != 0)
@@ -338,7 +355,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The buffer is released before the status is checked, so a failing call does not
                 // keep native memory.
                 IntPtr __jaArgValue = JAM.ToLocaleString(value);
@@ -367,7 +385,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_SourcePartNameAttribute(JAM.Lookup(Tag), out __jaReturnValue);
                 if (__jaErrorCode != 0)
@@ -378,7 +397,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Converted to a locale buffer and released after the call, as in the other string
                 // setters.
                 IntPtr __jaArgValue = JAM.ToLocaleString(value);
@@ -405,7 +425,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_StoreLogFileInTeamCenter(JAM.Lookup(Tag), out __jaReturnValue);
                 if (__jaErrorCode != 0)
@@ -416,7 +437,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaArgValue = value;
                 // Passed without a MarshalAs attribute, like the other bool setters in this class.
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_set_StoreLogFileInTeamCenter(JAM.Lookup(Tag), __jaArgValue);
@@ -541,7 +563,8 @@ namespace NXOpen.Drawings
         {
             // Validate checks the whole set of values through the shared component-builder entry
             // point.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool __jaReturnValue;
             // Tag is passed as is, with no JAM.Lookup, to match the import's Tag parameter.
             int __jaErrorCode = JA_ICOMPONENT_BUILDER_validate(Tag, out __jaReturnValue);

@@ -138,6 +138,7 @@ namespace NXOpen.Drawings
             {
                 // Reads start the call with no license name.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createDraftingComponent;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_get_CreateDraftingComponent(NXOpen.Utilities.JAM.Lookup(this.Tag), out createDraftingComponent);
                 // Any nonzero status is an error; the out value is not returned in that case.
@@ -151,6 +152,7 @@ namespace NXOpen.Drawings
             {
                 // Writes start the call with "drafting", unlike reads, which pass no name.
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createDraftingComponent = value;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_set_CreateDraftingComponent(NXOpen.Utilities.JAM.Lookup(this.Tag), createDraftingComponent);
                 if (ex != 0)
@@ -168,6 +170,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GridSettingsType gridSettings;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_get_GridSettings(NXOpen.Utilities.JAM.Lookup(this.Tag), out gridSettings);
                 if (ex != 0)
@@ -179,6 +182,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GridSettingsType gridSettings = value;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_set_GridSettings(NXOpen.Utilities.JAM.Lookup(this.Tag), gridSettings);
                 if (ex != 0)
@@ -192,6 +196,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ModelBasedAlwaysStartType modelBasedAlwaysStart;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_get_ModelBasedAlwaysStart(NXOpen.Utilities.JAM.Lookup(this.Tag), out modelBasedAlwaysStart);
                 if (ex != 0)
@@ -203,6 +208,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ModelBasedAlwaysStartType modelBasedAlwaysStart = value;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_set_ModelBasedAlwaysStart(NXOpen.Utilities.JAM.Lookup(this.Tag), modelBasedAlwaysStart);
                 if (ex != 0)
@@ -216,6 +222,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool modelBasedInsertSheet;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_get_ModelBasedInsertSheet(NXOpen.Utilities.JAM.Lookup(this.Tag), out modelBasedInsertSheet);
                 if (ex != 0)
@@ -227,6 +234,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool modelBasedInsertSheet = value;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_set_ModelBasedInsertSheet(NXOpen.Utilities.JAM.Lookup(this.Tag), modelBasedInsertSheet);
                 if (ex != 0)
@@ -240,6 +248,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool modelBasedProjectedView;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_get_ModelBasedProjectedView(NXOpen.Utilities.JAM.Lookup(this.Tag), out modelBasedProjectedView);
                 if (ex != 0)
@@ -251,6 +260,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool modelBasedProjectedView = value;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_set_ModelBasedProjectedView(NXOpen.Utilities.JAM.Lookup(this.Tag), modelBasedProjectedView);
                 if (ex != 0)
@@ -268,6 +278,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SettingsOrientationType settingsOrigination;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_get_SettingsOrigination(NXOpen.Utilities.JAM.Lookup(this.Tag), out settingsOrigination);
                 if (ex != 0)
@@ -279,6 +290,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SettingsOrientationType settingsOrigination = value;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_set_SettingsOrigination(NXOpen.Utilities.JAM.Lookup(this.Tag), settingsOrigination);
                 if (ex != 0)
@@ -292,6 +304,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool standAloneInsertSheet;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_get_StandAloneInsertSheet(NXOpen.Utilities.JAM.Lookup(this.Tag), out standAloneInsertSheet);
                 if (ex != 0)
@@ -303,6 +316,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool standAloneInsertSheet = value;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_set_StandAloneInsertSheet(NXOpen.Utilities.JAM.Lookup(this.Tag), standAloneInsertSheet);
                 if (ex != 0)
@@ -316,6 +330,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool standAloneProjectToView;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_get_StandAloneProjectToView(NXOpen.Utilities.JAM.Lookup(this.Tag), out standAloneProjectToView);
                 if (ex != 0)
@@ -327,6 +342,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool standAloneProjectToView = value;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_set_StandAloneProjectToView(NXOpen.Utilities.JAM.Lookup(this.Tag), standAloneProjectToView);
                 if (ex != 0)
@@ -340,6 +356,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool standAloneProjectedView;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_get_StandAloneProjectedView(NXOpen.Utilities.JAM.Lookup(this.Tag), out standAloneProjectedView);
                 if (ex != 0)
@@ -351,6 +368,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool standAloneProjectedView = value;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_set_StandAloneProjectedView(NXOpen.Utilities.JAM.Lookup(this.Tag), standAloneProjectedView);
                 if (ex != 0)
@@ -364,6 +382,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool standAloneViewCreation;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_get_StandAloneViewCreation(NXOpen.Utilities.JAM.Lookup(this.Tag), out standAloneViewCreation);
                 if (ex != 0)
@@ -375,6 +394,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool standAloneViewCreation = value;
                 int ex = GeneralWorkFlowBuilder.JA_GENERAL_WORK_FLOW_BUILDER_set_StandAloneViewCreation(NXOpen.Utilities.JAM.Lookup(this.Tag), standAloneViewCreation);
                 if (ex != 0)
@@ -390,6 +410,7 @@ namespace NXOpen.Drawings
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Passes Tag directly, unlike the property calls, which pass the pointer from
             // JAM.Lookup; the two are not interchangeable.

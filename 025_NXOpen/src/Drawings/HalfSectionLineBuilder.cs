@@ -55,6 +55,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag bendLocation;
                 int ex = HalfSectionLineBuilder.JA_HALF_SECTION_LINE_BUILDER_get_BendLocation(NXOpen.Utilities.JAM.Lookup(this.Tag), out bendLocation);
                 if (ex != 0)
@@ -68,6 +69,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point bendLocation = value;
                 // A null point is sent as Tag.Null, which clears the location rather than throwing
                 // on the managed side.
@@ -84,6 +86,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cutLocation;
                 int ex = HalfSectionLineBuilder.JA_HALF_SECTION_LINE_BUILDER_get_CutLocation(NXOpen.Utilities.JAM.Lookup(this.Tag), out cutLocation);
                 if (ex != 0)
@@ -95,6 +98,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point cutLocation = value;
                 int ex = HalfSectionLineBuilder.JA_HALF_SECTION_LINE_BUILDER_set_CutLocation(NXOpen.Utilities.JAM.Lookup(this.Tag), (cutLocation == null) ? NXOpen.Tag.Null : cutLocation.Tag);
                 if (ex != 0)
@@ -112,6 +116,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag endLocation1;
                 int ex = HalfSectionLineBuilder.JA_HALF_SECTION_LINE_BUILDER_get_EndLocation1(NXOpen.Utilities.JAM.Lookup(this.Tag), out endLocation1);
                 if (ex != 0)
@@ -123,6 +128,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point endLocation1 = value;
                 int ex = HalfSectionLineBuilder.JA_HALF_SECTION_LINE_BUILDER_set_EndLocation1(NXOpen.Utilities.JAM.Lookup(this.Tag), (endLocation1 == null) ? NXOpen.Tag.Null : endLocation1.Tag);
                 if (ex != 0)
@@ -139,6 +145,7 @@ namespace NXOpen.Drawings
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             int ex = HalfSectionLineBuilder.JA_ICOMPONENT_BUILDER_validate(this.Tag, out result);
             if (ex != 0)

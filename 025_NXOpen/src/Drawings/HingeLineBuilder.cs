@@ -89,7 +89,8 @@ namespace NXOpen.Drawings
             get 
             {
 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool associative;
                 // True means the hinge line stays tied to the geometry it was derived from.
                 int __result = JA_HINGE_LINE_BUILDER_get_associative(JAM.Lookup(this.Tag), out associative);                    
@@ -100,7 +101,8 @@ namespace NXOpen.Drawings
             set {
                     // Hinge line setters call StartCall without the "drafting" argument used by
                     // the view style setters.
-                    JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 
                     bool associative = value;
                     int __result = JA_HINGE_LINE_BUILDER_set_associative(JAM.Lookup(this.Tag), associative);                    
@@ -119,7 +121,8 @@ namespace NXOpen.Drawings
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseDirection;
                 // The reversal flag is stored separately from the vector. Flipping it does not
                 // change the Direction object held in SpecifyVector.
@@ -129,7 +132,8 @@ namespace NXOpen.Drawings
                 return reverseDirection;
             }
             set {
-                    JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 
                     bool reverseDirection = value;
                     int __result = JA_HINGE_LINE_BUILDER_set_reverse_direction(JAM.Lookup(this.Tag), reverseDirection);                    
@@ -146,7 +150,8 @@ namespace NXOpen.Drawings
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag specifyVector;
                 // The vector comes back as a tag and is resolved to its managed Direction wrapper
                 // through the object manager.
@@ -158,7 +163,8 @@ namespace NXOpen.Drawings
                 return (Direction)NXObjectManager.Get(specifyVector);
             }
             set {
-                    JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 
                     Direction specifyVector = value;
                     // A null Direction is sent as tag 0, which clears the vector. The cast to
@@ -177,7 +183,8 @@ namespace NXOpen.Drawings
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.HingeLineBuilder.Hingeline vectorOption;
                 // The option is read as the nested Hingeline enum, marshalled as its int value.
                 int __result = JA_HINGE_LINE_BUILDER_get_vector_option(JAM.Lookup(this.Tag), out vectorOption);                    
@@ -186,7 +193,8 @@ namespace NXOpen.Drawings
                 return vectorOption;
             }
             set {
-                    JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 
                     NXOpen.Drawings.HingeLineBuilder.Hingeline vectorOption = value;
                     // Changing the option does not clear SpecifyVector. Both values stay stored
@@ -201,7 +209,8 @@ namespace NXOpen.Drawings
         /// </returns>
         public bool Validate()
         {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 // Returns the native verdict on whether the current settings form a valid hinge
                 // line. A nonzero status throws instead of returning false.

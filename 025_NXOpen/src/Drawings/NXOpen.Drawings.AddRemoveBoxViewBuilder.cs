@@ -80,6 +80,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 AddRemoveBoxViewBuilder.ModeType mode;
                 int ret = JA_ADD_REMOVE_BOX_VIEW_BUILDER_get_mode( NXOpen.Utilities.JAM.Lookup(Tag), out mode);
                 if ((ret != 0))
@@ -91,6 +92,7 @@ namespace NXOpen.Drawings
                 // Unlike the facet builder, setters here start the call with no license name, so
                 // changing mode or view has no license requirement at this layer.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The cast to ModeType does not check the range; a value other than Add or Remove
                 // reaches the native side, which reports it through the status.
                 AddRemoveBoxViewBuilder.ModeType mode = (NXOpen.Drawings.AddRemoveBoxViewBuilder.ModeType)value;
@@ -111,6 +113,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag selectedView;
                 int ret = JA_ADD_REMOVE_BOX_VIEW_BUILDER_get_selected_view( NXOpen.Utilities.JAM.Lookup(Tag), out selectedView);
                 if ((ret != 0))
@@ -122,6 +125,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ModelingView view = value;
                 // A null view is sent as Tag.Null, which clears the selection; the object cast
                 // keeps the null test a plain reference comparison.

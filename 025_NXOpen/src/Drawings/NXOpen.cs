@@ -101,6 +101,7 @@ namespace NXOpen.Drawings
                 // return code into an NXException. Zero is the only success value, and an out
                 // value is returned only on success.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool adjacentBlends;
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_get_adjacent_blends(this.Tag, out adjacentBlends);
                 if (errorCode != 0)
@@ -115,6 +116,7 @@ namespace NXOpen.Drawings
                 // none. Every setter in these classes follows this pattern, so a new setter should
                 // do the same.
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_set_adjacent_blends(this.Tag, value);
                 if (errorCode != 0)
                 {
@@ -133,6 +135,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int adjacentBlendsColor;
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_get_adjacent_blends_color(this.Tag, out adjacentBlendsColor);
                 if (errorCode != 0)
@@ -144,6 +147,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_set_adjacent_blends_color(this.Tag, value);
                 if (errorCode != 0)
                 {
@@ -161,6 +165,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool adjacentBlendsEndGaps;
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_get_adjacent_blends_end_gaps(this.Tag, out adjacentBlendsEndGaps);
                 if (errorCode != 0)
@@ -172,6 +177,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_set_adjacent_blends_end_gaps(this.Tag, value);
                 if (errorCode != 0)
                 {
@@ -189,6 +195,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double adjacentBlendsEndGapsData;
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_get_adjacent_blends_end_gaps_data(this.Tag, out adjacentBlendsEndGapsData);
                 if (errorCode != 0)
@@ -200,6 +207,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_set_adjacent_blends_end_gaps_data(this.Tag, value);
                 if (errorCode != 0)
                 {
@@ -213,6 +221,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Preferences.Font adjacentBlendsFont;
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_get_adjacent_blends_font(this.Tag, out adjacentBlendsFont);
                 if (errorCode != 0)
@@ -224,6 +233,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_set_adjacent_blends_font(this.Tag, value);
                 if (errorCode != 0)
                 {
@@ -237,6 +247,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Preferences.Width adjacentBlendsWidth;
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_get_adjacent_blends_width(this.Tag, out adjacentBlendsWidth);
                 if (errorCode != 0)
@@ -248,6 +259,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_set_adjacent_blends_width(this.Tag, value);
                 if (errorCode != 0)
                 {
@@ -261,6 +273,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool virtualIntersection;
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_get_virtual_intersection(this.Tag, out virtualIntersection);
                 if (errorCode != 0)
@@ -272,6 +285,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VIRTUAL_INTERSX_VIEW_STYLE_set_virtual_intersection(this.Tag, value);
                 if (errorCode != 0)
                 {
@@ -313,6 +327,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr hiddenLinesColorFontWidth;
                 int errorCode = JA_VISIBLE_AND_HIDDEN_LINES_COLOR_FONT_WIDTH_BUILDER_get_HiddenCFW(NXOpen.Utilities.JAM.Lookup(base.Tag), out hiddenLinesColorFontWidth);
                 if (errorCode != 0)
@@ -332,6 +347,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr visibleLinesColorFontWidth;
                 int errorCode = JA_VISIBLE_AND_HIDDEN_LINES_COLOR_FONT_WIDTH_BUILDER_get_VisibleCFW(NXOpen.Utilities.JAM.Lookup(base.Tag), out visibleLinesColorFontWidth);
                 if (errorCode != 0)
@@ -347,6 +363,7 @@ namespace NXOpen.Drawings
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Unlike the property accessors, validation passes the raw tag rather than a looked-up
             // pointer, because the shared component-builder entry point in libpart takes a Tag.
@@ -414,6 +431,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int visibleColor;
                 int errorCode = JA_VSBL_LN_VIEW_STYLE_get_visible_color(this.Tag, out visibleColor);
                 if (errorCode != 0)
@@ -425,6 +443,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VSBL_LN_VIEW_STYLE_set_visible_color(this.Tag, value);
                 if (errorCode != 0)
                 {
@@ -438,6 +457,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Preferences.Font visibleFont;
                 int errorCode = JA_VSBL_LN_VIEW_STYLE_get_visible_font(this.Tag, out visibleFont);
                 if (errorCode != 0)
@@ -449,6 +469,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VSBL_LN_VIEW_STYLE_set_visible_font(this.Tag, value);
                 if (errorCode != 0)
                 {
@@ -462,6 +483,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Preferences.Width visibleWidth;
                 int errorCode = JA_VSBL_LN_VIEW_STYLE_get_visible_width(this.Tag, out visibleWidth);
                 if (errorCode != 0)
@@ -473,6 +495,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VSBL_LN_VIEW_STYLE_set_visible_width(this.Tag, value);
                 if (errorCode != 0)
                 {
@@ -534,6 +557,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 VisualDrawingComparePrefsBuilder.VisualDrawingComparePrefsMethodType compareMethodType;
                 int errorCode = JA_VISUAL_DRAWING_COMPARE_PREFS_BUILDER_get_CompareMethodType(NXOpen.Utilities.JAM.Lookup(base.Tag), out compareMethodType);
                 if (errorCode != 0)
@@ -545,6 +569,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VISUAL_DRAWING_COMPARE_PREFS_BUILDER_set_CompareMethodType(NXOpen.Utilities.JAM.Lookup(base.Tag), value);
                 if (errorCode != 0)
                 {
@@ -558,6 +583,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int overlayColor;
                 int errorCode = JA_VISUAL_DRAWING_COMPARE_PREFS_BUILDER_get_OverlayColor(NXOpen.Utilities.JAM.Lookup(base.Tag), out overlayColor);
                 if (errorCode != 0)
@@ -572,6 +598,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXColor overlayColor = value;
                 // A null colour is sent as handle 0 rather than throwing, so assigning null passes
                 // 0 to the native setter instead of failing on the managed side.
@@ -591,6 +618,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 VisualDrawingComparePrefsBuilder.VisualDrawingComparePrefsOverlayDataToUse overlayDataToUse;
                 int errorCode = JA_VISUAL_DRAWING_COMPARE_PREFS_BUILDER_get_OverlayDataToUse(NXOpen.Utilities.JAM.Lookup(base.Tag), out overlayDataToUse);
                 if (errorCode != 0)
@@ -602,6 +630,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_VISUAL_DRAWING_COMPARE_PREFS_BUILDER_set_OverlayDataToUse(NXOpen.Utilities.JAM.Lookup(base.Tag), value);
                 if (errorCode != 0)
                 {
@@ -613,6 +642,7 @@ namespace NXOpen.Drawings
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Same as the other builder's validation: the shared libpart entry point takes the tag
             // directly, not the pointer from JAM.Lookup.

@@ -95,7 +95,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag arrow_direction;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_ArrowDirection(Utilities.JAM.Lookup(Tag), out arrow_direction);
@@ -108,7 +109,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Direction arrow_direction = value;
                 // A null direction is sent as tag 0, so assigning null clears the setting rather
@@ -143,7 +145,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cut_direction;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_CutDirection(Utilities.JAM.Lookup(Tag), out cut_direction);
@@ -154,7 +157,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Direction cut_direction = value;
                 // A null direction is sent as tag 0, the same way the arrow direction setter
@@ -187,7 +191,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr half_data;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_Half(Utilities.JAM.Lookup(Tag), out half_data);
@@ -217,7 +222,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr half_pictorial_data;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_HalfPictorial(Utilities.JAM.Lookup(Tag), out half_pictorial_data);
@@ -253,7 +259,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag hinge_direction;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_HingeDirection(Utilities.JAM.Lookup(Tag), out hinge_direction);
@@ -264,7 +271,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Direction hinge_direction = value;
                 // A null hinge direction is sent as tag 0.
@@ -292,7 +300,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr oriented_data;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_Oriented(Utilities.JAM.Lookup(Tag), out oriented_data);
@@ -316,7 +325,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr parent_view;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_ParentView(Utilities.JAM.Lookup(Tag), out parent_view);
@@ -344,7 +354,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr pictorial_data;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_Pictorial(Utilities.JAM.Lookup(Tag), out pictorial_data);
@@ -374,7 +385,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr point_and_angle_data;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_PointAndAngle(Utilities.JAM.Lookup(Tag), out point_and_angle_data);
@@ -402,7 +414,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr point_to_point_data;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_PointToPoint(Utilities.JAM.Lookup(Tag), out point_to_point_data);
@@ -430,7 +443,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr revolved_data;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_Revolved(Utilities.JAM.Lookup(Tag), out revolved_data);
@@ -458,7 +472,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stepped_data;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_SimpleOrStepped(Utilities.JAM.Lookup(Tag), out stepped_data);
@@ -484,7 +499,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr style;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_Style(Utilities.JAM.Lookup(Tag), out style);
@@ -517,7 +533,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type;
 
                 int my_return_value = JA_SECTION_LINE_BUILDER_get_Type(Utilities.JAM.Lookup(Tag), out type);
@@ -528,7 +545,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Drawings.SectionLineBuilder.Types type = value;
                 // The value goes across unchecked, so an int cast to Types outside 0 to 7 reaches

@@ -54,7 +54,8 @@ namespace NXOpen.Drawings
             // Expression, not by assigning it.
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr angle;
 
                 int my_return_value = JA_SECTION_LINE_SEGMENT_BUILDER_get_Angle(Utilities.JAM.Lookup(Tag), out angle);
@@ -85,7 +86,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag point;
 
                 int my_return_value = JA_SECTION_LINE_SEGMENT_BUILDER_get_Point(Utilities.JAM.Lookup(Tag), out point);
@@ -96,7 +98,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Point point = value;
                 // A null point is passed as tag 0.
@@ -126,7 +129,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type;
 
                 // Types is marshalled as its int value, so Angle = 0, Cut = 1 and Bend = 2 must
@@ -139,7 +143,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Drawings.SectionLineSegmentBuilder.Types type = value;
                 int my_return_value = JA_SECTION_LINE_SEGMENT_BUILDER_set_Type(Utilities.JAM.Lookup(Tag), type);
@@ -164,7 +169,8 @@ namespace NXOpen.Drawings
         /// <returns>Validation result</returns>
         public Boolean Validate()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
 
             // Tag is passed directly, with no JAM.Lookup, matching the Tag parameter type of this

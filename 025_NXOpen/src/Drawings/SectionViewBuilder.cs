@@ -117,6 +117,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr hiddenObjects;
                 // The call runs against the native pointer looked up from this.Tag, so the builder
                 // must still be alive on the native side; a stale tag surfaces as a nonzero err
@@ -142,6 +143,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr nonSectionedObjects;
                 int err = JA_SECTION_VIEW_BUILDER_get_non_sectioned_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), out nonSectionedObjects);
                 if (err != 0)
@@ -160,6 +162,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr selectParentView;
                 int err = JA_SECTION_VIEW_BUILDER_get_ParentView(NXOpen.Utilities.JAM.Lookup(this.Tag), out selectParentView);
                 if (err != 0)
@@ -178,6 +181,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr secondaryComponents;
                 int err = JA_SECTION_VIEW_BUILDER_get_secondary_components(NXOpen.Utilities.JAM.Lookup(this.Tag), out secondaryComponents);
                 if (err != 0)
@@ -197,6 +201,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr sectionLine;
                 int err = JA_SECTION_VIEW_BUILDER_get_section_line(NXOpen.Utilities.JAM.Lookup(this.Tag), out sectionLine);
                 if (err != 0)
@@ -212,6 +217,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr lineBuilder;
                 int err = JA_SECTION_VIEW_BUILDER_get_SectionLineSegments(NXOpen.Utilities.JAM.Lookup(this.Tag), out lineBuilder);
                 if (err != 0)
@@ -231,6 +237,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.SectionViewBuilder.SectionViewModeType sectionViewMode;
                 int err = JA_SECTION_VIEW_BUILDER_get_SectionViewMode(NXOpen.Utilities.JAM.Lookup(this.Tag), out sectionViewMode);
                 if (err != 0)
@@ -242,6 +249,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local before the call so the same pattern serves
                 // every setter; nothing here checks that it is a defined enum member, so an
                 // undefined cast integer reaches the native call and only a nonzero err stops it.
@@ -262,6 +270,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr sectionViewTool;
                 int err = JA_SECTION_VIEW_BUILDER_get_section_view_tool(NXOpen.Utilities.JAM.Lookup(this.Tag), out sectionViewTool);
                 if (err != 0)
@@ -282,6 +291,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.SectionViewBuilder.SectionLineType sectionLineType;
                 int err = JA_SECTION_VIEW_BUILDER_get_SectionViewType(NXOpen.Utilities.JAM.Lookup(this.Tag), out sectionLineType);
                 if (err != 0)
@@ -293,6 +303,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.SectionViewBuilder.SectionLineType jaValue = value;
                 int err = JA_SECTION_VIEW_BUILDER_set_SectionViewType(NXOpen.Utilities.JAM.Lookup(this.Tag), jaValue);
                 if (err != 0)
@@ -311,6 +322,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr viewOrientation;
                 int err = JA_SECTION_VIEW_BUILDER_get_view_orientation(NXOpen.Utilities.JAM.Lookup(this.Tag), out viewOrientation);
                 if (err != 0)
@@ -326,6 +338,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr viewPlacement;
                 int err = JA_SECTION_VIEW_BUILDER_get_view_placement(NXOpen.Utilities.JAM.Lookup(this.Tag), out viewPlacement);
                 if (err != 0)
@@ -341,6 +354,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr viewStyle;
                 int err = JA_SECTION_VIEW_BUILDER_get_view_style(NXOpen.Utilities.JAM.Lookup(this.Tag), out viewStyle);
                 if (err != 0)
@@ -361,6 +375,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool viewUnfolded;
                 int err = JA_SECTION_VIEW_BUILDER_get_view_unfolded(NXOpen.Utilities.JAM.Lookup(this.Tag), out viewUnfolded);
                 if (err != 0)
@@ -374,6 +389,7 @@ namespace NXOpen.Drawings
                 // Unlike the getter, the setter starts the call with the "drafting" argument; keep
                 // that when editing, as both unfolded and folded setters use it.
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
                 int err = JA_SECTION_VIEW_BUILDER_set_view_unfolded(NXOpen.Utilities.JAM.Lookup(this.Tag), jaValue);
                 if (err != 0)
@@ -392,6 +408,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool viewUnfolded;
                 int err = JA_SECTION_VIEW_BUILDER_get_create_folded(NXOpen.Utilities.JAM.Lookup(this.Tag), out viewUnfolded);
                 if (err != 0)
@@ -404,6 +421,7 @@ namespace NXOpen.Drawings
             {
                 // Starts the call with "drafting", as the deprecated ViewUnfolded setter does.
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
                 int err = JA_SECTION_VIEW_BUILDER_set_create_folded(NXOpen.Utilities.JAM.Lookup(this.Tag), jaValue);
                 if (err != 0)

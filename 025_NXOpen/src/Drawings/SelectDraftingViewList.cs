@@ -89,7 +89,8 @@ namespace NXOpen.Drawings
         {
             // Every call starts with JAM.StartCall before touching native code; a nonzero return
             // code is turned into an NXException, so the result flag is only read on success.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             // A null view is passed as tag 0 rather than throwing, so the native side decides how
             // to treat an empty pick.
@@ -107,7 +108,8 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool Add(DraftingView[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_add(JAM.Lookup(base.Tag), objects.Length, JAM.ToTagArray(objects), out flag);
             if (num != 0)
@@ -119,7 +121,8 @@ namespace NXOpen.Drawings
 
         public bool Add(SelectionMethod inputSelectionMethod)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             // A null selection method is sent as IntPtr.Zero, the null handle form, rather than as
             // a tag.
@@ -137,7 +140,8 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool Add(DraftingView selection, View view, Point3d point)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_add(JAM.Lookup(base.Tag), (selection == null) ? ((Tag) 0) : selection.Tag, (view == null) ? ((Tag) 0) : view.Tag, ref point, out flag);
             if (num != 0)
@@ -149,7 +153,8 @@ namespace NXOpen.Drawings
 
         public void Clear()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_LIST_clear(JAM.Lookup(base.Tag));
             if (num != 0)
             {
@@ -159,7 +164,8 @@ namespace NXOpen.Drawings
 
         public bool Contains(DraftingView @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_contains(JAM.Lookup(base.Tag), (@object == null) ? ((Tag) 0) : @object.Tag, out flag);
             if (num != 0)
@@ -176,7 +182,8 @@ namespace NXOpen.Drawings
 
         public bool Remove(DraftingView @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_remove(JAM.Lookup(base.Tag), (@object == null) ? ((Tag) 0) : @object.Tag, out flag);
             if (num != 0)
@@ -188,7 +195,8 @@ namespace NXOpen.Drawings
 
         public bool Remove(DraftingView @object, View view)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_remove(JAM.Lookup(base.Tag), (@object == null) ? ((Tag) 0) : @object.Tag, (view == null) ? ((Tag) 0) : view.Tag, out flag);
             if (num != 0)
@@ -200,7 +208,8 @@ namespace NXOpen.Drawings
 
         public bool Remove(global::NXOpen.InferSnapType.SnapType snapType, DraftingView selection1, View view1, Point3d point1, DraftingView selection2, View view2, Point3d point2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_remove(JAM.Lookup(base.Tag), snapType, (selection1 == null) ? ((Tag) 0) : selection1.Tag, (view1 == null) ? ((Tag) 0) : view1.Tag, ref point1, (selection2 == null) ? ((Tag) 0) : selection2.Tag, (view2 == null) ? ((Tag) 0) : view2.Tag, ref point2, out flag);
             if (num != 0)
@@ -216,7 +225,8 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool RemoveArray(DraftingView[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_remove_array(JAM.Lookup(base.Tag), objects.Length, JAM.ToTagArray(objects), out flag);
             if (num != 0)
@@ -228,7 +238,8 @@ namespace NXOpen.Drawings
 
         public bool Remove(SelectionMethod inputSelectionMethod)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_remove(JAM.Lookup(base.Tag), (inputSelectionMethod == null) ? IntPtr.Zero : inputSelectionMethod.Handle, out flag);
             if (num != 0)
@@ -244,7 +255,8 @@ namespace NXOpen.Drawings
         /// </summary>
         public void SetArray(DraftingView[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_LIST_set_array(JAM.Lookup(base.Tag), objects.Length, JAM.ToTagArray(objects));
             if (num != 0)
             {
@@ -254,7 +266,8 @@ namespace NXOpen.Drawings
 
         public DraftingView[] GetArray()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr zero = IntPtr.Zero;
             // The native side fills both the count and the buffer; JAM.ToObjectArray builds the
@@ -272,7 +285,8 @@ namespace NXOpen.Drawings
         /// </summary>
         public unsafe SelectObject[] GetSelectObjectArray()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             SelectObject[] objectArray;
             IntPtr zero = IntPtr.Zero;
@@ -303,7 +317,8 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool Add(global::NXOpen.InferSnapType.SnapType snapType, DraftingView selection1, View view1, Point3d point1, DraftingView selection2, View view2, Point3d point2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_add(JAM.Lookup(base.Tag), snapType, (selection1 == null) ? ((Tag) 0) : selection1.Tag, (view1 == null) ? ((Tag) 0) : view1.Tag, ref point1, (selection2 == null) ? ((Tag) 0) : selection2.Tag, (view2 == null) ? ((Tag) 0) : view2.Tag, ref point2, out flag);
             if (num != 0)
@@ -316,7 +331,8 @@ namespace NXOpen.Drawings
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObjectList.Add.")]
         public bool Add(DraftingView selection, CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_add(JAM.Lookup(base.Tag), (selection == null) ? ((Tag) 0) : selection.Tag, caeSubType, caeSubId, out flag);
             if (num != 0)
@@ -333,7 +349,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_SELECT_OBJECT_LIST_get_duplicates_allowed(JAM.Lookup(base.Tag), out flag);
                 if (num != 0)
@@ -351,7 +368,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int num2 = JA_SELECT_OBJECT_LIST_get_size(JAM.Lookup(base.Tag), out num);
                 if (num2 != 0)
@@ -364,7 +382,8 @@ namespace NXOpen.Drawings
 
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             // Passes base.Tag directly, unlike the other calls, which go through JAM.Lookup.
             int num = JA_ICOMPONENT_BUILDER_validate(base.Tag, out flag);

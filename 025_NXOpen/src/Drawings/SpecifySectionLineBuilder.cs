@@ -24,7 +24,8 @@ namespace NXOpen.Drawings
             {
                 // This getter passes "drafting" to StartCall, unlike the SketchSectionLineBuilder
                 // getters.
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr sectionLine;
 
                 int __returnValue = JA_SPECIFY_SECTION_LINE_BUILDER_get_SectionLine(JAM.Lookup(this.Tag), out sectionLine);
@@ -51,7 +52,8 @@ namespace NXOpen.Drawings
         ///<returns>validation result</returns>
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
 
             // A false result means the inputs failed validation. A nonzero status instead means

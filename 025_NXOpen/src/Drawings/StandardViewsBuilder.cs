@@ -164,7 +164,8 @@ namespace NXOpen.Drawings
             {
                 // Getters call StartCall with no argument, while every setter in this class passes
                 // "nx_layout". Keep that split when adding members.
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool autoScale;
                 int __temp_eertard_result = 0;
                 // The native call needs the handle that JAM.Lookup gives for this.Tag, not the Tag
@@ -180,7 +181,8 @@ namespace NXOpen.Drawings
             {
                 // Writes go through StartCall with "nx_layout", unlike reads, so a new setter
                 // should pass the same string.
-                Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool autoScale = value;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_set_autoscale(Utilities.JAM.Lookup(this.Tag), autoScale);
@@ -194,7 +196,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr viewCoordinate;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_get_coordinate(Utilities.JAM.Lookup(this.Tag), out viewCoordinate);
@@ -215,7 +218,8 @@ namespace NXOpen.Drawings
             // older callers can still reach it.
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr firstCorner;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_get_first_corner(Utilities.JAM.Lookup(this.Tag), out firstCorner);
@@ -230,7 +234,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr hiddenObjects;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_get_hidden_objects(Utilities.JAM.Lookup(this.Tag), out hiddenObjects);
@@ -248,7 +253,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.Type type;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_get_layout_type(Utilities.JAM.Lookup(this.Tag), out type);
@@ -260,7 +266,8 @@ namespace NXOpen.Drawings
             {
                 // Changing the layout sets which group of base views is created, for example
                 // FrontTopRightIso gives four views.
-                Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.Type type = value;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_set_layout_type(Utilities.JAM.Lookup(this.Tag), type);
@@ -275,7 +282,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double marginBetweenViews;
                 int __temp_eertard_result = 0;
                 // The margin is a plain double. No range check is done in managed code, so any
@@ -289,7 +297,8 @@ namespace NXOpen.Drawings
             {
                 // Both margin values only matter during autoscaling, according to the property
                 // summaries.
-                Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double marginBetweenViews = value;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_set_margin_between_views(Utilities.JAM.Lookup(this.Tag), marginBetweenViews);
@@ -304,7 +313,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double marginToBorder;
                 int __temp_eertard_result = 0;
                 // As with MarginBetweenViews, a bad value is reported only through the native
@@ -316,7 +326,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double marginToBorder = value;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_set_margin_to_border(Utilities.JAM.Lookup(this.Tag), marginToBorder);
@@ -330,7 +341,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr viewPlacement;
                 int __temp_eertard_result = 0;
                 // Both this and the obsolete ViewPlacement return their own native handles.
@@ -347,7 +359,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr nonSectionedObjects;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_get_non_sectioned_objects(Utilities.JAM.Lookup(this.Tag), out nonSectionedObjects);
@@ -365,7 +378,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag part;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_get_part(Utilities.JAM.Lookup(this.Tag), out part);
@@ -377,7 +391,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Part part = value;
                 int __temp_eertard_result = 0;
                 // A null Part is sent as Tag.Null, so assigning null clears the selection instead
@@ -396,7 +411,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.Placement type;
                 int __temp_eertard_result = 0;
                 // The Placement enum crosses as an int, where Center is 0 and Corner is 1.
@@ -407,7 +423,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.Placement type = value;
                 int __temp_eertard_result = 0;
                 // This is still written natively even though it is obsolete, so older scripts that
@@ -423,7 +440,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr viewScale;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_get_scale(Utilities.JAM.Lookup(this.Tag), out viewScale);
@@ -442,7 +460,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr secondCorner;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_get_second_corner(Utilities.JAM.Lookup(this.Tag), out secondCorner);
@@ -459,7 +478,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr secondaryComponents;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_get_secondary_components(Utilities.JAM.Lookup(this.Tag), out secondaryComponents);
@@ -478,7 +498,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr viewPlacement;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_get_view_placement(Utilities.JAM.Lookup(this.Tag), out viewPlacement);
@@ -495,7 +516,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr viewStyle;
                 int __temp_eertard_result = 0;
                 __temp_eertard_result = NXOpen.Drawings.StandardViewsBuilder.JA_STANDARD_VIEWS_BUILDER_get_view_style(Utilities.JAM.Lookup(this.Tag), out viewStyle);
@@ -513,7 +535,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.View viewType;
                 int __temp_eertard_result = 0;
                 // ViewType is read as the View enum, with Drawing as 0 and Base as 1 by
@@ -525,7 +548,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.View viewType = value;
                 int __temp_eertard_result = 0;
                 // The value goes through unchecked, so an integer cast to View outside its members

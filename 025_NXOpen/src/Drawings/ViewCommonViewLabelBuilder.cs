@@ -89,7 +89,8 @@ namespace NXOpen.Drawings
             {
                 // Getters start the call with no license context; setters in this class name
                 // "drafting".
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr letter;
                 int error = JA_VIEW_COMMON_VIEW_LABEL_BUILDER_get_Letter(JAM.Lookup(Tag), out letter);
                 if (error != 0) throw NXException.Create(error);
@@ -101,7 +102,8 @@ namespace NXOpen.Drawings
             {
                 // Writing the letter needs the "drafting" context, so it can fail where reading
                 // works.
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is turned into a native text buffer that must be freed after
                 // the call.
                 IntPtr letter = JAM.ToText(value);
@@ -120,7 +122,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ViewCommonViewLabelBuilder.SecondaryAlignmentType secondaryAlignment;
                 int error = JA_VIEW_COMMON_VIEW_LABEL_BUILDER_get_SecondaryAlignment(JAM.Lookup(Tag), out secondaryAlignment);
                 if (error != 0) throw NXException.Create(error);
@@ -128,7 +131,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ViewCommonViewLabelBuilder.SecondaryAlignmentType secondaryAlignment = value;
                 // An out-of-range cast enum value is not caught here; it goes to the native side,
                 // which may reject it with an error code.
@@ -144,7 +148,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ViewCommonViewLabelBuilder.SecondaryIndexingType secondaryIndexing;
                 int error = JA_VIEW_COMMON_VIEW_LABEL_BUILDER_get_SecondaryIndexing(JAM.Lookup(Tag), out secondaryIndexing);
                 if (error != 0) throw NXException.Create(error);
@@ -152,7 +157,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ViewCommonViewLabelBuilder.SecondaryIndexingType secondaryIndexing = value;
                 int error = JA_VIEW_COMMON_VIEW_LABEL_BUILDER_set_SecondaryIndexing(JAM.Lookup(Tag), secondaryIndexing);
                 if (error != 0) throw NXException.Create(error);
@@ -166,7 +172,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double subscriptSizeFactor;
                 int error = JA_VIEW_COMMON_VIEW_LABEL_BUILDER_get_SubscriptSizeFactor(JAM.Lookup(Tag), out subscriptSizeFactor);
                 if (error != 0) throw NXException.Create(error);
@@ -174,7 +181,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double subscriptSizeFactor = value;
                 // Zero, negative or NaN values are passed through unchanged; only a non-zero
                 // status from the native side stops them.
@@ -190,7 +198,8 @@ namespace NXOpen.Drawings
         {
             // Validate returns the builder's validity as a bool; a failed native call throws
             // rather than returning false.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             int error = JA_ICOMPONENT_BUILDER_validate(Tag, out result);
             if (error != 0) throw NXException.Create(error);

@@ -124,7 +124,8 @@ namespace NXOpen.Drawings
             {
                 // Every native call is preceded by JAM.StartCall. Getters here pass no argument,
                 // while setters pass a string naming the area the change belongs to.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
                 // JAM.Lookup turns this object's Tag into the native handle the entry point
@@ -147,7 +148,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value;
                 // CurveType travels across the boundary as its integer value, so Active 0,
@@ -162,7 +164,8 @@ namespace NXOpen.Drawings
             set
             {
                 // Setters on this builder pass "nx_layout" to StartCall, unlike the getters.
-                JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value_ = value;
                 // The value is passed through unchecked; an integer outside the enum's range
@@ -181,7 +184,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value;
                 // Applies when projecting on one plane; the native side keeps this separately from
@@ -195,7 +199,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value_ = value;
                 int result = JA_VIEW_PROJECTION_BUILDER_set_curve_type_plane1(JAM.Lookup(this.Tag), value_);
@@ -212,7 +217,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value;
                 // Kept separately from the plane-one value, so switching Type does not overwrite
@@ -226,7 +232,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value_ = value;
                 int result = JA_VIEW_PROJECTION_BUILDER_set_curve_type_plane2(JAM.Lookup(this.Tag), value_);
@@ -245,7 +252,8 @@ namespace NXOpen.Drawings
             get
             {
                 // This getter also passes "nx_layout", the same as the setters.
-                JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag value;
                 // The view comes back as a Tag rather than a pointer, so it goes to
@@ -259,7 +267,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 View value_ = value;
                 // A null view is sent as Tag.Null, so assigning null clears the source view
@@ -280,7 +289,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
                 // Plane1 is a child builder owned by this builder; there is no setter, so callers
@@ -303,7 +313,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
                 // Same ownership as Plane1: a read-only child builder that is edited in place.
@@ -322,7 +333,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
                 int result = JA_VIEW_PROJECTION_BUILDER_get_to_views(JAM.Lookup(this.Tag), out value);
@@ -342,7 +354,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.Types value;
                 // Types crosses as an integer, so ProjectOnOnePlane 0 and ProjectOnTwoPlanes 1
@@ -356,7 +369,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.Types value_ = value;
                 // Chooses between the one-plane and two-plane setups; Plane1, Plane2 and their

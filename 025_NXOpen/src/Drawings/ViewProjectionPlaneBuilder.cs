@@ -82,7 +82,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag value;
                 int result = JA_VIEW_PROJECTION_PLANE_BUILDER_get_axis(JAM.Lookup(this.Tag), out value);
@@ -96,7 +97,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Axis value_ = value;
                 // Assigning null sends Tag.Null, which clears the axis on the native side.
@@ -115,7 +117,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
                 // The depth expression belongs to this builder and has no setter; change its value
@@ -135,7 +138,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionPlaneBuilder.PlaneOptions value;
                 // Inferred is 0 and DepthValue is 1 across the boundary; renumbering would change
@@ -149,7 +153,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionPlaneBuilder.PlaneOptions value_ = value;
                 int result = JA_VIEW_PROJECTION_PLANE_BUILDER_set_plane_option(JAM.Lookup(this.Tag), value_);
@@ -166,7 +171,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
                 int result = JA_VIEW_PROJECTION_PLANE_BUILDER_get_view(JAM.Lookup(this.Tag), out value);
@@ -184,7 +190,8 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result_ = new bool();
             // this.Tag is passed as is, not through JAM.Lookup, because this entry point is
             // declared with a Tag parameter.

@@ -88,7 +88,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double value;
                 // Numerator and Denominator together form the ratio; for example, Numerator 1 with
@@ -104,7 +105,8 @@ namespace NXOpen.Drawings
             {
                 // Setters in this class pass "drafting" to StartCall, where the projection
                 // builders pass "nx_layout".
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double value_ = value;
                 // The value is sent unchecked, so zero, negative or NaN values reach the native
@@ -123,7 +125,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag value;
                 // Returned as a Tag and wrapped without JAM.Lookup; this is the input used when
@@ -137,7 +140,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Expression value_ = value;
                 // A null expression is sent as Tag.Null rather than throwing here.
@@ -155,7 +159,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double value;
                 // Read on its own this is only half the scale; pair it with Denominator, for
@@ -169,7 +174,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double value_ = value;
                 // Like Denominator, the numerator is passed through with no range check here.
@@ -187,7 +193,8 @@ namespace NXOpen.Drawings
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewScaleBuilder.Type value;
                 // Ratio is 0 and Expression is 1 on the native side; keep this numbering.
@@ -200,7 +207,8 @@ namespace NXOpen.Drawings
             }
             set
             {
-                JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewScaleBuilder.Type value_ = value;
                 // Picks which input defines the scale, the numerator and denominator pair or
@@ -217,7 +225,8 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result_ = new bool();
             // this.Tag is passed directly because the validate entry point takes a Tag, not a
             // looked-up pointer.

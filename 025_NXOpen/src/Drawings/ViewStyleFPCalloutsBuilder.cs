@@ -50,6 +50,7 @@ namespace NXOpen.Drawings
                 // Getters start the call with no argument, while setters pass "drafting"; keep
                 // that split when adding members.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool stateToggle_ = false;
 
@@ -66,6 +67,7 @@ namespace NXOpen.Drawings
             {
                 // Setting the state goes through the "drafting" call context, unlike reading it.
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool stateToggle_ = value;
                 int result__ = JA_VIEW_STYLE_F_P_CALLOUTS_BUILDER_set_state(NXOpen.Utilities.JAM.Lookup(this.Tag), stateToggle_);
@@ -83,6 +85,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr fPCalloutsType_ = IntPtr.Zero;
 
@@ -107,6 +110,7 @@ namespace NXOpen.Drawings
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             bool result_;
             // The validate result is only meaningful when the return code is zero; otherwise the

@@ -77,6 +77,7 @@ namespace NXOpen.Drawings
             {
                 // Getters call StartCall with no argument, while every setter passes "drafting".
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 int color_ = 0;
 
@@ -92,6 +93,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.NXColor color_ = value;
                 // A null color is sent as handle 0; the cast to object makes the check a reference
@@ -111,6 +113,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 // The out parameter needs no initial value because the native call always assigns
                 // it before a successful return.
@@ -128,6 +131,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Preferences.Font font_ = value;
                 // The enum value goes to the engine unchanged; any range check happens on the
@@ -147,6 +151,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool stateToggle_ = false;
 
@@ -162,6 +167,7 @@ namespace NXOpen.Drawings
                 // Turning the curves on or off uses the "drafting" call context, matching the
                 // other setters.
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool stateToggle_ = value;
                 int result__ = JA_VIEW_STYLE_F_P_CURVES_BUILDER_set_state(NXOpen.Utilities.JAM.Lookup(this.Tag), stateToggle_);
@@ -179,6 +185,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.SheetMetal.FlatPatternSettings.FlatPatternObjectType fPCurvesType;
 
@@ -199,6 +206,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Preferences.Width width;
 
@@ -212,6 +220,7 @@ namespace NXOpen.Drawings
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Preferences.Width width = value;
                 // Any nonzero code from the engine becomes an NXException, so a rejected width
@@ -233,6 +242,7 @@ namespace NXOpen.Drawings
             // This is the same validate entry point as the callouts builder, and it also passes
             // the Tag without a Lookup.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             bool result_;
             // True means Commit or CommitWithDetails should succeed, and a nonzero code means the

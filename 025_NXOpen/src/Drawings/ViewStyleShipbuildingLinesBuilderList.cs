@@ -90,6 +90,7 @@ namespace NXOpen.Drawings
         public void Append(ViewStyleShipbuildingLinesBuilder[]  objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException on objects.Length before StartCall
             // reaches native code. Null entries are left to ToTagArray.
             int __jaretVal = JA_OBJECT_LIST_append(Tag, objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -100,6 +101,7 @@ namespace NXOpen.Drawings
         public void Append(ViewStyleShipbuildingLinesBuilder  @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is appended as Tag.Null. Whether the list accepts a null entry is
             // decided natively.
             int __jaretVal = JA_OBJECT_LIST_append(Tag, @object == null ? Tag.Null : @object.Tag);
@@ -110,6 +112,7 @@ namespace NXOpen.Drawings
         public void ClearIndex(int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jaretVal = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
             if (__jaretVal != 0)
                 throw NXException.Create(__jaretVal);
@@ -118,6 +121,7 @@ namespace NXOpen.Drawings
         public int FindIndex(ViewStyleShipbuildingLinesBuilder  obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // A null obj is searched for as Tag.Null. The value returned when no match exists
             // comes from the native side.
@@ -129,6 +133,7 @@ namespace NXOpen.Drawings
         public ViewStyleShipbuildingLinesBuilder FindItem(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag obj;
             int __jaretVal = JA_OBJECT_LIST_find_item(Tag, index, out obj);
             if (__jaretVal != 0)
@@ -140,6 +145,7 @@ namespace NXOpen.Drawings
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Range checking of index is done natively. A bad index surfaces as an NXException,
             // not an ArgumentOutOfRangeException.
             int __jaretVal = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index);
@@ -150,6 +156,7 @@ namespace NXOpen.Drawings
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // deleteOption is passed through unchanged. Its effect on the erased builder is
             // decided natively.
             int __jaretVal = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index, deleteOption);
@@ -160,6 +167,7 @@ namespace NXOpen.Drawings
         public void Erase(ViewStyleShipbuildingLinesBuilder  obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Erase by object sends Tag.Null for null. The native side decides whether that
             // matches an entry.
             int __jaretVal = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), obj == null ? Tag.Null : obj.Tag);
@@ -170,6 +178,7 @@ namespace NXOpen.Drawings
         public void Erase(ViewStyleShipbuildingLinesBuilder  obj, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jaretVal = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), obj == null ? Tag.Null : obj.Tag, deleteOption);
             if (__jaretVal != 0)
                 throw NXException.Create(__jaretVal);
@@ -178,6 +187,7 @@ namespace NXOpen.Drawings
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This overload passes no DeleteOption. The native default applies to the removed
             // builders.
             int __jaretVal = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag));
@@ -188,6 +198,7 @@ namespace NXOpen.Drawings
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jaretVal = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag), deleteOption);
             if (__jaretVal != 0)
                 throw NXException.Create(__jaretVal);
@@ -196,6 +207,7 @@ namespace NXOpen.Drawings
         public ViewStyleShipbuildingLinesBuilder[] GetContents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
             int __jaretVal = JA_OBJECT_LIST_get_contents(NXOpen.Utilities.JAM.Lookup(Tag), out numObjects, out objects);
@@ -207,6 +219,7 @@ namespace NXOpen.Drawings
         public void SetContents(ViewStyleShipbuildingLinesBuilder[]  objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // SetContents replaces the whole list in one call, so order follows the array. A null
             // array throws before the native call.
             int __jaretVal = JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -217,6 +230,7 @@ namespace NXOpen.Drawings
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both indices are checked natively. Equal indices are passed through as given.
             int __jaretVal = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(Tag), index1, index2);
             if (__jaretVal != 0)
@@ -226,6 +240,7 @@ namespace NXOpen.Drawings
         public void Swap(ViewStyleShipbuildingLinesBuilder  object1, ViewStyleShipbuildingLinesBuilder  object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each null argument is sent as Tag.Null independently. Swapping by object leaves the
             // lookup of positions to native code.
             int __jaretVal = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(Tag), object1 == null ? Tag.Null : object1.Tag, object2 == null ? Tag.Null : object2.Tag);
@@ -236,6 +251,7 @@ namespace NXOpen.Drawings
         public void Insert(int location, ViewStyleShipbuildingLinesBuilder  @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // location is passed as given. The valid range, including whether it may equal Length
             // to append, is enforced natively.
             int __jaretVal = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(Tag), location, @object == null ? Tag.Null : @object.Tag);
@@ -246,6 +262,7 @@ namespace NXOpen.Drawings
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // MoveToTop and MoveToBottom take an index, not a builder. Call FindIndex first when
             // only the object is known.
             int __jaretVal = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(Tag), index);
@@ -256,6 +273,7 @@ namespace NXOpen.Drawings
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jaretVal = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if (__jaretVal != 0)
                 throw NXException.Create(__jaretVal);
@@ -270,6 +288,7 @@ namespace NXOpen.Drawings
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 int __jaretVal = JA_OBJECT_LIST_get_length(NXOpen.Utilities.JAM.Lookup(Tag), out length);
                 if (__jaretVal != 0)

@@ -176,6 +176,7 @@ namespace NXOpen.Facet
                 // Getters start the call with no license name, while every setter in this class
                 // names studio_free_form, so only changing values requires that license context.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleThreshold;
                 // Tag is turned into a native pointer on every call rather than cached, so the
                 // lookup always reflects the current native object.
@@ -192,6 +193,7 @@ namespace NXOpen.Facet
                 // documented 0 to 180 degree range are left to the native side to reject through
                 // the status code.
                 NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleThreshold = (double)value;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_set_AngleThreshold( NXOpen.Utilities.JAM.Lookup(Tag), angleThreshold);
                 if ((ret != 0))
@@ -216,6 +218,7 @@ namespace NXOpen.Facet
                 // This list is read-only from managed code; callers change its contents through
                 // the returned object rather than through a setter.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr bodies;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_get_Bodies( NXOpen.Utilities.JAM.Lookup(Tag), out bodies);
                 if ((ret != 0))
@@ -240,6 +243,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double edgeLength;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_get_EdgeLength( NXOpen.Utilities.JAM.Lookup(Tag), out edgeLength);
                 if ((ret != 0))
@@ -251,6 +255,7 @@ namespace NXOpen.Facet
                 // The edge length only matters with SubdividebyEdgeLength, but it is sent to the
                 // native side whatever method is set.
                 NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double edgeLength = (double)value;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_set_EdgeLength( NXOpen.Utilities.JAM.Lookup(Tag), edgeLength);
                 if ((ret != 0))
@@ -282,6 +287,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr facetBodies;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_get_FacetBodies( NXOpen.Utilities.JAM.Lookup(Tag), out facetBodies);
                 if ((ret != 0))
@@ -317,6 +323,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr collector;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_get_FacetCollector( NXOpen.Utilities.JAM.Lookup(Tag), out collector);
                 if ((ret != 0))
@@ -328,6 +335,7 @@ namespace NXOpen.Facet
             set
             {
                 NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 FacetCollector collector = value;
                 // A null collector is sent as a zero pointer; the cast to object makes the null
                 // test a reference comparison, bypassing any overloaded equality operator.
@@ -353,6 +361,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Facet.SubdivideFacetBodyBuilder.InterpolationMethodType interpolationMethod;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_get_InterpolationMethod( NXOpen.Utilities.JAM.Lookup(Tag), out interpolationMethod);
                 if ((ret != 0))
@@ -364,6 +373,7 @@ namespace NXOpen.Facet
                 // The interpolation method is stored even when the subdivision method is not
                 // SubdivideIntoFour, where it is ignored.
                 NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Facet.SubdivideFacetBodyBuilder.InterpolationMethodType interpolationMethod = (NXOpen.Facet.SubdivideFacetBodyBuilder.InterpolationMethodType)value;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_set_InterpolationMethod( NXOpen.Utilities.JAM.Lookup(Tag), interpolationMethod);
                 if ((ret != 0))
@@ -383,6 +393,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isEditCopy;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_get_IsEditCopy( NXOpen.Utilities.JAM.Lookup(Tag), out isEditCopy);
                 if ((ret != 0))
@@ -394,6 +405,7 @@ namespace NXOpen.Facet
                 // Like the other setters, this requires the studio_free_form license context
                 // before the native call.
                 NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isEditCopy = (bool)value;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_set_IsEditCopy( NXOpen.Utilities.JAM.Lookup(Tag), isEditCopy);
                 if ((ret != 0))
@@ -415,6 +427,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isOptimize;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_get_IsOptimize( NXOpen.Utilities.JAM.Lookup(Tag), out isOptimize);
                 if ((ret != 0))
@@ -424,6 +437,7 @@ namespace NXOpen.Facet
             set
             {
                 NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isOptimize = (bool)value;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_set_IsOptimize( NXOpen.Utilities.JAM.Lookup(Tag), isOptimize);
                 if ((ret != 0))
@@ -448,6 +462,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr regionlist;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_get_RegionList( NXOpen.Utilities.JAM.Lookup(Tag), out regionlist);
                 if ((ret != 0))
@@ -469,6 +484,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Facet.SubdivideFacetBodyBuilder.SubdivisionMethodType subdivisionMethod;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_get_SubdivisionMethod( NXOpen.Utilities.JAM.Lookup(Tag), out subdivisionMethod);
                 if ((ret != 0))
@@ -478,6 +494,7 @@ namespace NXOpen.Facet
             set
             {
                 NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Facet.SubdivideFacetBodyBuilder.SubdivisionMethodType subdivisionMethod = (NXOpen.Facet.SubdivideFacetBodyBuilder.SubdivisionMethodType)value;
                 int ret = JA_SUBDIVIDE_FACET_BODY_BUILDER_set_SubdivisionMethod( NXOpen.Utilities.JAM.Lookup(Tag), subdivisionMethod);
                 if ((ret != 0))

@@ -73,6 +73,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int result = JA_REMESH_FACET_BODY_BUILDER_get_AngularThreshold(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 // Any non-zero return code is an error. On failure the out value is never
@@ -86,6 +87,7 @@ namespace NXOpen.Facet
                 // Setters pass a license name to StartCall, while getters call it with no
                 // argument, so reading a setting needs no feature license but changing one does.
                 NXOpen.Utilities.JAM.StartCall("nx_polygon_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angularThreshold = value;
                 // The builder is reached through its tag, which JAM.Lookup turns into the native
                 // pointer. A non-zero result from the native setter is rethrown as an NXException
@@ -108,6 +110,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                  IntPtr /* Expression* */  returnValue;
                 int result = JA_REMESH_FACET_BODY_BUILDER_get_AverageSize(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (result != 0) { throw NXException.Create(result); };
@@ -132,6 +135,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int result = JA_REMESH_FACET_BODY_BUILDER_get_ChordalTolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (result != 0) { throw NXException.Create(result); };
@@ -141,6 +145,7 @@ namespace NXOpen.Facet
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_polygon_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double chordalTolerance = value;
                 int result = JA_REMESH_FACET_BODY_BUILDER_set_ChordalTolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), chordalTolerance);
                 if (result != 0) { throw NXException.Create(result); };
@@ -160,6 +165,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                  IntPtr /* FacetCollector* */  returnValue;
                 int result = JA_REMESH_FACET_BODY_BUILDER_get_FacetRegion(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (result != 0) { throw NXException.Create(result); };
@@ -184,6 +190,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int result = JA_REMESH_FACET_BODY_BUILDER_get_IsEditCopy(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (result != 0) { throw NXException.Create(result); };
@@ -193,6 +200,7 @@ namespace NXOpen.Facet
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_polygon_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isEditCopy = value;
                 int result = JA_REMESH_FACET_BODY_BUILDER_set_IsEditCopy(NXOpen.Utilities.JAM.Lookup(this.Tag), isEditCopy);
                 if (result != 0) { throw NXException.Create(result); };
@@ -215,6 +223,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int result = JA_REMESH_FACET_BODY_BUILDER_get_IsLockBoundary(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (result != 0) { throw NXException.Create(result); };
@@ -224,6 +233,7 @@ namespace NXOpen.Facet
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_polygon_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isLockBoundary = value;
                 int result = JA_REMESH_FACET_BODY_BUILDER_set_IsLockBoundary(NXOpen.Utilities.JAM.Lookup(this.Tag), isLockBoundary);
                 if (result != 0) { throw NXException.Create(result); };
@@ -246,6 +256,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int result = JA_REMESH_FACET_BODY_BUILDER_get_IsShowDeviationPlot(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (result != 0) { throw NXException.Create(result); };
@@ -255,6 +266,7 @@ namespace NXOpen.Facet
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_polygon_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isShowDeviationPlot = value;
                 int result = JA_REMESH_FACET_BODY_BUILDER_set_IsShowDeviationPlot(NXOpen.Utilities.JAM.Lookup(this.Tag), isShowDeviationPlot);
                 if (result != 0) { throw NXException.Create(result); };
@@ -274,6 +286,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                  IntPtr /* Expression* */  returnValue;
                 int result = JA_REMESH_FACET_BODY_BUILDER_get_MaximumSize(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (result != 0) { throw NXException.Create(result); };
@@ -296,6 +309,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Facet.RemeshFacetBodyBuilder.RemeshModeType returnValue;
                 int result = JA_REMESH_FACET_BODY_BUILDER_get_RemeshMode(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (result != 0) { throw NXException.Create(result); };
@@ -305,6 +319,7 @@ namespace NXOpen.Facet
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_polygon_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Facet.RemeshFacetBodyBuilder.RemeshModeType remeshMode = value;
                 int result = JA_REMESH_FACET_BODY_BUILDER_set_RemeshMode(NXOpen.Utilities.JAM.Lookup(this.Tag), remeshMode);
                 if (result != 0) { throw NXException.Create(result); };
@@ -327,6 +342,7 @@ namespace NXOpen.Facet
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Facet.RemeshFacetBodyBuilder.SharpEdgesLockType returnValue;
                 int result = JA_REMESH_FACET_BODY_BUILDER_get_SharpEdgesLockOption(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (result != 0) { throw NXException.Create(result); };
@@ -336,6 +352,7 @@ namespace NXOpen.Facet
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_polygon_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Facet.RemeshFacetBodyBuilder.SharpEdgesLockType sharpEdgesLockType = value;
                 int result = JA_REMESH_FACET_BODY_BUILDER_set_SharpEdgesLockOption(NXOpen.Utilities.JAM.Lookup(this.Tag), sharpEdgesLockType);
                 if (result != 0) { throw NXException.Create(result); };

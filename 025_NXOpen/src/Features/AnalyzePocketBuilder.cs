@@ -91,7 +91,8 @@ namespace NXOpen.Features
                 // The checker, undercut and inaccessible-area accessors, and the ToolType setter,
                 // pass "solid_modeling" to StartCall, while the other accessors pass nothing, so
                 // each property keeps its own StartCall argument.
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool acutelyAngledWallsChecker;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_acutely_angled_walls_checker(JAM.Lookup(Tag), out acutelyAngledWallsChecker);
                 // The status is checked before the out value is returned, so a failed call never
@@ -100,7 +101,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool acutelyAngledWallsChecker = value;
                 int stat = JA_ANALYZE_POCKET_BUILDER_set_acutely_angled_walls_checker(JAM.Lookup(Tag), acutelyAngledWallsChecker);
                 if (stat != 0) throw NXException.Create(stat);
@@ -115,7 +117,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr diameter;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_diameter(JAM.Lookup(Tag), out diameter);
                 // The returned handle is mapped back to its managed Expression through
@@ -133,14 +136,16 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr floorFaces;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_floor_faces(JAM.Lookup(Tag), out floorFaces);
                 if (stat != 0) throw NXException.Create(stat); return (ScCollector)NXObjectManager.Get(JAM.Lookup(floorFaces));
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ScCollector floorFaces = value;
                 // A null collector is sent as IntPtr.Zero rather than throwing, which leaves
                 // clearing the selection to the native call.
@@ -156,7 +161,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr fluteLength;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_flute_length(JAM.Lookup(Tag), out fluteLength);
                 if (stat != 0) throw NXException.Create(stat); return (Expression)NXObjectManager.Get(JAM.Lookup(fluteLength));
@@ -167,14 +173,16 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inaccessibleAreasChecker;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_inaccessible_areas_checker(JAM.Lookup(Tag), out inaccessibleAreasChecker);
                 if (stat != 0) throw NXException.Create(stat); return inaccessibleAreasChecker;
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inaccessibleAreasChecker = value;
                 int stat = JA_ANALYZE_POCKET_BUILDER_set_inaccessible_areas_checker(JAM.Lookup(Tag), inaccessibleAreasChecker);
                 if (stat != 0) throw NXException.Create(stat);
@@ -188,7 +196,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr lowerRadius;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_lower_radius(JAM.Lookup(Tag), out lowerRadius);
                 if (stat != 0) throw NXException.Create(stat); return (Expression)NXObjectManager.Get(JAM.Lookup(lowerRadius));
@@ -202,7 +211,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr neckDiameter;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_neck_diameter(JAM.Lookup(Tag), out neckDiameter);
                 if (stat != 0) throw NXException.Create(stat); return (Expression)NXObjectManager.Get(JAM.Lookup(neckDiameter));
@@ -240,14 +250,16 @@ namespace NXOpen.Features
             {
                 // The getter passes nothing to StartCall, but the setter below passes
                 // "solid_modeling"; keep the two as they are.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ToolTypes toolType;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_tool_type(JAM.Lookup(Tag), out toolType);
                 if (stat != 0) throw NXException.Create(stat); return toolType;
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ToolTypes toolType = value;
                 int stat = JA_ANALYZE_POCKET_BUILDER_set_tool_type(JAM.Lookup(Tag), toolType);
                 if (stat != 0) throw NXException.Create(stat);
@@ -258,14 +270,16 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool undercutsChecker;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_undercuts_checker(JAM.Lookup(Tag), out undercutsChecker);
                 if (stat != 0) throw NXException.Create(stat); return undercutsChecker;
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool undercutsChecker = value;
                 int stat = JA_ANALYZE_POCKET_BUILDER_set_undercuts_checker(JAM.Lookup(Tag), undercutsChecker);
                 if (stat != 0) throw NXException.Create(stat);
@@ -279,7 +293,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr upperRadius;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_upper_radius(JAM.Lookup(Tag), out upperRadius);
                 if (stat != 0) throw NXException.Create(stat); return (Expression)NXObjectManager.Get(JAM.Lookup(upperRadius));
@@ -293,14 +308,16 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr wallFaces;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_wall_faces(JAM.Lookup(Tag), out wallFaces);
                 if (stat != 0) throw NXException.Create(stat); return (ScCollector)NXObjectManager.Get(JAM.Lookup(wallFaces));
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ScCollector wallFaces = value;
                 // Null is sent as IntPtr.Zero, as with FloorFaces.
                 int stat = JA_ANALYZE_POCKET_BUILDER_set_wall_faces(JAM.Lookup(Tag), wallFaces == null ? System.IntPtr.Zero : JAM.Lookup(wallFaces.Tag));

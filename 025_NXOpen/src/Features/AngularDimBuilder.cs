@@ -54,7 +54,8 @@ namespace NXOpen.Features
         /// </summary>
         public bool GetIsComplementAngle(Point3d dimensionLocation)
         {
-            JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool isComplementAngle;
             // A ref to the parameter is passed, so whatever the native side writes stays inside
             // this method.
@@ -67,7 +68,8 @@ namespace NXOpen.Features
         /// </summary>
         public void SetInterpartSourceEdge(Edge interpartSourceEdge)
         {
-            JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null edge is sent as the default Tag rather than throwing.
             int stat = JA_ANGULAR_DIMENSION_BUILDER_set_interpart_source_edge(JAM.Lookup(Tag), interpartSourceEdge == null ? default(Tag) : interpartSourceEdge.Tag);
             if (stat != 0) throw NXException.Create(stat);
@@ -80,14 +82,16 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool alternativeAngle;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_get_AlternativeAngle(JAM.Lookup(Tag), out alternativeAngle);
                 if (stat != 0) throw NXException.Create(stat); return alternativeAngle;
             }
             set
             {
-                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool alternativeAngle = value;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_set_AlternativeAngle(JAM.Lookup(Tag), alternativeAngle);
                 if (stat != 0) throw NXException.Create(stat);
@@ -101,14 +105,16 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool complementAngleFlag;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_get_complement_angle_flag(JAM.Lookup(Tag), out complementAngleFlag);
                 if (stat != 0) throw NXException.Create(stat); return complementAngleFlag;
             }
             set
             {
-                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool complementAngleFlag = value;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_set_complement_angle_flag(JAM.Lookup(Tag), complementAngleFlag);
                 if (stat != 0) throw NXException.Create(stat);
@@ -123,7 +129,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr measurementObject;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_get_MeasurementObject(JAM.Lookup(Tag), out measurementObject);
                 // The type name is passed so NXObjectManager can build the managed wrapper as a
@@ -139,7 +146,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr originObject;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_get_origin_object(JAM.Lookup(Tag), out originObject);
                 if (stat != 0) throw NXException.Create(stat); return (SelectNXObject)NXObjectManager.Get(JAM.Lookup(originObject), "NXOpen.SelectNXObject");

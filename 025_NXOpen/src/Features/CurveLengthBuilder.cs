@@ -85,7 +85,8 @@ namespace NXOpen.Features
                 int error = 0;
                 // Every native call is preceded by StartCall with the "solid_modeling" context;
                 // keep this before the P/Invoke in each accessor.
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 error = JA_CURVELENGTH_BUILDER_get_curve_options(Tag, out tmp0);
                 // Nonzero means the native call failed and tmp0 must not be read; throwing here
@@ -105,7 +106,8 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 error = JA_CURVELENGTH_BUILDER_get_curvelength_data(Tag, out tmp0);
                 if (error != 0) throw NXException.Create(error);
@@ -121,7 +123,8 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0;
                 error = JA_CURVELENGTH_BUILDER_get_distance_tolerance(Tag, out tmp0);
                 if (error != 0) throw NXException.Create(error);
@@ -132,7 +135,8 @@ namespace NXOpen.Features
             set
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native layer sees the value as given, so zero or negative tolerances reach
                 // it unchanged and only its error code can reject them.
                 double tmp0 = value;
@@ -149,7 +153,8 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 error = JA_CURVELENGTH_BUILDER_get_section(Tag, out tmp0);
                 if (error != 0) throw NXException.Create(error);
@@ -158,7 +163,8 @@ namespace NXOpen.Features
             set
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Section tmp0 = value;
                 // A null Section is sent as Tag.Null instead of dereferencing it, so clearing the
                 // section does not throw a NullReferenceException here.

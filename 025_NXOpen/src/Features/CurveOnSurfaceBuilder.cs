@@ -119,7 +119,8 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0;
                 // JAM.Lookup converts the builder's Tag into the native pointer this entry point
                 // takes.
@@ -130,7 +131,8 @@ namespace NXOpen.Features
             set
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0 = value;
                 // The angle goes through unchecked; any range rule is applied natively and
                 // reported only via the error code.
@@ -153,7 +155,8 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_constraint_manager(JAM.Lookup(Tag), out tmp0);
                 if (error != 0) throw NXException.Create(error);
@@ -175,7 +178,8 @@ namespace NXOpen.Features
                 int error = 0;
                 // This is the only accessor here that calls StartCall without the "solid_modeling"
                 // context, so it may run under different call setup than the rest.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_curve_fit_data(JAM.Lookup(Tag), out tmp0);
                 if (error != 0) throw NXException.Create(error);
@@ -195,7 +199,8 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_curve_fit_properties(JAM.Lookup(Tag), out tmp0);
                 if (error != 0) throw NXException.Create(error);
@@ -215,7 +220,8 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_distance_tolerance(JAM.Lookup(Tag), out tmp0);
                 if (error != 0) throw NXException.Create(error);
@@ -224,7 +230,8 @@ namespace NXOpen.Features
             set
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0 = value;
                 error = JA_CURVE_ON_SURFACE_BUILDER_set_distance_tolerance(JAM.Lookup(Tag), tmp0);
                 if (error != 0) throw NXException.Create(error);
@@ -241,7 +248,8 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_faces(JAM.Lookup(Tag), out tmp0);
                 if (error != 0) throw NXException.Create(error);
@@ -262,7 +270,8 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_is_periodic(JAM.Lookup(Tag), out tmp0);
                 if (error != 0) throw NXException.Create(error);
@@ -271,7 +280,8 @@ namespace NXOpen.Features
             set
             {
                 int error = 0;
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmp0 = value;
                 // Marshalled as a 4-byte BOOL per the import's MarshalAs attribute.
                 error = JA_CURVE_ON_SURFACE_BUILDER_set_is_periodic(JAM.Lookup(Tag), tmp0);

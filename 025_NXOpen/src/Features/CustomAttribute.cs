@@ -151,7 +151,8 @@ namespace NXOpen.Features
         /// </param>
         public void AddProperty(NXOpen.Features.CustomAttribute.Property attributeProperty)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The enum is passed as its integer value; a combined bit value is sent unchanged and
             // its meaning is up to the native side.
             int error = JA_CUSTOM_ATTRIBUTE_add_property(Handle, attributeProperty);
@@ -167,7 +168,8 @@ namespace NXOpen.Features
         /// </param>
         public void RemoveProperty(NXOpen.Features.CustomAttribute.Property attributeProperty)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_CUSTOM_ATTRIBUTE_remove_property(Handle, attributeProperty);
             if (error != 0) throw NXException.Create(error);
         }
@@ -182,7 +184,8 @@ namespace NXOpen.Features
         /// <returns>boolean indicating if the attribute has queried property or not</returns>
         public bool HasProperty(NXOpen.Features.CustomAttribute.Property attributeProperty)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool tmp1;
             // The bool is marshalled as one byte (U1) to match the native output.
             int error = JA_CUSTOM_ATTRIBUTE_has_property(Handle, attributeProperty, out tmp1);
@@ -196,7 +199,8 @@ namespace NXOpen.Features
         /// <returns>array of available properties</returns>
         public NXOpen.Features.CustomAttribute.Property[] GetProperties()
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp1;
             System.IntPtr tmp2 = System.IntPtr.Zero;
             int error = JA_CUSTOM_ATTRIBUTE_get_properties(Handle, out tmp1, out tmp2);
@@ -213,7 +217,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr tmp1;
                 int error = JA_CUSTOM_ATTRIBUTE_get_name(Handle, out tmp1);
                 if (error != 0) throw NXException.Create(error);
@@ -223,7 +228,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed name is turned into a native locale string that must be freed after
                 // the call.
                 System.IntPtr tmp2 = JAM.ToLocaleString(value);
@@ -242,7 +248,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.CustomAttribute.Type tmp0;
                 // Returned without checking; a native value outside the Type members still comes
                 // back as an unnamed enum value.

@@ -125,7 +125,8 @@ namespace NXOpen.Features
         {
             // Every wrapper in these files begins with this call before touching the native
             // library.
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is marshalled to an unmanaged locale-encoded string; it must be freed once
             // the call returns.
             IntPtr pinName = JAM.ToLocaleString(attributeName);
@@ -150,7 +151,8 @@ namespace NXOpen.Features
         /// </summary>
         public CustomTagArrayAttribute CreateCustomTagArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
             int returnCode = JA_CUSTOM_ATTRIBUTE_COLLECTION_CreateCustomTagArrayAttribute(this.Tag, pinName, attributeProperties.Length, attributeProperties, out attribute);
@@ -168,7 +170,8 @@ namespace NXOpen.Features
         /// </summary>
         public CustomStringAttribute CreateCustomStringAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
             int returnCode = JA_CUSTOM_ATTRIBUTE_COLLECTION_CreateCustomStringAttribute(this.Tag, pinName, attributeProperties.Length, attributeProperties, out attribute);
@@ -182,7 +185,8 @@ namespace NXOpen.Features
 
         public CustomStringArrayAttribute CreateCustomStringArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
             int returnCode = JA_CUSTOM_ATTRIBUTE_COLLECTION_CreateCustomStringArrayAttribute(this.Tag, pinName, attributeProperties.Length, attributeProperties, out attribute);
@@ -200,7 +204,8 @@ namespace NXOpen.Features
         /// </summary>
         public CustomLogicalAttribute CreateCustomLogicalAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
             int returnCode = JA_CUSTOM_ATTRIBUTE_COLLECTION_CreateCustomLogicalAttribute(this.Tag, pinName, attributeProperties.Length, attributeProperties, out attribute);
@@ -214,7 +219,8 @@ namespace NXOpen.Features
 
         public CustomLogicalArrayAttribute CreateCustomLogicalArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
             int returnCode = JA_CUSTOM_ATTRIBUTE_COLLECTION_CreateCustomLogicalArrayAttribute(this.Tag, pinName, attributeProperties.Length, attributeProperties, out attribute);
@@ -232,7 +238,8 @@ namespace NXOpen.Features
         /// </summary>
         public CustomIntegerAttribute CreateCustomIntegerAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
             int returnCode = JA_CUSTOM_ATTRIBUTE_COLLECTION_CreateCustomIntegerAttribute(this.Tag, pinName, attributeProperties.Length, attributeProperties, out attribute);
@@ -246,7 +253,8 @@ namespace NXOpen.Features
 
         public CustomIntegerArrayAttribute CreateCustomIntegerArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
             int returnCode = JA_CUSTOM_ATTRIBUTE_COLLECTION_CreateCustomIntegerArrayAttribute(this.Tag, pinName, attributeProperties.Length, attributeProperties, out attribute);
@@ -264,7 +272,8 @@ namespace NXOpen.Features
         /// </summary>
         public CustomExpressionAttribute CreateCustomExpressionAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
             int returnCode = JA_CUSTOM_ATTRIBUTE_COLLECTION_CreateCustomExpressionAttribute(this.Tag, pinName, attributeProperties.Length, attributeProperties, out attribute);
@@ -278,7 +287,8 @@ namespace NXOpen.Features
 
         public CustomExpressionArrayAttribute CreateCustomExpressionArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
             int returnCode = JA_CUSTOM_ATTRIBUTE_COLLECTION_CreateCustomExpressionArrayAttribute(this.Tag, pinName, attributeProperties.Length, attributeProperties, out attribute);
@@ -296,7 +306,8 @@ namespace NXOpen.Features
         /// </summary>
         public CustomDoubleAttribute CreateCustomDoubleAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
             int returnCode = JA_CUSTOM_ATTRIBUTE_COLLECTION_CreateCustomDoubleAttribute(this.Tag, pinName, attributeProperties.Length, attributeProperties, out attribute);
@@ -314,7 +325,8 @@ namespace NXOpen.Features
         /// </summary>
         public CustomDoubleArrayAttribute CreateCustomDoubleArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
             int returnCode = JA_CUSTOM_ATTRIBUTE_COLLECTION_CreateCustomDoubleArrayAttribute(this.Tag, pinName, attributeProperties.Length, attributeProperties, out attribute);

@@ -18,7 +18,8 @@ namespace NXOpen.Features
         /// </summary>
         public void SetValues(double[] doubleValues)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int returnCode = JA_CUSTOM_DOUBLE_ARRAY_ATTRIBUTE_set_values(base.Handle, doubleValues.Length, doubleValues);
             if (returnCode != 0)
             {
@@ -30,7 +31,8 @@ namespace NXOpen.Features
         private static extern int JA_CUSTOM_DOUBLE_ARRAY_ATTRIBUTE_get_values(IntPtr attr, out int numValues, out IntPtr doubleValues);
         public double[] GetValues()
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numValues = 0;
             IntPtr doubleValues = IntPtr.Zero;
             int returnCode = JA_CUSTOM_DOUBLE_ARRAY_ATTRIBUTE_get_values(base.Handle, out numValues, out doubleValues);

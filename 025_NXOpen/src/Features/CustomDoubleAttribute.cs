@@ -22,7 +22,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double doubleValue = 0.0;
                 int returnCode = JA_CUSTOM_DOUBLE_ATTRIBUTE_get_value(base.Handle, out doubleValue);
                 if (returnCode != 0)
@@ -33,7 +34,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double doubleValue = value;
                 int returnCode = JA_CUSTOM_DOUBLE_ATTRIBUTE_set_value(base.Handle, doubleValue);
                 if (returnCode != 0)

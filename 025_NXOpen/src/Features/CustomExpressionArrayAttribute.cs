@@ -18,7 +18,8 @@ namespace NXOpen.Features
         /// </summary>
         public void SetValues(Expression[] expressionValues)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int returnCode = JA_CUSTOM_EXPRESSION_ARRAY_ATTRIBUTE_set_values(base.Handle, expressionValues.Length, JAM.ToTagArray(expressionValues));
             if (returnCode != 0)
             {
@@ -33,7 +34,8 @@ namespace NXOpen.Features
         /// </summary>
         public Expression[] GetValues()
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numValues = 0;
             IntPtr expressionValues = IntPtr.Zero;
             int returnCode = JA_CUSTOM_EXPRESSION_ARRAY_ATTRIBUTE_get_values(base.Handle, out numValues, out expressionValues);

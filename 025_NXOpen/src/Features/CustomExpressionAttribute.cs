@@ -18,7 +18,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag expressionValue = Tag.Null;
                 int returnCode = JA_CUSTOM_EXPRESSION_ATTRIBUTE_get_value(base.Handle, out expressionValue);
                 if (returnCode != 0)
@@ -31,7 +32,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Expression expressionValue = value;
                 // A null value clears the reference by sending Tag.Null instead of dereferencing
                 // it.

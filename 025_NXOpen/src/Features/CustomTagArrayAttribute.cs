@@ -30,6 +30,7 @@ namespace NXOpen.Features
         public TaggedObject[] SetValues(TaggedObject[] tagValues)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numOldValues;
             IntPtr tagOldValues = IntPtr.Zero;
             // The new count is taken from the managed array length, so an empty array passes zero
@@ -51,6 +52,7 @@ namespace NXOpen.Features
         public TaggedObject[] GetValues()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numValues;
             IntPtr tagValues = IntPtr.Zero;
             int errorcode = JA_CUSTOM_TAG_ARRAY_ATTRIBUTE_get_values(base.Handle, out numValues, out tagValues);

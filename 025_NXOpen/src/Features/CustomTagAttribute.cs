@@ -33,6 +33,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tagValue;
                 int errorcode = JA_CUSTOM_TAG_ATTRIBUTE_get_value(base.Handle, out tagValue);
                 if (errorcode != 0)
@@ -44,6 +45,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null value is sent as Tag.Null, so assigning null clears the reference instead
                 // of throwing.
                 Tag tagValue = value == null ? Tag.Null : value.Tag;

@@ -41,7 +41,7 @@ namespace NXOpen.Features
             {
                 // Reads start the call with no licence list, while every setter below names three
                 // licences.
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool doPaste;
                 int errorcode = JA_CUT_FACE_BUILDER_get_do_paste(NXOpen.Utilities.JAM.Lookup(base.Tag), out doPaste);
                 if (errorcode != 0)
@@ -54,7 +54,7 @@ namespace NXOpen.Features
             {
                 // Any one of these licences is requested before the value is changed; a licence
                 // failure is raised by StartCall before the native call.
-                NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+                NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool doPaste = value;
                 int errorcode = JA_CUT_FACE_BUILDER_set_do_paste(NXOpen.Utilities.JAM.Lookup(base.Tag), doPaste);
                 if (errorcode != 0)
@@ -73,6 +73,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr faceToCut;
                 int errorcode = JA_CUT_FACE_BUILDER_get_face_to_cut(NXOpen.Utilities.JAM.Lookup(base.Tag), out faceToCut);
                 if (errorcode != 0)
@@ -91,6 +92,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr motion;
                 int errorcode = JA_CUT_FACE_BUILDER_get_motion(NXOpen.Utilities.JAM.Lookup(base.Tag), out motion);
                 if (errorcode != 0)
@@ -105,7 +107,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseDirection;
                 int errorcode = JA_CUT_FACE_BUILDER_get_reverse_direction(NXOpen.Utilities.JAM.Lookup(base.Tag), out reverseDirection);
                 if (errorcode != 0)
@@ -116,7 +118,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+                NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseDirection = value;
                 int errorcode = JA_CUT_FACE_BUILDER_set_reverse_direction(NXOpen.Utilities.JAM.Lookup(base.Tag), reverseDirection);
                 if (errorcode != 0)
@@ -134,6 +136,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr targetBody;
                 int errorcode = JA_CUT_FACE_BUILDER_get_target_body(NXOpen.Utilities.JAM.Lookup(base.Tag), out targetBody);
                 if (errorcode != 0)

@@ -29,7 +29,7 @@ namespace NXOpen.Features
             {
                 // The datum plane is read fresh from the native feature on every get; nothing is
                 // cached.
-                NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" }); NXOpen.Tag datumPlane;
+                NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" }); NXOpen.Utilities.JAM.SetLicenseContext(); NXOpen.Tag datumPlane;
 
                 int __classic_exception_return = JA_DATUM_PLANE_FEATURE_get_datum_plane(Tag, out datumPlane);
                 if (__classic_exception_return != 0)

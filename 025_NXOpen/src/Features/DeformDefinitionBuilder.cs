@@ -152,6 +152,7 @@ namespace NXOpen.Features
         public void SetMemberFeatures(NXOpen.Features.Feature[] memberFrecs)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null memberFrecs throws NullReferenceException on Length before any native call;
             // an empty array sends a count of zero.
             int __classic_exception_return = JA_DEFORM_DEFINITION_BUILDER_set_member_features(NXOpen.Utilities.JAM.Lookup(Tag), memberFrecs.Length, NXOpen.Utilities.JAM.ToTagArray(memberFrecs));
@@ -168,6 +169,7 @@ namespace NXOpen.Features
         public void SetExpressionsData(NXOpen.Features.DeformDefinitionBuilder.JaDeformDefinitionExpData expData, string[] defineValues)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The public struct is copied field by field into the native layout, converting the
             // Expression to its tag and each string to an unmanaged pointer.
             NXOpen.Features.DeformDefinitionBuilder._JaDeformDefinitionExpData expData__val;
@@ -201,6 +203,7 @@ namespace NXOpen.Features
         public void SetExternalReferences(NXOpen.DisplayableObject[] extRefs, string[] refPrompts)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] refPrompts_This = NXOpen.Utilities.JAM.ToLocaleStringArray(refPrompts);
             // The count comes from extRefs alone; refPrompts must hold at least as many entries,
             // since its own length is never passed.
@@ -220,6 +223,7 @@ namespace NXOpen.Features
         public void SetName(string name)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Same pattern: allocate the locale string, call, free it, then check the status.
             IntPtr name_This = NXOpen.Utilities.JAM.ToLocaleString(name);
             int __classic_exception_return = JA_DEFORM_DEFINITION_BUILDER_set_name(NXOpen.Utilities.JAM.Lookup(Tag), name_This);
@@ -236,6 +240,7 @@ namespace NXOpen.Features
         public void SetHelpUrl(string helpUrl)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr helpUrl_This = NXOpen.Utilities.JAM.ToLocaleString(helpUrl);
             int __classic_exception_return = JA_DEFORM_DEFINITION_BUILDER_set_help_url(NXOpen.Utilities.JAM.Lookup(Tag), helpUrl_This);
             NXOpen.Utilities.JAM.FreeLocaleString(helpUrl_This);
@@ -251,6 +256,7 @@ namespace NXOpen.Features
         public void SetDeleteExistingDefinition(bool deleteExistingDef)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The flag goes through default bool marshalling.
             int __classic_exception_return = JA_DEFORM_DEFINITION_BUILDER_set_delete_existing_definition(NXOpen.Utilities.JAM.Lookup(Tag), deleteExistingDef);
             if (__classic_exception_return != 0)

@@ -58,6 +58,7 @@ namespace NXOpen.Features
 			// AllowDeleteMembers use "usr_defined_features". Each method keeps the module string
 			// its native call runs under.
 			NXOpen.Utilities.JAM.StartCall("solid_modeling");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			int error = JA_DESIGN_GROUP_Activate(this.Tag, active);
 			if (error != 0) throw NXException.Create(error);
 		}
@@ -69,6 +70,7 @@ namespace NXOpen.Features
 			// ProcessDeleteDesignGroup and both accessors of AllowDeleteMembers start with
 			// "usr_defined_features"; keep the getter and setter on the same string.
 			NXOpen.Utilities.JAM.StartCall("usr_defined_features");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			int error = JA_DESIGN_GROUP_ProcessDeleteDesignGroup(this.Tag);
 			if (error != 0) throw NXException.Create(error);
 		}
@@ -79,6 +81,7 @@ namespace NXOpen.Features
 		public void ShowOnly ()
 		{
 			NXOpen.Utilities.JAM.StartCall("solid_modeling");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			int error = JA_DESIGN_GROUP_ShowOnly(this.Tag);
 			if (error != 0) throw NXException.Create(error);
 		}
@@ -92,6 +95,7 @@ namespace NXOpen.Features
             get
             {
 				NXOpen.Utilities.JAM.StartCall("usr_defined_features");
+				NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _chug_out_allowDeleteMembers_;
 				int error = JA_DESIGN_GROUP_get_AllowDeleteMembers(this.Tag, out _chug_out_allowDeleteMembers_);
 				if (error != 0) throw NXException.Create(error);
@@ -100,6 +104,7 @@ namespace NXOpen.Features
             set
             {
 				NXOpen.Utilities.JAM.StartCall("usr_defined_features");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				bool allowDeleteMembers = value;
 				int error = JA_DESIGN_GROUP_set_AllowDeleteMembers(this.Tag, allowDeleteMembers);
 				if (error != 0) throw NXException.Create(error);

@@ -28,7 +28,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall("usr_defined_features");
+                NXOpen.Utilities.JAM.StartCall("usr_defined_features");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 // The builder's tag is turned into a native pointer on each access, so the pointer
                 // is never cached across calls.
@@ -42,7 +43,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("usr_defined_features");
+                NXOpen.Utilities.JAM.StartCall("usr_defined_features");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The name is copied into native memory and freed right after the call, before the
                 // return code is checked, so the buffer is released on failure as well.
                 IntPtr intPtr2 = JAM.ToText(value);

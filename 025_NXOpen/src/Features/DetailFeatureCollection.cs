@@ -36,8 +36,9 @@ namespace NXOpen.Features
 
         public ApexRangeChamferBuilder CreateApexRangeChamferBuilder(ApexRangeChamfer chamfer)
         {
-            JAM.StartCall("features_modeling");
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("features_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag internal_ = 0;
             Tag tag;
             // A null chamfer is sent as tag zero to request a builder for a new chamfer instead of

@@ -42,7 +42,8 @@ namespace NXOpen.Features
         {
             // Starting the call with no area name means no module area is recorded for these
             // calls.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_dimension(JAM.Lookup(this.Tag), out ptr);
             if (returnValue != 0)
@@ -58,7 +59,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_dimension_location(JAM.Lookup(this.Tag), out ptr);
                 if (returnValue != 0)
@@ -73,7 +75,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_face_change_overflow_behavior(JAM.Lookup(this.Tag), out ptr);
                 if (returnValue != 0)
@@ -90,7 +93,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_faces_to_move(JAM.Lookup(this.Tag), out ptr);
                 if (returnValue != 0)
@@ -105,7 +109,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_save_constraints(JAM.Lookup(this.Tag), out ptr);
                 if (returnValue != 0)
@@ -120,7 +125,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_value(JAM.Lookup(this.Tag), out ptr);
                 if (returnValue != 0)

@@ -28,7 +28,8 @@ namespace NXOpen.Features
             {
                 // Getters start a call with no module names, while every setter here passes three;
                 // reading needs no module, writing does.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 // The native side returns a status code; zero is success and any other value
                 // becomes an NXException, so result is only read after a zero status.
@@ -41,7 +42,8 @@ namespace NXOpen.Features
             {
                 // Each setter names the modules under which the change is allowed; the same three
                 // are used for every setter in this builder.
-                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
 
                 int error = JA_DIVIDEFACE_BUILDER_set_blank_option(this.Tag, jaValue);
@@ -57,7 +59,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr DividingObjects;
                 // This list comes back as a raw pointer, not a Tag, so it must be resolved through
                 // JAM.Lookup before the object manager can wrap it.
@@ -73,7 +76,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int error = JA_DIVIDEFACE_BUILDER_get_extend_option(this.Tag, out result);
                 if (error != 0) throw NXException.Create(error);
@@ -82,7 +86,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
 
                 int error = JA_DIVIDEFACE_BUILDER_set_extend_option(this.Tag, jaValue);
@@ -95,7 +100,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int error = JA_DIVIDEFACE_BUILDER_get_faces_to_divide(this.Tag, out result);
                 if (error != 0) throw NXException.Create(error);
@@ -106,7 +112,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.ScCollector jaValue = value;
 
                 // A null collector is sent as Tag.Null, so assigning null clears the faces rather
@@ -121,7 +128,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int error = JA_DIVIDEFACE_BUILDER_get_project_curves_that_lie_on_face_option(this.Tag, out result);
                 if (error != 0) throw NXException.Create(error);
@@ -130,7 +138,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
 
                 int error = JA_DIVIDEFACE_BUILDER_set_project_curves_that_lie_on_face_option(this.Tag, jaValue);
@@ -143,7 +152,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int error = JA_DIVIDEFACE_BUILDER_get_projection_option(this.Tag, out result);
                 if (error != 0) throw NXException.Create(error);
@@ -157,7 +167,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr SelectDividingObjects;
                 // Like the deprecated list, the current selection builder is returned as a pointer
                 // and must pass through JAM.Lookup.
@@ -171,7 +182,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int error = JA_DIVIDEFACE_BUILDER_get_tolerance(this.Tag, out result);
                 if (error != 0) throw NXException.Create(error);
@@ -182,7 +194,8 @@ namespace NXOpen.Features
             {
                 // The tolerance is passed through unchecked; any range rule is enforced only by
                 // the native side, which reports it as a nonzero status.
-                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double jaValue = value;
 
                 int error = JA_DIVIDEFACE_BUILDER_set_tolerance(this.Tag, jaValue);

@@ -33,6 +33,7 @@ public void SetVariableAngleOption(
 // Every call first opens a native call scope for the solid modeling context; the native function
 // below assumes that scope is already set up.
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 int __JAretVal = JA_DRAFTBUILDER_set_variable_angle_option(this.Tag);
 if(__JAretVal != 0)
 {
@@ -50,6 +51,7 @@ public double AngleTolerance
 get
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 double angleTolerance;
 // The tolerance comes back through an out parameter because the return slot is taken by the status
 // code, so the value is only read after that code is checked.
@@ -63,6 +65,7 @@ return angleTolerance;
 set
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 // The value is copied into a local to keep the same shape as the other setters; it is passed
 // through without any range check on the managed side.
 double angleTolerance = value;
@@ -82,6 +85,7 @@ public Direction Direction
 get
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Tag direction;
 int __JAretVal = JA_DRAFTBUILDER_get_direction(this.Tag, out direction);
 if(__JAretVal != 0)
@@ -95,6 +99,7 @@ return (Direction)NXOpen.Utilities.NXObjectManager.Get(direction);
 set
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Direction direction = value;
 // A null direction is sent as the null tag, so clearing the direction is done by assigning null
 // instead of by a separate call.
@@ -114,6 +119,7 @@ public double DistanceTolerance
 get
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 double distanceTolerance;
 int __JAretVal = JA_DRAFTBUILDER_get_distance_tolerance(this.Tag, out distanceTolerance);
 if(__JAretVal != 0)
@@ -125,6 +131,7 @@ return distanceTolerance;
 set
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 double distanceTolerance = value;
 int __JAretVal = JA_DRAFTBUILDER_set_distance_tolerance(this.Tag, distanceTolerance);
 if(__JAretVal != 0)
@@ -142,6 +149,7 @@ public bool DraftAllInstances
 get
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 bool draftAllInstances;
 int __JAretVal = JA_DRAFTBUILDER_get_draft_all_instances(this.Tag, out draftAllInstances);
 if(__JAretVal != 0)
@@ -153,6 +161,7 @@ return draftAllInstances;
 set
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 bool draftAllInstances = value;
 int __JAretVal = JA_DRAFTBUILDER_set_draft_all_instances(this.Tag, draftAllInstances);
 if(__JAretVal != 0)
@@ -172,6 +181,7 @@ get
 // This getter opens the call scope without naming a context, unlike the setter for the same
 // option, so the two ends of this property do not run under the same context.
 NXOpen.Utilities.JAM.StartCall();
+NXOpen.Utilities.JAM.SetLicenseContext();
 bool draftBothSides;
 int __JAretVal = JA_DRAFTBUILDER_get_draft_both_sides(this.Tag, out draftBothSides);
 if(__JAretVal != 0)
@@ -183,6 +193,7 @@ return draftBothSides;
 set
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 bool draftBothSides = value;
 int __JAretVal = JA_DRAFTBUILDER_set_draft_both_sides(this.Tag, draftBothSides);
 if(__JAretVal != 0)
@@ -200,6 +211,7 @@ public NXOpen.Features.DraftBuilder.Method DraftIsoclineOrTruedraft
 get
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Features.DraftBuilder.Method draftMethod;
 int __JAretVal = JA_DRAFTBUILDER_get_draft_isocline_or_truedraft(this.Tag, out draftMethod);
 if(__JAretVal != 0)
@@ -211,6 +223,7 @@ return draftMethod;
 set
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Features.DraftBuilder.Method draftMethod = value;
 // The enum is marshalled by its underlying integer, so the ordinal values of Method must stay
 // aligned with the native side.
@@ -232,6 +245,7 @@ get
 // The getter opens an unnamed call scope while the setter names solid_modeling; this follows the
 // same split seen on other properties.
 NXOpen.Utilities.JAM.StartCall();
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Features.DraftBuilder.DraftReferencesMethods draftReferencesMethod;
 int __JAretVal = JA_DRAFTBUILDER_get_draft_references_method(this.Tag, out draftReferencesMethod);
 if(__JAretVal != 0)
@@ -243,6 +257,7 @@ return draftReferencesMethod;
 set
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Features.DraftBuilder.DraftReferencesMethods draftReferencesMethod = value;
 int __JAretVal = JA_DRAFTBUILDER_set_draft_references_method(this.Tag, draftReferencesMethod);
 if(__JAretVal != 0)
@@ -271,6 +286,7 @@ public NXOpen.ExpressionCollectorSetList EdgeSetAngleExpressionList
 get
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Tag edgeSetAngleList;
 int __JAretVal = JA_DRAFTBUILDER_get_edge_set_angle_expression_list(this.Tag, out edgeSetAngleList);
 if(__JAretVal != 0)
@@ -302,6 +318,7 @@ public NXOpen.ExpressionCollectorSetList FaceSetAngleExpressionList
 get
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Tag faceSetAngleList;
 int __JAretVal = JA_DRAFTBUILDER_get_face_set_angle_expression_list(this.Tag, out faceSetAngleList);
 if(__JAretVal != 0)
@@ -326,6 +343,7 @@ public NXOpen.ScCollector PartingReference
 get
 {
 NXOpen.Utilities.JAM.StartCall();
+NXOpen.Utilities.JAM.SetLicenseContext();
 IntPtr partingReference;
 // This reference comes back as a native pointer, not a tag, so it has to be looked up into a tag
 // before the object manager can wrap it.
@@ -350,6 +368,7 @@ public NXOpen.NXObject StationaryEntity
 get
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Tag stationaryEntity;
 int __JAretVal = JA_DRAFTBUILDER_get_stationary_entity(this.Tag, out stationaryEntity);
 if(__JAretVal != 0)
@@ -361,6 +380,7 @@ return (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(stationaryEntity);
 set
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.NXObject stationaryEntity = value;
 // A null entity is passed as the null tag. Mixing this deprecated setter with StationaryReference
 // on the same builder is not supported.
@@ -384,6 +404,7 @@ public NXOpen.ScCollector StationaryPartingReference
 get
 {
 NXOpen.Utilities.JAM.StartCall();
+NXOpen.Utilities.JAM.SetLicenseContext();
 IntPtr stationaryPartingReference;
 int __JAretVal = JA_DRAFTBUILDER_get_stationary_parting_reference(this.Tag, out stationaryPartingReference);
 if(__JAretVal != 0)
@@ -405,6 +426,7 @@ public NXOpen.ScCollector StationaryReference
 get
 {
 NXOpen.Utilities.JAM.StartCall();
+NXOpen.Utilities.JAM.SetLicenseContext();
 IntPtr stationaryReference;
 int __JAretVal = JA_DRAFTBUILDER_get_stationary_reference(this.Tag, out stationaryReference);
 if(__JAretVal != 0)
@@ -426,6 +448,7 @@ get
 {
 // The read side uses an unnamed call scope while the write side names solid_modeling.
 NXOpen.Utilities.JAM.StartCall();
+NXOpen.Utilities.JAM.SetLicenseContext();
 bool symmetricAngle;
 int __JAretVal = JA_DRAFTBUILDER_get_symmetric_angle(this.Tag, out symmetricAngle);
 if(__JAretVal != 0)
@@ -437,6 +460,7 @@ return symmetricAngle;
 set
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 bool symmetricAngle = value;
 int __JAretVal = JA_DRAFTBUILDER_set_symmetric_angle(this.Tag, symmetricAngle);
 if(__JAretVal != 0)
@@ -456,6 +480,7 @@ public NXOpen.GeometricUtilities.TwoExpressionsCollectorSetList TwoDimensionFace
 get
 {
 NXOpen.Utilities.JAM.StartCall();
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Tag twoDimensionFaceSetsData;
 int __JAretVal = JA_DRAFTBUILDER_get_two_dimension_face_sets_data(this.Tag, out twoDimensionFaceSetsData);
 if(__JAretVal != 0)
@@ -475,6 +500,7 @@ public NXOpen.Features.DraftBuilder.Type TypeOfDraft
 get
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Features.DraftBuilder.Type type;
 int __JAretVal = JA_DRAFTBUILDER_get_type_of_draft(this.Tag, out type);
 if(__JAretVal != 0)
@@ -486,6 +512,7 @@ return type;
 set
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Features.DraftBuilder.Type type = value;
 // The enum is passed by its integer value, so the order of the members of Type is part of the
 // native contract.
@@ -507,6 +534,7 @@ public NXOpen.GeometricUtilities.DraftVariableAngleData VariableAngleData
 get
 {
 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+NXOpen.Utilities.JAM.SetLicenseContext();
 NXOpen.Tag variableAngleData;
 int __JAretVal = JA_DRAFTBUILDER_get_variable_angle_data(this.Tag, out variableAngleData);
 if(__JAretVal != 0)

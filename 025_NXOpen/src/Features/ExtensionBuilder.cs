@@ -137,7 +137,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ExtensionBuilder.Distance distanceType;
                 int inited = JA_EXTENSION_BUILDER_get_DistanceType(JAM.Lookup(this.Tag), out distanceType);
                 if (inited != 0)
@@ -150,7 +151,8 @@ namespace NXOpen.Features
             {
                 // Setters on this builder start the call under the "nx_freeform_2" context, except
                 // Type, which names two contexts.
-                JAM.StartCall("nx_freeform_2");
+                NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ExtensionBuilder.Distance distanceType = value;
                 int inited = JA_EXTENSION_BUILDER_set_DistanceType(JAM.Lookup(this.Tag), distanceType);
                 if (inited != 0)
@@ -167,7 +169,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ExtensionBuilder.Extension extendType;
                 int inited = JA_EXTENSION_BUILDER_get_ExtendType(JAM.Lookup(this.Tag), out extendType);
                 if (inited != 0)
@@ -178,7 +181,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("nx_freeform_2");
+                NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ExtensionBuilder.Extension extendType = value;
                 int inited = JA_EXTENSION_BUILDER_set_ExtendType(JAM.Lookup(this.Tag), extendType);
                 if (inited != 0)
@@ -195,7 +199,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr length;
                 int inited = JA_EXTENSION_BUILDER_get_Length(JAM.Lookup(this.Tag), out length);
                 if (inited != 0)
@@ -216,7 +221,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr percent;
                 int inited = JA_EXTENSION_BUILDER_get_Percent(JAM.Lookup(this.Tag), out percent);
                 if (inited != 0)
@@ -234,7 +240,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr percentU;
                 int inited = JA_EXTENSION_BUILDER_get_PercentU(JAM.Lookup(this.Tag), out percentU);
                 if (inited != 0)
@@ -252,7 +259,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr percentV;
                 int inited = JA_EXTENSION_BUILDER_get_PercentV(JAM.Lookup(this.Tag), out percentV);
                 if (inited != 0)
@@ -270,7 +278,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selection;
                 int inited = JA_EXTENSION_BUILDER_get_Selection(JAM.Lookup(this.Tag), out selection);
                 if (inited != 0)
@@ -290,7 +299,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tolerance;
                 int inited = JA_EXTENSION_BUILDER_get_Tolerance(JAM.Lookup(this.Tag), out tolerance);
                 if (inited != 0)
@@ -301,7 +311,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("nx_freeform_2");
+                NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tolerance = value;
                 int inited = JA_EXTENSION_BUILDER_set_Tolerance(JAM.Lookup(this.Tag), tolerance);
                 if (inited != 0)
@@ -318,7 +329,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ExtensionBuilder.Types type;
                 int inited = JA_EXTENSION_BUILDER_get_type(JAM.Lookup(this.Tag), out type);
                 if (inited != 0)
@@ -331,7 +343,8 @@ namespace NXOpen.Features
             {
                 // This setter passes two context names to JAM.StartCall, unlike the single name
                 // used by the other setters in this class.
-                JAM.StartCall("solid_modeling", "free_form_modeling");
+                NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ExtensionBuilder.Types type = value;
                 int inited = JA_EXTENSION_BUILDER_set_type(JAM.Lookup(this.Tag), type);
                 if (inited != 0)

@@ -27,6 +27,7 @@ namespace NXOpen.Features
         public void GetBodies(out Body[] bodies)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_nCount__;
             System.IntPtr __bodies__ = System.IntPtr.Zero;
             // This entry point takes a pointer, so the tag is mapped through JAM.Lookup first
@@ -47,6 +48,7 @@ namespace NXOpen.Features
             // Setters open the call with the "nx_lattice_base" name, while getters open it with no
             // name.
             NXOpen.Utilities.JAM.StartCall("nx_lattice_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_ret__ = JA_EXTRACT_GRAPH_BUILDER_SetBodies(NXOpen.Utilities.JAM.Lookup(Tag), bodies.Length, NXOpen.Utilities.JAM.ToTagArray(bodies));
             if (__jam_ret__ != 0)
             {
@@ -68,6 +70,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr __jam_ret__ = System.IntPtr.Zero;
                 int __jam_err__ = JA_EXTRACT_GRAPH_BUILDER_get_feature(NXOpen.Utilities.JAM.Lookup(Tag), out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -82,6 +85,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_lattice_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null feature is sent as a zero pointer rather than as a looked-up tag.
                 System.IntPtr tmp_value = (value == null) ? System.IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(value.Tag);
                 int __jam_err__ = JA_EXTRACT_GRAPH_BUILDER_set_feature(NXOpen.Utilities.JAM.Lookup(Tag), tmp_value);

@@ -28,6 +28,7 @@ namespace NXOpen.Features
             // Every setter in this builder opens the call with "solid_modeling", and every getter
             // opens it with no name.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_ret__ = JA_EXTRUDE_BUILDER_set_tolerance_values(Tag, distanceTolerance, chainingTolerance, planarTolerance, angularTolerance);
             if (__jam_ret__ != 0)
             {
@@ -43,6 +44,7 @@ namespace NXOpen.Features
         public void AllowSelfIntersectingSection(bool allowSelfIntersectingSection)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_ret__ = JA_EXTRUDE_BUILDER_allow_self_intersecting_section(Tag, allowSelfIntersectingSection);
             if (__jam_ret__ != 0)
             {
@@ -60,6 +62,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_angular_tolerance(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -72,6 +75,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp_value = value;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_set_angular_tolerance(Tag, tmp_value);
                 if (__jam_err__ != 0)
@@ -92,6 +96,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_boolean_operation(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -112,6 +117,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_chaining_tolerance(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -124,6 +130,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp_value = value;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_set_chaining_tolerance(Tag, tmp_value);
                 if (__jam_err__ != 0)
@@ -143,6 +150,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_direction(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -155,6 +163,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null direction is sent as tag zero.
                 Tag tmp_value = (value == null) ? (Tag)0 : value.Tag;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_set_direction(Tag, tmp_value);
@@ -175,6 +184,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_distance_tolerance(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -187,6 +197,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp_value = value;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_set_distance_tolerance(Tag, tmp_value);
                 if (__jam_err__ != 0)
@@ -207,6 +218,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_draft(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -224,6 +236,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_feature_options(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -241,6 +254,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_limits(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -258,6 +272,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_offset(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -278,6 +293,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_planar_tolerance(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -290,6 +306,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp_value = value;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_set_planar_tolerance(Tag, tmp_value);
                 if (__jam_err__ != 0)
@@ -309,6 +326,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_section(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -321,6 +339,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null section is sent as tag zero.
                 Tag tmp_value = (value == null) ? (Tag)0 : value.Tag;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_set_section(Tag, tmp_value);
@@ -342,6 +361,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_smart_volume_profile(NXOpen.Utilities.JAM.Lookup(Tag), out __jam_ret__);
                 if (__jam_err__ != 0)
@@ -363,6 +383,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr __jam_ret__;
                 int __jam_err__ = JA_EXTRUDE_BUILDER_get_smart_volume_profile_1(Tag, out __jam_ret__);
                 if (__jam_err__ != 0)

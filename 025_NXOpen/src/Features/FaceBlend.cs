@@ -24,6 +24,7 @@ namespace NXOpen.Features
         public void IsolateToolBodies()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_ret__ = JA_IISOLATE_TOOL_BODY_OPERATION_isolate_tool_bodies(Tag);
             if (__jam_ret__ != 0)
             {

@@ -1114,6 +1114,7 @@ namespace NXOpen.Features
         {
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag returnValue;
             int returnCode = FeatureCollection.JA_FEATURE_create_shell_builder(this.Tag, (shell == null) ? NXOpen.Tag.Null : shell.Tag, out returnValue);
             if ((returnCode != 0))
@@ -1130,18 +1131,9 @@ namespace NXOpen.Features
         {
             // With the next call, this forms two license checks, so the first list and the second
             // list must each be satisfied.
-            NXOpen.Utilities.JAM.StartCall(new string[] {
-                        "features_modeling",
-                        "cam_base",
-                        "geometric_tol",
-                        "insp_programming"});
-            // This is a second, separate license check from the one above, so at least one license
-            // from each of the two lists must be available.
-            NXOpen.Utilities.JAM.StartCall(new string[] {
-                        "solid_modeling",
-                        "cam_base",
-                        "geometric_tol",
-                        "insp_programming"});
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag returnValue;
             int returnCode = FeatureCollection.JA_FEATURE_create_datum_csys_builder(this.Tag, (datumCsys == null) ? NXOpen.Tag.Null : datumCsys.Tag, out returnValue);
             if ((returnCode != 0))
@@ -1158,6 +1150,7 @@ namespace NXOpen.Features
         {
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag returnValue;
             int returnCode = FeatureCollection.JA_FEATURE_create_draft_builder(this.Tag, (draft == null) ? NXOpen.Tag.Null : draft.Tag, out returnValue);
             if ((returnCode != 0))
@@ -1175,6 +1168,7 @@ namespace NXOpen.Features
             // Raster images are checked against the visualisation license rather than the solid
             // modelling license.
             NXOpen.Utilities.JAM.StartCall("studio_visualize");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr imageFileName_native;
             // The file name is marshalled as a locale string rather than as text, which differs
             // from FindObject. It must be released with FreeLocaleString, the matching call.
@@ -1199,6 +1193,7 @@ namespace NXOpen.Features
         public MasterCutBuilder CreateMasterCutBuilder(Feature masterCut)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag returnValue;
             int returnCode = FeatureCollection.JA_FEATURE_create_master_cut_builder(this.Tag, (masterCut == null) ? NXOpen.Tag.Null : masterCut.Tag, out returnValue);
             if ((returnCode != 0))
@@ -1214,9 +1209,8 @@ namespace NXOpen.Features
         public AOCSBuilder CreateAocsBuilder(Feature aocs)
         {
             // Either of the two listed licenses is enough to create this builder.
-            NXOpen.Utilities.JAM.StartCall(new string[] {
-                        "solid_modeling",
-                        "insp_programming"});
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag returnValue;
             int returnCode = FeatureCollection.JA_FEATURE_create_aocs_builder(this.Tag, (aocs == null) ? NXOpen.Tag.Null : aocs.Tag, out returnValue);
             if ((returnCode != 0))

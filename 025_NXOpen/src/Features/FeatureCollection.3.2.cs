@@ -20,6 +20,7 @@ namespace NXOpen.Features
             // StartCall names solid_modeling before the native call, so a licence failure comes
             // before any builder is made.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             // A null feature becomes Tag.Null, which asks for a builder for a new feature. A
@@ -48,6 +49,7 @@ namespace NXOpen.Features
             // both before the native call.
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_tube_builder(this.Tag, 
@@ -70,6 +72,7 @@ namespace NXOpen.Features
             // Unlike most builders, the doc comment shows no null case, yet a null feature still
             // maps to Tag.Null.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag mirrorBuilder;
             int __execute_status = JA_FEATURE_create_mirror_feature_builder(this.Tag, 
@@ -89,6 +92,7 @@ namespace NXOpen.Features
         public MirrorBuilder CreateMirrorBuilder(Mirror mirrorFeature)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag mirrorBuilder;
             // Takes a Mirror, not a general Feature, and maps null to Tag.Null.
@@ -111,6 +115,7 @@ namespace NXOpen.Features
             // Scale checks features_modeling, then solid_modeling, in two calls.
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_scale_builder(this.Tag, 
@@ -130,7 +135,8 @@ namespace NXOpen.Features
         public SewBuilder CreateSewBuilder(Feature sew)
         {
             // One StartCall receives several names: solid_modeling, cam_base and insp_programming.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_sew_builder(this.Tag, 
@@ -151,6 +157,7 @@ namespace NXOpen.Features
         public SectionCurveBuilder CreateSectionCurveBuilder(Feature sectionCurves)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_section_curve_builder(this.Tag, 
@@ -172,6 +179,7 @@ namespace NXOpen.Features
         public IntersectionCurveBuilder CreateIntersectionCurveBuilder(Feature intersectionCurve)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_intersection_curve_builder(this.Tag, 
@@ -192,7 +200,8 @@ namespace NXOpen.Features
         public ThickenBuilder CreateThickenBuilder(Feature thicken)
         {
             // Thicken uses the three-name list.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_thicken_builder(this.Tag, 
@@ -214,7 +223,8 @@ namespace NXOpen.Features
         public TrimExtendBuilder CreateTrimExtendBuilder(Feature trimExtend)
         {
             // Trim extend uses the three-name list.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_trim_extend_builder(this.Tag, 
@@ -236,6 +246,7 @@ namespace NXOpen.Features
         public GeomcopyBuilder CreateGeomcopyBuilder(Feature geomcopy)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_geomcopy_builder(this.Tag, 
@@ -257,7 +268,8 @@ namespace NXOpen.Features
         public ProjectCurveBuilder CreateProjectCurveBuilder(Feature projectCurve)
         {
             // Project curve uses the three-name list.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_project_curve_builder(this.Tag, 
@@ -279,8 +291,8 @@ namespace NXOpen.Features
         public ExtractFaceBuilder CreateExtractFaceBuilder(Feature copyFace)
         {
             // Extract face also lists geometric_tol, which most of the other builders here do not.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", 
-                "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_extract_face_builder(this.Tag, 
@@ -302,7 +314,8 @@ namespace NXOpen.Features
         public JoinCurvesBuilder CreateJoinCurvesBuilder(Feature joinCurves)
         {
             // Join curves uses the three-name list.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // This builder comes back as an IntPtr, unlike the Tag out value most builders here
             // use. The lookup at the return has to stay paired with it.
@@ -331,6 +344,7 @@ namespace NXOpen.Features
             // checks both licence names before creating a builder.
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_studio_spline_builder(this.Tag, 
@@ -352,6 +366,7 @@ namespace NXOpen.Features
             // The parameter is typed CurveOnSurface, so only that feature type, or null, can be
             // passed.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_curve_on_surface_builder(this.Tag, 
@@ -371,6 +386,7 @@ namespace NXOpen.Features
         public UntrimBuilder CreateUntrimBuilder(Feature untrim)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_untrim_builder(this.Tag, 
@@ -391,8 +407,8 @@ namespace NXOpen.Features
         {
             // Wave datum lists geometric_tol among its names, like extract face and composite
             // curve.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", 
-                "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_wave_datum_builder(this.Tag, 
@@ -412,6 +428,7 @@ namespace NXOpen.Features
         public WaveSketchBuilder CreateWaveSketchBuilder(Feature wavesketch)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_wave_sketch_builder(this.Tag, 
@@ -431,6 +448,7 @@ namespace NXOpen.Features
         public WaveRoutingBuilder CreateWaveRoutingBuilder(Feature waverouting)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_wave_routing_builder(this.Tag, 
@@ -451,7 +469,8 @@ namespace NXOpen.Features
         {
             // Wave point uses the three-name list, while the other wave builders check only
             // solid_modeling.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_wave_point_builder(this.Tag, 
@@ -473,6 +492,7 @@ namespace NXOpen.Features
             // Trim sheet checks features_modeling, then solid_modeling, in two calls.
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_trimsheet_builder(this.Tag, 
@@ -494,6 +514,7 @@ namespace NXOpen.Features
         {
             // The parameter is typed CircularBlendCurve, and null maps to Tag.Null.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_circular_blend_curve_builder(this.Tag, 
@@ -515,6 +536,7 @@ namespace NXOpen.Features
         {
             // Rapid surface checks nx_freeform_2, not solid_modeling.
             NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_rapid_surface_builder(this.Tag, 
@@ -536,6 +558,7 @@ namespace NXOpen.Features
             // A null unsew is still passed on as Tag.Null, although the doc comment names only an
             // existing feature.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_unsew_builder(this.Tag, 
@@ -557,7 +580,8 @@ namespace NXOpen.Features
         public MirrorBodyBuilder CreateMirrorBodyBuilder(Feature mirrorBody)
         {
             // Mirror body uses the three-name list.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_mirror_body_builder(this.Tag, 
@@ -581,6 +605,7 @@ namespace NXOpen.Features
             // Draft body checks features_modeling, then solid_modeling, before the native call.
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_draft_body_builder(this.Tag, 
@@ -601,6 +626,7 @@ namespace NXOpen.Features
         {
             // No licence names are passed. Listing alerts runs without a modeling check.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int array_out_len;
             // Starts at IntPtr.Zero so the variable is definitely assigned before the native call
@@ -627,6 +653,7 @@ namespace NXOpen.Features
         {
             // This query also passes no licence names.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int array_out_len;
             IntPtr array_out = IntPtr.Zero;
@@ -652,6 +679,7 @@ namespace NXOpen.Features
         {
             // The parameter is typed GlobalShaping, and null asks for a new feature.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_global_shaping_builder(this.Tag, 
@@ -672,8 +700,8 @@ namespace NXOpen.Features
         public TrimCurveBuilder CreateTrimCurveBuilder(TrimCurve trimCurve)
         {
             // Trim curve adds drafting to its list of names.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "drafting", "cam_base",
-                "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_trim_curve_builder(this.Tag, (trimCurve == null) ? 
@@ -696,8 +724,8 @@ namespace NXOpen.Features
             // This overload takes a Spline, not a TrimCurve feature, and calls the in-sketch
             // native entry. The argument's static type alone decides which overload and native
             // function run.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "drafting", "cam_base",
-                "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             // A null spline is sent as Tag.Null, just as in the feature overload.
@@ -718,7 +746,8 @@ namespace NXOpen.Features
         public OffsetCurveBuilder CreateOffsetCurveBuilder(Feature offsetCurve)
         {
             // Offset curve passes solid_modeling and drafting as two arguments to StartCall.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling","drafting");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_offset_curve_builder(this.Tag, 
@@ -739,6 +768,7 @@ namespace NXOpen.Features
             // Clearing alerts passes no licence names. Nothing is returned, and a nonzero status
             // throws.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __execute_status = JA_FEATURE_delete_all_part_informational_feature_alerts(this.Tag);
 
@@ -756,6 +786,7 @@ namespace NXOpen.Features
         public ThroughCurveMeshBuilder CreateThroughCurveMeshBuilder(Feature throughCurveMesh)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // The through curve mesh builder is returned as a pointer, so the return resolves it
             // through JAM.Lookup first.
@@ -784,6 +815,7 @@ namespace NXOpen.Features
             // runs the two licence checks first.
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_bridge_curve_builder(this.Tag, 
@@ -805,6 +837,7 @@ namespace NXOpen.Features
         {
             // Swept checks only solid_modeling.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_swept_builder(this.Tag, 
@@ -824,7 +857,8 @@ namespace NXOpen.Features
         public CylinderBuilder CreateCylinderBuilder(Feature cylinder)
         {
             // Cylinder lists cam_base and insp_programming after solid_modeling.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_cylinder_builder(this.Tag, 
@@ -845,8 +879,8 @@ namespace NXOpen.Features
         {
             // Composite curve lists geometric_tol among its names, like extract face and wave
             // datum.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", 
-                "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_composite_curve_builder(this.Tag, 
@@ -868,6 +902,7 @@ namespace NXOpen.Features
         public ThroughCurvesBuilder CreateThroughCurvesBuilder(Feature throughCurves)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // The through curves builder is also passed back as a pointer, not a tag. See the
             // Lookup at the return.
@@ -893,6 +928,7 @@ namespace NXOpen.Features
         {
             // Studio surface takes a general Feature, and null asks for a new one.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_studio_surface_builder(this.Tag, 
@@ -913,6 +949,7 @@ namespace NXOpen.Features
         public SectionInertiaAnalysisBuilder CreateSectionInertiaAnalysisBuilder(SectionInertiaAnalysis sectionInertiaAnalysis)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             // A null analysis feature becomes Tag.Null. The out tag is read only after the status
@@ -937,6 +974,7 @@ namespace NXOpen.Features
         {
             // The master cut query needs solid_modeling even though it only reads a flag.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             bool isVisble;
             // Both arguments may be null. Each one becomes Tag.Null on its own before the call,
@@ -964,8 +1002,9 @@ namespace NXOpen.Features
             // features_modeling, the second solid_modeling, and each lists cam_base and
             // insp_programming as well. Both run before any feature work, so a licence failure
             // surfaces before a builder exists.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_delete_face_builder(this.Tag, 
@@ -988,8 +1027,9 @@ namespace NXOpen.Features
         {
             // Same two-step StartCall as delete face. Both calls come before the native create,
             // and dropping either changes which licence names are checked.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_resize_blend_builder(this.Tag, 
@@ -1013,6 +1053,7 @@ namespace NXOpen.Features
             // StartCall gets no names here, so patch openings names no licence before the native
             // call.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_patch_openings_builder(this.Tag, 
@@ -1034,6 +1075,7 @@ namespace NXOpen.Features
         public MoveFaceBuilder CreateMoveFaceBuilder(Feature moveFace)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_move_face_builder(this.Tag, 
@@ -1056,6 +1098,7 @@ namespace NXOpen.Features
         {
             // Offset region checks solid_modeling once, then maps null to Tag.Null.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_offset_region_builder(this.Tag, (offsetRegion == null) ? 
@@ -1078,8 +1121,9 @@ namespace NXOpen.Features
         {
             // Pattern face checks the features_modeling set, then the solid_modeling set. Each set
             // carries the cam_base and insp_programming alternatives.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_pattern_face_builder(this.Tag, 
@@ -1103,6 +1147,7 @@ namespace NXOpen.Features
             // Resize face checks features_modeling, then solid_modeling, in two single-name calls.
             NXOpen.Utilities.JAM.StartCall("features_modeling");
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_resize_face_builder(this.Tag, 
@@ -1124,8 +1169,9 @@ namespace NXOpen.Features
         public ReplaceFaceBuilder CreateReplaceFaceBuilder(Feature replaceFace)
         {
             // Replace face uses the same paired licence checks as delete face and pattern face.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_replace_face_builder(this.Tag, 
@@ -1146,6 +1192,7 @@ namespace NXOpen.Features
         {
             // Ruled checks only solid_modeling.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_ruled_builder(this.Tag, 
@@ -1167,6 +1214,7 @@ namespace NXOpen.Features
         {
             // N-sided surface names solid_modeling and studio_free_form.
             NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builderTag;
             // The out value is named builderTag here but is used just like builder_tag elsewhere.
@@ -1191,6 +1239,7 @@ namespace NXOpen.Features
             // This builder is marked obsolete in favour of CreateSectionSurfaceBuilderEx. It still
             // behaves like the other builders.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_section_surface_builder(this.Tag, 
@@ -1211,8 +1260,9 @@ namespace NXOpen.Features
         {
             // Coplanar uses the paired features_modeling and solid_modeling checks, each with the
             // same extra names.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_coplanar_builder(this.Tag, 
@@ -1234,6 +1284,7 @@ namespace NXOpen.Features
         {
             // Snip surface names only studio_free_form, not solid_modeling.
             NXOpen.Utilities.JAM.StartCall("studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builderTag;
             // The out tag is wrapped only after a zero status.
@@ -1255,8 +1306,9 @@ namespace NXOpen.Features
         {
             // Linear dimension uses the same paired checks. Keep them in this order, ahead of the
             // native call.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_linear_dimension_builder(this.Tag, 
@@ -1277,6 +1329,7 @@ namespace NXOpen.Features
         {
             // Enlarge checks only nx_freeform_2, like rapid surface.
             NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
             int __execute_status = JA_FEATURE_create_enlarge_builder(this.Tag, 

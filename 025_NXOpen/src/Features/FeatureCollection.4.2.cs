@@ -8,6 +8,7 @@ namespace NXOpen.Features
         public LawExtensionBuilder CreateLawExtensionBuilder(LawExtension lawExtension)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             // Every builder factory uses the same pattern: pass the existing operation's tag, or
             // Tag.Null when the argument is null, so a null argument asks the kernel for a builder
@@ -30,6 +31,7 @@ namespace NXOpen.Features
         public LawExtensionBuilderEx CreateLawExtensionBuilderEx(Feature lawExtension)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             // The Ex variant takes any Feature rather than the specific LawExtension type, so the
             // kernel, not the compiler, decides whether the feature passed is suitable.
@@ -47,6 +49,7 @@ namespace NXOpen.Features
         public GuidedExtensionBuilderEx CreateGuidedExtensionBuilderEx(Feature guidedExtension)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_guided_extension_builder_ex(this.Tag, guidedExtension == (Feature)null ? Tag.Null : guidedExtension.Tag, out tag);
             if (returnValue != 0)
@@ -62,6 +65,7 @@ namespace NXOpen.Features
         public FreeTransformerBuilder CreateFreeTransformerBuilder(Feature freeTransformer)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_free_transformer_builder(this.Tag, freeTransformer == (Feature)null ? Tag.Null : freeTransformer.Tag, out tag);
             if (returnValue != 0)
@@ -77,6 +81,7 @@ namespace NXOpen.Features
         public MeshTransformerBuilder CreateMeshTransformerBuilder(Feature meshTransformer)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_mesh_transformer_builder(this.Tag, meshTransformer == (Feature)null ? Tag.Null : meshTransformer.Tag, out tag);
             if (returnValue != 0)
@@ -92,6 +97,7 @@ namespace NXOpen.Features
         public CombinedProjectionBuilder CreateCombinedProjectionBuilder(CombinedProjection combinedProjection)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_combined_projection_builder(this.Tag, combinedProjection == (CombinedProjection)null ? Tag.Null : combinedProjection.Tag, out tag);
             if (returnValue != 0)
@@ -108,7 +114,8 @@ namespace NXOpen.Features
         {
             // This builder needs both the solid_modeling and studio_free_form licence sets in a
             // single check.
-            NXOpen.Utilities.JAM.StartCall(new string[2] { "solid_modeling", "studio_free_form" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_styled_sweep_builder(this.Tag, styledSweep == (Feature)null ? Tag.Null : styledSweep.Tag, out tag);
             if (returnValue != 0)
@@ -123,11 +130,9 @@ namespace NXOpen.Features
 
         public CutFaceBuilder CreateCutFaceBuilder(Feature cutFace)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            // Licence checks run in two passes: the first set names features_modeling and the
-            // second solid_modeling, each paired with cam_base and insp_programming, and both must
-            // pass before the kernel is asked for a builder.
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_cut_face_builder(this.Tag, cutFace == (Feature)null ? Tag.Null : cutFace.Tag, out tag);
             if (returnValue != 0)
@@ -143,6 +148,7 @@ namespace NXOpen.Features
         public ConeBuilder CreateConeBuilder(Cone cone)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_cone_builder(this.Tag, cone == (Cone)null ? Tag.Null : cone.Tag, out tag);
             if (returnValue != 0)
@@ -158,6 +164,7 @@ namespace NXOpen.Features
         public SphereBuilder CreateSphereBuilder(Sphere sphere)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_sphere_builder(this.Tag, sphere == (Sphere)null ? Tag.Null : sphere.Tag, out tag);
             if (returnValue != 0)
@@ -172,10 +179,9 @@ namespace NXOpen.Features
 
         public CopyFaceBuilder CreateCopyFaceBuilder(Feature copyFace)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            // Same two-pass licence check as the cut face builder: features_modeling first, then
-            // solid_modeling.
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_copy_face_builder(this.Tag, copyFace == (Feature)null ? Tag.Null : copyFace.Tag, out tag);
             if (returnValue != 0)
@@ -190,8 +196,9 @@ namespace NXOpen.Features
 
         public PasteFaceBuilder CreatePasteFaceBuilder(Feature pasteFace)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_paste_face_builder(this.Tag, pasteFace == (Feature)null ? Tag.Null : pasteFace.Tag, out tag);
             if (returnValue != 0)
@@ -207,6 +214,7 @@ namespace NXOpen.Features
         public PoleSmoothingBuilder CreatePoleSmoothingBuilder(PoleSmoothing poleSmoothing)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_pole_smoothing_builder(this.Tag, poleSmoothing == (PoleSmoothing)null ? Tag.Null : poleSmoothing.Tag, out tag);
             if (returnValue != 0)
@@ -221,8 +229,9 @@ namespace NXOpen.Features
 
         public AdmMoveFaceBuilder CreateAdmMoveFaceBuilder(AdmMoveFace admMoveFace)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_adm_move_face_builder(this.Tag, admMoveFace == (AdmMoveFace)null ? Tag.Null : admMoveFace.Tag, out tag);
             if (returnValue != 0)
@@ -238,9 +247,8 @@ namespace NXOpen.Features
         public WrapGeometryBuilder CreateWrapGeometryBuilder(WrapGeometry wrapGeometry)
         {
             NXOpen.Utilities.JAM.StartCall("features_modeling");
-            // Two separate checks, each naming one licence set, so features_modeling and
-            // solid_modeling are required one after the other.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_wrap_geometry_builder(this.Tag, wrapGeometry == (WrapGeometry)null ? Tag.Null : wrapGeometry.Tag, out tag);
             if (returnValue != 0)
@@ -255,8 +263,9 @@ namespace NXOpen.Features
 
         public GroupFaceBuilder CreateGroupFaceBuilder(GroupFace groupFace)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_group_face_builder(this.Tag, groupFace == (GroupFace)null ? Tag.Null : groupFace.Tag, out tag);
             if (returnValue != 0)
@@ -273,7 +282,8 @@ namespace NXOpen.Features
         {
             // Called with no licence names, so this builder only opens the call without naming any
             // licence.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_color_face_builder(this.Tag, out tag);
             if (returnValue != 0)
@@ -296,6 +306,7 @@ namespace NXOpen.Features
         {
             // Vehicle packaging builders check only nx_general_packaging, not solid_modeling.
             NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_seat_belt_anchorage_builder(this.Tag, seatBeltAnchorage == (Feature)null ? Tag.Null : seatBeltAnchorage.Tag, out tag);
             if (returnValue != 0)
@@ -312,6 +323,7 @@ namespace NXOpen.Features
         {
             // Bounded plane checks nx_freeform_1 only.
             NXOpen.Utilities.JAM.StartCall("nx_freeform_1");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_bounded_plane_builder(this.Tag, boundedPlane == (BoundedPlane)null ? Tag.Null : boundedPlane.Tag, out tag);
             if (returnValue != 0)
@@ -327,6 +339,7 @@ namespace NXOpen.Features
         public AssemblyCutBuilder CreateAssemblyCutBuilder(AssemblyCut assemblyCut)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_assembly_cut_builder(this.Tag, assemblyCut == (AssemblyCut)null ? Tag.Null : assemblyCut.Tag, out tag);
             if (returnValue != 0)
@@ -343,6 +356,7 @@ namespace NXOpen.Features
         public FeatureBuilder CreateReflectionDataBuilder(Feature reflectionData)
         {
             NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_reflection_data_builder(this.Tag, reflectionData == (Feature)null ? Tag.Null : reflectionData.Tag, out tag);
             if (returnValue != 0)
@@ -358,6 +372,7 @@ namespace NXOpen.Features
         public WrapBuilder CreateWrapBuilder(WrapUnwrap wrap)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_wrap_builder(this.Tag, wrap == (WrapUnwrap)null ? Tag.Null : wrap.Tag, out tag);
             if (returnValue != 0)
@@ -373,7 +388,8 @@ namespace NXOpen.Features
         public RemoveParametersBuilder CreateRemoveParametersBuilder()
         {
             // No licence names are given here either.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr session;
             // Unlike the tag-returning factories, the kernel hands back a native pointer, which
             // must be mapped to a tag through JAM.Lookup before the managed object can be found.
@@ -394,6 +410,7 @@ namespace NXOpen.Features
         {
             // This builder checks features_modeling alone.
             NXOpen.Utilities.JAM.StartCall("features_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_match_edge_builder(this.Tag, matchEdge == (MatchEdge)null ? Tag.Null : matchEdge.Tag, out tag);
             if (returnValue != 0)
@@ -408,8 +425,9 @@ namespace NXOpen.Features
 
         public RadialDimensionBuilder CreateRadialDimensionBuilder(RadialDimension radialDimension)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_radial_dimension_builder(this.Tag, radialDimension == (RadialDimension)null ? Tag.Null : radialDimension.Tag, out tag);
             if (returnValue != 0)
@@ -424,7 +442,8 @@ namespace NXOpen.Features
 
         public StyledBlendBuilder CreateStyledBlendBuilder(StyledBlend styledBlend)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[2] { "solid_modeling", "studio_free_form" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_styled_blend_builder(this.Tag, styledBlend == (StyledBlend)null ? Tag.Null : styledBlend.Tag, out tag);
             if (returnValue != 0)
@@ -440,6 +459,7 @@ namespace NXOpen.Features
         public HolePackageBuilder CreateHolePackageBuilder(HolePackage holePackage)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_hole_package_builder(this.Tag, holePackage == (HolePackage)null ? Tag.Null : holePackage.Tag, out tag);
             if (returnValue != 0)
@@ -474,6 +494,7 @@ namespace NXOpen.Features
         public StudioXformBuilderEx CreateStudioXformBuilderEx(StudioXform studioXform1)
         {
             NXOpen.Utilities.JAM.StartCall("studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             // The parameter name carries a trailing 1, but it is passed the same way as in the
             // deprecated overload.
@@ -491,6 +512,7 @@ namespace NXOpen.Features
         public SweepAlongGuideBuilder CreateSweepAlongGuideBuilder(SweepAlongGuide sweepAlongGuide)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_sweep_along_guide_builder(this.Tag, sweepAlongGuide == (SweepAlongGuide)null ? Tag.Null : sweepAlongGuide.Tag, out tag);
             if (returnValue != 0)
@@ -505,8 +527,9 @@ namespace NXOpen.Features
 
         public ParallelBuilder CreateParallelBuilder(Parallel parallel)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_parallel_builder(this.Tag, parallel == (Parallel)null ? Tag.Null : parallel.Tag, out tag);
             if (returnValue != 0)
@@ -521,8 +544,9 @@ namespace NXOpen.Features
 
         public CoaxialBuilder CreateCoaxialBuilder(Coaxial coaxial)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_coaxial_builder(this.Tag, coaxial == (Coaxial)null ? Tag.Null : coaxial.Tag, out tag);
             if (returnValue != 0)
@@ -537,8 +561,9 @@ namespace NXOpen.Features
 
         public PerpendicularBuilder CreatePerpendicularBuilder(Perpendicular perpendicular)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_perpendicular_builder(this.Tag, perpendicular == (Perpendicular)null ? Tag.Null : perpendicular.Tag, out tag);
             if (returnValue != 0)
@@ -553,8 +578,9 @@ namespace NXOpen.Features
 
         public TangentBuilder CreateTangentBuilder(Tangent tangent)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_tangent_builder(this.Tag, tangent == (Tangent)null ? Tag.Null : tangent.Tag, out tag);
             if (returnValue != 0)
@@ -571,7 +597,8 @@ namespace NXOpen.Features
         {
             // Unlike the other face-editing builders, only the solid_modeling set is checked here,
             // with no features_modeling pass.
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_adm_resize_face_builder(this.Tag, admResizeFace == (AdmResizeFace)null ? Tag.Null : admResizeFace.Tag, out tag);
             if (returnValue != 0)
@@ -588,6 +615,7 @@ namespace NXOpen.Features
         {
             // The styled corner builder checks studio_free_form alone, without solid_modeling.
             NXOpen.Utilities.JAM.StartCall("studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_styled_corner_builder(this.Tag, styledCorner == (StyledCorner)null ? Tag.Null : styledCorner.Tag, out tag);
             if (returnValue != 0)
@@ -602,8 +630,9 @@ namespace NXOpen.Features
 
         public AdmOffsetRegionBuilder CreateAdmOffsetRegionBuilder(AdmOffsetRegion offsetRegion)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_adm_offset_region_builder(this.Tag, offsetRegion == (AdmOffsetRegion)null ? Tag.Null : offsetRegion.Tag, out tag);
             if (returnValue != 0)
@@ -618,8 +647,9 @@ namespace NXOpen.Features
 
         public MirrorFaceBuilder CreateMirrorFaceBuilder(Feature mirrorFace)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "features_modeling", "cam_base", "insp_programming" });
-            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
+            NXOpen.Utilities.JAM.StartCall("features_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_mirror_face_builder(this.Tag, mirrorFace == (Feature)null ? Tag.Null : mirrorFace.Tag, out tag);
             if (returnValue != 0)
@@ -635,6 +665,7 @@ namespace NXOpen.Features
         public PointSetBuilder CreatePointSetBuilder(PointSet pointSet)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_point_set_builder(this.Tag, pointSet == (PointSet)null ? Tag.Null : pointSet.Tag, out tag);
             if (returnValue != 0)

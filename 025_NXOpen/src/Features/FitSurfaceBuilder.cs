@@ -246,7 +246,8 @@ namespace NXOpen.Features
         {
            // Each wrapper calls StartCall before touching the native library, and this one passes
            // no argument, the same as most getters.
-           JAM.StartCall();
+           NXOpen.Utilities.JAM.StartCall();
+           NXOpen.Utilities.JAM.SetLicenseContext();
            // Tag is this builder's own identifier, translated by JAM.Lookup into the handle the
            // native function expects.
            int returnValue = JA_FIT_SURFACE_BUILDER_EditCSYS((JAM.Lookup(Tag)), ref originCsys, ref matCsys);
@@ -261,7 +262,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_AngleValue((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -282,7 +284,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.BodyType value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_BodyTypePreference((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -295,7 +298,8 @@ namespace NXOpen.Features
             {
                // Every setter in this class passes "nx_freeform_2" to StartCall, while most
                // getters pass nothing. Keep that split when adding members.
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                // The cast is a no-op kept for uniformity with the other setters.
                FitSurfaceBuilder.BodyType __tmp = (FitSurfaceBuilder.BodyType)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_BodyTypePreference((JAM.Lookup(Tag)),__tmp);
@@ -309,7 +313,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_CoordinateSystem((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -322,7 +327,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                CoordinateSystem __tmp = (CoordinateSystem)(value);
                // A null CoordinateSystem is sent as Tag.Null rather than dereferenced. The same
                // pattern is used for every object-valued setter below.
@@ -341,7 +347,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.DirectionType value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_DirectionOption((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -352,7 +359,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.DirectionType __tmp = (FitSurfaceBuilder.DirectionType)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_DirectionOption((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -368,7 +376,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_FacetCollector((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -388,7 +397,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsAutomatic((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -399,7 +409,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                // The bool cast changes nothing; it only mirrors the generated setter shape.
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsAutomatic((JAM.Lookup(Tag)),__tmp);
@@ -413,7 +424,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsBoundary((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -424,7 +436,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsBoundary((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -437,7 +450,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsClosed((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -448,7 +462,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsClosed((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -461,7 +476,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsConstrained((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -472,7 +488,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsConstrained((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -489,7 +506,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsHalfAngle((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -500,7 +518,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsHalfAngle((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -513,7 +532,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsMultipleFeatures((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -524,7 +544,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsMultipleFeatures((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -537,7 +558,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsRadius((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -548,7 +570,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsRadius((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -561,7 +584,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsSingleSurface((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -572,7 +596,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsSingleSurface((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -589,7 +614,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsUniformU((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -600,7 +626,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsUniformU((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -613,7 +640,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsUniformV((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -624,7 +652,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsUniformV((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -641,7 +670,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_Parameterization((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -658,7 +688,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_point1((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -671,7 +702,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Point __tmp = (Point)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_point1((JAM.Lookup(Tag)),(__tmp == null? Tag.Null :__tmp.Tag));
                if (returnValue != 0)
@@ -684,7 +716,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_point2((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -695,7 +728,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Point __tmp = (Point)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_point2((JAM.Lookup(Tag)),(__tmp == null? Tag.Null :__tmp.Tag));
                if (returnValue != 0)
@@ -708,7 +742,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_point3((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -719,7 +754,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Point __tmp = (Point)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_point3((JAM.Lookup(Tag)),(__tmp == null? Tag.Null :__tmp.Tag));
                if (returnValue != 0)
@@ -732,7 +768,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_point4((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -743,7 +780,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Point __tmp = (Point)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_point4((JAM.Lookup(Tag)),(__tmp == null? Tag.Null :__tmp.Tag));
                if (returnValue != 0)
@@ -759,7 +797,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_RadiusValue((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -776,7 +815,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_RejectionThresholdValue((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -794,7 +834,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                int value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_SmoothFactor((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -805,7 +846,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                int __tmp = (int)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_SmoothFactor((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -823,7 +865,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_TargetObject((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -841,7 +884,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_TargetObjects((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -861,7 +905,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.TargetType value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_TargetOption((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -872,7 +917,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.TargetType __tmp = (FitSurfaceBuilder.TargetType)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_TargetOption((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -889,7 +935,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_TargetRegion((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -907,7 +954,8 @@ namespace NXOpen.Features
         {
             get
             {
-               JAM.StartCall();
+               NXOpen.Utilities.JAM.StartCall();
+               NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.Types value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_type((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -918,7 +966,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.Types __tmp = (FitSurfaceBuilder.Types)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_type((JAM.Lookup(Tag)),__tmp);
                if (returnValue != 0)
@@ -933,7 +982,8 @@ namespace NXOpen.Features
             {
                // Unlike the other getters, this one passes the same argument to StartCall as the
                // setters. VectorConstraint's getter does the same.
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_vector((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -944,7 +994,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Direction __tmp = (Direction)(value);
                // A null Direction is sent as Tag.Null.
                int returnValue = JA_FIT_SURFACE_BUILDER_set_vector((JAM.Lookup(Tag)),(__tmp == null? Tag.Null :__tmp.Tag));
@@ -959,7 +1010,8 @@ namespace NXOpen.Features
             get
             {
                // Same StartCall argument as the setters, matching the Vector getter above.
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_VectorConstraint((JAM.Lookup(Tag)),out value);
                if (returnValue != 0)
@@ -970,7 +1022,8 @@ namespace NXOpen.Features
             }
             set
             {
-               JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               NXOpen.Utilities.JAM.SetLicenseContext();
                Direction __tmp = (Direction)(value);
                // A null constraint direction is sent as Tag.Null.
                int returnValue = JA_FIT_SURFACE_BUILDER_set_VectorConstraint((JAM.Lookup(Tag)),(__tmp == null? Tag.Null :__tmp.Tag));

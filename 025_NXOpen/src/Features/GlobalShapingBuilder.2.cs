@@ -981,6 +981,7 @@ namespace NXOpen.Features
             // The native call runs inside the "solid_modeling" call context, the same one every
             // setter below uses.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr pointOffsetBuilder;
             // The builder's own Tag is turned into a native handle on each call. No handle is
             // cached, so the wrapper stays valid as long as the Tag does.
@@ -1002,6 +1003,7 @@ namespace NXOpen.Features
         public NXOpen.Features.GlobalShapingCurveOffsetBuilder NewTargetCurve()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr curveOffsetBuilder;
             // The new curve builder is created by the engine. The TargetCurvesList property is
             // where the list of builders made here can be read back.
@@ -1018,6 +1020,7 @@ namespace NXOpen.Features
         public void SetBaseSheet(NXOpen.Body baseSheet)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null body is sent as the default Tag, so passing null reaches the engine as "no
             // sheet" instead of throwing NullReferenceException here.
             int result = JA_GLOBAL_SHAPING_BUILDER_SetBaseSheet(NXOpen.Utilities.JAM.Lookup(this.Tag), baseSheet == null ? default(NXOpen.Tag) : baseSheet.Tag);
@@ -1030,6 +1033,7 @@ namespace NXOpen.Features
         public void SetControlSheet(NXOpen.Body controlSheet)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Same null rule as SetBaseSheet: null becomes the default Tag.
             int result = JA_GLOBAL_SHAPING_BUILDER_SetControlSheet(NXOpen.Utilities.JAM.Lookup(this.Tag), controlSheet == null ? default(NXOpen.Tag) : controlSheet.Tag);
             if (result != 0) { throw NXException.Create(result); }
@@ -1043,6 +1047,7 @@ namespace NXOpen.Features
         public void EnableMovePole(bool enable)
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Per the doc comment, this must run before TargetPoint is set, because the pole check
             // applies when the point is assigned.
             int result = JA_GLOBAL_SHAPING_BUILDER_EnableMovePole(NXOpen.Utilities.JAM.Lookup(this.Tag), enable);
@@ -1055,6 +1060,7 @@ namespace NXOpen.Features
         public void UpdateDeformSheetType()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Takes no arguments. It re-derives state inside the engine from settings already on
             // the builder, so call it after those settings are made.
             int result = JA_GLOBAL_SHAPING_BUILDER_UpdateDeformSheetType(NXOpen.Utilities.JAM.Lookup(this.Tag));
@@ -1067,6 +1073,7 @@ namespace NXOpen.Features
         public void CreatePreviewFacets()
         {
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Builds preview facets from the current builder state, so set the inputs first. Any
             // engine failure surfaces as NXException.
             int result = JA_GLOBAL_SHAPING_BUILDER_CreatePreviewFacets(NXOpen.Utilities.JAM.Lookup(this.Tag));
@@ -1084,6 +1091,7 @@ namespace NXOpen.Features
                 // Getters open the call with no context name, while setters name "solid_modeling".
                 // Keep that split when adding members.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleTolerance;
                 // The value is returned as the engine stores it. No range check is made here, in
                 // either the getter or the setter.
@@ -1095,6 +1103,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleTolerance = value;
                 // The value is passed through unchanged. Zero or negative values are not rejected
                 // on the managed side; any rejection comes back from the engine as a nonzero
@@ -1118,6 +1127,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr assocObjects;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_associated_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), out assocObjects);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1137,6 +1147,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr baseCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_BaseCurve(NXOpen.Utilities.JAM.Lookup(this.Tag), out baseCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1154,6 +1165,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr baseFace;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_BaseSheetSelection(NXOpen.Utilities.JAM.Lookup(this.Tag), out baseFace);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1171,6 +1183,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr bendCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_bend_curve(NXOpen.Utilities.JAM.Lookup(this.Tag), out bendCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1187,6 +1200,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr controlCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_ControlCurve(NXOpen.Utilities.JAM.Lookup(this.Tag), out controlCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1202,6 +1216,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr controlFace;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_ControlSheetSelection(NXOpen.Utilities.JAM.Lookup(this.Tag), out controlFace);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1217,6 +1232,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.DirectionMethodType deformationDirectionMethod;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_deformation_direction_method(NXOpen.Utilities.JAM.Lookup(this.Tag), out deformationDirectionMethod);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1226,6 +1242,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Any int-valued DirectionMethodType is forwarded. Values outside the named
                 // members are not filtered here.
                 NXOpen.Features.GlobalShapingBuilder.DirectionMethodType deformationDirectionMethod = value;
@@ -1246,6 +1263,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool deformationDirectionReverse;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_deformation_direction_reverse(NXOpen.Utilities.JAM.Lookup(this.Tag), out deformationDirectionReverse);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1255,6 +1273,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool deformationDirectionReverse = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_deformation_direction_reverse(NXOpen.Utilities.JAM.Lookup(this.Tag), deformationDirectionReverse);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1269,6 +1288,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag deformationDirection;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_deformation_direction_vector(NXOpen.Utilities.JAM.Lookup(this.Tag), out deformationDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1280,6 +1300,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Direction deformationDirection = value;
                 // A null direction becomes the default Tag, so assigning null clears the direction
                 // rather than throwing.
@@ -1296,6 +1317,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.DeformationTypeValues deformationType;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_deformation_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out deformationType);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1305,6 +1327,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.DeformationTypeValues deformationType = value;
                 // Changing the type does not touch the other settings here; the engine decides
                 // which of them still apply.
@@ -1322,6 +1345,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_distance_tolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), out distanceTolerance);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1331,6 +1355,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_distance_tolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), distanceTolerance);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1345,6 +1370,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr facetToDeform;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_FacetToDeform(NXOpen.Utilities.JAM.Lookup(this.Tag), out facetToDeform);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1364,6 +1390,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag featureOptions;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_feature_options(NXOpen.Utilities.JAM.Lookup(this.Tag), out featureOptions);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1382,6 +1409,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr firstRegionLimitCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_first_region_limit_curve(NXOpen.Utilities.JAM.Lookup(this.Tag), out firstRegionLimitCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1399,6 +1427,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr lawControl;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_first_region_limit_curve_offset_law(NXOpen.Utilities.JAM.Lookup(this.Tag), out lawControl);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1416,6 +1445,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr firstRegionOffsetCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_first_region_offset_curve(NXOpen.Utilities.JAM.Lookup(this.Tag), out firstRegionOffsetCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1433,6 +1463,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr firstTargetCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_first_target_curve(NXOpen.Utilities.JAM.Lookup(this.Tag), out firstTargetCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1450,6 +1481,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr firstTargetCurveOffset;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_first_target_curve_offset(NXOpen.Utilities.JAM.Lookup(this.Tag), out firstTargetCurveOffset);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1465,6 +1497,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipBaseNormalDirection;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_FlipBaseNormalDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), out flipBaseNormalDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1474,6 +1507,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipBaseNormalDirection = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_FlipBaseNormalDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), flipBaseNormalDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1488,6 +1522,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipBaseUDirection;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_FlipBaseUDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), out flipBaseUDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1497,6 +1532,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipBaseUDirection = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_FlipBaseUDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), flipBaseUDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1511,6 +1547,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipBaseVDirection;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_FlipBaseVDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), out flipBaseVDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1520,6 +1557,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipBaseVDirection = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_FlipBaseVDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), flipBaseVDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1534,6 +1572,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipControlNormalDirection;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_FlipControlNormalDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), out flipControlNormalDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1543,6 +1582,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipControlNormalDirection = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_FlipControlNormalDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), flipControlNormalDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1557,6 +1597,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipControlUDirection;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_FlipControlUDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), out flipControlUDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1566,6 +1607,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipControlUDirection = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_FlipControlUDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), flipControlUDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1580,6 +1622,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipControlVDirection;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_FlipControlVDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), out flipControlVDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1589,6 +1632,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flipControlVDirection = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_FlipControlVDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), flipControlVDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1604,6 +1648,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int iterationCount;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_iteration_count(NXOpen.Utilities.JAM.Lookup(this.Tag), out iterationCount);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1613,6 +1658,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int iterationCount = value;
                 // The count is forwarded as is. Zero and negative counts are left to the engine to
                 // accept or reject.
@@ -1630,6 +1676,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool keepBaseLength;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_KeepBaseLength(NXOpen.Utilities.JAM.Lookup(this.Tag), out keepBaseLength);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1639,6 +1686,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool keepBaseLength = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_KeepBaseLength(NXOpen.Utilities.JAM.Lookup(this.Tag), keepBaseLength);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1658,6 +1706,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool modifyInputSheet;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_modify_input_sheet(NXOpen.Utilities.JAM.Lookup(this.Tag), out modifyInputSheet);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1667,6 +1716,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool modifyInputSheet = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_modify_input_sheet(NXOpen.Utilities.JAM.Lookup(this.Tag), modifyInputSheet);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1681,6 +1731,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.ModifyMethodType modifyMethod;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_ModifyMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), out modifyMethod);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1692,6 +1743,7 @@ namespace NXOpen.Features
                 // This setter opens the call without a context name, unlike the other setters
                 // here.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.ModifyMethodType modifyMethod = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_ModifyMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), modifyMethod);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1707,6 +1759,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr movePole;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_MovePole(NXOpen.Utilities.JAM.Lookup(this.Tag), out movePole);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1722,6 +1775,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag projectionDirection;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_projection_direction(NXOpen.Utilities.JAM.Lookup(this.Tag), out projectionDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1732,6 +1786,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Direction projectionDirection = value;
                 // Null is sent as the default Tag.
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_projection_direction(NXOpen.Utilities.JAM.Lookup(this.Tag), projectionDirection == null ? default(NXOpen.Tag) : projectionDirection.Tag);
@@ -1747,6 +1802,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.RadiusType radiusOptions;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_radius_options(NXOpen.Utilities.JAM.Lookup(this.Tag), out radiusOptions);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1756,6 +1812,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.RadiusType radiusOptions = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_radius_options(NXOpen.Utilities.JAM.Lookup(this.Tag), radiusOptions);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1772,6 +1829,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr radiusReductionPercent;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_radius_reduction_percent(NXOpen.Utilities.JAM.Lookup(this.Tag), out radiusReductionPercent);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1789,6 +1847,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr regionEdgeCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_region_edge_curve(NXOpen.Utilities.JAM.Lookup(this.Tag), out regionEdgeCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1806,6 +1865,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr regionLimitCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_region_limit_curve(NXOpen.Utilities.JAM.Lookup(this.Tag), out regionLimitCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1823,6 +1883,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr regionToDeform;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_region_to_deform(NXOpen.Utilities.JAM.Lookup(this.Tag), out regionToDeform);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1833,6 +1894,7 @@ namespace NXOpen.Features
             {
                 // This setter opens the call with no context name.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Section regionToDeform = value;
                 // Null is sent as IntPtr.Zero. Otherwise the Section's Tag is looked up into a
                 // native handle first, because this entry point takes an IntPtr rather than a Tag.
@@ -1851,6 +1913,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr regionToDeformOffset;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_region_to_deform_offset(NXOpen.Utilities.JAM.Lookup(this.Tag), out regionToDeformOffset);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1868,6 +1931,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr rotationAngle;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_rotation_angle(NXOpen.Utilities.JAM.Lookup(this.Tag), out rotationAngle);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1885,6 +1949,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr lawControl;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_rotation_angle_law(NXOpen.Utilities.JAM.Lookup(this.Tag), out lawControl);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1900,6 +1965,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rotationAngleReverseDirection;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_rotation_angle_reverse_direction(NXOpen.Utilities.JAM.Lookup(this.Tag), out rotationAngleReverseDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1909,6 +1975,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rotationAngleReverseDirection = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_rotation_angle_reverse_direction(NXOpen.Utilities.JAM.Lookup(this.Tag), rotationAngleReverseDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1925,6 +1992,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.RotationMethod rotationAngleType;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_rotation_angle_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out rotationAngleType);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1934,6 +2002,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.RotationMethod rotationAngleType = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_rotation_angle_type(NXOpen.Utilities.JAM.Lookup(this.Tag), rotationAngleType);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1948,6 +2017,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr rotationDistance;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_rotation_distance(NXOpen.Utilities.JAM.Lookup(this.Tag), out rotationDistance);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1965,6 +2035,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr lawControl;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_rotation_distance_law(NXOpen.Utilities.JAM.Lookup(this.Tag), out lawControl);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1982,6 +2053,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr rotationTargetCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_rotation_target_curve(NXOpen.Utilities.JAM.Lookup(this.Tag), out rotationTargetCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -1999,6 +2071,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.RotationMethodType rotationType;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_rotation_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out rotationType);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2008,6 +2081,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.RotationMethodType rotationType = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_rotation_type(NXOpen.Utilities.JAM.Lookup(this.Tag), rotationType);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2024,6 +2098,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr secondRegionLimitCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_second_region_limit_curve(NXOpen.Utilities.JAM.Lookup(this.Tag), out secondRegionLimitCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2041,6 +2116,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr lawControl;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_second_region_limit_curve_offset_law(NXOpen.Utilities.JAM.Lookup(this.Tag), out lawControl);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2058,6 +2134,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr secondRegionOffsetCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_second_region_offset_curve(NXOpen.Utilities.JAM.Lookup(this.Tag), out secondRegionOffsetCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2075,6 +2152,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr secondTargetCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_second_target_curve(NXOpen.Utilities.JAM.Lookup(this.Tag), out secondTargetCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2092,6 +2170,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr secondTargetCurveOffset;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_second_target_curve_offset(NXOpen.Utilities.JAM.Lookup(this.Tag), out secondTargetCurveOffset);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2109,6 +2188,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr sheetToDeform;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_sheet_to_deform(NXOpen.Utilities.JAM.Lookup(this.Tag), out sheetToDeform);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2119,6 +2199,7 @@ namespace NXOpen.Features
             {
                 // This setter opens the call with no context name.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.ScCollector sheetToDeform = value;
                 // Null becomes IntPtr.Zero. A non-null collector is passed by its looked-up
                 // handle, the same as RegionToDeform.
@@ -2135,6 +2216,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr startLocation;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_StartLocation(NXOpen.Utilities.JAM.Lookup(this.Tag), out startLocation);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2155,6 +2237,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag stretchDirection;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_stretch_direction(NXOpen.Utilities.JAM.Lookup(this.Tag), out stretchDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2166,6 +2249,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Direction stretchDirection = value;
                 // Null is sent as the default Tag, which leaves the direction unset so that the
                 // engine estimates it.
@@ -2186,6 +2270,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr taperEnd;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_taper_end(NXOpen.Utilities.JAM.Lookup(this.Tag), out taperEnd);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2205,6 +2290,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr taperStart;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_taper_start(NXOpen.Utilities.JAM.Lookup(this.Tag), out taperStart);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2223,6 +2309,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr targetCurve;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_target_curve(NXOpen.Utilities.JAM.Lookup(this.Tag), out targetCurve);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2240,6 +2327,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr targetCurveOffset;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_target_curve_offset(NXOpen.Utilities.JAM.Lookup(this.Tag), out targetCurveOffset);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2257,6 +2345,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr lawControl;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_target_curve_offset_law(NXOpen.Utilities.JAM.Lookup(this.Tag), out lawControl);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2274,6 +2363,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.OffsetMethod targetCurveOffsetType;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_target_curve_offset_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out targetCurveOffsetType);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2283,6 +2373,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.OffsetMethod targetCurveOffsetType = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_target_curve_offset_type(NXOpen.Utilities.JAM.Lookup(this.Tag), targetCurveOffsetType);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2297,6 +2388,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.TargetCurveOrientationType orientation;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_target_curve_orientation(NXOpen.Utilities.JAM.Lookup(this.Tag), out orientation);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2306,6 +2398,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.TargetCurveOrientationType orientation = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_target_curve_orientation(NXOpen.Utilities.JAM.Lookup(this.Tag), orientation);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2322,6 +2415,7 @@ namespace NXOpen.Features
                 // Unlike the other getters, this one opens its call in the "solid_modeling"
                 // context.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr targetCurves;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_target_curves_list(NXOpen.Utilities.JAM.Lookup(this.Tag), out targetCurves);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2339,6 +2433,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag targetPoint;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_target_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out targetPoint);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2350,6 +2445,7 @@ namespace NXOpen.Features
             {
                 // If EnableMovePole is used, it must already have been called before this set.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Point targetPoint = value;
                 // A null point is sent as the default Tag.
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_target_point(NXOpen.Utilities.JAM.Lookup(this.Tag), targetPoint == null ? default(NXOpen.Tag) : targetPoint.Tag);
@@ -2365,6 +2461,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.PointMethodType targetPointMethod;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_target_point_method(NXOpen.Utilities.JAM.Lookup(this.Tag), out targetPointMethod);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2374,6 +2471,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.PointMethodType targetPointMethod = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_target_point_method(NXOpen.Utilities.JAM.Lookup(this.Tag), targetPointMethod);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2388,6 +2486,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr targetPointOffset;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_target_point_offset(NXOpen.Utilities.JAM.Lookup(this.Tag), out targetPointOffset);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2404,6 +2503,7 @@ namespace NXOpen.Features
             {
                 // Opens the call in the "solid_modeling" context, like TargetCurvesList.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr targetPoints;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_target_points_list(NXOpen.Utilities.JAM.Lookup(this.Tag), out targetPoints);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2423,6 +2523,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr targetSheet;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_target_sheet(NXOpen.Utilities.JAM.Lookup(this.Tag), out targetSheet);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2440,6 +2541,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr lawControl;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_transition_law(NXOpen.Utilities.JAM.Lookup(this.Tag), out lawControl);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2457,6 +2559,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.TransitionType transitionOptions;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_transition_options(NXOpen.Utilities.JAM.Lookup(this.Tag), out transitionOptions);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2466,6 +2569,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.GlobalShapingBuilder.TransitionType transitionOptions = value;
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_transition_options(NXOpen.Utilities.JAM.Lookup(this.Tag), transitionOptions);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2482,6 +2586,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double transitionShapeControl;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_transition_shape_control(NXOpen.Utilities.JAM.Lookup(this.Tag), out transitionShapeControl);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2491,6 +2596,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double transitionShapeControl = value;
                 // Forwarded unchanged. Any valid range for the value is enforced only by the
                 // engine.
@@ -2510,6 +2616,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr twistAngleLaw;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_TwistAngleLaw(NXOpen.Utilities.JAM.Lookup(this.Tag), out twistAngleLaw);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2527,6 +2634,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool twistAngleReverseDirection;
                 int result = JA_GLOBAL_SHAPING_BUILDER_get_twist_angle_reverse_direction(NXOpen.Utilities.JAM.Lookup(this.Tag), out twistAngleReverseDirection);
                 if (result != 0) { throw NXException.Create(result); }
@@ -2536,6 +2644,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool twistAngleReverseDirection = value;
                 // Per the doc comment, true means counter clockwise.
                 int result = JA_GLOBAL_SHAPING_BUILDER_set_twist_angle_reverse_direction(NXOpen.Utilities.JAM.Lookup(this.Tag), twistAngleReverseDirection);

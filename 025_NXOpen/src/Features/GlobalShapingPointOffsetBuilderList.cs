@@ -109,7 +109,8 @@ namespace NXOpen.Features
         {
             // Every public member calls JAM.StartCall before the native call, and that order is
             // kept throughout.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The array is turned into tags and passed with objects.Length as the count. A null
             // array throws in managed code before any native call is made.
             int __returnValue = JA_OBJECT_LIST_append(Tag, objects.Length, JAM.ToTagArray(objects));
@@ -124,7 +125,8 @@ namespace NXOpen.Features
         /// </summary>
         public  void Append(GlobalShapingPointOffsetBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is sent as Tag.Null instead of raising an error in managed code, so
             // the native side decides whether null is accepted.
             int __returnValue = JA_OBJECT_LIST_append(Tag, (@object == null) ? Tag.Null : (@object).Tag);
@@ -139,7 +141,8 @@ namespace NXOpen.Features
         /// </summary>
         public  void ClearIndex(int deleteIdx)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
             if (__returnValue != 0)
             {
@@ -152,7 +155,8 @@ namespace NXOpen.Features
         /// </summary>
         public  int FindIndex(GlobalShapingPointOffsetBuilder obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // The index is only read after a zero status. On failure the method throws, so an
             // unset index is never returned.
@@ -169,7 +173,8 @@ namespace NXOpen.Features
         /// </summary>
         public  GlobalShapingPointOffsetBuilder FindItem(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag obj;
             int __returnValue = JA_OBJECT_LIST_find_item(Tag, index, out obj);
             if (__returnValue != 0)
@@ -186,7 +191,8 @@ namespace NXOpen.Features
         /// </summary>
         public new void Erase(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This resolves the list's Tag to the native pointer that the pointer-based erase
             // overload needs.
             int __returnValue = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index);
@@ -201,7 +207,8 @@ namespace NXOpen.Features
         /// </summary>
         public new void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index, deleteOption);
             if (__returnValue != 0)
             {
@@ -214,7 +221,8 @@ namespace NXOpen.Features
         /// </summary>
         public  void Erase(GlobalShapingPointOffsetBuilder obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // When erasing by object, null maps to Tag.Null, the same as in Append and FindIndex.
             int __returnValue = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), (obj == null) ? Tag.Null : (obj).Tag);
             if (__returnValue != 0)
@@ -228,7 +236,8 @@ namespace NXOpen.Features
         /// </summary>
         public  void Erase(GlobalShapingPointOffsetBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), (obj == null) ? Tag.Null : (obj).Tag, deleteOption);
             if (__returnValue != 0)
             {
@@ -241,7 +250,8 @@ namespace NXOpen.Features
         /// </summary>
         public new void Clear()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_clear(JAM.Lookup(Tag));
             if (__returnValue != 0)
             {
@@ -254,7 +264,8 @@ namespace NXOpen.Features
         /// </summary>
         public new void Clear(ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_clear(JAM.Lookup(Tag), deleteOption);
             if (__returnValue != 0)
             {
@@ -267,7 +278,8 @@ namespace NXOpen.Features
         /// </summary>
         public  GlobalShapingPointOffsetBuilder[] GetContents()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
             int __returnValue = JA_OBJECT_LIST_get_contents(JAM.Lookup(Tag), out numObjects, out objects);
@@ -285,7 +297,8 @@ namespace NXOpen.Features
         /// </summary>
         public new void SetContents(GlobalShapingPointOffsetBuilder[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This passes the whole new contents as one array. As with Append, a null array fails
             // on objects.Length.
             int __returnValue = JA_OBJECT_LIST_set_contents(JAM.Lookup(Tag), objects.Length, JAM.ToTagArray(objects));
@@ -300,7 +313,8 @@ namespace NXOpen.Features
         /// </summary>
         public new void Swap(int index1, int index2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_swap(JAM.Lookup(Tag), index1, index2);
             if (__returnValue != 0)
             {
@@ -313,7 +327,8 @@ namespace NXOpen.Features
         /// </summary>
         public  void Swap(GlobalShapingPointOffsetBuilder object1, GlobalShapingPointOffsetBuilder object2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Either argument may be null, and each one maps to Tag.Null on its own.
             int __returnValue = JA_OBJECT_LIST_swap_objects(JAM.Lookup(Tag), (object1 == null) ? Tag.Null : (object1).Tag, (object2 == null) ? Tag.Null : (object2).Tag);
             if (__returnValue != 0)
@@ -327,7 +342,8 @@ namespace NXOpen.Features
         /// </summary>
         public  void Insert(int location, GlobalShapingPointOffsetBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The location is passed through without a range check, so the native call decides
             // which positions are valid.
             int __returnValue = JA_OBJECT_LIST_insert(JAM.Lookup(Tag), location, (@object == null) ? Tag.Null : (@object).Tag);
@@ -342,7 +358,8 @@ namespace NXOpen.Features
         /// </summary>
         public  void MoveToTop(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_move_to_top(JAM.Lookup(Tag), index);
             if (__returnValue != 0)
             {
@@ -355,7 +372,8 @@ namespace NXOpen.Features
         /// </summary>
         public  void MoveToBottom(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(Tag), index);
             if (__returnValue != 0)
             {
@@ -370,7 +388,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 // The length is read fresh from the native list on every get and is never cached,
                 // so it reflects changes made by earlier calls.

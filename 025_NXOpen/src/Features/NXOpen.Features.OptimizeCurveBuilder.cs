@@ -173,7 +173,7 @@ namespace NXOpen.Features
             {
                 // Reads start the call with no credential library, while the setter asks for
                 // "solid_modeling"; only writes name a credential library.
-                Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleThreshold;
                 // The managed object holds a Tag, not a pointer, so it is resolved to the native
                 // builder handle on every call; a stale or deleted builder fails here or inside
@@ -191,7 +191,7 @@ namespace NXOpen.Features
             // The setter sends the value unchanged; no range check is made on the managed side, so
             // limits on the angle are enforced, if at all, only by the native builder.
             set
-            {   Utilities.JAM.StartCall("solid_modeling");
+            {   Utilities.JAM.StartCall("solid_modeling"); NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is passed as radians, the same unit the getter returns, so reading and
                 // writing back keeps the value unchanged.
                 double angleThreshold = ( double )(value);
@@ -209,7 +209,7 @@ namespace NXOpen.Features
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate")]
             get
             {
-                Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createSketch;
                 // The bool is marshalled as a single byte (U1) on the out side; the native flag is
                 // expected as one byte, not a four-byte Win32 BOOL.
@@ -220,7 +220,7 @@ namespace NXOpen.Features
                 return result_;
             }
             set
-            {   Utilities.JAM.StartCall("solid_modeling");
+            {   Utilities.JAM.StartCall("solid_modeling"); NXOpen.Utilities.JAM.SetLicenseContext();
                 // The setter passes a plain bool with no MarshalAs attribute, so it uses the
                 // default marshalling and not the single byte that the getter declares.
                 bool createSketch = (bool)(value);
@@ -242,7 +242,8 @@ namespace NXOpen.Features
                 {
                     // Starts the call without a credential library, so fetching the collector does
                     // not ask for a licence.
-                    Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 
         
                          {
@@ -270,7 +271,7 @@ namespace NXOpen.Features
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate")]
             get
             {
-                Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag destinationCsys;
                 // A builder with no system chosen can hand back Tag.Null; what the object manager
                 // returns for it decides whether this getter returns null.
@@ -283,7 +284,7 @@ namespace NXOpen.Features
                 return result_;
             }
             set
-            {   Utilities.JAM.StartCall("solid_modeling");
+            {   Utilities.JAM.StartCall("solid_modeling"); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CoordinateSystem destinationCsys = ( NXOpen.CoordinateSystem ) (value);
                  // Null is sent as Tag.Null, so assigning null clears the choice instead of
                  // throwing on the managed side.
@@ -301,7 +302,7 @@ namespace NXOpen.Features
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate")]
             get
             {
-                Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceThreshold;
                 // The value is read in whatever length unit the native builder uses; no conversion
                 // happens here.
@@ -312,7 +313,7 @@ namespace NXOpen.Features
                 return result_;
             }
             set
-            {   Utilities.JAM.StartCall("solid_modeling");
+            {   Utilities.JAM.StartCall("solid_modeling"); NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is passed unchecked; zero or negative distances reach the native
                 // builder as given.
                 double distanceThreshold = ( double )(value);
@@ -329,7 +330,7 @@ namespace NXOpen.Features
             get
             {
                 // Same pattern as CreateSketch, with the out flag marshalled as one byte.
-                Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includePoints;
                 int __result__ = JA_OPTIMIZE_CURVE_BUILDER_get_IncludePoints(Utilities.JAM.Lookup( this.Tag ), out includePoints);
         
@@ -338,7 +339,7 @@ namespace NXOpen.Features
                 return result_;
             }
             set
-            {   Utilities.JAM.StartCall("solid_modeling");
+            {   Utilities.JAM.StartCall("solid_modeling"); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includePoints = (bool)(value);
                 // As with CreateSketch, the input bool uses default marshalling while the getter
                 // uses U1.

@@ -119,7 +119,7 @@ namespace NXOpen.Features
             {
                 // Reads start the call with no credential library; each setter passes a list of
                 // three libraries instead.
-                Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool cleanBody;
                 // The entry point uses the lower-case name clean_body while the property is
                 // CleanBody; the extern name must match the native export, not the property.
@@ -130,7 +130,7 @@ namespace NXOpen.Features
                 return result_;
             }
             set
-            {   Utilities.JAM.StartCall(new string [] {"solid_modeling", "cam_base", "insp_programming"});
+            {   Utilities.JAM.StartCall(new string [] {"solid_modeling", "cam_base", "insp_programming"}); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool cleanBody = (bool)(value);
                 int __result__ = JA_OPTIMIZE_FACE_BUILDER_set_clean_body(Utilities.JAM.Lookup( this.Tag ),  cleanBody);
                 // A nonzero status throws before any further work, so a rejected write leaves
@@ -146,7 +146,7 @@ namespace NXOpen.Features
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate")]
             get
             {
-                Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance;
                 // The tolerance lives in a separate native library from the curve builder, so the
                 // two builders load different DLLs.
@@ -157,7 +157,7 @@ namespace NXOpen.Features
                 return result_;
             }
             set
-            {   Utilities.JAM.StartCall(new string [] {"solid_modeling", "cam_base", "insp_programming"});
+            {   Utilities.JAM.StartCall(new string [] {"solid_modeling", "cam_base", "insp_programming"}); NXOpen.Utilities.JAM.SetLicenseContext();
                 // Sent unchanged; the managed side does not range-check the tolerance.
                 double distanceTolerance = ( double )(value);
                 int __result__ = JA_OPTIMIZE_FACE_BUILDER_set_DistanceTolerance(Utilities.JAM.Lookup( this.Tag ),  distanceTolerance);
@@ -176,7 +176,8 @@ namespace NXOpen.Features
             {
 
                 {
-                    Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.StartCall();
+                    NXOpen.Utilities.JAM.SetLicenseContext();
 
         
                          {
@@ -203,7 +204,7 @@ namespace NXOpen.Features
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate")]
             get
             {
-                Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool report;
                 // The native export name is lower-case report; it must stay as written for the
                 // binding to resolve.
@@ -214,7 +215,7 @@ namespace NXOpen.Features
                 return result_;
             }
             set
-            {   Utilities.JAM.StartCall(new string [] {"solid_modeling", "cam_base", "insp_programming"});
+            {   Utilities.JAM.StartCall(new string [] {"solid_modeling", "cam_base", "insp_programming"}); NXOpen.Utilities.JAM.SetLicenseContext();
                 // Setting the flag needs one of the same three libraries as the other writes on
                 // this builder.
                 bool report = (bool)(value);

@@ -95,7 +95,8 @@ namespace NXOpen.Features
             {
                 // Unlike the property reads on the builders, fetching the feature asks for the
                 // "solid_modeling" credential library.
-                Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
         
                  {
@@ -122,7 +123,7 @@ namespace NXOpen.Features
             {
                 // Both read and write of this flag ask for "solid_modeling", unlike the builder
                 // reads.
-                Utilities.JAM.StartCall("solid_modeling");
+                Utilities.JAM.StartCall("solid_modeling"); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showInGraphicView;
                 int __result__ = JA_FEATURES_OUTPUT_FEATURE_DATA_get_ShowInGraphicView(Handle, out showInGraphicView);
         
@@ -131,7 +132,7 @@ namespace NXOpen.Features
                 return result_;
             }
             set
-            {   Utilities.JAM.StartCall("solid_modeling");
+            {   Utilities.JAM.StartCall("solid_modeling"); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showInGraphicView = (bool)(value);
                 // Only the display flag on the output data is changed; the feature itself is not
                 // modified by this call.

@@ -82,6 +82,7 @@ namespace NXOpen.Features
                 // StartCall runs before the native call in every wrapper here; the string argument
                 // differs between wrappers and is kept as each one has it.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The out tag starts as Tag.Null so it holds a defined value even though the
                 // native function is expected to set it.
                 NXOpen.Tag tmp_builder = NXOpen.Tag.Null;
@@ -110,6 +111,7 @@ namespace NXOpen.Features
             public NXOpen.Features.DivideCurveBuilder CreateDivideCurveBuilder(NXOpen.Features.Feature divideCurve)
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp_builder = NXOpen.Tag.Null;
                 int err = 0;
                 // Null divideCurve maps to Tag.Null; the same create-or-edit split applies as for
@@ -139,6 +141,7 @@ namespace NXOpen.Features
                 // Unlike the trim corner and divide curve wrappers, these builders call StartCall
                 // with no argument.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp_builder = NXOpen.Tag.Null;
                 int err = 0;
                 // This overload takes an AssociativeLine and uses the plain associative line entry
@@ -162,6 +165,7 @@ namespace NXOpen.Features
             public NXOpen.Features.AssociativeLineBuilder CreateAssociativeLineBuilder(NXOpen.Line nonAssociativeLine)
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp_builder = NXOpen.Tag.Null;
                 int err = 0;
                 // This overload takes a plain Line and uses a different entry point, which turns
@@ -191,6 +195,7 @@ namespace NXOpen.Features
             public NXOpen.Features.AssociativeArcBuilder CreateAssociativeArcBuilder(NXOpen.Features.AssociativeArc associativeArc)
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp_builder = NXOpen.Tag.Null;
                 int err = 0;
                 // Null associativeArc maps to Tag.Null and requests a builder for a new
@@ -214,6 +219,7 @@ namespace NXOpen.Features
             public NXOpen.Features.AssociativeArcBuilder CreateAssociativeArcBuilder(NXOpen.Arc nonAssociativeArc)
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp_builder = NXOpen.Tag.Null;
                 int err = 0;
                 // The NXOpen.Arc overload uses the non-associative entry point; a typed null Arc
@@ -236,6 +242,7 @@ namespace NXOpen.Features
             public NXOpen.Features.PointFeatureBuilder CreatePointFeatureBuilder(NXOpen.Features.Feature point)
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp_builder = NXOpen.Tag.Null;
                 int err = 0;
                 // Null point maps to Tag.Null; the returned tag is cast to PointFeatureBuilder.
@@ -260,6 +267,7 @@ namespace NXOpen.Features
             public NXOpen.Features.WaveLinkBuilder CreateWaveLinkBuilder(NXOpen.Features.Feature wavelink)
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp_builder = NXOpen.Tag.Null;
                 int err = 0;
                 // Passing a null wavelink sends Tag.Null, which the summary describes as creating
@@ -284,6 +292,7 @@ namespace NXOpen.Features
             public NXOpen.Features.WaveInterfaceLinkerBuilder CreateWaveInterfaceLinkerBuilder(NXOpen.Features.Feature waveInterfaceLinker)
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp_builder = NXOpen.Tag.Null;
                 int err = 0;
                 // Same pattern as the wave link builder: a null feature sends Tag.Null for a new
@@ -312,6 +321,7 @@ namespace NXOpen.Features
             public NXOpen.Features.MoveObjectBuilder CreateMoveObjectBuilder(NXOpen.Features.MoveObject moveObject)
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp_builder = NXOpen.Tag.Null;
                 int err = 0;
                 // Null moveObject maps to Tag.Null and requests a builder for a new Move Object;

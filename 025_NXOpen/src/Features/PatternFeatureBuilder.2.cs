@@ -38,6 +38,7 @@ namespace NXOpen.Features
             CopiesOfInputFeaturesInGroup
         };
 
+#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.PatternMethodOptions is built from its other declaration in this class
         //----------------------------------------------------------------------
         //Enum for PatternMethodOptions
         //----------------------------------------------------------------------
@@ -50,6 +51,7 @@ namespace NXOpen.Features
             Variational = 1,
             Simple = 2
         };
+#endif
         [DllImport ("libmodl", EntryPoint = "XJA_PATTERN_FEATURE_BUILDER_set_references_to_reuse", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_PATTERN_FEATURE_BUILDER_set_references_to_reuse(IntPtr builder, Tag inputFeature, int numReuseReferences, Tag[] referencesFromInputFeatures);

@@ -243,7 +243,6 @@ namespace NXOpen.Features
         };
 #endif
 
-#if NXOPEN_REPEAT // repeat: PatternFeatureBuilder.PatternMethodOptions is built from its other declaration in this class
         /// <summary>
         /// These options control pattern method
         /// </summary>
@@ -265,7 +264,6 @@ namespace NXOpen.Features
             /// </summary>
             SingleOutput = 4
         };
-#endif
 
         #endregion
 

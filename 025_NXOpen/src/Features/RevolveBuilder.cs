@@ -89,7 +89,8 @@ namespace NXOpen.Features
         {
             // The "solid_modeling" argument is passed on every setter in this file, while getters
             // call StartCall with no argument.
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // A null array throws NullReferenceException at the Length read, before any native
             // call. The array length is sent as numEnts, so the caller decides how many values go
@@ -108,7 +109,8 @@ namespace NXOpen.Features
         //-------------------------------------------------------------------------------
         public void SetEndLimitHelperPoint(double[] endHelperPoint)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Same contract as the start point: null throws before the native call, and the length
             // goes as the count.
             int jaStatus = JA_REVOLVE_BUILDER_set_end_limit_helper_point(this.Tag, endHelperPoint.Length, endHelperPoint);
@@ -126,7 +128,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 // The builder is passed by tag here; the native side writes the axis tag into
                 // jaResult.
@@ -142,7 +145,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Axis inputValue = value;
                 // A null axis is sent as Tag.Null, so assigning null goes to the native side as an
                 // empty tag rather than failing here.
@@ -159,7 +163,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_boolean_operation(this.Tag, out jaResult);
 
@@ -177,7 +182,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_feature_options(this.Tag, out jaResult);
 
@@ -194,7 +200,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_limits(this.Tag, out jaResult);
 
@@ -212,7 +219,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_offset(this.Tag, out jaResult);
 
@@ -229,7 +237,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_section(this.Tag, out jaResult);
 
@@ -241,7 +250,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Section inputValue = value;
                 // Null is mapped to Tag.Null, the same convention as the Axis setter.
                 int jaStatus = JA_REVOLVE_BUILDER_set_section(this.Tag, null == inputValue ? NXOpen.Tag.Null : inputValue.Tag);
@@ -257,7 +267,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr jaResult;
                 // This call works on raw handles, so the tag is looked up first and the result is
                 // mapped back before it goes to NXObjectManager.
@@ -277,7 +288,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_tolerance(this.Tag, out jaResult);
 
@@ -289,7 +301,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double inputValue = value;
                 // The value is passed to the native side without any range check here, so whether
                 // it is accepted depends entirely on the native status.

@@ -51,7 +51,8 @@ namespace NXOpen.Features
         /// </summary>
         public bool Validate()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool resultant;
             // Uses the raw tag here, unlike the select-object calls, which go through JAM.Lookup.
             int num = JA_ICOMPONENT_BUILDER_validate(base.Tag, out resultant);
@@ -68,7 +69,8 @@ namespace NXOpen.Features
         /// </summary>
         public void SetValue(PartModule selection, View view, Point3d point)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTag = (selection == null) ? ((Tag) 0) : selection.Tag;
             Tag viewTag = (view == null) ? ((Tag) 0) : view.Tag;
             int num = JA_SELECT_OBJECT_set_value(Utilities.JAM.Lookup(base.Tag), selectionTag, viewTag, ref point);
@@ -84,7 +86,8 @@ namespace NXOpen.Features
         /// </summary>
         public void GetValue(out PartModule selection, out View view, out Point3d point)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTag;
             Tag viewTag;
             int num = JA_SELECT_OBJECT_get_value(Utilities.JAM.Lookup(base.Tag), out selectionTag, out viewTag, out point);
@@ -102,7 +105,8 @@ namespace NXOpen.Features
         /// </summary>
         public void SetValue(InferSnapType.SnapType snapType, PartModule selection1, View view1, Point3d point1, PartModule selection2, View view2, Point3d point2)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTag1 = (selection1 == null) ? ((Tag) 0) : selection1.Tag;
             Tag viewTag1 = (view1 == null) ? ((Tag) 0) : view1.Tag;
             Tag selectionTag2 = (selection2 == null) ? ((Tag) 0) : selection2.Tag;
@@ -119,7 +123,8 @@ namespace NXOpen.Features
         /// </summary>
         public void GetValue(out InferSnapType.SnapType snapType, out PartModule selection1, out View view1, out Point3d point1, out PartModule selection2, out View view2, out Point3d point2)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTag1;
             Tag viewTag1;
             Tag selectionTag2;
@@ -141,7 +146,8 @@ namespace NXOpen.Features
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.SetValue.")]
         public void SetValue(PartModule selection, CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_set_value(Utilities.JAM.Lookup(base.Tag), (selection == null) ? ((Tag) 0) : selection.Tag, caeSubType, caeSubId);
             if (num != 0)
             {
@@ -155,7 +161,8 @@ namespace NXOpen.Features
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.GetValue.")]
         public PartModule GetValue(out CaeObjectType.CaeSubType caeSubType, out int caeSubId)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int num = JA_SELECT_OBJECT_get_value(Utilities.JAM.Lookup(base.Tag), out tag, out caeSubType, out caeSubId);
             if (num != 0)
@@ -172,7 +179,8 @@ namespace NXOpen.Features
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int num = JA_SELECT_OBJECT_get_value(Utilities.JAM.Lookup(base.Tag), out tag);
                 if (num != 0)
@@ -183,7 +191,8 @@ namespace NXOpen.Features
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PartModule partModule = value;
                 int num = JA_SELECT_OBJECT_set_value(Utilities.JAM.Lookup(base.Tag), (partModule == null) ? ((Tag) 0) : partModule.Tag);
                 if (num != 0)

@@ -54,6 +54,7 @@ namespace NXOpen.Features
         public unsafe SketchConversionStatus[] GetStatuses()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             SketchConversionStatus[] resultStatuses;
             int __inout__numStatuses;

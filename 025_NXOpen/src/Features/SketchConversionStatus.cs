@@ -142,6 +142,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag _tmp_resultFeature2;
                 // The native layer returns a tag, which NXObjectManager resolves to the managed
@@ -167,6 +168,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SketchConversionStatus.ReasonType _result__2;
                 // The enum is marshalled directly, so a native value outside the declared members
@@ -190,6 +192,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SketchConversionStatus.Type _result__2;
                 // As with Reason, the value is passed through unchecked, so callers that switch on

@@ -47,6 +47,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag _tmp_resultSketch1;
                 int _result__2 = JA_SKETCH_FEATURE_get_sketch(this.Tag, out _tmp_resultSketch1);

@@ -231,6 +231,7 @@ namespace NXOpen.Features
             // Setters and UpdateOnExpressionChange pass "solid_modeling" to StartCall, while
             // getters call it with no argument; keep that split when adding members.
             NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // Asks the builder to pick up new values from its expressions, for example after the
             // Tolerance or Radius expression has been edited.
@@ -251,6 +252,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool _tmp_resultAddFillets1;
                 int _result__2 = JA_SMOOTH_CURVE_STRING_BUILDER_get_AddFillets(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultAddFillets1);
@@ -261,6 +263,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool addFillets79545758 = value;
                 // Passing false turns off the automatic fillets between curves; the value itself
@@ -276,6 +279,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 System.IntPtr _tmp_resultAngularThreshold1;
                 int _result__2 = JA_SMOOTH_CURVE_STRING_BUILDER_get_AngularThreshold(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultAngularThreshold1);
@@ -293,6 +297,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 System.IntPtr _tmp_resultCurveFitData1;
                 int _result__2 = JA_SMOOTH_CURVE_STRING_BUILDER_get_CurveFitData(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultCurveFitData1);
@@ -309,6 +314,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 System.IntPtr _tmp_resultcurveOptions1;
                 // The native entry point uses the lower-case name get_curve_options while the
@@ -332,6 +338,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 System.IntPtr _tmp_resultCurvesPtr3;
                 int _result__4 = JA_SMOOTH_CURVE_STRING_BUILDER_get_Curves(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultCurvesPtr3);
@@ -348,6 +355,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 System.IntPtr _tmp_resultDistanceThreshold1;
                 int _result__2 = JA_SMOOTH_CURVE_STRING_BUILDER_get_DistanceThreshold(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultDistanceThreshold1);
@@ -369,6 +377,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 System.IntPtr _tmp_resultFixedCurves1;
                 int _result__2 = JA_SMOOTH_CURVE_STRING_BUILDER_get_FixedCurves(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultFixedCurves1);
@@ -406,6 +415,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SmoothCurveStringBuilder.LevelTypes _tmp_resultLevelType1;
                 int _result__2 = JA_SMOOTH_CURVE_STRING_BUILDER_get_LevelType(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultLevelType1);
@@ -416,6 +426,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SmoothCurveStringBuilder.LevelTypes level79545758 = value;
                 // The value is sent unchecked, so an integer outside G0, G1 and G2 cast to
@@ -438,6 +449,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SmoothCurveStringBuilder.MergeTypes _tmp_resultMergeType1;
                 int _result__2 = JA_SMOOTH_CURVE_STRING_BUILDER_get_MergeType(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultMergeType1);
@@ -448,6 +460,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SmoothCurveStringBuilder.MergeTypes merge79545758 = value;
                 // As with LevelType, any MergeTypes value, including one outside None, SameTypes
@@ -463,6 +476,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 System.IntPtr _tmp_resultRadius1;
                 int _result__2 = JA_SMOOTH_CURVE_STRING_BUILDER_get_Radius(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultRadius1);
@@ -479,6 +493,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 System.IntPtr _tmp_resultSupportFaces1;
                 int _result__2 = JA_SMOOTH_CURVE_STRING_BUILDER_get_SupportFaces(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultSupportFaces1);
@@ -502,6 +517,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 System.IntPtr _tmp_resultToleranceExp1;
                 int _result__2 = JA_SMOOTH_CURVE_STRING_BUILDER_get_Tolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultToleranceExp1);
@@ -525,6 +541,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SmoothCurveStringBuilder.Types _tmp_resultType1;
                 int _result__2 = JA_SMOOTH_CURVE_STRING_BUILDER_get_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultType1);
@@ -535,6 +552,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SmoothCurveStringBuilder.Types type79545758 = value;
                 // Switching Type between FreeCurves and CurvesOnSurfaces is sent straight to the

@@ -85,6 +85,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag _tmp_resultSmoothRangeFrom1;
                 int _result__2 = JA_SMOOTH_RANGE_BUILDER_get_SmoothRangeFrom(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultSmoothRangeFrom1);
@@ -97,6 +98,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Point smoothRangeFrom79545758 = value;
                 // A null Point is sent as Tag.Null, which clears the start of the range; the cast
@@ -120,6 +122,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag _tmp_resultSmoothRangeTo1;
                 int _result__2 = JA_SMOOTH_RANGE_BUILDER_get_SmoothRangeTo(NXOpen.Utilities.JAM.Lookup(this.Tag), out _tmp_resultSmoothRangeTo1);
@@ -130,6 +133,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Point smoothRangeTo79545758 = value;
                 // Null clears the end point the same way, by sending Tag.Null.
@@ -149,6 +153,7 @@ namespace NXOpen.Features
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             bool _tmp_result1;
             // Returns false when the builder's data are inconsistent; a nonzero error code throws

@@ -101,7 +101,8 @@ namespace NXOpen.Features
         public void Append(SmoothRangeBuilder[] objects)
         {
             // Every public member calls JAM.StartCall before touching native code.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_append(this.Tag, objects.Length, JAM.ToTagArray(objects));
             if (err != 0) throw NXException.Create(err);
@@ -110,7 +111,8 @@ namespace NXOpen.Features
         
         public void Append(SmoothRangeBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // A null item is sent as Tag.Null; whether the list accepts it is decided natively and
             // surfaces only as an error code.
@@ -121,7 +123,8 @@ namespace NXOpen.Features
         
         public void ClearIndex(int deleteIdx)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_clear_index(this.Tag, deleteIdx);
             if (err != 0) throw NXException.Create(err);
@@ -134,7 +137,8 @@ namespace NXOpen.Features
         /// </summary>
         public int FindIndex(SmoothRangeBuilder obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int index;
             int err = JA_OBJECT_LIST_find_index(this.Tag, (obj == null) ? NXOpen.Tag.Null : obj.Tag, out index);
@@ -144,7 +148,8 @@ namespace NXOpen.Features
         
         public NXOpen.Features.SmoothRangeBuilder FindItem(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag obj;
             int err = JA_OBJECT_LIST_find_item(this.Tag, index, out obj);
@@ -156,7 +161,8 @@ namespace NXOpen.Features
         
         public void Erase(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(this.Tag), index);
             if (err != 0) throw NXException.Create(err);
@@ -169,7 +175,8 @@ namespace NXOpen.Features
         /// </summary>
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(this.Tag), index, deleteOption);
             if (err != 0) throw NXException.Create(err);
@@ -181,7 +188,8 @@ namespace NXOpen.Features
         /// </summary>
         public void Erase(SmoothRangeBuilder obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(this.Tag), (obj == null) ? NXOpen.Tag.Null : obj.Tag);
             if (err != 0) throw NXException.Create(err);
@@ -190,7 +198,8 @@ namespace NXOpen.Features
         
         public void Erase(SmoothRangeBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(this.Tag), (obj == null) ? NXOpen.Tag.Null : obj.Tag, deleteOption);
             if (err != 0) throw NXException.Create(err);
@@ -199,7 +208,8 @@ namespace NXOpen.Features
         
         public void Clear()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_clear(JAM.Lookup(this.Tag));
             if (err != 0) throw NXException.Create(err);
@@ -208,7 +218,8 @@ namespace NXOpen.Features
         
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_clear(JAM.Lookup(this.Tag), deleteOption);
             if (err != 0) throw NXException.Create(err);
@@ -221,7 +232,8 @@ namespace NXOpen.Features
         /// </summary>
         public NXOpen.Features.SmoothRangeBuilder[] GetContents()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int numObjects;
             IntPtr objects = System.IntPtr.Zero;
@@ -236,7 +248,8 @@ namespace NXOpen.Features
         /// </summary>
         public void SetContents(SmoothRangeBuilder[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_set_contents(JAM.Lookup(this.Tag), objects.Length, JAM.ToTagArray(objects));
             if (err != 0) throw NXException.Create(err);
@@ -245,7 +258,8 @@ namespace NXOpen.Features
         
         public void Swap(int index1, int index2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_swap(JAM.Lookup(this.Tag), index1, index2);
             if (err != 0) throw NXException.Create(err);
@@ -258,7 +272,8 @@ namespace NXOpen.Features
         /// </summary>
         public void Swap(SmoothRangeBuilder object1, SmoothRangeBuilder object2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_swap_objects(JAM.Lookup(this.Tag), (object1 == null) ? NXOpen.Tag.Null : object1.Tag, (object2 == null) ? NXOpen.Tag.Null : object2.Tag);
             if (err != 0) throw NXException.Create(err);
@@ -270,7 +285,8 @@ namespace NXOpen.Features
         /// </summary>
         public void Insert(int location, SmoothRangeBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_insert(JAM.Lookup(this.Tag), location, (@object == null) ? NXOpen.Tag.Null : @object.Tag);
             if (err != 0) throw NXException.Create(err);
@@ -279,7 +295,8 @@ namespace NXOpen.Features
         
         public void MoveToTop(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_move_to_top(JAM.Lookup(this.Tag), index);
             if (err != 0) throw NXException.Create(err);
@@ -288,7 +305,8 @@ namespace NXOpen.Features
         
         public void MoveToBottom(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(this.Tag), index);
             if (err != 0) throw NXException.Create(err);
@@ -302,7 +320,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int length;
                 int err = JA_OBJECT_LIST_get_length(JAM.Lookup(this.Tag), out length);

@@ -70,7 +70,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr curve;
                 int err = JA_SMOOTH_SPLINE_BUILDER_get_curve(JAM.Lookup(this.Tag), out curve);
@@ -85,7 +86,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr curveRange;
                 int err = JA_SMOOTH_SPLINE_BUILDER_get_curve_range(JAM.Lookup(this.Tag), out curveRange);
@@ -102,7 +104,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr endConstraint;
                 int err = JA_SMOOTH_SPLINE_BUILDER_get_end_constraint(JAM.Lookup(this.Tag), out endConstraint);
@@ -119,7 +122,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int modificationPercentage;
                 int err = JA_SMOOTH_SPLINE_BUILDER_get_modification_percentage(JAM.Lookup(this.Tag), out modificationPercentage);
@@ -130,7 +134,8 @@ namespace NXOpen.Features
             {
                 // Setters pass the "solid_modeling" and "drafting" names to StartCall, while
                 // getters pass none.
-                JAM.StartCall("solid_modeling", "drafting");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int modificationPercentage = value;
                 int err = JA_SMOOTH_SPLINE_BUILDER_set_modification_percentage(JAM.Lookup(this.Tag), modificationPercentage);
@@ -145,7 +150,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int smoothingFactor;
                 int err = JA_SMOOTH_SPLINE_BUILDER_get_smoothing_factor(JAM.Lookup(this.Tag), out smoothingFactor);
@@ -154,7 +160,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "drafting");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int smoothingFactor = value;
                 int err = JA_SMOOTH_SPLINE_BUILDER_set_smoothing_factor(JAM.Lookup(this.Tag), smoothingFactor);
@@ -166,7 +173,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr startConstraint;
                 int err = JA_SMOOTH_SPLINE_BUILDER_get_start_constraint(JAM.Lookup(this.Tag), out startConstraint);
@@ -182,7 +190,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SmoothSplineBuilder.Types type;
                 int err = JA_SMOOTH_SPLINE_BUILDER_get_type(JAM.Lookup(this.Tag), out type);
@@ -191,7 +200,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "drafting");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SmoothSplineBuilder.Types type = value;
                 int err = JA_SMOOTH_SPLINE_BUILDER_set_type(JAM.Lookup(this.Tag), type);

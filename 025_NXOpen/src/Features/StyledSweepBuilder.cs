@@ -109,7 +109,8 @@ namespace NXOpen.Features
         /// </summary>
         public StyledSweepDoubleOnPathDimBuilder CreatePivotSet(double value1, double value2, Curve path1, Curve path2)
         {
-            JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pivotSet = IntPtr.Zero;
             // A null curve is sent as Tag.Null rather than throwing, so either path may be left
             // empty. The kernel decides whether an empty path is accepted, and a refusal comes
@@ -130,7 +131,8 @@ namespace NXOpen.Features
         /// </summary>
         public RotationSetBuilder CreateRotationSet(double value, double pathPar, Curve path)
         {
-            JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr rotationSet = IntPtr.Zero;
             int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_create_rotation_set(JAM.Lookup(base.Tag), value, pathPar, (path == null) ? Tag.Null : path.Tag, out rotationSet);
             if (error != 0)
@@ -146,7 +148,8 @@ namespace NXOpen.Features
         /// </summary>
         public ScalingSetBuilder CreateScalingSet(double valuePar, double depthPar, double pathPar, Curve path)
         {
-            JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr scalingSet = IntPtr.Zero;
             int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_create_scaling_set(JAM.Lookup(base.Tag), valuePar, depthPar, pathPar, (path == null) ? Tag.Null : path.Tag, out scalingSet);
             if (error != 0)
@@ -162,7 +165,8 @@ namespace NXOpen.Features
         /// </summary>
         public void EndInsertingSection()
         {
-            JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_end_inserting_section(JAM.Lookup(base.Tag));
             if (error != 0)
             {
@@ -174,7 +178,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Zero is only a starting value for the out parameter. A failed call throws
                 // instead of returning it.
                 int alternateSolution = 0;
@@ -191,7 +196,8 @@ namespace NXOpen.Features
                 // while every getter calls it with no arguments. New writing members should follow
                 // the setter form and new reading members the getter form, so this class keeps one
                 // pattern.
-                JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is sent unchanged. Choosing between kernel solutions, and rejecting an
                 // index it does not have, is left to the kernel.
                 int alternateSolution = value;
@@ -207,7 +213,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr firstGuide = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_first_guide(JAM.Lookup(base.Tag), out firstGuide);
                 if (error != 0)
@@ -224,7 +231,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // This starting value is overwritten through the out parameter. If the status is
                 // nonzero the method throws, so the starting value is never returned to the
                 // caller.
@@ -238,7 +246,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 FixedStringOptions fixedStringOption = value;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_set_fixed_string_option(JAM.Lookup(base.Tag), fixedStringOption);
                 if (error != 0)
@@ -252,7 +261,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tolerance comes back from the kernel in whatever units it stores. This
                 // wrapper performs no conversion or range check in either direction.
                 double g0Tolerance = 0.0;
@@ -265,7 +275,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Any double, including zero, negative or NaN, is passed through unchecked. Only
                 // the kernel status decides whether the value is rejected.
                 double g0Tolerance = value;
@@ -281,7 +292,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double g1Tolerance = 0.0;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_g1_tolerance(JAM.Lookup(base.Tag), out g1Tolerance);
                 if (error != 0)
@@ -292,7 +304,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Same as G0Tolerance: the value is not checked on this side, and any refusal
                 // arrives as an NXException.
                 double g1Tolerance = value;
@@ -308,7 +321,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr rebuild = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_guide_rebuild_data(JAM.Lookup(base.Tag), out rebuild);
                 if (error != 0)
@@ -325,7 +339,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr insertedSectionList = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_inserted_section_list(JAM.Lookup(base.Tag), out insertedSectionList);
                 if (error != 0)
@@ -343,7 +358,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr pivotSetList = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_pivot_set_list(JAM.Lookup(base.Tag), out pivotSetList);
                 if (error != 0)
@@ -360,7 +376,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr referenceMethod = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_reference_method(JAM.Lookup(base.Tag), out referenceMethod);
                 if (error != 0)
@@ -377,7 +394,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr rotationSetList = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_rotation_set_list(JAM.Lookup(base.Tag), out rotationSetList);
                 if (error != 0)
@@ -392,7 +410,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr scalingCurve = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_scaling_curve(JAM.Lookup(base.Tag), out scalingCurve);
                 if (error != 0)
@@ -409,7 +428,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ScalingMethodOptions scalingMethodOption = ScalingMethodOptions.Uniform;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_scaling_method_option(JAM.Lookup(base.Tag), out scalingMethodOption);
                 if (error != 0)
@@ -420,7 +440,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ScalingMethodOptions scalingMethodOption = value;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_set_scaling_method_option(JAM.Lookup(base.Tag), scalingMethodOption);
                 if (error != 0)
@@ -434,7 +455,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr scalingSetList = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_scaling_set_list(JAM.Lookup(base.Tag), out scalingSetList);
                 if (error != 0)
@@ -449,7 +471,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr secondGuide = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_second_guide(JAM.Lookup(base.Tag), out secondGuide);
                 if (error != 0)
@@ -466,7 +489,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr sectionList = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_section_list(JAM.Lookup(base.Tag), out sectionList);
                 if (error != 0)
@@ -481,7 +505,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SectionOrientationOptions sectionOrientationOption = SectionOrientationOptions.Translate;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_section_orientation_option(JAM.Lookup(base.Tag), out sectionOrientationOption);
                 if (error != 0)
@@ -492,7 +517,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SectionOrientationOptions sectionOrientationOption = value;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_set_section_orientation_option(JAM.Lookup(base.Tag), sectionOrientationOption);
                 if (error != 0)
@@ -506,7 +532,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr rebuild = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_section_rebuild_data(JAM.Lookup(base.Tag), out rebuild);
                 if (error != 0)
@@ -523,7 +550,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr surfaceRange = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_surface_range(JAM.Lookup(base.Tag), out surfaceRange);
                 if (error != 0)
@@ -540,7 +568,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 TransitionOptions transitionOption = TransitionOptions.Linear;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_transition_option(JAM.Lookup(base.Tag), out transitionOption);
                 if (error != 0)
@@ -551,7 +580,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 TransitionOptions transitionOption = value;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_set_transition_option(JAM.Lookup(base.Tag), transitionOption);
                 if (error != 0)
@@ -565,7 +595,8 @@ namespace NXOpen.Features
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // OneGuide is only the starting value for the out parameter. A failed call throws.
                 Types type = Types.OneGuide;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_type(JAM.Lookup(base.Tag), out type);
@@ -577,7 +608,8 @@ namespace NXOpen.Features
             }
             set
             {
-                JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The type is sent as its enum value with no check here. An undefined cast value
                 // reaches the kernel as is.
                 Types type = value;
@@ -597,7 +629,8 @@ namespace NXOpen.Features
         /// </summary>
         public void StartInsertingSection(double[] insertPnt)
         {
-            JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null insertPnt throws NullReferenceException here, after StartCall has already run
             // but before any native call, so the kernel never sees the request.
             int num = insertPnt.Length;

@@ -27,6 +27,7 @@ namespace NXOpen.Features
             // The mapping data belongs to this edit event and is looked up through the object
             // manager each time this is called.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag data_tag = Tag.Null;
             int errorCode = UserDefinedFeatureReferenceEditData.JA_UDFS_REF_EDIT_DATA_get_mapping_data(this.Tag, out data_tag);
             if (errorCode != 0)
@@ -48,6 +49,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag newReference = Tag.Null;
                 int errorCode = UserDefinedFeatureReferenceEditData.JA_UDFS_REF_EDIT_DATA_get_new_reference(this.Tag, out newReference);
                 if (errorCode != 0)
@@ -59,6 +61,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 TaggedObject newReference = value;
                 // A null value is sent as the null tag, so assigning null clears the new reference
                 // rather than throwing in managed code.
@@ -76,6 +79,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag oldReference = Tag.Null;
                 int errorCode = UserDefinedFeatureReferenceEditData.JA_UDFS_REF_EDIT_DATA_get_old_reference(this.Tag, out oldReference);
                 if (errorCode != 0)
@@ -105,6 +109,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseRefDir;
                 int errorCode = JA_UDFS_REF_EDIT_DATA_get_reverse_reference_direction(this.Tag, out reverseRefDir);
                 if (errorCode != 0)
@@ -114,6 +119,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseRefDir = value;
                 int errorCode = JA_UDFS_REF_EDIT_DATA_set_reverse_reference_direction(this.Tag, reverseRefDir);
                 if (errorCode != 0)

@@ -27,6 +27,7 @@ namespace NXOpen.Features
             // The count states how many mapping objects there are; the per-object arrays below are
             // expected to match it in length.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nMappingObjects;
             int errorCode = UserDefinedFeatureReferenceMappingData.JA_UDFS_REF_MAPPING_DATA_get_num_mapping_objects(this.Tag, out nMappingObjects);
             if (errorCode != 0)
@@ -41,6 +42,7 @@ namespace NXOpen.Features
         public void SetNumMappingObjects(int nMappingObjects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = UserDefinedFeatureReferenceMappingData.JA_UDFS_REF_MAPPING_DATA_set_num_mapping_objects(this.Tag, nMappingObjects);
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
@@ -52,6 +54,7 @@ namespace NXOpen.Features
         public bool[] GetReverseDirections()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr directions;
             // The native side returns a count and a pointer, and the pair is converted to a
@@ -72,6 +75,7 @@ namespace NXOpen.Features
             // Each flag marks whether the map line of the mapping object at the same position is
             // reversed.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The array length is sent as the count and the bools are converted to bytes, so a
             // null array throws before any native call.
             int errorCode = UserDefinedFeatureReferenceMappingData.JA_UDFS_REF_MAPPING_DATA_set_reverse_directions(this.Tag, reverseDirections.Length, NXOpen.Utilities.JAM.ToByteArray(reverseDirections));
@@ -84,6 +88,7 @@ namespace NXOpen.Features
         public TaggedObject[] GetOldOutputObjects()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr old_output_objects;
             int errorCode = UserDefinedFeatureReferenceMappingData.JA_UDFS_REF_MAPPING_DATA_get_old_output_objects(this.Tag, out count, out old_output_objects);
@@ -99,6 +104,7 @@ namespace NXOpen.Features
         public void SetOldOutputObjects(TaggedObject[] oldOutputObjects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Old output objects are sent as tags, with the array length as the count; a null
             // array throws in managed code.
             int errorCode = UserDefinedFeatureReferenceMappingData.JA_UDFS_REF_MAPPING_DATA_set_old_output_objects(this.Tag, oldOutputObjects.Length, NXOpen.Utilities.JAM.ToTagArray(oldOutputObjects));
@@ -111,6 +117,7 @@ namespace NXOpen.Features
         public TaggedObject[] GetNewOutputObjects()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr new_output_objects;
             int errorCode = UserDefinedFeatureReferenceMappingData.JA_UDFS_REF_MAPPING_DATA_get_new_output_objects(this.Tag, out count, out new_output_objects);
@@ -126,6 +133,7 @@ namespace NXOpen.Features
         public void SetNewOutputObjects(TaggedObject[] newOutputObjects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // As with the old objects, the length is the count, so a shorter array than the index
             // values refer to leaves indices out of range.
             int errorCode = UserDefinedFeatureReferenceMappingData.JA_UDFS_REF_MAPPING_DATA_set_new_output_objects(this.Tag, newOutputObjects.Length, NXOpen.Utilities.JAM.ToTagArray(newOutputObjects));
@@ -139,6 +147,7 @@ namespace NXOpen.Features
         public int[] GetNewOutputObjectsIndex()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr new_output_objects_index;
             int errorCode = UserDefinedFeatureReferenceMappingData.JA_UDFS_REF_MAPPING_DATA_get_new_output_objects_index(this.Tag, out count, out new_output_objects_index);
@@ -156,6 +165,7 @@ namespace NXOpen.Features
         public void SetNewOutputObjectsIndex(int[] newOutputObjectsIndex)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The int array is passed directly with its length; values are not range-checked
             // before the native call.
             int errorCode = UserDefinedFeatureReferenceMappingData.JA_UDFS_REF_MAPPING_DATA_set_new_output_objects_index(this.Tag, newOutputObjectsIndex.Length, newOutputObjectsIndex);
@@ -169,6 +179,7 @@ namespace NXOpen.Features
         public int[] GetOldOutputObjectsIndex()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr old_output_objects_index;
             int errorCode = UserDefinedFeatureReferenceMappingData.JA_UDFS_REF_MAPPING_DATA_get_old_output_objects_index(this.Tag, out count, out old_output_objects_index);
@@ -185,6 +196,7 @@ namespace NXOpen.Features
         public void SetOldOutputObjectsIndex(int[] oldOutputObjectsIndex)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The indices should stay within the bounds of the array given to SetOldOutputObjects,
             // since nothing here checks them.
             int errorCode = UserDefinedFeatureReferenceMappingData.JA_UDFS_REF_MAPPING_DATA_set_old_output_objects_index(this.Tag, oldOutputObjectsIndex.Length, oldOutputObjectsIndex);

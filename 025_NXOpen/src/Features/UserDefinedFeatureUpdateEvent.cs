@@ -29,6 +29,7 @@ namespace NXOpen.Features
             // The expression data comes from libcmod, unlike the other wrappers, which call
             // libpartmodl.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numExpressions;
             IntPtr expressions = IntPtr.Zero;
             int errorCode = UserDefinedFeatureUpdateEvent.JA_UDF_UPDATE_EVENT_get_expression_data(this.Tag, out numExpressions, out expressions);
@@ -46,6 +47,7 @@ namespace NXOpen.Features
             // The reference data follows the order of the reference list of the function that
             // caused the update event, and index-based lookups depend on that order.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numReferences;
             IntPtr references = IntPtr.Zero;
             int errorCode = UserDefinedFeatureUpdateEvent.JA_UDF_UPDATE_EVENT_get_reference_data(this.Tag, out numReferences, out references);
@@ -61,6 +63,7 @@ namespace NXOpen.Features
             // These are the features that make up the object and are returned in native order as
             // base Feature wrappers.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numComponents;
             IntPtr components = IntPtr.Zero;
             int errorCode = UserDefinedFeatureUpdateEvent.JA_UDF_UPDATE_EVENT_get_component_features(this.Tag, out numComponents, out components);
@@ -76,6 +79,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag application_data_tag = Tag.Null;
                 int errorCode = UserDefinedFeatureUpdateEvent.JA_UDF_UPDATE_EVENT_get_application_data(this.Tag, out application_data_tag);
                 if (errorCode != 0)
@@ -92,6 +96,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr text = IntPtr.Zero;
                 int errorCode = UserDefinedFeatureUpdateEvent.JA_UDF_UPDATE_EVENT_get_class_name(this.Tag, out text);
                 if (errorCode != 0)
@@ -111,6 +116,7 @@ namespace NXOpen.Features
                 // This is the single feature given to AddComponentFeature, unlike
                 // GetComponentFeatures, which returns the whole list.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag componentFeature = Tag.Null;
                 int errorCode = UserDefinedFeatureUpdateEvent.JA_UDF_UPDATE_EVENT_get_component_feature(this.Tag, out componentFeature);
                 if (errorCode != 0)
@@ -127,6 +133,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag udfs_tag = Tag.Null;
                 int errorCode = UserDefinedFeatureUpdateEvent.JA_UDF_UPDATE_EVENT_get_instantiation(this.Tag, out udfs_tag);
                 if (errorCode != 0)

@@ -26,6 +26,7 @@ namespace NXOpen.Features
             // Mapping is done against the updated input geometry and the event is sent so the
             // application callback runs and updates the geometry.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = UserDefinedObjectFeature.JA_UDO_FEATURE_log_user_defined_object_feature_for_update(this.Tag);
             // A failure in mapping or logging surfaces here as an NXException.
             if (errorCode != 0)

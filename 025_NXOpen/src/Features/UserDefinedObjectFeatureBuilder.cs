@@ -61,6 +61,7 @@ namespace NXOpen.Features
                 // Every native call starts with JAM.StartCall so the native side is ready for the
                 // call that follows it.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                     System.IntPtr __retVal;
                     int __fault = JA_UDO_FEATURE_BUILDER_get_user_defined_class(this.Tag, out __retVal);
                     if (__fault != 0) throw NXException.Create(__fault);
@@ -71,6 +72,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.UserDefinedObjects.UserDefinedClass __value = value;
                 // A null class is passed as a zero handle, which clears the class instead of
                 // throwing in managed code.
@@ -87,6 +89,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                     NXOpen.Tag __retVal;
                     int __fault = JA_UDO_FEATURE_BUILDER_get_user_defined_object(this.Tag, out __retVal);
                     if (__fault != 0) throw NXException.Create(__fault);
@@ -97,6 +100,7 @@ namespace NXOpen.Features
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.UserDefinedObjects.UserDefinedObject __value = value;
                 // A null object is sent as tag 0, so assigning null clears the reference held by
                 // the builder.

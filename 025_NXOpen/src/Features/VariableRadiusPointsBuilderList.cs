@@ -109,6 +109,7 @@ namespace NXOpen.Features
             // StartCall comes before every native call in this class, and none of the wrappers
             // skip it.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException at objects.Length before any native call
             // is made; an empty array passes a count of zero.
             int errorCode = JA_OBJECT_LIST_append(Tag, objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -124,6 +125,7 @@ namespace NXOpen.Features
         public void Append(VariableRadiusPointsBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null argument is sent as Tag.Null instead of raising a managed error, so the
             // native side decides whether a null entry is allowed; the other object overloads do
             // the same.
@@ -141,6 +143,7 @@ namespace NXOpen.Features
         public void ClearIndex(int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
             if (errorCode != 0)
             {
@@ -154,6 +157,7 @@ namespace NXOpen.Features
         public int FindIndex(VariableRadiusPointsBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // Whether an absent object yields an error code or some index value is decided by the
             // native side; this wrapper only throws on a nonzero code.
@@ -171,6 +175,7 @@ namespace NXOpen.Features
         public VariableRadiusPointsBuilder FindItem(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag objTag;
             int errorCode = JA_OBJECT_LIST_find_item(Tag, index, out objTag);
             if (errorCode != 0)
@@ -188,6 +193,7 @@ namespace NXOpen.Features
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Unlike ClearIndex, this goes through the looked-up list pointer instead of the raw
             // tag.
             int errorCode = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index);
@@ -203,6 +209,7 @@ namespace NXOpen.Features
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The delete option is passed through unchanged and chooses whether the removed object
             // is also deleted, not just taken out of the list.
             int errorCode = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index, deleteOption);
@@ -218,6 +225,7 @@ namespace NXOpen.Features
         public void Erase(VariableRadiusPointsBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), obj == null ? NXOpen.Tag.Null : obj.Tag);
             if (errorCode != 0)
             {
@@ -231,6 +239,7 @@ namespace NXOpen.Features
         public void Erase(VariableRadiusPointsBuilder obj, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), obj == null ? NXOpen.Tag.Null : obj.Tag, deleteOption);
             if (errorCode != 0)
             {
@@ -244,6 +253,7 @@ namespace NXOpen.Features
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag));
             if (errorCode != 0)
             {
@@ -257,6 +267,7 @@ namespace NXOpen.Features
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag), deleteOption);
             if (errorCode != 0)
             {
@@ -271,6 +282,7 @@ namespace NXOpen.Features
         public VariableRadiusPointsBuilder[] GetContents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = System.IntPtr.Zero;
             int errorCode = JA_OBJECT_LIST_get_contents(NXOpen.Utilities.JAM.Lookup(Tag), out numObjects, out objects);
@@ -290,6 +302,7 @@ namespace NXOpen.Features
         public void SetContents(VariableRadiusPointsBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
             if (errorCode != 0)
             {
@@ -303,6 +316,7 @@ namespace NXOpen.Features
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(Tag), index1, index2);
             if (errorCode != 0)
             {
@@ -317,6 +331,7 @@ namespace NXOpen.Features
         public void Swap(VariableRadiusPointsBuilder object1, VariableRadiusPointsBuilder object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each null argument turns into Tag.Null, so a null side is sent to the native swap
             // instead of being rejected here.
             int errorCode = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(Tag), object1 == null ? NXOpen.Tag.Null : object1.Tag, object2 == null ? NXOpen.Tag.Null : object2.Tag);
@@ -333,6 +348,7 @@ namespace NXOpen.Features
         public void Insert(int location, VariableRadiusPointsBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(Tag), location, @object == null ? NXOpen.Tag.Null : @object.Tag);
             if (errorCode != 0)
             {
@@ -346,6 +362,7 @@ namespace NXOpen.Features
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if (errorCode != 0)
             {
@@ -359,6 +376,7 @@ namespace NXOpen.Features
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if (errorCode != 0)
             {
@@ -375,6 +393,7 @@ namespace NXOpen.Features
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 int errorCode = JA_OBJECT_LIST_get_length(NXOpen.Utilities.JAM.Lookup(Tag), out length);
                 if (errorCode != 0)

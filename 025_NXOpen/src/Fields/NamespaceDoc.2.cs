@@ -76,7 +76,8 @@ namespace NXOpen.Fields
             Expression expression
         )
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_set_expression(this.Tag, ((object)expression == null) ? NXOpen.Tag.Null : expression.Tag);
             if(error != 0)
                 throw NXException.Create(error);
@@ -91,7 +92,8 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag expression;
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_get_expression(this.Tag, out expression);
             if(error != 0)
                 throw NXException.Create(error);
@@ -107,7 +109,8 @@ namespace NXOpen.Fields
             Expression expression
         )
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_set_imaginary_expression(this.Tag, ((object)expression == null) ? NXOpen.Tag.Null : expression.Tag);
             if(error != 0)
                 throw NXException.Create(error);
@@ -118,7 +121,8 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag expression;
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_get_imaginary_expression(this.Tag, out expression);
             if(error != 0)
                 throw NXException.Create(error);
@@ -134,7 +138,8 @@ namespace NXOpen.Fields
             NXOpen.Fields.Field @field
         )
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_set_field(this.Tag, ((object)@field == null) ? NXOpen.Tag.Null : @field.Tag);
             if(error != 0)
                 throw NXException.Create(error);
@@ -145,7 +150,8 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag @field;
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_get_field(this.Tag, out @field);
             if(error != 0)
                 throw NXException.Create(error);
@@ -161,7 +167,8 @@ namespace NXOpen.Fields
             double scaleFactor
         )
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_set_field_with_scale_factor(this.Tag, ((object)@field == null) ? NXOpen.Tag.Null : @field.Tag, scaleFactor);
             if(error != 0)
                 throw NXException.Create(error);
@@ -225,7 +232,8 @@ namespace NXOpen.Fields
             Expression[] expressions
         )
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_set_expressions(this.Tag, expressions.Length, Utilities.JAM.ToTagArray((TaggedObject[])expressions));
             if(error != 0)
                 throw NXException.Create(error);
@@ -241,7 +249,8 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag expression;
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_get_expression_by_index(this.Tag, index, out expression);
             if(error != 0)
                 throw NXException.Create(error);
@@ -257,7 +266,8 @@ namespace NXOpen.Fields
             Expression[] expressions
         )
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_set_imaginary_expressions(this.Tag, expressions.Length, Utilities.JAM.ToTagArray((TaggedObject[])expressions));
             if(error != 0)
                 throw NXException.Create(error);
@@ -269,7 +279,8 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag expression;
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_get_imaginary_expression_by_index(this.Tag, index, out expression);
             if(error != 0)
                 throw NXException.Create(error);
@@ -286,7 +297,8 @@ namespace NXOpen.Fields
             double scaleFactor
         )
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_set_field(this.Tag, ((object)@field == null) ? NXOpen.Tag.Null : @field.Tag, scaleFactor);
             if(error != 0)
                 throw NXException.Create(error);
@@ -297,7 +309,8 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag @field;
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_get_field(this.Tag, out @field);
             if(error != 0)
                 throw NXException.Create(error);

@@ -217,7 +217,8 @@ namespace NXOpen.GeometricAnalysis
         {
             // Every creator begins with JAM.StartCall before its native call. The string argument
             // differs between methods.
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
             // A null argument is sent as Tag.Null instead of raising ArgumentNullException. The
@@ -242,7 +243,8 @@ namespace NXOpen.GeometricAnalysis
         {
             // This family of builders passes "gateway" to StartCall, while others pass
             // "solid_modeling" or "studio_analyze".
-            JAM.StartCall("gateway");
+            NXOpen.Utilities.JAM.StartCall("gateway");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
             int result = JA_ANALYSIS_OBJECT_COLLECTION_create_surface_continuity_analysis_builder(Tag, scaoObject == null ? global::NXOpen.Tag.Null : scaoObject.Tag, out builder);
@@ -260,7 +262,8 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public CurveCurvatureAnalysisBuilder CreateCurveCurvatureAnalysisBuilder(DisplayableObject caaoObject)
         {
-            JAM.StartCall("gateway");
+            NXOpen.Utilities.JAM.StartCall("gateway");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
             // As in every creator, a null analysis object becomes Tag.Null.
@@ -337,7 +340,8 @@ namespace NXOpen.GeometricAnalysis
         {
             // Highlight-lines, section, surface-intersection, draft and face-curvature creators
             // pass "studio_analyze".
-            JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
             int result = JA_ANALYSIS_OBJECT_COLLECTION_create_highlight_lines_analysis_builder(Tag, hpaoObject == null ? global::NXOpen.Tag.Null : hpaoObject.Tag, out builder);
@@ -354,7 +358,8 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public SectionAnalysisBuilder CreateSectionAnalysisBuilder(SectionAnalysisObject msaoObject)
         {
-            JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
             int result = JA_ANALYSIS_OBJECT_COLLECTION_create_section_analysis_builder(Tag, msaoObject == null ? global::NXOpen.Tag.Null : msaoObject.Tag, out builder);
@@ -371,7 +376,8 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public SectionAnalysisExBuilder CreateSectionAnalysisExBuilder(SectionAnalysisExObject csaoObject)
         {
-            JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr builder;
             // The builder arrives as an IntPtr, not a Tag.
@@ -393,7 +399,8 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public DeviationGaugeBuilder CreateDeviationGaugeBuilder(DisplayableObject ddaoObject)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // The out variable's name follows the native parameter. Otherwise this works like the
             // other creators.
@@ -412,7 +419,8 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public CurveContinuityBuilder CreateCurveContinuityBuilder(DisplayableObject ccaoObject)
         {
-            JAM.StartCall("gateway");
+            NXOpen.Utilities.JAM.StartCall("gateway");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
             int result = JA_ANALYSIS_OBJECT_COLLECTION_create_curve_continuity_builder(Tag, ccaoObject == null ? global::NXOpen.Tag.Null : ccaoObject.Tag, out builder);
@@ -429,7 +437,8 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public SurfaceIntersectionBuilder CreateSurfaceIntersectionBuilder(DisplayableObject siaoObject)
         {
-            JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag siaoBuilder;
             int result = JA_ANALYSIS_OBJECT_COLLECTION_create_surface_intersection_builder(Tag, siaoObject == null ? global::NXOpen.Tag.Null : siaoObject.Tag, out siaoBuilder);
@@ -446,7 +455,8 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public DraftAnalysisBuilder CreateDraftAnalysisBuilder(DisplayableObject daoObject)
         {
-            JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag daoBuilder;
             int result = JA_ANALYSIS_OBJECT_COLLECTION_create_draft_analysis_builder(Tag, daoObject == null ? global::NXOpen.Tag.Null : daoObject.Tag, out daoBuilder);
@@ -464,7 +474,8 @@ namespace NXOpen.GeometricAnalysis
         public LocalRadiusAnalysisBuilder CreateLocalRadiusAnalysisBuilder(LocalRadiusAnalysis lrao)
         {
             // This is the only creator that calls StartCall with no argument.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
             // Takes the specific LocalRadiusAnalysis type rather than DisplayableObject, so only
@@ -483,7 +494,8 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public FaceCurvatureAnalysisBuilder CreateFaceCurvatureAnalysisBuilder(DisplayableObject fcaoObject)
         {
-            JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag fcaoBuilder;
             int result = JA_ANALYSIS_OBJECT_COLLECTION_create_face_curvature_analysis_builder(Tag, fcaoObject == null ? global::NXOpen.Tag.Null : fcaoObject.Tag, out fcaoBuilder);

@@ -36,7 +36,8 @@ namespace NXOpen.GeometricAnalysis
         {
             // StartCall runs before every native entry in this class. Keep it as the first
             // statement of any new accessor so that each call is bracketed the same way.
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This entry point is declared with a Tag parameter, so the tag is passed as is,
             // without the Utilities.JAM.Lookup step that every property accessor below performs
             // before its native call.
@@ -62,7 +63,8 @@ namespace NXOpen.GeometricAnalysis
             // manager rather than by replacing it.
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // This is left unassigned here. The out parameter guarantees the native side fills
                 // it, but it is only meaningful once errorCode is zero.
                 System.IntPtr valueOut;
@@ -92,7 +94,8 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 // The visibility getters all follow the same order: start the call, query
                 // natively, check the code, then return.
@@ -107,7 +110,8 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local before the call, so the extern always receives
                 // a plain bool argument.
                 bool valueIn = value;
@@ -131,7 +135,8 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 // This follows the same pattern as the other getters, with the native flag
                 // reported through the out parameter.
@@ -146,7 +151,8 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityMaxRadius(Utilities.JAM.Lookup(Tag), valueIn);
 
@@ -164,7 +170,8 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // MinMaxRadiusTangent is its own flag. Turning it on does not switch on
                 // VisibilityMinRadius or VisibilityMaxRadius in this code.
                 bool valueOut;
@@ -179,7 +186,8 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityMinMaxRadiusTangent(Utilities.JAM.Lookup(Tag), valueIn);
 
@@ -197,7 +205,8 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_get_VisibilityMinRadius(Utilities.JAM.Lookup(Tag), out valueOut);
 
@@ -210,7 +219,8 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityMinRadius(Utilities.JAM.Lookup(Tag), valueIn);
 
@@ -228,7 +238,8 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_get_VisibilityRadius(Utilities.JAM.Lookup(Tag), out valueOut);
 
@@ -241,7 +252,8 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityRadius(Utilities.JAM.Lookup(Tag), valueIn);
 
@@ -259,7 +271,8 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_get_VisibilityURadius(Utilities.JAM.Lookup(Tag), out valueOut);
 
@@ -272,7 +285,8 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityURadius(Utilities.JAM.Lookup(Tag), valueIn);
 
@@ -290,7 +304,8 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 // UV is a separate flag from VisibilityURadius and VisibilityVRadius, and each is
                 // stored and queried on its own.
@@ -305,7 +320,8 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityUV(Utilities.JAM.Lookup(Tag), valueIn);
 
@@ -323,7 +339,8 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 // UVTangent is queried independently of VisibilityUV. Nothing here ties the two
                 // together.
@@ -338,7 +355,8 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityUVTangent(Utilities.JAM.Lookup(Tag), valueIn);
 
@@ -356,7 +374,8 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_get_VisibilityVRadius(Utilities.JAM.Lookup(Tag), out valueOut);
 
@@ -369,7 +388,8 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityVRadius(Utilities.JAM.Lookup(Tag), valueIn);
 

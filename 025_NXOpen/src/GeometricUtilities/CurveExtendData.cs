@@ -52,6 +52,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __distance_val;
                 // The native side returns a handle that Lookup turns back into a tag before the
                 // object manager resolves it to an Expression.
@@ -84,6 +85,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.GeometricUtilities.CurveExtendData.LimitOptions __limitOption_val;
                 int __return_val = JA_CURVE_EXTEND_DATA_get_limit_option(NXOpen.Utilities.JAM.Lookup(Tag), out __limitOption_val);
                 if (__return_val != 0)
@@ -95,6 +97,7 @@ namespace NXOpen.GeometricUtilities
                 // The setter passes context names to StartCall that the getter does not. Keep that
                 // list unchanged when editing the setter.
                 NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting", "cam_base", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.GeometricUtilities.CurveExtendData.LimitOptions __limitOption_val = value;
                 int __return_val = JA_CURVE_EXTEND_DATA_set_limit_option(NXOpen.Utilities.JAM.Lookup(Tag), __limitOption_val);
                 if (__return_val != 0)
@@ -114,6 +117,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __untilSelectedObject_val;
                 int __return_val = JA_CURVE_EXTEND_DATA_get_until_selected_object(NXOpen.Utilities.JAM.Lookup(Tag), out __untilSelectedObject_val);
                 if (__return_val != 0)
@@ -134,6 +138,7 @@ namespace NXOpen.GeometricUtilities
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool __return_val;
             // The tag goes in directly without Lookup because this entry point is declared with an
             // NXOpen.Tag parameter, not an IntPtr handle.

@@ -122,7 +122,8 @@ namespace NXOpen.GeometricUtilities
                 // StartCall runs before every native call in this class, and each getter and
                 // setter repeats it. A new member that calls native code should follow the same
                 // order.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr endOffset0;
                 // The builder entry points take a native pointer, so the Tag is first resolved
@@ -150,7 +151,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr endOffset1;
                 int err = JA_CURVE_LENGTH_BUILDER_get_EndOffset1(JAM.Lookup(this.Tag), out endOffset1);
@@ -171,7 +173,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr endSelection0;
                 int err = JA_CURVE_LENGTH_BUILDER_get_EndSelection0(JAM.Lookup(this.Tag), out endSelection0);
@@ -195,7 +198,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr endSelection1;
                 int err = JA_CURVE_LENGTH_BUILDER_get_EndSelection1(JAM.Lookup(this.Tag), out endSelection1);
@@ -216,7 +220,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.GeometricUtilities.CurveLengthBuilder.EndObjectType endType0;
                 int err = JA_CURVE_LENGTH_BUILDER_get_EndType0(JAM.Lookup(this.Tag), out endType0);
@@ -231,7 +236,8 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.GeometricUtilities.CurveLengthBuilder.EndObjectType endType0 = value;
                 // The setter sends the enum's int value without a range check, so an undefined
@@ -253,7 +259,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.GeometricUtilities.CurveLengthBuilder.EndObjectType endType1;
                 int err = JA_CURVE_LENGTH_BUILDER_get_EndType1(JAM.Lookup(this.Tag), out endType1);
@@ -268,7 +275,8 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.GeometricUtilities.CurveLengthBuilder.EndObjectType endType1 = value;
                 int err = JA_CURVE_LENGTH_BUILDER_set_EndType1(JAM.Lookup(this.Tag), endType1);
@@ -287,7 +295,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseEndOffset0Direction;
                 int err = JA_CURVE_LENGTH_BUILDER_get_ReverseEndOffset0Direction(JAM.Lookup(this.Tag), out reverseEndOffset0Direction);
@@ -302,7 +311,8 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseEndOffset0Direction = value;
                 // A failed set throws after the native call, so the builder's state after an error
@@ -323,7 +333,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseEndOffset1Direction;
                 int err = JA_CURVE_LENGTH_BUILDER_get_ReverseEndOffset1Direction(JAM.Lookup(this.Tag), out reverseEndOffset1Direction);
@@ -338,7 +349,8 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseEndOffset1Direction = value;
                 int err = JA_CURVE_LENGTH_BUILDER_set_ReverseEndOffset1Direction(JAM.Lookup(this.Tag), reverseEndOffset1Direction);
@@ -357,7 +369,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseGuideCurveLoopDirection;
                 int err = JA_CURVE_LENGTH_BUILDER_get_ReverseGuideCurveLoopDirection(JAM.Lookup(this.Tag), out reverseGuideCurveLoopDirection);
@@ -372,7 +385,8 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseGuideCurveLoopDirection = value;
                 int err = JA_CURVE_LENGTH_BUILDER_set_ReverseGuideCurveLoopDirection(JAM.Lookup(this.Tag), reverseGuideCurveLoopDirection);
@@ -389,7 +403,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             bool result;
             // Validate passes the raw Tag, not JAM.Lookup(this.Tag), because

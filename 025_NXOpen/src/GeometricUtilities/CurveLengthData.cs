@@ -87,7 +87,8 @@ namespace NXOpen.GeometricUtilities
         {
             // All members of this class except Validate start the call under the "solid_modeling"
             // name; Validate uses the unnamed form.
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             // The managed string is converted to a native locale string that must be released by
             // JAM.FreeLocaleString.
@@ -110,7 +111,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetEndDistance(string endDistance)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             IntPtr endDistanceAsLocale = JAM.ToLocaleString(endDistance);
 
@@ -129,7 +131,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetTotalLength(string totalLength)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             IntPtr totalLengthAsLocale = JAM.ToLocaleString(totalLength);
 
@@ -150,7 +153,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag endDistance;
                 int err = JA_CURVELENGTH_DATA_get_end_distance(Tag, out endDistance);
@@ -174,7 +178,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionDirection extensionDirection;
                 int err = JA_CURVELENGTH_DATA_get_extension_direction(Tag, out extensionDirection);
@@ -189,7 +194,8 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionDirection extensionDirection = value;
                 // The value is passed on without a range check; the native side reports any
@@ -210,7 +216,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionMethod extensionMethod;
                 int err = JA_CURVELENGTH_DATA_get_extension_method(Tag, out extensionMethod);
@@ -225,7 +232,8 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionMethod extensionMethod = value;
                 int err = JA_CURVELENGTH_DATA_set_extension_method(Tag, extensionMethod);
@@ -244,7 +252,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionSide extensionSide;
                 int err = JA_CURVELENGTH_DATA_get_extension_side(Tag, out extensionSide);
@@ -259,7 +268,8 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionSide extensionSide = value;
                 int err = JA_CURVELENGTH_DATA_set_extension_side(Tag, extensionSide);
@@ -278,7 +288,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag startDistance;
                 int err = JA_CURVELENGTH_DATA_get_start_distance(Tag, out startDistance);
@@ -301,7 +312,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag totalLength;
                 int err = JA_CURVELENGTH_DATA_get_total_length(Tag, out totalLength);
@@ -320,7 +332,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             bool result;
             int err = JA_ICOMPONENT_BUILDER_validate(Tag, out result);

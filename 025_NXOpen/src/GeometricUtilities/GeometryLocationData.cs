@@ -74,7 +74,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int ret;
                 IntPtr ret_arg1;
@@ -96,7 +97,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int ret;
                 GeometryLocationData.EntityTypes ret_arg1;
@@ -110,7 +112,8 @@ namespace NXOpen.GeometricUtilities
             }
             set 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GeometryLocationData.EntityTypes entityType = value;
 
                 int ret;
@@ -129,7 +132,8 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int ret;
                 Tag ret_arg1;
@@ -144,7 +148,8 @@ namespace NXOpen.GeometricUtilities
             }
             set 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point target = value;
 
                 int ret;
@@ -163,7 +168,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ret;
             bool ret_arg1;

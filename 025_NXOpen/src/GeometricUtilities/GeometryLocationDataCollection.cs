@@ -102,7 +102,8 @@ namespace NXOpen.GeometricUtilities
         public NXOpen.GeometricUtilities.GeometryLocationData CreateGeometryLocationData()
         {
             // Registers the call with the solid_modeling license before any native work is done.
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.GeometricUtilities.GeometryLocationData returnValue;
 
             int err = 0;

@@ -111,7 +111,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
                 // The builder is addressed by the handle that JAM.Lookup derives from this
@@ -131,7 +132,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
                 // The count is returned as an Expression object, not a number, so callers edit its
@@ -149,7 +151,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DirectionTypes returnValue;
                 // A nonzero error code throws before the out value is used, so an unset direction
                 // is never returned.
@@ -159,7 +162,8 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Passed as its int value. No range check is made here, so native code alone
                 // decides whether the value is valid.
                 DirectionTypes jaDirectionType = value;
@@ -177,7 +181,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
                 // Same lookup and conversion sequence as AnglePitch, applied to the distance pitch
@@ -196,7 +201,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
                 // Same lookup and conversion sequence as AnglePitch, applied to the helix pitch
@@ -216,7 +222,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
                 // Same lookup and conversion sequence as AnglePitch, applied to the helix span
@@ -236,7 +243,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
                 // Same lookup and conversion sequence as AnglePitch, applied to the number of
@@ -254,7 +262,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;
 
                 int err = JA_HELIX_PATTERN_get_RotationAxis(JAM.Lookup(Tag), out returnValue);
@@ -265,7 +274,8 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null. Whether clearing the axis is accepted is left to
                 // native code, which signals failure through the error code.
                 Tag jaRotationAxis = (value == null) ? Tag.Null : value.Tag;
@@ -282,7 +292,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SizeOptions returnValue;
                 // The returned int is cast to SizeOptions without checking that it falls in the
                 // range 0 to 4.
@@ -292,7 +303,8 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // No check is made that the value is a defined member. Native code alone rejects
                 // unknown options.
                 SizeOptions jaOption = value;
@@ -309,7 +321,8 @@ namespace NXOpen.GeometricUtilities
         //------------------------------------------------------------------------------
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool returnValue;
 
             // Passes Tag directly, not JAM.Lookup(Tag), matching the validate import's Tag

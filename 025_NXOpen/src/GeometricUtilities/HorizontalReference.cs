@@ -62,7 +62,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
 
                 // The builder is addressed through JAM.Lookup of this object's tag. A nonzero code
@@ -73,7 +74,8 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaFlip = value;
                 // The flag is sent as given. Toggling is done by the caller reading and then
                 // writing the value back.
@@ -90,7 +92,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
                 // The getter returns the builder's selection holder. There is no setter, so
@@ -112,7 +115,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;
                 // A tag is returned directly. NXObjectManager resolves it, and the cast throws if
                 // the object is not a Direction.
@@ -122,7 +126,8 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null. Native code decides through its error code whether an
                 // empty vector is allowed.
                 Tag jaHorizontalRefVector = (value == null) ? Tag.Null : value.Tag;
@@ -139,7 +144,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
                 // The rotation angle is exposed as an Expression handle. It is read-only here, so
@@ -157,7 +163,8 @@ namespace NXOpen.GeometricUtilities
         //------------------------------------------------------------------------------
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool returnValue;
 
             // Passes the tag without lookup, matching the import. The return value reports

@@ -94,6 +94,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr existingPlane;
                 // Every native call returns a status code; any nonzero value is turned into an
                 // NXException, so the out value is only used when the status is zero.
@@ -117,7 +118,8 @@ namespace NXOpen.GeometricUtilities
             {
                 // Setters pass this list to StartCall while getters pass none, so writing a value
                 // is gated on these names and reading is not.
-                NXOpen.Utilities.JAM.StartCall(new string[]{"solid_modeling","cam_base","geometric_tol","insp_programming"});
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Plane __tmp_new_plane = value;
                 // A null plane is sent as Tag.Null instead of throwing, so assigning null is how
                 // the new plane is cleared.
@@ -128,6 +130,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag newPlane;
                 int __result = JA_MIRROR_PATTERN_get_new_plane(NXOpen.Utilities.JAM.Lookup(Tag), out newPlane);
                 if (__result != 0) throw NXException.Create(__result);
@@ -143,7 +146,8 @@ namespace NXOpen.GeometricUtilities
         {
             set
             {
-                NXOpen.Utilities.JAM.StartCall(new string[]{"solid_modeling","cam_base","geometric_tol","insp_programming"});
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is not range-checked here; any int cast to PlaneOptions goes straight
                 // to native code, which decides whether to reject it.
                 NXOpen.GeometricUtilities.MirrorPattern.PlaneOptions plane_options = value;
@@ -153,6 +157,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.GeometricUtilities.MirrorPattern.PlaneOptions planeOptions;
                 int __result = JA_MIRROR_PATTERN_get_plane_option(NXOpen.Utilities.JAM.Lookup(Tag), out planeOptions);
                 if (__result != 0) throw NXException.Create(__result);
@@ -172,6 +177,7 @@ namespace NXOpen.GeometricUtilities
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // The builder's own Tag is passed unchanged, while property accessors pass
             // JAM.Lookup(Tag); keep the two forms as they are when editing.

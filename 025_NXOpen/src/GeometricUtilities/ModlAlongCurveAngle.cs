@@ -67,6 +67,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr alongPath;
                 int __result = JA_MODL_ALONG_CURVE_ANGLE_get_along_curve(NXOpen.Utilities.JAM.Lookup(Tag), out alongPath);
                 if (__result != 0) throw NXException.Create(__result);
@@ -85,6 +86,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr angle;
                 int __result = JA_MODL_ALONG_CURVE_ANGLE_get_along_curve_angle(NXOpen.Utilities.JAM.Lookup(Tag), out angle);
                 if (__result != 0) throw NXException.Create(__result);
@@ -100,6 +102,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr curve;
                 int __result = JA_MODL_ALONG_CURVE_ANGLE_get_curve(NXOpen.Utilities.JAM.Lookup(Tag), out curve);
                 if (__result != 0) throw NXException.Create(__result);
@@ -119,6 +122,7 @@ namespace NXOpen.GeometricUtilities
                 // Unlike the setters in the other builders, this setter calls StartCall with no
                 // list, so changing the flag is not gated on those names.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseCurveDirection = value;
                 int __result = JA_MODL_ALONG_CURVE_ANGLE_set_ReverseCurveDirection(NXOpen.Utilities.JAM.Lookup(Tag), reverseCurveDirection);
                 if (__result != 0) throw NXException.Create(__result);
@@ -126,6 +130,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseCurveDirection;
                 int __result = JA_MODL_ALONG_CURVE_ANGLE_get_ReverseCurveDirection(NXOpen.Utilities.JAM.Lookup(Tag), out reverseCurveDirection);
                 if (__result != 0) throw NXException.Create(__result);
@@ -145,6 +150,7 @@ namespace NXOpen.GeometricUtilities
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // A false result is a normal return meaning some input is invalid; only a nonzero
             // status throws.

@@ -75,6 +75,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr angle;
                 int __result = JA_MODL_DISTANCE_ANGLE_get_angle(NXOpen.Utilities.JAM.Lookup(Tag), out angle);
                 if (__result != 0) throw NXException.Create(__result);
@@ -92,7 +93,8 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 // Only setters pass this list to StartCall; reading the direction never does.
-                NXOpen.Utilities.JAM.StartCall(new string[]{"solid_modeling","cam_base","geometric_tol","insp_programming"});
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Vector3d direction = value;
                 int __result = JA_MODL_DISTANCE_ANGLE_set_angular_direction(NXOpen.Utilities.JAM.Lookup(Tag), ref direction);
                 if (__result != 0) throw NXException.Create(__result);
@@ -100,6 +102,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Vector3d angularDirection;
                 // No normalization or zero-length check happens in managed code; the vector is
                 // returned exactly as native code stores it.
@@ -118,6 +121,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr distance;
                 int __result = JA_MODL_DISTANCE_ANGLE_get_distance(NXOpen.Utilities.JAM.Lookup(Tag), out distance);
                 if (__result != 0) throw NXException.Create(__result);
@@ -134,7 +138,8 @@ namespace NXOpen.GeometricUtilities
         {
             set
             {
-                NXOpen.Utilities.JAM.StartCall(new string[]{"solid_modeling","cam_base","geometric_tol","insp_programming"});
+                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Axis __tmp_linearAxis = value;
                 // A null axis is sent as Tag.Null, so assigning null clears the linear axis rather
                 // than raising an exception on the managed side.
@@ -145,6 +150,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag linearAxis;
                 int __result = JA_MODL_DISTANCE_ANGLE_get_linear_axis(NXOpen.Utilities.JAM.Lookup(Tag), out linearAxis);
                 if (__result != 0) throw NXException.Create(__result);
@@ -163,6 +169,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr orientation;
                 int __result = JA_MODL_DISTANCE_ANGLE_get_orient_xpress(NXOpen.Utilities.JAM.Lookup(Tag), out orientation);
                 if (__result != 0) throw NXException.Create(__result);
@@ -184,6 +191,7 @@ namespace NXOpen.GeometricUtilities
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // The managed Tag is passed without Lookup because the validate entry takes a tag, not
             // the raw builder handle the property calls use.

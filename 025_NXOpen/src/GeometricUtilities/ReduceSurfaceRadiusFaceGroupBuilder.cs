@@ -38,6 +38,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr endLimit = IntPtr.Zero;
                 int retValue = JA_REDUCE_SURFACE_RADIUS_FACE_GROUP_BUILDER_get_EndLimit(Utilities.JAM.Lookup(this.Tag), out endLimit);
                 if (retValue != 0)
@@ -58,6 +59,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectFace = IntPtr.Zero;
                 int retValue = JA_REDUCE_SURFACE_RADIUS_FACE_GROUP_BUILDER_get_SelectFace(Utilities.JAM.Lookup(this.Tag), out selectFace);
                 if (retValue != 0)
@@ -77,6 +79,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr startLimit = IntPtr.Zero;
                 int retValue = JA_REDUCE_SURFACE_RADIUS_FACE_GROUP_BUILDER_get_StartLimit(Utilities.JAM.Lookup(this.Tag), out startLimit);
                 if (retValue != 0)

@@ -25,7 +25,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Append(ReduceSurfaceRadiusFaceGroupBuilder[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The list is addressed here by its raw tag, whereas most other members first resolve
             // it with JAM.Lookup.
             int num = JA_OBJECT_LIST_append(base.Tag, objects.Length, JAM.ToTagArray(objects));
@@ -41,7 +42,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Append(ReduceSurfaceRadiusFaceGroupBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_append(base.Tag, (@object == null) ? 0 : @object.Tag);
             if (num != 0)
             {
@@ -55,7 +57,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void ClearIndex(int deleteIdx)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear_index(base.Tag, deleteIdx);
             if (num != 0)
             {
@@ -69,7 +72,8 @@ namespace NXOpen.GeometricUtilities
         public int FindIndex(ReduceSurfaceRadiusFaceGroupBuilder obj)
         {
             int num2;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_find_index(base.Tag, (obj == null) ? 0 : obj.Tag, out num2);
             if (num != 0)
             {
@@ -85,7 +89,8 @@ namespace NXOpen.GeometricUtilities
         public ReduceSurfaceRadiusFaceGroupBuilder FindItem(int index)
         {
             Tag tag;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_find_item(base.Tag, index, out tag);
             if (num != 0)
             {
@@ -100,7 +105,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), index);
             if (num != 0)
             {
@@ -110,7 +116,8 @@ namespace NXOpen.GeometricUtilities
 
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), index, deleteOption);
             if (num != 0)
             {
@@ -123,7 +130,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(ReduceSurfaceRadiusFaceGroupBuilder obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), (obj == null) ? 0 : obj.Tag);
             if (num != 0)
             {
@@ -133,7 +141,8 @@ namespace NXOpen.GeometricUtilities
 
         public void Erase(ReduceSurfaceRadiusFaceGroupBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), (obj == null) ? 0 : obj.Tag, deleteOption);
             if (num != 0)
             {
@@ -147,7 +156,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Clear()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(JAM.Lookup(base.Tag));
             if (num != 0)
             {
@@ -157,7 +167,8 @@ namespace NXOpen.GeometricUtilities
 
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(JAM.Lookup(base.Tag), deleteOption);
             if (num != 0)
             {
@@ -173,7 +184,8 @@ namespace NXOpen.GeometricUtilities
         {
             int num2;
             IntPtr ptr = IntPtr.Zero;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_get_contents(JAM.Lookup(base.Tag), out num2, out ptr);
             if (num != 0)
             {
@@ -188,7 +200,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetContents(ReduceSurfaceRadiusFaceGroupBuilder[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_set_contents(JAM.Lookup(base.Tag), objects.Length, JAM.ToTagArray(objects));
             if (num != 0)
             {
@@ -198,7 +211,8 @@ namespace NXOpen.GeometricUtilities
 
         public void Swap(int index1, int index2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap(JAM.Lookup(base.Tag), index1, index2);
             if (num != 0)
             {
@@ -212,7 +226,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Swap(ReduceSurfaceRadiusFaceGroupBuilder object1, ReduceSurfaceRadiusFaceGroupBuilder object2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap_objects(JAM.Lookup(base.Tag), (object1 == null) ? 0 : object1.Tag, (object2 == null) ? 0 : object2.Tag);
             if (num != 0)
             {
@@ -225,7 +240,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Insert(int location, ReduceSurfaceRadiusFaceGroupBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_insert(JAM.Lookup(base.Tag), location, (@object == null) ? 0 : @object.Tag);
             if (num != 0)
             {
@@ -239,7 +255,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void MoveToTop(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_top(JAM.Lookup(base.Tag), index);
             if (num != 0)
             {
@@ -249,7 +266,8 @@ namespace NXOpen.GeometricUtilities
 
         public void MoveToBottom(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(base.Tag), index);
             if (num != 0)
             {
@@ -271,7 +289,8 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 int num2;
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_OBJECT_LIST_get_length(JAM.Lookup(base.Tag), out num2);
                 if (num != 0)
                 {

@@ -24,7 +24,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetBaseInstance(int firstIndex, int secondIndex)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_REFERENCE_PATTERN_set_base_instance(JAM.Lookup(base.Tag), firstIndex, secondIndex);
             if (num != 0)
             {
@@ -37,7 +38,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void ResetBaseInstance()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_REFERENCE_PATTERN_reset_base_instance(JAM.Lookup(base.Tag));
             if (num != 0)
             {
@@ -59,7 +61,8 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 IntPtr ptr;
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_REFERENCE_PATTERN_get_referenced_pattern(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
                 {
@@ -85,7 +88,8 @@ namespace NXOpen.GeometricUtilities
         public bool Validate()
         {
             bool flag;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ICOMPONENT_BUILDER_validate(base.Tag, out flag);
             if (num != 0)
             {

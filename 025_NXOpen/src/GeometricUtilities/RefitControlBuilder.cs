@@ -35,7 +35,8 @@ namespace NXOpen.GeometricUtilities
                 IntPtr ptr;
                 // Property calls here start with the "studio_free_form" tag, unlike Validate,
                 // which starts a plain call.
-                JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_REFIT_CONTROL_BUILDER_get_degrees_and_segments_or_patches(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
                 {
@@ -54,7 +55,8 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 RefitControlDirection direction;
-                JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_REFIT_CONTROL_BUILDER_get_refit_direction(JAM.Lookup(base.Tag), out direction);
                 if (num != 0)
                 {
@@ -64,7 +66,8 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied to a typed local and marshalled as the enum's integer, so
                 // these enum values must match the native ones.
                 RefitControlDirection refitDirection = value;
@@ -81,7 +84,8 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 RefitControlMethod method;
-                JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_REFIT_CONTROL_BUILDER_get_refit_method(JAM.Lookup(base.Tag), out method);
                 if (num != 0)
                 {
@@ -91,7 +95,8 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RefitControlMethod refitMethod = value;
                 int num = JA_REFIT_CONTROL_BUILDER_set_refit_method(JAM.Lookup(base.Tag), refitMethod);
                 if (num != 0)
@@ -109,7 +114,8 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 double num2;
-                JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_REFIT_CONTROL_BUILDER_get_tolerance(JAM.Lookup(base.Tag), out num2);
                 if (num != 0)
                 {
@@ -119,7 +125,8 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tolerance = value;
                 int num = JA_REFIT_CONTROL_BUILDER_set_tolerance(JAM.Lookup(base.Tag), tolerance);
                 if (num != 0)
@@ -149,7 +156,8 @@ namespace NXOpen.GeometricUtilities
         public bool Validate()
         {
             bool flag;
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ICOMPONENT_BUILDER_validate(base.Tag, out flag);
             if (num != 0)
             {

@@ -128,7 +128,8 @@ namespace NXOpen.GeometricUtilities
         {
             // Reads open the call with no module argument, while every setter here passes
             // "solid_modeling".
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntities;
             IntPtr entities_native = IntPtr.Zero;
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_get_face_selectors(JAM.Lookup(Tag), out numEntities, out entities_native);
@@ -147,7 +148,8 @@ namespace NXOpen.GeometricUtilities
         {
             // A null array throws NullReferenceException at entities.Length before the native call
             // is made.
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_face_selectors(JAM.Lookup(Tag), entities.Length, JAM.ToTagArray(entities));
             if (result != 0)
                 throw NXException.Create(result);
@@ -159,7 +161,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetOneFaceSelector(NXOpen.Face entity)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null face is sent as Tag.Null; how the engine treats that is left to the native
             // side.
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_one_face_selector(JAM.Lookup(Tag), entity == null ? Tag.Null : entity.Tag);
@@ -173,7 +176,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void GetEdgeSelectors(out NXOpen.Face[] entities)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntities;
             IntPtr entities_native = IntPtr.Zero;
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_get_edge_selectors(JAM.Lookup(Tag), out numEntities, out entities_native);
@@ -189,7 +193,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetEdgeSelectors(NXOpen.Edge[] entities)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_edge_selectors(JAM.Lookup(Tag), entities.Length, JAM.ToTagArray(entities));
             if (result != 0)
                 throw NXException.Create(result);
@@ -201,7 +206,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetOneEdgeSelector(NXOpen.Edge entity)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_one_edge_selector(JAM.Lookup(Tag), entity == null ? Tag.Null : entity.Tag);
             if (result != 0)
                 throw NXException.Create(result);
@@ -214,7 +220,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void GetVertexSelectors(out NXOpen.Edge[] entities, out NXOpen.GeometricUtilities.RegionTracker.ExtremityType[] extremities)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntities;
             IntPtr entities_native = IntPtr.Zero;
             IntPtr extremities_native = IntPtr.Zero;
@@ -233,7 +240,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetOneVertexSelector(NXOpen.Edge entity, NXOpen.GeometricUtilities.RegionTracker.ExtremityType extremity)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_one_vertex_selector(JAM.Lookup(Tag), entity == null ? Tag.Null : entity.Tag, extremity);
             if (result != 0)
                 throw NXException.Create(result);
@@ -245,7 +253,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetVertexSelectors(NXOpen.Edge[] entities, NXOpen.GeometricUtilities.RegionTracker.ExtremityType[] extremities)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The extremity array is passed as is, so it must hold at least entities.Length items,
             // one per edge.
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_vertex_selectors(JAM.Lookup(Tag), entities.Length, JAM.ToTagArray(entities), extremities);
@@ -259,7 +268,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetOnePointSelector(Point3d location)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The point goes by ref only to match the native signature; the caller's copy is a
             // by-value parameter, so it is never changed.
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_one_point_selector(JAM.Lookup(Tag), ref location);
@@ -273,7 +283,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public NXOpen.Body GetOwningBody()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag owningBodyEid;
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_get_owning_body(JAM.Lookup(Tag), out owningBodyEid);
             if (result != 0)
@@ -289,7 +300,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetOwningBody(NXOpen.Body owningBodyEid)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_owning_body(JAM.Lookup(Tag), owningBodyEid == null ? Tag.Null : owningBodyEid.Tag);
             if (result != 0)
                 throw NXException.Create(result);
@@ -301,7 +313,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void AppendOneBoundaryBody(NXOpen.Body boundaryBodyEid, bool sideness)
         {
-            JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each call adds one boundary body with its own sideness flag, so a region bounded by
             // several bodies needs one call per body, in the order wanted.
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_append_one_boundary_body(JAM.Lookup(Tag), boundaryBodyEid == null ? Tag.Null : boundaryBodyEid.Tag, sideness);
@@ -317,7 +330,8 @@ namespace NXOpen.GeometricUtilities
         {  
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isOnTool;
                 int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_get_on_tool(JAM.Lookup(Tag), out isOnTool);
                 if (result != 0)
@@ -327,7 +341,8 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isOnTool = value;
                 int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_on_tool(JAM.Lookup(Tag), isOnTool);
                 if (result != 0)
@@ -341,7 +356,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public bool Validate()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result_native;
             // If the native call fails, its error code is thrown; only on success does the
             // validation outcome in result_native get returned.

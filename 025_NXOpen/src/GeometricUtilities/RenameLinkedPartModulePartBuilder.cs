@@ -50,7 +50,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetLinkedPartNameToBeSavedAs(NXOpen.Part linkedPartTag, string fileName)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is turned into a native locale-encoded buffer that this method
             // owns and must free.
             IntPtr fileName_native = JAM.ToLocaleString(fileName);
@@ -68,7 +69,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public string GetLinkedPartNameToBeSavedAs(NXOpen.Part linkedPartTag)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_native;
             int result = NXOpen.GeometricUtilities.RenameLinkedPartModulePartBuilder.JA_RENAME_LINKED_PART_MODULE_PART_BUILDER_GetLinkedPartNameToBeSavedAs(JAM.Lookup(Tag), linkedPartTag == null ? Tag.Null : linkedPartTag.Tag, out result_native);
             if (result != 0)
@@ -83,7 +85,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetLinkedPartNameToBeSavedAs(NXOpen.Part[] linkedPartTag, string[] fileName)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each file name becomes a native locale string; the whole array is freed after the
             // call.
             IntPtr[] fileName_native = JAM.ToLocaleStringArray(fileName);
@@ -103,7 +106,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void GetLinkedPartNameToBeSavedAs(out string[] fileName)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nTags;
             IntPtr fileName_native = IntPtr.Zero;
             int result = NXOpen.GeometricUtilities.RenameLinkedPartModulePartBuilder.JA_RENAME_LINKED_PART_MODULE_PART_BUILDER_GetLinkedPartNameToBeSavedAs(JAM.Lookup(Tag), out nTags, out fileName_native);
@@ -119,7 +123,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void GetAllAssociatedLinkedPartModulePartTags(NXOpen.Part mainPartTag, out NXOpen.Part[] linkedPartTags)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nTags;
             IntPtr linkedPartTags_native = IntPtr.Zero;
             int result = NXOpen.GeometricUtilities.RenameLinkedPartModulePartBuilder.JA_RENAME_LINKED_PART_MODULE_PART_BUILDER_GetAllAssociatedLinkedPartModulePartTags(JAM.Lookup(Tag), mainPartTag == null ? Tag.Null : mainPartTag.Tag, out nTags, out linkedPartTags_native);

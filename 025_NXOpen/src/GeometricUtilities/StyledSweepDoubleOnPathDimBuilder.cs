@@ -48,6 +48,7 @@ namespace NXOpen.GeometricUtilities
             // Editing calls name the solid_modeling and studio_free_form scopes, while the getters
             // call StartCall with no arguments.
             NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             int __result;
             // The native side takes the looked-up handle of this builder, not its raw Tag.
@@ -66,6 +67,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
     
                 int __result;
                 IntPtr firstLocationTag;
@@ -90,6 +92,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
     
                 int __result;
                 IntPtr secondLocationTag;
@@ -109,6 +112,7 @@ namespace NXOpen.GeometricUtilities
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             int __result;
             bool result;

@@ -94,6 +94,7 @@ namespace NXOpen.GeometricUtilities
         public void Append(NXOpen.GeometricUtilities.StyledSweepDoubleOnPathDimBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // A null array throws NullReferenceException at objects.Length before any native call
@@ -110,6 +111,7 @@ namespace NXOpen.GeometricUtilities
         public void Append(NXOpen.GeometricUtilities.StyledSweepDoubleOnPathDimBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // A null element is passed as tag 0, and the native list decides whether to accept it.
@@ -125,6 +127,7 @@ namespace NXOpen.GeometricUtilities
         public void ClearIndex(int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // Index range checks happen only on the native side, and an out-of-range index comes
@@ -141,6 +144,7 @@ namespace NXOpen.GeometricUtilities
         public int FindIndex(NXOpen.GeometricUtilities.StyledSweepDoubleOnPathDimBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             int index;
@@ -159,6 +163,7 @@ namespace NXOpen.GeometricUtilities
         public NXOpen.GeometricUtilities.StyledSweepDoubleOnPathDimBuilder FindItem(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             Tag obj;
@@ -177,6 +182,7 @@ namespace NXOpen.GeometricUtilities
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // This overload omits the delete option, so whether the removed builder is also
@@ -195,6 +201,7 @@ namespace NXOpen.GeometricUtilities
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // The deleteOption controls whether the removed builder survives outside the list.
@@ -210,6 +217,7 @@ namespace NXOpen.GeometricUtilities
         public void Erase(NXOpen.GeometricUtilities.StyledSweepDoubleOnPathDimBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // Erase by object matches on tag, and a null argument becomes tag 0.
@@ -227,6 +235,7 @@ namespace NXOpen.GeometricUtilities
         public void Erase(NXOpen.GeometricUtilities.StyledSweepDoubleOnPathDimBuilder obj, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             __result = JA_OBJECT_LIST_erase(JAM.Lookup(this.Tag), obj == null ? (Tag)0 : obj.Tag, deleteOption);
@@ -241,6 +250,7 @@ namespace NXOpen.GeometricUtilities
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // Clear empties the list, and Length reads 0 afterwards.
@@ -258,6 +268,7 @@ namespace NXOpen.GeometricUtilities
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             __result = JA_OBJECT_LIST_clear(JAM.Lookup(this.Tag), deleteOption);
@@ -272,6 +283,7 @@ namespace NXOpen.GeometricUtilities
         public NXOpen.GeometricUtilities.StyledSweepDoubleOnPathDimBuilder[] GetContents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int numObjects;
             IntPtr objects = System.IntPtr.Zero;
@@ -291,6 +303,7 @@ namespace NXOpen.GeometricUtilities
         public void SetContents(NXOpen.GeometricUtilities.StyledSweepDoubleOnPathDimBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // SetContents replaces the whole list in the order given. A null array throws before
@@ -307,6 +320,7 @@ namespace NXOpen.GeometricUtilities
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // Both indices are checked natively, and swapping an index with itself is not
@@ -323,6 +337,7 @@ namespace NXOpen.GeometricUtilities
         public void Swap(NXOpen.GeometricUtilities.StyledSweepDoubleOnPathDimBuilder object1, NXOpen.GeometricUtilities.StyledSweepDoubleOnPathDimBuilder object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // The two objects are matched by tag, so either one being null passes tag 0.
@@ -338,6 +353,7 @@ namespace NXOpen.GeometricUtilities
         public void Insert(int location, NXOpen.GeometricUtilities.StyledSweepDoubleOnPathDimBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // Location counts from the start of the list, and the range is enforced by the native
@@ -354,6 +370,7 @@ namespace NXOpen.GeometricUtilities
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // Moving to the top shifts the items that were before the index down by one. For
@@ -370,6 +387,7 @@ namespace NXOpen.GeometricUtilities
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
             // Moving to the bottom shifts the later items up by one. For example, [a,b,c] with
@@ -388,6 +406,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int __result;
                 int length;

@@ -124,7 +124,8 @@ namespace NXOpen.GeometricUtilities
         {
             // Every wrapper calls JAM.StartCall before the native call, and any nonzero status
             // becomes an NXException.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException on objects.Length after StartCall but
             // before the native call. An empty array passes a count of 0.
             int __jam_status = JA_OBJECT_LIST_append (this.Tag, objects.Length, JAM.ToTagArray (objects));
@@ -135,7 +136,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Append(TrimCurveBoundingObjectBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is sent as Tag.Null rather than rejected, so the native side decides
             // what appending a null entry means.
             int __jam_status = JA_OBJECT_LIST_append (this.Tag, @object == null ? Tag.Null : @object.Tag);
@@ -148,7 +150,8 @@ namespace NXOpen.GeometricUtilities
         {
             // The slot is kept and set to NULL, so Length is unchanged and later indices do not
             // shift, unlike Erase.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_clear_index (this.Tag, deleteIdx);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
         }
@@ -157,7 +160,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public int FindIndex(TrimCurveBoundingObjectBuilder obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // A null argument searches for Tag.Null. The result is passed back unchanged, so any
             // "not found" value comes from the native side.
@@ -171,7 +175,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public TrimCurveBoundingObjectBuilder FindItem(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag obj;
             // An index with no item returns Tag.Null with a zero status, so the caller gets null
             // rather than an exception.
@@ -188,7 +193,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Index-based erase; the DeleteOption overload below also chooses what happens to the
             // removed object.
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), index);
@@ -199,7 +205,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), index, deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
         }
@@ -208,7 +215,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(TrimCurveBoundingObjectBuilder obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is passed as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), obj == null ? Tag.Null : obj.Tag);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -218,7 +226,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(TrimCurveBoundingObjectBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), obj == null ? Tag.Null : obj.Tag, deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
         }
@@ -228,7 +237,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Clear()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Empties the list with no DeleteOption; the overload below passes one through
             // unchanged.
             int __jam_status = JA_OBJECT_LIST_clear (JAM.Lookup(this.Tag));
@@ -239,7 +249,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_clear (JAM.Lookup(this.Tag), deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
         }
@@ -249,7 +260,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public TrimCurveBoundingObjectBuilder[] GetContents()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
             // The native side returns a count and a pointer; JAM.ToObjectArray turns them into
@@ -264,7 +276,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetContents(TrimCurveBoundingObjectBuilder[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Replaces the whole list. The same null-array rule as Append applies, and null
             // elements are converted by JAM.ToTagArray.
             int __jam_status = JA_OBJECT_LIST_set_contents (JAM.Lookup(this.Tag), objects.Length, JAM.ToTagArray (objects));
@@ -276,7 +289,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Swap(int index1, int index2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_swap (JAM.Lookup(this.Tag), index1, index2);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
         }
@@ -285,7 +299,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Swap(TrimCurveBoundingObjectBuilder object1, TrimCurveBoundingObjectBuilder object2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Either argument may be null and is then sent as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_swap_objects (JAM.Lookup(this.Tag), object1 == null ? Tag.Null : object1.Tag, object2 == null ? Tag.Null : object2.Tag);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -295,7 +310,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Insert(int location, TrimCurveBoundingObjectBuilder @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Location is passed unchecked, and a null object is inserted as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_insert (JAM.Lookup(this.Tag), location, @object == null ? Tag.Null : @object.Tag);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -305,7 +321,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void MoveToTop(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Per the summary, NULL entries stay in place while the item at index moves to the
             // top.
             int __jam_status = JA_OBJECT_LIST_move_to_top (JAM.Lookup(this.Tag), index);
@@ -316,7 +333,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void MoveToBottom(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Per the summary, NULL entries stay in place while the item at index moves to the
             // bottom.
             int __jam_status = JA_OBJECT_LIST_move_to_bottom (JAM.Lookup(this.Tag), index);
@@ -330,7 +348,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 // Each read is a new native call, so cache the value inside loops that do not
                 // change the list.

@@ -36,7 +36,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag secondExpression;
                 // A nonzero status throws. A Tag.Null result is resolved to null by
                 // NXObjectManager.Get.

@@ -118,7 +118,8 @@ namespace NXOpen.GeometricUtilities
         {
             // Every wrapper calls JAM.StartCall first and turns a nonzero status into an
             // NXException.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException on objects.Length before the native call.
             // An empty array sends a count of 0.
             int __jam_status = JA_OBJECT_LIST_append (this.Tag, objects.Length, JAM.ToTagArray (objects));
@@ -129,7 +130,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Append(TwoExpressionsCollectorSet @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null set is sent as Tag.Null instead of being rejected.
             int __jam_status = JA_OBJECT_LIST_append (this.Tag, @object == null ? Tag.Null : @object.Tag);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -139,7 +141,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void ClearIndex(int deleteIdx)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Sets the slot to NULL without removing it, so Length and the positions of later
             // items do not change.
             int __jam_status = JA_OBJECT_LIST_clear_index (this.Tag, deleteIdx);
@@ -150,7 +153,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public int FindIndex(TwoExpressionsCollectorSet obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // A null argument searches for Tag.Null, and the index is returned as the native side
             // gives it.
@@ -164,7 +168,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public TwoExpressionsCollectorSet FindItem(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag obj;
             // An empty slot comes back as Tag.Null with a zero status, so the result is null
             // rather than an exception.
@@ -181,7 +186,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Removes the entry at index; the DeleteOption overload below also chooses what
             // happens to the removed object.
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), index);
@@ -192,7 +198,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), index, deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
         }
@@ -201,7 +208,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(TwoExpressionsCollectorSet obj)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null set is passed as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), obj == null ? Tag.Null : obj.Tag);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -211,7 +219,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(TwoExpressionsCollectorSet obj, ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), obj == null ? Tag.Null : obj.Tag, deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
         }
@@ -221,7 +230,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Clear()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Empties the list with no DeleteOption; the overload below passes one through
             // unchanged.
             int __jam_status = JA_OBJECT_LIST_clear (JAM.Lookup(this.Tag));
@@ -232,7 +242,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_clear (JAM.Lookup(this.Tag), deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
         }
@@ -242,7 +253,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public TwoExpressionsCollectorSet[] GetContents()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
             // The count and pointer are turned into typed wrappers by JAM.ToObjectArray, and a
@@ -257,7 +269,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetContents(TwoExpressionsCollectorSet[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Replaces the whole list, with the same null-array rule as Append. Null elements are
             // converted by JAM.ToTagArray.
             int __jam_status = JA_OBJECT_LIST_set_contents (JAM.Lookup(this.Tag), objects.Length, JAM.ToTagArray (objects));
@@ -269,7 +282,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Swap(int index1, int index2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_swap (JAM.Lookup(this.Tag), index1, index2);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
         }
@@ -278,7 +292,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Swap(TwoExpressionsCollectorSet object1, TwoExpressionsCollectorSet object2)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Either argument may be null and is then sent as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_swap_objects (JAM.Lookup(this.Tag), object1 == null ? Tag.Null : object1.Tag, object2 == null ? Tag.Null : object2.Tag);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -288,7 +303,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Insert(int location, TwoExpressionsCollectorSet @object)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Location is not range-checked here, and a null object is inserted as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_insert (JAM.Lookup(this.Tag), location, @object == null ? Tag.Null : @object.Tag);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -298,7 +314,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void MoveToTop(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // NULL entries stay in place; only the item at index moves to the top.
             int __jam_status = JA_OBJECT_LIST_move_to_top (JAM.Lookup(this.Tag), index);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -308,7 +325,8 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void MoveToBottom(int index)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // NULL entries stay in place; only the item at index moves to the bottom.
             int __jam_status = JA_OBJECT_LIST_move_to_bottom (JAM.Lookup(this.Tag), index);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -321,7 +339,8 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 // Each read calls into the native side, so read it once outside loops that do not
                 // change the list.

@@ -48,6 +48,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Tag secondExpression;
                 // The item is identified by its raw Tag here, with no Lookup to a native pointer

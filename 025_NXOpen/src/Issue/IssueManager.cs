@@ -104,7 +104,8 @@ namespace NXOpen.Issue
             IntPtr ptr;
             // Most calls pass "nx_issue_mgmt" to StartCall; calls that only read state, such as
             // GetWorkingList and the state getters, pass nothing.
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Connection strings are converted with the locale string helpers, not the text
             // helpers used elsewhere, and must be released with the matching FreeLocaleString.
             IntPtr num = JAM.ToLocaleString(siteUrl);
@@ -125,7 +126,8 @@ namespace NXOpen.Issue
 
         public IssueAttachment CreateAttachmentForBookMark()
         {
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateAttachmentForBookMark(out IntPtr ptr);
             if (num != 0)
             {
@@ -136,7 +138,8 @@ namespace NXOpen.Issue
 
         public IssueAttachment CreateAttachmentForScreenImage()
         {
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateAttachmentForScreenImage(out IntPtr ptr);
             if (num != 0)
             {
@@ -153,7 +156,8 @@ namespace NXOpen.Issue
         public IssueAttachment CreateAttachmentForSnapshot(string bookmarkFileSpec, string imageFileSpec, string name)
         {
             IntPtr ptr;
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr num = JAM.ToText(bookmarkFileSpec);
             IntPtr num2 = JAM.ToText(imageFileSpec);
             IntPtr num3 = JAM.ToText(name);
@@ -176,7 +180,8 @@ namespace NXOpen.Issue
         public IssueAttachment CreateIssueAttachment(string fileSpec, string name, IssueAttachment.Type type)
         {
             IntPtr ptr;
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr num = JAM.ToText(fileSpec);
             IntPtr num2 = JAM.ToText(name);
             int num3 = JA_ISSUE_MANAGER_CreateIssueAttachment(num, num2, type, out ptr);
@@ -196,7 +201,8 @@ namespace NXOpen.Issue
         /// </summary>
         public IssueContent CreateIssueContent(IssueList list)
         {
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateIssueContent(list == null ? IntPtr.Zero : JAM.Lookup(list.Tag), out IntPtr ptr);
             if (num != 0)
             {
@@ -207,7 +213,8 @@ namespace NXOpen.Issue
 
         public IssueContentBuilder CreateIssueContentBuilder(IssueContent issue)
         {
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateIssueContentBuilder(issue == null ? IntPtr.Zero : JAM.Lookup(issue.Tag), out IntPtr ptr);
             if (num != 0)
             {
@@ -221,7 +228,8 @@ namespace NXOpen.Issue
         /// </summary>
         public SnapshotSubsetBuilder CreateIssueSnapshotSubsetBuilder(Part subsetPart)
         {
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateIssueSnapshotSubsetBuilder(subsetPart == null ? IntPtr.Zero : JAM.Lookup(subsetPart.Tag), out IntPtr ptr);
             if (num != 0)
             {
@@ -232,7 +240,8 @@ namespace NXOpen.Issue
 
         public SnapshotWorksetBuilder CreateIssueSnapshotWorksetBuilder(IssueContent issue)
         {
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateIssueSnapshotWorksetBuilder(issue == null ? IntPtr.Zero : JAM.Lookup(issue.Tag), out IntPtr ptr);
             if (num != 0)
             {
@@ -244,7 +253,8 @@ namespace NXOpen.Issue
         [Obsolete("Deprecated in NX12.0.2.  This functionality is no longer supported.")]
         public void Disconnect()
         {
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_Disconnect();
             if (num != 0)
             {
@@ -258,7 +268,8 @@ namespace NXOpen.Issue
         /// </summary>
         public IssueList GetWorkingList()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_GetWorkingList(out IntPtr ptr);
             if (num != 0)
             {
@@ -269,7 +280,8 @@ namespace NXOpen.Issue
 
         public void SetWorkingList(IssueList list)
         {
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_SetWorkingList(list == null ? IntPtr.Zero : JAM.Lookup(list.Tag));
             if (num != 0)
             {
@@ -283,7 +295,8 @@ namespace NXOpen.Issue
         /// </summary>
         public State GetIssueState(IssueContent issue)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_GetIssueState(issue == null ? IntPtr.Zero : JAM.Lookup(issue.Tag), out State state);
             if (num != 0)
             {
@@ -294,7 +307,8 @@ namespace NXOpen.Issue
 
         public State GetAttachmentState(IssueAttachment attachment)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_GetAttachmentState(attachment == null ? IntPtr.Zero : JAM.Lookup(attachment.Tag), out State state);
             if (num != 0)
             {
@@ -305,7 +319,8 @@ namespace NXOpen.Issue
 
         public State GetPropertyState(IssueProperty property)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_GetPropertyState(property == null ? IntPtr.Zero : JAM.Lookup(property.Tag), out State state);
             if (num != 0)
             {
@@ -316,7 +331,8 @@ namespace NXOpen.Issue
 
         public IssueAttachment CaptureAndCreateAttachmentForSnapshot()
         {
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CaptureAndCreateAttachmentForSnapshot(out IntPtr ptr);
             if (num != 0)
             {
@@ -328,7 +344,8 @@ namespace NXOpen.Issue
         public IssueBriefcase CreateBriefcase(string briefcaseName, string filePath)
         {
             IntPtr ptr;
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr num = JAM.ToText(briefcaseName);
             IntPtr num2 = JAM.ToText(filePath);
             int num3 = JA_ISSUE_MANAGER_CreateBriefcase(num, num2, out ptr);
@@ -348,7 +365,8 @@ namespace NXOpen.Issue
         public IssueBriefcase OpenBriefcase(string filePath)
         {
             IntPtr ptr;
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr num = JAM.ToText(filePath);
             int num2 = JA_ISSUE_MANAGER_OpenBriefcase(num, out ptr);
             JAM.TextFree(num);
@@ -368,7 +386,8 @@ namespace NXOpen.Issue
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_MANAGER_get_CurrentMode(out Mode mode);
                 if (num != 0)
                 {
@@ -378,7 +397,8 @@ namespace NXOpen.Issue
             }
             set
             {
-                JAM.StartCall("nx_issue_mgmt");
+                NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_MANAGER_set_CurrentMode(value);
                 if (num != 0)
                 {
@@ -395,7 +415,8 @@ namespace NXOpen.Issue
         {
             get
             {
-                JAM.StartCall("nx_issue_mgmt");
+                NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_MANAGER_get_CurrentSite(out IntPtr ptr);
                 if (num != 0)
                 {

@@ -32,7 +32,8 @@ namespace NXOpen.Issue
         /// </summary>
         public string[] GetChoices()
         {
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both out values are preset so they hold defined values, although they are only used
             // after a zero status.
             int nChoices = 0;
@@ -47,7 +48,8 @@ namespace NXOpen.Issue
 
         public string GetDefaultChoice()
         {
-            JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_PROPERTY_GetDefaultChoice(JAM.Lookup(base.Tag), out IntPtr ptr);
             if (num != 0)
             {
@@ -68,7 +70,8 @@ namespace NXOpen.Issue
         {
             get
             {
-                JAM.StartCall("nx_issue_mgmt");
+                NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_PROPERTY_get_IsReadOnly(JAM.Lookup(base.Tag), out bool flag);
                 if (num != 0)
                 {
@@ -82,7 +85,8 @@ namespace NXOpen.Issue
         {
             get
             {
-                JAM.StartCall("nx_issue_mgmt");
+                NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_PROPERTY_get_StringValue(JAM.Lookup(base.Tag), out IntPtr ptr);
                 if (num != 0)
                 {
@@ -100,7 +104,8 @@ namespace NXOpen.Issue
         {
             get
             {
-                JAM.StartCall("nx_issue_mgmt");
+                NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_PROPERTY_get_ValueType(JAM.Lookup(base.Tag), out Type type);
                 if (num != 0)
                 {

@@ -28,6 +28,7 @@ namespace NXOpen.Layout2d
         public void InheritSettingsFromSelectedObject(NXOpen.NXObject selectedObject)
         {
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null selectedObject is passed to the native side as Tag.Null instead of throwing
             // here.
             int errorCode = JA_LAYOUT2D_COMPONENT_SETTINGS_BLOCK_BUILDER_InheritSettingsFromSelectedObject(NXOpen.Utilities.JAM.Lookup(Tag), selectedObject == null ? NXOpen.Tag.Null : selectedObject.Tag);
@@ -48,6 +49,7 @@ namespace NXOpen.Layout2d
         public void InheritSettingsFromCustomerDefault()
         {
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_LAYOUT2D_COMPONENT_SETTINGS_BLOCK_BUILDER_InheritSettingsFromCustomerDefault(NXOpen.Utilities.JAM.Lookup(Tag));
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
@@ -66,6 +68,7 @@ namespace NXOpen.Layout2d
         public void InheritSettingsFromPreferences()
         {
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_LAYOUT2D_COMPONENT_SETTINGS_BLOCK_BUILDER_InheritSettingsFromPreferences(NXOpen.Utilities.JAM.Lookup(Tag));
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
@@ -86,6 +89,7 @@ namespace NXOpen.Layout2d
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr settings;
                 int errorCode = JA_LAYOUT2D_COMPONENT_SETTINGS_BLOCK_BUILDER_get_component_settings(NXOpen.Utilities.JAM.Lookup(Tag), out settings);
                 if (errorCode != 0)
@@ -119,6 +123,7 @@ namespace NXOpen.Layout2d
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool ret;
             // A validation failure is reported as an exception through the error code, so a false
             // result is only possible when the native call itself succeeds.

@@ -114,6 +114,7 @@ namespace NXOpen.Layout2d
             // The native session is started before any text is marshalled, so if StartCall fails
             // no unmanaged string is allocated that would need freeing.
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The path goes to the native side as an unmanaged ANSI copy, and that copy must be
             // released with TextFree.
             IntPtr sidPtr = NXOpen.Utilities.JAM.ToText(sid);
@@ -143,6 +144,7 @@ namespace NXOpen.Layout2d
         public void Rename(NXOpen.Layout2d.Layout2dDefinitionLocation location, string definitionPath, string newName)
         { 
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both strings are converted before the call, so both must be freed afterwards, on the
             // success path and the failure path alike.
             IntPtr definitionPathPtr = NXOpen.Utilities.JAM.ToText(definitionPath);
@@ -168,6 +170,7 @@ namespace NXOpen.Layout2d
         public void Delete(NXOpen.Layout2d.Layout2dDefinitionLocation location, string definitionPath)
         { 
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr definitionPathPtr = NXOpen.Utilities.JAM.ToText(definitionPath);
 
             int err = JA_LAYOUT2D_COMPONENT_DEFINITION_COLLECTION_delete(Tag, location, definitionPathPtr);
@@ -190,6 +193,7 @@ namespace NXOpen.Layout2d
         public void UpdateImage(NXOpen.Layout2d.Layout2dDefinitionLocation location, string definitionPath, string imagePath)
         { 
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr definitionPathPtr = NXOpen.Utilities.JAM.ToText(definitionPath);
             // The definition path and the image path are converted separately and each has its own
             // TextFree below.
@@ -214,6 +218,7 @@ namespace NXOpen.Layout2d
         public void SetAutomaticPreview(NXOpen.Layout2d.Layout2dDefinitionLocation location, string definitionPath, bool isAutomatic)
         { 
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr definitionPathPtr = NXOpen.Utilities.JAM.ToText(definitionPath);
 
             // The boolean is passed straight through with no text to free; only the definition
@@ -237,6 +242,7 @@ namespace NXOpen.Layout2d
         public void Update(NXOpen.Layout2d.Layout2dDefinitionLocation location, string definitionPath)
         { 
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Updating from the master model takes only the location and the path; the path text
             // is freed before any exception is raised.
             IntPtr definitionPathPtr = NXOpen.Utilities.JAM.ToText(definitionPath);
@@ -261,6 +267,7 @@ namespace NXOpen.Layout2d
             // This call is scoped to the whole part, with no path argument, so there is no text to
             // allocate or free.
             NXOpen.Utilities.JAM.StartCall("nx_layout");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_LAYOUT2D_COMPONENT_DEFINITION_COLLECTION_refresh_all_references(Tag);
             if (err != 0) 
@@ -291,6 +298,7 @@ namespace NXOpen.Layout2d
         public void SetPartOperationBuilder(NXOpen.PDM.PartOperationCreateBuilder partOperationBuilder)
         {
             NXOpen.Utilities.JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is sent to the native side as Tag.Null rather than raising
             // NullReferenceException here.
             int errorCode = JA_LAYOUT2D_COMPONENT_NAME_BUILDER_SetPartOperationBuilder(NXOpen.Utilities.JAM.Lookup(Tag), partOperationBuilder == null ? NXOpen.Tag.Null : partOperationBuilder.Tag);
@@ -320,6 +328,7 @@ namespace NXOpen.Layout2d
             {
                 // Reads call StartCall with no argument, while writes pass "drafting".
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Layout2dDefinitionLocation location;
                 int errorCode = JA_LAYOUT2D_COMPONENT_NAME_BUILDER_get_Location(NXOpen.Utilities.JAM.Lookup(Tag), out location);
                 if (errorCode != 0)
@@ -329,6 +338,7 @@ namespace NXOpen.Layout2d
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Layout2dDefinitionLocation nvalue = value;
                 int errorCode = JA_LAYOUT2D_COMPONENT_NAME_BUILDER_set_Location(NXOpen.Utilities.JAM.Lookup(Tag), nvalue);
                 if (errorCode != 0)
@@ -361,6 +371,7 @@ namespace NXOpen.Layout2d
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int errorCode = JA_LAYOUT2D_COMPONENT_NAME_BUILDER_get_Name(NXOpen.Utilities.JAM.Lookup(Tag), out name);
                 if (errorCode != 0)
@@ -372,6 +383,7 @@ namespace NXOpen.Layout2d
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The unmanaged copy of the value is freed before the error check, so it is
                 // released even when the native setter fails.
                 IntPtr nvalue = NXOpen.Utilities.JAM.ToText(value);
@@ -407,6 +419,7 @@ namespace NXOpen.Layout2d
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr partName;
                 int errorCode = JA_LAYOUT2D_COMPONENT_NAME_BUILDER_get_PartName(NXOpen.Utilities.JAM.Lookup(Tag), out partName);
                 if (errorCode != 0)
@@ -416,6 +429,7 @@ namespace NXOpen.Layout2d
             set
             {
                 NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr nvalue = NXOpen.Utilities.JAM.ToText(value);
                 int errorCode = JA_LAYOUT2D_COMPONENT_NAME_BUILDER_set_PartName(NXOpen.Utilities.JAM.Lookup(Tag), nvalue);
                 NXOpen.Utilities.JAM.TextFree(nvalue);
@@ -446,6 +460,7 @@ namespace NXOpen.Layout2d
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool ret;
             // A problem with the builder's data shows up as a non-zero error code and an
             // exception; the boolean result is only returned when the call itself succeeds.

@@ -404,6 +404,7 @@ namespace NXOpen.Markup
         }
 #endif
 
+#if NXOPEN_REPEAT // repeat: ElementBuilder.Styles is built from its other declaration in this class
         /// <summary>
         /// Freehand is 0 through Icon as 5; inserting or reordering members changes the values
         /// exchanged with the native library.
@@ -417,5 +418,6 @@ namespace NXOpen.Markup
             Rectangle,
             Icon
         }
+#endif
     }
 }

@@ -21,7 +21,6 @@ namespace NXOpen.Markup
     /// </summary>
     public partial class ElementBuilder : NXOpen.Builder
     {
-#if NXOPEN_REPEAT // repeat: ElementBuilder.Styles is built from its other declaration in this class
         /// <summary>
         /// These members are marshalled to native code as four-byte integers, so each name stands
         /// for its position: Freehand is 0, Text is 1, and InsetImage is 9. Inserting or reordering
@@ -40,7 +39,6 @@ namespace NXOpen.Markup
             Line,
             InsetImage
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_GetComment is built from its other declaration in this class
         /// <summary>

@@ -72,7 +72,8 @@ namespace NXOpen.Markup
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int ex;
                 ex = JA_MARKUP_BUILDER_get_Active(JAM.Lookup(this.Tag), out bool active);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -80,7 +81,8 @@ namespace NXOpen.Markup
             }
             set 
             {
-                JAM.StartCall("nx_markup");
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value_native = value;
                 int ex;
                 ex = JA_MARKUP_BUILDER_set_Active(JAM.Lookup(this.Tag), value_native);
@@ -94,7 +96,8 @@ namespace NXOpen.Markup
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int ex;
                 ex = JA_MARKUP_BUILDER_get_CaptureView(JAM.Lookup(this.Tag), out bool captureView);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -102,7 +105,8 @@ namespace NXOpen.Markup
             }
             set 
             {
-                JAM.StartCall("nx_markup");
+                NXOpen.Utilities.JAM.StartCall("dmu_markup");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value_native = value;
                 int ex;
                 ex = JA_MARKUP_BUILDER_set_CaptureView(JAM.Lookup(this.Tag), value_native);
@@ -116,7 +120,8 @@ namespace NXOpen.Markup
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int ex;
                 ex = JA_MARKUP_BUILDER_get_MarkupName(JAM.Lookup(this.Tag), out System.IntPtr markupName_native);
                 if (ex != 0) { throw NXException.Create(ex); }
@@ -126,7 +131,8 @@ namespace NXOpen.Markup
             }
             set 
             {
-                JAM.StartCall("nx_markup");
+                NXOpen.Utilities.JAM.StartCall("dmu_markup");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr value_native;
                 int ex;
                 // Converted to a native text buffer that must be freed with TextFree.

@@ -61,7 +61,8 @@ namespace NXOpen.Markup
         /// </summary>
         public Markup FindObject(string id)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_markup");
+            NXOpen.Utilities.JAM.StartCall("dmu_markup");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr id_local;
             // The marshalled copy is freed right after the native call and before the error check,
             // so it is released whether or not the lookup fails.
@@ -88,7 +89,8 @@ namespace NXOpen.Markup
         /// </summary>
         public Markup CreateMarkup()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_markup");
+            NXOpen.Utilities.JAM.StartCall("dmu_markup");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr layerLocal;
             int error = JA_MARKUP_MARKUP_COLLECTION_CreateMarkup(this.Tag,out layerLocal);
             if (error != 0)
@@ -108,7 +110,8 @@ namespace NXOpen.Markup
         /// </summary>
         public Markup CreateMarkup(string markupName)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_markup");
+            NXOpen.Utilities.JAM.StartCall("dmu_markup");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr markupName_local;
             markupName_local = NXOpen.Utilities.JAM.ToText(markupName);
             IntPtr layerLocal;
@@ -131,7 +134,8 @@ namespace NXOpen.Markup
         /// </summary>
         public void MakeActive(Markup  layer)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_markup");
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_MARKUP_MARKUP_COLLECTION_MakeActive(this.Tag,layer==null? IntPtr.Zero: NXOpen.Utilities.JAM.Lookup(layer.Tag));
             if (error != 0)
             {
@@ -148,7 +152,8 @@ namespace NXOpen.Markup
         /// </summary>
         public void MakeInactive(Markup  layer)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_markup");
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_MARKUP_MARKUP_COLLECTION_MakeInactive(this.Tag,layer==null? IntPtr.Zero: NXOpen.Utilities.JAM.Lookup(layer.Tag));
             if (error != 0)
             {
@@ -167,6 +172,7 @@ namespace NXOpen.Markup
         public Markup GetActive()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr layerLocal;
             int error = JA_MARKUP_MARKUP_COLLECTION_GetActive(this.Tag,out layerLocal);
             if (error != 0)
@@ -205,7 +211,8 @@ namespace NXOpen.Markup
         /// </summary>
         public MarkupBuilder CreateMarkupBuilder(Markup  layer)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_markup");
+            NXOpen.Utilities.JAM.StartCall("dmu_markup");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builderLocal;
             int error = JA_MARKUP_MARKUP_COLLECTION_CreateMarkupBuilder(this.Tag,layer==null? IntPtr.Zero: NXOpen.Utilities.JAM.Lookup(layer.Tag),out builderLocal);
             if (error != 0)

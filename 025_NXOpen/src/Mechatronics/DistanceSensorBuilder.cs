@@ -152,7 +152,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr NXOpenTemp;
                 // The native call returns a pointer. A nonzero result throws before that pointer
                 // is looked up.
@@ -174,7 +175,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int category;
                 // The category is a plain int with no meaning applied on the managed side.
                 int result = JA_DISTANCE_SENSOR_BUILDER_get_Category(JAM.Lookup(this.Tag), out category);
@@ -186,7 +188,8 @@ namespace NXOpen.Mechatronics
             }
             set 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int categoryTemp = value;
                 // The value is forwarded unchecked, and validation happens only in the native
                 // call.
@@ -205,7 +208,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag direction;
                 // The direction is returned as a Tag and mapped with NXObjectManager.Get without a
                 // pointer lookup.
@@ -219,7 +223,8 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null Direction is sent as Tag.Null instead of throwing, so callers can pass
                 // null to clear the selection.
                 Tag directionTemp = (value == null) ? Tag.Null : value.Tag;
@@ -238,7 +243,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool highlight;
                 // Per the property comment, this reads the highlight_on_collision attribute as a
                 // single byte.
@@ -252,7 +258,8 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The flag is forwarded as given, with no dependence on the other properties.
                 bool highlightTemp = value;
                 int result = JA_DISTANCE_SENSOR_BUILDER_set_highlight_on_collision(JAM.Lookup(this.Tag), highlightTemp);
@@ -272,7 +279,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr NXOpenTemp;
                 int result = JA_DISTANCE_SENSOR_BUILDER_get_LowerOutputRange(JAM.Lookup(this.Tag), out NXOpenTemp);
                 if (result != 0)
@@ -290,7 +298,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DistanceSensorBuilder.OutputMeasureType measureType;
                 // The out enum is not validated on the managed side. An out-of-range native value
                 // would pass through as an undefined OutputMeasureType.
@@ -304,7 +313,8 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The measure type is forwarded as its int value. Casting an undefined int to
                 // OutputMeasureType does not fail here.
                 DistanceSensorBuilder.OutputMeasureType measureTypeTemp = value;
@@ -323,7 +333,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr nameTemp;
                 int result = JA_DISTANCE_SENSOR_BUILDER_get_Name(JAM.Lookup(this.Tag), out nameTemp);
                 if (result != 0)
@@ -337,7 +348,8 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // JAM.ToText allocates native text owned by this setter.
                 IntPtr nameTemp = JAM.ToText(value);
                 int result = JA_DISTANCE_SENSOR_BUILDER_set_Name(JAM.Lookup(this.Tag), nameTemp);
@@ -357,7 +369,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag point;
                 // The origin point is returned as a Tag and mapped directly, with no pointer
                 // lookup.
@@ -371,7 +384,8 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null Point is sent as Tag.Null rather than throwing.
                 Tag pointTemp = (value == null) ? Tag.Null : value.Tag;
                 int result = JA_DISTANCE_SENSOR_BUILDER_set_Point(JAM.Lookup(this.Tag), pointTemp);
@@ -391,7 +405,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr NXOpenTemp;
                 int result = JA_DISTANCE_SENSOR_BUILDER_get_Range(JAM.Lookup(this.Tag), out NXOpenTemp);
                 if (result != 0)
@@ -409,7 +424,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr NXOpenTemp;
                 // A nonzero result throws before the returned pointer is used.
                 int result = JA_DISTANCE_SENSOR_BUILDER_get_rigid_body(JAM.Lookup(this.Tag), out NXOpenTemp);
@@ -432,7 +448,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr NXOpenTemp;
                 int result = JA_DISTANCE_SENSOR_BUILDER_get_UpperOutputRange(JAM.Lookup(this.Tag), out NXOpenTemp);
                 if (result != 0)
@@ -450,7 +467,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useScale;
                 // The scale flag is read as one byte through the U1 marshalling on the import.
                 int result = JA_DISTANCE_SENSOR_BUILDER_get_UseScale(JAM.Lookup(this.Tag), out useScale);
@@ -463,7 +481,8 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useScaleTemp = value;
                 // The flag is forwarded as given. Per the property comment, this enables or
                 // disables the use_scale attribute.

@@ -100,7 +100,8 @@ namespace NXOpen.Mechatronics
         public DistanceSensorBuilder CreateDistanceSensorBuilder(DistanceSensor distanceSensor)
         {
             // start the vt
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // set args
             IntPtr __builder;
@@ -141,7 +142,8 @@ namespace NXOpen.Mechatronics
         public DistanceSensor FindObject(string name)
         {
             // start the vt
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // set args
             IntPtr __name;

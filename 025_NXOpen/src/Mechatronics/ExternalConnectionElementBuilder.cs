@@ -149,7 +149,8 @@ namespace NXOpen.Mechatronics
                 // StartCall must come before Lookup and the native call in every accessor; each
                 // getter and setter repeats this order so each kernel call is set up with the same
                 // "nx_mcd_core" name.
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConditionType type;
                 // A zero status means success; the out value is only meaningful then, which is why
                 // it is returned only after the check.
@@ -164,7 +165,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConditionType type = value;
                 // The enum is passed to the kernel as its underlying integer, so the member order
                 // of ConditionType decides the numbers the kernel receives.
@@ -185,7 +187,8 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double conditionValue;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_ConditionValue(Utilities.JAM.Lookup(base.Tag), out conditionValue);
                 if (num != 0)
@@ -196,7 +199,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double conditionValue = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_ConditionValue(Utilities.JAM.Lookup(base.Tag), conditionValue);
                 if (num != 0)
@@ -214,7 +218,8 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inverse;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_Inverse(Utilities.JAM.Lookup(base.Tag), out inverse);
                 if (num != 0)
@@ -225,7 +230,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inverse = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_Inverse(Utilities.JAM.Lookup(base.Tag), inverse);
                 if (num != 0)
@@ -244,7 +250,8 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double multiplier;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_Multiplier(Utilities.JAM.Lookup(base.Tag), out multiplier);
                 if (num != 0)
@@ -255,7 +262,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double multiplier = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_Multiplier(Utilities.JAM.Lookup(base.Tag), multiplier);
                 if (num != 0)
@@ -274,7 +282,8 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double offset;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_OffsetValue(Utilities.JAM.Lookup(base.Tag), out offset);
                 if (num != 0)
@@ -285,7 +294,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double offset = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_OffsetValue(Utilities.JAM.Lookup(base.Tag), offset);
                 if (num != 0)
@@ -300,7 +310,8 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DataType type;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_PropertyDataType(Utilities.JAM.Lookup(base.Tag), out type);
                 if (num != 0)
@@ -311,7 +322,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DataType type = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_PropertyDataType(Utilities.JAM.Lookup(base.Tag), type);
                 if (num != 0)
@@ -329,7 +341,8 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int propId;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_PropertyId(Utilities.JAM.Lookup(base.Tag), out propId);
                 if (num != 0)
@@ -340,7 +353,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int propId = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_PropertyId(Utilities.JAM.Lookup(base.Tag), propId);
                 if (num != 0)
@@ -355,7 +369,8 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DataType type;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_SignalDataType(Utilities.JAM.Lookup(base.Tag), out type);
                 if (num != 0)
@@ -366,7 +381,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DataType type = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_SignalDataType(Utilities.JAM.Lookup(base.Tag), type);
                 if (num != 0)
@@ -385,7 +401,8 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_SignalName(Utilities.JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
@@ -399,7 +416,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is copied into a native text buffer owned by this setter; it
                 // must stay alive until the native call returns and is released right after.
                 IntPtr ptr = Utilities.JAM.ToText(value);
@@ -423,7 +441,8 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StreamType type;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_StreamOption(Utilities.JAM.Lookup(base.Tag), out type);
                 if (num != 0)
@@ -434,7 +453,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StreamType type = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_StreamOption(Utilities.JAM.Lookup(base.Tag), type);
                 if (num != 0)

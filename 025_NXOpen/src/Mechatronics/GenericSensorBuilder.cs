@@ -58,7 +58,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr raw_result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_LowerOutputRange(JAM.Lookup(Tag), out raw_result);
                 // Checked before the result is used, so a failed call never hands an unset pointer
@@ -83,7 +84,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr raw_result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_LowerTrimRange(JAM.Lookup(Tag), out raw_result);
                 if (error != 0) throw NXException.Create(error);
@@ -115,7 +117,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GenericSensorBuilder.OutputMeasureType result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_measure_type(JAM.Lookup(Tag), out result);
                 if (error != 0) throw NXException.Create(error);
@@ -123,7 +126,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GenericSensorBuilder.OutputMeasureType jaCast = value;
                 int error = JA_GENERIC_SENSOR_BUILDER_set_measure_type(JAM.Lookup(Tag), jaCast);
                 if (error != 0) throw NXException.Create(error);
@@ -148,7 +152,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_PersistentTag(JAM.Lookup(Tag), out result);
                 if (error != 0) throw NXException.Create(error);
@@ -156,7 +161,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int jaCast = value;
                 int error = JA_GENERIC_SENSOR_BUILDER_set_PersistentTag(JAM.Lookup(Tag), jaCast);
                 if (error != 0) throw NXException.Create(error);
@@ -179,7 +185,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_selected_physics_object(JAM.Lookup(Tag), out result);
                 if (error != 0) throw NXException.Create(error);
@@ -201,7 +208,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr raw_result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_UpperOutputRange(JAM.Lookup(Tag), out raw_result);
                 if (error != 0) throw NXException.Create(error);
@@ -224,7 +232,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr raw_result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_UpperTrimRange(JAM.Lookup(Tag), out raw_result);
                 if (error != 0) throw NXException.Create(error);
@@ -254,7 +263,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_UseScale(JAM.Lookup(Tag), out result);
                 if (error != 0) throw NXException.Create(error);
@@ -262,7 +272,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaCast = value;
                 int error = JA_GENERIC_SENSOR_BUILDER_set_UseScale(JAM.Lookup(Tag), jaCast);
                 if (error != 0) throw NXException.Create(error);
@@ -290,7 +301,8 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_UseTrim(JAM.Lookup(Tag), out result);
                 if (error != 0) throw NXException.Create(error);
@@ -298,7 +310,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaCast = value;
                 int error = JA_GENERIC_SENSOR_BUILDER_set_UseTrim(JAM.Lookup(Tag), jaCast);
                 if (error != 0) throw NXException.Create(error);

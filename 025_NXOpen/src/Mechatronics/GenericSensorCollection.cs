@@ -80,7 +80,8 @@ namespace NXOpen.Mechatronics
 
         public GenericSensorBuilder CreateGenericSensorBuilder(GenericSensor genericSensor)
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result;
             // A null sensor is sent as IntPtr.Zero, which asks native code for a builder for a new
             // sensor rather than editing an existing one.
@@ -99,7 +100,8 @@ namespace NXOpen.Mechatronics
 
         public GenericSensor FindObject(string name)
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Converts name to native text. It must be freed before the error check so a thrown
             // exception does not leak it.
             IntPtr jArg1 = JAM.ToText(name);

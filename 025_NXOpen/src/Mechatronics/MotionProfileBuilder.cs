@@ -56,6 +56,7 @@ namespace NXOpen.Mechatronics
         public void AddElement(NXOpen.NXObject part, string name, double masterPos, double slavePos, double vin, double vout, double ain, double aout, bool vinEqVout, bool ainEqAout, bool constantSpeed)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is converted to native text before the call and must be freed afterwards;
             // the pointer only has to live for the duration of the native call.
             IntPtr ptr = NXOpen.Utilities.JAM.ToText(name);
@@ -76,6 +77,7 @@ namespace NXOpen.Mechatronics
         public void ClearElements()
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_MOTION_PROFILE_BUILDER_clear_elements(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (errorCode != 0)
             {
@@ -97,6 +99,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MotionProfileBuilder.ProfileCyclicType cyclicType;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_get_CyclicType(NXOpen.Utilities.JAM.Lookup(this.Tag), out cyclicType);
                 if (errorCode != 0)
@@ -108,6 +111,7 @@ namespace NXOpen.Mechatronics
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local of the enum type and passed by value to the
                 // native setter.
                 MotionProfileBuilder.ProfileCyclicType cyclicType = value;
@@ -128,6 +132,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isForElecCam;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_get_IsForElecCam(NXOpen.Utilities.JAM.Lookup(this.Tag), out isForElecCam);
                 if (errorCode != 0)
@@ -139,6 +144,7 @@ namespace NXOpen.Mechatronics
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isForElecCam = value;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_set_IsForElecCam(NXOpen.Utilities.JAM.Lookup(this.Tag), isForElecCam);
                 if (errorCode != 0)
@@ -158,6 +164,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr masterMax;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_get_MasterMaximum(NXOpen.Utilities.JAM.Lookup(this.Tag), out masterMax);
                 if (errorCode != 0)
@@ -175,6 +182,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr masterMinimum;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_get_MasterMinimum(NXOpen.Utilities.JAM.Lookup(this.Tag), out masterMinimum);
                 if (errorCode != 0)
@@ -190,6 +198,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MotionProfileBuilder.MasterValueUnit masterUnit;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_get_MasterUnit(NXOpen.Utilities.JAM.Lookup(this.Tag), out masterUnit);
                 if (errorCode != 0)
@@ -201,6 +210,7 @@ namespace NXOpen.Mechatronics
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MotionProfileBuilder.MasterValueUnit masterUnit = value;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_set_MasterUnit(NXOpen.Utilities.JAM.Lookup(this.Tag), masterUnit);
                 if (errorCode != 0)
@@ -219,6 +229,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_get_name(NXOpen.Utilities.JAM.Lookup(this.Tag), out name);
                 if (errorCode != 0)
@@ -230,6 +241,7 @@ namespace NXOpen.Mechatronics
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Setter text is allocated per call and freed right after the native call, before
                 // the error check.
                 IntPtr ptr = NXOpen.Utilities.JAM.ToText(value);
@@ -251,6 +263,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr slaveMaximum;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_get_SlaveMaximum(NXOpen.Utilities.JAM.Lookup(this.Tag), out slaveMaximum);
                 if (errorCode != 0)
@@ -266,6 +279,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr slaveMinimum;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_get_SlaveMinimum(NXOpen.Utilities.JAM.Lookup(this.Tag), out slaveMinimum);
                 if (errorCode != 0)
@@ -281,6 +295,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MotionProfileBuilder.SlaveValueUnit slaveUnit;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_get_SlaveUnit(NXOpen.Utilities.JAM.Lookup(this.Tag), out slaveUnit);
                 if (errorCode != 0)
@@ -292,6 +307,7 @@ namespace NXOpen.Mechatronics
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MotionProfileBuilder.SlaveValueUnit slaveUnit = value;
                 int errorCode = JA_MOTION_PROFILE_BUILDER_set_SlaveUnit(NXOpen.Utilities.JAM.Lookup(this.Tag), slaveUnit);
                 if (errorCode != 0)

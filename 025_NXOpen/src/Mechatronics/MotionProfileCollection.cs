@@ -92,6 +92,7 @@ namespace NXOpen.Mechatronics
         public MotionProfileBuilder CreateMotionProfileBuilder(MotionProfile functionTable)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             int errorCode = JA_MOTION_PROFILE_COLLECTION_create_motion_profile_builder(this.Tag, (functionTable == null) ? IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(functionTable.Tag), out builder);
             if (errorCode != 0)
@@ -104,6 +105,7 @@ namespace NXOpen.Mechatronics
         public MotionProfile FindObject(string name)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr = NXOpen.Utilities.JAM.ToText(name);
             NXOpen.Tag motionProfile;
             int errorCode = JA_MOTION_PROFILE_COLLECTION_find_object(this.Tag, ptr, out motionProfile);

@@ -50,6 +50,7 @@ namespace NXOpen.Mechatronics
         {
             // Getters here start the call without a module name, while setters pass one.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr ptr;
             int errorCode = JA_OBJECT_INFORMATION_BUILDER_GetDescription(NXOpen.Utilities.JAM.Lookup(this.Tag), out num, out ptr);
@@ -67,6 +68,7 @@ namespace NXOpen.Mechatronics
         public void SetDescription(string[] description)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] ptrArray = NXOpen.Utilities.JAM.ToTextArray(description);
             // Length is taken from the managed array, which must match the number of converted
             // native entries passed alongside it.
@@ -89,6 +91,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr itemID;
                 int errorCode = JA_OBJECT_INFORMATION_BUILDER_get_ItemID(NXOpen.Utilities.JAM.Lookup(this.Tag), out itemID);
                 if (errorCode != 0)
@@ -100,6 +103,7 @@ namespace NXOpen.Mechatronics
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr = NXOpen.Utilities.JAM.ToText(value);
                 int errorCode = JA_OBJECT_INFORMATION_BUILDER_set_ItemID(NXOpen.Utilities.JAM.Lookup(this.Tag), ptr);
                 NXOpen.Utilities.JAM.TextFree(ptr);
@@ -115,6 +119,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int errorCode = JA_OBJECT_INFORMATION_BUILDER_get_ItemName(NXOpen.Utilities.JAM.Lookup(this.Tag), out name);
                 if (errorCode != 0)
@@ -126,6 +131,7 @@ namespace NXOpen.Mechatronics
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr = NXOpen.Utilities.JAM.ToText(value);
                 int errorCode = JA_OBJECT_INFORMATION_BUILDER_set_ItemName(NXOpen.Utilities.JAM.Lookup(this.Tag), ptr);
                 NXOpen.Utilities.JAM.TextFree(ptr);
@@ -144,6 +150,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr itemTypes;
                 int errorCode = JA_OBJECT_INFORMATION_BUILDER_get_ItemTypes(NXOpen.Utilities.JAM.Lookup(this.Tag), out itemTypes);
                 if (errorCode != 0)
@@ -155,6 +162,7 @@ namespace NXOpen.Mechatronics
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr = NXOpen.Utilities.JAM.ToText(value);
                 int errorCode = JA_OBJECT_INFORMATION_BUILDER_set_ItemTypes(NXOpen.Utilities.JAM.Lookup(this.Tag), ptr);
                 NXOpen.Utilities.JAM.TextFree(ptr);
@@ -170,6 +178,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr revID;
                 int errorCode = JA_OBJECT_INFORMATION_BUILDER_get_RevisionID(NXOpen.Utilities.JAM.Lookup(this.Tag), out revID);
                 if (errorCode != 0)
@@ -181,6 +190,7 @@ namespace NXOpen.Mechatronics
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr = NXOpen.Utilities.JAM.ToText(value);
                 int errorCode = JA_OBJECT_INFORMATION_BUILDER_set_RevisionID(NXOpen.Utilities.JAM.Lookup(this.Tag), ptr);
                 NXOpen.Utilities.JAM.TextFree(ptr);

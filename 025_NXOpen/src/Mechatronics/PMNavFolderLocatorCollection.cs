@@ -87,7 +87,8 @@ namespace NXOpen.Mechatronics
         /// </summary>
         public PMNavFolderLocator FindObject(string name)
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The native text buffer has to be freed on every path; it is freed before the result
             // check so that a throw cannot leak it.
             IntPtr nameIn = JAM.ToText(name);
@@ -109,7 +110,8 @@ namespace NXOpen.Mechatronics
         /// </summary>
         public PMNavFolderLocator Create(string name, PMNavFolderObject[] childrenObjects)
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameIn = JAM.ToText(name);
             int res;
             Tag folder;

@@ -42,7 +42,8 @@ namespace NXOpen.Mechatronics
         /// 
         public NXOpen.Mechatronics.PathConstraintJointBuilder CreatePathConstraintJointBuilder(NXOpen.Mechatronics.PathConstraintJoint slide)
         {
-            Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             // A null joint is sent as a zero handle, which asks for a builder for a new joint; a
             // given joint is looked up so the builder edits it.
@@ -64,7 +65,8 @@ namespace NXOpen.Mechatronics
         /// 
         public NXOpen.Mechatronics.PathConstraintJoint FindObject(string name)
         {
-            Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is turned into native text that must be released; it is freed before the
             // status check so a failure does not leak it.
             IntPtr name_ = Utilities.JAM.ToText(name);

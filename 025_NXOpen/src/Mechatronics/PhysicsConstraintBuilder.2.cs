@@ -19,7 +19,8 @@ namespace NXOpen.Mechatronics
             get
             {
                 // Same call setup as the joint builders.
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int __retVal = JA_PHYSICS_CONSTRAINT_BUILDER_get_Name(Utilities.JAM.Lookup(Tag), out name);
                 if (__retVal != 0)
@@ -31,7 +32,8 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The text made here is released right after the native call, before any exception
                 // is thrown.
                 IntPtr name = Utilities.JAM.ToText(value);

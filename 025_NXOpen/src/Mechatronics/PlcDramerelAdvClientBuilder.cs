@@ -182,7 +182,8 @@ namespace NXOpen.Mechatronics
         /// </remarks>
         public void RefreshRegisteredInstances()
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core", "nx_mcd_player");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __success_result__ = JA_PLC_DRAMEREL_ADV_CLIENT_BUILDER_RefreshRegisteredInstances(JAM.Lookup(this.Tag));
             if (__success_result__ != 0)
@@ -197,7 +198,8 @@ namespace NXOpen.Mechatronics
         /// </remarks>
         public String[] GetInstanceNames(out NXOpen.Part[] ownerParts)
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core", "nx_mcd_player");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Int32 temp0;
             IntPtr temp1 = IntPtr.Zero;
@@ -218,7 +220,8 @@ namespace NXOpen.Mechatronics
         /// </remarks>
         public void SetInstanceNames(NXOpen.Part[] ownerParts, String[] names)
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core", "nx_mcd_player");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr[] temp1 = JAM.ToTextArray(names);
             
@@ -239,7 +242,8 @@ namespace NXOpen.Mechatronics
         /// </remarks>
         public void GetInstanceUpdateOptions(String instanceName, NXOpen.Part ownerPart, out Int32 tagListDetails, out bool isHMIVisibleOnly, out String dataBlockFilterList)
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core", "nx_mcd_player");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr temp0 = JAM.ToText(instanceName);
             
@@ -262,7 +266,8 @@ namespace NXOpen.Mechatronics
         /// </remarks>
         public void SetInstanceUpdateOptions(String instanceName, NXOpen.Part ownerPart, Int32 tagListDetails, bool isHMIVisibleOnly, String dataBlockFilterList)
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core", "nx_mcd_player");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr temp0 = JAM.ToText(instanceName);
             
@@ -285,7 +290,8 @@ namespace NXOpen.Mechatronics
         /// </remarks>
         public void UpdateInstance(String instanceName, NXOpen.Part ownerPart)
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core", "nx_mcd_player");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr temp0 = JAM.ToText(instanceName);
             
@@ -302,7 +308,8 @@ namespace NXOpen.Mechatronics
         /// </remarks>
         public void GetInstanceInformationV2(String instanceName, NXOpen.Part ownerPart, out NXOpen.Mechatronics.PlcDramerelAdvClientBuilder.TagInfoV2[] tagInfos, out Int32 cyclic, out Int32 stepFactor)
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core", "nx_mcd_player");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr temp0 = JAM.ToText(instanceName);
             
@@ -352,7 +359,8 @@ namespace NXOpen.Mechatronics
         /// </remarks>
         public void SetInstanceInformationV2(String instanceName, NXOpen.Part ownerPart, NXOpen.Mechatronics.PlcDramerelAdvClientBuilder.TagInfoV2[] tagInfos, Int32 cyclic, Int32 stepFactor)
         {
-            JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.StartCall("nx_mcd_core", "nx_mcd_player");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr temp0 = JAM.ToText(instanceName);
             
@@ -393,7 +401,8 @@ namespace NXOpen.Mechatronics
             get
             {
                 // Unlike the setter, the getter starts its call without naming the module.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr temp0;
                 int __success_result__ = JA_PLC_DRAMEREL_ADV_CLIENT_BUILDER_get_SelectedConfigurationName(JAM.Lookup(this.Tag), out temp0);
@@ -405,7 +414,8 @@ namespace NXOpen.Mechatronics
 
             set
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core", "nx_mcd_player");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // The name is copied and freed before the result is checked.
                 IntPtr temp0 = JAM.ToText(value);
@@ -426,7 +436,8 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag temp0;
                 int __success_result__ = JA_PLC_DRAMEREL_ADV_CLIENT_BUILDER_get_SelectedConfigurationPart(JAM.Lookup(this.Tag), out temp0);
@@ -438,7 +449,8 @@ namespace NXOpen.Mechatronics
 
             set
             {
-                JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.StartCall("nx_mcd_core", "nx_mcd_player");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Part temp0 = value;
                 // A null part clears the selection by sending the null tag.

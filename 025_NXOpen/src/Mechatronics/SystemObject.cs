@@ -184,6 +184,7 @@ namespace NXOpen.Mechatronics
             // Every native call is preceded by StartCall with the same module name, so the call is
             // made within that module's context.
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed tag is resolved to its native pointer at call time; a nonzero return
             // becomes an NXException and the link is not reported as made.
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_add_component(NXOpen.Utilities.JAM.Lookup(Tag), comps.Length, NXOpen.Utilities.JAM.ToTagArray(comps));
@@ -196,6 +197,7 @@ namespace NXOpen.Mechatronics
         public void RemoveComponent(NXOpen.Assemblies.Component[] comps)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_remove_component(NXOpen.Utilities.JAM.Lookup(Tag), comps.Length, NXOpen.Utilities.JAM.ToTagArray(comps));
             if (ret != 0) throw NXException.Create(ret);
         }
@@ -206,6 +208,7 @@ namespace NXOpen.Mechatronics
         public void AddOperation(NXObject[] opers)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_add_operation(NXOpen.Utilities.JAM.Lookup(Tag), opers.Length, NXOpen.Utilities.JAM.ToTagArray(opers));
             if (ret != 0) throw NXException.Create(ret);
         }
@@ -216,6 +219,7 @@ namespace NXOpen.Mechatronics
         public void RemoveOperation(NXObject[] opers)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_remove_operation(NXOpen.Utilities.JAM.Lookup(Tag), opers.Length, NXOpen.Utilities.JAM.ToTagArray(opers));
             if (ret != 0) throw NXException.Create(ret);
         }
@@ -226,6 +230,7 @@ namespace NXOpen.Mechatronics
         public void AddSignalAdapters(NXObject[] adapters)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_add_signal_adapters(NXOpen.Utilities.JAM.Lookup(Tag), adapters.Length, NXOpen.Utilities.JAM.ToTagArray(adapters));
             if (ret != 0) throw NXException.Create(ret);
         }
@@ -236,6 +241,7 @@ namespace NXOpen.Mechatronics
         public void RemoveSignalAdapters(NXObject[] adapters)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_remove_signal_adapters(NXOpen.Utilities.JAM.Lookup(Tag), adapters.Length, NXOpen.Utilities.JAM.ToTagArray(adapters));
             if (ret != 0) throw NXException.Create(ret);
         }
@@ -246,6 +252,7 @@ namespace NXOpen.Mechatronics
         public void RestructureObject(NXOpen.Mechatronics.SystemObject pDestination)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null destination is sent as a zero pointer instead of throwing a
             // NullReferenceException on pDestination.Tag.
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_restructure_object(NXOpen.Utilities.JAM.Lookup(Tag), pDestination == null ? IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(pDestination.Tag));
@@ -258,6 +265,7 @@ namespace NXOpen.Mechatronics
         public void AddPhysicsObjects(NXObject[] objects)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_add_physics_objects(NXOpen.Utilities.JAM.Lookup(Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
             if (ret != 0) throw NXException.Create(ret);
         }
@@ -268,6 +276,7 @@ namespace NXOpen.Mechatronics
         public void RemovePhysicsObjects(NXObject[] objects)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_remove_physics_objects(NXOpen.Utilities.JAM.Lookup(Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
             if (ret != 0) throw NXException.Create(ret);
         }
@@ -278,6 +287,7 @@ namespace NXOpen.Mechatronics
         public void GetPhysicsObjects(out NXOpen.NXObject[] objects)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr objects_native = IntPtr.Zero;
             // The out pointer starts as zero so a failed call leaves nothing to convert; the throw
@@ -295,6 +305,7 @@ namespace NXOpen.Mechatronics
         public void ReorderObject(NXOpen.Mechatronics.SystemObject pDestination, ReorderType beforeOrAfter)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Same null handling as RestructureObject: a null destination becomes a zero pointer
             // and the native result decides the outcome.
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_reorder_object(NXOpen.Utilities.JAM.Lookup(Tag), pDestination == null ? IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(pDestination.Tag), beforeOrAfter);
@@ -307,6 +318,7 @@ namespace NXOpen.Mechatronics
         public void RenameInstance(string name)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The native copy of the name must be freed after the call whether or not it
             // succeeded, which is why TextFree runs before the return code is checked.
             IntPtr name_native = NXOpen.Utilities.JAM.ToText(name);
@@ -323,6 +335,7 @@ namespace NXOpen.Mechatronics
         public void CreateGarnoVan(NXOpen.Mechatronics.SystemObject pComplying)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This object is the defining end and pComplying the complying end; swapping them
             // changes the direction of the trace link.
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_create_trace_link(NXOpen.Utilities.JAM.Lookup(Tag), pComplying == null ? IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(pComplying.Tag));
@@ -335,6 +348,7 @@ namespace NXOpen.Mechatronics
         public void RemoveGarnoVan(NXOpen.Mechatronics.SystemObject pComplying)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_remove_trace_link(NXOpen.Utilities.JAM.Lookup(Tag), pComplying == null ? IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(pComplying.Tag));
             if (ret != 0) throw NXException.Create(ret);
         }
@@ -345,6 +359,7 @@ namespace NXOpen.Mechatronics
         public string GetSingleDesignation()
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr designation_native;
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_get_single_designation(NXOpen.Utilities.JAM.Lookup(Tag), out designation_native);
             if (ret != 0) throw NXException.Create(ret);
@@ -358,6 +373,7 @@ namespace NXOpen.Mechatronics
         public void SetSingleDesignation(string designation)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr designation_native = NXOpen.Utilities.JAM.ToText(designation);
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_set_single_designation(NXOpen.Utilities.JAM.Lookup(Tag), designation_native);
             // As in RenameInstance, the text is freed before the return code is checked so an
@@ -372,6 +388,7 @@ namespace NXOpen.Mechatronics
         public void ApplyNamingRule()
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_apply_naming_rule(NXOpen.Utilities.JAM.Lookup(Tag));
             if (ret != 0) throw NXException.Create(ret);
         }
@@ -382,6 +399,7 @@ namespace NXOpen.Mechatronics
         public void AssociateItem(RelationType type, string itemMFKID, string revisionID)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both strings are converted before the call and both are freed after it, in the same
             // order, regardless of the return code.
             IntPtr itemMFKID_native = NXOpen.Utilities.JAM.ToText(itemMFKID);
@@ -398,6 +416,7 @@ namespace NXOpen.Mechatronics
         public void GetAssociateItem(RelationType type, out string itemMFKID, out string revisionID)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemMFKID_native;
             IntPtr revisionID_native;
             int ret = JA_MECHATRONICS_SYSTEMOBJECT_get_associate_item(NXOpen.Utilities.JAM.Lookup(Tag), type, out itemMFKID_native, out revisionID_native);
@@ -414,6 +433,7 @@ namespace NXOpen.Mechatronics
         public void DissociateItem(string itemMFKID, string revisionID)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr itemMFKID_native = NXOpen.Utilities.JAM.ToText(itemMFKID);
             IntPtr revisionID_native = NXOpen.Utilities.JAM.ToText(revisionID);
             // Unlike AssociateItem, no relation type is passed, so dissociation is keyed by item

@@ -40,6 +40,7 @@ namespace NXOpen.Mechatronics
                 // The getter calls StartCall without a module name while the setter passes one;
                 // both then resolve the builder tag the same way.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name_native;
                 int ret = JA_MECHATRONICS_SYSTEMOBJECT_BUILDER_get_InstanceName(NXOpen.Utilities.JAM.Lookup(Tag), out name_native);
                 if (ret != 0) throw NXException.Create(ret);
@@ -48,6 +49,7 @@ namespace NXOpen.Mechatronics
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name_native = NXOpen.Utilities.JAM.ToText(value);
                 int ret = JA_MECHATRONICS_SYSTEMOBJECT_BUILDER_set_InstanceName(NXOpen.Utilities.JAM.Lookup(Tag), name_native);
                 // The name text is freed before the error check so a rejected value does not leak

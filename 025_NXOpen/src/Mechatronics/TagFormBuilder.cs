@@ -48,6 +48,7 @@ namespace NXOpen.Mechatronics
                 // Reading the name uses StartCall without a module name, while setting it passes
                 // one.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name_native;
                 int ret = JA_TAG_FORM_BUILDER_get_name(NXOpen.Utilities.JAM.Lookup(Tag), out name_native);
                 if (ret != 0) throw NXException.Create(ret);
@@ -56,6 +57,7 @@ namespace NXOpen.Mechatronics
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name_native = NXOpen.Utilities.JAM.ToText(value);
                 int ret = JA_TAG_FORM_BUILDER_set_name(NXOpen.Utilities.JAM.Lookup(Tag), name_native);
                 // The text is freed before the return code is checked so a failed set still
@@ -73,6 +75,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr pNative;
                 int ret = JA_TAG_FORM_BUILDER_get_ParameterStock(NXOpen.Utilities.JAM.Lookup(Tag), out pNative);
                 if (ret != 0) throw NXException.Create(ret);

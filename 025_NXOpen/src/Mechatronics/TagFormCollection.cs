@@ -95,6 +95,7 @@ namespace NXOpen.Mechatronics
         public TagFormBuilder CreateTagFormBuilder(TagFormObject tagFormObject)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder_native;
             // A null tagFormObject is sent as a zero pointer; the owner's tag is passed directly
             // as the part argument.
@@ -109,6 +110,7 @@ namespace NXOpen.Mechatronics
         public TagFormObject FindObject(string name)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr name_native = NXOpen.Utilities.JAM.ToText(name);
             Tag tagFormObject_native;
             // The collection's tag is sent as the scenario argument, and the name text is freed

@@ -113,6 +113,7 @@ namespace NXOpen.Mechatronics
         public NXOpen.Mechatronics.TracerBuilder CreateTracerBuilder(NXOpen.Mechatronics.Tracer tracer)
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder_direct;
             // Passing null yields a builder for a new tracer; an existing tracer is looked up to a
             // native pointer so the builder edits it.
@@ -133,6 +134,7 @@ namespace NXOpen.Mechatronics
         )
         {
             NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The native name text is freed before the error check so it is released on both
             // success and failure.
             IntPtr nameString = NXOpen.Utilities.JAM.ToText(name);

@@ -76,7 +76,8 @@ namespace NXOpen.Motion
             // Reads need no license context because StartCall is called without arguments.
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int maxIteration;
                 // The native side is reached by looking up this object's Tag, not through a stored
                 // handle.
@@ -88,7 +89,8 @@ namespace NXOpen.Motion
             // Setters pass "mechanisms" to StartCall, unlike the getters.
             set
             {
-                global::NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int t_maxIteration = value;
 
                 int err;
@@ -108,7 +110,8 @@ namespace NXOpen.Motion
             // Read protocol as for MaxIteration.
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int maxKinematicIteration;
                 int err = JA_ADAMS_SOLVER_PROPERTY_get_max_kinematic_iteration(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out maxKinematicIteration);
                 if (err != 0)
@@ -118,7 +121,8 @@ namespace NXOpen.Motion
             set
             {
                 // Writes use the same "mechanisms" context as the other setters.
-                global::NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int t_maxKinematicIteration = value;
 
                 int err;
@@ -139,7 +143,8 @@ namespace NXOpen.Motion
             // Expression.
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr maxSolverError;
                 // The native side returns a pointer that is then resolved to a tag.
                 int err = JA_ADAMS_SOLVER_PROPERTY_get_max_solver_error_expression(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out maxSolverError);
@@ -158,7 +163,8 @@ namespace NXOpen.Motion
             // Read protocol as for the other iteration limits.
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int maxStaticIteration;
                 int err = JA_ADAMS_SOLVER_PROPERTY_get_max_static_iteration(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out maxStaticIteration);
                 if (err != 0)
@@ -168,7 +174,8 @@ namespace NXOpen.Motion
             set
             {
                 // Writes use the "mechanisms" context.
-                global::NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int t_maxStaticIteration = value;
 
                 int err;
@@ -189,7 +196,8 @@ namespace NXOpen.Motion
             // itself.
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr maxStepSizeExp;
                 // Returns a native pointer that is resolved through Lookup below.
                 int err = JA_ADAMS_SOLVER_PROPERTY_get_max_step_size_expression(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out maxStepSizeExp);

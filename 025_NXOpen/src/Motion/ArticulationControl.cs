@@ -82,7 +82,7 @@ namespace NXOpen.Motion
         {
             // StartCall runs before any native work, naming the "mechanisms" context this call
             // needs. Every member in this class starts the same way.
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag displacementUnitTmp;
             // A null joint is passed as Tag.Null rather than throwing here. Whether that is
             // accepted is decided by the native code, which reports it through the error status.
@@ -103,7 +103,7 @@ namespace NXOpen.Motion
         /// <param name="stepSizeUnit">Step Size Unit of each input value. Value is ignored when a parameter equation is entered in displacement</param>
         public void ArticulationSolve(int numSteps, NXOpen.Motion.Joint [] jointTags, double [] stepSize, NXOpen.Unit [] stepSizeUnit)
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
             // The native joint count comes only from jointTags.Length. For example, three joints
             // pass 3, so stepSize and stepSizeUnit are expected to hold entries in the same order.
             // A null jointTags throws NullReferenceException here, after StartCall but before any
@@ -121,7 +121,7 @@ namespace NXOpen.Motion
         /// <param name="displacementUnit">Displacement Unit of each input value. Value is ignored when a parameter equation is entered in displacement</param>
         public void ArticulationSolve(NXOpen.Motion.Joint [] jointTags, double [] displacement, NXOpen.Unit [] displacementUnit)
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
             // As with the step overload, jointTags.Length alone sets the count sent to native
             // code. The displacement and displacementUnit entries pair up with the joints by
             // index.
@@ -136,7 +136,7 @@ namespace NXOpen.Motion
         /// </summary>
         public void StepToDesignPosition()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
             // This is a stateful action with no return value. Any failure surfaces only as an
             // NXException built from the native status.
             int error = JA_MOTION_ARTICULATION_CONTROL_step_to_design_position(NXOpen.Utilities.JAM.Lookup(this.Tag));
@@ -149,7 +149,7 @@ namespace NXOpen.Motion
         /// </summary>
         public void StepToAssemblyPosition()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
             // This mirrors StepToDesignPosition, but it targets the assembly position through a
             // separate native entry point.
             int error = JA_MOTION_ARTICULATION_CONTROL_step_to_assembly_position(NXOpen.Utilities.JAM.Lookup(this.Tag));
@@ -162,7 +162,7 @@ namespace NXOpen.Motion
         /// </summary>
         public void Stop()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
             // Stop and Finish are separate native calls. Per the summary, Stop halts the running
             // iteration and stays at the current step, while Finish exits the articulation.
             int error = JA_MOTION_ARTICULATION_CONTROL_stop(NXOpen.Utilities.JAM.Lookup(this.Tag));
@@ -175,7 +175,7 @@ namespace NXOpen.Motion
         /// </summary>
         public void Finish()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
             // A nonzero status throws, so a caller cannot assume the articulation was exited
             // unless this returns normally.
             int error = JA_MOTION_ARTICULATION_CONTROL_finish(NXOpen.Utilities.JAM.Lookup(this.Tag));
@@ -188,7 +188,7 @@ namespace NXOpen.Motion
         /// </summary>
         public void GetArticulationJoints(out NXOpen.Motion.Joint [] jointTags)
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
             int numJointsTmp;
             // The pointer is pre-set to Zero even though it is an out parameter. It only matters
             // if the native side leaves it unwritten, and on a nonzero status the method throws
@@ -209,7 +209,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.ActiveView activeView;
                 // ActiveView is an enum, so it is returned directly as an out value. No
                 // tag-to-object lookup is needed.
@@ -220,7 +220,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied to a local so that the setter matches the getter pattern.
                 // The native side is the only store, and nothing is cached in managed code.
                 NXOpen.Motion.ActiveView activeView = value;
@@ -237,7 +237,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
                 int delay;
                 // The delay is read in milliseconds according to the summary. No range check is
                 // made in managed code, so a negative or zero value is left for the native side to
@@ -249,7 +249,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
                 int delay = value;
                 // The value is passed to the native setter unchanged, so any validation happens
                 // there and is reported through the error status.
@@ -266,7 +266,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jointLimits;
                 // The value is read fresh from native code on every get, so it reflects changes
                 // made outside this wrapper.
@@ -277,7 +277,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jointLimits = value;
                 // The setter's bool uses the default marshaling. The getter declares U1
                 // explicitly, so the two directions are declared differently.

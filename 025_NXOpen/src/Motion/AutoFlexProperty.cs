@@ -31,7 +31,7 @@ namespace NXOpen.Motion
         {
             // Create and update both require three named contexts, not just "mechanisms". The list
             // must stay in step with what the native create and update paths use.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "mechanisms", "nx_masterfem", "nx_design_dramerel" });
+            NXOpen.Utilities.JAM.StartCall(new string[] { "mechanisms", "nx_masterfem", "nx_design_dramerel" }); NXOpen.Utilities.JAM.SetLicenseContext();
             // This passes the raw tag, not Lookup(this.Tag). It matches the Tag parameter type of
             // this import.
             int error = JA_AUTO_FLEX_PROPERTY_automatic_flex_create(this.Tag);
@@ -46,7 +46,7 @@ namespace NXOpen.Motion
         {
             // This uses the same three-context start as create, because both change the automatic
             // flexible bodies.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "mechanisms", "nx_masterfem", "nx_design_dramerel" });
+            NXOpen.Utilities.JAM.StartCall(new string[] { "mechanisms", "nx_masterfem", "nx_design_dramerel" }); NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_AUTO_FLEX_PROPERTY_automatic_flex_update(this.Tag);
             if (error != 0)
                 throw NXException.Create(error);
@@ -59,7 +59,7 @@ namespace NXOpen.Motion
         public NXOpen.Motion.FlexBody CreateFlexBody()
         {
             // CreateFlexBody starts only the "mechanisms" context, unlike create and update.
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms"); NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag flexBodyTagTmp;
             int error = JA_AUTO_FLEX_PROPERTY_create_flex_body(this.Tag, out flexBodyTagTmp);
             if (error != 0)

@@ -96,6 +96,7 @@ namespace NXOpen.Motion
         public ProfileBuilder CreateProfileBuilder(FieldData fieldData)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             int num = JA_FIELD_DATA_COLLECTION_create_profile_builder(NXOpen.Utilities.JAM.Lookup(this.Tag), (fieldData == null) ? IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(fieldData.Tag), out ptr);
             if (num != 0)
@@ -129,6 +130,7 @@ namespace NXOpen.Motion
         public FieldData FindObject(string name)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // If this conversion throws, nothing was allocated, so no free is needed on that path.
             IntPtr str = NXOpen.Utilities.JAM.ToText(name);
             Tag tag;

@@ -35,7 +35,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_INPUT_PORT_ASSOCIATION_get_AssociatedPortName(JAM.Lookup(this.Tag), out ptr);
                 if (err != 0)
@@ -82,7 +83,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr pPort;
                 int err = JA_INPUT_PORT_ASSOCIATION_get_PortSelection(JAM.Lookup(this.Tag), out pPort);
                 if (err != 0)
@@ -102,7 +104,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState state;
                 int err = JA_INPUT_PORT_ASSOCIATION_get_PortSelectionOvrCtrl(JAM.Lookup(this.Tag), out state);
                 if (err != 0)
@@ -113,7 +116,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int err = JA_INPUT_PORT_ASSOCIATION_set_PortSelectionOvrCtrl(JAM.Lookup(this.Tag), overrideState);
                 if (err != 0)

@@ -165,7 +165,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag actionCrossPinVectorTmp;
                 // A nonzero inform means the native call failed, and NXException.Create maps that
                 // code to an exception. The out tag is not used in that case.
@@ -181,7 +182,8 @@ namespace NXOpen.Motion
                 // Setters on this class pass "mechanisms" to StartCall, while many override-state
                 // getters call StartCall with no argument. Keep each call's argument as it is when
                 // editing, because the native layer may treat the two forms differently.
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction actionCrossPinVectorTmp = value;
                 // A null Direction is sent as Tag.Null, so assigning null clears the reference
                 // instead of throwing in managed code. Whether the native side accepts an empty
@@ -203,7 +205,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 // Override-state calls pass the handle resolved by JAM.Lookup, not Tag itself,
                 // because the native signature takes an IntPtr.
@@ -214,7 +217,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ActionCrossPinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -230,7 +234,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag actionSpinVectorTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ActionSpinVector(Tag, out actionSpinVectorTmp);
                 if (inform != 0)
@@ -239,7 +244,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction actionSpinVectorTmp = value;
                 // A null Direction is sent as Tag.Null.
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ActionSpinVector(Tag, actionSpinVectorTmp == null ? Tag.Null : actionSpinVectorTmp.Tag);
@@ -259,7 +265,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ActionSpinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -268,7 +275,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ActionSpinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -340,7 +348,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag baseCrossPinVectorTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_BaseCrossPinVector(Tag, out baseCrossPinVectorTmp);
                 if (inform != 0)
@@ -349,7 +358,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction baseCrossPinVectorTmp = value;
                 // A null Direction is sent as Tag.Null.
                 int inform = XJA_MOTION_JOINT_DEFINE_set_BaseCrossPinVector(Tag, baseCrossPinVectorTmp == null ? Tag.Null : baseCrossPinVectorTmp.Tag);
@@ -369,7 +379,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_BaseCrossPinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -378,7 +389,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_BaseCrossPinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -394,7 +406,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag baseSpinVectorTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_BaseSpinVector(Tag, out baseSpinVectorTmp);
                 if (inform != 0)
@@ -403,7 +416,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction baseSpinVectorTmp = value;
                 // A null Direction is sent as Tag.Null.
                 int inform = XJA_MOTION_JOINT_DEFINE_set_BaseSpinVector(Tag, baseSpinVectorTmp == null ? Tag.Null : baseSpinVectorTmp.Tag);
@@ -423,7 +437,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_BaseSpinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -432,7 +447,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_BaseSpinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -448,7 +464,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointDisplCurveType displCurveType;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_DisplCurveType(Tag, out displCurveType);
                 if (inform != 0)
@@ -457,7 +474,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointDisplCurveType displCurveType = value;
                 // This matters only when MethodType is Displacementcurve. Profile makes
                 // ScrewDisplCurveProfile the source, while Spline leaves that profile null.
@@ -478,7 +496,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_DisplCurveTypeOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -487,7 +506,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_DisplCurveTypeOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -504,7 +524,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double displayScale;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_display_scale(Tag, out displayScale);
                 if (inform != 0)
@@ -513,7 +534,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double displayScale = value;
                 // The scale is forwarded unchanged, and no range check is made on the managed
                 // side. Any limit is enforced natively and reported through inform.
@@ -531,7 +553,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRxConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRxConstraint(Tag, out excludeRxConstraint);
                 if (inform != 0)
@@ -540,7 +563,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRxConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRxConstraint(Tag, excludeRxConstraint);
                 // Each of the six Exclude flags is set separately, and the summaries say they
@@ -561,7 +585,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRxConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -570,7 +595,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRxConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -587,7 +613,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRyConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRyConstraint(Tag, out excludeRyConstraint);
                 if (inform != 0)
@@ -596,7 +623,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRyConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRyConstraint(Tag, excludeRyConstraint);
                 if (inform != 0)
@@ -615,7 +643,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRyConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -624,7 +653,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRyConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -640,7 +670,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRzConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRzConstraint(Tag, out excludeRzConstraint);
                 if (inform != 0)
@@ -649,7 +680,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRzConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRzConstraint(Tag, excludeRzConstraint);
                 if (inform != 0)
@@ -668,7 +700,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRzConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -677,7 +710,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRzConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -693,7 +727,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeXConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeXConstraint(Tag, out excludeXConstraint);
                 if (inform != 0)
@@ -702,7 +737,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeXConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeXConstraint(Tag, excludeXConstraint);
                 if (inform != 0)
@@ -721,7 +757,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeXConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -730,7 +767,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeXConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -746,7 +784,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeYConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeYConstraint(Tag, out excludeYConstraint);
                 if (inform != 0)
@@ -755,7 +794,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeYConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeYConstraint(Tag, excludeYConstraint);
                 if (inform != 0)
@@ -774,7 +814,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeYConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -783,7 +824,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeYConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -799,7 +841,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeZConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeZConstraint(Tag, out excludeZConstraint);
                 if (inform != 0)
@@ -808,7 +851,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeZConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeZConstraint(Tag, excludeZConstraint);
                 if (inform != 0)
@@ -827,7 +871,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeZConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -836,7 +881,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeZConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -852,7 +898,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag firstCsysTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_first_csys(Tag, out firstCsysTmp);
                 if (inform != 0)
@@ -861,7 +908,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CoordinateSystem firstCsysTmp = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_first_csys(Tag, firstCsysTmp == null ? Tag.Null : firstCsysTmp.Tag);
                 // A null coordinate system is sent as Tag.Null.
@@ -881,7 +929,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_FirstCsysOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -890,7 +939,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_FirstCsysOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -913,7 +963,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr firstLinkSelectionTmp;
                 // This getter resolves its own handle with JAM.Lookup before the call, unlike the
                 // Tag-based getters.
@@ -939,7 +990,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_FirstLinkSelectionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -948,7 +1000,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_FirstLinkSelectionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -964,7 +1017,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.OrientationType orientationType;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_first_orientation_type(Tag, out orientationType);
                 if (inform != 0)
@@ -973,7 +1027,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.OrientationType orientationType = value;
                 // Per the enum, this chooses between the vector and the csys for the first point.
                 // It decides which of FirstVector and FirstCsys describes the orientation.
@@ -994,7 +1049,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_FirstOrientationTypeOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1003,7 +1059,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_FirstOrientationTypeOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1019,7 +1076,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag firstOriginTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_first_origin(Tag, out firstOriginTmp);
                 if (inform != 0)
@@ -1028,7 +1086,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point firstOriginTmp = value;
                 // A null point is sent as Tag.Null.
                 int inform = XJA_MOTION_JOINT_DEFINE_set_first_origin(Tag, firstOriginTmp == null ? Tag.Null : firstOriginTmp.Tag);
@@ -1048,7 +1107,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_FirstOriginOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1057,7 +1117,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_FirstOriginOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1073,7 +1134,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag firstVectorTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_first_vector(Tag, out firstVectorTmp);
                 if (inform != 0)
@@ -1082,7 +1144,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction firstVectorTmp = value;
                 // A null direction is sent as Tag.Null.
                 int inform = XJA_MOTION_JOINT_DEFINE_set_first_vector(Tag, firstVectorTmp == null ? Tag.Null : firstVectorTmp.Tag);
@@ -1102,7 +1165,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_FirstVectorOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1111,7 +1175,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_FirstVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1128,7 +1193,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.Type jointType;
                 // The value is read from native code on each access, so it is never cached on this
                 // side.
@@ -1139,7 +1205,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.Type jointType = value;
                 // The enum is passed to native code as its underlying integer. The members of
                 // JointDefine.Type must therefore keep their declared order: reordering or
@@ -1158,7 +1225,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr lowerLimitAngleExpressionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_LowerLimitAngleExpression(Tag, out lowerLimitAngleExpressionTmp);
                 if (inform != 0)
@@ -1181,7 +1249,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_LowerLimitAngleExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1190,7 +1259,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_LowerLimitAngleExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1205,7 +1275,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool limitDefined;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_lower_limit_defined(Tag, out limitDefined);
                 if (inform != 0)
@@ -1214,7 +1285,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool limitDefined = value;
                 // Turning this flag on is what makes LowerLimitExpression and
                 // LowerLimitAngleExpression meaningful, per their summaries.
@@ -1235,7 +1307,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_LowerLimitDefinedOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1244,7 +1317,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_LowerLimitDefinedOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1260,7 +1334,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr lowerLimitExpressionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_LowerLimitExpression(Tag, out lowerLimitExpressionTmp);
                 if (inform != 0)
@@ -1282,7 +1357,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_LowerLimitExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1291,7 +1367,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_LowerLimitExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1306,7 +1383,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointMethodType methodType;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_MethodType(Tag, out methodType);
                 if (inform != 0)
@@ -1315,7 +1393,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointMethodType methodType = value;
                 // This sets whether the screw joint uses a ratio or a displacement curve. The
                 // DisplCurveType and ScrewDisplCurve* properties apply only when this is
@@ -1337,7 +1416,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_MethodTypeOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1346,7 +1426,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_MethodTypeOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1361,7 +1442,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr jointNameTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_name(Tag, out jointNameTmp);
                 if (inform != 0)
@@ -1372,7 +1454,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is turned into a native text buffer that this setter owns. It
                 // must be released with TextFree whatever the native call returns.
                 IntPtr jointNameTmp = NXOpen.Utilities.JAM.ToText(value);
@@ -1393,7 +1476,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointRatioType ratioType;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_RatioType(Tag, out ratioType);
                 if (inform != 0)
@@ -1402,7 +1486,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointRatioType ratioType = value;
                 // The value selects which of ScrewRatioExpression, ScrewRatioProfile and
                 // ScrewSplineFunction the summaries describe as non-null. For example, Spline
@@ -1424,7 +1509,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_RatioTypeOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1433,7 +1519,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_RatioTypeOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1450,7 +1537,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rotationAllowed;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_RotationAllowed(Tag, out rotationAllowed);
                 if (inform != 0)
@@ -1459,7 +1547,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rotationAllowed = value;
                 // This flag is stored independently of TranslationAllowed.
                 int inform = XJA_MOTION_JOINT_DEFINE_set_RotationAllowed(Tag, rotationAllowed);
@@ -1479,7 +1568,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_RotationAllowedOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1488,7 +1578,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_RotationAllowedOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1503,7 +1594,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag displCurveFunctionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewDisplCurveFunction(Tag, out displCurveFunctionTmp);
                 if (inform != 0)
@@ -1512,7 +1604,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Function displCurveFunctionTmp = value;
                 // A null function is passed as Tag.Null, which detaches the displacement curve
                 // function.
@@ -1533,7 +1626,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewDisplCurveFunctionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1542,7 +1636,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ScrewDisplCurveFunctionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1560,7 +1655,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr profileTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewDisplCurveProfile(Tag, out profileTmp);
                 if (inform != 0)
@@ -1583,7 +1679,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewDisplCurveProfileOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1592,7 +1689,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ScrewDisplCurveProfileOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1610,7 +1708,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr screwRatioExpressionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewRatioExpression(Tag, out screwRatioExpressionTmp);
                 if (inform != 0)
@@ -1632,7 +1731,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewRatioExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1641,7 +1741,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ScrewRatioExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1659,7 +1760,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr profileTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewRatioProfile(Tag, out profileTmp);
                 if (inform != 0)
@@ -1680,7 +1782,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewRatioProfileOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1689,7 +1792,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ScrewRatioProfileOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1707,7 +1811,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag splineFunctionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewSplineFunction(Tag, out splineFunctionTmp);
                 if (inform != 0)
@@ -1717,7 +1822,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Function splineFunctionTmp = value;
                 // A null function is passed as Tag.Null, which detaches the ratio spline function.
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ScrewSplineFunction(Tag, splineFunctionTmp == null ? Tag.Null : splineFunctionTmp.Tag);
@@ -1737,7 +1843,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewSplineFunctionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1746,7 +1853,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ScrewSplineFunctionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1762,7 +1870,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag secondCsysTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_second_csys(Tag, out secondCsysTmp);
                 if (inform != 0)
@@ -1771,7 +1880,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CoordinateSystem secondCsysTmp = value;
                 // A null coordinate system is sent as Tag.Null.
                 int inform = XJA_MOTION_JOINT_DEFINE_set_second_csys(Tag, secondCsysTmp == null ? Tag.Null : secondCsysTmp.Tag);
@@ -1791,7 +1901,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondCsysOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1800,7 +1911,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SecondCsysOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1823,7 +1935,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr secondLinkSelectionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondLinkSelection(Utilities.JAM.Lookup(Tag), out secondLinkSelectionTmp);
                 if (inform != 0)
@@ -1843,7 +1956,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondLinkSelectionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1852,7 +1966,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SecondLinkSelectionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1868,7 +1983,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.OrientationType orientationType;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_second_orientation_type(Tag, out orientationType);
                 if (inform != 0)
@@ -1877,7 +1993,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.OrientationType orientationType = value;
                 // This chooses between SecondVector and SecondCsys for the orientation of the
                 // second point.
@@ -1898,7 +2015,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondOrientationTypeOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1907,7 +2025,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SecondOrientationTypeOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1923,7 +2042,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag secondOriginTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_second_origin(Tag, out secondOriginTmp);
                 if (inform != 0)
@@ -1932,7 +2052,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point secondOriginTmp = value;
                 // A null point is sent as Tag.Null.
                 int inform = XJA_MOTION_JOINT_DEFINE_set_second_origin(Tag, secondOriginTmp == null ? Tag.Null : secondOriginTmp.Tag);
@@ -1952,7 +2073,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondOriginOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -1961,7 +2083,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SecondOriginOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -1977,7 +2100,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag secondVectorTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_second_vector(Tag, out secondVectorTmp);
                 if (inform != 0)
@@ -1986,7 +2110,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction secondVectorTmp = value;
                 // A null direction is sent as Tag.Null.
                 int inform = XJA_MOTION_JOINT_DEFINE_set_second_vector(Tag, secondVectorTmp == null ? Tag.Null : secondVectorTmp.Tag);
@@ -2006,7 +2131,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondVectorOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -2015,7 +2141,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SecondVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -2034,7 +2161,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool snapLinks;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_snap_links(Tag, out snapLinks);
                 if (inform != 0)
@@ -2043,7 +2171,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool snapLinks = value;
                 // True snaps the links concentric along the joint axis, and false skips the
                 // snapping, per the summary.
@@ -2064,7 +2193,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SnapLinksOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -2073,7 +2203,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SnapLinksOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -2090,7 +2221,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool translationAllowed;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_TranslationAllowed(Tag, out translationAllowed);
                 if (inform != 0)
@@ -2099,7 +2231,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool translationAllowed = value;
                 // This flag is stored independently of RotationAllowed, and both apply to
                 // cylindrical and screw joints. The managed code does not check that the pair is
@@ -2121,7 +2254,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_TranslationAllowedOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -2130,7 +2264,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_TranslationAllowedOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -2145,7 +2280,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr upperLimitAngleExpressionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_UpperLimitAngleExpression(Tag, out upperLimitAngleExpressionTmp);
                 if (inform != 0)
@@ -2165,7 +2301,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_UpperLimitAngleExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -2174,7 +2311,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_UpperLimitAngleExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -2189,7 +2327,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool limitDefined;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_upper_limit_defined(Tag, out limitDefined);
                 if (inform != 0)
@@ -2198,7 +2337,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool limitDefined = value;
                 // Turning this flag on is what makes UpperLimitExpression and
                 // UpperLimitAngleExpression meaningful.
@@ -2219,7 +2359,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_UpperLimitDefinedOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -2228,7 +2369,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_UpperLimitDefinedOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)
@@ -2244,7 +2386,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr upperLimitExpressionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_UpperLimitExpression(Tag, out upperLimitExpressionTmp);
                 if (inform != 0)
@@ -2264,7 +2407,8 @@ namespace NXOpen.Motion
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_UpperLimitExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
                 if (inform != 0)
@@ -2273,7 +2417,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_UpperLimitExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
                 if (inform != 0)

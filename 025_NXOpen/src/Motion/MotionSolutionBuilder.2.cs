@@ -669,6 +669,7 @@ namespace NXOpen.Motion
             MinimumKineticEnergy = 2
         };
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.DynamicIntegrationMethod is built from its other declaration in this class
         /// <summary>
         /// List of dynamic integration methods
         /// </summary>
@@ -678,6 +679,7 @@ namespace NXOpen.Motion
 
             Pece = 1
         };
+#endif
 
         /// <summary>
         /// List of dynamic solver accelerations
@@ -725,6 +727,7 @@ namespace NXOpen.Motion
             Iterative = 1
         };
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.OutputType is built from its other declaration in this class
         /// <summary>
         /// List of output types
         /// </summary>
@@ -746,6 +749,7 @@ namespace NXOpen.Motion
 
             None = 7
         };
+#endif
 
         /// <summary>
         /// List of print methods
@@ -813,6 +817,7 @@ namespace NXOpen.Motion
             QrFull = 1
         };
 
+#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.StepTypeOption is built from its other declaration in this class
         /// <summary>
         /// List of step type options
         /// </summary>
@@ -824,6 +829,7 @@ namespace NXOpen.Motion
 
             PrintIntervalCurve = 2
         };
+#endif
 
         /// <summary>
         /// List of time series file name formats

@@ -107,7 +107,6 @@ namespace NXOpen.Motion
             Flexbody,
         }
 #endif
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.StepTypeOption is built from its other declaration in this class
         public enum StepTypeOption
         {
             NumSteps,
@@ -115,7 +114,6 @@ namespace NXOpen.Motion
             PrintIntervalCurve,
             SpeedSweepDriver,
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.GravityOption is built from its other declaration in this class
         public enum GravityOption
         {
@@ -179,14 +177,12 @@ namespace NXOpen.Motion
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.DynamicIntegrationMethod is built from its other declaration in this class
         public enum DynamicIntegrationMethod
         {
             Bdf,
             Pece,
             Rbdf,
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.DynamicInitialVelocityMethod is built from its other declaration in this class
         public enum DynamicInitialVelocityMethod
         {
@@ -230,7 +226,6 @@ namespace NXOpen.Motion
             Dspace,
             Scalexio,
         }
-#if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.OutputType is built from its other declaration in this class
         /// <summary>
         /// Nine members numbered 0 through 8, so None is 7 and BinaryAfterRun is 8; any new member
         /// must come after BinaryAfterRun to keep these numbers.
@@ -247,7 +242,6 @@ namespace NXOpen.Motion
             None,
             BinaryAfterRun,
         }
-#endif
 #if NXOPEN_REPEAT // repeat: MotionSolutionBuilder.PrintMethod is built from its other declaration in this class
         public enum PrintMethod
         {

@@ -43,6 +43,7 @@ namespace NXOpen.Motion
             // Every native call in this class is preceded by StartCall. Keep that order when
             // adding a call.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null selection or view is sent as tag 0 rather than dereferenced, so clearing the
             // view while keeping a selection does not throw here. The point travels by ref because
             // the native side takes its address.
@@ -67,6 +68,7 @@ namespace NXOpen.Motion
         public void GetValue(out NXOpen.Motion.FlexBody selection, out NXOpen.View view, out Point3d point)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTmp;
             Tag viewTmp;
             // The native call fills raw tags first. They are turned into managed objects only
@@ -96,6 +98,7 @@ namespace NXOpen.Motion
         public void SetValue(NXOpen.InferSnapType.SnapType snapType, NXOpen.Motion.FlexBody selection1, NXOpen.View view1, Point3d point1, NXOpen.Motion.FlexBody selection2, NXOpen.View view2, Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each of the four object arguments is null-mapped to tag 0 on its own, so any subset
             // may be left empty.
             int returnValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), snapType, selection1==null? (Tag)0 : selection1.Tag, view1==null? (Tag)0 : view1.Tag, ref point1, selection2==null? (Tag)0 : selection2.Tag, view2==null? (Tag)0 : view2.Tag, ref point2);
@@ -119,6 +122,7 @@ namespace NXOpen.Motion
         public void GetValue(out NXOpen.InferSnapType.SnapType snapType, out NXOpen.Motion.FlexBody selection1, out NXOpen.View view1, out Point3d point1, out NXOpen.Motion.FlexBody selection2, out NXOpen.View view2, out Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selection1Tmp;
             Tag view1Tmp;
             Tag selection2Tmp;
@@ -153,6 +157,7 @@ namespace NXOpen.Motion
         public void SetValue(NXOpen.Motion.FlexBody selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The sub-id is passed through as given; no range is checked on this side.
             int returnValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), selection==null? (Tag)0 : selection.Tag, caeSubType, caeSubId);
             if (returnValue  != 0)
@@ -175,6 +180,7 @@ namespace NXOpen.Motion
         public NXOpen.Motion.FlexBody GetValue(out NXOpen.CaeObjectType.CaeSubType caeSubType, out int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTmp;
             int returnValue = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(Tag), out selectionTmp, out caeSubType, out caeSubId);
             if (returnValue  != 0)
@@ -210,6 +216,7 @@ namespace NXOpen.Motion
                 // The getter does the full native round trip on every read, so repeated reads are
                 // not cached.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag selectionTmp;
                 int returnValue = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(Tag), out selectionTmp);
                 if (returnValue  != 0)
@@ -222,6 +229,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Copying value into a typed local keeps the null test and the tag read on the
                 // same reference.
                 NXOpen.Motion.FlexBody valueTmp = value;
@@ -257,6 +265,7 @@ namespace NXOpen.Motion
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool returnValue;
             // Unlike the other calls, this passes Tag directly instead of Lookup(Tag), because
             // this entry point takes a Tag and not a pointer.

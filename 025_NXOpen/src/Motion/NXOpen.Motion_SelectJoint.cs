@@ -41,6 +41,7 @@ namespace NXOpen.Motion
             // StartCall comes first in every wrapper method. New native calls should keep that
             // order.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null joint or view becomes tag 0 instead of causing a null dereference. The point
             // is passed by ref because the native side reads it through an address.
             int returnValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), selection==null? (Tag)0 : selection.Tag, view==null? (Tag)0 : view.Tag, ref point);
@@ -64,6 +65,7 @@ namespace NXOpen.Motion
         public void GetValue(out NXOpen.Motion.Joint selection, out NXOpen.View view, out Point3d point)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTmp;
             Tag viewTmp;
             // Raw tags are received first and converted only once the status is known to be zero.
@@ -91,6 +93,7 @@ namespace NXOpen.Motion
         public void SetValue(NXOpen.InferSnapType.SnapType snapType, NXOpen.Motion.Joint selection1, NXOpen.View view1, Point3d point1, NXOpen.Motion.Joint selection2, NXOpen.View view2, Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The null-to-tag-0 mapping applies to each object independently, so a caller may
             // leave the second pick empty.
             int returnValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), snapType, selection1==null? (Tag)0 : selection1.Tag, view1==null? (Tag)0 : view1.Tag, ref point1, selection2==null? (Tag)0 : selection2.Tag, view2==null? (Tag)0 : view2.Tag, ref point2);
@@ -114,6 +117,7 @@ namespace NXOpen.Motion
         public void GetValue(out NXOpen.InferSnapType.SnapType snapType, out NXOpen.Motion.Joint selection1, out NXOpen.View view1, out Point3d point1, out NXOpen.Motion.Joint selection2, out NXOpen.View view2, out Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selection1Tmp;
             Tag view1Tmp;
             Tag selection2Tmp;
@@ -148,6 +152,7 @@ namespace NXOpen.Motion
         public void SetValue(NXOpen.Motion.Joint selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The sub-id goes to the native side unchecked.
             int returnValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), selection==null? (Tag)0 : selection.Tag, caeSubType, caeSubId);
             if (returnValue  != 0)
@@ -170,6 +175,7 @@ namespace NXOpen.Motion
         public NXOpen.Motion.Joint GetValue(out NXOpen.CaeObjectType.CaeSubType caeSubType, out int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTmp;
             int returnValue = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(Tag), out selectionTmp, out caeSubType, out caeSubId);
             if (returnValue  != 0)
@@ -203,6 +209,7 @@ namespace NXOpen.Motion
             {
                 // Every get repeats the native call; nothing is cached on the managed side.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag selectionTmp;
                 int returnValue = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(Tag), out selectionTmp);
                 if (returnValue  != 0)
@@ -215,6 +222,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A typed local holds value so the null check and the Tag access use one
                 // reference.
                 NXOpen.Motion.Joint valueTmp = value;
@@ -249,6 +257,7 @@ namespace NXOpen.Motion
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool returnValue;
             // Tag is passed as is, not through Lookup, because this entry point's first parameter
             // is a Tag.

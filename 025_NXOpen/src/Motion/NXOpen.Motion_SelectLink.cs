@@ -40,6 +40,7 @@ namespace NXOpen.Motion
         {
             // Keep StartCall ahead of every native call here.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null link or view is mapped to tag 0. The point goes by ref since the native code
             // takes its address.
             int returnValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), selection==null? (Tag)0 : selection.Tag, view==null? (Tag)0 : view.Tag, ref point);
@@ -63,6 +64,7 @@ namespace NXOpen.Motion
         public void GetValue(out NXOpen.Motion.Link selection, out NXOpen.View view, out Point3d point)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTmp;
             Tag viewTmp;
             // Tags arrive raw and are resolved only after a successful status.
@@ -90,6 +92,7 @@ namespace NXOpen.Motion
         public void SetValue(NXOpen.InferSnapType.SnapType snapType, NXOpen.Motion.Link selection1, NXOpen.View view1, Point3d point1, NXOpen.Motion.Link selection2, NXOpen.View view2, Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each object is null-mapped separately, so partial picks are allowed on this side.
             int returnValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), snapType, selection1==null? (Tag)0 : selection1.Tag, view1==null? (Tag)0 : view1.Tag, ref point1, selection2==null? (Tag)0 : selection2.Tag, view2==null? (Tag)0 : view2.Tag, ref point2);
             if (returnValue  != 0)
@@ -111,6 +114,7 @@ namespace NXOpen.Motion
         public void GetValue(out NXOpen.InferSnapType.SnapType snapType, out NXOpen.Motion.Link selection1, out NXOpen.View view1, out Point3d point1, out NXOpen.Motion.Link selection2, out NXOpen.View view2, out Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selection1Tmp;
             Tag view1Tmp;
             Tag selection2Tmp;
@@ -143,6 +147,7 @@ namespace NXOpen.Motion
         public void SetValue(NXOpen.Motion.Link selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The sub-id is passed to the native side without any range check.
             int returnValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), selection==null? (Tag)0 : selection.Tag, caeSubType, caeSubId);
             if (returnValue  != 0)
@@ -165,6 +170,7 @@ namespace NXOpen.Motion
         public NXOpen.Motion.Link GetValue(out NXOpen.CaeObjectType.CaeSubType caeSubType, out int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTmp;
             int returnValue = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(Tag), out selectionTmp, out caeSubType, out caeSubId);
             if (returnValue  != 0)
@@ -196,6 +202,7 @@ namespace NXOpen.Motion
             {
                 // Each read makes a fresh native call rather than using a cached value.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag selectionTmp;
                 int returnValue = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(Tag), out selectionTmp);
                 if (returnValue  != 0)
@@ -208,6 +215,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.Link valueTmp = value;
                 // Assigning null clears the pick by sending tag 0.
                 int returnValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), valueTmp==null? (Tag)0 : valueTmp.Tag);
@@ -236,6 +244,7 @@ namespace NXOpen.Motion
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool returnValue;
             // Tag is passed directly rather than through Lookup, matching this entry point's Tag
             // parameter.

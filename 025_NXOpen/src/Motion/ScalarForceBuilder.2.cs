@@ -243,6 +243,7 @@ namespace NXOpen.Motion
                 // Getters start the call without a category, while setters pass "mechanisms". The
                 // category is the only difference between read and write entry.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag actionCsys;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_action_csys(NXOpen.Utilities.JAM.Lookup(this.Tag), out actionCsys);
                 // A nonzero native status becomes an exception, so the tag below is only read
@@ -259,6 +260,7 @@ namespace NXOpen.Motion
                 // Every setter in this class starts its call with the "mechanisms" category before
                 // it touches native state.
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null coordinate system is passed to native code as tag 0, which clears the
                 // action side's coordinate system instead of throwing in managed code.
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_action_csys(NXOpen.Utilities.JAM.Lookup(this.Tag), value == null ? (NXOpen.Tag)0 : value.Tag);
@@ -279,6 +281,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.ParamOverrideState overrideState;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_ActionCsysOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), out overrideState);
                 if (funcValue != 0)
@@ -289,6 +292,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_ActionCsysOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), value);
                 if (funcValue != 0)
                     throw NXException.Create(funcValue);
@@ -302,6 +306,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr actionLink;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_action_link(NXOpen.Utilities.JAM.Lookup(this.Tag), out actionLink);
                 if (funcValue != 0)
@@ -322,6 +327,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.ParamOverrideState overrideState;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_ActionLinkOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), out overrideState);
                 if (funcValue != 0)
@@ -332,6 +338,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_ActionLinkOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), value);
                 if (funcValue != 0)
                     throw NXException.Create(funcValue);
@@ -345,6 +352,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag actionPoint;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_action_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out actionPoint);
                 if (funcValue != 0)
@@ -355,6 +363,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null point is sent as tag 0, so assigning null clears the action point.
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_action_point(NXOpen.Utilities.JAM.Lookup(this.Tag), value == null ? (NXOpen.Tag)0 : value.Tag);
                 if (funcValue != 0)
@@ -373,6 +382,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.ParamOverrideState overrideState;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_ActionPointOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), out overrideState);
                 if (funcValue != 0)
@@ -383,6 +393,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_ActionPointOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), value);
                 if (funcValue != 0)
                     throw NXException.Create(funcValue);
@@ -428,6 +439,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.ScalarForceBuilder.ApplyType type;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_apptype(NXOpen.Utilities.JAM.Lookup(this.Tag), out type);
                 if (funcValue != 0)
@@ -438,6 +450,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_apptype(NXOpen.Utilities.JAM.Lookup(this.Tag), value);
                 if (funcValue != 0)
                     throw NXException.Create(funcValue);
@@ -455,6 +468,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.ScalarForceBuilder.DirectionType type;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_direction(NXOpen.Utilities.JAM.Lookup(this.Tag), out type);
                 if (funcValue != 0)
@@ -465,6 +479,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_direction(NXOpen.Utilities.JAM.Lookup(this.Tag), value);
                 if (funcValue != 0)
                     throw NXException.Create(funcValue);
@@ -482,6 +497,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag function;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_function(NXOpen.Utilities.JAM.Lookup(this.Tag), out function);
                 if (funcValue != 0)
@@ -494,6 +510,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null function is sent as tag 0, which lets a script detach the function from
                 // the force.
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_function(NXOpen.Utilities.JAM.Lookup(this.Tag), value == null ? (NXOpen.Tag)0 : value.Tag);
@@ -509,6 +526,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_name(NXOpen.Utilities.JAM.Lookup(this.Tag), out name);
                 if (funcValue != 0)
@@ -521,6 +539,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is converted to a native text buffer that this setter owns
                 // until it is freed below.
                 IntPtr name = NXOpen.Utilities.JAM.ToText(value);
@@ -541,6 +560,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr profile;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_Profile(NXOpen.Utilities.JAM.Lookup(this.Tag), out profile);
                 if (funcValue != 0)
@@ -557,6 +577,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag reactionCsys;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_reaction_csys(NXOpen.Utilities.JAM.Lookup(this.Tag), out reactionCsys);
                 if (funcValue != 0)
@@ -567,6 +588,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null coordinate system is sent as tag 0, which clears the reaction side's
                 // coordinate system.
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_reaction_csys(NXOpen.Utilities.JAM.Lookup(this.Tag), value == null ? (NXOpen.Tag)0 : value.Tag);
@@ -585,6 +607,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.ParamOverrideState overrideState;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_ReactionCsysOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), out overrideState);
                 if (funcValue != 0)
@@ -595,6 +618,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_ReactionCsysOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), value);
                 if (funcValue != 0)
                     throw NXException.Create(funcValue);
@@ -608,6 +632,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr reactionLink;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_reaction_link(NXOpen.Utilities.JAM.Lookup(this.Tag), out reactionLink);
                 if (funcValue != 0)
@@ -627,6 +652,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.ParamOverrideState overrideState;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_ReactionLinkOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), out overrideState);
                 if (funcValue != 0)
@@ -637,6 +663,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_ReactionLinkOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), value);
                 if (funcValue != 0)
                     throw NXException.Create(funcValue);
@@ -650,6 +677,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag reactionPoint;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_reaction_point(NXOpen.Utilities.JAM.Lookup(this.Tag), out reactionPoint);
                 if (funcValue != 0)
@@ -661,6 +689,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null point is sent as tag 0, which clears the reaction point.
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_reaction_point(NXOpen.Utilities.JAM.Lookup(this.Tag), value == null ? (NXOpen.Tag)0 : value.Tag);
                 if (funcValue != 0)
@@ -678,6 +707,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.ParamOverrideState overrideState;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_ReactionPointOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), out overrideState);
                 if (funcValue != 0)
@@ -688,6 +718,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_ReactionPointOvrCtrl(NXOpen.Utilities.JAM.Lookup(this.Tag), value);
                 if (funcValue != 0)
                     throw NXException.Create(funcValue);
@@ -701,6 +732,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr valueExpression;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_value_expression(NXOpen.Utilities.JAM.Lookup(this.Tag), out valueExpression);
                 if (funcValue != 0)
@@ -721,6 +753,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.ForceValueTypes valueType;
                 int funcValue = JA_SCALAR_FORCE_BUILDER_get_value_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out valueType);
                 if (funcValue != 0)
@@ -731,6 +764,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int funcValue = JA_SCALAR_FORCE_BUILDER_set_value_type(NXOpen.Utilities.JAM.Lookup(this.Tag), value);
                 if (funcValue != 0)
                     throw NXException.Create(funcValue);

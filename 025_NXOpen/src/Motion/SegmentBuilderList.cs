@@ -272,6 +272,7 @@ namespace NXOpen.Motion
             // Every wrapper calls StartCall before touching native code. Keep it first in any new
             // method added here.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // objects.Length is read before the native call, so a null array throws
             // NullReferenceException in managed code. An empty array passes zero items.
             int __retValue = JA_OBJECT_LIST_append(Tag, objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -290,6 +291,7 @@ namespace NXOpen.Motion
         public  void Append (NXOpen.Motion.SegmentBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is sent as Tag.Null rather than rejected here. Whether that is an
             // error is left to the native side.
             int __retValue = JA_OBJECT_LIST_append(Tag, null == @object ? NXOpen.Tag.Null : @object.Tag);
@@ -307,6 +309,7 @@ namespace NXOpen.Motion
         public  void ClearIndex (int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // deleteIdx is passed through unchecked. A range error surfaces only as a nonzero
             // status and an NXException.
             int __retValue = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
@@ -324,6 +327,7 @@ namespace NXOpen.Motion
         public  int FindIndex (NXOpen.Motion.SegmentBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __details_index;
             // A null obj is searched for as Tag.Null. Not finding the object shows up as a thrown
             // status, never as a sentinel index.
@@ -344,6 +348,7 @@ namespace NXOpen.Motion
         public  NXOpen.Motion.SegmentBuilder FindItem (int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag __details_obj;
             // index is not range-checked here; an out-of-range value fails through the native
             // status.
@@ -364,6 +369,7 @@ namespace NXOpen.Motion
         public  void Erase (int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This overload passes no DeleteOption; the one below lets the caller choose it.
             int __retValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if (__retValue != 0)
@@ -380,6 +386,7 @@ namespace NXOpen.Motion
         public  void Erase (int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index, deleteOption);
             if (__retValue != 0)
             {
@@ -394,6 +401,7 @@ namespace NXOpen.Motion
         public  void Erase (NXOpen.Motion.SegmentBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The object overload of Erase resolves to the export that takes a Tag instead of an
             // index. A null obj is passed as Tag.Null.
             int __retValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), null == obj ? NXOpen.Tag.Null : obj.Tag);
@@ -411,6 +419,7 @@ namespace NXOpen.Motion
         public  void Erase (NXOpen.Motion.SegmentBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retValue = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), null == obj ? NXOpen.Tag.Null : obj.Tag, deleteOption);
             if (__retValue != 0)
             {
@@ -424,6 +433,7 @@ namespace NXOpen.Motion
         public  void Clear ()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This overload passes no DeleteOption; the overload below lets the caller choose it.
             int __retValue = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag));
             if (__retValue != 0)
@@ -439,6 +449,7 @@ namespace NXOpen.Motion
         public  void Clear (NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retValue = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag), deleteOption);
             if (__retValue != 0)
             {
@@ -453,6 +464,7 @@ namespace NXOpen.Motion
         public  NXOpen.Motion.SegmentBuilder[] GetContents ()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __details_numObjects;
             // The pointer starts at Zero so it holds a defined value even though the native call
             // overwrites it.
@@ -475,6 +487,7 @@ namespace NXOpen.Motion
         public  void SetContents (NXOpen.Motion.SegmentBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // SetContents replaces the whole list with this array. A null array throws before the
             // native call, as in Append.
             int __retValue = JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -492,6 +505,7 @@ namespace NXOpen.Motion
         public  void Swap (int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retValue = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(Tag), index1, index2);
             if (__retValue != 0)
             {
@@ -507,6 +521,7 @@ namespace NXOpen.Motion
         public  void Swap (NXOpen.Motion.SegmentBuilder object1, NXOpen.Motion.SegmentBuilder object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each null object is sent as Tag.Null. This overload uses the swap_objects export,
             // while the index overload uses swap.
             int __retValue = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(Tag), null == object1 ? NXOpen.Tag.Null : object1.Tag, null == object2 ? NXOpen.Tag.Null : object2.Tag);
@@ -524,6 +539,7 @@ namespace NXOpen.Motion
         public  void Insert (int location, NXOpen.Motion.SegmentBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // location is forwarded unchecked; the native status reports any bad position.
             int __retValue = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(Tag), location, null == @object ? NXOpen.Tag.Null : @object.Tag);
             if (__retValue != 0)
@@ -539,6 +555,7 @@ namespace NXOpen.Motion
         public  void MoveToTop (int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // index is the current position of the item to move; it is not checked here.
             int __retValue = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if (__retValue != 0)
@@ -554,6 +571,7 @@ namespace NXOpen.Motion
         public  void MoveToBottom (int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retValue = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if (__retValue != 0)
             {
@@ -571,6 +589,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __details_length;
                 // Length makes a native call on every read, so cache it rather than calling it
                 // inside a loop condition.

@@ -110,6 +110,7 @@ namespace NXOpen.Motion
         public Segment FindObject(string name)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is converted to a native text buffer, which must be released with TextFree.
             System.IntPtr convName = NXOpen.Utilities.JAM.ToText(name);
             NXOpen.Tag segment;

@@ -158,6 +158,7 @@ namespace NXOpen.Motion
         public  void SetValue (NXOpen.Motion.AnalyticalContactProperty selection, NXOpen.View view, NXOpen.Point3d point)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // point is passed by ref because the export takes a pointer. Only the local copy of
             // the argument is exposed to the native side.
             int __retValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), null == selection ? NXOpen.Tag.Null : selection.Tag, null == view ? NXOpen.Tag.Null : view.Tag, ref point);
@@ -177,6 +178,7 @@ namespace NXOpen.Motion
         public  void GetValue (out NXOpen.Motion.AnalyticalContactProperty selection, out NXOpen.View view, out NXOpen.Point3d point)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag selection_tmp;
             NXOpen.Tag view_tmp;
             // point is written straight into the caller's out parameter. The two tags go through
@@ -206,6 +208,7 @@ namespace NXOpen.Motion
         public  void SetValue (NXOpen.InferSnapType.SnapType snapType, NXOpen.Motion.AnalyticalContactProperty selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.Motion.AnalyticalContactProperty selection2, NXOpen.View view2, NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Pair 1 and pair 2 are passed in a fixed order: selection, view, point. Each null
             // selection or view becomes Tag.Null.
             int __retValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), snapType, null == selection1 ? NXOpen.Tag.Null : selection1.Tag, null == view1 ? NXOpen.Tag.Null : view1.Tag, ref point1, null == selection2 ? NXOpen.Tag.Null : selection2.Tag, null == view2 ? NXOpen.Tag.Null : view2.Tag, ref point2);
@@ -229,6 +232,7 @@ namespace NXOpen.Motion
         public  void GetValue (out NXOpen.InferSnapType.SnapType snapType, out NXOpen.Motion.AnalyticalContactProperty selection1, out NXOpen.View view1, out NXOpen.Point3d point1, out NXOpen.Motion.AnalyticalContactProperty selection2, out NXOpen.View view2, out NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag selection1_tmp;
             NXOpen.Tag view1_tmp;
             NXOpen.Tag selection2_tmp;
@@ -253,6 +257,7 @@ namespace NXOpen.Motion
         public  void SetValue (NXOpen.Motion.AnalyticalContactProperty selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // caeSubType is passed as its enum integer and caeSubId as a plain int. Neither is
             // validated here.
             int __retValue = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(Tag), null == selection ? NXOpen.Tag.Null : selection.Tag, caeSubType, caeSubId);
@@ -269,6 +274,7 @@ namespace NXOpen.Motion
         public  NXOpen.Motion.AnalyticalContactProperty GetValue (out NXOpen.CaeObjectType.CaeSubType caeSubType, out int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag selection_tmp;
             // This resolves to the export with the CAE sub-type outputs, not the one with view and
             // point.
@@ -288,6 +294,7 @@ namespace NXOpen.Motion
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag selection_tmp;
                 int __retValue = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(Tag), out selection_tmp);
                 if (__retValue != 0)
@@ -301,6 +308,7 @@ namespace NXOpen.Motion
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Motion.AnalyticalContactProperty selection = value;
                 // Setting null sends Tag.Null, which the native side takes as the new selection
                 // value.
@@ -320,6 +328,7 @@ namespace NXOpen.Motion
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // A false result means the builder is incomplete. A failed check throws instead of
             // returning false.

@@ -199,7 +199,8 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void Finish()
         {
-            JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Returns with no value; any failure comes back only as an exception.
                 int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_finish(JAM.Lookup(Tag));
@@ -214,7 +215,8 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void StepTo(int step)
         {
-            JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // A rejected step number throws NXException and leaves no managed state changed.
                 int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_step_to(JAM.Lookup(Tag), step);
@@ -228,7 +230,8 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void Solve()
         {
-            JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Every run-control method follows the same pattern: StartCall, a native call on
                 // this control's pointer, then throw on a non-zero status.
@@ -243,7 +246,8 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void StepForward()
         {
-            JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Moves one step from the current position; what happens at the last step is left
                 // to the native side.
@@ -258,7 +262,8 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void StepBackward()
         {
-            JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Mirrors StepForward in the opposite direction.
                 int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_step_backward(JAM.Lookup(Tag));
@@ -272,7 +277,8 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void StepToDesignPosition()
         {
-            JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Moves to the design position directly rather than by a step number.
                 int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_step_to_design_position(JAM.Lookup(Tag));
@@ -286,7 +292,8 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void StepToAssemblyPosition()
         {
-            JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Moves to the reference assembly position, which is kept separate from the design
                 // position.
@@ -301,7 +308,8 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void Stop()
         {
-            JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Any failing status throws, so a script cannot tell a control that was already
                 // stopped from one that stopped here unless the native side returns an error.
@@ -316,7 +324,8 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void UpdateFromSpreadsheet()
         {
-            JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Reads values back from the spreadsheet into the run.
                 int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_update_from_spreadsheet(JAM.Lookup(Tag));
@@ -330,7 +339,8 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void QuitSpreadsheet()
         {
-            JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Closes the spreadsheet through the native call; it does not call Finish.
                 int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_quit_spreadsheet(JAM.Lookup(Tag));
@@ -347,7 +357,8 @@ namespace NXOpen.Motion
             get
             {
                 ActiveView activeView;
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // The out value is only returned after a zero status.
                     int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_get_active_view(JAM.Lookup(Tag), out activeView);
@@ -359,7 +370,8 @@ namespace NXOpen.Motion
             set
             {
                 ActiveView activeView = value;
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // The enum value is passed as it stands, and the native status is the only
                     // check on it.
@@ -378,7 +390,8 @@ namespace NXOpen.Motion
             get
             {
                 int delay;
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // A non-zero status throws before the unassigned delay could be returned.
                     int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_get_delay(JAM.Lookup(Tag), out delay);
@@ -390,7 +403,8 @@ namespace NXOpen.Motion
             set
             {
                 int delay = value;
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // Negative or large values are not filtered here.
                     int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_set_delay(JAM.Lookup(Tag), delay);
@@ -408,7 +422,8 @@ namespace NXOpen.Motion
             get
             {
                 bool jointLimits;
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // Read through the U1-marshalled import.
                     int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_get_joints_limits(JAM.Lookup(Tag), out jointLimits);
@@ -420,7 +435,8 @@ namespace NXOpen.Motion
             set
             {
                 bool jointLimits = value;
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // The flag is sent to the native side as it stands.
                     int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_set_joints_limits(JAM.Lookup(Tag), jointLimits);
@@ -438,7 +454,8 @@ namespace NXOpen.Motion
             get
             {
                 int mode;
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // Returned as a raw int with no mapping to named modes.
                     int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_get_play_mode(JAM.Lookup(Tag), out mode);
@@ -450,7 +467,8 @@ namespace NXOpen.Motion
             set
             {
                 int mode = value;
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // Any int is forwarded, and only the native status rejects bad modes.
                     int __jaerr__ = JA_MOTION_SPREADSHEET_RUN_CONTROL_set_play_mode(JAM.Lookup(Tag), mode);

@@ -312,7 +312,8 @@ namespace NXOpen.Motion
             {
                 // StartCall runs before the handle lookup and the native call. Every accessor in
                 // this class keeps this order.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState result;
                 // this.Tag is translated through JAM.Lookup on every call rather than cached, so
                 // the current mapping is always used.
@@ -329,7 +330,8 @@ namespace NXOpen.Motion
             {
                 // The setter starts the call with the "mechanisms" argument, which is required
                 // here. The class remarks limit this builder to use inside a mechanism.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState0;
                 // The copy into a local mirrors the other setters. The native call receives the
                 // enum value unchanged.
@@ -353,7 +355,8 @@ namespace NXOpen.Motion
             {
                 // This follows the same read pattern as ActionLinkOvrCtrl: start the call, look up
                 // the handle, call native, then throw on a nonzero status.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState result;
                 int xjaresult = JA_SPRING_BUILDER_get_ActionPointOvrCtrl(JAM.Lookup(this.Tag), out result);
                 if (xjaresult != 0)
@@ -366,7 +369,8 @@ namespace NXOpen.Motion
             {
                 // The point override is written with the "mechanisms" argument, matching the link
                 // override setter.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState0;
                 overrideState0 = value;
                 int xjaresult = JA_SPRING_BUILDER_set_ActionPointOvrCtrl(JAM.Lookup(this.Tag), overrideState0);
@@ -390,7 +394,8 @@ namespace NXOpen.Motion
             {
                 // This property is read-only. Scripts edit the returned SelectFieldData object
                 // rather than replacing it.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr actuatorCurveProfile_unpacked;
                 int xjaresult = JA_SPRING_BUILDER_get_ActuatorCurveProfile(JAM.Lookup(this.Tag), out actuatorCurveProfile_unpacked);
                 if (xjaresult != 0)
@@ -412,7 +417,8 @@ namespace NXOpen.Motion
             {
                 // ActuatorForceExpression replaces the deprecated PreloadForceExpression as the
                 // way to query or edit the preload force.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr actuator;
                 int xjaresult = JA_SPRING_BUILDER_get_ActuatorForceExpression(JAM.Lookup(this.Tag), out actuator);
                 if (xjaresult != 0)
@@ -440,7 +446,8 @@ namespace NXOpen.Motion
             {
                 // The function is read as a Tag. NXObjectManager.Get maps it straight to a
                 // CAE.Function without a JAM.Lookup step.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag actuatorFunction_inner;
                 int xjaresult = JA_SPRING_BUILDER_get_ActuatorFunction(JAM.Lookup(this.Tag), out actuatorFunction_inner);
                 if (xjaresult != 0)
@@ -455,7 +462,8 @@ namespace NXOpen.Motion
             {
                 // Assigning a function here is the way to attach a function-driven actuator.
                 // ActuatorType selects which kind of actuator value is in use.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Function actuatorFunction0;
                 actuatorFunction0 = value;
                 // A null function is sent as Tag.Null. Assigning null therefore clears the
@@ -477,7 +485,8 @@ namespace NXOpen.Motion
             {
                 // ActuatorMomentExpression replaces the deprecated PreloadMomentExpression for the
                 // torsional preload.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr actuator;
                 int xjaresult = JA_SPRING_BUILDER_get_ActuatorMomentExpression(JAM.Lookup(this.Tag), out actuator);
                 if (xjaresult != 0)
@@ -499,7 +508,8 @@ namespace NXOpen.Motion
             {
                 // The actuator type uses the same ConnectorCoefficientTypes enum as the
                 // coefficient and stiffness types.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes result;
                 int xjaresult = JA_SPRING_BUILDER_get_ActuatorType(JAM.Lookup(this.Tag), out result);
                 if (xjaresult != 0)
@@ -512,7 +522,8 @@ namespace NXOpen.Motion
             {
                 // Changing the type does not clear the expression, function or curve already held
                 // by the builder. This wrapper only forwards the enum value.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes actuatorType0;
                 actuatorType0 = value;
                 int xjaresult = JA_SPRING_BUILDER_set_ActuatorType(JAM.Lookup(this.Tag), actuatorType0);
@@ -536,7 +547,8 @@ namespace NXOpen.Motion
             {
                 // This uses the same select-field pattern as ActuatorCurveProfile, with a
                 // different native entry point.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr coefficientCurveProfile_unpacked;
                 int xjaresult = JA_SPRING_BUILDER_get_CoefficientCurveProfile(JAM.Lookup(this.Tag), out coefficientCurveProfile_unpacked);
                 if (xjaresult != 0)
@@ -557,7 +569,8 @@ namespace NXOpen.Motion
             {
                 // This is the damping coefficient expression. It pairs with CoefficientType,
                 // CoefficientFunction and CoefficientCurveProfile.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr coefficient;
                 int xjaresult = JA_SPRING_BUILDER_get_CoefficientExpression(JAM.Lookup(this.Tag), out coefficient);
                 if (xjaresult != 0)
@@ -585,7 +598,8 @@ namespace NXOpen.Motion
             {
                 // The coefficient function is read as a plain Tag and resolved without JAM.Lookup,
                 // the same as ActuatorFunction.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag function_inner;
                 int xjaresult = JA_SPRING_BUILDER_get_CoefficientFunction(JAM.Lookup(this.Tag), out function_inner);
                 if (xjaresult != 0)
@@ -597,7 +611,8 @@ namespace NXOpen.Motion
             set
             {
                 // The setter requires the "mechanisms" argument, like the other function setters.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Function function0;
                 function0 = value;
                 // Assigning null sends Tag.Null and clears the coefficient function.
@@ -618,7 +633,8 @@ namespace NXOpen.Motion
             {
                 // CoefficientType selects which coefficient source is in effect among the
                 // expression, function and curve profile.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes result;
                 int xjaresult = JA_SPRING_BUILDER_get_CoefficientType(JAM.Lookup(this.Tag), out result);
                 if (xjaresult != 0)
@@ -631,7 +647,8 @@ namespace NXOpen.Motion
             {
                 // The enum value is forwarded unchanged. Whether it is accepted is decided on the
                 // native side and reported through the status code.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes coefficientType0;
                 coefficientType0 = value;
                 int xjaresult = JA_SPRING_BUILDER_set_CoefficientType(JAM.Lookup(this.Tag), coefficientType0);
@@ -651,7 +668,8 @@ namespace NXOpen.Motion
             {
                 // Unlike most getters in this class, this geometry read starts the call with
                 // "mechanisms". PitchExpression and WireRadiusExpression do the same.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The variable name coidRadius is used exactly as declared. It holds the coil
                 // radius expression handle.
                 IntPtr coidRadius;
@@ -675,7 +693,8 @@ namespace NXOpen.Motion
             {
                 // This reads the flag that decides whether a damper is created along with the
                 // spring.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createDamper;
                 int xjaresult = JA_SPRING_BUILDER_get_CreateDamper(JAM.Lookup(this.Tag), out createDamper);
                 if (xjaresult != 0)
@@ -688,7 +707,8 @@ namespace NXOpen.Motion
             {
                 // This setter starts the call without the "mechanisms" argument, unlike the other
                 // setters in this class.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createDamper;
                 createDamper = value;
                 // Turning the flag on is what makes the Damper* properties relevant. This wrapper
@@ -710,7 +730,8 @@ namespace NXOpen.Motion
             {
                 // The damper's application direction is stored separately from SpringAppDirection,
                 // so the two can differ.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorBuilder.ApplicationDirection result;
                 int xjaresult = JA_SPRING_BUILDER_get_DamperAppDirection(JAM.Lookup(this.Tag), out result);
                 if (xjaresult != 0)
@@ -723,7 +744,8 @@ namespace NXOpen.Motion
             {
                 // The "mechanisms" argument is passed here as in the other application-direction
                 // setter.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorBuilder.ApplicationDirection appDirection0;
                 appDirection0 = value;
                 int xjaresult = JA_SPRING_BUILDER_set_DamperAppDirection(JAM.Lookup(this.Tag), appDirection0);
@@ -743,7 +765,8 @@ namespace NXOpen.Motion
             {
                 // The summary says a defined solver function turns a Fixed application direction
                 // into Customized. That change is made on the native side, not here.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool customizedSolver;
                 int xjaresult = JA_SPRING_BUILDER_get_DamperCustomizedSolver(JAM.Lookup(this.Tag), out customizedSolver);
                 if (xjaresult != 0)
@@ -756,7 +779,8 @@ namespace NXOpen.Motion
             {
                 // This sets only the damper's customised-solver flag. SpringCustomizedSolver is a
                 // separate flag.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool customizedSolver;
                 customizedSolver = value;
                 int xjaresult = JA_SPRING_BUILDER_set_DamperCustomizedSolver(JAM.Lookup(this.Tag), customizedSolver);
@@ -776,7 +800,8 @@ namespace NXOpen.Motion
             {
                 // The damper name is read as native text and converted to a managed string before
                 // it is returned.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr damperName;
                 int xjaresult = JA_SPRING_BUILDER_get_DamperName(JAM.Lookup(this.Tag), out damperName);
                 if (xjaresult != 0)
@@ -790,7 +815,8 @@ namespace NXOpen.Motion
             {
                 // The summary's derived expression names come from this value, so renaming the
                 // damper changes which expression names are generated.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr damperName;
                 // JAM.ToText allocates a native text copy of the managed string for the call.
                 damperName = JAM.ToText(value);
@@ -816,7 +842,8 @@ namespace NXOpen.Motion
             {
                 // This is the initial length expression. LengthFlag is the boolean read and
                 // written alongside it.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr initialLength;
                 int xjaresult = JA_SPRING_BUILDER_get_InitialLengthExpression(JAM.Lookup(this.Tag), out initialLength);
                 if (xjaresult != 0)
@@ -838,7 +865,8 @@ namespace NXOpen.Motion
             {
                 // The length flag is read as a single byte through the U1 marshalling on the
                 // import.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool lengthFlag;
                 int xjaresult = JA_SPRING_BUILDER_get_LengthFlag(JAM.Lookup(this.Tag), out lengthFlag);
                 if (xjaresult != 0)
@@ -850,7 +878,8 @@ namespace NXOpen.Motion
             set
             {
                 // The "mechanisms" argument is passed as for the other writable flags.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool lengthFlag;
                 lengthFlag = value;
                 int xjaresult = JA_SPRING_BUILDER_set_LengthFlag(JAM.Lookup(this.Tag), lengthFlag);
@@ -870,7 +899,8 @@ namespace NXOpen.Motion
             {
                 // The spring's own name is separate from DamperName. Each has its own native get
                 // and set entry point.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int xjaresult = JA_SPRING_BUILDER_get_name(JAM.Lookup(this.Tag), out name);
                 if (xjaresult != 0)
@@ -883,7 +913,8 @@ namespace NXOpen.Motion
             }
             set
             {
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 // The managed name is copied into native text that lives only until the TextFree
                 // call below.
@@ -908,7 +939,8 @@ namespace NXOpen.Motion
             {
                 // The pitch read uses the "mechanisms" argument, like the other helical geometry
                 // getters.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr pitch;
                 int xjaresult = JA_SPRING_BUILDER_get_PitchExpression(JAM.Lookup(this.Tag), out pitch);
                 if (xjaresult != 0)
@@ -976,7 +1008,8 @@ namespace NXOpen.Motion
             {
                 // The preloaded angle is read through its own entry point, separate from
                 // PreloadedLengthExpression.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr preloadedAngle;
                 int xjaresult = JA_SPRING_BUILDER_get_PreloadedAngleExpression(JAM.Lookup(this.Tag), out preloadedAngle);
                 if (xjaresult != 0)
@@ -998,7 +1031,8 @@ namespace NXOpen.Motion
             {
                 // The preloaded length is read in the same way as the angle, through a separate
                 // native getter.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr preloadedLength;
                 int xjaresult = JA_SPRING_BUILDER_get_PreloadedLengthExpression(JAM.Lookup(this.Tag), out preloadedLength);
                 if (xjaresult != 0)
@@ -1020,7 +1054,8 @@ namespace NXOpen.Motion
             {
                 // The reaction-side link override is kept separately from ActionLinkOvrCtrl, so
                 // each end is controlled on its own.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState result;
                 int xjaresult = JA_SPRING_BUILDER_get_ReactionLinkOvrCtrl(JAM.Lookup(this.Tag), out result);
                 if (xjaresult != 0)
@@ -1032,7 +1067,8 @@ namespace NXOpen.Motion
             set
             {
                 // The "mechanisms" argument is passed as for the action-side override setters.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState0;
                 overrideState0 = value;
                 int xjaresult = JA_SPRING_BUILDER_set_ReactionLinkOvrCtrl(JAM.Lookup(this.Tag), overrideState0);
@@ -1052,7 +1088,8 @@ namespace NXOpen.Motion
             {
                 // The reaction point override pairs with ReactionLinkOvrCtrl in the same way the
                 // action-side pair does.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState result;
                 int xjaresult = JA_SPRING_BUILDER_get_ReactionPointOvrCtrl(JAM.Lookup(this.Tag), out result);
                 if (xjaresult != 0)
@@ -1065,7 +1102,8 @@ namespace NXOpen.Motion
             {
                 // The value is forwarded without validation. Rejection comes back only as a
                 // nonzero status.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState0;
                 overrideState0 = value;
                 int xjaresult = JA_SPRING_BUILDER_set_ReactionPointOvrCtrl(JAM.Lookup(this.Tag), overrideState0);
@@ -1084,7 +1122,8 @@ namespace NXOpen.Motion
             get
             {
                 // The visualisation flag is read as one byte through the U1 marshalling.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showVisualization;
                 int xjaresult = JA_SPRING_BUILDER_get_ShowVisualization(JAM.Lookup(this.Tag), out showVisualization);
                 if (xjaresult != 0)
@@ -1097,7 +1136,8 @@ namespace NXOpen.Motion
             {
                 // Setting this flag changes only whether the spring is shown. It does not alter
                 // stiffness or geometry values.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showVisualization;
                 showVisualization = value;
                 int xjaresult = JA_SPRING_BUILDER_set_ShowVisualization(JAM.Lookup(this.Tag), showVisualization);
@@ -1116,7 +1156,8 @@ namespace NXOpen.Motion
             get
             {
                 // The spring's application direction is independent of DamperAppDirection.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorBuilder.ApplicationDirection result;
                 int xjaresult = JA_SPRING_BUILDER_get_SpringAppDirection(JAM.Lookup(this.Tag), out result);
                 if (xjaresult != 0)
@@ -1129,7 +1170,8 @@ namespace NXOpen.Motion
             {
                 // The direction enum is forwarded as its underlying integer, so the managed and
                 // native enums must stay aligned.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorBuilder.ApplicationDirection springAppDirection0;
                 springAppDirection0 = value;
                 int xjaresult = JA_SPRING_BUILDER_set_SpringAppDirection(JAM.Lookup(this.Tag), springAppDirection0);
@@ -1149,7 +1191,8 @@ namespace NXOpen.Motion
             {
                 // This flag is separate from DamperCustomizedSolver and applies to the spring
                 // itself.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool springCustomizedSolver;
                 int xjaresult = JA_SPRING_BUILDER_get_SpringCustomizedSolver(JAM.Lookup(this.Tag), out springCustomizedSolver);
                 if (xjaresult != 0)
@@ -1162,7 +1205,8 @@ namespace NXOpen.Motion
             {
                 // The summary says a defined solver function turns a Fixed direction into
                 // Customized, and that switch happens natively.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool springCustomizedSolver;
                 springCustomizedSolver = value;
                 int xjaresult = JA_SPRING_BUILDER_set_SpringCustomizedSolver(JAM.Lookup(this.Tag), springCustomizedSolver);
@@ -1185,7 +1229,8 @@ namespace NXOpen.Motion
             get
             {
                 // This uses the same select-field retrieval as the other curve profiles.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stiffnessCurveProfile_unpacked;
                 int xjaresult = JA_SPRING_BUILDER_get_StiffnessCurveProfile(JAM.Lookup(this.Tag), out stiffnessCurveProfile_unpacked);
                 if (xjaresult != 0)
@@ -1206,7 +1251,8 @@ namespace NXOpen.Motion
             {
                 // This is the stiffness expression. StiffnessType decides whether it, the
                 // function, or a profile is in effect.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stiffness;
                 int xjaresult = JA_SPRING_BUILDER_get_StiffnessExpression(JAM.Lookup(this.Tag), out stiffness);
                 if (xjaresult != 0)
@@ -1234,7 +1280,8 @@ namespace NXOpen.Motion
             {
                 // The export name for this getter is lower-case, but the managed property name is
                 // StiffnessFunction.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag function_inner;
                 int xjaresult = JA_SPRING_BUILDER_get_stiffness_function(JAM.Lookup(this.Tag), out function_inner);
                 if (xjaresult != 0)
@@ -1248,7 +1295,8 @@ namespace NXOpen.Motion
             set
             {
                 // The "mechanisms" argument is passed as in the other function setters.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Function function0;
                 function0 = value;
                 // A null value clears the stiffness function by sending Tag.Null.
@@ -1273,7 +1321,8 @@ namespace NXOpen.Motion
             {
                 // The surface profile is retrieved the same way as the curve profiles, but from a
                 // surface-specific entry point.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stiffnessSurfaceProfile_unpacked;
                 int xjaresult = JA_SPRING_BUILDER_get_StiffnessSurfaceProfile(JAM.Lookup(this.Tag), out stiffnessSurfaceProfile_unpacked);
                 if (xjaresult != 0)
@@ -1293,7 +1342,8 @@ namespace NXOpen.Motion
             get
             {
                 // The stiffness type is read through the lower-case export name.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes result;
                 int xjaresult = JA_SPRING_BUILDER_get_stiffness_type(JAM.Lookup(this.Tag), out result);
                 if (xjaresult != 0)
@@ -1306,7 +1356,8 @@ namespace NXOpen.Motion
             {
                 // Changing the stiffness type leaves the stored expression, function and profiles
                 // as they are. Only the enum is sent.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes stiffnessType0;
                 stiffnessType0 = value;
                 int xjaresult = JA_SPRING_BUILDER_set_stiffness_type(JAM.Lookup(this.Tag), stiffnessType0);
@@ -1326,7 +1377,8 @@ namespace NXOpen.Motion
             {
                 // The torsional coefficient has its own native getter, separate from
                 // CoefficientExpression.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr torsionalCoefficient;
                 int xjaresult = JA_SPRING_BUILDER_get_TorsionalCoefficientExpression(JAM.Lookup(this.Tag), out torsionalCoefficient);
                 if (xjaresult != 0)
@@ -1347,7 +1399,8 @@ namespace NXOpen.Motion
             get
             {
                 // Torsional stiffness is read separately from StiffnessExpression.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr torsionalStiffness;
                 int xjaresult = JA_SPRING_BUILDER_get_TorsionalStiffnessExpression(JAM.Lookup(this.Tag), out torsionalStiffness);
                 if (xjaresult != 0)
@@ -1369,7 +1422,8 @@ namespace NXOpen.Motion
             {
                 // The wire radius read uses the "mechanisms" argument, like CoilRadiusExpression
                 // and PitchExpression.
-                JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr wireRadius;
                 int xjaresult = JA_SPRING_BUILDER_get_WireRadiusExpression(JAM.Lookup(this.Tag), out wireRadius);
                 if (xjaresult != 0)

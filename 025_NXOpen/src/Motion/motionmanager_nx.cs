@@ -102,6 +102,7 @@ namespace NXOpen.Motion
             // StartCall comes before every native entry point in this file. It tags the call with
             // the "mechanisms" area before any native work happens.
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             // A null mechatronics argument is sent as Tag.Null rather than causing a
             // NullReferenceException.
@@ -122,6 +123,7 @@ namespace NXOpen.Motion
         public Mechatronics FindObject(string name)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is converted to a native text buffer. It must be released with TextFree on
             // every path after this.
             System.IntPtr nameTmp = NXOpen.Utilities.JAM.ToText(name);
@@ -225,6 +227,7 @@ namespace NXOpen.Motion
         public ControlPort FindObject(string name)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr nameTmp = NXOpen.Utilities.JAM.ToText(name);
             Tag port;
             int __retval = JA_MECHATRONICS_PORT_COLLECTION_find_object(this.Tag, nameTmp, out port);
@@ -289,6 +292,7 @@ namespace NXOpen.Motion
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double displayScale;
                 // Lookup converts this builder's tag into the native pointer that the entry points
                 // expect. It is resolved again on every access.
@@ -302,6 +306,7 @@ namespace NXOpen.Motion
             set 
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double displayScale = value;
                 // The value is passed through unchanged. Any range check on the scale happens
                 // natively and shows up as an NXException.
@@ -318,6 +323,7 @@ namespace NXOpen.Motion
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr groupName;
                 int __retval = JA_MOTION_BUILDER_get_group_name(NXOpen.Utilities.JAM.Lookup(Tag), out groupName);
                 if (__retval != 0)
@@ -330,6 +336,7 @@ namespace NXOpen.Motion
             set 
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is marshalled into a temporary native buffer that only lasts
                 // for the duration of this call.
                 System.IntPtr valueTmp = NXOpen.Utilities.JAM.ToText(value);
@@ -349,6 +356,7 @@ namespace NXOpen.Motion
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MotionObject.GroupType groupType;
                 int __retval = JA_MOTION_BUILDER_get_group_type(NXOpen.Utilities.JAM.Lookup(Tag), out groupType);
                 if (__retval != 0)
@@ -360,6 +368,7 @@ namespace NXOpen.Motion
             set 
             {
                 NXOpen.Utilities.JAM.StartCall("mechanisms");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MotionObject.GroupType groupType = value;
                 // The enum is sent as its underlying integer, so MotionObject.GroupType values
                 // must match the native numbering.
@@ -503,6 +512,7 @@ namespace NXOpen.Motion
         public void SetAnalysisType(MotionEnvironment.Analysis analysisType)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A nonzero status, for example a type the native side refuses, is raised as an
             // NXException. Nothing is returned otherwise.
             int __retval = JA_MOTION_ENVIRONMENT_set_analysis_type(analysisType);
@@ -518,6 +528,7 @@ namespace NXOpen.Motion
         public void SetJointWizardStatus(MotionEnvironment.JointWizardStatus setting)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The value is passed straight through. Whether Undefined is accepted is decided
             // natively, and a refusal appears as an NXException.
             int __retval = JA_MOTION_ENVIRONMENT_set_joint_wizard_status(setting);
@@ -533,6 +544,7 @@ namespace NXOpen.Motion
         public MotionEnvironment.JointWizardStatus GetJointWizardStatus()
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             MotionEnvironment.JointWizardStatus setting;
             // The status is only returned after the native call reports success. On failure the
             // out value is never read.
@@ -550,6 +562,7 @@ namespace NXOpen.Motion
         public void CheckMotorLicense(bool checkMotorLicense)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The result of the check is reported only through the status code. A nonzero code
             // becomes an NXException, and a normal return means the native call succeeded.
             int __retval = JA_MOTION_ENVIRONMENT_check_motor_license(checkMotorLicense);
@@ -565,6 +578,7 @@ namespace NXOpen.Motion
         public void CheckCosimLicense(bool checkCosimLicense)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A nonzero status becomes an NXException. This method has no boolean result to
             // inspect.
             int __retval = JA_MOTION_ENVIRONMENT_check_cosim_license(checkCosimLicense);
@@ -580,6 +594,7 @@ namespace NXOpen.Motion
         public void CheckFlexbodyLicense(bool checkFlexbodyLicense)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A nonzero status becomes an NXException. This method has no boolean result to
             // inspect.
             int __retval = JA_MOTION_ENVIRONMENT_check_flexbody_license(checkFlexbodyLicense);
@@ -595,6 +610,7 @@ namespace NXOpen.Motion
         public void SetComponentBasedMechanism(bool componentBasedMech)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The flag is marshalled as a bool. A nonzero status from the native call is raised as
             // an NXException.
             int __retval = JA_MOTION_ENVIRONMENT_set_component_based_mechanism(componentBasedMech);
@@ -610,6 +626,7 @@ namespace NXOpen.Motion
         public void SetSolver(MotionEnvironment.Solver solver)
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The solver enum is sent as its integer value, including -1 for None. Rejection
             // surfaces as an NXException.
             int __retval = JA_MOTION_ENVIRONMENT_set_solver(solver);
@@ -626,6 +643,7 @@ namespace NXOpen.Motion
         public MotionEnvironment.Solver GetSolver()
         {
             NXOpen.Utilities.JAM.StartCall("mechanisms");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             MotionEnvironment.Solver solver;
             // The out value is returned only when the status is zero. It can be any Solver value,
             // including None (-1).

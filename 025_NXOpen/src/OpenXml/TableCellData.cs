@@ -122,7 +122,8 @@
             /// </summary>
             public  int[] GetGridsId()
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int nGrids;
                 // Native out array; nGrids gives its length.
                 System.IntPtr ids = new System.IntPtr();
@@ -140,7 +141,8 @@
             /// </summary>
             public TextDocumentData AddText(string textContent)
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The text is converted to native form for the call and freed right after it,
                 // before the result check.
                 System.IntPtr textContent_ptr = JAM.ToText(textContent);
@@ -159,7 +161,8 @@
             /// </summary>
             public  ImageGroupDocumentData AddImageGroup()
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr data;                
                 int __result =
                      JA_OPENXML_TABLE_CELL_DATA_AddImageGroup(base.Handle, out data);
@@ -174,7 +177,8 @@
             /// </summary>
             public int GetContentCount()
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int dataCount;
                 int __result =
                      JA_OPENXML_TABLE_CELL_DATA_GetContentCount(base.Handle, out dataCount);
@@ -190,7 +194,8 @@
             {
                 // Valid indexes run from 0 to GetContentCount()-1; an invalid one is reported by
                 // the native side.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr data;
                 int __result =
                      JA_OPENXML_TABLE_CELL_DATA_GetNthContent(base.Handle, index, out data);
@@ -206,7 +211,8 @@
             /// </summary>
             public void DeleteNthContent(int index)
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __result =
                      JA_OPENXML_TABLE_CELL_DATA_DeleteNthContent(base.Handle, index);
                 if (__result != 0)
@@ -218,7 +224,8 @@
             /// </summary>
             public void ClearContents()
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int __result =
                      JA_OPENXML_TABLE_CELL_DATA_ClearContents(base.Handle);
                 if (__result != 0)

@@ -132,7 +132,8 @@ namespace NXOpen.OpenXml
         {
             // StartCall runs before each entry point so that the wrapper's call bookkeeping covers
             // the native call.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int columnCount;
             // The column count comes straight from native data; nothing is cached here, so each
             // call reflects the current table.
@@ -150,7 +151,8 @@ namespace NXOpen.OpenXml
         public int GetRowCount()
         {
             // Same call protocol as GetColumnCount.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int rowCount;
             // The native out parameter is named columnCount in the import but holds the row count
             // here.
@@ -169,7 +171,8 @@ namespace NXOpen.OpenXml
         public string GetCaption(out TableDocumentData.CaptionPosition position)
         {
             // The caption and its position come back together in one native call.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr caption;
             // position is an out parameter set by the native side, so callers get a value even
             // though they pass none in.
@@ -187,7 +190,8 @@ namespace NXOpen.OpenXml
         public void SetCaption(TableDocumentData.CaptionPosition position, string caption)
         {
             // No license context is passed here, unlike the Motion setters.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is copied into native text, which must be released after the
             // call.
             IntPtr t_caption = global::NXOpen.Utilities.JAM.ToText(caption);
@@ -212,7 +216,8 @@ namespace NXOpen.OpenXml
         {
             // Reads widths as a count plus a native array, which are then copied into a managed
             // array.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int widths__typecount;
             // Starts at zero so that the pointer holds a known value before the native call fills
             // it.
@@ -233,7 +238,8 @@ namespace NXOpen.OpenXml
         {
             // The array length is passed as the column count, so the native side sees exactly as
             // many widths as supplied.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null widths array throws NullReferenceException on widths.Length before any native
             // call is made.
             int err = JA_OPENXML_TABLE_DOCUMENT_DATA_SetColumnWidths(Handle, widths.Length, widths);
@@ -248,7 +254,8 @@ namespace NXOpen.OpenXml
         public double[] GetRowHeigths()
         {
             // Mirrors GetColumnWidths for rows, keeping the member names as they stand.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int heigths__typecount;
             IntPtr heigths = IntPtr.Zero;
             // Returns the row count and a pointer to the heights in a single native call.
@@ -266,7 +273,8 @@ namespace NXOpen.OpenXml
         public void SetRowHeigths(double[] heigths)
         {
             // Mirrors SetColumnWidths for rows.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The length of heigths is passed as the row count; a null array throws before the
             // native call.
             int err = JA_OPENXML_TABLE_DOCUMENT_DATA_SetRowHeigths(Handle, heigths.Length, heigths);
@@ -282,7 +290,8 @@ namespace NXOpen.OpenXml
         public TableCellData AddCellData(int[] grids)
         {
             // Creates a new cell on the native side and wraps its handle.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr cell;
             // The grids length is passed along with the array so the native side knows how many
             // grid indices there are.
@@ -301,7 +310,8 @@ namespace NXOpen.OpenXml
         public int GetCellsCount()
         {
             // The count comes from the native side and can be used as the bound for GetNthCell.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int cellsCount;
             int err = JA_OPENXML_TABLE_DOCUMENT_DATA_GetCellsCount(Handle, out cellsCount);
             if (err != 0)
@@ -318,7 +328,8 @@ namespace NXOpen.OpenXml
         {
             // index is passed through unchecked, so an out-of-range value is reported only by the
             // native error code.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr cell;
             // A failed lookup raises an exception before any wrapper is created.
             int err = JA_OPENXML_TABLE_DOCUMENT_DATA_GetNthCell(Handle, index, out cell);

@@ -30,7 +30,6 @@ namespace NXOpen.PDM
             base.initialize();
         }
 
-#if NXOPEN_REPEAT // repeat: CaeCloneManager.FreeResource is built from its other declaration in this class
         /// <summary>
         /// The native manager is released here; a nonzero code is thrown even during release.
         /// </summary>
@@ -44,7 +43,6 @@ namespace NXOpen.PDM
                 throw NXException.Create(num);
             }
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: CaeCloneManager.GetPartBuilderForClone is built from its other declaration in this class
         [Obsolete("Deprecated in NX10.0.0.  Use NXOpen.PDM.PartOperationCopyBuilder instead..")]

@@ -126,6 +126,7 @@ namespace  NXOpen.PDM
             /* CaeCloneManager  */  IntPtr  manager
         );
 #endif
+#if NXOPEN_REPEAT // repeat: CaeCloneManager.FreeResource is built from its other declaration in this class
         /// <summary>
         /// Frees the native resources of this object.
         /// </summary>
@@ -140,6 +141,7 @@ namespace  NXOpen.PDM
             if (jaResult != 0)
                 throw NXException.Create(jaResult);
         }
+#endif
         #region Methods
         /// <summary>
         ///     Returns the part builder for clone action specified by option.<br />

@@ -70,6 +70,7 @@ namespace NXOpen.PDM
         public NXOpen.ErrorList GetErrorList()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr /* NXOpen::PDM::ErrorList* */ errorList;
             // Calls use Handle, the owned pointer, rather than a tag lookup, because this is a
             // transient object.
@@ -90,6 +91,7 @@ namespace NXOpen.PDM
         public string[] GetErrorMessages()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numErrorMessages;
             IntPtr /* UF_UI_unpacked_text_t* */ errorMessages_ = IntPtr.Zero;
             // Native code gives back a count and an unpacked text block, and the two must be read
@@ -112,6 +114,7 @@ namespace NXOpen.PDM
         public string[] GetWarningMessages()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numWarningMessages;
             IntPtr /* UF_UI_unpacked_text_t* */ warningMessages_ = IntPtr.Zero;
             int __jamReturn = ErrorMessageHandler.JA_PDM_ERROR_MESSAGE_HANDLER_GetWarningMessages(Handle, out numWarningMessages, out warningMessages_);

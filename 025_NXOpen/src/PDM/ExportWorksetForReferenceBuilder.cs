@@ -14,6 +14,7 @@ namespace NXOpen.PDM
         )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int n_objects;
             System.IntPtr objects_;
             int __funcResult = JA_EXPORT_WORKSET_FOR_REFERENCE_BUILDER_GetObjects(NXOpen.Utilities.JAM.Lookup(this.Tag), out n_objects, out objects_);
@@ -29,6 +30,7 @@ namespace NXOpen.PDM
         )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr validation_failures;
             int __funcResult = JA_EXPORT_WORKSET_FOR_REFERENCE_BUILDER_ValidateObjects(NXOpen.Utilities.JAM.Lookup(this.Tag), out validation_failures);
             if (__funcResult != 0)
@@ -42,6 +44,7 @@ namespace NXOpen.PDM
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr folder_path;
                 int __funcResult = JA_EXPORT_WORKSET_FOR_REFERENCE_BUILDER_get_DestinationFolder(NXOpen.Utilities.JAM.Lookup(this.Tag), out folder_path);
                 if (__funcResult != 0)
@@ -56,6 +59,7 @@ namespace NXOpen.PDM
                 // Unlike the other calls, this setter passes "assemblies" to StartCall, so a
                 // change to the start-call argument here is not shared with the getter.
                 NXOpen.Utilities.JAM.StartCall("assemblies");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native text buffer is freed right after the call, and before the result
                 // check, so it is released on failure as well as on success.
                 System.IntPtr folder_path = NXOpen.Utilities.JAM.ToText(value);
@@ -72,6 +76,7 @@ namespace NXOpen.PDM
         )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr failed_objects_error_info;
             // Unlike the builder-specific calls, the attribute-source entry points take this.Tag
             // directly rather than JAM.Lookup(this.Tag), matching their NXOpen.Tag parameter.
@@ -90,6 +95,7 @@ namespace NXOpen.PDM
         )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr failed_objects_error_info;
             // Only objects.Length is passed, so the native side is given no separate length for
             // properties; callers are expected to supply one property per object.
@@ -106,6 +112,7 @@ namespace NXOpen.PDM
         )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both title arrays are converted to locale strings and must stay alive until the
             // native call returns; they are freed together afterwards.
             System.IntPtr[] attribute_titles = NXOpen.Utilities.JAM.ToLocaleStringArray(attributeTitles);

@@ -14,6 +14,7 @@ namespace NXOpen.PDM
         )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int n_objects;
             System.IntPtr objects_;
             int __funcResult = JA_PDM_EXTERNAL_FILE_REFERENCE_LIST_BUILDER_GetExternalFileObjects(NXOpen.Utilities.JAM.Lookup(this.Tag), out n_objects, out objects_);
@@ -30,6 +31,7 @@ namespace NXOpen.PDM
         )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr failed_objects_error_info;
             // this.Tag is passed as is, unlike GetExternalFileObjects which uses
             // JAM.Lookup(this.Tag); a null objects array throws on .Length.
@@ -48,6 +50,7 @@ namespace NXOpen.PDM
         )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr failed_objects_error_info;
             // The native count is objects.Length only, so properties should hold at least that
             // many entries.
@@ -64,6 +67,7 @@ namespace NXOpen.PDM
         )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr[] attribute_titles = NXOpen.Utilities.JAM.ToLocaleStringArray(attributeTitles);
             System.IntPtr[] title_patterns = NXOpen.Utilities.JAM.ToLocaleStringArray(titlePatterns);
             NXOpen.Tag attribute_title_to_naming_pattern_map;

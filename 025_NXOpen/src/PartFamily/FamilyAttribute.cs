@@ -25,7 +25,6 @@ namespace NXOpen.PartFamily
     public partial class FamilyAttribute : NXObject
     {
         #region Implementation of enums
-#if NXOPEN_REPEAT // repeat: FamilyAttribute.AttrType is built from its other declaration in this class
         /// <summary>
         /// Represents the attribute types.
         /// </summary>
@@ -99,7 +98,6 @@ namespace NXOpen.PartFamily
             /// </summary>
             Undefined= 16,    
         }
-#endif
         #endregion
 
         #region Public methods and typemaps

@@ -27,6 +27,7 @@ namespace NXOpen.Placement
         public PlacementSolution[] ComputePlacementSolutions()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int placementSolutions_arraySize;
             IntPtr placementSolutions_array = IntPtr.Zero;
             // The native call returns a count and an unmanaged array of solution tags, which
@@ -56,6 +57,7 @@ namespace NXOpen.Placement
         )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException at Length before any native call; an
             // empty array passes a count of zero.
             int ireturn = JA_PLACEMENT_ENGINE_BUILDER_SetFilteredPlacementSolutions(JAM.Lookup(Tag), placementSolutions.Length, JAM.ToTagArray(placementSolutions));
@@ -82,6 +84,7 @@ namespace NXOpen.Placement
         )
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null solution is passed as a zero handle, and the native call decides whether to
             // reject it.
             int ireturn = JA_PLACEMENT_ENGINE_BUILDER_ApplyPlacementSolution(JAM.Lookup(Tag), placementSolution == null ? IntPtr.Zero : JAM.Lookup(placementSolution.Tag));

@@ -98,7 +98,8 @@ namespace NXOpen.Preferences
         {
             // Every public method opens the native call this way before it touches the library,
             // naming the same routing_base context each time.
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             int numRequiredOut;
             IntPtr requiredOut = IntPtr.Zero;
@@ -148,7 +149,8 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList.CharacteristicInformation[] GetComponentRequiredCharacteristics()
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             int numRequiredOut;
             IntPtr requiredOut = IntPtr.Zero;
@@ -183,7 +185,8 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList.CharacteristicInformation[] GetStockOptionalCharacteristics()
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             int numOptionalOut;
             IntPtr optionalOut = IntPtr.Zero;
@@ -218,7 +221,8 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList.CharacteristicInformation[] GetComponentOptionalCharacteristics()
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             int numOptionalOut;
             IntPtr optionalOut = IntPtr.Zero;
@@ -253,7 +257,8 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList.CharacteristicInformation[] GetDestintationCharacteristics()
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             int numDestinationOut;
             IntPtr destinationOut = IntPtr.Zero;
@@ -292,7 +297,8 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList GetStockCharacteristicValues()
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr values;
             // The returned handle is wrapped without being freed here, so the CharacteristicList
@@ -316,7 +322,8 @@ namespace NXOpen.Preferences
         /// </summary>
         public void UpdateStockCharacteristicValues(NXOpen.Routing.CharacteristicList values)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // A null list is sent as a zero handle instead of throwing in managed code, which
             // leaves it to the native routine to accept or reject; a rejection comes back as a
@@ -338,7 +345,8 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList GetComponentCharacteristicValues()
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr values;
             // The native handle becomes owned by the CharacteristicList created below, and nothing
@@ -359,7 +367,8 @@ namespace NXOpen.Preferences
         /// </summary>
         public void UpdateComponentCharacteristicValues(NXOpen.Routing.CharacteristicList values)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // A null list is sent as a zero handle. Only the handle is passed, so the caller's
             // list must stay alive for the duration of the call.
@@ -378,7 +387,8 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList GetDefaultElbowCharacteristicValues()
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr values;
             int __jam_status = JA_ROUTE_CXPREF_get_default_elbow_characteristic_values(out values);
@@ -402,7 +412,8 @@ namespace NXOpen.Preferences
         /// </summary>
         public void UpdateDefaultElbowCharacteristicValues(NXOpen.Routing.CharacteristicList values)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // As with the stock and component updates, null turns into a zero handle and any
             // rejection surfaces as an NXException.

@@ -261,6 +261,7 @@ namespace NXOpen.Preferences
             // Only the "routing_base" context is needed for part specification calls, unlike the
             // mechanical getters, which also start "routing_advanced".
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // The managed string is converted to a native locale buffer. That buffer belongs to
             // this method and is released by FreeLocaleString.
@@ -291,6 +292,7 @@ namespace NXOpen.Preferences
         public string GetPreferredPortName()
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr desiredPort;
             int _temp_stat = JA_ROUTE_PPREF_get_preferred_port_name(out desiredPort);
@@ -317,6 +319,7 @@ namespace NXOpen.Preferences
         public void SetPreferredPortAttribute(string attributeName, string attributeValue)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr attributeNameTemp = JAM.ToLocaleString(attributeName);
             // Both buffers are allocated before the single native call, and both are freed whether
@@ -353,6 +356,7 @@ namespace NXOpen.Preferences
         public void GetPreferredPortAttribute(out string attributeName, out string attributeValue)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr attributeNameTemp, attributeValueTemp;
             int _temp_stat = JA_ROUTE_PPREF_get_preferred_port_attribute(out attributeNameTemp, 
@@ -395,6 +399,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 RoutingPart.DetailLevel detail;
                 int _temp_stat = JA_ROUTE_PPREF_get_bom_detail_level_flag(out detail);
@@ -425,6 +430,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int _temp_stat = JA_ROUTE_PPREF_set_bom_detail_level_flag(value);
                 if (_temp_stat != 0)
@@ -452,6 +458,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr bomPart;
                 int _temp_stat = JA_ROUTE_PPREF_get_bom_format_part(out bomPart);
@@ -482,6 +489,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // Same pattern as the other setters: convert to a locale buffer, call, free, and
                 // only then check the status.
@@ -512,6 +520,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr elbowNode;
                 int _temp_stat = JA_ROUTE_PPREF_get_default_elbow_node(out elbowNode);
@@ -542,6 +551,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr elbowNodeTemp = JAM.ToLocaleString(value);
                 int _temp_stat = JA_ROUTE_PPREF_set_default_elbow_node(elbowNodeTemp);
@@ -581,6 +591,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 RoutingPart.FabricationNumbering numbering;
                 int _temp_stat = JA_ROUTE_PPREF_get_fabrication_numbering_flag(out numbering);
@@ -611,6 +622,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int _temp_stat = JA_ROUTE_PPREF_set_fabrication_numbering_flag(value);
                 if (_temp_stat != 0)
@@ -638,6 +650,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr invalidChars;
                 int _temp_stat = JA_ROUTE_PPREF_get_invalid_sequence_characters(out invalidChars);
@@ -668,6 +681,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // The whole string is passed as one value. It is not split into separate
                 // characters on this side.
@@ -698,6 +712,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int layer;
                 int _temp_stat = JA_ROUTE_PPREF_get_layer(out layer);
@@ -728,6 +743,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // The layer number goes through unchecked. Any out-of-range value is reported back
                 // by the native status.
@@ -756,6 +772,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int maxSols;
                 int _temp_stat = JA_ROUTE_PPREF_get_maximum_solutions(out maxSols);
@@ -785,6 +802,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // There is no lower or upper bound check here, so zero or a negative value reaches
                 // the native setter as is.
@@ -824,6 +842,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 RoutingPart.PreferredPortMethod method;
                 int _temp_stat = JA_ROUTE_PPREF_get_preferred_port_method_flag(out method);
@@ -863,6 +882,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 RoutingPart.StockLengthDisplay display;
                 int _temp_stat = JA_ROUTE_PPREF_get_stock_length_display_flag(out display);
@@ -892,6 +912,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int _temp_stat = JA_ROUTE_PPREF_set_stock_length_display_flag(value);
                 if (_temp_stat != 0)
@@ -930,6 +951,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 RoutingPart.UsePreferredPort useFlag;
                 int _temp_stat = JA_ROUTE_PPREF_get_use_preferred_port_flag(out useFlag);
@@ -960,6 +982,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // The enum value is passed straight through as its int, so a cast value other than
                 // 0 or 1 also reaches the native setter.

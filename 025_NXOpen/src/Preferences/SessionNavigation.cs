@@ -95,6 +95,7 @@ namespace NXOpen.Preferences
                 // StartCall comes before every native call in this class, getters and setters
                 // alike, so new members should keep that order.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool adaptiveSpeed;
                 int __funcReturn = JA_SESS_NAVIGATION_PREFS_get_AdaptiveSpeed(out adaptiveSpeed);
                 // Any nonzero return is a failure code; it becomes an NXException and the out
@@ -108,6 +109,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value goes to the session as it stands; a change lasts only for this session
                 // unless SessionPreferences.Save is called.
                 int __funcReturn = JA_SESS_NAVIGATION_PREFS_set_AdaptiveSpeed(value);
@@ -129,6 +131,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double navigationSpeed;
                 int __funcReturn = JA_SESS_NAVIGATION_PREFS_get_NavigationSpeed(out navigationSpeed);
                 if (__funcReturn !=0)
@@ -140,6 +143,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // No range check is made here, so zero, negative or NaN speeds reach the native
                 // call and any rejection comes back as an NXException.
                 int __funcReturn = JA_SESS_NAVIGATION_PREFS_set_NavigationSpeed(value);
@@ -161,6 +165,7 @@ namespace NXOpen.Preferences
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SessionNavigation.PerspectiveStatusOnExit perspectiveOnExit;
                 int __funcReturn = JA_SESS_NAVIGATION_PREFS_get_PerspectiveOnFlyThoughExit(out perspectiveOnExit);
                 if (__funcReturn !=0)
@@ -174,6 +179,7 @@ namespace NXOpen.Preferences
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // An out-of-range cast enum value is passed through unchecked; only the native
                 // return code can reject it.
                 int __funcReturn = JA_SESS_NAVIGATION_PREFS_set_PerspectiveOnFlyThoughExit(value);

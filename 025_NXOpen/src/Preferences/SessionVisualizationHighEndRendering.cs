@@ -74,7 +74,8 @@ namespace NXOpen.Preferences
             {
                 // Starts the call into the native core before any native entry point is used;
                 // every accessor here does this first.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool applyToAllBodies;
 
                 int err;
@@ -90,7 +91,8 @@ namespace NXOpen.Preferences
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESS_VIS_HIGH_END_RENDERING_PREFS_set_AllowApplyingMaterialsToAllBodiesOfComponents(value);
                 if (err != 0)
@@ -105,7 +107,8 @@ namespace NXOpen.Preferences
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MaterialEditorEditingMode currentMode;
 
                 int err;
@@ -119,7 +122,8 @@ namespace NXOpen.Preferences
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESS_VIS_HIGH_END_RENDERING_PREFS_set_studio_material_editor_editing_mode(value);
                 if (err != 0)

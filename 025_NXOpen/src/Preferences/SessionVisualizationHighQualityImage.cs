@@ -97,7 +97,8 @@ namespace NXOpen.Preferences
         /// <summary> Get image size </summary>
         public void GetImageSize(out ImageSizeType imageSize, out int xSize, out int ySize)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err;
             err = JA_SESS_VIS_HIGH_QUALITY_IMAGE_PREFS_get_image_size(out imageSize, out xSize, out ySize);
@@ -110,7 +111,8 @@ namespace NXOpen.Preferences
         /// <summary> Set image size </summary>
         public void SetImageSize(ImageSizeType imageSize, int xSize, int ySize)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err;
             err = JA_SESS_VIS_HIGH_QUALITY_IMAGE_PREFS_set_image_size(imageSize, xSize, ySize);
@@ -123,7 +125,8 @@ namespace NXOpen.Preferences
         /// <summary> Get resolution </summary>
         public ResolutionType GetResolution(out int dotsPerInch)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ResolutionType resolution;
 
             int err;
@@ -141,7 +144,8 @@ namespace NXOpen.Preferences
         /// <summary> Set resolution </summary>
         public void SetResolution(ResolutionType resolution, int dotsPerInch)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err;
             err = JA_SESS_VIS_HIGH_QUALITY_IMAGE_PREFS_set_resolution(resolution, dotsPerInch);
@@ -156,7 +160,8 @@ namespace NXOpen.Preferences
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OrientationType orientation;
 
                 int err;
@@ -170,7 +175,8 @@ namespace NXOpen.Preferences
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESS_VIS_HIGH_QUALITY_IMAGE_PREFS_set_orientation(value);
                 if (err != 0)
@@ -185,7 +191,8 @@ namespace NXOpen.Preferences
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PlotQualityType plotQuality;
 
                 int err;
@@ -199,7 +206,8 @@ namespace NXOpen.Preferences
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESS_VIS_HIGH_QUALITY_IMAGE_PREFS_set_plot_quality(value);
                 if (err != 0)
@@ -214,7 +222,8 @@ namespace NXOpen.Preferences
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useSubRegion;
 
                 int err;
@@ -228,7 +237,8 @@ namespace NXOpen.Preferences
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESS_VIS_HIGH_QUALITY_IMAGE_PREFS_set_sub_region(value);
                 if (err != 0)

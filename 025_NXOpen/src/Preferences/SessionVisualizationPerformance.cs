@@ -60,7 +60,8 @@ namespace NXOpen.Preferences
             {
                 // Must run before the native entry point, as in every other accessor of these
                 // wrappers.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useStoredFacets;
 
                 int err;
@@ -76,7 +77,8 @@ namespace NXOpen.Preferences
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESSION_VIS_PERFORMANCE_PREFS_set_RenderSolidsUsingStoredFacets(value);
                 // A failed write throws, so the caller never silently keeps a setting that the

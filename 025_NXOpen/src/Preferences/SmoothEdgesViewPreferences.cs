@@ -97,7 +97,8 @@ namespace NXOpen.Preferences {
             get
             {
                 // Getters open the call without a category.
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdge;
                 // A nonzero return means failure. In that case smoothEdge is never returned,
                 // because the throw below runs first.
@@ -114,7 +115,8 @@ namespace NXOpen.Preferences {
             {
                 // Setters open the call under "drafting". Keep this ahead of the native call so
                 // the change is recorded under that category.
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdge = value;
                 int ugerr = JA_SMOOTH_EG_VIEW_PREF_set_smooth_edge(this.Tag, smoothEdge);
                 if (ugerr != 0)
@@ -132,7 +134,8 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int smoothEdgeColor;
                 // The color is an int passed through unchanged. No range check happens on this
                 // side, so any validation is left to the native library.
@@ -145,7 +148,8 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int smoothEdgeColor = value;
                 // Any int is passed as is, including negative values. Rejecting one is reported
                 // through ugerr.
@@ -165,7 +169,8 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdgeEndGaps;
                 // This flag decides whether end gaps are used. The size itself is read separately
                 // through SmoothEdgeEndGapsData.
@@ -178,7 +183,8 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdgeEndGaps = value;
                 int ugerr = JA_SMOOTH_EG_VIEW_PREF_set_smooth_edge_end_gaps(this.Tag, smoothEdgeEndGaps);
                 if (ugerr != 0)
@@ -196,7 +202,8 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double smoothEdgeEndGapsData;
                 // The gap size is read as a double whatever the state of SmoothEdgeEndGaps. The
                 // two values are stored independently.
@@ -209,7 +216,8 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double smoothEdgeEndGapsData = value;
                 // No bounds check is done on this side. Zero, negative or NaN values reach the
                 // native call unchanged.
@@ -229,7 +237,8 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Font smoothEdgeFont;
                 // Font is marshalled as its underlying integer value. The native library must
                 // return a value that the enum can hold.
@@ -242,7 +251,8 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Font smoothEdgeFont = value;
                 // An out-of-range cast Font value is passed through unchanged, and only the native
                 // side can reject it.
@@ -262,7 +272,8 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdgeTolerance;
                 // This is another one-byte bool flag. Its numeric value is held in
                 // SmoothEdgeToleranceData.
@@ -275,7 +286,8 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdgeTolerance = value;
                 int ugerr = JA_SMOOTH_EG_VIEW_PREF_set_smooth_edge_tolerance(this.Tag, smoothEdgeTolerance);
                 if (ugerr != 0)
@@ -293,7 +305,8 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double smoothEdgeToleranceData;
                 // The tolerance value is read separately from its on/off flag, and both are kept
                 // per view.
@@ -306,7 +319,8 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double smoothEdgeToleranceData = value;
                 // The double is passed by value with no checks. Errors come back only through
                 // ugerr.
@@ -326,7 +340,8 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Width smoothEdgeWidth;
                 // Width is an enum and travels as its integer value, like Font.
                 int ugerr = JA_SMOOTH_EG_VIEW_PREF_get_smooth_edge_width(this.Tag, out smoothEdgeWidth);
@@ -338,7 +353,8 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.StartCall("drafting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Width smoothEdgeWidth = value;
                 // A cast Width outside the defined members is passed unchanged to the native side.
                 int ugerr = JA_SMOOTH_EG_VIEW_PREF_set_smooth_edge_width(this.Tag, smoothEdgeWidth);

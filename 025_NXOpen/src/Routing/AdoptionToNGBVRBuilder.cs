@@ -358,6 +358,7 @@ namespace NXOpen.Routing
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 AlignStockBuilder.StockAlignmentMethod result; 
                 int errorCode = JA_ALIGN_STOCK_BUILDER_get_AlignmentMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), out result);
@@ -371,6 +372,7 @@ namespace NXOpen.Routing
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 AlignStockBuilder.StockAlignmentMethod value_marshal = value;
                 // The method chosen here decides whether ReferenceObject or the two vectors drive
@@ -389,6 +391,7 @@ namespace NXOpen.Routing
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr result; 
                 int errorCode = JA_ALIGN_STOCK_BUILDER_get_ReferenceObject(NXOpen.Utilities.JAM.Lookup(this.Tag), out result);
@@ -410,6 +413,7 @@ namespace NXOpen.Routing
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag result; 
                 int errorCode = JA_ALIGN_STOCK_BUILDER_get_ReferenceVector(NXOpen.Utilities.JAM.Lookup(this.Tag), out result);
@@ -425,6 +429,7 @@ namespace NXOpen.Routing
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // A null Direction is sent as Tag.Null, so setting null is passed through to the
                 // native side rather than thrown here. Unlike the other setters, this passes the
@@ -444,6 +449,7 @@ namespace NXOpen.Routing
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr result; 
                 int errorCode = JA_ALIGN_STOCK_BUILDER_get_StocksToAlign(NXOpen.Utilities.JAM.Lookup(this.Tag), out result);
@@ -465,6 +471,7 @@ namespace NXOpen.Routing
             get
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag result; 
                 int errorCode = JA_ALIGN_STOCK_BUILDER_get_TargetVector(NXOpen.Utilities.JAM.Lookup(this.Tag), out result);
@@ -478,6 +485,7 @@ namespace NXOpen.Routing
             set
             {
                 NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag value_marshal = (object)value == null ? Tag.Null : value.Tag;
                 int errorCode = JA_ALIGN_STOCK_BUILDER_set_TargetVector(NXOpen.Utilities.JAM.Lookup(this.Tag), value_marshal);

@@ -18,8 +18,9 @@ namespace NXOpen.Routing
         /// </summary>
         public NXOpen.Point GetStockOffsetPoint()
         {
-            Utilities.JAM.StartCall("routing_advanced");
-            Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_advanced");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag __localReturnValue;
             int __returnCode = JA_ROUTE_EXTRACT_PORT_get_stock_offset_point(Tag, out __localReturnValue);
@@ -40,7 +41,8 @@ namespace NXOpen.Routing
         /// </summary>
         public NXOpen.Routing.Port GetPrototypePort()
         {
-            Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag __localReturnValue;
             int __returnCode = JA_ROUTE_EXTRACT_PORT_get_prototype_port(Tag, out __localReturnValue);

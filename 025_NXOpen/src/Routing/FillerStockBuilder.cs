@@ -25,7 +25,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool __localReturnValue;
                 int __returnCode = JA_FILLER_STOCK_BUILDER_get_RemoveExistingStock(Utilities.JAM.Lookup(Tag), out __localReturnValue);
@@ -38,7 +39,8 @@ namespace NXOpen.Routing
             
             set
             {
-                Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool removeStock = value;
 
@@ -61,7 +63,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr __localReturnValue;
                 int __returnCode = JA_FILLER_STOCK_BUILDER_get_route_selection(Utilities.JAM.Lookup(Tag), out __localReturnValue);
@@ -89,7 +92,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr __localReturnValue;
                 int __returnCode = JA_FILLER_STOCK_BUILDER_get_StockSettings(Utilities.JAM.Lookup(Tag), out __localReturnValue);
@@ -102,7 +106,8 @@ namespace NXOpen.Routing
 
             set
             {
-                Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Routing.PathStockBuilder stockBuilder = value;
 

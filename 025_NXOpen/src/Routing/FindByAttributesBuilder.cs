@@ -69,8 +69,9 @@ namespace NXOpen.Routing
         {
             // Both routing licenses are checked out before the native call, so a missing license
             // fails here before any native state changes.
-            JAM.StartCall("routing_advanced");
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_advanced");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builderTmp;
             // The builder is passed as a looked-up native handle, unlike the fitting calls, which
             // pass the Tag itself.
@@ -90,8 +91,9 @@ namespace NXOpen.Routing
         /// </summary>
         public void HighlightRunNavItems(NXObject[] objects, bool highLight)
         {
-            JAM.StartCall("routing_advanced");
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_advanced");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // objects must not be null, since its Length is read before the call; an empty array
             // passes a count of zero.
             int errorCode = JA_FIND_BY_ATTRIBUTES_BUILDER_highlight_run_nav_items(JAM.Lookup(this.Tag), objects.Length, JAM.ToTagArray(objects), highLight);
@@ -105,8 +107,9 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_advanced");
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr attribListTmp;
                 int errorCode = JA_FIND_BY_ATTRIBUTES_BUILDER_get_AttribList(JAM.Lookup(this.Tag), out attribListTmp);
                 if ((errorCode != 0))
@@ -123,8 +126,9 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_advanced");
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr attributeNameTmp;
                 int errorCode = JA_FIND_BY_ATTRIBUTES_BUILDER_get_AttributeName(JAM.Lookup(this.Tag), out attributeNameTmp);
                 if ((errorCode != 0))
@@ -137,8 +141,9 @@ namespace NXOpen.Routing
             }
             set
             {
-                JAM.StartCall("routing_advanced");
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a locale-encoded native buffer that must be freed after
                 // the call.
                 global::System.IntPtr valueTmp = JAM.ToLocaleString(value);
@@ -157,8 +162,9 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_advanced");
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr attributeValueTmp;
                 int errorCode = JA_FIND_BY_ATTRIBUTES_BUILDER_get_AttributeValue(JAM.Lookup(this.Tag), out attributeValueTmp);
                 if ((errorCode != 0))
@@ -169,8 +175,9 @@ namespace NXOpen.Routing
             }
             set
             {
-                JAM.StartCall("routing_advanced");
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The buffer is freed before the error check, as with AttributeName, so a failure
                 // does not leak it.
                 global::System.IntPtr valueTmp = JAM.ToLocaleString(value);

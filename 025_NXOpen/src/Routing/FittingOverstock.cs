@@ -102,8 +102,9 @@ namespace NXOpen.Routing
         {
             // Only GetStockData also checks out routing_advanced; the other members here need
             // routing_base alone.
-            JAM.StartCall("routing_advanced");
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_advanced");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag stockDataTmp;
             int errorCode = JA_FITTING_OVERSTOCK_GetStockData(this.Tag, out stockDataTmp);
             if ((errorCode != 0))
@@ -119,7 +120,8 @@ namespace NXOpen.Routing
         /// </summary>
         public void RenameFittingOverstockComponent(string partName)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr partNameTmp = JAM.ToLocaleString(partName);
             int errorCode = JA_FITTING_OVERSTOCK_rename_fitting_overstock_component(this.Tag, partNameTmp);
             JAM.FreeLocaleString(partNameTmp);
@@ -131,7 +133,8 @@ namespace NXOpen.Routing
         
         public NXOpen.Assemblies.Component GetComponent()
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag componentTmp;
             int errorCode = JA_FITTING_OVERSTOCK_get_component(this.Tag, out componentTmp);
             if ((errorCode != 0))
@@ -147,7 +150,8 @@ namespace NXOpen.Routing
         /// </summary>
         public CharacteristicList GetCharacteristics()
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr valuesTmp;
             int errorCode = JA_ROUTE_CHARX_get_characteristics(this.Tag, out valuesTmp);
             if ((errorCode != 0))
@@ -161,7 +165,8 @@ namespace NXOpen.Routing
             "instead.")]
         public void SetCharacteristics(CharacteristicList values)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null list is passed as a zero handle, so the native side decides what an absent
             // list means.
             int errorCode = JA_ROUTE_CHARX_set_characteristics(this.Tag, ((values == null) ? global::System.IntPtr.Zero : values.Handle));
@@ -177,7 +182,8 @@ namespace NXOpen.Routing
         /// </summary>
         public int GetIntegerCharacteristic(string name)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int valueTmp;
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
             // valueTmp is only meaningful when errorCode is zero, and is never returned otherwise.
@@ -194,7 +200,8 @@ namespace NXOpen.Routing
             "nstead.")]
         public void SetCharacteristic(string name, int value)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
             int errorCode = JA_ROUTE_CHARX_set_characteristic(this.Tag, nameTmp, value);
             JAM.FreeLocaleString(nameTmp);
@@ -206,7 +213,8 @@ namespace NXOpen.Routing
         
         public double GetRealCharacteristic(string name)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double valueTmp;
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
             int errorCode = JA_ROUTE_CHARX_get_real_characteristic(this.Tag, nameTmp, out valueTmp);
@@ -222,7 +230,8 @@ namespace NXOpen.Routing
             "nstead.")]
         public void SetCharacteristic(string name, double value)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
             int errorCode = JA_ROUTE_CHARX_set_characteristic(this.Tag, nameTmp, value);
             JAM.FreeLocaleString(nameTmp);
@@ -234,7 +243,8 @@ namespace NXOpen.Routing
         
         public string GetStringCharacteristic(string name)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
             global::System.IntPtr valueTmp;
             int errorCode = JA_ROUTE_CHARX_get_string_characteristic(this.Tag, nameTmp, out valueTmp);
@@ -252,7 +262,8 @@ namespace NXOpen.Routing
             "nstead.")]
         public void SetCharacteristic(string name, string value)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
             global::System.IntPtr valueTmp = JAM.ToLocaleString(value);
             // Both name and value buffers are released after the call, whether or not it succeeds.
@@ -270,7 +281,8 @@ namespace NXOpen.Routing
         /// </summary>
         public void DeleteCharacterstics(CharacteristicList values)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_ROUTE_CHARX_delete_characterstics(this.Tag, ((values == null) ? global::System.IntPtr.Zero : values.Handle));
             if ((errorCode != 0))
             {
@@ -284,7 +296,8 @@ namespace NXOpen.Routing
         /// </summary>
         public CharacteristicList GetDestinationCharacteristics()
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr valuesTmp;
             int errorCode = JA_ROUTE_CHARX_get_destination_characteristics(this.Tag, out valuesTmp);
             if ((errorCode != 0))
@@ -299,7 +312,8 @@ namespace NXOpen.Routing
         /// </summary>
         public void SetCharacteristic2(string title, int value)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr titleTmp = JAM.ToLocaleString(title);
             int errorCode = JA_ROUTE_CHARX_set_characteristic2(this.Tag, titleTmp, value);
             JAM.FreeLocaleString(titleTmp);
@@ -311,7 +325,8 @@ namespace NXOpen.Routing
         
         public void SetCharacteristic2(string title, double value)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr titleTmp = JAM.ToLocaleString(title);
             int errorCode = JA_ROUTE_CHARX_set_characteristic2(this.Tag, titleTmp, value);
             JAM.FreeLocaleString(titleTmp);
@@ -327,7 +342,8 @@ namespace NXOpen.Routing
         /// </summary>
         public void SetCharacteristic2(string title, string value)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr titleTmp = JAM.ToLocaleString(title);
             global::System.IntPtr valueTmp = JAM.ToLocaleString(value);
             int errorCode = JA_ROUTE_CHARX_set_characteristic2(this.Tag, titleTmp, valueTmp);
@@ -344,7 +360,8 @@ namespace NXOpen.Routing
         /// </summary>
         public void SetCharacteristics2(CharacteristicList values)
         {
-            JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_ROUTE_CHARX_set_characteristics2(this.Tag, ((values == null) ? global::System.IntPtr.Zero : values.Handle));
             if ((errorCode != 0))
             {

@@ -58,8 +58,9 @@ namespace NXOpen.Routing
             {
                 // Both module tags are registered before every call, advanced first and base
                 // second. The order is kept the same in every member of this class.
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 TrimMethod faceTrimMethod;
                 // The native side reports through the out parameter. It is only read after the
                 // status has been checked, so a failed call never returns an unset value.
@@ -72,8 +73,9 @@ namespace NXOpen.Routing
             }
             set
             {
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 TrimMethod faceTrimMethod = value;
                 int num = JA_FITTING_OVERSTOCK_BUILDER_set_FaceTrimMethod(Utilities.JAM.Lookup(base.Tag), faceTrimMethod);
                 if (num != 0)
@@ -91,8 +93,9 @@ namespace NXOpen.Routing
         {
             get
             {
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr faces;
                 int num = JA_FITTING_OVERSTOCK_BUILDER_get_Faces(Utilities.JAM.Lookup(base.Tag), out faces);
                 if (num != 0)
@@ -113,8 +116,9 @@ namespace NXOpen.Routing
         {
             get
             {
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag firstPlane;
                 int num = JA_FITTING_OVERSTOCK_BUILDER_get_FirstPlane(Utilities.JAM.Lookup(base.Tag), out firstPlane);
                 if (num != 0)
@@ -125,8 +129,9 @@ namespace NXOpen.Routing
             }
             set
             {
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Plane firstPlane = value;
                 // Null is passed as tag 0, which clears the plane instead of raising an error on
                 // the managed side.
@@ -146,8 +151,9 @@ namespace NXOpen.Routing
         {
             get
             {
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stockBuilder;
                 int num = JA_FITTING_OVERSTOCK_BUILDER_get_OverstockSettings(Utilities.JAM.Lookup(base.Tag), out stockBuilder);
                 if (num != 0)
@@ -160,8 +166,9 @@ namespace NXOpen.Routing
             }
             set
             {
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PathStockBuilder stockBuilder = value;
                 // The setter goes the other way from the getter: tag to pointer. Null becomes
                 // IntPtr.Zero, not tag 0, because this native parameter is a pointer.
@@ -180,8 +187,9 @@ namespace NXOpen.Routing
         {
             get
             {
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr routingParts;
                 int num = JA_FITTING_OVERSTOCK_BUILDER_get_RoutingParts(Utilities.JAM.Lookup(base.Tag), out routingParts);
                 if (num != 0)
@@ -200,8 +208,9 @@ namespace NXOpen.Routing
         {
             get
             {
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag secondPlane;
                 int num = JA_FITTING_OVERSTOCK_BUILDER_get_SecondPlane(Utilities.JAM.Lookup(base.Tag), out secondPlane);
                 if (num != 0)
@@ -212,8 +221,9 @@ namespace NXOpen.Routing
             }
             set
             {
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Plane secondPlane = value;
                 int num = JA_FITTING_OVERSTOCK_BUILDER_set_SecondPlane(Utilities.JAM.Lookup(base.Tag), (secondPlane == null) ? ((Tag) 0) : secondPlane.Tag);
                 if (num != 0)
@@ -231,8 +241,9 @@ namespace NXOpen.Routing
         {
             get
             {
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type;
                 int num = JA_FITTING_OVERSTOCK_BUILDER_get_type(Utilities.JAM.Lookup(base.Tag), out type);
                 if (num != 0)
@@ -243,8 +254,9 @@ namespace NXOpen.Routing
             }
             set
             {
-                Utilities.JAM.StartCall("routing_advanced");
-                Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_advanced");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type = value;
                 int num = JA_FITTING_OVERSTOCK_BUILDER_set_type(Utilities.JAM.Lookup(base.Tag), type);
                 if (num != 0)

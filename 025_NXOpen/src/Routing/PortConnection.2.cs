@@ -51,6 +51,7 @@ namespace NXOpen.Routing
            // Each native call is preceded by StartCall with the routing_base name; keep it first
            // so the call is registered before any native work runs.
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            Tag port1_tag;
            Tag port2_tag;
@@ -77,6 +78,7 @@ namespace NXOpen.Routing
         public  void SetPorts(NXOpen.Routing.Port port1, NXOpen.Routing.Port port2)
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            
            // A null port is passed as Tag.Null rather than rejected here, so any check on missing
@@ -97,6 +99,7 @@ namespace NXOpen.Routing
         public  double GetEngagement()
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            double engagement;
            // Engagement is passed as a plain double with no range check on the managed side.
@@ -115,6 +118,7 @@ namespace NXOpen.Routing
         public  void SetEngagement(double engagement)
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            
            // No validation of sign or size happens here; any rejection arrives as a nonzero error
@@ -135,6 +139,7 @@ namespace NXOpen.Routing
         public  bool IsValid()
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            bool validity;
            // The native side writes a one byte boolean, matched by the I1 marshalling on the
@@ -154,6 +159,7 @@ namespace NXOpen.Routing
         public  bool ArePortsAligned()
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            bool alignment;
            int errorCode = JA_ROUTE_PORT_CONN_are_ports_aligned(this.Tag, out alignment);
@@ -171,6 +177,7 @@ namespace NXOpen.Routing
         public  void OverrideValidity(NXOpen.Routing.PortConnection.OverriddenValidity overriddenValidity)
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            
            // The enum is passed by value as its integer, so None, Valid and Invalid map to 0, 1
@@ -189,6 +196,7 @@ namespace NXOpen.Routing
         public  string GetOverrideReason()
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            IntPtr reason;
            int errorCode = JA_ROUTE_PORT_CONN_get_override_reason(this.Tag, out reason);
@@ -208,6 +216,7 @@ namespace NXOpen.Routing
         public  void SetOverrideReason(string reason)
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            IntPtr reason_string;
            // The managed string is copied into a native text buffer that must be released after
@@ -232,6 +241,7 @@ namespace NXOpen.Routing
         public  NXOpen.Routing.PortConnection.OverriddenValidity GetOverriddenValidity()
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            NXOpen.Routing.PortConnection.OverriddenValidity overriddenValidity;
            // The native side writes the enum's integer value directly into the out parameter.
@@ -250,6 +260,7 @@ namespace NXOpen.Routing
         public  void ForceValid(string reason)
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            IntPtr input_reason;
            input_reason = JAM.ToText(reason);
@@ -273,6 +284,7 @@ namespace NXOpen.Routing
         public  void RemoveForcedValidity()
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            
            // Only the forced state is cleared by this call.
@@ -290,6 +302,7 @@ namespace NXOpen.Routing
         public  bool IsForcedValid()
         {
            NXOpen.Utilities.JAM.StartCall("routing_base");
+           NXOpen.Utilities.JAM.SetLicenseContext();
            
            bool forcedValid;
            int errorCode = JA_ROUTE_PORT_CONN_is_forced_valid(this.Tag, out forcedValid);

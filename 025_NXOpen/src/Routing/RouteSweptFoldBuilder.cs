@@ -40,7 +40,8 @@ namespace NXOpen.Routing
         {
             // Every call starts with JAM.StartCall naming the routing_harness module, before the
             // native function runs.
-            JAM.StartCall("routing_harness");
+            NXOpen.Utilities.JAM.StartCall("routing_harness");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null stock is passed as Tag.Null rather than rejected here, so whether an empty
             // stock is allowed is left to the native side.
             int __localReturnValue = JA_ROUTE_SWEPT_FOLD_BUILDER_set_stock(JAM.Lookup(this.Tag), (stock == null) ? Tag.Null : (stock.Tag));
@@ -68,7 +69,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts at IntPtr.Zero so the out slot has a defined value even if the native
                 // side writes nothing.
                 IntPtr __localReturnValue = IntPtr.Zero;
@@ -92,7 +94,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_BendRadius(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -112,7 +115,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_FoldLocation(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -134,7 +138,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_FoldRotationAngle(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -154,7 +159,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_FoldStartRotationAngle(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -174,7 +180,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_LengthAdjustment(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -205,7 +212,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Defaults to false so a failed call that throws never exposes a stale value.
                 bool __localReturnValue = false;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_ReverseBendAngle(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -217,7 +225,8 @@ namespace NXOpen.Routing
             }
             set
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local before the call; the native status alone
                 // decides whether the property changed.
                 bool __localvalue = value;
@@ -241,7 +250,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __localReturnValue = false;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_ReverseFixedSegment(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -252,7 +262,8 @@ namespace NXOpen.Routing
             }
             set
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __localvalue = value;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_set_ReverseFixedSegment(JAM.Lookup(this.Tag), __localvalue);
                 if (__localReturnValue2 != 0)
@@ -274,7 +285,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __localReturnValue = false;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_ReverseFoldRotationAngle(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -285,7 +297,8 @@ namespace NXOpen.Routing
             }
             set
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __localvalue = value;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_set_ReverseFoldRotationAngle(JAM.Lookup(this.Tag), __localvalue);
                 if (__localReturnValue2 != 0)
@@ -308,7 +321,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __localReturnValue = Tag.Null;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_Spline(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -330,7 +344,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_StockSelection(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)

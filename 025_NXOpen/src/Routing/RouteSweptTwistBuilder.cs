@@ -35,7 +35,8 @@ namespace NXOpen.Routing
         /// </summary>
         public OnPathDimWithValueBuilder CreateSpinePoint()
         {
-            JAM.StartCall("routing_harness");
+            NXOpen.Utilities.JAM.StartCall("routing_harness");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr __localReturnValue = IntPtr.Zero;
             int __localReturnValue2 = JA_ROUTE_SWEPT_TWIST_BUILDER_create_spine_point(JAM.Lookup(this.Tag), out __localReturnValue);
             
@@ -57,7 +58,8 @@ namespace NXOpen.Routing
         /// </summary>
         public void CreateSpine()
         {
-            JAM.StartCall("routing_harness");
+            NXOpen.Utilities.JAM.StartCall("routing_harness");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __localReturnValue = JA_ROUTE_SWEPT_TWIST_BUILDER_create_spine(JAM.Lookup(this.Tag));
             
             if (__localReturnValue != 0)
@@ -79,7 +81,8 @@ namespace NXOpen.Routing
         /// </summary>
         public void AskExistingTwistData(out double[] locations, out double[] angles)
         {
-            JAM.StartCall("routing_harness");
+            NXOpen.Utilities.JAM.StartCall("routing_harness");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Left unassigned; C# requires the native out parameter to fill it before it is read.
             int numValues_temp;
             IntPtr locations_temp = IntPtr.Zero;
@@ -111,7 +114,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __localReturnValue = Tag.Null;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_TWIST_BUILDER_get_spine(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -131,7 +135,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_TWIST_BUILDER_get_Stock(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -156,7 +161,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __localReturnValue = Tag.Null;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_TWIST_BUILDER_get_TwistPoint(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -167,7 +173,8 @@ namespace NXOpen.Routing
             }
             set
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point __localvalue = value;
                 // Assigning null clears the twist point by sending Tag.Null; no other value check
                 // is done on the managed side.
@@ -188,7 +195,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_TWIST_BUILDER_get_TwistPointList(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)

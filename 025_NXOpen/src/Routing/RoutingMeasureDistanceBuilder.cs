@@ -34,7 +34,8 @@ namespace NXOpen.Routing
         public NXObject[] GetRoutingObjects()
         {
             // Unlike the swept builders, calls here use StartCall with no module name.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numberOfRoutingObjects_temp;
             IntPtr routingObjects_temp = IntPtr.Zero;
             
@@ -62,7 +63,8 @@ namespace NXOpen.Routing
         /// </summary>
         public void SetRoutingObjects(NXObject[] routingObjects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The length is read from routingObjects before the call, so a null array throws
             // NullReferenceException before any native call is made.
             int __localReturnValue = JA_ROUTING_MEASURE_DISTANCE_BUILDER_set_routing_objects(JAM.Lookup(this.Tag), routingObjects.Length, JAM.ToTagArray((TaggedObject[])routingObjects));
@@ -87,7 +89,8 @@ namespace NXOpen.Routing
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTING_MEASURE_DISTANCE_BUILDER_get_routing_selection(JAM.Lookup(this.Tag), out __localReturnValue);
                 if (__localReturnValue2 != 0)
@@ -100,7 +103,8 @@ namespace NXOpen.Routing
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RouteObjectCollector __localvalue = value;
                 // A null collector is sent as IntPtr.Zero; otherwise the collector's Tag is turned
                 // into its native handle with JAM.Lookup.

@@ -279,6 +279,7 @@ namespace NXOpen.Routing
             // Each public call opens a JAM call scope for the routing_base module before it
             // reaches native code. Keep this first so that the native call runs inside that scope.
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag bend;
             // A null managed argument is sent as Tag.Null, not rejected here. Whether a missing
@@ -322,6 +323,7 @@ namespace NXOpen.Routing
         public SBendCorner CreateCornerBySegBendRatio(ControlPoint startRcp, ControlPoint endRcp, SplineSegment segment, int sbendType, double bendRatio)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag bend;
             int ErrorCode = JA_ROUTE_SBCORNERC_create_corner_by_seg_bend_ratio(Tag,
@@ -357,6 +359,7 @@ namespace NXOpen.Routing
         public SBendCorner CreateCornerByBendRatio(ControlPoint startRcp, ControlPoint endRcp, double bendRatio, int sbendType)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag bend;
             // The order bendRatio then sbendType follows the native signature. It is the reverse
@@ -393,6 +396,7 @@ namespace NXOpen.Routing
         public SBendCorner CreateCornerByBendRadius(ControlPoint startRcp, ControlPoint endRcp, double bendRadius, int sbendType)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag bend;
             // The order bendRadius then sbendType follows the native signature, not the public
@@ -425,6 +429,7 @@ namespace NXOpen.Routing
         public bool IsRcpAssociatedToSBend(ControlPoint rcp)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             bool isSbendRcp;            
             // A null rcp is passed as Tag.Null. The answer for that case comes from native code,
@@ -453,6 +458,7 @@ namespace NXOpen.Routing
         public SBendCorner GetSBendAssociatedToSegment(SplineSegment segment)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag corner;
             int ErrorCode = JA_ROUTE_SBCORNERC_get_s_bend_associated_to_segment(Tag,
@@ -480,6 +486,7 @@ namespace NXOpen.Routing
         public SBendCorner[] GetSBendAssociatedToRcp(ControlPoint rcp)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int numSbends;
             // The pointer starts at IntPtr.Zero so it holds a defined value even though it is an
@@ -509,6 +516,7 @@ namespace NXOpen.Routing
         public double GetRcpSBendRadius(ControlPoint rcp)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             double bendRadius;          
             // A failed call throws before bendRadius is returned, so the out value is never read
@@ -536,6 +544,7 @@ namespace NXOpen.Routing
         public double GetSegmentSBendRadius(SplineSegment segment)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             double bendRadius;
             int ErrorCode = JA_ROUTE_SBCORNERC_get_segment_s_bend_radius(Tag,
@@ -567,6 +576,7 @@ namespace NXOpen.Routing
         public bool ComputeSBend(Point3d startPnt, Point3d endPnt, Vector3d lineVec1, Vector3d lineVec2, double radius, int sbendType, out Spline bendCurve)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             bool isSbend;
             Tag spline;
@@ -618,6 +628,7 @@ namespace NXOpen.Routing
         public bool ComputeSBendData(Point3d startPnt, Point3d endPnt, Vector3d lineVec1, Vector3d lineVec2, double radius, int sbendType, out Point3d extensionPt1, out Point3d extensionPt2, out Point3d arc1StartPt, out Point3d arc1EndPt, out Point3d arc2StartPt,out Point3d arc2EndPt)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             bool isSbend;
 
@@ -660,6 +671,7 @@ namespace NXOpen.Routing
         public void EditCornerByBendRadius(ControlPoint startRcp, ControlPoint endRcp, double bendRadius, int sbendType, SBendCorner sbend)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The target corner is passed last. A null sbend goes across as Tag.Null, and the
             // native routine decides how to handle that.
             int ErrorCode = JA_ROUTE_SBCORNERC_edit_corner_by_bend_radius(Tag,
@@ -687,6 +699,7 @@ namespace NXOpen.Routing
         public void EditCornerByBendRatio(ControlPoint startRcp, ControlPoint endRcp, double bendRatio, int sbendType, SBendCorner sbend)
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Mirrors EditCornerByBendRadius, but sends a ratio instead of a radius. The argument
             // order must match the native signature: ratio, then type, then corner.
             int ErrorCode = JA_ROUTE_SBCORNERC_edit_corner_by_bend_ratio(Tag,

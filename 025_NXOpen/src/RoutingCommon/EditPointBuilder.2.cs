@@ -130,6 +130,7 @@ public class EditPointBuilder : Builder
         // Runs before every native call in this class so the session is checked against the
         // routing_base license. If the check throws, the drag is never started.
         NXOpen.Utilities.JAM.StartCall("routing_base");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         // The native entry points expect the pointer that JAM.Lookup returns for base.Tag, never
         // the raw tag. Passing the tag straight through would hand the library a value it cannot
@@ -153,6 +154,7 @@ public class EditPointBuilder : Builder
         // Each step of a drag repeats the license check. There is no cached state, so a license
         // lost during a drag fails at this point.
         NXOpen.Utilities.JAM.StartCall("routing_base");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         // Called once per drag update between StartDrag and StopDrag. The native side works on
         // whatever point selection and transform tool the builder already holds.
@@ -171,6 +173,7 @@ public class EditPointBuilder : Builder
     public void StopDrag()
     {
         NXOpen.Utilities.JAM.StartCall("routing_base");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         // Finishes the drag started by StartDrag. A native refusal, such as stopping with no drag
         // active, surfaces as an NXException and not as a no-op.
@@ -189,6 +192,7 @@ public class EditPointBuilder : Builder
     public void ResetDrag()
     {
         NXOpen.Utilities.JAM.StartCall("routing_base");
+        NXOpen.Utilities.JAM.SetLicenseContext();
 
         // Asks the native side to reset the drag. Any error code is raised, the same as for the
         // other drag calls.
@@ -219,6 +223,7 @@ public class EditPointBuilder : Builder
         get
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             Editsegmenttype editSegmentType ;
             // The enum is marshalled as its underlying int. A value returned by the native side
@@ -234,6 +239,7 @@ public class EditPointBuilder : Builder
         set
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Editsegmenttype editSegmentType = value;
             // The value is passed through unchecked. Only the native side decides whether a cast
@@ -259,6 +265,7 @@ public class EditPointBuilder : Builder
         get
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             Motiontype motionType ;
             // Uses the same int marshalling as ActiveEditSegmentType. MovePoint is 0, so that is
@@ -273,6 +280,7 @@ public class EditPointBuilder : Builder
         set
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Motiontype motionType = value;
             // The value reaches the native side without a managed range check. An undefined
@@ -297,6 +305,7 @@ public class EditPointBuilder : Builder
         get
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             double bendAngle ;
             // Returns the angle as a raw double in the units the native side uses. This wrapper
@@ -311,6 +320,7 @@ public class EditPointBuilder : Builder
         set
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             double bendAngle = value;
             // Any double, including NaN, negatives and infinities, is forwarded as given.
@@ -375,6 +385,7 @@ public class EditPointBuilder : Builder
         get
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool maintainAngle;
             // Marshalled as one byte, the same as IsDetachObject.
             int errorCode = JA_ROUTINGCOMMON_EDITPOINTBUILDER_get_MaintainAngle( NXOpen.Utilities.JAM.Lookup( base.Tag ), out maintainAngle );
@@ -389,6 +400,7 @@ public class EditPointBuilder : Builder
         set
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             bool maintainAngle = value;
             // Whether this flag has any effect on a given drag is decided natively. Setting it
@@ -414,6 +426,7 @@ public class EditPointBuilder : Builder
         get
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool maintainLength;
             // Marshalled as one byte, the same as the other flag getters.
             int errorCode = JA_ROUTINGCOMMON_EDITPOINTBUILDER_get_MaintainLength( NXOpen.Utilities.JAM.Lookup( base.Tag ), out maintainLength );
@@ -428,6 +441,7 @@ public class EditPointBuilder : Builder
         set
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             bool maintainLength = value;
             int errorCode = JA_ROUTINGCOMMON_EDITPOINTBUILDER_set_MaintainLength( NXOpen.Utilities.JAM.Lookup( base.Tag ), maintainLength );
@@ -451,6 +465,7 @@ public class EditPointBuilder : Builder
         get
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             IntPtr pointSelection ;
             // The native side returns a pointer, not a tag. It has to go through JAM.Lookup before
@@ -478,6 +493,7 @@ public class EditPointBuilder : Builder
         get
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             Tag segment ;
             // Unlike PointSelection, this returns a Tag directly, so it goes to NXObjectManager
@@ -494,6 +510,7 @@ public class EditPointBuilder : Builder
         set
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Line segment = value;
             // A null segment is sent as Tag.Null, which lets callers clear the target. The cast to
@@ -519,6 +536,7 @@ public class EditPointBuilder : Builder
         get
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             double segmentLength ;
             // The length of the segment held in Segment, as the native side reports it. Expect an
@@ -533,6 +551,7 @@ public class EditPointBuilder : Builder
         set
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             double segmentLength = value;
             // Forwarded unchecked. Zero, negative or NaN lengths are accepted or refused only by
@@ -557,6 +576,7 @@ public class EditPointBuilder : Builder
         get
         {
             NXOpen.Utilities.JAM.StartCall("routing_base");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             IntPtr transformTool ;
             // Returns a native pointer in the same way as PointSelection, so JAM.Lookup is needed

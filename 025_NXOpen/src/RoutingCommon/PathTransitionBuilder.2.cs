@@ -150,7 +150,8 @@ namespace NXOpen.RoutingCommon {
                 // Every accessor first marks the start of a call into the "routing_base" area
                 // before touching the native builder; the same tag is used for all properties of
                 // this class.
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The getter returns whatever the native side reports; no value is cached on the
                 // managed object, so two reads can differ if another call changed the builder in
                 // between.
@@ -161,7 +162,8 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The new value goes straight to the native builder; there is no managed-side
                 // check that it fits the current transition type.
                 bool extensionToggle1 = value;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_AddExtensionToggle(JAM.Lookup(Tag),extensionToggle1);
@@ -174,7 +176,8 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag backwardExtensionTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_BackwardExtension(JAM.Lookup(Tag),ref backwardExtensionTemp);
                 if (result != 0) throw NXException.Create(result);
@@ -186,7 +189,8 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null Expression is passed as Tag.Null, so assigning null is a valid way to
                 // clear the backward extension rather than an error raised on the managed side.
                 Tag backwardExtension1 = value == null ? Tag.Null : value.Tag;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_BackwardExtension(JAM.Lookup(Tag),backwardExtension1);
@@ -199,7 +203,8 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PathTransitionBuilder.HealOrientation boxOrientation;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_BoxOrientation(JAM.Lookup(Tag),out boxOrientation);
                 if (result != 0) throw NXException.Create(result);
                 PathTransitionBuilder.HealOrientation ret1 = boxOrientation;
@@ -207,7 +212,8 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Any HealOrientation value, including one cast from an integer outside 0 to 4,
                 // reaches the native side unchecked; a rejected value comes back as a nonzero
                 // status and is thrown.
@@ -221,7 +227,8 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag connectedObjectTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_ConnectedObject(JAM.Lookup(Tag),ref connectedObjectTemp);
                 if (result != 0) throw NXException.Create(result);
@@ -231,7 +238,8 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null clears the connected object by sending Tag.Null; any non-null NXObject is
                 // sent by its Tag, with no type check on the managed side.
                 Tag connectedObject1 = value == null ? Tag.Null : value.Tag;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_ConnectedObject(JAM.Lookup(Tag),connectedObject1);
@@ -244,7 +252,8 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag endPointTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_EndPoint(JAM.Lookup(Tag),ref endPointTemp);
                 if (result != 0) throw NXException.Create(result);
@@ -255,7 +264,8 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null, which clears the end point.
                 Tag endPoint1 = value == null ? Tag.Null : value.Tag;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_EndPoint(JAM.Lookup(Tag),endPoint1);
                 if (result != 0) throw NXException.Create(result);
@@ -267,7 +277,8 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag extensionVectorTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_ExtensionVector(JAM.Lookup(Tag),ref extensionVectorTemp);
                 if (result != 0) throw NXException.Create(result);
@@ -277,7 +288,8 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null clears the extension vector by sending Tag.Null.
                 Tag extensionVector1 = value == null ? Tag.Null : value.Tag;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_ExtensionVector(JAM.Lookup(Tag),extensionVector1);
                 if (result != 0) throw NXException.Create(result);
@@ -289,7 +301,8 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag forwardExtensionTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_ForwardExtension(JAM.Lookup(Tag),ref forwardExtensionTemp);
                 if (result != 0) throw NXException.Create(result);
@@ -299,7 +312,8 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null and clears the forward extension distance.
                 Tag forwardExtension1 = value == null ? Tag.Null : value.Tag;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_ForwardExtension(JAM.Lookup(Tag),forwardExtension1);
                 if (result != 0) throw NXException.Create(result);
@@ -311,7 +325,8 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag coordinateSystemTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_HealSolutionCsys(JAM.Lookup(Tag),ref coordinateSystemTemp);
                 if (result != 0) throw NXException.Create(result);
@@ -321,7 +336,8 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null; the coordinate system is held by tag only, so the
                 // object itself is not copied into the builder.
                 Tag coordinateSystem1 = value == null ? Tag.Null : value.Tag;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_HealSolutionCsys(JAM.Lookup(Tag),coordinateSystem1);
@@ -334,7 +350,8 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PathTransitionBuilder.TraversalOrder healTraversalOrder;
                 // The native side may report Invalid, the last member of TraversalOrder, so
                 // callers reading this value should be ready for it as well as the six axis
@@ -346,7 +363,8 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum is passed unchecked, so Invalid can be assigned here; whether the
                 // native side accepts it shows up only as a nonzero status.
                 PathTransitionBuilder.TraversalOrder healTraversalOrder1 = value;
@@ -360,7 +378,8 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isPathForwardThroughExtensionVector;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_PathForwardThroughExtensionVector(JAM.Lookup(Tag),out isPathForwardThroughExtensionVector);
                 if (result != 0) throw NXException.Create(result);
                 bool ret1 = isPathForwardThroughExtensionVector;
@@ -368,7 +387,8 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Passed as a managed bool with default marshalling, unlike the getter, which
                 // reads a single byte.
                 bool isPathForwardThroughExtensionVector1 = value;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_PathForwardThroughExtensionVector(JAM.Lookup(Tag),isPathForwardThroughExtensionVector1);
@@ -381,7 +401,8 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 PathTransitionBuilder.Type transitionType;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_TransitionType(JAM.Lookup(Tag),out transitionType);
                 if (result != 0) throw NXException.Create(result);
                 PathTransitionBuilder.Type ret1 = transitionType;
@@ -389,7 +410,8 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.StartCall("routing_base");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Changing the type does not reset any other property on the managed side;
                 // extensions, end point and heal settings keep whatever the native builder holds.
                 PathTransitionBuilder.Type transitionType1 = value;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_TransitionType(JAM.Lookup(Tag),transitionType1);

@@ -107,7 +107,8 @@ namespace NXOpen.Tooling
         public BlankNestingBuilder CreateBlankNestingBuilder()
         {
             // Must precede the native call, as in every wrapper here.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag obj;
             int __jam_ret = JA_BLANK_NESTING_create_blank_nesting_builder(this.Tag, out obj);
             if(__jam_ret != 0)

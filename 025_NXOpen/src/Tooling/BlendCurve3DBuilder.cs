@@ -31,7 +31,8 @@ public void SaveFilletCurves()
 {
     // Every native call is preceded by StartCall; setters below pass extra arguments to it while
     // getters and actions here pass none.
-    JAM.StartCall();
+    NXOpen.Utilities.JAM.StartCall();
+    NXOpen.Utilities.JAM.SetLicenseContext();
     // The native functions take the builder pointer, so the tag is resolved through Lookup on each
     // call rather than cached.
     int __jam_ret = JA_BLEND_CURVE3D_BUILDER_SaveFilletCurves(JAM.Lookup(this.Tag));
@@ -57,7 +58,8 @@ public Curve[] CreateBlendCurves()
 {
     // Native code returns a count plus a pointer to the curve list; both must come from the same
     // call.
-    JAM.StartCall();
+    NXOpen.Utilities.JAM.StartCall();
+    NXOpen.Utilities.JAM.SetLicenseContext();
     int numberCurves;
     IntPtr blendCurves;
     int __jam_ret = JA_BLEND_CURVE3D_BUILDER_CreateBlendCurves(JAM.Lookup(this.Tag), out numberCurves, out blendCurves);
@@ -88,7 +90,8 @@ Tag[] blendCurves);
 public void DeleteBlendCurves(NXOpen.Curve[] blendCurves)
 {
     // A null array throws on Length before any native call; an empty array sends a count of zero.
-    JAM.StartCall();
+    NXOpen.Utilities.JAM.StartCall();
+    NXOpen.Utilities.JAM.SetLicenseContext();
     // The count passed is the managed array length, so it always matches the tag array built from
     // the same curves.
     int __jam_ret = JA_BLEND_CURVE3D_BUILDER_DeleteBlendCurves(JAM.Lookup(this.Tag), blendCurves.Length, 
@@ -168,7 +171,8 @@ public BlendCurveOptions BlendCurveOption
     get
     {
         // Read access needs no extra arguments, unlike the setter below.
-        JAM.StartCall();
+        NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         BlendCurveOptions __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_BlendCurveOption(JAM.Lookup(this.Tag), 
             out __jam_result);
@@ -183,7 +187,8 @@ public BlendCurveOptions BlendCurveOption
     set
     {
         // Changing a setting passes these two names to StartCall, which the getter does not.
-        JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.SetLicenseContext();
         BlendCurveOptions blendCurveOption = value;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_set_BlendCurveOption(JAM.Lookup(this.Tag),
             blendCurveOption);
@@ -219,7 +224,8 @@ public ScCollector CornerFillet
     
     get
     {
-        JAM.StartCall();
+        NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_CornerFillet(JAM.Lookup(this.Tag), 
             out __jam_result);
@@ -240,7 +246,8 @@ public ScCollector CurveBlend
     
     get
     {
-        JAM.StartCall();
+        NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_CurveBlend(JAM.Lookup(this.Tag), 
             out __jam_result);
@@ -281,7 +288,8 @@ public double DistanceTolerance
 {
     get
     {
-        JAM.StartCall();
+        NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         double __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_DistanceTolerance(JAM.Lookup(this.Tag), 
             out __jam_result);
@@ -294,7 +302,8 @@ public double DistanceTolerance
     {
         // Any range check on the tolerance, such as zero or negative values, happens only in
         // native code and surfaces as an NXException.
-        JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.SetLicenseContext();
         double distanceTolerance = value;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_set_DistanceTolerance(JAM.Lookup(this.Tag),
             distanceTolerance);
@@ -332,7 +341,8 @@ public InputCurvesOption InputCurves
 {
     get
     {
-        JAM.StartCall();
+        NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         InputCurvesOption __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_InputCurves(JAM.Lookup(this.Tag), 
             out __jam_result);
@@ -345,7 +355,8 @@ public InputCurvesOption InputCurves
 
     set
     {
-        JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.SetLicenseContext();
         InputCurvesOption inputCurves = value;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_set_InputCurves(JAM.Lookup(this.Tag),
             inputCurves);
@@ -382,7 +393,8 @@ public double MinimalRadius
 {
     get
     {
-        JAM.StartCall();
+        NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         double __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_MinimalRadius(JAM.Lookup(this.Tag), 
             out __jam_result);
@@ -395,7 +407,8 @@ public double MinimalRadius
     set
     {
         // No managed check on the radius; native code decides what values are accepted.
-        JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.SetLicenseContext();
         double minimalRadius = value;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_set_MinimalRadius(JAM.Lookup(this.Tag),
             minimalRadius);
@@ -432,7 +445,8 @@ public Direction ReferenceDirection
 {
     get
     {
-        JAM.StartCall();
+        NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         Tag __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_ReferenceDirection(JAM.Lookup(this.Tag), 
             out __jam_result);
@@ -446,7 +460,8 @@ public Direction ReferenceDirection
 
     set
     {
-        JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.SetLicenseContext();
         Direction referenceDirection = value;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_set_ReferenceDirection(JAM.Lookup(this.Tag),
             (object)referenceDirection == null ? 0 : referenceDirection.Tag);
@@ -483,7 +498,8 @@ public bool ReverseSide
 {
     get
     {
-        JAM.StartCall();
+        NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         // The getter marshals the native logical as a single byte, matching the U1 attribute on
         // the import.
         bool __jam_result;
@@ -496,7 +512,8 @@ public bool ReverseSide
     }
     set
     {
-        JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        NXOpen.Utilities.JAM.SetLicenseContext();
         // The setter import has no MarshalAs, so the bool uses default marshaling, which differs
         // from the single-byte getter.
         bool reverseSide = value;

@@ -83,7 +83,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int error = JA_CORNER_DESIGN_BUILDER_get_ChamferAngle(JAM.Lookup(base.Tag), out ptr);
                 if (error != 0)
@@ -107,7 +108,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.CornerTypeOpt cornerType;
                 int error = JA_CORNER_DESIGN_BUILDER_get_CornerType(JAM.Lookup(base.Tag), out cornerType);
                 if (error != 0)
@@ -120,7 +122,8 @@ namespace NXOpen.Tooling
             {
                 // Setters in this class ask only for the progressive-die licence, while all
                 // getters need none.
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.CornerTypeOpt cornerType = value;
                 int error = JA_CORNER_DESIGN_BUILDER_set_CornerType(JAM.Lookup(base.Tag), cornerType);
                 if (error != 0)
@@ -141,7 +144,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag firstVectorForBunnyEar;
                 int error = JA_CORNER_DESIGN_BUILDER_get_FirstVectorForBunnyEar(JAM.Lookup(base.Tag), out firstVectorForBunnyEar);
                 if (error != 0)
@@ -154,7 +158,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 Direction firstVectorForBunnyEar = value;
                 // A null Direction becomes the default empty tag, which lets a caller clear the
@@ -186,7 +191,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int error = JA_CORNER_DESIGN_BUILDER_get_Offset(JAM.Lookup(base.Tag), out ptr);
                 if (error != 0)
@@ -208,7 +214,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int error = JA_CORNER_DESIGN_BUILDER_get_RadiusDia(JAM.Lookup(base.Tag), out ptr);
                 if (error != 0)
@@ -230,7 +237,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag secondVectorForBunnyEar;
                 int error = JA_CORNER_DESIGN_BUILDER_get_SecondVectorForBunnyEar(JAM.Lookup(base.Tag), out secondVectorForBunnyEar);
                 if (error != 0)
@@ -241,7 +249,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 Direction secondVectorForBunnyEar = value;
                 // As with the first vector, null maps to the empty tag so the second cut vector
@@ -273,7 +282,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int error = JA_CORNER_DESIGN_BUILDER_get_SelectCorner(JAM.Lookup(base.Tag), out ptr);
                 if (error != 0)
@@ -297,7 +307,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int error = JA_CORNER_DESIGN_BUILDER_get_SelectEdge(JAM.Lookup(base.Tag), out ptr);
                 if (error != 0)
@@ -319,7 +330,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.SelectFromOpt selectFrom;
                 int error = JA_CORNER_DESIGN_BUILDER_get_SelectFrom(JAM.Lookup(base.Tag), out selectFrom);
                 if (error != 0)
@@ -330,7 +342,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.SelectFromOpt selectFrom = value;
                 int error = JA_CORNER_DESIGN_BUILDER_set_SelectFrom(JAM.Lookup(base.Tag), selectFrom);
                 if (error != 0)
@@ -351,7 +364,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.Types type;
                 // The native entry point uses a lower-case name here, unlike the other properties,
                 // and must match it exactly.
@@ -364,7 +378,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.Types type = value;
                 int error = JA_CORNER_DESIGN_BUILDER_set_type(JAM.Lookup(base.Tag), type);
                 if (error != 0)

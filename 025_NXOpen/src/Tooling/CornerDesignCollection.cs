@@ -119,7 +119,8 @@ namespace NXOpen.Tooling
         /// <environment>Internal Use Only</environment>
         public CornerDesignBuilder CreateCornerDesignBuilder()
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             // The builder is created against the owner's tag, so it works on the same part the
             // collection enumerates.

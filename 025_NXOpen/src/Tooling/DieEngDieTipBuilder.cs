@@ -158,7 +158,8 @@ namespace NXOpen.Tooling
         {
             // Every wrapper calls JAM.StartCall with the same module name before the native call.
             // New members should keep that order, before any Lookup or native call.
-            JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This call and MoreDetails pass the Tag straight through, unlike the properties,
             // because their declarations take a Tag.
             int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_ObjectProperties(Tag);
@@ -170,7 +171,8 @@ namespace NXOpen.Tooling
 
         public void MoreDetails()
         {
-            JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_MoreDetails(Tag);
             if (theError_ != 0)
                 throw NXException.Create(theError_);
@@ -180,7 +182,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 // JAM.Lookup turns the managed Tag into the pointer the native getter expects. The
                 // out value is used only when the status is zero.
@@ -192,7 +195,8 @@ namespace NXOpen.Tooling
 
             set
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_ChangeTipOrientations(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
                     throw NXException.Create(theError_);
@@ -203,7 +207,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_ChangeTipOrigin(JAM.Lookup(Tag), out returnValue);
                 if (theError_ != 0)
@@ -213,7 +218,8 @@ namespace NXOpen.Tooling
 
             set
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_ChangeTipOrigin(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
                     throw NXException.Create(theError_);
@@ -224,7 +230,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_GenerateOutline(JAM.Lookup(Tag), out returnValue);
                 if (theError_ != 0)
@@ -234,7 +241,8 @@ namespace NXOpen.Tooling
 
             set
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_GenerateOutline(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
                     throw NXException.Create(theError_);
@@ -245,7 +253,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_InheritTip(JAM.Lookup(Tag), out returnValue);
                 if (theError_ != 0)
@@ -255,7 +264,8 @@ namespace NXOpen.Tooling
 
             set
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_InheritTip(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
                     throw NXException.Create(theError_);
@@ -266,7 +276,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_Origin(JAM.Lookup(Tag), out returnValue);
                 if (theError_ != 0)
@@ -279,7 +290,8 @@ namespace NXOpen.Tooling
 
             set
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The cast to object forces a reference comparison, so any == overload on the NX
                 // type is bypassed. A null Point is sent as Tag.Null, which is how the origin is
                 // cleared.
@@ -297,7 +309,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_Product(JAM.Lookup(Tag), out returnValue);
                 if (theError_ != 0)
@@ -317,7 +330,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_ReferenceData(JAM.Lookup(Tag), out returnValue);
                 if (theError_ != 0)
@@ -333,7 +347,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_StampingOperation(JAM.Lookup(Tag), out returnValue);
                 if (theError_ != 0)
@@ -351,7 +366,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_SyncOrigin(JAM.Lookup(Tag), out returnValue);
                 if (theError_ != 0)
@@ -361,7 +377,8 @@ namespace NXOpen.Tooling
 
             set
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_SyncOrigin(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
                     throw NXException.Create(theError_);
@@ -376,7 +393,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_Thickness(JAM.Lookup(Tag), out returnValue);
                 if (theError_ != 0)
@@ -386,7 +404,8 @@ namespace NXOpen.Tooling
 
             set
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_Thickness(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
                     throw NXException.Create(theError_);
@@ -401,7 +420,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MaterialThicknessType returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_ThicknessType(JAM.Lookup(Tag), out returnValue);
                 if (theError_ != 0)
@@ -411,7 +431,8 @@ namespace NXOpen.Tooling
 
             set
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_ThicknessType(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
                     throw NXException.Create(theError_);
@@ -426,7 +447,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_WithoutWorkflow(JAM.Lookup(Tag), out returnValue);
                 if (theError_ != 0)
@@ -436,7 +458,8 @@ namespace NXOpen.Tooling
 
             set
             {
-                JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_WithoutWorkflow(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
                     throw NXException.Create(theError_);

@@ -86,7 +86,8 @@ namespace NXOpen.Tooling
         {
             // The getters start the call without the "die_engineering" argument, unlike the
             // setters further down.
-            global::NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nDetails;
             System.IntPtr details = System.IntPtr.Zero;
             int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_GetDetails(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out nDetails, out details);
@@ -110,7 +111,8 @@ namespace NXOpen.Tooling
         {
             // The setters pass "die_engineering" when they start the call, which the getters in
             // this class do not.
-            global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr[] detailsPtr = global::NXOpen.Utilities.JAM.ToTextArray(details);
             int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_SetDetails(global::NXOpen.Utilities.JAM.Lookup(this.Tag), details.Length, detailsPtr);
             // The native text array is freed before the return code is checked, so it is released
@@ -130,7 +132,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag camDirectionTag;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_CamDirection(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out camDirectionTag);
                 if ((returnValue != 0))
@@ -144,7 +147,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction camDirectionLocal = value;
                 // A null Direction is sent as tag 0, which clears the selection rather than
                 // raising an error here.
@@ -164,7 +168,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr dieTipPtr;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_DieTip(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out dieTipPtr);
                 if ((returnValue != 0))
@@ -184,7 +189,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool finishOperation;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_FinishOperation(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out finishOperation);
                 if ((returnValue != 0))
@@ -198,7 +204,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool finishOperationLocal = value;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_set_FinishOperation(global::NXOpen.Utilities.JAM.Lookup(this.Tag), finishOperationLocal);
                 if ((returnValue != 0))
@@ -215,7 +222,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag pointInRegionTag;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_PointInRegion(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out pointInRegionTag);
                 if ((returnValue != 0))
@@ -229,7 +237,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point pointInRegionLocal = value;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_set_PointInRegion(global::NXOpen.Utilities.JAM.Lookup(this.Tag), ((pointInRegionLocal == null) ? ((Tag)(0)) : pointInRegionLocal.Tag));
                 if ((returnValue != 0))
@@ -247,7 +256,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr regionBoundsPtr;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_RegionBounds(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out regionBoundsPtr);
                 if ((returnValue != 0))
@@ -269,7 +279,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr shapeDetailPtr;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_ShapeDetail(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out shapeDetailPtr);
                 if ((returnValue != 0))

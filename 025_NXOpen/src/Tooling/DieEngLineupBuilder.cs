@@ -59,7 +59,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void ObjectProperties()
         {
-            global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed tag is passed as it is, with no JAM.Lookup, to match the declaration
             // that takes a Tag.
             int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_ObjectProperties(this.Tag);
@@ -75,7 +76,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void MoreDetails()
         {
-            global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_MoreDetails(this.Tag);
             if ((returnValue != 0))
             {
@@ -91,7 +93,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr productPtr;
                 int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_get_Product(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out productPtr);
                 if ((returnValue != 0))
@@ -115,7 +118,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reorientProperties;
                 int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_get_ReorientProperties(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out reorientProperties);
                 if ((returnValue != 0))
@@ -129,7 +133,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reorientPropertiesLocal = value;
                 int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_set_ReorientProperties(global::NXOpen.Utilities.JAM.Lookup(this.Tag), reorientPropertiesLocal);
                 if ((returnValue != 0))
@@ -143,7 +148,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool updatePressInformation;
                 int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_get_UpdatePressInformation(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out updatePressInformation);
                 if ((returnValue != 0))
@@ -157,7 +163,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool updatePressInformationLocal = value;
                 int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_set_UpdatePressInformation(global::NXOpen.Utilities.JAM.Lookup(this.Tag), updatePressInformationLocal);
                 if ((returnValue != 0))

@@ -49,7 +49,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.DieEngProcessUpdateManagerBuilder.Types type;
                 int returnValue = DieEngProcessUpdateManagerBuilder.JA_DIE_ENG_PROCESS_UPDATE_MANAGER_BUILDER_get_type(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out type);
                 if ((returnValue != 0))
@@ -63,7 +64,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is not range-checked here, so an int cast outside the enum still
                 // reaches the native call.
                 NXOpen.Tooling.DieEngProcessUpdateManagerBuilder.Types typeLocal = value;

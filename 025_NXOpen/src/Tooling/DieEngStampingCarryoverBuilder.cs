@@ -57,7 +57,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr dieTipPtr;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_get_DieTip(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out dieTipPtr);
                 if ((returnValue != 0))
@@ -79,7 +80,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateOptimizeToggle;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_get_GenerateOptimizeToggle(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out generateOptimizeToggle);
                 if ((returnValue != 0))
@@ -93,7 +95,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateOptimizeToggleLocal = value;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_set_GenerateOptimizeToggle(global::NXOpen.Utilities.JAM.Lookup(this.Tag), generateOptimizeToggleLocal);
                 if ((returnValue != 0))
@@ -111,7 +114,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateOriginalToggle;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_get_GenerateOriginalToggle(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out generateOriginalToggle);
                 if ((returnValue != 0))
@@ -125,7 +129,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateOriginalToggleLocal = value;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_set_GenerateOriginalToggle(global::NXOpen.Utilities.JAM.Lookup(this.Tag), generateOriginalToggleLocal);
                 if ((returnValue != 0))
@@ -143,7 +148,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                global::NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr stampingOutputPtr;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_get_StampingOutput(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out stampingOutputPtr);
                 if ((returnValue != 0))

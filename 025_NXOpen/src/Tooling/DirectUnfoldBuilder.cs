@@ -216,7 +216,8 @@ namespace NXOpen.Tooling
         [Obsolete("Deprecated in NX10.0.0.  This functionality is no longer supported.")]
         public void LoadDatabase()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result = JA_DIRECT_UNFOLD_BUILDER_load_database( this.Tag );
 
@@ -234,7 +235,8 @@ namespace NXOpen.Tooling
         [Obsolete("Deprecated in NX10.0.0.  This functionality is no longer supported.")]
         public void KByMaterial()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result = JA_DIRECT_UNFOLD_BUILDER_k_by_material( this.Tag );
 
@@ -250,7 +252,8 @@ namespace NXOpen.Tooling
             // The operation methods pass these two names to StartCall, while the property
             // accessors call StartCall with no arguments. Keep the names in step with the other
             // operation methods.
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // A null body is sent as Tag.Null instead of throwing here. The native call decides
             // whether that is an error, and a nonzero result becomes an NXException.
@@ -270,7 +273,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void MergeBends(NXObject[] mergeBendsFaces)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
 
@@ -296,7 +300,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void DefinePreBends(NXObject[] selBends)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
 
@@ -320,7 +325,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void DeleteBends(NXObject[] bendFaces)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
 
@@ -344,7 +350,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void CreateResizeNeutralFactorForBody(NXObject baseBody)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result = JA_DIRECT_UNFOLD_BUILDER_CreateResizeNeutralFactorForBody( this.Tag, null == baseBody ? NXOpen.Tag.Null : baseBody.Tag );
 
@@ -361,7 +368,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void EditResizeNeutralFactorForBends(double newKFactor, NXObject[] bendUDO)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
 
@@ -386,7 +394,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public NXObject[] GetAllBendsUDO(NXObject baseBody)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int bendsUDO_length;
             IntPtr bendsUDO_data = IntPtr.Zero;
@@ -409,7 +418,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void SetCurrentBody(NXObject currentBody)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result = JA_DIRECT_UNFOLD_BUILDER_SetCurrentBody( this.Tag, null == currentBody ? NXOpen.Tag.Null : currentBody.Tag );
 
@@ -428,7 +438,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr additionalBendFaces_tmp;
 
@@ -453,7 +464,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle1_tmp;
 
@@ -468,7 +480,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle1_tmp = (double) value;
 
@@ -485,7 +498,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle2_tmp;
 
@@ -500,7 +514,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle2_tmp = (double) value;
 
@@ -517,7 +532,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle3_tmp;
 
@@ -532,7 +548,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle3_tmp = (double) value;
 
@@ -549,7 +566,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle4_tmp;
 
@@ -564,7 +582,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle4_tmp = (double) value;
 
@@ -581,7 +600,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle5_tmp;
 
@@ -596,7 +616,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle5_tmp = (double) value;
 
@@ -613,7 +634,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle6_tmp;
 
@@ -628,7 +650,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle6_tmp = (double) value;
 
@@ -645,7 +668,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 BodyList curBodies_tmp;
 
@@ -660,7 +684,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 BodyList curBodies_tmp = (BodyList) value;
 
@@ -682,7 +707,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr defineNeutralFactor_tmp;
 
@@ -700,7 +726,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int designSequence_tmp;
 
@@ -715,7 +742,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int designSequence_tmp = (int) value;
 
@@ -738,7 +766,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double devLength_tmp;
 
@@ -753,7 +782,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double devLength_tmp = (double) value;
 
@@ -771,7 +801,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int editOption_tmp;
 
@@ -786,7 +817,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int editOption_tmp = (int) value;
 
@@ -807,7 +839,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr interNamingRule_tmp;
 
@@ -822,7 +855,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr interNamingRule_tmp = JAM.ToLocaleString((string) value);
 
@@ -843,7 +877,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool interRenameComp_tmp;
 
@@ -858,7 +893,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool interRenameComp_tmp = (bool) value;
 
@@ -875,7 +911,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr interStage_tmp;
 
@@ -901,7 +938,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr kFactor_tmp;
 
@@ -916,7 +954,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr kFactor_tmp = JAM.ToLocaleString((string) value);
 
@@ -942,7 +981,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 MatType materials_tmp;
 
@@ -957,7 +997,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 MatType materials_tmp = (MatType) value;
 
@@ -978,7 +1019,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Bend numBends_tmp;
 
@@ -993,7 +1035,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Bend numBends_tmp = (Bend) value;
 
@@ -1013,7 +1056,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int numInter_tmp;
 
@@ -1028,7 +1072,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int numInter_tmp = (int) value;
 
@@ -1049,7 +1094,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int orientPitch_tmp;
 
@@ -1064,7 +1110,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int orientPitch_tmp = (int) value;
 
@@ -1085,7 +1132,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double pitch_tmp;
 
@@ -1100,7 +1148,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double pitch_tmp = (double) value;
 
@@ -1117,7 +1166,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selPlanarFaces_tmp;
 
@@ -1137,7 +1187,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectBend_tmp;
 
@@ -1155,7 +1206,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectStartEdge_tmp;
 
@@ -1177,7 +1229,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int startStation_tmp;
 
@@ -1192,7 +1245,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int startStation_tmp = (int) value;
 
@@ -1213,7 +1267,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Types type_tmp;
 
@@ -1228,7 +1283,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Types type_tmp = (Types) value;
 

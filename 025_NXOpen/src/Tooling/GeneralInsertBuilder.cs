@@ -310,7 +310,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void CreateDatum()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_GENERAL_INSERT_BUILDER_CreateDatum(base.Tag);
             if (error != 0)
                 throw NXException.Create(error);
@@ -318,7 +319,8 @@ namespace NXOpen.Tooling
 
         public void AddFromSpreadsheetAttributeList()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_GENERAL_INSERT_BUILDER_AddFromSpreadsheetAttributeList(base.Tag);
             if (error != 0)
                 throw NXException.Create(error);
@@ -326,7 +328,8 @@ namespace NXOpen.Tooling
 
         public void NewAttribute()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_GENERAL_INSERT_BUILDER_NewAttribute(base.Tag);
             if (error != 0)
                 throw NXException.Create(error);
@@ -334,7 +337,8 @@ namespace NXOpen.Tooling
 
         public void DeleteAttribute()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_GENERAL_INSERT_BUILDER_DeleteAttribute(base.Tag);
             if (error != 0)
                 throw NXException.Create(error);
@@ -345,7 +349,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void GetAttributeTitleName(out string[] titleName)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numTitle;
             IntPtr titleName5 = IntPtr.Zero;
             // The builder tag goes through JAM.Lookup here, while the four parameterless actions
@@ -362,7 +367,8 @@ namespace NXOpen.Tooling
         {
             // Setters in this class pass this name to StartCall, while getters call it with no
             // argument; keep that split when adding members.
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] titleName6 = JAM.ToLocaleStringArray(titleName);
             // The count sent to the native side is taken from the managed array, so it always
             // matches the number of pointers built on the line above. A null array throws before
@@ -380,7 +386,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void GetAttributeValueText(out string[] valueText)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numText;
             IntPtr valueText7 = IntPtr.Zero;
             int error = JA_GENERAL_INSERT_BUILDER_GetAttributeValueText(JAM.Lookup(base.Tag), out numText, out valueText7);
@@ -393,7 +400,8 @@ namespace NXOpen.Tooling
 
         public void SetAttributeValueText(string[] valueText)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] valueText8 = JAM.ToLocaleStringArray(valueText);
             // As with titles, the length comes from the managed array, and a null array throws
             // before any native call.
@@ -410,7 +418,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void CreateUserDefinedInsert(string refset)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr refset1 = JAM.ToLocaleString(refset);
             int error = JA_GENERAL_INSERT_BUILDER_CreateUserDefinedInsert(JAM.Lookup(base.Tag), refset1);
             // The native string is freed whether or not the call failed, because the error check
@@ -422,7 +431,8 @@ namespace NXOpen.Tooling
 
         public void CreateOffsetDatumPlane()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_GENERAL_INSERT_BUILDER_CreateOffsetDatumPlane(JAM.Lookup(base.Tag));
             if (error != 0)
                 throw NXException.Create(error);
@@ -436,7 +446,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr boxOffset;
                 int error = JA_GENERAL_INSERT_BUILDER_get_BoxOffset(JAM.Lookup(base.Tag), out boxOffset);
                 if (error != 0)
@@ -451,7 +462,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr clearance;
                 int error = JA_GENERAL_INSERT_BUILDER_get_Clearance(JAM.Lookup(base.Tag), out clearance);
                 if (error != 0)
@@ -464,7 +476,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GeneralInsertBuilder.GenerateMethod generateType;
                 int error = JA_GENERAL_INSERT_BUILDER_get_GenerateType(JAM.Lookup(base.Tag), out generateType);
                 if (error != 0)
@@ -473,7 +486,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_GenerateType(JAM.Lookup(base.Tag), value);
                 if (error != 0)
                     throw NXException.Create(error);
@@ -484,7 +498,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr height;
                 int error = JA_GENERAL_INSERT_BUILDER_get_Height(JAM.Lookup(base.Tag), out height);
                 if (error != 0)
@@ -501,7 +516,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr insertToDelete;
                 int error = JA_GENERAL_INSERT_BUILDER_get_InsertToDelete(JAM.Lookup(base.Tag), out insertToDelete);
                 if (error != 0)
@@ -517,7 +533,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr insertToEdit;
                 int error = JA_GENERAL_INSERT_BUILDER_get_InsertToEdit(JAM.Lookup(base.Tag), out insertToEdit);
                 if (error != 0)
@@ -534,7 +551,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr negativeX;
                 int error = JA_GENERAL_INSERT_BUILDER_get_NegativeX(JAM.Lookup(base.Tag), out negativeX);
                 if (error != 0)
@@ -547,7 +565,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr negativeY;
                 int error = JA_GENERAL_INSERT_BUILDER_get_NegativeY(JAM.Lookup(base.Tag), out negativeY);
                 if (error != 0)
@@ -560,7 +579,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr negativeZ;
                 int error = JA_GENERAL_INSERT_BUILDER_get_NegativeZ(JAM.Lookup(base.Tag), out negativeZ);
                 if (error != 0)
@@ -573,7 +593,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool normalRenameDialog;
                 int error = JA_GENERAL_INSERT_BUILDER_get_NormalRenameDialog(JAM.Lookup(base.Tag), out normalRenameDialog);
                 if (error != 0)
@@ -582,7 +603,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_NormalRenameDialog(JAM.Lookup(base.Tag), value);
                 if (error != 0)
                     throw NXException.Create(error);
@@ -593,7 +615,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Matrix3x3 matrix;
                 int error = JA_GENERAL_INSERT_BUILDER_get_OrientationReferenceCSYS(JAM.Lookup(base.Tag), out matrix);
                 if (error != 0)
@@ -602,7 +625,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Copied into a local because a property value cannot be passed by ref.
                 Matrix3x3 matrix = value;
                 int error = JA_GENERAL_INSERT_BUILDER_set_OrientationReferenceCSYS(JAM.Lookup(base.Tag), ref matrix);
@@ -615,7 +639,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr outerProfile;
                 int error = JA_GENERAL_INSERT_BUILDER_get_OuterProfile(JAM.Lookup(base.Tag), out outerProfile);
                 if (error != 0)
@@ -628,7 +653,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GeneralInsertBuilder.ParentOption parentPart;
                 int error = JA_GENERAL_INSERT_BUILDER_get_ParentPart(JAM.Lookup(base.Tag), out parentPart);
                 if (error != 0)
@@ -637,7 +663,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_ParentPart(JAM.Lookup(base.Tag), value);
                 if (error != 0)
                     throw NXException.Create(error);
@@ -648,7 +675,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr parentPartName;
                 int error = JA_GENERAL_INSERT_BUILDER_get_ParentPartName(JAM.Lookup(base.Tag), out parentPartName);
                 if (error != 0)
@@ -658,7 +686,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr parentPartName1 = JAM.ToLocaleString(value);
                 int error = JA_GENERAL_INSERT_BUILDER_set_ParentPartName(JAM.Lookup(base.Tag), parentPartName1);
                 // The native copy is freed before the error check, so a rejected name does not
@@ -673,7 +702,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr positiveX;
                 int error = JA_GENERAL_INSERT_BUILDER_get_PositiveX(JAM.Lookup(base.Tag), out positiveX);
                 if (error != 0)
@@ -686,7 +716,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr positiveY;
                 int error = JA_GENERAL_INSERT_BUILDER_get_PositiveY(JAM.Lookup(base.Tag), out positiveY);
                 if (error != 0)
@@ -699,7 +730,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr positiveZ;
                 int error = JA_GENERAL_INSERT_BUILDER_get_PositiveZ(JAM.Lookup(base.Tag), out positiveZ);
                 if (error != 0)
@@ -712,7 +744,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr radius;
                 int error = JA_GENERAL_INSERT_BUILDER_get_Radius(JAM.Lookup(base.Tag), out radius);
                 if (error != 0)
@@ -725,7 +758,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseInsertDirection;
                 int error = JA_GENERAL_INSERT_BUILDER_get_ReverseInsertDirection(JAM.Lookup(base.Tag), out reverseInsertDirection);
                 if (error != 0)
@@ -734,7 +768,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_ReverseInsertDirection(JAM.Lookup(base.Tag), value);
                 if (error != 0)
                     throw NXException.Create(error);
@@ -748,7 +783,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectFace;
                 int error = JA_GENERAL_INSERT_BUILDER_get_SelectFace(JAM.Lookup(base.Tag), out selectFace);
                 if (error != 0)
@@ -761,7 +797,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool settingWithoutFalseBody;
                 int error = JA_GENERAL_INSERT_BUILDER_get_SettingWithoutFalseBody(JAM.Lookup(base.Tag), out settingWithoutFalseBody);
                 if (error != 0)
@@ -770,7 +807,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_SettingWithoutFalseBody(JAM.Lookup(base.Tag), value);
                 if (error != 0)
                     throw NXException.Create(error);
@@ -781,7 +819,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr startPosition;
                 int error = JA_GENERAL_INSERT_BUILDER_get_StartPosition(JAM.Lookup(base.Tag), out startPosition);
                 if (error != 0)
@@ -797,7 +836,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GeneralInsertBuilder.Types type;
                 int error = JA_GENERAL_INSERT_BUILDER_get_type(JAM.Lookup(base.Tag), out type);
                 if (error != 0)
@@ -806,7 +846,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_type(JAM.Lookup(base.Tag), value);
                 if (error != 0)
                     throw NXException.Create(error);
@@ -817,7 +858,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Vector3d direction;
                 int error = JA_GENERAL_INSERT_BUILDER_get_UserDefinedExtrudeDirection(JAM.Lookup(base.Tag), out direction);
                 if (error != 0)
@@ -826,7 +868,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Copied into a local because a property value cannot be passed by ref.
                 Vector3d direction = value;
                 int error = JA_GENERAL_INSERT_BUILDER_set_UserDefinedExtrudeDirection(JAM.Lookup(base.Tag), ref direction);
@@ -842,7 +885,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int wizardType;
                 int error = JA_GENERAL_INSERT_BUILDER_get_WizardType(JAM.Lookup(base.Tag), out wizardType);
                 if (error != 0)
@@ -851,7 +895,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_WizardType(JAM.Lookup(base.Tag), value);
                 if (error != 0)
                     throw NXException.Create(error);

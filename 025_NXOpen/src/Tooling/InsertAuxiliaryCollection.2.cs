@@ -66,7 +66,8 @@ namespace NXOpen.Tooling
 
         public InsertAuxiliaryBuilder CreateInsertAuxiliaryBuilder()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             // A nonzero status is raised as an NXException before any builder is looked up.
             int n = JA_INSERT_AUXILIARY_create_insert_auxiliary_builder(this.Tag, out tag);

@@ -124,9 +124,8 @@ namespace NXOpen.Tooling
         public void SetSelectedRecords(string[] partNames, string[] sketchNames)
         {
             // StartCall receives the three application names this operation is allowed under.
-            NXOpen.Utilities.JAM.StartCall(new string[] { "ug_mold_design"
-        ,"prog_die_wizard"
-        ,"ug_die_design" });
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard", "ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both arrays are converted before the call; a null partNames throws on Length after
             // conversion, and the count comes only from partNames, e.g. 3 part names with 2 sketch
             // names sends a count of 3.
@@ -152,6 +151,7 @@ namespace NXOpen.Tooling
         public NXOpen.Tooling.StandardPartBatchData GetStandardPartBatchData()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr dirb_nativeResult;
             int dirb_returnCode = JA_MOLD_PROCESS_BUILDER_GetStandardPartBatchData(NXOpen.Utilities.JAM.Lookup(Tag), out dirb_nativeResult);
             if (dirb_returnCode != 0)
@@ -174,9 +174,8 @@ namespace NXOpen.Tooling
         /// <since>NX 10.0.0</since> 
         public void SetStandardPartBatchData(NXOpen.Tooling.StandardPartBatchData batchData)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "ug_mold_design"
-        ,"prog_die_wizard"
-        ,"ug_die_design" });
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard", "ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null batchData is sent as a zero pointer rather than rejected here.
             int dirb_returnCode = JA_MOLD_PROCESS_BUILDER_SetStandardPartBatchData(NXOpen.Utilities.JAM.Lookup(Tag), (batchData == null) ? IntPtr.Zero : batchData.Handle);
             if (dirb_returnCode != 0)
@@ -194,9 +193,8 @@ namespace NXOpen.Tooling
         /// <since>NX 10.0.0</since> 
         public NXOpen.Tooling.StandardPartData FindMatchedLibraryOfConceptObject(NXOpen.NXObject conceptObject)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "ug_mold_design"
-        ,"prog_die_wizard"
-        ,"ug_die_design" });
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard", "ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr dirb_nativeResult;
             // A null concept object is passed as a null tag, and the decision about it is left to
             // the native side.
@@ -223,9 +221,8 @@ namespace NXOpen.Tooling
         /// <since>NX 10.0.0</since> 
         public void SaveNameChangesToConceptObject(NXOpen.NXObject conceptObject, string assemblyName, string assemblyPartNumber, string assemblyItemType, string[] childrenNames)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "ug_mold_design"
-        ,"prog_die_wizard"
-        ,"ug_die_design" });
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard", "ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr dirb_nativeAssemblyName, dirb_nativeAssemblyPartNumber, dirb_nativeAssemblyItemType;
             // Each string is converted separately; all three plus the children array are freed
             // after the call whatever its status.
@@ -256,9 +253,8 @@ namespace NXOpen.Tooling
         /// <since>NX 10.0.0</since> 
         public void SaveCoolingConceptObjectHandles(NXOpen.NXObject conceptObject, NXOpen.NXObject[] instanceObjects)
         {
-            NXOpen.Utilities.JAM.StartCall(new string[] { "ug_mold_design"
-        ,"prog_die_wizard"
-        ,"ug_die_design" });
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard", "ug_die_design");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The cast to TaggedObject[] is array covariance; instanceObjects must be non-null
             // because its Length is read.
             int dirb_returnCode = JA_MOLD_PROCESS_BUILDER_SaveCoolingConceptObjectHandles(NXOpen.Utilities.JAM.Lookup(Tag), (conceptObject == null) ? NXOpen.Tag.Null : conceptObject.Tag, instanceObjects.Length, NXOpen.Utilities.JAM.ToTagArray((NXOpen.TaggedObject[]) instanceObjects));
@@ -279,6 +275,7 @@ namespace NXOpen.Tooling
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr dirb_nativeResult;
                 int dirb_returnCode = JA_MOLD_PROCESS_BUILDER_get_CompSelect(NXOpen.Utilities.JAM.Lookup(Tag), out dirb_nativeResult);
                 if (dirb_returnCode != 0)
@@ -303,6 +300,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr dirb_nativeResult;
                 int dirb_returnCode = JA_MOLD_PROCESS_BUILDER_get_ConceptObjects(NXOpen.Utilities.JAM.Lookup(Tag), out dirb_nativeResult);
                 if (dirb_returnCode != 0)
@@ -326,6 +324,7 @@ namespace NXOpen.Tooling
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool dirb_rename;
                 int dirb_returnCode = JA_MOLD_PROCESS_BUILDER_get_Rename(NXOpen.Utilities.JAM.Lookup(Tag), out dirb_rename);
                 if (dirb_returnCode != 0)
@@ -338,6 +337,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool dirb_rename = value;
                 int dirb_returnCode = JA_MOLD_PROCESS_BUILDER_set_Rename(NXOpen.Utilities.JAM.Lookup(Tag), dirb_rename);
                 if (dirb_returnCode != 0)

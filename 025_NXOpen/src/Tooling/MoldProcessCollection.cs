@@ -93,6 +93,7 @@ namespace NXOpen.Tooling
         public NXOpen.Tooling.MoldProcessBuilder CreateMoldProcessBuilder()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag dirb_nativeResult;
             // Creation needs only the plain StartCall, no licence names, and receives the new
             // builder's tag from the part.

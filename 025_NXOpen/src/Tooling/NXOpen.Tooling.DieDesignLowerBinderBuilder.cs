@@ -171,6 +171,7 @@ namespace NXOpen.Tooling
                 // the call context for the die design module named here; moving it after the
                 // native call would leave that call unprepared.
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag returnValue;
 
@@ -197,6 +198,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Plane value_temp = value;
                 // A null plane is sent as Tag.Null instead of dereferencing value, so assigning
@@ -218,6 +220,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr returnValue;
 
@@ -243,6 +246,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double returnValue;
 
@@ -259,6 +263,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double value_temp = value;
                 // The relief is forwarded as is, with no check for sign, zero, NaN or infinity;
@@ -279,6 +284,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr returnValue;
 
@@ -301,6 +307,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double returnValue;
 
@@ -317,6 +324,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double value_temp = value;
                 // The offset is forwarded without validation, so a negative or zero offset reaches
@@ -338,6 +346,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 int returnValue;
 
@@ -354,6 +363,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 int value_temp = value;
                 // The direction is passed as a raw int with no range check in this wrapper; any
@@ -375,6 +385,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr returnValue;
 
@@ -399,6 +410,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool isExactSheet;
 
@@ -418,6 +430,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool isExactSheet_temp = value;
                 // The setter writes the same flag the getter reads, so reading after a successful
@@ -439,6 +452,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool isExactBinderProfiles;
 
@@ -455,6 +469,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool isExactBinderProfiles_temp = value;
                 // The flag is passed through unchanged; its effect on how binder profiles are
@@ -476,6 +491,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double returnValue;
 
@@ -492,6 +508,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double value_temp = value;
                 // Thickness values are not range-checked here; a zero or negative thickness is
@@ -513,6 +530,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double returnValue;
 
@@ -529,6 +547,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double value_temp = value;
                 // The allowance is forwarded unchanged; this wrapper performs no unit conversion,
@@ -550,6 +569,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double returnValue;
 
@@ -566,6 +586,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double value_temp = value;
                 // The offset value travels to the module unchanged and without bounds checks.
@@ -586,6 +607,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double returnValue;
 
@@ -602,6 +624,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double value_temp = value;
                 // The wall thickness is forwarded as is; any limits are enforced by the native
@@ -622,6 +645,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr returnValue;
 
@@ -645,6 +669,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr returnValue;
 
@@ -670,6 +695,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr returnValue;
 
@@ -694,6 +720,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double returnValue;
 
@@ -710,6 +737,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double value_temp = value;
                 // The relief is forwarded as is; any limits are enforced by the native module.
@@ -730,6 +758,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr returnValue;
 
@@ -754,6 +783,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double returnValue;
 
@@ -770,6 +800,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double value_temp = value;
                 // The thickness is forwarded without checks; a failing value surfaces only as an
@@ -791,6 +822,7 @@ namespace NXOpen.Tooling
             get
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double returnValue;
 
@@ -807,6 +839,7 @@ namespace NXOpen.Tooling
             set
             {
                 NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 double value_temp = value;
                 // The wall thickness is forwarded without checks; a failing value surfaces only as

@@ -100,7 +100,8 @@ namespace NXOpen.Tooling
 
         public ReliefDesignBuilder CreateReliefDesignBuilder()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag createResult;
             // The owner's Tag is passed as the part in which the builder is created.
             int __status = JA_RELIEF_DESIGN_create_relief_design_builder(this.Tag, out createResult);

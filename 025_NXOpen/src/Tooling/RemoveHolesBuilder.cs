@@ -61,7 +61,8 @@ namespace NXOpen.Tooling
         {
             // Every method and setter that changes the builder passes "prog_die_wizard" to
             // StartCall, while the getters call it with no argument.
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each array is sent with its own length; a null array throws NullReferenceException
             // on Length before any native call, so pass empty arrays when there are no edges or no
             // faces.
@@ -78,7 +79,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void ClearHoleData()
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_REMOVE_HOLES_BUILDER_ClearHoleData(JAM.Lookup(base.Tag));
             if (num != 0)
             {
@@ -93,7 +95,8 @@ namespace NXOpen.Tooling
 
         public void RemoveHoleData(string holeName)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The native call gets an unmanaged copy of the name, which must be freed whether or
             // not the call fails, so TextFree runs before the error check.
             IntPtr text = JAM.ToText(holeName);
@@ -107,7 +110,8 @@ namespace NXOpen.Tooling
 
         public void SetHighlight(NXObject @object, bool highlight)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null object is sent as Tag.Null instead of failing on @object.Tag, so what happens
             // then is decided by the native side.
             int num = JA_REMOVE_HOLES_BUILDER_SetHighlight(JAM.Lookup(base.Tag), ((object)@object == null) ? Tag.Null : @object.Tag, highlight);
@@ -121,7 +125,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int num = JA_REMOVE_HOLES_BUILDER_get_BodySelection(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
@@ -139,7 +144,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int num = JA_REMOVE_HOLES_BUILDER_get_FaceToPatch(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
@@ -154,7 +160,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int num = JA_REMOVE_HOLES_BUILDER_get_HoleFace(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
@@ -169,7 +176,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_REMOVE_HOLES_BUILDER_get_MergeOutput(JAM.Lookup(base.Tag), out flag);
                 if (num != 0)
@@ -180,7 +188,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool mergeOutput = value;
                 int num = JA_REMOVE_HOLES_BUILDER_set_MergeOutput(JAM.Lookup(base.Tag), mergeOutput);
                 if (num != 0)
@@ -194,7 +203,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionTypes types;
                 int num = JA_REMOVE_HOLES_BUILDER_get_SelectionType(JAM.Lookup(base.Tag), out types);
                 if (num != 0)
@@ -205,7 +215,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionTypes selType = value;
                 int num = JA_REMOVE_HOLES_BUILDER_set_SelectionType(JAM.Lookup(base.Tag), selType);
                 if (num != 0)

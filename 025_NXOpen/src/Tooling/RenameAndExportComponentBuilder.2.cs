@@ -233,7 +233,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void RenameComponents(NXObject partTag, string dirName, string newPartName)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _dirName;
             _dirName = JAM.ToLocaleString(dirName);
             IntPtr _newPartName;
@@ -257,7 +258,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void SetSearchFolderListForExportDrawingFiles(string[] folderList)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] _folderList;
             _folderList = JAM.ToLocaleStringArray(folderList);
             // The count passed is folderList.Length, so a null array throws on the managed side
@@ -279,7 +281,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void ExportComponents(NXObject partTag, string assemblyInFolderWithPath, string outputDir)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _assemblyInFolderWithPath;
             _assemblyInFolderWithPath = JAM.ToLocaleString(assemblyInFolderWithPath);
             IntPtr _outputDir;
@@ -300,7 +303,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void ExportSingleComponent(string assemblyPartNameWithPath, string outputDir)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _assemblyPartNameWithPath;
             _assemblyPartNameWithPath = JAM.ToLocaleString(assemblyPartNameWithPath);
             IntPtr _outputDir;
@@ -322,7 +326,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void GetDrawingFilesInFolder(NXObject assemblyPartToExport, string assemblyInFolderWithPath, string outputDir, bool onlyGetDrawingFilesNotExport, out string[] drawingFilesNeedExport)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _assemblyInFolderWithPath;
             _assemblyInFolderWithPath = JAM.ToLocaleString(assemblyInFolderWithPath);
             IntPtr _outputDir;
@@ -351,7 +356,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void ReplaceComponent(NXObject componentTag, string newComponentNameWithPath)
         {
-            JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _newComponentNameWithPath;
             _newComponentNameWithPath = JAM.ToLocaleString(newComponentNameWithPath);
             // A null componentTag becomes Tag.Null instead of a managed exception.
@@ -373,7 +379,8 @@ namespace NXOpen.Tooling
                 // Getters call StartCall without the module and feature names, while every setter
                 // and method passes them, so reading state follows a different entry path from
                 // changing it.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr foldername;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_AddFolderToSearch(JAM.Lookup(Tag), out foldername);
                 if (errorCode != 0)
@@ -388,7 +395,8 @@ namespace NXOpen.Tooling
             {
                 // Setters and action methods all start the call with the same two names, so any
                 // new mutating member should use the same pair to stay consistent.
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_AddFolderToSearch(JAM.Lookup(Tag), _value);
@@ -404,7 +412,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DefinitionType defineBy;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_DefineBy(JAM.Lookup(Tag), out defineBy);
                 if (errorCode != 0)
@@ -415,7 +424,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DefinitionType _value;
                 _value = value;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_DefineBy(JAM.Lookup(Tag), _value);
@@ -430,7 +440,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool deleteOldComponentsToggle;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_DeleteOldComponentsToggle(JAM.Lookup(Tag), out deleteOldComponentsToggle);
                 if (errorCode != 0)
@@ -441,7 +452,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_DeleteOldComponentsToggle(JAM.Lookup(Tag), _value);
@@ -456,7 +468,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool exportDrawingFile;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_ExportDrawingFile(JAM.Lookup(Tag), out exportDrawingFile);
                 if (errorCode != 0)
@@ -467,7 +480,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_ExportDrawingFile(JAM.Lookup(Tag), _value);
@@ -482,7 +496,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool listChildrenComponents;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_ListChildrenComponents(JAM.Lookup(Tag), out listChildrenComponents);
                 if (errorCode != 0)
@@ -493,7 +508,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_ListChildrenComponents(JAM.Lookup(Tag), _value);
@@ -508,7 +524,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 LoadOptionType loadOption;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_LoadOption(JAM.Lookup(Tag), out loadOption);
                 if (errorCode != 0)
@@ -519,7 +536,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 LoadOptionType _value;
                 _value = value;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_LoadOption(JAM.Lookup(Tag), _value);
@@ -534,7 +552,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool needChangeDisplayPartBack;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_NeedChangeDisplayPartBack(JAM.Lookup(Tag), out needChangeDisplayPartBack);
                 if (errorCode != 0)
@@ -545,7 +564,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_NeedChangeDisplayPartBack(JAM.Lookup(Tag), _value);
@@ -560,7 +580,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NamingRuleType newNameRule;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_NewNameRule(JAM.Lookup(Tag), out newNameRule);
                 if (errorCode != 0)
@@ -571,7 +592,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NamingRuleType _value;
                 _value = value;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_NewNameRule(JAM.Lookup(Tag), _value);
@@ -586,7 +608,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr newStringInName;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_NewStringInName(JAM.Lookup(Tag), out newStringInName);
                 if (errorCode != 0)
@@ -597,7 +620,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_NewStringInName(JAM.Lookup(Tag), _value);
@@ -617,7 +641,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int nextPartNameNumber;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_NextPartNameNumber(JAM.Lookup(Tag), out nextPartNameNumber);
                 if (errorCode != 0)
@@ -628,7 +653,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_NextPartNameNumber(JAM.Lookup(Tag), _value);
@@ -643,7 +669,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr oldStringInName;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_OldStringInName(JAM.Lookup(Tag), out oldStringInName);
                 if (errorCode != 0)
@@ -654,7 +681,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_OldStringInName(JAM.Lookup(Tag), _value);
@@ -674,7 +702,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr foldername;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_OutputDiretory(JAM.Lookup(Tag), out foldername);
                 if (errorCode != 0)
@@ -685,7 +714,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_OutputDiretory(JAM.Lookup(Tag), _value);
@@ -701,7 +731,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr partDirectory;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_PartDirectory(JAM.Lookup(Tag), out partDirectory);
                 if (errorCode != 0)
@@ -712,7 +743,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_PartDirectory(JAM.Lookup(Tag), _value);
@@ -728,7 +760,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr prefixOrSuffixString;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_PrefixOrSuffixString(JAM.Lookup(Tag), out prefixOrSuffixString);
                 if (errorCode != 0)
@@ -739,7 +772,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_PrefixOrSuffixString(JAM.Lookup(Tag), _value);
@@ -755,7 +789,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr foldername;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_SelectAssemblyInFolder(JAM.Lookup(Tag), out foldername);
                 if (errorCode != 0)
@@ -766,7 +801,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_SelectAssemblyInFolder(JAM.Lookup(Tag), _value);
@@ -786,7 +822,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectAssemblyToExport;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_SelectAssemblyToExport(JAM.Lookup(Tag), out selectAssemblyToExport);
                 if (errorCode != 0)
@@ -803,7 +840,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectComponentToRename;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_SelectComponentToRename(JAM.Lookup(Tag), out selectComponentToRename);
                 if (errorCode != 0)
@@ -820,7 +858,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr toolingNameRule;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_ToolingNameRule(JAM.Lookup(Tag), out toolingNameRule);
                 if (errorCode != 0)
@@ -831,7 +870,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_ToolingNameRule(JAM.Lookup(Tag), _value);
@@ -851,7 +891,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_type(JAM.Lookup(Tag), out type);
                 if (errorCode != 0)
@@ -862,7 +903,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Types _value;
                 _value = value;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_type(JAM.Lookup(Tag), _value);
@@ -881,7 +923,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int wizardType;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_WizardType(JAM.Lookup(Tag), out wizardType);
                 if (errorCode != 0)
@@ -892,7 +935,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_set_WizardType(JAM.Lookup(Tag), _value);

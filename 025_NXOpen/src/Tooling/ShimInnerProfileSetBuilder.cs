@@ -43,7 +43,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                 JAM.StartCall();
+                 NXOpen.Utilities.JAM.StartCall();
+                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool roughOffsetTmp;
                 int __exception = JA_SHIM_INNER_PROFILE_SET_get_RoughOffset(JAM.Lookup(Tag), out roughOffsetTmp);
                 if (__exception != 0)
@@ -59,7 +60,8 @@ namespace NXOpen.Tooling
             {
                  // Changing the offset mode goes through the "prog_die_wizard" call entry, like
                  // the other setters that modify a builder.
-                 JAM.StartCall("prog_die_wizard");
+                 NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool roughOffsetTmp = (bool)value;
                 int __exception = JA_SHIM_INNER_PROFILE_SET_set_RoughOffset(JAM.Lookup(Tag), roughOffsetTmp);
                 if (__exception != 0)
@@ -76,7 +78,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                 JAM.StartCall();
+                 NXOpen.Utilities.JAM.StartCall();
+                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __result = System.IntPtr.Zero;
                 int __exception = JA_SHIM_INNER_PROFILE_SET_get_SlugHoleProfile(JAM.Lookup(Tag), out __result);
                 if (__exception != 0)
@@ -97,7 +100,8 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                 JAM.StartCall();
+                 NXOpen.Utilities.JAM.StartCall();
+                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __result = System.IntPtr.Zero;
                 int __exception = JA_SHIM_INNER_PROFILE_SET_get_SlugHoleProfileOffset(JAM.Lookup(Tag), out __result);
                 if (__exception != 0)

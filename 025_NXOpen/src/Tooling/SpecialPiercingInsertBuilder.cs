@@ -39,7 +39,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void CreateDatumPlane()
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // this.Tag is passed as is here. Keep it that way unless the native signature changes,
             // because every other method passes JAM.Lookup(this.Tag).
@@ -60,7 +61,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void SetWCSForSpecialPiercingInsert(bool needPrecisionValue)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_SetWCSForSpecialPiercingInsert(JAM.Lookup(this.Tag), needPrecisionValue);
         
@@ -80,7 +82,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void WaveFacesOfSelectedCurves(Part rootPart, NXObject instanceTag)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_WaveFacesOfSelectedCurves(JAM.Lookup(this.Tag), rootPart == null ? Tag.Null : rootPart.Tag, instanceTag == null ? Tag.Null : instanceTag.Tag);
         
@@ -96,7 +99,8 @@ namespace NXOpen.Tooling
 
         public void WaveSelectedCurves()
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_WaveSelectedCurves(JAM.Lookup(this.Tag));
         
@@ -116,7 +120,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void GetWaveLinkedCurves(out Curve[] linkedCurves)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int numCurves;
             IntPtr linkedCurves_aa = IntPtr.Zero;
@@ -139,7 +144,8 @@ namespace NXOpen.Tooling
 
         public void CreateOffsetDatumPlane()
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_CreateOffsetDatumPlane(JAM.Lookup(this.Tag));
         
@@ -158,7 +164,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void GetProfile(Section sectionTag, out Curve[] profiles)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int numProfile;
             IntPtr profiles_aa = IntPtr.Zero;
@@ -183,7 +190,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public Edge GetCorrectEdgeInNewPart(Part partTag, Edge sourceEdge)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag edgeInNewPart;
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_GetCorrectEdgeInNewPart(JAM.Lookup(this.Tag), partTag == null ? Tag.Null : partTag.Tag, sourceEdge == null ? Tag.Null : sourceEdge.Tag, out edgeInNewPart);
@@ -202,7 +210,8 @@ namespace NXOpen.Tooling
 
         public void WaveFacesAndFillHole(Part rootPart, NXObject instanceTag)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_WaveFacesAndFillHole(JAM.Lookup(this.Tag), rootPart == null ? Tag.Null : rootPart.Tag, instanceTag == null ? Tag.Null : instanceTag.Tag);
         
@@ -218,7 +227,8 @@ namespace NXOpen.Tooling
 
         public void GetCorrectFacesOfExtractRegionFeature(out Face[] faces)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int numFace;
             IntPtr faces_aa = IntPtr.Zero;
@@ -243,7 +253,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void SetBoxMatrixAndPosition(Matrix3x3 matrix, Point3d position)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_SetBoxMatrixAndPosition(JAM.Lookup(this.Tag), ref matrix, ref position);
         
@@ -259,7 +270,8 @@ namespace NXOpen.Tooling
 
         public void CalculateBoxSize()
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_CalculateBoxSize(JAM.Lookup(this.Tag));
         
@@ -279,7 +291,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public NXObject AddInsertPartIntoAssembly(NXObject parentPart, string templatePartName, Point3d origin)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // The name is converted to a native text buffer here and must be released with
             // TextFree.
@@ -308,7 +321,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public NXObject GetHoleBoundaryFaceAndCreatePatchOpenings(NXObject[] edges)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag patchOpeningsFeature;
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_GetHoleBoundaryFaceAndCreatePatchOpenings(JAM.Lookup(this.Tag), edges.Length, NXOpen.Utilities.JAM.ToTagArray(edges), out patchOpeningsFeature);
@@ -331,7 +345,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public NXObject CreateKFBoundBox(Matrix3x3 wcsMatrix, double[] clearance, NXObject[] faces)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag bodyOfBoundBox;
             // wcsMatrix is a local copy. Any write native code makes through the ref does not
@@ -355,7 +370,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void CreateIntersect(NXObject targetBody, NXObject bodyOfKFBoundBox)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_CreateIntersect(JAM.Lookup(this.Tag), targetBody == null ? Tag.Null : targetBody.Tag, bodyOfKFBoundBox == null ? Tag.Null : bodyOfKFBoundBox.Tag);
         
@@ -375,7 +391,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void WaveIntersectBodyToNewDieInsertPart(NXObject[] bodies)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_WaveIntersectBodyToNewDieInsertPart(JAM.Lookup(this.Tag), bodies.Length, NXOpen.Utilities.JAM.ToTagArray(bodies));
         
@@ -391,7 +408,8 @@ namespace NXOpen.Tooling
 
         public void DeleteSelectedInsertAndWaveLinkedSource()
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_DeleteSelectedInsertAndWaveLinkedSource(JAM.Lookup(this.Tag));
         
@@ -411,7 +429,8 @@ namespace NXOpen.Tooling
         /// </summary>
         public void SuppressAllFeatureAfter(NXObject featureTag, bool suppressChildren)
         {
-            JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_SuppressAllFeatureAfter(JAM.Lookup(this.Tag), featureTag == null ? Tag.Null : featureTag.Tag, suppressChildren);
         
@@ -442,7 +461,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.BoundBoxType BoundBoxType;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_BoundBox(JAM.Lookup(this.Tag), out BoundBoxType);
@@ -455,7 +475,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.BoundBoxType BoundBoxType = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_BoundBox(JAM.Lookup(this.Tag), BoundBoxType);
@@ -478,7 +499,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Point3d position;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_BoxPosition(JAM.Lookup(this.Tag), out position);
@@ -491,7 +513,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // The value is copied to a local because the native setter takes its address
                 // through ref.
@@ -516,7 +539,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr EndLimit;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_EndLimit(JAM.Lookup(this.Tag), out EndLimit);
@@ -543,7 +567,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.InsertPositionTypes insertPosition;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_InsertPosition(JAM.Lookup(this.Tag), out insertPosition);
@@ -556,7 +581,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.InsertPositionTypes insertPosition = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_InsertPosition(JAM.Lookup(this.Tag), insertPosition);
@@ -587,7 +613,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool is3DCurves;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_Is3DCurves(JAM.Lookup(this.Tag), out is3DCurves);
@@ -600,7 +627,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool is3DCurves = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_Is3DCurves(JAM.Lookup(this.Tag), is3DCurves);
@@ -627,7 +655,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalBottomBackingPlateSlugType normalBbpslug;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_normal_bbpslug(JAM.Lookup(this.Tag), out normalBbpslug);
@@ -640,7 +669,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalBottomBackingPlateSlugType normalBbpslug = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_normal_bbpslug(JAM.Lookup(this.Tag), normalBbpslug);
@@ -663,7 +693,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalCavityType normalCavity;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_normal_cavity(JAM.Lookup(this.Tag), out normalCavity);
@@ -676,7 +707,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalCavityType normalCavity = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_normal_cavity(JAM.Lookup(this.Tag), normalCavity);
@@ -702,7 +734,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalClearance;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_normal_clearance(JAM.Lookup(this.Tag), out normalClearance);
@@ -715,7 +748,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalClearance = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_normal_clearance(JAM.Lookup(this.Tag), normalClearance);
@@ -738,7 +772,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalDieShoeSlugType normalDsslug;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_normal_dsslug(JAM.Lookup(this.Tag), out normalDsslug);
@@ -751,7 +786,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalDieShoeSlugType normalDsslug = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_normal_dsslug(JAM.Lookup(this.Tag), normalDsslug);
@@ -774,7 +810,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalOffsetSideType normalOffsetSide;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_normal_offset_side(JAM.Lookup(this.Tag), out normalOffsetSide);
@@ -787,7 +824,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalOffsetSideType normalOffsetSide = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_normal_offset_side(JAM.Lookup(this.Tag), normalOffsetSide);
@@ -814,7 +852,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara1;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_normal_slug_para1(JAM.Lookup(this.Tag), out normalSlugPara1);
@@ -827,7 +866,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara1 = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_normal_slug_para1(JAM.Lookup(this.Tag), normalSlugPara1);
@@ -850,7 +890,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara2;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_normal_slug_para2(JAM.Lookup(this.Tag), out normalSlugPara2);
@@ -863,7 +904,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara2 = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_normal_slug_para2(JAM.Lookup(this.Tag), normalSlugPara2);
@@ -886,7 +928,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara3;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_normal_slug_para3(JAM.Lookup(this.Tag), out normalSlugPara3);
@@ -899,7 +942,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara3 = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_normal_slug_para3(JAM.Lookup(this.Tag), normalSlugPara3);
@@ -922,7 +966,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara4;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_normal_slug_para4(JAM.Lookup(this.Tag), out normalSlugPara4);
@@ -935,7 +980,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara4 = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_normal_slug_para4(JAM.Lookup(this.Tag), normalSlugPara4);
@@ -954,7 +1000,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetLinearDimension;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_OffsetLinearDimension(JAM.Lookup(this.Tag), out offsetLinearDimension);
@@ -975,7 +1022,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionNegativeX;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_OffsetValueLinearDimensionNegativeX(JAM.Lookup(this.Tag), out offsetValueLinearDimensionNegativeX);
@@ -996,7 +1044,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionNegativeY;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_OffsetValueLinearDimensionNegativeY(JAM.Lookup(this.Tag), out offsetValueLinearDimensionNegativeY);
@@ -1017,7 +1066,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionNegativeZ;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_OffsetValueLinearDimensionNegativeZ(JAM.Lookup(this.Tag), out offsetValueLinearDimensionNegativeZ);
@@ -1038,7 +1088,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionPositiveX;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_OffsetValueLinearDimensionPositiveX(JAM.Lookup(this.Tag), out offsetValueLinearDimensionPositiveX);
@@ -1059,7 +1110,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionPositiveY;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_OffsetValueLinearDimensionPositiveY(JAM.Lookup(this.Tag), out offsetValueLinearDimensionPositiveY);
@@ -1080,7 +1132,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionPositiveZ;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_OffsetValueLinearDimensionPositiveZ(JAM.Lookup(this.Tag), out offsetValueLinearDimensionPositiveZ);
@@ -1105,7 +1158,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.ParentPartTypes parentPart;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_ParentPart(JAM.Lookup(this.Tag), out parentPart);
@@ -1118,7 +1172,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.ParentPartTypes parentPart = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_ParentPart(JAM.Lookup(this.Tag), parentPart);
@@ -1145,7 +1200,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr ParentPartName;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_ParentPartName(JAM.Lookup(this.Tag), out ParentPartName);
@@ -1158,7 +1214,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr ParentPartName = NXOpen.Utilities.JAM.ToText(value);
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_ParentPartName(JAM.Lookup(this.Tag), ParentPartName);
@@ -1188,7 +1245,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceFirst;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_PlateClearanceFirst(JAM.Lookup(this.Tag), out plateClearanceFirst);
@@ -1201,7 +1259,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceFirst = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_PlateClearanceFirst(JAM.Lookup(this.Tag), plateClearanceFirst);
@@ -1224,7 +1283,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceFourth;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_PlateClearanceFourth(JAM.Lookup(this.Tag), out plateClearanceFourth);
@@ -1237,7 +1297,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceFourth = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_PlateClearanceFourth(JAM.Lookup(this.Tag), plateClearanceFourth);
@@ -1260,7 +1321,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceSecond;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_PlateClearanceSecond(JAM.Lookup(this.Tag), out plateClearanceSecond);
@@ -1273,7 +1335,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceSecond = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_PlateClearanceSecond(JAM.Lookup(this.Tag), plateClearanceSecond);
@@ -1296,7 +1359,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceThird;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_PlateClearanceThird(JAM.Lookup(this.Tag), out plateClearanceThird);
@@ -1309,7 +1373,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceThird = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_PlateClearanceThird(JAM.Lookup(this.Tag), plateClearanceThird);
@@ -1332,7 +1397,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.PunchOrDieTypes punchOrDie;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_PunchOrDie(JAM.Lookup(this.Tag), out punchOrDie);
@@ -1345,7 +1411,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.PunchOrDieTypes punchOrDie = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_PunchOrDie(JAM.Lookup(this.Tag), punchOrDie);
@@ -1364,7 +1431,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr radialOffset;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_RadialOffset(JAM.Lookup(this.Tag), out radialOffset);
@@ -1389,7 +1457,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool renameComponent;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_RenameComponent(JAM.Lookup(this.Tag), out renameComponent);
@@ -1402,7 +1471,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool renameComponent = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_RenameComponent(JAM.Lookup(this.Tag), renameComponent);
@@ -1421,7 +1491,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectCurves;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_SelectCurves(JAM.Lookup(this.Tag), out selectCurves);
@@ -1442,7 +1513,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectEdges;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_SelectEdges(JAM.Lookup(this.Tag), out selectEdges);
@@ -1465,7 +1537,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectFace;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_SelectFace(JAM.Lookup(this.Tag), out selectFace);
@@ -1486,7 +1559,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectInsert;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_SelectInsert(JAM.Lookup(this.Tag), out selectInsert);
@@ -1515,7 +1589,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag selectVector;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_SelectVector(JAM.Lookup(this.Tag), out selectVector);
@@ -1528,7 +1603,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Direction selectVector = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_SelectVector(JAM.Lookup(this.Tag), selectVector == null ? Tag.Null : selectVector.Tag);
@@ -1547,7 +1623,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr slugHoleHeightLinearDimension;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_SlugHoleHeightLinearDimension(JAM.Lookup(this.Tag), out slugHoleHeightLinearDimension);
@@ -1572,7 +1649,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.StandardOrUserDefinedTypes standardOrUserDefined;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_StandardOrUserDefined(JAM.Lookup(this.Tag), out standardOrUserDefined);
@@ -1585,7 +1663,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.StandardOrUserDefinedTypes standardOrUserDefined = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_StandardOrUserDefined(JAM.Lookup(this.Tag), standardOrUserDefined);
@@ -1604,7 +1683,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr startLimit;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_StartLimit(JAM.Lookup(this.Tag), out startLimit);
@@ -1628,7 +1708,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.Types type;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_type(JAM.Lookup(this.Tag), out type);
@@ -1641,7 +1722,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.Types type = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_type(JAM.Lookup(this.Tag), type);
@@ -1664,7 +1746,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceFirst;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_UsePlateClearanceFirst(JAM.Lookup(this.Tag), out usePlateClearanceFirst);
@@ -1677,7 +1760,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceFirst = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_UsePlateClearanceFirst(JAM.Lookup(this.Tag), usePlateClearanceFirst);
@@ -1700,7 +1784,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceFourth;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_UsePlateClearanceFourth(JAM.Lookup(this.Tag), out usePlateClearanceFourth);
@@ -1713,7 +1798,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceFourth = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_UsePlateClearanceFourth(JAM.Lookup(this.Tag), usePlateClearanceFourth);
@@ -1736,7 +1822,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceSecond;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_UsePlateClearanceSecond(JAM.Lookup(this.Tag), out usePlateClearanceSecond);
@@ -1749,7 +1836,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceSecond = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_UsePlateClearanceSecond(JAM.Lookup(this.Tag), usePlateClearanceSecond);
@@ -1772,7 +1860,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceThird;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_UsePlateClearanceThird(JAM.Lookup(this.Tag), out usePlateClearanceThird);
@@ -1785,7 +1874,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceThird = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_UsePlateClearanceThird(JAM.Lookup(this.Tag), usePlateClearanceThird);
@@ -1811,7 +1901,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int wizardType;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_get_WizardType(JAM.Lookup(this.Tag), out wizardType);
@@ -1824,7 +1915,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int wizardType = value;
                 int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_set_WizardType(JAM.Lookup(this.Tag), wizardType);

@@ -115,7 +115,8 @@ namespace NXOpen.Tooling
         {            
             // StartCall runs before every native call in this class. This call passes no context
             // list, unlike most setters and the stock-size operations below.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Origin and matrix are passed by reference only to avoid copying the structs. The
             // native side receives them as input, and their layouts must match the native Point3d
             // and Matrix3x3.
@@ -140,7 +141,8 @@ namespace NXOpen.Tooling
         {            
             // Same calling pattern as ModifyRefCsys. The only difference here is which native
             // entry point is reached.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The origin and matrix travel by reference to the native create routine; the method
             // returns nothing, so any created coordinate system is held by the builder.
             int returnValue = JA_STOCKSIZE_BUILDER_CreateRefCsys(JAM.Lookup(this.Tag), ref inputOrigin, ref inputMatrix);
@@ -158,7 +160,8 @@ namespace NXOpen.Tooling
         public void EditStockSizeAttr(NXObject workPart)
         {            
             // Runs without the context list that the string-update and box methods pass.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null work part is sent as Tag 0 rather than throwing here, so how an absent part
             // is handled is left to the native routine. The explicit cast to object avoids any
             // overloaded == operator on NXObject.
@@ -175,7 +178,7 @@ namespace NXOpen.Tooling
             // These three names form the context list passed to StartCall. The same list is
             // repeated on every stock-size operation and on most setters, so a change must be made
             // in all of them consistently.
-            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
             // Recomputes the blank size string on the native side; read BlankSize afterwards to
             // see the result.
             int returnValue = JA_STOCKSIZE_BUILDER_UpdateBlankSizeString(JAM.Lookup(this.Tag));
@@ -190,7 +193,7 @@ namespace NXOpen.Tooling
         {            
             // Same context list as UpdateBlankSizeString; read StringStock afterwards to see the
             // stock string it rebuilds.
-            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue = JA_STOCKSIZE_BUILDER_UpdateStockSizeString(JAM.Lookup(this.Tag));
             if (returnValue != 0) throw NXException.Create(returnValue);
         }
@@ -213,7 +216,7 @@ namespace NXOpen.Tooling
         {            
             // The box calculation is one of the operations that starts with the context list
             // rather than a bare StartCall.
-            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
             // The count of edge lengths comes back from native code and sets the size of the
             // managed array built below.
             int nEdge;
@@ -244,7 +247,7 @@ namespace NXOpen.Tooling
         {            
             // The matrix is passed by reference only for marshalling; the caller's value is input
             // and not expected to change.
-            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
             // Sends the orientation for the stock size manipulator to the builder. Native failures
             // surface as NXException.
             int returnValue = JA_STOCKSIZE_BUILDER_SetManipulatorOrientation(JAM.Lookup(this.Tag), ref cysMatrix);
@@ -262,7 +265,7 @@ namespace NXOpen.Tooling
         public void SetFitFaceStatus(bool fitFace)
         {            
             // Uses the same context list as the other stock-size operations.
-            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
             // Sends the bool with default marshalling, while the bool getters in this class
             // marshal as a single byte.
             int returnValue = JA_STOCKSIZE_BUILDER_SetFitFaceStatus(JAM.Lookup(this.Tag), fitFace);
@@ -280,7 +283,7 @@ namespace NXOpen.Tooling
         public void SetStockSizeObject(NXObject stock)
         {            
             // Uses the same context list as the other stock-size operations.
-            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
             // A null stock is sent as Tag 0, the same null-to-zero rule used for every object
             // argument in this class.
             int returnValue = JA_STOCKSIZE_BUILDER_SetStockSizeObject(JAM.Lookup(this.Tag), (object)stock == null ? (Tag)0 : stock.Tag);
@@ -298,7 +301,7 @@ namespace NXOpen.Tooling
         public void ConvertStockDataToBuilder(NXObject stock)
         {            
             // Uses the same context list as the other stock-size operations.
-            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+            JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
             // Copies data from an existing stock object into this builder's settings. Properties
             // read after this call reflect the converted data. Null maps to Tag 0.
             int returnValue = JA_STOCKSIZE_BUILDER_ConvertStockDataToBuilder(JAM.Lookup(this.Tag), (object)stock == null ? (Tag)0 : stock.Tag);
@@ -316,7 +319,7 @@ namespace NXOpen.Tooling
             // Getters call StartCall with no context list; only the setter passes one.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 // The native getter fills a one-byte bool, as its MarshalAs(U1) declaration
                 // states.
@@ -327,7 +330,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Writing this value requires the context list, even though reading it does not.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_Associative(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -344,7 +347,7 @@ namespace NXOpen.Tooling
             // NXObjectManager without a JAM.Lookup step.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_AxisVector(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -355,7 +358,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Direction value_Local = value;
                 // Assigning null sends Tag 0, which is how the axis vector is cleared or left
                 // unset.
@@ -374,7 +377,7 @@ namespace NXOpen.Tooling
             // applied natively.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_BlankPrecisionValue(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -383,7 +386,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 double value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_BlankPrecisionValue(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -399,7 +402,7 @@ namespace NXOpen.Tooling
             // Reads a native text handle and converts it to a managed string.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr blankSize__Local;
                 int returnValue = JA_STOCKSIZE_BUILDER_get_BlankSize(JAM.Lookup(this.Tag), out blankSize__Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -413,7 +416,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 // Allocates a native text copy of value that must be released after the call.
                 IntPtr value_Local = JAM.ToText(value);
                 int returnValue = JA_STOCKSIZE_BUILDER_set_BlankSize(JAM.Lookup(this.Tag), value_Local);
@@ -434,7 +437,8 @@ namespace NXOpen.Tooling
             // object.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue__Local;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_Clearance(JAM.Lookup(this.Tag), out returnValue__Local);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -455,7 +459,7 @@ namespace NXOpen.Tooling
             // Reads a native text handle through the same text conversion used by BlankSize.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr connectionString__Local;
                 int returnValue = JA_STOCKSIZE_BUILDER_get_ConnectionString(JAM.Lookup(this.Tag), out connectionString__Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -468,7 +472,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value_Local = JAM.ToText(value);
                 int returnValue = JA_STOCKSIZE_BUILDER_set_ConnectionString(JAM.Lookup(this.Tag), value_Local);
                 // Freed before the error check so a failed set still releases the native text.
@@ -487,7 +491,8 @@ namespace NXOpen.Tooling
             // This getter uses a bare StartCall like every other getter.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.Cylinder returnValue;
                 // The native routine writes the Cylinder enum directly, so its integer values must
                 // line up with the values declared above.
@@ -498,7 +503,8 @@ namespace NXOpen.Tooling
             set
             {
                 // Unlike most setters, this one calls StartCall without the context list.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.Cylinder value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_cylinder_type(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -514,7 +520,7 @@ namespace NXOpen.Tooling
             // The value marshals as a single byte, matching the native out parameter.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_InputSymmetricValue(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -523,7 +529,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_InputSymmetricValue(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -540,7 +546,7 @@ namespace NXOpen.Tooling
             // from Clearance.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_IsClearanceAutoSet(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -549,7 +555,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_IsClearanceAutoSet(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -566,7 +572,7 @@ namespace NXOpen.Tooling
             // managed-side check links a negative offset to its positive partner.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_OffsetNegativeX(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -575,7 +581,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 double value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_OffsetNegativeX(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -591,7 +597,7 @@ namespace NXOpen.Tooling
             // Same pattern as OffsetNegativeX, for the Y axis.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_OffsetNegativeY(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -600,7 +606,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 double value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_OffsetNegativeY(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -616,7 +622,7 @@ namespace NXOpen.Tooling
             // Same pattern as OffsetNegativeX, for the Z axis.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_OffsetNegativeZ(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -625,7 +631,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 double value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_OffsetNegativeZ(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -641,7 +647,7 @@ namespace NXOpen.Tooling
             // Positive-side counterpart of OffsetNegativeX.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_OffsetPositiveX(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -650,7 +656,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 double value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_OffsetPositiveX(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -666,7 +672,7 @@ namespace NXOpen.Tooling
             // Positive-side counterpart of OffsetNegativeY.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_OffsetPositiveY(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -675,7 +681,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 double value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_OffsetPositiveY(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -691,7 +697,7 @@ namespace NXOpen.Tooling
             // Positive-side counterpart of OffsetNegativeZ.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_OffsetPositiveZ(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -700,7 +706,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 double value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_OffsetPositiveZ(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -716,7 +722,7 @@ namespace NXOpen.Tooling
             // A single double applied radially, as opposed to the per-axis offsets above.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_RadialOffset(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -725,7 +731,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 double value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_RadialOffset(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -743,7 +749,8 @@ namespace NXOpen.Tooling
             // CoordinateSystem.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_RefCsys(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -752,7 +759,8 @@ namespace NXOpen.Tooling
             set
             {
                 // Unlike most setters, this one calls StartCall without the context list.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CoordinateSystem value_Local = value;
                 // Null is sent as Tag 0.
                 int returnValue = JA_STOCKSIZE_BUILDER_set_RefCsys(JAM.Lookup(this.Tag), (object)value_Local == null ? (Tag)0 : value_Local.Tag);
@@ -769,7 +777,8 @@ namespace NXOpen.Tooling
             // Read-only accessor for the selection object that holds the chosen coordinate system.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue__Local;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_RefCsysSelection(JAM.Lookup(this.Tag), out returnValue__Local);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -790,7 +799,7 @@ namespace NXOpen.Tooling
             // Returns the enum value written by native code, cast to RefCsysType.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.RefCsysType returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_ReferenceCsysType(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -799,7 +808,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.RefCsysType value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_ReferenceCsysType(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -816,7 +825,8 @@ namespace NXOpen.Tooling
             // than by replacing it.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectObject__Local;
                 int returnValue = JA_STOCKSIZE_BUILDER_get_select_body(JAM.Lookup(this.Tag), out selectObject__Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -837,7 +847,7 @@ namespace NXOpen.Tooling
             // The value marshals as a single byte, matching the native out parameter.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_ShowDiameterSymbol(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -846,7 +856,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_ShowDiameterSymbol(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -863,7 +873,8 @@ namespace NXOpen.Tooling
             // values.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_size_precision(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -872,7 +883,8 @@ namespace NXOpen.Tooling
             set
             {
                 // Unlike most setters, this one calls StartCall without the context list.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_size_precision(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -889,7 +901,8 @@ namespace NXOpen.Tooling
             // Works with Shape, while Type works with Types.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.Shape returnValue;
                 // The native routine writes the Shape value directly, so the numbers in Shape must
                 // stay aligned with it.
@@ -900,7 +913,8 @@ namespace NXOpen.Tooling
             set
             {
                 // Unlike most setters, this one calls StartCall without the context list.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.Shape value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_stock_type(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -917,7 +931,8 @@ namespace NXOpen.Tooling
             // ConnectionString.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stringStock__Local;
                 int returnValue = JA_STOCKSIZE_BUILDER_get_string_stock(JAM.Lookup(this.Tag), out stringStock__Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);
@@ -930,7 +945,8 @@ namespace NXOpen.Tooling
             set
             {
                 // Unlike most setters, this one calls StartCall without the context list.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Allocates a locale-encoded native copy that must be released with
                 // FreeLocaleString, not TextFree.
                 IntPtr value_Local = JAM.ToLocaleString(value);
@@ -951,7 +967,7 @@ namespace NXOpen.Tooling
             // StockType.
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.Types returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_type(JAM.Lookup(this.Tag), out returnValue);
                 if (returnValue0 != 0) throw NXException.Create(returnValue0);
@@ -960,7 +976,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Uses the same context list as the other setters.
-                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" });
+                JAM.StartCall(new string[] { "ug_mold_design" ,"nx_electrode_wizard", "prog_die_wizard" }); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.Types value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_type(JAM.Lookup(this.Tag), value_Local);
                 if (returnValue != 0) throw NXException.Create(returnValue);

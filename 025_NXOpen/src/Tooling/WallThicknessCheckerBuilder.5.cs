@@ -1822,7 +1822,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit01(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -1833,7 +1834,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit01(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -1847,7 +1849,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit02(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -1858,7 +1861,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit02(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -1872,7 +1876,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit03(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -1883,7 +1888,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit03(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -1897,7 +1903,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit04(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -1908,7 +1915,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit04(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -1922,7 +1930,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit05(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -1933,7 +1942,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit05(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -1947,7 +1957,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit06(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -1958,7 +1969,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit06(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -1972,7 +1984,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit07(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -1983,7 +1996,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit07(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -1997,7 +2011,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit08(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2008,7 +2023,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit08(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -2022,7 +2038,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit09(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2033,7 +2050,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit09(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -2047,7 +2065,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit10(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2058,7 +2077,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit10(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -2072,7 +2092,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit11(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2083,7 +2104,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit11(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -2097,7 +2119,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit12(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2108,7 +2131,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit12(JAM.Lookup(base.Tag), optionsLowerLimit);
                 if (errorCode != 0)
@@ -2125,7 +2149,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsNumDecimals(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2136,7 +2161,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int optionsNumDecimals = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsNumDecimals(JAM.Lookup(base.Tag), optionsNumDecimals);
                 if (errorCode != 0)
@@ -2154,7 +2180,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsNumberOfColors(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2165,7 +2192,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int optionsNumberOfColors = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsNumberOfColors(JAM.Lookup(base.Tag), optionsNumberOfColors);
                 if (errorCode != 0)
@@ -2182,7 +2210,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeHighLimit(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2193,7 +2222,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsRangeHighLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeHighLimit(JAM.Lookup(base.Tag), optionsRangeHighLimit);
                 if (errorCode != 0)
@@ -2207,7 +2237,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeLowLimit(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2218,7 +2249,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsRangeLowLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeLowLimit(JAM.Lookup(base.Tag), optionsRangeLowLimit);
                 if (errorCode != 0)
@@ -2235,7 +2267,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RangeType type;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeType(JAM.Lookup(base.Tag), out type);
                 if (errorCode != 0)
@@ -2246,7 +2279,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 RangeType optionsRangeType = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeType(JAM.Lookup(base.Tag), optionsRangeType);
                 if (errorCode != 0)
@@ -2260,7 +2294,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsSaveThicknessVectorsAsLines(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2271,7 +2306,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool optionsSaveThicknessVectorsAsLines = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsSaveThicknessVectorsAsLines(JAM.Lookup(base.Tag), optionsSaveThicknessVectorsAsLines);
                 if (errorCode != 0)
@@ -2288,7 +2324,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit01(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2299,7 +2336,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit01(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)
@@ -2313,7 +2351,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit02(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2324,7 +2363,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit02(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)
@@ -2338,7 +2378,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit03(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2349,7 +2390,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit03(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)
@@ -2363,7 +2405,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit04(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2374,7 +2417,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit04(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)
@@ -2388,7 +2432,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit05(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2399,7 +2444,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit05(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)
@@ -2413,7 +2459,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit06(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2424,7 +2471,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit06(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)
@@ -2438,7 +2486,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit07(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2449,7 +2498,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit07(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)
@@ -2463,7 +2513,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit08(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2474,7 +2525,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit08(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)
@@ -2488,7 +2540,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit09(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2499,7 +2552,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit09(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)
@@ -2513,7 +2567,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit10(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2524,7 +2579,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit10(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)
@@ -2538,7 +2594,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit11(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2549,7 +2606,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit11(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)
@@ -2563,7 +2621,8 @@ namespace NXOpen.Tooling
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit12(JAM.Lookup(base.Tag), out result);
                 if (errorCode != 0)
@@ -2574,7 +2633,8 @@ namespace NXOpen.Tooling
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit12(JAM.Lookup(base.Tag), optionsUpperLimit);
                 if (errorCode != 0)

@@ -57,7 +57,8 @@ namespace NXOpen.Validate
 		{
 			// The evaluate, activate, deactivate and status calls all pass the same license
 			// argument to StartCall.
-			NXOpen.Utilities.JAM.StartCall("nx_additive_design");
+			NXOpen.Utilities.JAM.StartCall("nx_additive_design", "studio_analyze");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			int ret = AnalysisResult.JA_ANALYSIS_RESULT_evaluate(Tag);
 			if (ret != 0)
 			{
@@ -73,7 +74,8 @@ namespace NXOpen.Validate
 		/// </exception>
 		public void Deactivate()
 		{
-			NXOpen.Utilities.JAM.StartCall("nx_additive_design");
+			NXOpen.Utilities.JAM.StartCall("nx_additive_design", "studio_analyze");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			int ret = AnalysisResult.JA_ANALYSIS_RESULT_deactivate(Tag);
 			if (ret != 0)
 			{
@@ -89,7 +91,8 @@ namespace NXOpen.Validate
 		/// </exception>
 		public void Activate()
 		{
-			NXOpen.Utilities.JAM.StartCall("nx_additive_design");
+			NXOpen.Utilities.JAM.StartCall("nx_additive_design", "studio_analyze");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			int ret = AnalysisResult.JA_ANALYSIS_RESULT_activate(Tag);
 			if (ret != 0)
 			{
@@ -107,7 +110,8 @@ namespace NXOpen.Validate
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_additive_design");
+				NXOpen.Utilities.JAM.StartCall("nx_additive_design", "studio_analyze");
+				NXOpen.Utilities.JAM.SetLicenseContext();
 				// The native side fills this value through an out parameter marshalled as a single
 				// byte (U1), so it is not the four-byte Win32 BOOL.
 				bool activeStatus;

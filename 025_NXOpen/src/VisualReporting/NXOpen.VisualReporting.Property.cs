@@ -149,7 +149,8 @@ namespace NXOpen.VisualReporting
             // "nx_visual_reporting", matching the pattern used in GroupLabel.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _const_retValue;
 #pragma warning disable 618
                 int _error = JA_VISUAL_REPORTING_PROPERTY_get_BitmapName(JAM.Lookup(this.Tag), out _const_retValue);
@@ -161,7 +162,8 @@ namespace NXOpen.VisualReporting
             }
             set
             {
-                JAM.StartCall("nx_visual_reporting");
+                NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _local_value = JAM.ToText(value);
 #pragma warning disable 618
                 int _error = JA_VISUAL_REPORTING_PROPERTY_set_BitmapName(JAM.Lookup(this.Tag), _local_value);
@@ -183,7 +185,8 @@ namespace NXOpen.VisualReporting
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _const_retValue;
 #pragma warning disable 618
                 int _error = JA_VISUAL_REPORTING_PROPERTY_get_CustomMessage(JAM.Lookup(this.Tag), out _const_retValue);
@@ -193,7 +196,8 @@ namespace NXOpen.VisualReporting
             }
             set
             {
-                JAM.StartCall("nx_visual_reporting");
+                NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _local_value = JAM.ToText(value);
 #pragma warning disable 618
                 int _error = JA_VISUAL_REPORTING_PROPERTY_set_CustomMessage(JAM.Lookup(this.Tag), _local_value);
@@ -216,7 +220,8 @@ namespace NXOpen.VisualReporting
             // point exists. The summary allows each type to occur at most once per LVR file.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 TypeOption _const_retValue;
 #pragma warning disable 618
                 int _error = JA_VISUAL_REPORTING_PROPERTY_get_PropertyType(JAM.Lookup(this.Tag), out _const_retValue);
@@ -237,7 +242,8 @@ namespace NXOpen.VisualReporting
             // numbered above.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DatatypeOption _const_retValue;
 #pragma warning disable 618
                 int _error = JA_VISUAL_REPORTING_PROPERTY_get_SystemDatatype(JAM.Lookup(this.Tag), out _const_retValue);

@@ -445,6 +445,7 @@ namespace NXOpen.VisualReporting
         public VisualReportBuilder CreateVisualReportBuilder(VisualReport visualReport)
         {
             NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr visualReportBuilder_ = IntPtr.Zero;
             // A null report is sent as IntPtr.Zero rather than causing an exception here; the
             // native side decides what that means.
@@ -483,6 +484,7 @@ namespace NXOpen.VisualReporting
         public VisualReport Open(string filename)
         {
             NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The locale string is allocated here and freed right after the native call returns,
             // before any error is thrown, so nothing leaks on failure.
             IntPtr filename_ = NXOpen.Utilities.JAM.ToLocaleString(filename);
@@ -518,6 +520,7 @@ namespace NXOpen.VisualReporting
         public void Unload(VisualReport visualReport)
         {
             NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null report is sent as IntPtr.Zero.
             int ret_ = JA_VISUAL_REPORT_MANAGER_Unload(visualReport == null ? IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(visualReport.Tag));
             if (ret_ != 0)
@@ -555,6 +558,7 @@ namespace NXOpen.VisualReporting
             // Both string arrays are converted before the try block, and the finally block frees
             // them whether the native call succeeds or throws.
             NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] folders_ = NXOpen.Utilities.JAM.ToLocaleStringArray(folders);
             IntPtr[] names_ = NXOpen.Utilities.JAM.ToLocaleStringArray(names);
             int nReports_;
@@ -614,6 +618,7 @@ namespace NXOpen.VisualReporting
             // StartCall is used here without a license argument, unlike the report calls above
             // that pass one.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret_ = JA_VISUAL_REPORT_MANAGER_ActivateCurrentVisualReport();
             if (ret_ != 0)
             {
@@ -638,6 +643,7 @@ namespace NXOpen.VisualReporting
         public void DeactivateCurrentVisualReport()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ret_ = JA_VISUAL_REPORT_MANAGER_DeactivateCurrentVisualReport();
             if (ret_ != 0)
             {
@@ -677,6 +683,7 @@ namespace NXOpen.VisualReporting
             // The name and description are converted to locale strings and freed once the native
             // call returns, before the error check.
             NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr mergedReportName_ = NXOpen.Utilities.JAM.ToLocaleString(mergedReportName);
             IntPtr mergedReportDescription_ = NXOpen.Utilities.JAM.ToLocaleString(mergedReportDescription);
             IntPtr mergedReport_ = IntPtr.Zero;
@@ -716,6 +723,7 @@ namespace NXOpen.VisualReporting
             // StartCall takes no license argument here, unlike the other builder creator in this
             // class.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr specifyDateBuilder_ = IntPtr.Zero;
             int ret_ = JA_VISUAL_REPORT_MANAGER_CreateSpecifyDateBuilder(out specifyDateBuilder_);
             if (ret_ != 0)
@@ -735,6 +743,7 @@ namespace NXOpen.VisualReporting
             // The strings are freed after the call, but the GCHandle allocated below is never
             // freed in this method.
             NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr propertyKey_ = NXOpen.Utilities.JAM.ToLocaleString(propertyKey);
             IntPtr propertyName_ = NXOpen.Utilities.JAM.ToLocaleString(propertyName);
             // The user callback is wrapped in an adapter, and the adapter's Execute method becomes
@@ -763,6 +772,7 @@ namespace NXOpen.VisualReporting
             // Same pattern as the string overload: the key and name are freed after the call, and
             // the delegate is pinned by a GCHandle.
             NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr propertyKey_ = NXOpen.Utilities.JAM.ToLocaleString(propertyKey);
             IntPtr propertyName_ = NXOpen.Utilities.JAM.ToLocaleString(propertyName);
             _GetIntegerTypePropertyValue getIntegerTypePropertyValue_Delegate = new _GetIntegerTypePropertyValue(new NXOpen.VisualReporting.VisualReportManager._VisualReportManagerGetIntegerTypePropertyValueAdapter(getIntegerTypePropertyValue).Execute);
@@ -787,6 +797,7 @@ namespace NXOpen.VisualReporting
         {
             // Same pattern as the string overload, using the real-valued adapter.
             NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr propertyKey_ = NXOpen.Utilities.JAM.ToLocaleString(propertyKey);
             IntPtr propertyName_ = NXOpen.Utilities.JAM.ToLocaleString(propertyName);
             _GetRealTypePropertyValue getRealTypePropertyValue_Delegate = new _GetRealTypePropertyValue(new NXOpen.VisualReporting.VisualReportManager._VisualReportManagerGetRealTypePropertyValueAdapter(getRealTypePropertyValue).Execute);
@@ -812,6 +823,7 @@ namespace NXOpen.VisualReporting
             // Same pattern as the string overload; the adapter converts the bool result into a
             // byte.
             NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr propertyKey_ = NXOpen.Utilities.JAM.ToLocaleString(propertyKey);
             IntPtr propertyName_ = NXOpen.Utilities.JAM.ToLocaleString(propertyName);
             _GetBooleanTypePropertyValue getBooleanTypePropertyValue_Delegate = new _GetBooleanTypePropertyValue(new NXOpen.VisualReporting.VisualReportManager._VisualReportManagerGetBooleanTypePropertyValueAdapter(getBooleanTypePropertyValue).Execute);
@@ -836,6 +848,7 @@ namespace NXOpen.VisualReporting
         {
             // Same pattern as the string overload, using the time adapter.
             NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr propertyKey_ = NXOpen.Utilities.JAM.ToLocaleString(propertyKey);
             IntPtr propertyName_ = NXOpen.Utilities.JAM.ToLocaleString(propertyName);
             _GetDateTypePropertyValue getDateTypePropertyValue_Delegate = new _GetDateTypePropertyValue(new NXOpen.VisualReporting.VisualReportManager._VisualReportManagerGetDateTypePropertyValueAdapter(getDateTypePropertyValue).Execute);
@@ -873,6 +886,7 @@ namespace NXOpen.VisualReporting
             // Only the key is sent to the native side; nothing in this method releases the
             // GCHandle taken at registration.
             NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr propertyKey_ = NXOpen.Utilities.JAM.ToLocaleString(propertyKey);
             int ret_ = JA_VISUAL_REPORT_MANAGER_UnregisterProperty(propertyKey_);
             NXOpen.Utilities.JAM.FreeLocaleString(propertyKey_);
@@ -890,6 +904,7 @@ namespace NXOpen.VisualReporting
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr visualReport_ = IntPtr.Zero;
                 int ret_ = JA_VISUAL_REPORT_MANAGER_get_Current(out visualReport_);
                 if (ret_ != 0)
@@ -903,6 +918,7 @@ namespace NXOpen.VisualReporting
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 VisualReport visualReport = value;
 

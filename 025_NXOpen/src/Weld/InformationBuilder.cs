@@ -65,7 +65,8 @@ namespace NXOpen.Weld
         {
             // StartCall is made before the native lookup and call on every member here, naming
             // both ugweld and structure_weld.
-            NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
+            NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double rtn;
             // The Tag is resolved to a native pointer on each call, not cached, so a builder whose
             // native object has gone fails here or in the native call.
@@ -83,7 +84,8 @@ namespace NXOpen.Weld
         /// </summary>
         public double GetTotalVolume ()
         {
-            NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
+            NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double rtn;
             int ex = InformationBuilder.JA_INFORMATION_BUILDER_GetTotalVolume (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
             if (ex != 0) {
@@ -96,7 +98,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
+                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 InformationBuilder.AttributeOriginType rtn;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_get_AttributeOrigin (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
                 if (ex != 0) {
@@ -106,7 +109,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
+                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied to a local of the enum type and passed by value, so its
                 // numeric value must match the native enumeration order.
                 InformationBuilder.AttributeOriginType var_value = value;
@@ -120,7 +124,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
+                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rtn;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_get_ConnectedToInformation (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
                 if (ex != 0) {
@@ -130,7 +135,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
+                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool var_value = value;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_set_ConnectedToInformation (NXOpen.Utilities.JAM.Lookup (this.Tag), var_value);
                 if (ex != 0) {
@@ -146,7 +152,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
+                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr rtn;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_get_FabricationObjects (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
                 if (ex != 0) {
@@ -162,7 +169,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
+                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rtn;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_get_OutputAttributes (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
                 if (ex != 0) {
@@ -172,7 +180,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
+                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool var_value = value;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_set_OutputAttributes (NXOpen.Utilities.JAM.Lookup (this.Tag), var_value);
                 if (ex != 0) {
@@ -184,7 +193,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
+                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rtn;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_get_OutputLengthAndVolume (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
                 if (ex != 0) {
@@ -194,7 +204,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
+                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool var_value = value;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_set_OutputLengthAndVolume (NXOpen.Utilities.JAM.Lookup (this.Tag), var_value);
                 if (ex != 0) {

@@ -98,7 +98,8 @@ namespace NXOpen.Weld
         {
             // Getters start the call without naming "structure_weld", unlike the setters in this
             // class.
-            NXOpen.Utilities.JAM.StartCall ();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The out parameters are written directly by the native call; if it throws, the
             // caller's variables hold no usable result.
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_GetEdgePrepValues (NXOpen.Utilities.JAM.Lookup (this.Tag), position, out thickness, out angle);
@@ -110,7 +111,8 @@ namespace NXOpen.Weld
         public void SetEdgePrepValues (JointExitBuilder.Positions position, double thickness, double angle)
         {
             // Setters name "structure_weld" when starting the call, which the getters here do not.
-            NXOpen.Utilities.JAM.StartCall ("structure_weld");
+            NXOpen.Utilities.JAM.StartCall("structure_weld");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_SetEdgePrepValues (NXOpen.Utilities.JAM.Lookup (this.Tag), position, thickness, angle);
             if (ex != 0) {
                 throw NXException.Create(ex);
@@ -122,7 +124,8 @@ namespace NXOpen.Weld
         /// </summary>
         public JointExitBuilder.FilletSizes GetFilletLengths ()
         {
-            NXOpen.Utilities.JAM.StartCall ();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             JointExitBuilder.FilletSizes sizes;
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_GetFilletLengths (NXOpen.Utilities.JAM.Lookup (this.Tag), out sizes);
             if (ex != 0) {
@@ -132,7 +135,8 @@ namespace NXOpen.Weld
         }
         public void SetFilletLengths (JointExitBuilder.FilletSizes sizes)
         {
-            NXOpen.Utilities.JAM.StartCall ("structure_weld");
+            NXOpen.Utilities.JAM.StartCall("structure_weld");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // sizes is the method's own copy, so passing it by ref does not change the caller's
             // struct.
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_SetFilletLengths (NXOpen.Utilities.JAM.Lookup (this.Tag), ref sizes);
@@ -145,7 +149,8 @@ namespace NXOpen.Weld
         /// </summary>
         public JointExitBuilder.FilletSizes GetOppositeFilletLengths ()
         {
-            NXOpen.Utilities.JAM.StartCall ();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             JointExitBuilder.FilletSizes oppositeSizes;
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_GetOppositeFilletLengths (NXOpen.Utilities.JAM.Lookup (this.Tag), out oppositeSizes);
             if (ex != 0) {
@@ -159,7 +164,8 @@ namespace NXOpen.Weld
         /// </summary>
         public void SetOppositeFilletLengths (JointExitBuilder.FilletSizes sizes)
         {
-            NXOpen.Utilities.JAM.StartCall ("structure_weld");
+            NXOpen.Utilities.JAM.StartCall("structure_weld");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_SetOppositeFilletLengths (NXOpen.Utilities.JAM.Lookup (this.Tag), ref sizes);
             if (ex != 0) {
                 throw NXException.Create(ex);
@@ -170,7 +176,8 @@ namespace NXOpen.Weld
         /// </summary>
         public void SetBothFilletLengths (JointExitBuilder.FilletSizes sizes)
         {
-            NXOpen.Utilities.JAM.StartCall ("structure_weld");
+            NXOpen.Utilities.JAM.StartCall("structure_weld");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_SetBothFilletLengths (NXOpen.Utilities.JAM.Lookup (this.Tag), ref sizes);
             if (ex != 0) {
                 throw NXException.Create(ex);
@@ -181,7 +188,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.FinishMethod method;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_FinishMethod (NXOpen.Utilities.JAM.Lookup (this.Tag), out method);
                 if (ex != 0) {
@@ -191,7 +199,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall ("structure_weld");
+                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.FinishMethod method = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_FinishMethod (NXOpen.Utilities.JAM.Lookup (this.Tag), method);
                 if (ex != 0) {
@@ -206,7 +215,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double endValue;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_LeaveLooseEndValue (NXOpen.Utilities.JAM.Lookup (this.Tag), out endValue);
                 if (ex != 0) {
@@ -216,7 +226,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall ("structure_weld");
+                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double endValue = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_LeaveLooseEndValue (NXOpen.Utilities.JAM.Lookup (this.Tag), endValue);
                 if (ex != 0) {
@@ -231,7 +242,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double startValue;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_LeaveLooseStartValue (NXOpen.Utilities.JAM.Lookup (this.Tag), out startValue);
                 if (ex != 0) {
@@ -241,7 +253,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall ("structure_weld");
+                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double startValue = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_LeaveLooseStartValue (NXOpen.Utilities.JAM.Lookup (this.Tag), startValue);
                 if (ex != 0) {
@@ -256,7 +269,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.Symbol symbol;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_OtherSideSymbol (NXOpen.Utilities.JAM.Lookup (this.Tag), out symbol);
                 if (ex != 0) {
@@ -266,7 +280,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall ("structure_weld");
+                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.Symbol symbol = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_OtherSideSymbol (NXOpen.Utilities.JAM.Lookup (this.Tag), symbol);
                 if (ex != 0) {
@@ -281,7 +296,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double rootOpening;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_RootOpening (NXOpen.Utilities.JAM.Lookup (this.Tag), out rootOpening);
                 if (ex != 0) {
@@ -291,7 +307,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall ("structure_weld");
+                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double rootOpening = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_RootOpening (NXOpen.Utilities.JAM.Lookup (this.Tag), rootOpening);
                 if (ex != 0) {
@@ -304,7 +321,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointExitBuilder.BodySide side;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_Side (NXOpen.Utilities.JAM.Lookup (this.Tag), out side);
                 if (ex != 0) {
@@ -314,7 +332,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall ("structure_weld");
+                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JointExitBuilder.BodySide side = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_Side (NXOpen.Utilities.JAM.Lookup (this.Tag), side);
                 if (ex != 0) {
@@ -327,7 +346,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall ();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.Symbol symbol;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_SymbolType (NXOpen.Utilities.JAM.Lookup (this.Tag), out symbol);
                 if (ex != 0) {
@@ -337,7 +357,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall ("structure_weld");
+                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.Symbol symbol = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_SymbolType (NXOpen.Utilities.JAM.Lookup (this.Tag), symbol);
                 if (ex != 0) {

@@ -50,6 +50,7 @@ namespace NXOpen.Weld
             // Every wrapper call begins with StartCall before touching native code, and the shown
             // methods never skip it.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null pin or view is passed as a null tag rather than rejected, so clearing a
             // selection is done by passing null.
             int __retval = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), selection == null ? NXOpen.Tag.Null : selection.Tag, view == null ? NXOpen.Tag.Null : view.Tag, ref point);
@@ -67,6 +68,7 @@ namespace NXOpen.Weld
         public void GetValue(out NXOpen.Weld.DatumPin selection, out NXOpen.View view, out NXOpen.Point3d point)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Tags start as null so the locals are definitely assigned before the native call
             // fills them.
             Tag selection_ = NXOpen.Tag.Null, view_ = NXOpen.Tag.Null;
@@ -87,6 +89,7 @@ namespace NXOpen.Weld
         public void SetValue(NXOpen.InferSnapType.SnapType snapType, NXOpen.Weld.DatumPin selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.Weld.DatumPin selection2, NXOpen.View view2, NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retval = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), snapType, selection1 == null ? NXOpen.Tag.Null : selection1.Tag, view1 == null ? NXOpen.Tag.Null : view1.Tag, ref point1, selection2 == null ? NXOpen.Tag.Null : selection2.Tag, view2 == null ? NXOpen.Tag.Null : view2.Tag, ref point2);
             if (__retval != 0)
             {
@@ -99,6 +102,7 @@ namespace NXOpen.Weld
         public void GetValue(out NXOpen.InferSnapType.SnapType snapType, out NXOpen.Weld.DatumPin selection1, out NXOpen.View view1, out NXOpen.Point3d point1, out NXOpen.Weld.DatumPin selection2, out NXOpen.View view2, out NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selection1_ = NXOpen.Tag.Null, view1_ = NXOpen.Tag.Null, selection2_ = NXOpen.Tag.Null, view2_ = NXOpen.Tag.Null;
             int __retval = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out snapType, out selection1_, out view1_, out point1, out selection2_, out view2_, out point2);
             if (__retval != 0)
@@ -120,6 +124,7 @@ namespace NXOpen.Weld
         public void SetValue(NXOpen.Weld.DatumPin selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Deprecated form keeps working and passes the CAE subtype and id through unchanged.
             int __retval = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), selection == null ? NXOpen.Tag.Null : selection.Tag, caeSubType, caeSubId);
             if (__retval != 0)
@@ -135,6 +140,7 @@ namespace NXOpen.Weld
         public NXOpen.Weld.DatumPin GetValue(out NXOpen.CaeObjectType.CaeSubType caeSubType, out int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selection_ = NXOpen.Tag.Null;
             int __retval = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out selection_, out caeSubType, out caeSubId);
             if (__retval != 0)
@@ -155,6 +161,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag selection_ = NXOpen.Tag.Null;
                 int __retval = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out selection_);
                 if (__retval != 0)
@@ -166,6 +173,7 @@ namespace NXOpen.Weld
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Weld.DatumPin selection = value;
                 // Assigning null clears the selection by sending a null tag.
                 int __retval = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), selection == null ? NXOpen.Tag.Null : selection.Tag);
@@ -182,6 +190,7 @@ namespace NXOpen.Weld
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool __retval;
             // Unlike the other calls, this passes this.Tag directly instead of going through
             // Lookup.

@@ -48,6 +48,7 @@ namespace NXOpen.Weld
         {
             // StartCall must come first in every wrapper before any native call.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null surface or view becomes a null tag, so passing null clears the pick instead
             // of throwing.
             int __retval = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), selection == null ? NXOpen.Tag.Null : selection.Tag, view == null ? NXOpen.Tag.Null : view.Tag, ref point);
@@ -64,6 +65,7 @@ namespace NXOpen.Weld
         public void GetValue(out NXOpen.Weld.DatumSurface selection, out NXOpen.View view, out NXOpen.Point3d point)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Null-initialised tags keep the locals definitely assigned before the call.
             Tag selection_ = NXOpen.Tag.Null, view_ = NXOpen.Tag.Null;
             int __retval = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out selection_, out view_, out point);
@@ -82,6 +84,7 @@ namespace NXOpen.Weld
         public void SetValue(NXOpen.InferSnapType.SnapType snapType, NXOpen.Weld.DatumSurface selection1, NXOpen.View view1, NXOpen.Point3d point1, NXOpen.Weld.DatumSurface selection2, NXOpen.View view2, NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retval = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), snapType, selection1 == null ? NXOpen.Tag.Null : selection1.Tag, view1 == null ? NXOpen.Tag.Null : view1.Tag, ref point1, selection2 == null ? NXOpen.Tag.Null : selection2.Tag, view2 == null ? NXOpen.Tag.Null : view2.Tag, ref point2);
             if (__retval != 0)
             {
@@ -91,6 +94,7 @@ namespace NXOpen.Weld
         public void GetValue(out NXOpen.InferSnapType.SnapType snapType, out NXOpen.Weld.DatumSurface selection1, out NXOpen.View view1, out NXOpen.Point3d point1, out NXOpen.Weld.DatumSurface selection2, out NXOpen.View view2, out NXOpen.Point3d point2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selection1_ = NXOpen.Tag.Null, view1_ = NXOpen.Tag.Null, selection2_ = NXOpen.Tag.Null, view2_ = NXOpen.Tag.Null;
             // The output order matches the matching setter, with the snap type first.
             int __retval = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out snapType, out selection1_, out view1_, out point1, out selection2_, out view2_, out point2);
@@ -112,6 +116,7 @@ namespace NXOpen.Weld
         public void SetValue(NXOpen.Weld.DatumSurface selection, NXOpen.CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Deprecated overload that forwards the CAE subtype and id unchanged.
             int __retval = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), selection == null ? NXOpen.Tag.Null : selection.Tag, caeSubType, caeSubId);
             if (__retval != 0)
@@ -127,6 +132,7 @@ namespace NXOpen.Weld
         public NXOpen.Weld.DatumSurface GetValue(out NXOpen.CaeObjectType.CaeSubType caeSubType, out int caeSubId)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selection_ = NXOpen.Tag.Null;
             int __retval = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out selection_, out caeSubType, out caeSubId);
             if (__retval != 0)
@@ -145,6 +151,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag selection_ = NXOpen.Tag.Null;
                 // Reads only the selected surface, without view or point.
                 int __retval = JA_SELECT_OBJECT_get_value(NXOpen.Utilities.JAM.Lookup(this.Tag), out selection_);
@@ -157,6 +164,7 @@ namespace NXOpen.Weld
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Weld.DatumSurface selection = value;
                 // Setting null clears the selection by sending a null tag.
                 int __retval = JA_SELECT_OBJECT_set_value(NXOpen.Utilities.JAM.Lookup(this.Tag), selection == null ? NXOpen.Tag.Null : selection.Tag);
@@ -173,6 +181,7 @@ namespace NXOpen.Weld
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool __retval;
             // This call takes the raw tag, not the looked-up handle the select calls use.
             int __result = JA_ICOMPONENT_BUILDER_validate(this.Tag, out __retval);

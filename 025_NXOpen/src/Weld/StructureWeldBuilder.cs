@@ -21,6 +21,7 @@ namespace NXOpen.Weld
         public NXOpen.Assemblies.Component[] GetCommittedComponents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int objects_num = 0;
             IntPtr objects = System.IntPtr.Zero;
             // The native side supplies both the count and the buffer, and the wrapper never

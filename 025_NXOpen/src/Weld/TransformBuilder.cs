@@ -71,6 +71,7 @@ namespace NXOpen.Weld
                 // The getter opens the call without a module name, while the setter below passes
                 // "ugweld"; keep that split when editing either accessor.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Status is checked before returnValue is used, because on failure the out value
                 // is not meaningful.
                 bool returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_Associative(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
@@ -81,7 +82,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool associative = value;
                 int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_set_Associative(NXOpen.Utilities.JAM.Lookup(this.Tag), associative);
                 if (__temp_returnValue != 0)                {
@@ -96,7 +98,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_Characteristics(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -122,7 +125,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Weld.TransformBuilder.ConnectedPartMethods returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_ConnectedPartMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -131,7 +135,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Weld.TransformBuilder.ConnectedPartMethods method = value;
                 int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_set_ConnectedPartMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), method);
                 if (__temp_returnValue != 0)                {
@@ -147,6 +152,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_ConnectedPartTolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -164,6 +170,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_Features(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -180,7 +187,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_MirrorPlane(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -191,7 +199,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Plane mirrorPlane = value;
                 // A null plane is sent as Tag.Null, so assigning null clears the mirror plane
                 // instead of throwing here.
@@ -208,7 +217,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_TranslateCsys(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -219,7 +229,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CoordinateSystem csys = value;
                 // A null coordinate system is sent as Tag.Null, following the same clearing rule
                 // as MirrorPlane.
@@ -237,6 +248,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_TranslateX(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -254,6 +266,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_TranslateY(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -269,6 +282,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_TranslateZ(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -292,7 +306,8 @@ namespace NXOpen.Weld
         {
             get
             {
-                Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Weld.TransformBuilder.TransformationTypes returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -301,7 +316,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Weld.TransformBuilder.TransformationTypes transType = value;
                 int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_set_type(NXOpen.Utilities.JAM.Lookup(this.Tag), transType);
                 if (__temp_returnValue != 0)                {

@@ -35,6 +35,7 @@ namespace NXOpen.Weld
             // StartCall must come before the native call; the same ordering holds in every method
             // in this file.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numDiagnosticCodes;
             // The pointer starts at IntPtr.Zero, so it holds a defined value even if the native
             // side never writes it.
@@ -53,6 +54,7 @@ namespace NXOpen.Weld
         public string GetFeatureIconName()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr iconName;
             int __temp_returnValue = JA_WELD_get_feature_icon_name(this.Tag, out iconName);
             if (__temp_returnValue != 0)            {
@@ -67,6 +69,7 @@ namespace NXOpen.Weld
         public int GetFeatureLayer()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int layer;
             int __temp_returnValue = JA_WELD_get_feature_layer(this.Tag, out layer);
             if (__temp_returnValue != 0)            {
@@ -80,6 +83,7 @@ namespace NXOpen.Weld
         public int GetFeatureObjectColor()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int color;
             int __temp_returnValue = JA_WELD_get_feature_object_color(this.Tag, out color);
             if (__temp_returnValue != 0)            {
@@ -95,6 +99,7 @@ namespace NXOpen.Weld
         public void GetFeatureReferenceSets(out NXOpen.ReferenceSet[] refSet)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numRefset;
             IntPtr refSetPtr = IntPtr.Zero;
             int __temp_returnValue = JA_WELD_get_feature_reference_sets(this.Tag, out numRefset, out refSetPtr);
@@ -111,6 +116,7 @@ namespace NXOpen.Weld
         public void GetFeatureReferenceSetStrings(out string[] refSet)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numRefset;
             IntPtr refSetPtr = IntPtr.Zero;
             int __temp_returnValue = JA_WELD_get_feature_reference_set_strings(this.Tag, out numRefset, out refSetPtr);

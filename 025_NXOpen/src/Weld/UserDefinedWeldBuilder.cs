@@ -43,6 +43,7 @@ namespace NXOpen.Weld
                 // The getter opens the call without a module name, while the setter passes
                 // "ugweld"; this split holds for every property with a setter.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;                int __temp_returnValue = JA_USER_DEFINED_WELD_BUILDER_get_AssignWeldPMI(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -51,7 +52,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool assignWeldPMI = value;
                 int __temp_returnValue = JA_USER_DEFINED_WELD_BUILDER_set_AssignWeldPMI(NXOpen.Utilities.JAM.Lookup(this.Tag), assignWeldPMI);
                 if (__temp_returnValue != 0)                {
@@ -67,6 +69,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;                int __temp_returnValue = JA_USER_DEFINED_WELD_BUILDER_get_Characteristics(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -94,6 +97,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Weld.UserDefinedWeldBuilder.WeldTypes returnValue;                int __temp_returnValue = JA_USER_DEFINED_WELD_BUILDER_get_Class4gd(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -102,7 +106,8 @@ namespace NXOpen.Weld
             }
             set
             {
-                Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.StartCall("ugweld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The local is named assignWeldPMI but holds the weld type sent to set_Class4gd.
                 NXOpen.Weld.UserDefinedWeldBuilder.WeldTypes assignWeldPMI = value;
                 int __temp_returnValue = JA_USER_DEFINED_WELD_BUILDER_set_Class4gd(NXOpen.Utilities.JAM.Lookup(this.Tag), assignWeldPMI);
@@ -119,6 +124,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;                int __temp_returnValue = JA_USER_DEFINED_WELD_BUILDER_get_SelectBody(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -136,6 +142,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;                int __temp_returnValue = JA_USER_DEFINED_WELD_BUILDER_get_SelectConnectParts(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);
@@ -153,6 +160,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;                int __temp_returnValue = JA_USER_DEFINED_WELD_BUILDER_get_SelectEdge(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
                     throw NXException.Create(__temp_returnValue);

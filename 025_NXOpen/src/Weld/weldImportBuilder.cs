@@ -40,6 +40,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool option;
 				// The tag is resolved to a native pointer with JAM.Lookup on every access rather
 				// than cached, so each call uses the current mapping for this builder.
@@ -56,6 +57,7 @@ namespace NXOpen.Weld
                 // Only this setter passes "structure_weld" to StartCall; the getter and the other
                 // properties start the call with no argument.
                 NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool option = value;
                 int __result = JA_WELD_IMPORT_BUILDER_set_ConfirmWarningMessages(Utilities.JAM.Lookup(this.Tag), option);
                 if (__result != 0)
@@ -82,6 +84,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createFeatureGroups;
 				int __result = JA_WELD_IMPORT_BUILDER_get_CreateFeatureGroups(Utilities.JAM.Lookup(this.Tag), out createFeatureGroups);
                 if (__result != 0)
@@ -94,6 +97,7 @@ namespace NXOpen.Weld
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createFeatureGroupos = value;
                 int __result = JA_WELD_IMPORT_BUILDER_set_CreateFeatureGroups(Utilities.JAM.Lookup(this.Tag), createFeatureGroupos);
                 if (__result != 0)
@@ -120,6 +124,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr filename;
 				int __result = JA_WELD_IMPORT_BUILDER_get_InputFile(Utilities.JAM.Lookup(this.Tag), out filename);
                 if (__result != 0)
@@ -134,6 +139,7 @@ namespace NXOpen.Weld
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is converted to a locale string allocated here, so this setter owns it
                 // and must release it.
                 IntPtr filename = NXOpen.Utilities.JAM.ToLocaleString(value);
@@ -166,6 +172,7 @@ namespace NXOpen.Weld
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr filename;
 				int __result = JA_WELD_IMPORT_BUILDER_get_TemplateFile(Utilities.JAM.Lookup(this.Tag), out filename);
                 if (__result != 0)
@@ -178,6 +185,7 @@ namespace NXOpen.Weld
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr filename = NXOpen.Utilities.JAM.ToLocaleString(value);
                 int __result = JA_WELD_IMPORT_BUILDER_set_TemplateFile(Utilities.JAM.Lookup(this.Tag), filename);
                 // Freed ahead of the status check for the same reason as in InputFile.

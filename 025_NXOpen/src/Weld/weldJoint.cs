@@ -33,6 +33,7 @@ namespace NXOpen.Weld
         public void GetFeatureDiagnostics(out int[] diagnosticCodes)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int diagnosticCodesCount;
             // Initialised to zero so the pointer holds a defined value before the native call
             // fills it.
@@ -55,6 +56,7 @@ namespace NXOpen.Weld
         public string GetFeatureIconName()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr iconName;
             int __result = JA_WELD_get_feature_icon_name(this.Tag, out iconName);
             if (__result != 0)
@@ -74,6 +76,7 @@ namespace NXOpen.Weld
         public int GetFeatureLayer()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int layer;
             int __result = JA_WELD_get_feature_layer(this.Tag, out layer);
             if (__result != 0)
@@ -91,6 +94,7 @@ namespace NXOpen.Weld
         public int GetFeatureObjectColor()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int color;
             int __result = JA_WELD_get_feature_object_color(this.Tag, out color);
             if (__result != 0)
@@ -112,6 +116,7 @@ namespace NXOpen.Weld
         public void GetFeatureReferenceSets(out NXOpen.ReferenceSet[] refSet)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int refSetCount;
             IntPtr _refSet = IntPtr.Zero;
             int __result = JA_WELD_get_feature_reference_sets(this.Tag, out refSetCount, out _refSet);
@@ -136,6 +141,7 @@ namespace NXOpen.Weld
         public void GetFeatureReferenceSetStrings(out string[] refSet)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int refSetCount;
             IntPtr _refSet = IntPtr.Zero;
             int __result = JA_WELD_get_feature_reference_set_strings(this.Tag, out refSetCount, out _refSet);

@@ -1151,8 +1151,8 @@ namespace NXOpen.CAE.AeroStructures
         public unsafe double GetResultMsValue(string failureModeName, string loadCaseName)
         {
             // Same StartCall pair.
-            NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
             NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             double value;
             // Only two keys are needed, since the margin value belongs to a failure mode and load
             // case pair.
@@ -1357,8 +1357,8 @@ namespace NXOpen.CAE.AeroStructures
         public unsafe NXOpen.Expression GetScalarFieldExpression(string inputName)
         {
             // Same text handling as above.
-            NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
             NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr inputNamePtr = NXOpen.Utilities.JAM.ToText(inputName);
             NXOpen.Tag exp;
             int error = 0;
@@ -1382,8 +1382,8 @@ namespace NXOpen.CAE.AeroStructures
         public unsafe void ReplaceScalarFieldExpression(string inputName, NXOpen.Expression exp)
         {
             // Same StartCall pair.
-            NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
             NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Converted to native text for the duration of the call.
             System.IntPtr inputNamePtr = NXOpen.Utilities.JAM.ToText(inputName);
             int error = 0;

@@ -71,8 +71,8 @@ namespace NXOpen.CAE.AeroStructures
             // Both StartCall steps run before the native call on every member; they come ahead of
             // the lookup so the call is made under both names, and a new member should keep the
             // same pair in the same order.
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag propertytable;
             // A nonzero return means the native call failed, and the out tag is not used in that
             // case because the exception is thrown first.
@@ -88,8 +88,8 @@ namespace NXOpen.CAE.AeroStructures
 
         public void DuplicateCalculation()
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Nothing is returned here; the duplicate is made on the native side only, so no
             // managed wrapper is produced by this call.
             int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_duplicate_calculation(JAM.Lookup(base.Tag));
@@ -101,8 +101,8 @@ namespace NXOpen.CAE.AeroStructures
 
         public void SetAnnotationData(AeroStructuresAnnotDataS annotData)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The struct is passed by reference to match the native signature, but because the
             // method received its own copy, changes the native side makes to it are not seen by
             // the caller.
@@ -115,8 +115,8 @@ namespace NXOpen.CAE.AeroStructures
 
         public void ClearAnnotationData()
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Clears the data set through SetAnnotationData; the Annotation note object is a
             // separate setting with its own setter.
             int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_clear_annotation_data(JAM.Lookup(base.Tag));
@@ -130,8 +130,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag annotation;
                 int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_get_annotation(JAM.Lookup(base.Tag), out annotation);
                 if (num != 0)
@@ -142,8 +142,8 @@ namespace NXOpen.CAE.AeroStructures
             }
             set
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.NoteBase annotation = value;
                 // A null note is sent as tag 0, which lets a caller clear the annotation through
                 // this setter instead of throwing on the null.
@@ -159,8 +159,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The out pointer starts at zero so that a failed call leaves no stale value; on
                 // failure the exception is thrown before the pointer is read.
                 IntPtr zero = IntPtr.Zero;
@@ -175,8 +175,8 @@ namespace NXOpen.CAE.AeroStructures
             }
             set
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is copied into native text that must be released with
                 // JAM.TextFree once the call returns.
                 IntPtr description = JAM.ToText(value);
@@ -196,8 +196,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr zero = IntPtr.Zero;
                 int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_get_extraction_source_set(JAM.Lookup(base.Tag), out zero);
                 if (num != 0)
@@ -214,8 +214,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr zero = IntPtr.Zero;
                 int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_get_load_case_set(JAM.Lookup(base.Tag), out zero);
                 if (num != 0)
@@ -228,8 +228,8 @@ namespace NXOpen.CAE.AeroStructures
             }
             set
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AeroStructures.LoadCaseSet lcset = value;
                 // Load case sets cross the boundary as native pointers resolved through
                 // JAM.Lookup, not as tags, so a null value maps to IntPtr.Zero here rather than to
@@ -246,8 +246,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag location;
                 int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_get_location_coordinate_system(JAM.Lookup(base.Tag), out location);
                 if (num != 0)
@@ -258,8 +258,8 @@ namespace NXOpen.CAE.AeroStructures
             }
             set
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CoordinateSystem location = value;
                 // A null coordinate system is sent as tag 0, in the same way as the annotation and
                 // location point setters.
@@ -275,8 +275,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag location;
                 int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_get_location_point(JAM.Lookup(base.Tag), out location);
                 if (num != 0)
@@ -287,8 +287,8 @@ namespace NXOpen.CAE.AeroStructures
             }
             set
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Point location = value;
                 // A null point is sent as tag 0, matching the coordinate system setter.
                 int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_set_location_point(JAM.Lookup(base.Tag), (location == null) ? ((Tag) 0) : location.Tag);
@@ -303,8 +303,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr zero = IntPtr.Zero;
                 int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_get_method_key(JAM.Lookup(base.Tag), out zero);
                 if (num != 0)
@@ -315,8 +315,8 @@ namespace NXOpen.CAE.AeroStructures
             }
             set
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr methodkey = JAM.ToText(value);
                 // The key text is freed right after the call, before the status check, as in the
                 // other string setters.
@@ -333,8 +333,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr zero = IntPtr.Zero;
                 int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_get_name(JAM.Lookup(base.Tag), out zero);
                 if (num != 0)
@@ -345,8 +345,8 @@ namespace NXOpen.CAE.AeroStructures
             }
             set
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name = JAM.ToText(value);
                 // The name text is freed right after the call, before the status check, so no path
                 // leaves it allocated.
@@ -366,8 +366,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag propertytable;
                 int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_get_property_table(JAM.Lookup(base.Tag), out propertytable);
                 if (num != 0)
@@ -382,8 +382,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CalculationStatus cstatus;
                 // The status enum crosses the boundary as its underlying int, so the order of
                 // members in CalculationStatus must match the native values.
@@ -396,8 +396,8 @@ namespace NXOpen.CAE.AeroStructures
             }
             set
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CalculationStatus cstatus = value;
                 int num = JA_AERO_STRUCTURES_MARGIN_CALCULATION_BUILDER_set_status(JAM.Lookup(base.Tag), cstatus);
                 if (num != 0)

@@ -9,7 +9,6 @@ using MarginResultTableDataProvider = NXOpen.CAE.AeroStructures.MarginResultTabl
 
 namespace NXOpen.CAE.AeroStructures
 {
-#if NXOPEN_REPEAT // repeat: NXOpen.CAE.AeroStructures.MarginResultTableRowFilter is built from its other declaration in this class
 	/// <summary>
     /// <para>Represents a row filter for the results of the <see cref="NXOpen.CAE.AeroStructures.MarginResultTableDataProvider"/></para>
 	/// </summary>
@@ -129,6 +128,7 @@ namespace NXOpen.CAE.AeroStructures
 			// native code.
 			NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
 			NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			int err = 0;
 			// The enum values are cast to int to match the native signature, and the int value is
 			// passed unchanged.
@@ -144,6 +144,7 @@ namespace NXOpen.CAE.AeroStructures
 		{
 			NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
 			NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			int err = 0;
 			err = JA_AERO_STRUCTURES_MARGIN_RESULT_TABLE_ROW_FILTER_add_condition(Handle, /*MarginResultTableDataProvider.ColumnType*/(int)columnType, /*NumericComparisonOperator*/(int)op, value);
 			if (err != 0) throw NXException.Create(err);
@@ -156,6 +157,7 @@ namespace NXOpen.CAE.AeroStructures
 		{
 			NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
 			NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			// The managed string is copied into a native locale-encoded buffer because the native
 			// entry point takes a raw pointer, not a managed string.
 			IntPtr value_local = JAM.ToLocaleString(value);
@@ -175,6 +177,7 @@ namespace NXOpen.CAE.AeroStructures
 		{
 			NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
 			NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			// The buffer from ToLocaleString must stay alive until the native call returns and be
 			// freed exactly once afterwards, as in the case-sensitive overload.
 			IntPtr value_local = JAM.ToLocaleString(value);
@@ -191,6 +194,7 @@ namespace NXOpen.CAE.AeroStructures
 		{
 			NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
 			NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			int err = 0;
 			// A null filter is sent as IntPtr.Zero, and it is left to the native side to accept or
 			// reject it. A rejection surfaces as an NXException.
@@ -205,6 +209,7 @@ namespace NXOpen.CAE.AeroStructures
 		{
 			NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
 			NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			int err = 0;
 			// As with AddCondition, a null argument becomes IntPtr.Zero, and any native error code
 			// is turned into an exception.
@@ -219,6 +224,7 @@ namespace NXOpen.CAE.AeroStructures
 		{
 			NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
 			NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			int err = 0;
 			// A null argument is likewise passed as IntPtr.Zero, and a nonzero result throws.
 			err = JA_AERO_STRUCTURES_MARGIN_RESULT_TABLE_ROW_FILTER_or_with(Handle, otherFilter == null ? IntPtr.Zero : otherFilter.Handle);
@@ -229,5 +235,4 @@ namespace NXOpen.CAE.AeroStructures
 		#region Events
 		#endregion
 }
-#endif
 }

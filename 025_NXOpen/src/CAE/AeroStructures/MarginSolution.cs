@@ -12,7 +12,7 @@ namespace NXOpen.CAE.AeroStructures {
     /// <para>
     /// Represents a margin solution. A margin solution contains margin calculations and MSAdvisor expressions.
     /// </para>
-    public partial class MarginSolution : NXObject, NXOpen.Report.IReportCollection {
+    public partial class MarginSolution : BaseSolution, NXOpen.Report.IReportCollection {
         
         private LoadCaseSetCollection loadCaseSetCollection;
         
@@ -26,93 +26,69 @@ namespace NXOpen.CAE.AeroStructures {
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_rename(IntPtr marginsolution, IntPtr name);
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X1JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provi" +
             "der", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider(IntPtr marginSolution, out IntPtr tableDataProvider);
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X2JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provi" +
             "der", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations, out IntPtr tableDataProvider);
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X3JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provi" +
             "der", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider(IntPtr marginSolution, int maxRank, double maxMS, out IntPtr tableDataProvider);
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X4JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provi" +
             "der", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations, int maxRank, double maxMS, out IntPtr tableDataProvider);
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X5JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter" +
             "", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter(IntPtr marginSolution, out IntPtr filter);
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X6JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter" +
             "", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter(IntPtr marginSolution, bool isDisjunction, bool isNegated, out IntPtr filter);
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X7JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query(IntPtr marginSolution, IntPtr filter, out IntPtr query);
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X8JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations, IntPtr filter, out IntPtr query);
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X9JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query" +
             "", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query(IntPtr marginSolution, int maxRank, double maxMS, IntPtr filter, out IntPtr query);
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="X10JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query" +
             "", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations, int maxRank, double maxMS, IntPtr filter, out IntPtr query);
-#endif
         
         [DllImport("libaerostruct", EntryPoint="XJA_AERO_STRUCTURES_MARGIN_SOLUTION_solve", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_solve(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations);
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_post_processing is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="XJA_AERO_STRUCTURES_MARGIN_SOLUTION_post_processing", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_post_processing(IntPtr marginSolution, int nCalculations, IntPtr[] marginCalculations);
-#endif
         
         [DllImport("libaerostruct", EntryPoint="XJA_AERO_STRUCTURES_MARGIN_SOLUTION_solve_all", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_solve_all(IntPtr marginSolution);
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_critical_ms is built from its other declaration in this class
         [DllImport("libaerostruct", EntryPoint="XJA_AERO_STRUCTURES_MARGIN_SOLUTION_create_critical_ms", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_critical_ms(IntPtr margin, IntPtr name, int nCalculations, IntPtr[] marginCalculations, out IntPtr expression);
-#endif
         
         [DllImport("libaerostruct", EntryPoint="XJA_AERO_STRUCTURES_MARGIN_SOLUTION_get_description", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity()]
@@ -130,7 +106,6 @@ namespace NXOpen.CAE.AeroStructures {
         [SuppressUnmanagedCodeSecurity()]
         private static extern int JA_REPORT_IREPORT_COLLECTION_GetReports(Tag reportCollection, out int reportsCount, out IntPtr pReports);
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.MarginSolution is built from its other declaration in this class
         // ------------------------------------------------------------------------------
         // <summary>
         // Constructor for NX internal use only
@@ -140,9 +115,7 @@ namespace NXOpen.CAE.AeroStructures {
         protected internal MarginSolution () 
         {
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.initialize is built from its other declaration in this class
         internal void  initialize ()
         {
             base.initialize();
@@ -158,7 +131,6 @@ namespace NXOpen.CAE.AeroStructures {
             this.expressionCollection = new ExpressionCollection(this);
             this.expressionCollection.initialize();
         }
-#endif
         
         /// <summary>Returns the load case sets used.</summary>
         /// <returns> Returns the load case sets used. </returns>
@@ -182,7 +154,6 @@ namespace NXOpen.CAE.AeroStructures {
             }
         }
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.MarginCalculationCollection is built from its other declaration in this class
         /// <summary>Returns the margin calculations</summary>
         /// <returns> Returns the margin calculations </returns>
         /// <param name="">None</param>
@@ -193,9 +164,7 @@ namespace NXOpen.CAE.AeroStructures {
                 return this.marginCalculationCollection;
             }
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.ExpressionCollection is built from its other declaration in this class
         /// <summary>Returns the MSAdvisor expression collection.</summary>
         /// <returns> Returns the MSAdvisor expression collection </returns>
         /// <param name="">None</param>
@@ -206,7 +175,6 @@ namespace NXOpen.CAE.AeroStructures {
                 return this.expressionCollection;
             }
         }
-#endif
         
         /// <summary>
         /// Renames the object
@@ -230,7 +198,6 @@ namespace NXOpen.CAE.AeroStructures {
             }
         }
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableDataProvider is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableDataProvider
         /// </summary>
@@ -240,6 +207,7 @@ namespace NXOpen.CAE.AeroStructures {
             // The table, filter, query, solve and post-processing members open only the
             // nx_masterfem context, not the two sc_ contexts used by Rename and the getters.
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_tableDataProvider;
             int result = JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider(NXOpen.Utilities.JAM.Lookup(this.Tag), out result_tableDataProvider);
             if (result != 0)
@@ -248,9 +216,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultTableDataProvider)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_tableDataProvider))));
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableDataProvider is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableDataProvider
         /// </summary>
@@ -258,6 +224,7 @@ namespace NXOpen.CAE.AeroStructures {
         public MarginResultTableDataProvider CreateMarginResultTableDataProvider(MarginCalculation[] marginCalculations)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_tableDataProvider;
             // marginCalculations must not be null, because its Length is read before the native
             // call. An empty array passes a count of zero, and it is left to the native side how
@@ -269,9 +236,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultTableDataProvider)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_tableDataProvider))));
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableDataProvider is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableDataProvider
         /// </summary>
@@ -279,6 +244,7 @@ namespace NXOpen.CAE.AeroStructures {
         public MarginResultTableDataProvider CreateMarginResultTableDataProvider(int maxRank, double maxMS)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_tableDataProvider;
             // maxRank and maxMS are passed through without any check on their range; any limits on
             // them are enforced only by the native side.
@@ -289,9 +255,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultTableDataProvider)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_tableDataProvider))));
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableDataProvider is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableDataProvider
         /// </summary>
@@ -299,6 +263,7 @@ namespace NXOpen.CAE.AeroStructures {
         public MarginResultTableDataProvider CreateMarginResultTableDataProvider(MarginCalculation[] marginCalculations, int maxRank, double maxMS)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_tableDataProvider;
             int result = JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_data_provider(NXOpen.Utilities.JAM.Lookup(this.Tag), marginCalculations.Length, NXOpen.Utilities.JAM.ToPointerArray(marginCalculations), maxRank, maxMS, out result_tableDataProvider);
             if (result != 0)
@@ -307,9 +272,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultTableDataProvider)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_tableDataProvider))));
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableRowFilter is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableRowFilter
         /// </summary>
@@ -317,6 +280,7 @@ namespace NXOpen.CAE.AeroStructures {
         public MarginResultTableRowFilter CreateMarginResultTableRowFilter()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_filter;
             int result = JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter(NXOpen.Utilities.JAM.Lookup(this.Tag), out result_filter);
             if (result != 0)
@@ -328,9 +292,7 @@ namespace NXOpen.CAE.AeroStructures {
             // wrapper each time, not a shared managed instance.
             return new MarginResultTableRowFilter(result_filter);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultTableRowFilter is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultTableRowFilter
         /// </summary>
@@ -338,6 +300,7 @@ namespace NXOpen.CAE.AeroStructures {
         public MarginResultTableRowFilter CreateMarginResultTableRowFilter(bool isDisjunction, bool isNegated)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_filter;
             int result = JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_table_row_filter(NXOpen.Utilities.JAM.Lookup(this.Tag), isDisjunction, isNegated, out result_filter);
             if (result != 0)
@@ -346,9 +309,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return new MarginResultTableRowFilter(result_filter);
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultQuery is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultQuery
         /// </summary>
@@ -358,6 +319,7 @@ namespace NXOpen.CAE.AeroStructures {
         public MarginResultQuery CreateMarginResultQuery(MarginResultTableRowFilter filter)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_query;
             // A null filter is sent as IntPtr.Zero, so the query is built without row filtering. A
             // non-null filter passes its own Handle, because MarginResultTableRowFilter is built
@@ -369,9 +331,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultQuery)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_query))));
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultQuery is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultQuery
         /// </summary>
@@ -382,6 +342,7 @@ namespace NXOpen.CAE.AeroStructures {
         public MarginResultQuery CreateMarginResultQuery(MarginCalculation[] marginCalculations, MarginResultTableRowFilter filter)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_query;
             int result = JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query(NXOpen.Utilities.JAM.Lookup(this.Tag), marginCalculations.Length, NXOpen.Utilities.JAM.ToPointerArray(marginCalculations), (filter == null) ? System.IntPtr.Zero : filter.Handle, out result_query);
             if (result != 0)
@@ -390,9 +351,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultQuery)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_query))));
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultQuery is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultQuery
         /// </summary>
@@ -404,6 +363,7 @@ namespace NXOpen.CAE.AeroStructures {
         public MarginResultQuery CreateMarginResultQuery(int maxRank, double maxMS, MarginResultTableRowFilter filter)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_query;
             int result = JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query(NXOpen.Utilities.JAM.Lookup(this.Tag), maxRank, maxMS, (filter == null) ? System.IntPtr.Zero : filter.Handle, out result_query);
             if (result != 0)
@@ -412,9 +372,7 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultQuery)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_query))));
         }
-#endif
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.CreateMarginResultQuery is built from its other declaration in this class
         /// <summary>
         /// Creates a MarginResultQuery
         /// </summary>
@@ -427,6 +385,7 @@ namespace NXOpen.CAE.AeroStructures {
         public MarginResultQuery CreateMarginResultQuery(MarginCalculation[] marginCalculations, int maxRank, double maxMS, MarginResultTableRowFilter filter)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_query;
             int result = JA_AERO_STRUCTURES_MARGIN_SOLUTION_create_margin_result_query(NXOpen.Utilities.JAM.Lookup(this.Tag), marginCalculations.Length, NXOpen.Utilities.JAM.ToPointerArray(marginCalculations), maxRank, maxMS, (filter == null) ? System.IntPtr.Zero : filter.Handle, out result_query);
             if (result != 0)
@@ -435,7 +394,6 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((MarginResultQuery)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_query))));
         }
-#endif
         
         /// <summary>
         /// Solves the margin calculations in the array. A calculation will 
@@ -456,7 +414,6 @@ namespace NXOpen.CAE.AeroStructures {
             }
         }
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.PostProcessing is built from its other declaration in this class
         /// <summary>
         /// Invokes the margin calculation postprocessing step for the solved calculations in the array
         /// </summary>
@@ -466,6 +423,7 @@ namespace NXOpen.CAE.AeroStructures {
         public void  PostProcessing (MarginCalculation[] marginCalculations)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Post-processing acts only on calculations that are already solved, so Solve is
             // normally called first for the same array.
             int result = JA_AERO_STRUCTURES_MARGIN_SOLUTION_post_processing(NXOpen.Utilities.JAM.Lookup(this.Tag), marginCalculations.Length, NXOpen.Utilities.JAM.ToPointerArray(marginCalculations));
@@ -474,7 +432,6 @@ namespace NXOpen.CAE.AeroStructures {
                 throw NXException.Create(result);
             }
         }
-#endif
         
         /// <summary>
         /// Solves all margin calculations in the solution. A calculation will not be solved if it is currently solved or suppressed
@@ -493,7 +450,6 @@ namespace NXOpen.CAE.AeroStructures {
             }
         }
         
-#if NXOPEN_REPEAT // repeat: MarginSolution.CreateCriticalMs is built from its other declaration in this class
         /// <summary>
         /// Creates an expression representing the critical Margin of Safety
         /// </summary>
@@ -504,6 +460,7 @@ namespace NXOpen.CAE.AeroStructures {
         {
             NXOpen.Utilities.JAM.StartCall("sc_aero_environment");
             NXOpen.Utilities.JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Here the name is converted with ToText and freed with TextFree, whereas Rename uses
             // ToLocaleString and FreeLocaleString. Each allocation must be released by the free
             // call that matches it.
@@ -519,7 +476,6 @@ namespace NXOpen.CAE.AeroStructures {
             }
             return ((ExpressionResult)(NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(result_expression))));
         }
-#endif
         
         /// <summary>Returns the description of the margin solution.</summary>
         /// <returns> Returns the description of the margin solution. </returns>

@@ -83,8 +83,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             // Both licence checks run before any argument is converted, so a licence failure
             // leaves nothing allocated that would need freeing.
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_AERO_STRUCTURES_TABLE_PARAM_VALUE_set_is_validated(JAM.Lookup(Tag), isValidated);
             if (errorCode != 0)
             {
@@ -96,8 +96,8 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         public void SetIntColumnValue(string columnId, int[] columnValues)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr fromColumnId = JAM.ToLocaleString(columnId);
             // Freeing the column id comes after the call and before the error check, so the locale
             // string is released on both success and failure.
@@ -113,8 +113,8 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         public void SetStringColumnValue(string columnId, string[] columnValues)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr fromColumnId = JAM.ToLocaleString(columnId);
             // The converted string array is owned here and freed after the native call, on both
             // success and failure.
@@ -134,8 +134,8 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         public void SetBoolColumnValue(string columnId, bool[] columnValues)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr fromColumnId = JAM.ToLocaleString(columnId);
             int errorCode = JA_AERO_STRUCTURES_TABLE_PARAM_VALUE_set_bool_column_value(JAM.Lookup(Tag), fromColumnId, columnValues.Length, JAM.ToByteArray(columnValues));
             JAM.FreeLocaleString(fromColumnId);
@@ -149,8 +149,8 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         public void SetScalarColumnValue(string columnId, Unit unit, double[] columnValues)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr fromColumnId = JAM.ToLocaleString(columnId);
             int errorCode = JA_AERO_STRUCTURES_TABLE_PARAM_VALUE_set_scalar_column_value(JAM.Lookup(Tag), fromColumnId, (unit == null) ? (Tag.Null) : unit.Tag, columnValues.Length, columnValues);
             JAM.FreeLocaleString(fromColumnId);
@@ -164,8 +164,8 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         public void UpdateExpressionColumnValue(string columnId, Unit unit, Expression[] columnValues)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr fromColumnId = JAM.ToLocaleString(columnId);
             // The expressions are passed as native pointers from JAM.ToPointerArray, not as tags,
             // unlike the unit, which is passed as a tag.
@@ -181,8 +181,8 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         public Expression GetExpression(string columnId, int rowId)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr fromColumnId = JAM.ToLocaleString(columnId);
             IntPtr expression;
             int errorCode = JA_AERO_STRUCTURES_TABLE_PARAM_VALUE_get_expression(JAM.Lookup(Tag), fromColumnId, rowId, out expression);
@@ -200,8 +200,8 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         public void UpdateLaminateColumnValue(string columnId, LaminateQuery[] columnValues)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr fromColumnId = JAM.ToLocaleString(columnId);
             int errorCode = JA_AERO_STRUCTURES_TABLE_PARAM_VALUE_update_laminate_column_value(JAM.Lookup(Tag), fromColumnId, columnValues.Length, JAM.ToPointerArray(columnValues));
             JAM.FreeLocaleString(fromColumnId);
@@ -215,8 +215,8 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         public LaminateQuery GetLaminate(string columnId, int rowId, TaggedObject propTable)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr fromColumnId = JAM.ToLocaleString(columnId);
             IntPtr laminateQuery;
             // The column id is freed before the error check, so the out pointer is used only after
@@ -234,8 +234,8 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         public void ChangeColumnsLength(int rowId)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Only the row id is passed, and no column is named, so this call acts on every column
             // of the value at once.
             int errorCode = JA_AERO_STRUCTURES_TABLE_PARAM_VALUE_change_columns_length(JAM.Lookup(Tag), rowId);

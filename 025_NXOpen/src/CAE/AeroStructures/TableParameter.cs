@@ -102,8 +102,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             // Each member opens its call with these two names before any native work, and every
             // member in this class repeats them in the same order.
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nColumns;
             IntPtr columnIds = IntPtr.Zero;
             int errorCode = JA_AERO_STRUCTURES_TABLE_PARAMETER_get_column_names(JAM.Lookup(base.Tag), out nColumns, out columnIds);
@@ -123,8 +123,8 @@ namespace NXOpen.CAE.AeroStructures
         /// <returns>  an array of table column display names</returns>
         public string[] GetColumnUiNames(string[] columnIds)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The column ids are turned into native text before the call and freed right after it,
             // before the error check, so no allocation is left behind when the call throws.
             IntPtr[] columnIdsPtr = JAM.ToTextArray(columnIds);
@@ -148,8 +148,8 @@ namespace NXOpen.CAE.AeroStructures
         /// <returns>  the table column type</returns>
         public ParameterDescriptor.ParameterType GetColumnType(string columnName)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ParameterDescriptor.ParameterType type;
             // This class marshals strings with ToText and TextFree, not the locale-string helpers
             // PropTable uses; each allocator must be paired with its own free.
@@ -170,8 +170,8 @@ namespace NXOpen.CAE.AeroStructures
         /// <returns>  an array of integer values</returns>
         public int[] GetIntegerValues(string columnId)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr columnIdPtr = JAM.ToText(columnId);
             int nElements;
             IntPtr value = IntPtr.Zero;
@@ -193,8 +193,8 @@ namespace NXOpen.CAE.AeroStructures
         /// <returns>  an array of scalar values in base units</returns>
         public double[] GetScalarValues(string columnId)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr columnIdPtr = JAM.ToText(columnId);
             int nElements;
             IntPtr value = IntPtr.Zero;
@@ -216,8 +216,8 @@ namespace NXOpen.CAE.AeroStructures
         /// <returns>  an array of scalar values converted to units</returns>
         public double[] GetScalarValues(string columnId, Unit unitType)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr columnIdPtr = JAM.ToText(columnId);
             int nElements;
             IntPtr value = IntPtr.Zero;
@@ -238,8 +238,8 @@ namespace NXOpen.CAE.AeroStructures
         /// <returns>  the measure name (i.e Force, Pressure)</returns>
         public string GetMeasure(string columnId)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr columnIdPtr = JAM.ToText(columnId);
             IntPtr measure;
             int errorCode = JA_AERO_STRUCTURES_TABLE_PARAMETER_get_measure(JAM.Lookup(base.Tag), columnIdPtr, out measure);
@@ -258,8 +258,8 @@ namespace NXOpen.CAE.AeroStructures
         /// <returns>  the unit type</returns>
         public Unit GetUnitType(string columnId)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr columnIdPtr = JAM.ToText(columnId);
             IntPtr unitType;
             int errorCode = JA_AERO_STRUCTURES_TABLE_PARAMETER_get_unit_type(JAM.Lookup(base.Tag), columnIdPtr, out unitType);
@@ -280,8 +280,8 @@ namespace NXOpen.CAE.AeroStructures
         /// <returns>  an array of strings</returns>
         public string[] GetStringValues(string columnId)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr columnIdPtr = JAM.ToText(columnId);
             int nElements;
             IntPtr value = IntPtr.Zero;
@@ -301,8 +301,8 @@ namespace NXOpen.CAE.AeroStructures
         /// <returns>  an array of boolean values</returns>
         public bool[] GetBooleanValues(string columnId)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr columnIdPtr = JAM.ToText(columnId);
             int nElements;
             IntPtr value = IntPtr.Zero;
@@ -321,8 +321,8 @@ namespace NXOpen.CAE.AeroStructures
         /// </summary>
         unsafe public Laminate[] GetLaminateValues(string columnId)
         {
-            JAM.StartCall("sc_aero_environment");
-            JAM.StartCall("sc_margin_safety");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             Laminate[] laminateArray;
             IntPtr columnIdPtr = JAM.ToText(columnId);
@@ -357,8 +357,8 @@ namespace NXOpen.CAE.AeroStructures
             // Each read calls into native code again, so cache the value if it is used in a loop.
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int size;
                 int errorCode = JA_AERO_STRUCTURES_TABLE_PARAMETER_get_size(JAM.Lookup(base.Tag), out size);
                 if (errorCode != 0)
@@ -377,8 +377,8 @@ namespace NXOpen.CAE.AeroStructures
         {
             get
             {
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int sizeOffset;
                 int errorCode = JA_AERO_STRUCTURES_TABLE_PARAMETER_get_size_offset(JAM.Lookup(base.Tag), out sizeOffset);
                 if (errorCode != 0)
@@ -399,8 +399,8 @@ namespace NXOpen.CAE.AeroStructures
             {
                 // Returns the parameter's name as text; the helper turns the native text into a
                 // managed string.
-                JAM.StartCall("sc_aero_environment");
-                JAM.StartCall("sc_margin_safety");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr sizeParameter;
                 int errorCode = JA_AERO_STRUCTURES_TABLE_PARAMETER_get_size_parameter(JAM.Lookup(base.Tag), out sizeParameter);
                 if (errorCode != 0)

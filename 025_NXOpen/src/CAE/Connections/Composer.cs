@@ -293,7 +293,8 @@ namespace NXOpen.CAE.Connections
             // Every public member starts with JAM.StartCall before touching native code; the
             // string arguments name what the call needs, and this set is shared by most composer
             // operations.
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr composerData;
             // The native call fills composerData with a pointer, which JAM.Lookup turns back into
             // a tag for NXObjectManager to resolve to the managed ComposerData.
@@ -315,7 +316,8 @@ namespace NXOpen.CAE.Connections
         {
             // Same pattern as CreateComposerData: start the call, convert the path, call, free,
             // then check status.
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The path is marshalled as native text, and the native entry point takes an IntPtr
             // instead of a string.
             IntPtr tempfilePath = JAM.ToText(filePath);
@@ -334,7 +336,8 @@ namespace NXOpen.CAE.Connections
         {
             // Writes from the composer's current state, so the assembly definition must be read or
             // built first for the file to hold anything.
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tempfilePath = JAM.ToText(filePath);
             int status = JA_CAE_CONNECTIONS_COMPOSER_WriteAssemblyDefinition(JAM.Lookup(this.Tag), tempfilePath);
             JAM.TextFree(tempfilePath);
@@ -349,7 +352,8 @@ namespace NXOpen.CAE.Connections
         public void ReadConnectionsDB(string filePath)
         {
             // The native side expects ReadAssemblyDefinition to have run on this composer first.
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tempfilePath = JAM.ToText(filePath);
             int status = JA_CAE_CONNECTIONS_COMPOSER_ReadConnectionsDB(JAM.Lookup(this.Tag), tempfilePath);
             JAM.TextFree(tempfilePath);
@@ -366,7 +370,8 @@ namespace NXOpen.CAE.Connections
         /// <param name="meshParts">  </param>
         public void GetMeshPartFromPID(int pid, out NXOpen.TaggedObject[] meshParts)
         {
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int legacy_meshPartsCount;
             // Starting at IntPtr.Zero means no stale pointer is ever read; the array is built only
             // after status is zero.
@@ -390,7 +395,8 @@ namespace NXOpen.CAE.Connections
         /// <param name="axes">  </param>
         public void GetAxisFromAlias(string axisAlias, out NXOpen.CoordinateSystem[] axes)
         {
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The alias is converted to native text and freed right after the call, before the
             // status check.
             IntPtr tempaxisAlias = JAM.ToText(axisAlias);
@@ -434,7 +440,8 @@ namespace NXOpen.CAE.Connections
         /// <param name="results">  </param>
         public string[] CheckAssemblyConnections()
         {
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int legacy_resultsCount;
             // Results come back as a native text array of legacy_resultsCount entries.
             IntPtr legacy_results = IntPtr.Zero;
@@ -457,7 +464,8 @@ namespace NXOpen.CAE.Connections
         /// <param name="results">  </param>
         public string[] CheckAssemblyDocumentConnections(string documentName)
         {
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The document name is marshalled as native text and freed before the status check.
             IntPtr tempdocumentName = JAM.ToText(documentName);
             int legacy_resultsCount;
@@ -482,7 +490,8 @@ namespace NXOpen.CAE.Connections
         {
             // isAssemblyOpen is an out parameter marshalled as a one byte bool (UnmanagedType.U1)
             // to match the native signature.
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tempdocumentName = JAM.ToText(documentName);
             int legacy_connPIDsResultsCount;
             IntPtr legacy_listOfConnPIDsResults = IntPtr.Zero;
@@ -514,7 +523,8 @@ namespace NXOpen.CAE.Connections
         {
             // GetMaterialsData passes only "sc_gso_creation", unlike the neighbouring search
             // methods that pass "sc_nv_comp" and "sc_gso_comp".
-            JAM.StartCall("sc_gso_creation");
+            NXOpen.Utilities.JAM.StartCall("sc_gso_creation");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The BDF file path is native text and is freed before the status check.
             IntPtr tempinputBdfFilePath = JAM.ToText(inputBdfFilePath);
             int legacy_materialsCount;
@@ -537,7 +547,8 @@ namespace NXOpen.CAE.Connections
         /// <param name="listOfConnPIDsResults"> Returned list of connection parent component PIDs results</param>
         public void SearchBoltComponentAndPIDs(string documentName, out string[] listOfConnPIDsResults)
         {
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Same text marshalling and release pattern as SearchPIDs.
             IntPtr tempdocumentName = JAM.ToText(documentName);
             int legacy_connPIDsResultsCount;
@@ -557,7 +568,8 @@ namespace NXOpen.CAE.Connections
         /// <returns>  Lumped Mass Connection Iterator</returns>
         public LMIEConnection[] GetLumpedMassData()
         {
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int legacy_oNumConnections;
             // The native side returns a count and a pointer to that many tags.
             IntPtr legacy_oConnections = IntPtr.Zero;
@@ -577,7 +589,8 @@ namespace NXOpen.CAE.Connections
         {
             // The connections are handed over as their tags; ToTagArray turns the managed objects
             // into NXOpen.Tag values.
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // iConnections is dereferenced for its Length with no null check, so a null array
             // throws NullReferenceException before any native call; an empty array passes a count
             // of zero.
@@ -593,7 +606,8 @@ namespace NXOpen.CAE.Connections
         {
             // Destroy passes the union of the names used by the other members, so it can be called
             // whichever group of operations created the state it tears down.
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp", "sc_gso_creation", "nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp", "sc_gso_creation", "nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The composer tag is still passed to native code; after this call only state used for
             // solving is released, as the summary describes.
             int status = JA_CAE_CONNECTIONS_COMPOSER_Destroy(JAM.Lookup(this.Tag));
@@ -612,7 +626,8 @@ namespace NXOpen.CAE.Connections
         public NXOpen.CAE.SelectionRecipe[] ImportHardPointFromXml(NXOpen.CAE.CaePart tWorkPart, string file, bool isUpdate)
         {
             // The hard point import, export and migrate calls pass only "nx_masterfem".
-            JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The file path is native text and is freed before the status check.
             IntPtr tFile = JAM.ToText(file);
             int legacy_recipeCount;
@@ -635,7 +650,8 @@ namespace NXOpen.CAE.Connections
         /// </summary>
         public void ExportHardPointToXml(NXOpen.CAE.CaePart tWorkPart, NXOpen.Unit tUnit, string file)
         {
-            JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The file path is native text and is freed before the status check.
             IntPtr tFile = JAM.ToText(file);
             // Both tWorkPart and tUnit map to NXOpen.Tag.Null when null; neither is dereferenced
@@ -660,7 +676,8 @@ namespace NXOpen.CAE.Connections
         {
             // Migration reads an old format hard point file and writes the new format, whose root
             // tag is 'NxFENodeRegionStore'.
-            JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The file path is native text and is freed before the status check.
             IntPtr tFile = JAM.ToText(file);
             int status = JA_CAE_CONNECTIONS_COMPOSER_MigrateToHardPointFile(JAM.Lookup(this.Tag), tFile);
@@ -680,7 +697,8 @@ namespace NXOpen.CAE.Connections
         {
             // This import passes "sc_gso_creation" rather than the "nx_masterfem" used by the
             // other hard point imports.
-            JAM.StartCall("sc_gso_creation");
+            NXOpen.Utilities.JAM.StartCall("sc_gso_creation");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The file path is native text and is freed before the status check.
             IntPtr tFile = JAM.ToText(file);
             int legacy_recipeCount;
@@ -713,7 +731,8 @@ namespace NXOpen.CAE.Connections
         /// <param name="meshParts"> The meshparts which are part of the given context.</param>
         public void GetMeshPartInContextFromPID(NXOpen.CAE.CaePart tWorkPart, int pid, out NXOpen.TaggedObject[] meshParts)
         {
-            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int legacy_meshPartsCount;
             IntPtr legacy_meshParts = IntPtr.Zero;
             // A null tWorkPart becomes NXOpen.Tag.Null, so the native side falls back to the
@@ -745,7 +764,8 @@ namespace NXOpen.CAE.Connections
         /// <param name="updatedSelrecipes"> </param>
         public void ImportAndUpdateHardPointFromXml(NXOpen.CAE.CaePart tWorkPart, string file, bool isUpdate, out NXOpen.CAE.SelectionRecipe[] selrecipes, out NXOpen.CAE.SelectionRecipe[] updatedSelrecipes)
         {
-            JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The file path is native text and is freed before the status check.
             IntPtr tFile = JAM.ToText(file);
             int legacy_recipeCount;
@@ -780,7 +800,8 @@ namespace NXOpen.CAE.Connections
             {
                 // The getters call JAM.StartCall with no names, while the setters pass
                 // "sc_nv_comp" and "sc_gso_comp".
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr composerData;
                 int status = JA_CAE_CONNECTIONS_COMPOSER_get_ComposerData(JAM.Lookup(this.Tag), out composerData);
                 if (status != 0)
@@ -793,7 +814,8 @@ namespace NXOpen.CAE.Connections
              // The setter overwrites the previous value, as the summary describes.
              set
             {
-                JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.ComposerData tcomposerData = value;
                 // A null value is sent as IntPtr.Zero instead of calling JAM.Lookup on a tag, so
                 // assigning null reaches native code without touching a missing Tag.
@@ -813,7 +835,8 @@ namespace NXOpen.CAE.Connections
             get
             {
                 // Same empty StartCall as the ComposerData getter.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr connectionDBData;
                 int status = JA_CAE_CONNECTIONS_COMPOSER_get_ConnectionDBData(JAM.Lookup(this.Tag), out connectionDBData);
                 if (status != 0)
@@ -826,7 +849,8 @@ namespace NXOpen.CAE.Connections
             }
              set
             {
-                JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.ConnectionDBData tconnectionDBData = value;
                 // A null value is sent as IntPtr.Zero, the same as for ComposerData, so assigning
                 // null never dereferences the object.

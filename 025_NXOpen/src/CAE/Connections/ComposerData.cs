@@ -18,7 +18,8 @@ namespace NXOpen.CAE.Connections {
         public ComponentData CreateComponent() {
             // Calls that change the model pass two arguments to StartCall, while read-only calls
             // pass none.
-            Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             nint component;
             // The native side writes the new component's handle into component. On a nonzero code,
             // nothing is returned and the exception carries that code.
@@ -33,7 +34,8 @@ namespace NXOpen.CAE.Connections {
         /// composer gives a zero-length array.
         /// </summary>
         public unsafe ComponentData[] GetComponents() {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ComponentData[] components;
             int count;
             var pointer = System.IntPtr.Zero;
@@ -64,7 +66,8 @@ namespace NXOpen.CAE.Connections {
         /// NullReferenceException on components.Length before any native call is made.
         /// </summary>
         public void SetComponents(ComponentData[] components) {
-            Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_SetComponents(Utilities.JAM.Lookup(Tag), components.Length, Utilities.JAM.ToPointerArray(components));
             if (errorCode != 0) {
@@ -77,7 +80,8 @@ namespace NXOpen.CAE.Connections {
         /// object manager maps to the returned handle.
         /// </summary>
         public ConnectionData CreateConnection() {
-            Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             nint connection;
             int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_CreateConnection(Utilities.JAM.Lookup(Tag), out connection);
             if (errorCode != 0) {
@@ -91,7 +95,8 @@ namespace NXOpen.CAE.Connections {
         /// element and then freed.
         /// </summary>
         public unsafe ConnectionData[] GetConnections() {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             ConnectionData[] connections;
             int count;
             var pointer = System.IntPtr.Zero;
@@ -118,7 +123,8 @@ namespace NXOpen.CAE.Connections {
         /// before the native call.
         /// </summary>
         public void SetConnections(ConnectionData[] connections) {
-            Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_SetConnections(Utilities.JAM.Lookup(Tag), connections.Length, Utilities.JAM.ToPointerArray(connections));
             if (errorCode != 0) {
@@ -132,7 +138,8 @@ namespace NXOpen.CAE.Connections {
         /// </summary>
         public string AssemblyName {
             get {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_AssemblyName(Utilities.JAM.Lookup(Tag), out text);
                 if (errorCode != 0) {
@@ -143,7 +150,8 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native text made from value belongs to this setter and has to be released
                 // here.
                 nint text = Utilities.JAM.ToText(value);
@@ -160,7 +168,8 @@ namespace NXOpen.CAE.Connections {
         }
         public string InputFileDir {
             get {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_InputFileDir(Utilities.JAM.Lookup(Tag), out text);
                 if (errorCode != 0) {
@@ -171,7 +180,8 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text = Utilities.JAM.ToText(value);
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_InputFileDir(Utilities.JAM.Lookup(Tag), text);
 
@@ -184,7 +194,8 @@ namespace NXOpen.CAE.Connections {
         }
         public string MaterialDBDir {
             get {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_MaterialDBDir(Utilities.JAM.Lookup(Tag), out text);
                 if (errorCode != 0) {
@@ -195,7 +206,8 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text = Utilities.JAM.ToText(value);
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_MaterialDBDir(Utilities.JAM.Lookup(Tag), text);
 
@@ -208,7 +220,8 @@ namespace NXOpen.CAE.Connections {
         }
         public string OutputFileDir {
             get {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_OutputFileDir(Utilities.JAM.Lookup(Tag), out text);
                 if (errorCode != 0) {
@@ -219,7 +232,8 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text = Utilities.JAM.ToText(value);
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_OutputFileDir(Utilities.JAM.Lookup(Tag), text);
 
@@ -236,7 +250,8 @@ namespace NXOpen.CAE.Connections {
         /// </summary>
         public int StartNumAxisSystems {
             get {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int number;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_StartNumAxisSystems(Utilities.JAM.Lookup(Tag), out number);
                 if (errorCode != 0) {
@@ -247,7 +262,8 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int number = value;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_StartNumAxisSystems(Utilities.JAM.Lookup(Tag), number);
 
@@ -258,7 +274,8 @@ namespace NXOpen.CAE.Connections {
         }
         public int StartNumNodeAndElement {
             get {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int number;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_StartNumNodeAndElement(Utilities.JAM.Lookup(Tag), out number);
                 if (errorCode != 0) {
@@ -269,7 +286,8 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int number = value;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_StartNumNodeAndElement(Utilities.JAM.Lookup(Tag), number);
 
@@ -280,7 +298,8 @@ namespace NXOpen.CAE.Connections {
         }
         public int StartNumProperties {
             get {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int number;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_StartNumProperties(Utilities.JAM.Lookup(Tag), out number);
                 if (errorCode != 0) {
@@ -291,7 +310,8 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int number = value;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_StartNumProperties(Utilities.JAM.Lookup(Tag), number);
 

@@ -61,7 +61,8 @@ namespace NXOpen.CAE.Connections
             string[] __lib_names = new string[] {"sc_nv_comp","nx_masterfem","sc_gso_comp","sc_gso_creation"};
             // The named native libraries are passed to StartCall before the engine entry point is
             // invoked.
-            NXOpen.Utilities.JAM.StartCall(__lib_names);
+            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "nx_masterfem", "sc_gso_comp", "sc_gso_creation");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr composer;
             // A nonzero return is an engine error code and becomes an NXException; composer is
             // only read when the call returned zero.

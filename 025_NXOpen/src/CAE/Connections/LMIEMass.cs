@@ -33,6 +33,7 @@ namespace NXOpen.CAE.Connections
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.MassDistributionType type;
                 int __nxErrorCode = JA_CAE_CONNECTIONS_LMIEMASS_get_MassDistributionType(NXOpen.Utilities.JAM.Lookup(Tag), out type);
                 if (__nxErrorCode != 0)
@@ -46,6 +47,7 @@ namespace NXOpen.CAE.Connections
                 // All three mass setters start the call with "nx_masterfem", while the getters do
                 // not. Reading can therefore work in a session where writing throws.
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The cast adds no check. An undefined enum value passes through, and only native
                 // code can reject it.
                 NXOpen.CAE.Connections.MassDistributionType type = (NXOpen.CAE.Connections.MassDistributionType)value;
@@ -61,6 +63,7 @@ namespace NXOpen.CAE.Connections
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.MassType type;
                 int __nxErrorCode = JA_CAE_CONNECTIONS_LMIEMASS_get_MassType(NXOpen.Utilities.JAM.Lookup(Tag), out type);
                 if (__nxErrorCode != 0)
@@ -72,6 +75,7 @@ namespace NXOpen.CAE.Connections
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.MassType type = (NXOpen.CAE.Connections.MassType)value;
                 int __nxErrorCode = JA_CAE_CONNECTIONS_LMIEMASS_set_MassType(NXOpen.Utilities.JAM.Lookup(Tag), type);
                 if (__nxErrorCode != 0)
@@ -89,6 +93,7 @@ namespace NXOpen.CAE.Connections
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Double val;
                 int __nxErrorCode = JA_CAE_CONNECTIONS_LMIEMASS_get_MassValue(NXOpen.Utilities.JAM.Lookup(Tag), out val);
                 if (__nxErrorCode != 0)
@@ -100,6 +105,7 @@ namespace NXOpen.CAE.Connections
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Double val = (System.Double)value;
                 int __nxErrorCode = JA_CAE_CONNECTIONS_LMIEMASS_set_MassValue(NXOpen.Utilities.JAM.Lookup(Tag), val);
                 if (__nxErrorCode != 0)

@@ -27,6 +27,7 @@ namespace NXOpen.CAE.Connections
         public LMIERegionSelection CreateRegionSelection()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr opt;
             int __nxErrorCode = JA_CAE_CONNECTIONS_LMIENEARESTNODES_create_region_selection(NXOpen.Utilities.JAM.Lookup(Tag), out opt);
             if (__nxErrorCode != 0)
@@ -44,6 +45,7 @@ namespace NXOpen.CAE.Connections
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Double val;
                 int __nxErrorCode = JA_CAE_CONNECTIONS_LMIENEARESTNODES_get_MaxSearchDistance(NXOpen.Utilities.JAM.Lookup(Tag), out val);
                 if (__nxErrorCode != 0)
@@ -57,6 +59,7 @@ namespace NXOpen.CAE.Connections
                 // This setter alone in the class starts with "nx_masterfem"; the RegionSelection
                 // setter does not.
                 NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Double val = (System.Double)value;
                 int __nxErrorCode = JA_CAE_CONNECTIONS_LMIENEARESTNODES_set_MaxSearchDistance(NXOpen.Utilities.JAM.Lookup(Tag), val);
                 if (__nxErrorCode != 0)
@@ -73,6 +76,7 @@ namespace NXOpen.CAE.Connections
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr opt;
                 int __nxErrorCode = JA_CAE_CONNECTIONS_LMIENEARESTNODES_get_RegionSelection(NXOpen.Utilities.JAM.Lookup(Tag), out opt);
                 if (__nxErrorCode != 0)
@@ -84,6 +88,7 @@ namespace NXOpen.CAE.Connections
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.LMIERegionSelection value2 = (NXOpen.CAE.Connections.LMIERegionSelection)value;
                 int __nxErrorCode = JA_CAE_CONNECTIONS_LMIENEARESTNODES_set_RegionSelection(NXOpen.Utilities.JAM.Lookup(Tag), (object)value2 == null ? System.IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(value2.Tag));
                 if (__nxErrorCode != 0)

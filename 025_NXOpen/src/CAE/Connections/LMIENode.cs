@@ -32,7 +32,8 @@ namespace NXOpen.CAE.Connections
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr id; 
                 // The native object is found through this wrapper's tag, so the wrapper must still
                 // refer to a live object or the lookup and call fail.
@@ -48,7 +49,8 @@ namespace NXOpen.CAE.Connections
             {
                 // Setters name the "nx_masterfem" context while getters start the call with none,
                 // so reads and writes may be checked differently.
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr id = JAM.ToText( value );
                 int __ret_val__ = JA_CAE_CONNECTIONS_LMIENODE_set_Id( JAM.Lookup(this.Tag), id);
                 // The text is freed before the status check so the native copy is released even

@@ -43,7 +43,8 @@ namespace NXOpen.CAE.Connections
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double val; 
                 // The value is read from the object identified by the tag; a nonzero status
                 // becomes an NXException and no value is returned.
@@ -56,7 +57,8 @@ namespace NXOpen.CAE.Connections
             set 
             {
                 // Writing requires the "nx_masterfem" context, which the getter does not request.
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double val = value;
                 // The distance is passed unchanged; no range check happens here, so a zero or
                 // negative radius is left for the native side to accept or reject.
@@ -71,7 +73,8 @@ namespace NXOpen.CAE.Connections
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.PanelSearchType type; 
                 int __ret_val__ = JA_CAE_CONNECTIONS_LMIEPANELOPTIONS_get_SearchPanelsType( JAM.Lookup(this.Tag), out type);
                 if (__ret_val__ != 0)
@@ -81,7 +84,8 @@ namespace NXOpen.CAE.Connections
             }
             set 
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.PanelSearchType type = value;
                 // Any PanelSearchType value, including one cast from an undefined integer, is
                 // passed through without validation.

@@ -32,7 +32,8 @@ namespace NXOpen.CAE.Connections
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point3d point; 
                 // Point3d is a struct filled by the out parameter, so the caller gets a copy and
                 // changing it does not change the stored point.
@@ -44,7 +45,8 @@ namespace NXOpen.CAE.Connections
             }
             set 
             {
-                JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A local copy is needed because a ref argument cannot be the property's value
                 // directly.
                 Point3d id = value;

@@ -45,7 +45,8 @@ namespace NXOpen.CAE.Connections
         /// <returns>Return PIDs. </returns>
         public LMIEPid[] GetPids()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             LMIEPid[] oPids;
             int oNumPidsLocal;
     
@@ -87,7 +88,8 @@ namespace NXOpen.CAE.Connections
         /// <param name="opt">Set PIDs</param>
         public void SetPids(LMIEPid[] opt)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             // A null array throws NullReferenceException at opt.Length before any native call; the
             // length and pointer array must describe the same elements.
@@ -102,7 +104,8 @@ namespace NXOpen.CAE.Connections
         /// <returns>Create instance of LMIEPid</returns>
         public LMIEPid CreatePid()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr oPids;
             int __ret_val__ = JA_CAE_CONNECTIONS_LMIEREGIONSELECTION_create_pid(JAM.Lookup(this.Tag), out oPids);
             if (__ret_val__ != 0)
@@ -118,7 +121,8 @@ namespace NXOpen.CAE.Connections
         /// <returns>Return Selection Recipes. </returns>
         public LMIESelectionRecipe[] GetSelectionRecipes()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             LMIESelectionRecipe[] oSelRecipes;
             int oNumSelRecipesLocal;
     
@@ -152,7 +156,8 @@ namespace NXOpen.CAE.Connections
         /// <param name="opt">Set Selection Recipes</param>
         public void SetSelectionRecipes(LMIESelectionRecipe[] opt)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             
             // A null array fails at opt.Length before the native call is made.
             int __ret_val__ = JA_CAE_CONNECTIONS_LMIEREGIONSELECTION_SetSelectionRecipes(JAM.Lookup(this.Tag), opt.Length, NXOpen.Utilities.JAM.ToPointerArray(opt));
@@ -166,7 +171,8 @@ namespace NXOpen.CAE.Connections
         /// <returns>Create instance of LMIESelectionRecipe</returns>
         public LMIESelectionRecipe CreateSelectionRecipe()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr oSelRecipes;
             int __ret_val__ = JA_CAE_CONNECTIONS_LMIEREGIONSELECTION_create_selection_recipe(JAM.Lookup(this.Tag), out oSelRecipes);
             if (__ret_val__ != 0)

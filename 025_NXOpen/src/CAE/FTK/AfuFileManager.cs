@@ -74,7 +74,8 @@ namespace NXOpen.CAE.FTK
         {
             // Every public call begins with StartCall before anything is marshalled to native
             // code.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is copied into a locale-encoded native buffer. That buffer must
             // be released on every path, including failure.
             IntPtr tmp_afuFileName = JAM.ToLocaleString((string)afuFileName);
@@ -95,7 +96,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="containerType">File container type: PERMANENT, TEMPORARY, or HARDCOPY.</param>
         public void UnloadFile(System.String afuFileName, DataManager.FileContainerType containerType)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_afuFileName = JAM.ToLocaleString((string)afuFileName);
             // Same ordering as LoadFile: free the name buffer first, then raise on a nonzero
             // status.
@@ -113,7 +115,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="afuFileName">File name of afu file to be deleted. The file name must not be NULL.</param>
         public void DeleteFile(System.String afuFileName)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_afuFileName = JAM.ToLocaleString((string)afuFileName);
             // The buffer is released before the status check so that the throw cannot skip the
             // cleanup.
@@ -130,7 +133,8 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public System.String[] GetLoadedFiles()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp_afuFileCount;
             // Starts as zero so the pointer has a defined value before the native call writes it.
             IntPtr tmp_afuFileNames = System.IntPtr.Zero;
@@ -153,7 +157,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="afuFileName">AFU file name. The file name must not be NULL.</param>
         public System.String[] GetAllRecordNamesInFile(System.String afuFileName)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_afuFileName = JAM.ToLocaleString((string)afuFileName);
             int tmp_recordCount;
             IntPtr tmp_recordNames = System.IntPtr.Zero;
@@ -178,7 +183,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="recordName">record name</param>
         public NXOpen.CAE.FTK.BaseRecord GetRecord(System.String afuFileName, System.String recordName)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_afuFileName = JAM.ToLocaleString((string)afuFileName);
             // Two native buffers are live here. Both are released after the call, whatever the
             // status.

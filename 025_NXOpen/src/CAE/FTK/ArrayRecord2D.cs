@@ -66,7 +66,8 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public void SetXCoordinateUnit(NXOpen.CAE.FTK.BaseUnit xCoordinateUnit)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null unit is sent as a zero handle. Any other unit is sent by looking up its tag.
             int __status = JA_FTK_ARRAY_RECORD_2D_set_x_coordinate_unit(JAM.Lookup(Tag), xCoordinateUnit==null? System.IntPtr.Zero : JAM.Lookup(xCoordinateUnit.Tag)); ;
             if (__status != 0)
@@ -80,7 +81,8 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public NXOpen.CAE.FTK.BaseUnit GetXCoordinateUnit()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_xCoordinateUnit;
             int __status = JA_FTK_ARRAY_RECORD_2D_get_x_coordinate_unit(JAM.Lookup(Tag), out tmp_xCoordinateUnit);
             if (__status != 0)
@@ -98,7 +100,8 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public void SetYCoordinateUnit(NXOpen.CAE.FTK.BaseUnit yCoordinateUnit)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Same null handling as the x unit: a null unit is passed as a zero handle.
             int __status = JA_FTK_ARRAY_RECORD_2D_set_y_coordinate_unit(JAM.Lookup(Tag), yCoordinateUnit==null? System.IntPtr.Zero : JAM.Lookup(yCoordinateUnit.Tag)); ;
             if (__status != 0)
@@ -112,7 +115,8 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public NXOpen.CAE.FTK.BaseUnit GetYCoordinateUnit()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_yCoordinateUnit;
             int __status = JA_FTK_ARRAY_RECORD_2D_get_y_coordinate_unit(JAM.Lookup(Tag), out tmp_yCoordinateUnit);
             if (__status != 0)
@@ -131,7 +135,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinatePoints">y coordinate values; first dimension indicates data size</param>
         public void SetRealData(double[] xCoordinatePoints, double[] yCoordinatePoints)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Only the x array length is passed as the point count. The y array must hold at least
             // that many values, because its own length is never checked. For example, x of length
             // 5 sends 5 y values.
@@ -148,7 +153,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinatePoints">y coordinate values; the array dimension is returned in the first dimension of the x array. </param>
         public double[] GetRealData(out double[] yCoordinatePoints)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp_numPoints;
             // Zero-initialised so the locals hold a defined value if the native call reports
             // failure.
@@ -174,7 +180,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinateImag">First dimension indicates data size.</param>
         public void SetComplexData(double[] xCoordinatePoints, double[] yCoordinateReal, double[] yCoordinateImag)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The x length is the point count for all three arrays. The real and imaginary arrays
             // must each be at least that long.
             int __status = JA_FTK_ARRAY_RECORD_2D_set_complex_data(JAM.Lookup(Tag), xCoordinatePoints.Length, xCoordinatePoints, yCoordinateReal, yCoordinateImag); ;
@@ -191,7 +198,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinateImag">The imaginary number of complex data; indicated in the first dimension of the x array.</param>
         public double[] GetComplexData(out double[] yCoordinateReal, out double[] yCoordinateImag)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp_numPoints;
             IntPtr tmp_xCoordinatePoints = System.IntPtr.Zero;
             IntPtr tmp_yCoordinateReal = System.IntPtr.Zero;
@@ -214,7 +222,8 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public System.String GetTitle()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_title;
             int __status = JA_FTK_ARRAY_RECORD_2D_get_title(JAM.Lookup(Tag), out tmp_title);
             if (__status != 0)
@@ -233,7 +242,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="pointLabels">Pointer to array of labels</param>
         public void SetPointLabels(System.String[] pointLabels)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each label becomes a native text buffer. The array of buffers is released after the
             // call, before the status is checked.
             IntPtr[] tmp_pointLabels = JAM.ToTextArray(pointLabels);
@@ -252,7 +262,8 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public NXOpen.CAE.FTK.IApplicationData GetApplicationData()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag tmp_applicationData;
             // Unlike the record-data calls, this function takes a Tag and returns a Tag, so there
             // is no handle lookup.
@@ -269,7 +280,8 @@ namespace NXOpen.CAE.FTK
 
         public void SetApplicationData(NXOpen.CAE.FTK.IApplicationData applicationData)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null argument is sent as Tag.Null. Otherwise the object must be a TaggedObject, or
             // the cast throws.
             int __status = JA_FTK_IAPPDATA_OWNER_SetApplicationData(Tag, applicationData == null ? NXOpen.Tag.Null : ((NXOpen.TaggedObject)applicationData).Tag); ;

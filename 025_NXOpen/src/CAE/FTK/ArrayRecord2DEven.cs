@@ -49,7 +49,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinatePoints">y coordinate values.</param>
         public void SetEvenRealData(double xMinimum, double xIncrement, double[] yCoordinatePoints)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The y array length is the point count. With xMinimum 0, xIncrement 0.5 and 4 values,
             // the implied x values are 0, 0.5, 1.0 and 1.5.
             int __status = JA_FTK_ARRAY_RECORD_2D_set_even_real_data(JAM.Lookup(Tag), yCoordinatePoints.Length, xMinimum, xIncrement, yCoordinatePoints); ;
@@ -66,7 +67,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="xIncrement">X coordinate increment value.</param>
         public double[] GetEvenRealData(out double xMinimum, out double xIncrement)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp_numPoints;
             IntPtr tmp_yCoordinatePoints = System.IntPtr.Zero;
             // xMinimum and xIncrement are written directly by the native call. Only the y values
@@ -91,7 +93,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinateImag">Imaginary part of the complex data.</param>
         public void SetEvenComplexData(double xMinimum, double xIncrement, double[] yCoordinateReal, double[] yCoordinateImag)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The real array length sets the count. The imaginary array must be at least as long,
             // since its length is not checked.
             int __status = JA_FTK_ARRAY_RECORD_2D_set_even_complex_data(JAM.Lookup(Tag), yCoordinateReal.Length, xMinimum, xIncrement, yCoordinateReal, yCoordinateImag); ;
@@ -109,7 +112,8 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinateImag">The imaginary part of the complex data; same length as the returned real part.</param>
         public double[] GetEvenComplexData(out double xMinimum, out double xIncrement, out double[] yCoordinateImag)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp_numPoints;
             IntPtr tmp_yCoordinateReal = System.IntPtr.Zero;
             IntPtr tmp_yCoordinateImag = System.IntPtr.Zero;

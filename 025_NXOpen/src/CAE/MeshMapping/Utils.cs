@@ -56,7 +56,8 @@ namespace NXOpen.CAE.MeshMapping
         public void CreateMappedPanelsFromNodes(NXOpen.CAE.CaeGroup[] sourceGroups, NXOpen.TaggedObject[] targetObjects, double maxDistance, int numInfluencingNodes, string[] groupNames, string[] panelNames)
         {
             // This call requires its own license, which differs from the femg builders.
-            Utilities.JAM.StartCall("sc_nv_modeling");
+            NXOpen.Utilities.JAM.StartCall("sc_nv_modeling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] groupNames_arr = Utilities.JAM.ToTextArray(groupNames);
             IntPtr[] panelNames_arr = Utilities.JAM.ToTextArray(panelNames);
             int inArgErrorCode = JA_CAE_MESHMAPPING_UTILS_CreateMappedPanelsFromNodes(sourceGroups.Length, Utilities.JAM.ToTagArray((NXOpen.TaggedObject[])sourceGroups), targetObjects.Length, Utilities.JAM.ToTagArray(targetObjects), maxDistance, numInfluencingNodes, groupNames.Length, groupNames_arr, panelNames.Length, panelNames_arr);

@@ -32,6 +32,7 @@ public class AlignBeamElementDirectionBuilder : Builder
     public unsafe FEElement[] FindAllVisibleConnectedElements()
     {
         NXOpen.Utilities.JAM.StartCall();
+        NXOpen.Utilities.JAM.SetLicenseContext();
         FEElement[] connectedElements;
 
         System.Int32 tmpnConnectedElements;
@@ -66,6 +67,7 @@ public class AlignBeamElementDirectionBuilder : Builder
         // Unlike FindAllVisibleConnectedElements, this opens the call with the masterfem and
         // design simulation license names.
         NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+        NXOpen.Utilities.JAM.SetLicenseContext();
         int ret = JA_CAE_ALIGN_BEAM_ELEM_DIRECTION_DisplayDirections(NXOpen.Utilities.JAM.Lookup(this.Tag));
         if (ret != 0) throw NXException.Create(ret);
     }
@@ -77,6 +79,7 @@ public class AlignBeamElementDirectionBuilder : Builder
     public unsafe FEElement[] AlignDirections()
     {
         NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+        NXOpen.Utilities.JAM.SetLicenseContext();
         FEElement[] reversedElements;
 
         System.Int32 tmpnReversedElements;
@@ -111,6 +114,7 @@ public class AlignBeamElementDirectionBuilder : Builder
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             AlignBeamElementDirectionBuilder.ConnectedElementScope connectScope;
 
             // The scope decides where connected elements come from; with UserSpecified,
@@ -122,6 +126,7 @@ public class AlignBeamElementDirectionBuilder : Builder
         set
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             AlignBeamElementDirectionBuilder.ConnectedElementScope connectScope = value;
             // The enum goes across as its integer value, so ConnectedElementScope numbers must
             // match the native ones.
@@ -138,6 +143,7 @@ public class AlignBeamElementDirectionBuilder : Builder
         get 
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool seedDirectionToBeReversed;
 
             // The native side writes a one-byte bool, as the U1 marshalling on the import
@@ -149,6 +155,7 @@ public class AlignBeamElementDirectionBuilder : Builder
         set 
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool seedDirectionToBeReversed = value;
             // The setter's import has no MarshalAs, so the bool is marshalled by the default rule,
             // not as the one byte the getter declares.
@@ -164,6 +171,7 @@ public class AlignBeamElementDirectionBuilder : Builder
         get 
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr seedElement;
 
             int ret = JA_CAE_ALIGN_BEAM_ELEM_DIRECTION_get_SeedElement(NXOpen.Utilities.JAM.Lookup(this.Tag), out seedElement);
@@ -175,6 +183,7 @@ public class AlignBeamElementDirectionBuilder : Builder
         set 
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             FEElement seedElement = value;
             // A null seed element is passed as IntPtr.Zero, so callers can clear the seed; the
             // cast to object makes the check a plain reference test, not a user-defined equality.
@@ -190,6 +199,7 @@ public class AlignBeamElementDirectionBuilder : Builder
         get
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr elements;
 
             // The returned builder is the selection object used when the scope is UserSpecified.

@@ -98,7 +98,8 @@ namespace NXOpen.CAE.ModelCheck
 
         public void DisplayNormals()
         {
-            Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_DisplayNormals(Utilities.JAM.Lookup(base.Tag) );
             if (inArgErrorCode != 0)
                 throw NXException.Create(inArgErrorCode);
@@ -110,7 +111,8 @@ namespace NXOpen.CAE.ModelCheck
         /// </summary>
         public void ReorientLeftHandedElements()
         {
-            Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_ReorientLeftHandedElements(Utilities.JAM.Lookup(base.Tag) );
             if (inArgErrorCode != 0)
                 throw NXException.Create(inArgErrorCode);
@@ -122,7 +124,8 @@ namespace NXOpen.CAE.ModelCheck
         /// </summary>
         public void CreateGroupOfLeftHandedElements()
         {
-            Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_CreateGroupOfLeftHandedElements(Utilities.JAM.Lookup(base.Tag) );
             if (inArgErrorCode != 0)
                 throw NXException.Create(inArgErrorCode);
@@ -136,7 +139,8 @@ namespace NXOpen.CAE.ModelCheck
         {
              get
              {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int negativeFaceColor;
                 int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_get_NegativeFaceColor(Utilities.JAM.Lookup(base.Tag) , out negativeFaceColor);
                 if (inArgErrorCode != 0)
@@ -147,7 +151,8 @@ namespace NXOpen.CAE.ModelCheck
              {
                 // The setter requires the licenses used by the operations, while the getter
                 // requires none.
-                Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int negativeFaceColor = value;
                 int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_set_NegativeFaceColor(Utilities.JAM.Lookup(base.Tag) , negativeFaceColor);
                 if (inArgErrorCode != 0)
@@ -159,7 +164,8 @@ namespace NXOpen.CAE.ModelCheck
         {
              get
              {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int positiveFaceColor;
                 int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_get_PositiveFaceColor(Utilities.JAM.Lookup(base.Tag) , out positiveFaceColor);
                 if (inArgErrorCode != 0)
@@ -168,7 +174,8 @@ namespace NXOpen.CAE.ModelCheck
              }
              set
              {
-                Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int positiveFaceColor = value;
                 int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_set_PositiveFaceColor(Utilities.JAM.Lookup(base.Tag) , positiveFaceColor);
                 if (inArgErrorCode != 0)
@@ -180,7 +187,8 @@ namespace NXOpen.CAE.ModelCheck
         {
              get
              {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectionList;
                 int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_get_SelectionList(Utilities.JAM.Lookup(base.Tag) , out selectionList);
                 if (inArgErrorCode != 0)
@@ -195,7 +203,8 @@ namespace NXOpen.CAE.ModelCheck
         {
              get
              {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.ModelCheck.CheckScope scope;
                 int inArgErrorCode = JA_MODEL_CHECK_ISELECTION_BUILDER_get_CheckScopeOption(base.Tag , out scope);
                 if (inArgErrorCode != 0)
@@ -204,7 +213,8 @@ namespace NXOpen.CAE.ModelCheck
              }
              set
              {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.ModelCheck.CheckScope scope = value;
                 int inArgErrorCode = JA_MODEL_CHECK_ISELECTION_BUILDER_set_CheckScopeOption(base.Tag , scope);
                 if (inArgErrorCode != 0)

@@ -19,7 +19,8 @@ namespace NXOpen.CAE.Optimization
         public int GetNumberResultGroup()
         {
             // The count returned here bounds the group indices that GetResults can be asked for.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int groupNumber;
             int res = JA_CAE_OPTIMIZATION_CONSTRAINT_get_number_result_group(JAM.Lookup(Tag), out groupNumber);
             if (res != 0) throw NXException.Create(res);
@@ -36,7 +37,8 @@ namespace NXOpen.CAE.Optimization
         {
             // The group index is passed straight to the native call with no managed range check; a
             // native failure status is turned into an NXException.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numResults;
             IntPtr results = IntPtr.Zero;
             int res = JA_CAE_OPTIMIZATION_CONSTRAINT_get_results(JAM.Lookup(Tag), resultGroupIndex, out numResults, out results);

@@ -20,7 +20,8 @@ namespace NXOpen.CAE.Optimization
         {
             // Getters start the call with no arguments, while every setter in this class passes
             // the same two names to JAM.StartCall.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numGeometry;
             IntPtr geometry = IntPtr.Zero;
             int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_get_geometry(JAM.Lookup(Tag), out numGeometry, out geometry);
@@ -37,7 +38,8 @@ namespace NXOpen.CAE.Optimization
         {
             // Setters pass "nx_masterfem" and "nx_design_dramerel" to JAM.StartCall, so getters and
             // setters do not start the call in the same way.
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException at geometry.Length before any native
             // call; an empty array passes a count of zero.
             int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_set_geometry(JAM.Lookup(Tag), geometry.Length, JAM.ToTagArray(geometry));
@@ -50,7 +52,8 @@ namespace NXOpen.CAE.Optimization
             {
                 // The enum value is marshalled by value to and from the native side, so its
                 // underlying numbers must match the native definition.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Category categoryType;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_get_category_type(JAM.Lookup(Tag), out categoryType);
                 if (res != 0) throw NXException.Create(res);
@@ -60,7 +63,8 @@ namespace NXOpen.CAE.Optimization
             {
                 // The new value goes straight to the native side; any check of whether it fits the
                 // other settings happens there and shows up only as a failure status.
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Category categoryType = value;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_set_category_type(JAM.Lookup(Tag), categoryType);
                 if (res != 0) throw NXException.Create(res);
@@ -71,7 +75,8 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Geometry geometryType;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_get_geometry_type(JAM.Lookup(Tag), out geometryType);
                 if (res != 0) throw NXException.Create(res);
@@ -81,7 +86,8 @@ namespace NXOpen.CAE.Optimization
             {
                 // Same pattern as the category setter: the value is handed over unchanged and
                 // rejection appears only as an NXException.
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Geometry geometryType = value;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_set_geometry_type(JAM.Lookup(Tag), geometryType);
                 if (res != 0) throw NXException.Create(res);
@@ -92,7 +98,8 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Limit limitType;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_get_limit_type(JAM.Lookup(Tag), out limitType);
                 if (res != 0) throw NXException.Create(res);
@@ -102,7 +109,8 @@ namespace NXOpen.CAE.Optimization
             {
                 // No managed check ties the limit type to the limit value or unit; each setter
                 // sends only its own field.
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Limit limitType = value;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_set_limit_type(JAM.Lookup(Tag), limitType);
                 if (res != 0) throw NXException.Create(res);
@@ -116,7 +124,8 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag targetUnit;
                 // The native side returns a tag, which NXObjectManager maps to the managed Unit
                 // object before the cast.
@@ -126,7 +135,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Unit targetUnit = value;
                 // A null unit is sent as Tag.Null rather than rejected, so assigning null is a
                 // valid way to clear or request the native default.
@@ -142,7 +152,8 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double limitValue;
                 // The number is returned as stored natively, in whatever unit LimitUnit names; no
                 // conversion is done here.
@@ -152,7 +163,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double limitValue = value;
                 // The value is sent without conversion or range check, so it is read in the unit
                 // currently set in LimitUnit.
@@ -165,7 +177,8 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int loadcase;
                 // The load case number is a plain integer passed through unchanged; its valid
                 // range is decided by the native library.
@@ -175,7 +188,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int loadcase = value;
                 // No managed validation; an out-of-range load case only shows up as a native
                 // failure status.
@@ -188,7 +202,8 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int modeNumber;
                 // Passed through unchanged; any meaning of zero or negative values is decided by
                 // the native library.
@@ -198,7 +213,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int modeNumber = value;
                 // No managed validation; the native library accepts or rejects the mode number.
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_set_mode_number(JAM.Lookup(Tag), modeNumber);
@@ -210,7 +226,8 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Response constraintResponse;
                 // Enum value marshalled by value; its numbering must match the native definition.
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_get_response(JAM.Lookup(Tag), out constraintResponse);
@@ -219,7 +236,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Response constraintResponse = value;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_set_response(JAM.Lookup(Tag), constraintResponse);
                 if (res != 0) throw NXException.Create(res);
@@ -230,7 +248,8 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag resMeas;
                 // The result measure comes back as a tag and is resolved and cast through
                 // NXObjectManager.
@@ -240,7 +259,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ResultMeasure resMeas = value;
                 // As with LimitUnit, a null result measure is sent as Tag.Null instead of being
                 // rejected.

@@ -82,6 +82,7 @@ namespace NXOpen.CAE.Optimization
         public DAOConstraint FindObject(string designConstraintName)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is copied into native memory; the copy must be freed after the call
             // whatever its result.
             IntPtr designConstraintName_native = NXOpen.Utilities.JAM.ToText(designConstraintName);

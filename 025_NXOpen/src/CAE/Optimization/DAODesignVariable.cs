@@ -25,6 +25,7 @@ namespace NXOpen.CAE.Optimization
             // Read-only calls start without the licence arguments that the setters and lookups
             // pass.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numResults_native;
             IntPtr results_native = IntPtr.Zero;
             // Uses the handle looked up from this object's tag, unlike the collections, which pass

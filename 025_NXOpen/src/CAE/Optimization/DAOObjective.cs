@@ -182,7 +182,8 @@ namespace NXOpen.CAE.Optimization
         /// </summary>
 		public DisplayableObject[] GetGeometry()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numGeometry;
             IntPtr geometry = IntPtr.Zero;
             // The object's Tag is mapped to its native handle on each call rather than cached, so
@@ -209,7 +210,8 @@ namespace NXOpen.CAE.Optimization
         {
             // Setters name two license contexts when starting the call, while getters start it
             // with none; keep that split when adding members.
-            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array fails here on Length before any native call is made, so callers must
             // pass an empty array rather than null to clear geometry.
             int error = JA_CAE_OPTIMIZATION_OBJECTIVE_set_geometry(JAM.Lookup(Tag), geometry.Length, JAM.ToTagArray(geometry));
@@ -225,7 +227,8 @@ namespace NXOpen.CAE.Optimization
         /// </summary>
 		public int GetNumberResultGroup()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int groupNumber;
             // The returned count bounds the indexes worth passing to GetResults; with a Max/Min
             // response there can be more than one group.
@@ -245,7 +248,8 @@ namespace NXOpen.CAE.Optimization
         /// </summary>
 		public double[] GetResults(int resultGroupIndex)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numResults;
             IntPtr results = IntPtr.Zero;
             // The index is passed through without a range check here, so an out-of-range index is
@@ -267,7 +271,8 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Category categoryType;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_category_type(JAM.Lookup(Tag), out categoryType);
                 if (error != 0)
@@ -278,7 +283,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum is handed to native code as its underlying integer; a value outside the
                 // defined members is not screened here and is left to the native side.
                 NXOpen.CAE.Optimization.Category categoryType = value;
@@ -297,7 +303,8 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Geometry geometryType;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_geometry_type(JAM.Lookup(Tag), out geometryType);
                 if (error != 0)
@@ -308,7 +315,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Geometry geometryType = value;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_set_geometry_type(JAM.Lookup(Tag), geometryType);
                 if (error != 0)
@@ -325,7 +333,8 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int loadcase;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_load_case(JAM.Lookup(Tag), out loadcase);
                 if (error != 0)
@@ -336,7 +345,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value goes to native code unchanged; any limit on valid load case numbers is
                 // enforced only by the native status code.
                 int loadcase = value;
@@ -355,7 +365,8 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int modeNumber;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_mode_number(JAM.Lookup(Tag), out modeNumber);
                 if (error != 0)
@@ -366,7 +377,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The mode number is stored whatever the category, and the wrapper does no range
                 // check of its own.
                 int modeNumber = value;
@@ -385,7 +397,8 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Goal objectiveGoal;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_objective_goal(JAM.Lookup(Tag), out objectiveGoal);
                 if (error != 0)
@@ -396,7 +409,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Goal objectiveGoal = value;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_set_objective_goal(JAM.Lookup(Tag), objectiveGoal);
                 if (error != 0)
@@ -413,7 +427,8 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Response objectiveResponse;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_response(JAM.Lookup(Tag), out objectiveResponse);
                 if (error != 0)
@@ -424,7 +439,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Response objectiveResponse = value;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_set_response(JAM.Lookup(Tag), objectiveResponse);
                 if (error != 0)
@@ -441,7 +457,8 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag resMeas;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_result_measure(JAM.Lookup(Tag), out resMeas);
                 if (error != 0)
@@ -454,7 +471,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.ResultMeasure resMeas = value;
                 // Null is sent as Tag.Null, which is how a caller clears the result measure.
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_set_result_measure(JAM.Lookup(Tag), (null == resMeas) ? Tag.Null : resMeas.Tag);
@@ -474,7 +492,8 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag targetUnit;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_target_unit(JAM.Lookup(Tag), out targetUnit);
                 if (error != 0)
@@ -487,7 +506,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Unit targetUnit = value;
                 // Passing null clears the unit by sending Tag.Null instead of dereferencing the
                 // value.
@@ -507,7 +527,8 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double targetValue;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_target_value(JAM.Lookup(Tag), out targetValue);
                 if (error != 0)
@@ -518,7 +539,8 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double targetValue = value;
                 // Any double, including NaN or infinity, is forwarded unchanged; validation is
                 // left to the native side.

@@ -74,7 +74,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag designResponse;
                 int __hr__ = JA_CAE_OPT_SINGLE_OBJ_get_design_response(NXOpen.Utilities.JAM.Lookup(Tag), out designResponse);
                 if (__hr__ != 0)
@@ -89,7 +89,7 @@ namespace NXOpen.CAE.Optimization
                 // Setters of a single objective accept any of the three names "cae_opt_topo",
                 // "cae_opt_topobead" and "cae_opt_toposhape", as objectives are shared by those
                 // solution kinds.
-                NXOpen.Utilities.JAM.StartCall(new string[]{"cae_opt_topo", "cae_opt_topobead", "cae_opt_toposhape"});
+                NXOpen.Utilities.JAM.StartCall(new string[]{"cae_opt_topo", "cae_opt_topobead", "cae_opt_toposhape"}); NXOpen.Utilities.JAM.SetLicenseContext();
                     TBSDesignResponse designResponse = value;
                 // A null response is sent as tag 0, so assigning null clears the link instead of
                 // throwing in managed code.
@@ -108,7 +108,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double referenceValue;
                 int __hr__ = JA_CAE_OPT_SINGLE_OBJ_get_reference_value(NXOpen.Utilities.JAM.Lookup(Tag), out referenceValue);
                 if (__hr__ != 0)
@@ -122,7 +122,7 @@ namespace NXOpen.CAE.Optimization
                 // The design response is scaled by the reference value; for example a response of
                 // 50 with a reference value of 100 gives 0.5, assuming plain division. Whether
                 // zero is accepted is decided on the native side.
-                NXOpen.Utilities.JAM.StartCall(new string[]{"cae_opt_topo", "cae_opt_topobead", "cae_opt_toposhape"});
+                NXOpen.Utilities.JAM.StartCall(new string[]{"cae_opt_topo", "cae_opt_topobead", "cae_opt_toposhape"}); NXOpen.Utilities.JAM.SetLicenseContext();
                     double referenceValue = value;
                 int __hr__ = JA_CAE_OPT_SINGLE_OBJ_set_reference_value(NXOpen.Utilities.JAM.Lookup(Tag), referenceValue );
                 if (__hr__ != 0)
@@ -139,7 +139,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 double weight;
                 int __hr__ = JA_CAE_OPT_SINGLE_OBJ_get_weight(NXOpen.Utilities.JAM.Lookup(Tag), out weight);
                 if (__hr__ != 0)
@@ -153,7 +153,7 @@ namespace NXOpen.CAE.Optimization
                 // The weight multiplies the design response's share in the objective; for example
                 // weights 2 and 1 give the first response twice the share of the second. Range
                 // checks, if any, are made natively and come back as NXException.
-                NXOpen.Utilities.JAM.StartCall(new string[]{"cae_opt_topo", "cae_opt_topobead", "cae_opt_toposhape"});
+                NXOpen.Utilities.JAM.StartCall(new string[]{"cae_opt_topo", "cae_opt_topobead", "cae_opt_toposhape"}); NXOpen.Utilities.JAM.SetLicenseContext();
                     double weight = value;
                 int __hr__ = JA_CAE_OPT_SINGLE_OBJ_set_weight(NXOpen.Utilities.JAM.Lookup(Tag), weight );
                 if (__hr__ != 0)

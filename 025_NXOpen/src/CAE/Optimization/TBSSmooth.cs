@@ -39,7 +39,7 @@ namespace NXOpen.CAE.Optimization
         {
             // Execute and Destroy pass the same three names to StartCall, while Rename and
             // GetResults pass none.
-            JAM.StartCall(new string[] { "cae_opt_topo", "cae_opt_topobead", "cae_opt_toposhape" });
+            JAM.StartCall(new string[] { "cae_opt_topo", "cae_opt_topobead", "cae_opt_toposhape" }); NXOpen.Utilities.JAM.SetLicenseContext();
             // A nonzero return is the failure signal; the native call is given the object's
             // looked-up handle rather than the managed Tag.
             int errorCode = JA_CAE_OPT_SMOOTH_execute(JAM.Lookup(Tag));
@@ -51,7 +51,8 @@ namespace NXOpen.CAE.Optimization
 
         public void Rename(string name, bool renameResults)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeName = JAM.ToLocaleString(name);
             // When renameResults is true, the results this smoothing produced are renamed along
             // with it.
@@ -67,7 +68,8 @@ namespace NXOpen.CAE.Optimization
 
         public string[] GetResults()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int resultCount;
             IntPtr resultNames = IntPtr.Zero;
             int errorCode = JA_CAE_OPT_SMOOTH_get_results(JAM.Lookup(Tag), out resultCount, out resultNames);
@@ -82,7 +84,7 @@ namespace NXOpen.CAE.Optimization
 
         public void Destroy(bool deleteResult)
         {
-            JAM.StartCall(new string[] { "cae_opt_topo", "cae_opt_topobead", "cae_opt_toposhape" });
+            JAM.StartCall(new string[] { "cae_opt_topo", "cae_opt_topobead", "cae_opt_toposhape" }); NXOpen.Utilities.JAM.SetLicenseContext();
             // When deleteResult is true, the results produced by this smoothing are deleted along
             // with it.
             int errorCode = JA_CAE_OPT_SMOOTH_destroy(JAM.Lookup(Tag), deleteResult);

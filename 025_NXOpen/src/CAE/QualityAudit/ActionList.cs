@@ -69,6 +69,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             // StartCall runs before each native call, and every wrapper here keeps that order.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             IntPtr action;
             // The wrapper's Tag is turned into a native handle with Lookup, and the returned
@@ -89,6 +90,7 @@ namespace NXOpen.CAE.QualityAudit
         public  void  SelectAll()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             int error = JA_CAE_QUALITY_AUDIT_ACTION_LIST_select_all(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (error != 0)
@@ -104,6 +106,7 @@ namespace NXOpen.CAE.QualityAudit
         public  void  DeselectAll()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             int error = JA_CAE_QUALITY_AUDIT_ACTION_LIST_deselect_all(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (error != 0)
@@ -121,6 +124,7 @@ namespace NXOpen.CAE.QualityAudit
         public  bool IsSelected(NXOpen.CAE.QualityAudit.Action pAction)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             bool pSelected;
             // A null action is passed as IntPtr.Zero rather than rejected here, so whether null is
@@ -141,6 +145,7 @@ namespace NXOpen.CAE.QualityAudit
         public  void  Select(NXOpen.CAE.QualityAudit.Action pAction)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             // As with IsSelected, a null action reaches the native side as IntPtr.Zero.
             int error = JA_CAE_QUALITY_AUDIT_ACTION_LIST_select(NXOpen.Utilities.JAM.Lookup(this.Tag), (null == pAction) ? IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(pAction.Tag));
@@ -158,6 +163,7 @@ namespace NXOpen.CAE.QualityAudit
         public  void  Deselect(NXOpen.CAE.QualityAudit.Action pAction)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             // As with IsSelected, a null action reaches the native side as IntPtr.Zero.
             int error = JA_CAE_QUALITY_AUDIT_ACTION_LIST_deselect(NXOpen.Utilities.JAM.Lookup(this.Tag), (null == pAction) ? IntPtr.Zero : NXOpen.Utilities.JAM.Lookup(pAction.Tag));
@@ -175,6 +181,7 @@ namespace NXOpen.CAE.QualityAudit
         public  unsafe NXOpen.CAE.QualityAudit.Action[] GetSelectedActions()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             int numActions;
             // Starts as zero so that the buffer variable holds a defined value before the native
@@ -209,6 +216,7 @@ namespace NXOpen.CAE.QualityAudit
         public  void  LoadActionSettings(string actionConfigFile)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             // The path is converted to native text, which must be freed by TextFree whatever the
             // outcome.
@@ -230,6 +238,7 @@ namespace NXOpen.CAE.QualityAudit
         public  void  SaveActionSettings(string actionConfigFile)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             IntPtr actionConfigFileTemp = NXOpen.Utilities.JAM.ToText(actionConfigFile);
             int error = JA_CAE_QUALITY_AUDIT_ACTION_LIST_save_action_settings(NXOpen.Utilities.JAM.Lookup(this.Tag), actionConfigFileTemp);

@@ -49,6 +49,7 @@ namespace NXOpen.CAE.QualityAudit
             // Unlike the other calls in this class, this StartCall names two arguments, which mark
             // the one entry point here that is started differently.
             NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             int error = JA_CAE_QUALITY_AUDIT_ACTION_SETTINGS_reset_to_defaults(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (error != 0)
@@ -65,6 +66,7 @@ namespace NXOpen.CAE.QualityAudit
         public  NXOpen.CAE.Connections.ConnectionType[] GetSupportedConnectionTypes()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             int numSupportedConnections;
             IntPtr supportedConnections = IntPtr.Zero;
@@ -87,6 +89,7 @@ namespace NXOpen.CAE.QualityAudit
         public  void  AllowOverride(NXOpen.CAE.Connections.ConnectionType connectionType, bool allowOverride)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             // Passing a connection type outside the supported list is expected to give a nonzero
             // status and so an exception, per the class summary.
@@ -106,6 +109,7 @@ namespace NXOpen.CAE.QualityAudit
         public  bool CanOverride(NXOpen.CAE.Connections.ConnectionType connectionType)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             bool canOverride;
             // The result is marshalled as a single byte.
@@ -126,6 +130,7 @@ namespace NXOpen.CAE.QualityAudit
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
             
                 Tag actionUsingIt;
                 int error = JA_CAE_QUALITY_AUDIT_ACTION_SETTINGS_get_action(NXOpen.Utilities.JAM.Lookup(this.Tag), out actionUsingIt);

@@ -38,6 +38,7 @@ namespace NXOpen.CAE.QualityAudit
         public  NXOpen.Assemblies.Component GetComponent()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             Tag component;
             int error = JA_CAE_QUALITY_AUDIT_COMPONENT_SUB_RESULT_get_component(NXOpen.Utilities.JAM.Lookup(this.Tag), out component);
@@ -56,6 +57,7 @@ namespace NXOpen.CAE.QualityAudit
         public  NXOpen.Assemblies.Component[] GetComponents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             int nComponents;
             IntPtr components = IntPtr.Zero;

@@ -30,6 +30,7 @@ namespace NXOpen.CAE.QualityAudit
         public  NXOpen.Assemblies.Component[] GetComponents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             int nComponents;
             IntPtr components = IntPtr.Zero;

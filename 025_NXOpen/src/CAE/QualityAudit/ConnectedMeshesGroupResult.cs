@@ -31,6 +31,7 @@ namespace NXOpen.CAE.QualityAudit
         public  NXOpen.CAE.Mesh[] GetMeshes()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
     
             int nMeshes;
             IntPtr meshes = IntPtr.Zero;

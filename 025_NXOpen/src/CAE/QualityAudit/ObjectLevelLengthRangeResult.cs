@@ -56,7 +56,8 @@ namespace NXOpen.CAE.QualityAudit
             {
                 // StartCall must precede the native call, matching every other accessor in these
                 // wrappers.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 // A pointer comes back here, so it is looked up to a tag before mapping.
                 int errorCode = ObjectLevelLengthRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RANGE_RESULT_get_connection(JAM.Lookup(Tag), out result);
@@ -74,7 +75,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RANGE_RESULT_get_coordinate_index(JAM.Lookup(Tag), out result);
                 if (errorCode != 0)
@@ -90,7 +92,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RANGE_RESULT_get_definition_index(JAM.Lookup(Tag), out result);
                 if (errorCode != 0)
@@ -106,7 +109,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 // Flange index comes from its own native getter, not from the coordinate index.
                 int errorCode = ObjectLevelLengthRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RANGE_RESULT_get_flange_index(JAM.Lookup(Tag), out result);
@@ -123,7 +127,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 // Length is passed through unchanged from the native side; no scaling or unit
                 // change is applied here.
@@ -141,7 +146,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RANGE_RESULT_get_location_index(JAM.Lookup(Tag), out result);
                 if (errorCode != 0)

@@ -65,7 +65,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native side returns a pointer, which must be looked up to a tag before the
                 // object manager can map it.
                 IntPtr result;
@@ -84,7 +85,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRatioRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RATIO_RANGE_RESULT_get_coordinate_index(JAM.Lookup(Tag), out result);
                 if (errorCode != 0)
@@ -100,7 +102,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRatioRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RATIO_RANGE_RESULT_get_definition_index(JAM.Lookup(Tag), out result);
                 if (errorCode != 0)
@@ -116,7 +119,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRatioRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RATIO_RANGE_RESULT_get_flange_index(JAM.Lookup(Tag), out result);
                 if (errorCode != 0)
@@ -132,7 +136,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRatioRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RATIO_RANGE_RESULT_get_location_index(JAM.Lookup(Tag), out result);
                 if (errorCode != 0)
@@ -148,7 +153,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 // Each read of the ratio is independent of the thickness reads, so values taken at
                 // different times may come from different native states.
@@ -166,7 +172,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 // Thickness1 and Thickness2 are separate calls; read both if they must be
                 // compared.
@@ -184,7 +191,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = ObjectLevelLengthRatioRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RATIO_RANGE_RESULT_get_thickness2(JAM.Lookup(Tag), out result);
                 if (errorCode != 0)

@@ -33,7 +33,8 @@ namespace NXOpen.CAE.QualityAudit
         // Exposed method: GetThresholdByConnectionType
         public Expression GetThresholdByConnectionType(ConnectionType connectionType)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result;
             int errorCode = ProjectionCheckSettings.JA_CAE_QUALITY_AUDIT_PROJECTION_CHECK_SETTINGS_get_threshold_by_connection_type(JAM.Lookup(Tag), connectionType, out result);
             if (errorCode != 0)
@@ -50,7 +51,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 int errorCode = ProjectionCheckSettings.JA_CAE_QUALITY_AUDIT_PROJECTION_CHECK_SETTINGS_get_threshold(JAM.Lookup(Tag), out result);
                 if (errorCode != 0)

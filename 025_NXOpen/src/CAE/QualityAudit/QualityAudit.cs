@@ -39,7 +39,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             // StartCall comes before any native access on every public member in this file. Each
             // call is one full round trip to the engine, with no caching on the managed side.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
 
             // The connection type goes over as the enum value with no checking here. Any rejection
@@ -61,7 +62,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
 
                 int err = JA_CAE_QUALITY_AUDIT_MAXIMUM_ANGLE_SETTINGS_get_maximum_angle(JAM.Lookup(base.Tag), out ptr);
@@ -97,7 +99,8 @@ namespace NXOpen.CAE.QualityAudit
         /// </summary>
         public unsafe NXOpen.CAE.FENode[] GetNodes()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.CAE.FENode[] array;
             int num;
             IntPtr ptr = IntPtr.Zero;
@@ -148,7 +151,8 @@ namespace NXOpen.CAE.QualityAudit
 
         public NXOpen.Assemblies.Component[] GetComponents()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr ptr = IntPtr.Zero;
             // This entry point takes the wrapper's Tag directly, not the pointer from JAM.Lookup.
@@ -183,7 +187,8 @@ namespace NXOpen.CAE.QualityAudit
 
         public Mesh[] GetMeshes()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr ptr = IntPtr.Zero;
             // Like GetComponents, this passes base.Tag unchanged because the extern is declared
@@ -266,7 +271,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
 
                 int err = JA_CAE_QUALITY_AUDIT_MESH_LEVEL_CONNECTION_ANGLE_RESULT_get_angle(JAM.Lookup(base.Tag), out num);
@@ -280,7 +286,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
 
                 int err = JA_CAE_QUALITY_AUDIT_MESH_LEVEL_CONNECTION_ANGLE_RESULT_get_connection(JAM.Lookup(base.Tag), out ptr);
@@ -300,7 +307,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
 
                 int err = JA_CAE_QUALITY_AUDIT_MESH_LEVEL_CONNECTION_ANGLE_RESULT_get_coordinate_index(JAM.Lookup(base.Tag), out num);
@@ -314,7 +322,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
 
                 int err = JA_CAE_QUALITY_AUDIT_MESH_LEVEL_CONNECTION_ANGLE_RESULT_get_definition_index(JAM.Lookup(base.Tag), out num);
@@ -332,7 +341,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int err;
                 err = JA_CAE_QUALITY_AUDIT_MESH_LEVEL_CONNECTION_ANGLE_RESULT_get_flange_index(JAM.Lookup(base.Tag), out num);
@@ -346,7 +356,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int err = JA_CAE_QUALITY_AUDIT_MESH_LEVEL_CONNECTION_ANGLE_RESULT_get_location_index(JAM.Lookup(base.Tag), out num);
 

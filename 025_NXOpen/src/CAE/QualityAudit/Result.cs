@@ -43,7 +43,8 @@ namespace NXOpen.CAE.QualityAudit
         // Exposed method: GetSubResults
         public unsafe void GetSubResults(out Result[] subResults)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int subResultCount;
             // Starts at zero so the out parameter has a known value before the call.
             IntPtr subResultsPointer = IntPtr.Zero;
@@ -70,7 +71,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr description;
                 int errorCode = Result.JA_CAE_QUALITY_AUDIT_RESULT_get_description(JAM.Lookup(Tag), out description);
                 if (errorCode != 0)
@@ -87,7 +89,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 // A true value tells the caller this result no longer reflects the current model.
                 int errorCode = Result.JA_CAE_QUALITY_AUDIT_RESULT_get_outdated(JAM.Lookup(Tag), out result);
@@ -104,7 +107,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag actionUsingIt;
                 int errorCode = Result.JA_CAE_QUALITY_AUDIT_RESULT_get_owning_action(JAM.Lookup(Tag), out actionUsingIt);
                 if (errorCode != 0)

@@ -19,7 +19,8 @@ namespace NXOpen.CAE.QualityAudit
         /// </summary>
         public NXOpen.CAE.Connections.IConnection[] GetRepresentedConnections()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr connections = IntPtr.Zero;
             int res = JA_CAE_QUALITY_AUDIT_UNIVERSAL_CONNECTION_SYNTHESIS_RESULT_get_represented_connections(JAM.Lookup(Tag), out count, out connections);
@@ -41,7 +42,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr characteristic;
                 // The native text handle is turned into a managed string by JAM.ToStringFromText.
                 int res = JA_CAE_QUALITY_AUDIT_UNIVERSAL_CONNECTION_SYNTHESIS_RESULT_get_characteristic(JAM.Lookup(Tag), out characteristic);
@@ -54,7 +56,8 @@ namespace NXOpen.CAE.QualityAudit
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int count;
                 int res = JA_CAE_QUALITY_AUDIT_UNIVERSAL_CONNECTION_SYNTHESIS_RESULT_get_count(JAM.Lookup(Tag), out count);
                 if (res != 0) throw NXException.Create(res);

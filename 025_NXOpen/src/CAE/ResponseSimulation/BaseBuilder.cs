@@ -44,6 +44,7 @@ namespace NXOpen.CAE.ResponseSimulation
                 // StartCall names "nx_response_anlys", unlike the plot calls, so this call is tied
                 // to that module when it starts.
                 NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag _objectLabel;
                 int errorCode = JA_RS_BASE_BUILDER_get_object_label(this.Tag, out _objectLabel);

@@ -53,7 +53,8 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.CAE.ResponseSimulation.RmsLcrEvaluationMethod jam_retval;
                 int jam_retval_0 = JA_RS_RMS_RESULTS_EVL_BUILDER_get_evaluation_method(this.Tag, out jam_retval);
@@ -65,7 +66,8 @@ namespace NXOpen.CAE.ResponseSimulation
             }
             set
             {
-                JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 //argument conversions
                 NXOpen.CAE.ResponseSimulation.RmsLcrEvaluationMethod evaluationMethod = value;
                 int jam_retval = JA_RS_RMS_RESULTS_EVL_BUILDER_set_evaluation_method(Tag, evaluationMethod);
@@ -85,7 +87,8 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag jam_retval;
                 int jam_retval_0 = JA_RS_RMS_RESULTS_EVL_BUILDER_get_user_defined_direction(this.Tag, out jam_retval);
@@ -98,7 +101,8 @@ namespace NXOpen.CAE.ResponseSimulation
             }
             set
             {
-                JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 //argument conversions
                 NXOpen.Direction userDefinedDirection = value;
                 // A null Direction is sent as Tag.Null, so assigning null clears the direction
@@ -116,7 +120,8 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool jam_retval;
                 // The flag is read through the U1-marshalled out parameter declared above.
@@ -129,7 +134,8 @@ namespace NXOpen.CAE.ResponseSimulation
             }
             set
             {
-                JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 //argument conversions
                 bool usingUserDefinedDirection = value;
                 int jam_retval = JA_RS_RMS_RESULTS_EVL_BUILDER_set_using_user_defined_direction(Tag, usingUserDefinedDirection);

@@ -36,7 +36,8 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag jam_retval;
                 int jam_retval_0 = JA_RS_ROTATIONAL_NODAL_FUNCTION_EXCITATION_BUILDER_get_function_component_rx(this.Tag, out jam_retval);
@@ -56,7 +57,8 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag jam_retval;
                 int jam_retval_0 = JA_RS_ROTATIONAL_NODAL_FUNCTION_EXCITATION_BUILDER_get_function_component_ry(this.Tag, out jam_retval);
@@ -74,7 +76,8 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag jam_retval;
                 int jam_retval_0 = JA_RS_ROTATIONAL_NODAL_FUNCTION_EXCITATION_BUILDER_get_function_component_rz(this.Tag, out jam_retval);

@@ -31,7 +31,8 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             // StartCall is made before any native call, so the call is registered under the
             // response-analysis context before the library is entered.
-            JAM.StartCall("nx_response_anlys");
+            NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both values are filled in by the native call; the count tells the converter how many
             // tags to read from the returned pointer.
             int numNodes;
@@ -50,7 +51,8 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </summary>
         public void SetSelectedNodes(NXOpen.CAE.FENode[] destinationNodes)
         {
-            JAM.StartCall("nx_response_anlys");
+            NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The length is passed separately because the native side receives a bare tag array
             // with no size. A null array throws before any native call, because Length is read
             // first.
@@ -66,7 +68,7 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             // Getters pass the builder's looked-up native handle, not the raw tag, as the native
             // functions expect.
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __retVal;
             int __result = JA_RS_SENSOR_BUILDER_get_reverse_normal_direction(JAM.Lookup(this.Tag), out __retVal);
             if (__result != 0)
@@ -74,7 +76,7 @@ namespace NXOpen.CAE.ResponseSimulation
             return __retVal;
 
         }
-            set{ JAM.StartCall("nx_response_anlys");
+            set{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             // The setter copies the value and passes it as is. Whether the value is valid is
             // decided natively; a rejected value shows up only as a nonzero return code.
             bool __value = value;
@@ -91,7 +93,7 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             // The enum is marshalled by its underlying value, so its members must keep matching
             // the native numbering.
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             SensorCoordinateType __retVal;
             int __result = JA_RS_SENSOR_BUILDER_get_sensor_coordinate_type(JAM.Lookup(this.Tag), out __retVal);
             if (__result != 0)
@@ -99,7 +101,7 @@ namespace NXOpen.CAE.ResponseSimulation
             return __retVal;
 
         }
-            set{ JAM.StartCall("nx_response_anlys");
+            set{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             SensorCoordinateType __value = value;
             int __result = JA_RS_SENSOR_BUILDER_set_sensor_coordinate_type(JAM.Lookup(this.Tag), __value);
             if (__result != 0)
@@ -114,7 +116,7 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             // The X, Y and Z direction flags and the rotation flags below are read and written
             // independently; the shown code applies no rule between them.
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __retVal;
             int __result = JA_RS_SENSOR_BUILDER_get_sensor_direction_x(JAM.Lookup(this.Tag), out __retVal);
             if (__result != 0)
@@ -122,7 +124,7 @@ namespace NXOpen.CAE.ResponseSimulation
             return __retVal;
 
         }
-            set{ JAM.StartCall("nx_response_anlys");
+            set{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __value = value;
             int __result = JA_RS_SENSOR_BUILDER_set_sensor_direction_x(JAM.Lookup(this.Tag), __value);
             if (__result != 0)
@@ -135,7 +137,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </summary>
         public bool SensorDirectionY
         {
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __retVal;
             int __result = JA_RS_SENSOR_BUILDER_get_sensor_direction_y(JAM.Lookup(this.Tag), out __retVal);
             if (__result != 0)
@@ -143,7 +145,7 @@ namespace NXOpen.CAE.ResponseSimulation
             return __retVal;
 
         }
-            set{ JAM.StartCall("nx_response_anlys");
+            set{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __value = value;
             int __result = JA_RS_SENSOR_BUILDER_set_sensor_direction_y(JAM.Lookup(this.Tag), __value);
             if (__result != 0)
@@ -156,7 +158,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </summary>
         public bool SensorDirectionZ
         {
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __retVal;
             int __result = JA_RS_SENSOR_BUILDER_get_sensor_direction_z(JAM.Lookup(this.Tag), out __retVal);
             if (__result != 0)
@@ -164,7 +166,7 @@ namespace NXOpen.CAE.ResponseSimulation
             return __retVal;
 
         }
-            set{ JAM.StartCall("nx_response_anlys");
+            set{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __value = value;
             int __result = JA_RS_SENSOR_BUILDER_set_sensor_direction_z(JAM.Lookup(this.Tag), __value);
             if (__result != 0)
@@ -177,7 +179,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </summary>
         public SensorResultType SensorResultType
         {
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             SensorResultType __retVal;
             int __result = JA_RS_SENSOR_BUILDER_get_sensor_result_type(JAM.Lookup(this.Tag), out __retVal);
             if (__result != 0)
@@ -185,7 +187,7 @@ namespace NXOpen.CAE.ResponseSimulation
             return __retVal;
 
         }
-            set{ JAM.StartCall("nx_response_anlys");
+            set{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             SensorResultType __value = value;
             int __result = JA_RS_SENSOR_BUILDER_set_sensor_result_type(JAM.Lookup(this.Tag), __value);
             if (__result != 0)
@@ -198,7 +200,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </summary>
         public bool SensorRotationX
         {
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __retVal;
             int __result = JA_RS_SENSOR_BUILDER_get_sensor_rotation_x(JAM.Lookup(this.Tag), out __retVal);
             if (__result != 0)
@@ -206,7 +208,7 @@ namespace NXOpen.CAE.ResponseSimulation
             return __retVal;
 
         }
-            set{ JAM.StartCall("nx_response_anlys");
+            set{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __value = value;
             int __result = JA_RS_SENSOR_BUILDER_set_sensor_rotation_x(JAM.Lookup(this.Tag), __value);
             if (__result != 0)
@@ -219,7 +221,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </summary>
         public bool SensorRotationY
         {
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __retVal;
             int __result = JA_RS_SENSOR_BUILDER_get_sensor_rotation_y(JAM.Lookup(this.Tag), out __retVal);
             if (__result != 0)
@@ -227,7 +229,7 @@ namespace NXOpen.CAE.ResponseSimulation
             return __retVal;
 
         }
-            set{ JAM.StartCall("nx_response_anlys");
+            set{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __value = value;
             int __result = JA_RS_SENSOR_BUILDER_set_sensor_rotation_y(JAM.Lookup(this.Tag), __value);
             if (__result != 0)
@@ -240,7 +242,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </summary>
         public bool SensorRotationZ
         {
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __retVal;
             int __result = JA_RS_SENSOR_BUILDER_get_sensor_rotation_z(JAM.Lookup(this.Tag), out __retVal);
             if (__result != 0)
@@ -248,7 +250,7 @@ namespace NXOpen.CAE.ResponseSimulation
             return __retVal;
 
         }
-            set{ JAM.StartCall("nx_response_anlys");
+            set{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             bool __value = value;
             int __result = JA_RS_SENSOR_BUILDER_set_sensor_rotation_z(JAM.Lookup(this.Tag), __value);
             if (__result != 0)
@@ -261,7 +263,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </summary>
         public SensorType SensorType
         {
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             SensorType __retVal;
             int __result = JA_RS_SENSOR_BUILDER_get_sensor_type(JAM.Lookup(this.Tag), out __retVal);
             if (__result != 0)
@@ -269,7 +271,7 @@ namespace NXOpen.CAE.ResponseSimulation
             return __retVal;
 
         }
-            set{ JAM.StartCall("nx_response_anlys");
+            set{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             SensorType __value = value;
             int __result = JA_RS_SENSOR_BUILDER_set_sensor_type(JAM.Lookup(this.Tag), __value);
             if (__result != 0)
@@ -282,7 +284,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </summary>
         public NXOpen.Direction SensorVector
         {
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             Tag __retVal;
             int __result = JA_RS_SENSOR_BUILDER_get_sensor_vector(JAM.Lookup(this.Tag), out __retVal);
             if (__result != 0)
@@ -291,7 +293,7 @@ namespace NXOpen.CAE.ResponseSimulation
             return (NXOpen.Direction)NXObjectManager.Get(__retVal);
 
         }
-            set{ JAM.StartCall("nx_response_anlys");
+            set{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             // A null Direction is sent as Tag.Null rather than throwing, so assigning null clears
             // the vector on the native side.
             Tag __value = Tag.Null;

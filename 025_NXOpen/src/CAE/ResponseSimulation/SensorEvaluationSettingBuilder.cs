@@ -22,7 +22,7 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             // The native call returns a handle, not a tag. Lookup turns it into a tag, and the
             // type name given to Get selects the wrapper class for it.
-            get{ JAM.StartCall("nx_response_anlys");
+            get{ JAM.StartCall("nx_response_anlys"); NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr __retVal;
             int __result = JA_RS_SENSOR_EVL_BUILDER_get_sensor(this.Tag, out __retVal);
             if (__result != 0)

@@ -178,6 +178,7 @@ namespace NXOpen.CAE.Xyplot
         public int[] GetCustomerRange()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int tmpReturnValue1 = JA_XYPLOT_ARGUMENT_AXIS_STYLE_GetCustomerRange(NXOpen.Utilities.JAM.Lookup(this.Tag), out int numIndices, out IntPtr customerIndices_ptr);
             if (tmpReturnValue1 != 0)
             {
@@ -197,6 +198,7 @@ namespace NXOpen.CAE.Xyplot
         public void SetCustomerIndices(int[] customerIndices)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The length is read from the array itself, so a null array throws
             // NullReferenceException before the native call.
             int tmpReturnValue1 = JA_XYPLOT_ARGUMENT_AXIS_STYLE_SetCustomerIndices(NXOpen.Utilities.JAM.Lookup(this.Tag), customerIndices.Length, customerIndices);
@@ -213,6 +215,7 @@ namespace NXOpen.CAE.Xyplot
         public string GetNthItemLabel(int nth)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // nth is forwarded unchecked, so an index out of range is reported only through the
             // native error code.
             int tmpReturnValue1 = JA_XYPLOT_ARGUMENT_AXIS_STYLE_GetNthItemLabel(NXOpen.Utilities.JAM.Lookup(this.Tag), nth, out IntPtr nthItemLabel);
@@ -230,6 +233,7 @@ namespace NXOpen.CAE.Xyplot
         public int[] GetIndicesOfLabel(string itemLabel)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The label is turned into native text, which is freed straight after the call and
             // before the status check, so it never leaks on failure.
             IntPtr itemLabel_native = NXOpen.Utilities.JAM.ToText(itemLabel);
@@ -252,6 +256,7 @@ namespace NXOpen.CAE.Xyplot
             // Takes no arguments; the native side logs whatever unit is shown at the time of the
             // call.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int tmpReturnValue1 = JA_XYPLOT_ARGUMENT_AXIS_STYLE_LogUnitChangedEvent(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (tmpReturnValue1 != 0)
             {
@@ -267,6 +272,7 @@ namespace NXOpen.CAE.Xyplot
         public NXOpen.CAE.FTK.BaseUnit GetDisplayUnit()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The unit comes back as a pointer and is resolved through JAM.Lookup, then cast to
             // BaseUnit.
             int tmpReturnValue1 = JA_XYPLOT_ARGUMENT_AXIS_STYLE_GetDisplayUnit(NXOpen.Utilities.JAM.Lookup(this.Tag), out IntPtr dispUnit);
@@ -287,6 +293,7 @@ namespace NXOpen.CAE.Xyplot
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The U1 marshalling on this import reads a one-byte bool; the setter import lacks
                 // it.
                 int tmpReturnValue1 = JA_XYPLOT_ARGUMENT_AXIS_STYLE_get_RangeAuto(NXOpen.Utilities.JAM.Lookup(this.Tag), out bool rangeAutomation);
@@ -300,6 +307,7 @@ namespace NXOpen.CAE.Xyplot
             set 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rangeAutomation = value;
                 int tmpReturnValue1 = JA_XYPLOT_ARGUMENT_AXIS_STYLE_set_RangeAuto(NXOpen.Utilities.JAM.Lookup(this.Tag), rangeAutomation);
                 if (tmpReturnValue1 != 0)
@@ -318,6 +326,7 @@ namespace NXOpen.CAE.Xyplot
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The unit system is passed as the XyFunctionUnitSystem enum, so its values must
                 // match the native ones.
                 int tmpReturnValue1 = JA_XYPLOT_ARGUMENT_AXIS_STYLE_get_UnitSystemType(NXOpen.Utilities.JAM.Lookup(this.Tag), out XyFunctionUnitSystem unitSystemType);
@@ -331,6 +340,7 @@ namespace NXOpen.CAE.Xyplot
             set 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 XyFunctionUnitSystem unitSystemType = value;
                 int tmpReturnValue1 = JA_XYPLOT_ARGUMENT_AXIS_STYLE_set_UnitSystemType(NXOpen.Utilities.JAM.Lookup(this.Tag), unitSystemType);
                 if (tmpReturnValue1 != 0)
@@ -348,6 +358,7 @@ namespace NXOpen.CAE.Xyplot
         public NXOpen.CAE.Xyplot.TextStyleSetting GetAnnotationStyle()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This style object is returned for reading and editing; the method itself changes
             // nothing.
             int tmpReturnValue1 = JA_XYPLOT_IAXIS_STYLE_GetAnnotationStyle(this.Tag, out IntPtr annotationStyle);
@@ -365,6 +376,7 @@ namespace NXOpen.CAE.Xyplot
         public NXOpen.CAE.Xyplot.CustomTextStyleSetting GetLabelDisplayStyle()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Returns the newer label style object, which replaces the deprecated GetLabelStyle.
             int tmpReturnValue1 = JA_XYPLOT_IAXIS_STYLE_GetLabelDisplayStyle(this.Tag, out IntPtr labelStyle);
             if (tmpReturnValue1 != 0)

@@ -105,7 +105,8 @@ namespace NXOpen.CAE.Xyplot
             {
                 // StartCall comes before every native call in this file, and the Tag lookup and
                 // native call follow it. Keep this order when adding members.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int num2 = JA_XYPLOT_BASE_GRID_STYLE_get_BackgroundColor(JAM.Lookup(base.Tag), out num);
                 if (num2 != 0)
@@ -118,7 +119,8 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXColor color = value;
                 // A null colour is sent as handle 0 instead of throwing here. How the native side
                 // treats 0 decides the result.
@@ -134,7 +136,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int num2 = JA_XYPLOT_BASE_GRID_STYLE_get_ColorOfBackgroundPlane(JAM.Lookup(base.Tag), out num);
                 if (num2 != 0)
@@ -145,7 +148,8 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXColor color = value;
                 // As with BackgroundColor, a null colour is sent as handle 0.
                 int num = JA_XYPLOT_BASE_GRID_STYLE_set_ColorOfBackgroundPlane(JAM.Lookup(base.Tag), (color == null) ? 0 : color.Handle);
@@ -164,7 +168,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int num2 = JA_XYPLOT_BASE_GRID_STYLE_get_ContouringLevel(JAM.Lookup(base.Tag), out num);
                 if (num2 != 0)
@@ -175,7 +180,8 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int contouringLevel = value;
                 int num2 = JA_XYPLOT_BASE_GRID_STYLE_set_ContouringLevel(JAM.Lookup(base.Tag), contouringLevel);
                 if (num2 != 0)
@@ -193,7 +199,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ContouringRange contouringRange;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_ContouringRange(JAM.Lookup(base.Tag), out contouringRange);
                 if (num != 0)
@@ -204,7 +211,8 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ContouringRange contouringRange = value;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_set_ContouringRange(JAM.Lookup(base.Tag), contouringRange);
                 if (num != 0)
@@ -257,7 +265,8 @@ namespace NXOpen.CAE.Xyplot
                 // The handle is declared before StartCall here, but StartCall still runs before
                 // the native call.
                 IntPtr handle;
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_DenseGridDisplayStyleSettings(JAM.Lookup(base.Tag), out handle);
                 if (num != 0)
                 {
@@ -273,7 +282,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool dispContouring;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_DisplayContouring(JAM.Lookup(base.Tag), out dispContouring);
                 if (num != 0)
@@ -284,7 +294,8 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool dispContouring = value;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_set_DisplayContouring(JAM.Lookup(base.Tag), dispContouring);
                 if (num != 0)
@@ -394,7 +405,8 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 IntPtr handle;
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_MajorGridDisplayStyleSettings(JAM.Lookup(base.Tag), out handle);
                 if (num != 0)
                 {
@@ -412,7 +424,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showBg;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_ShowBackground(JAM.Lookup(base.Tag), out showBg);
                 if (num != 0)
@@ -423,7 +436,8 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showBg = value;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_set_ShowBackground(JAM.Lookup(base.Tag), showBg);
                 if (num != 0)
@@ -440,7 +454,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showBg;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_ShowBackgroundPlane(JAM.Lookup(base.Tag), out showBg);
                 if (num != 0)
@@ -451,7 +466,8 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showBg = value;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_set_ShowBackgroundPlane(JAM.Lookup(base.Tag), showBg);
                 if (num != 0)
@@ -470,7 +486,8 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 IntPtr handle;
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_TicksDisplayStyleSettings(JAM.Lookup(base.Tag), out handle);
                 if (num != 0)
                 {
@@ -488,7 +505,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GridStyle gridStyle;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_XyGridStyle(JAM.Lookup(base.Tag), out gridStyle);
                 if (num != 0)
@@ -499,7 +517,8 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GridStyle gridStyle = value;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_set_XyGridStyle(JAM.Lookup(base.Tag), gridStyle);
                 if (num != 0)

@@ -113,7 +113,8 @@ namespace NXOpen.CAE.Xyplot
         {
             // Each string-taking method here follows the same sequence: convert to a native locale
             // string, call, free, and only then check the return code.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile_ = JAM.ToLocaleString(templateFile);
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_load_template( JAM.Lookup(Tag), templateFile_ );
@@ -140,7 +141,8 @@ namespace NXOpen.CAE.Xyplot
             string templateFile
         )
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             // Uses the same locale string conversion as LoadTemplate, so the same file name string
             // reaches both calls in the same encoding.
@@ -164,7 +166,8 @@ namespace NXOpen.CAE.Xyplot
         public void UnloadAllTemplates (
         )
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_unload_all_templates( JAM.Lookup(Tag) );
             if ( __returnCode != 0 )
@@ -189,7 +192,8 @@ namespace NXOpen.CAE.Xyplot
         {
             // The reset goes back to the template's last saved state, so unsaved edits made since
             // the last SaveTemplate are lost.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile_ = JAM.ToLocaleString(templateFile);
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_reset_template( JAM.Lookup(Tag), templateFile_ );
@@ -216,7 +220,8 @@ namespace NXOpen.CAE.Xyplot
         {
             // The template must already be loaded; whether the file itself is removed is decided
             // on the native side.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile_ = JAM.ToLocaleString(templateFile);
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_delete_template( JAM.Lookup(Tag), templateFile_ );
@@ -241,7 +246,8 @@ namespace NXOpen.CAE.Xyplot
             string templateFile
         )
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile_ = JAM.ToLocaleString(templateFile);
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_save_template( JAM.Lookup(Tag), templateFile_ );
@@ -270,7 +276,8 @@ namespace NXOpen.CAE.Xyplot
         {
             // Both strings are converted before the call and both are freed afterwards, whatever
             // the outcome, so neither leaks when the native save fails.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr sourceTemplateFile_ = JAM.ToLocaleString(sourceTemplateFile);
             IntPtr destinationTemplateFile_ = JAM.ToLocaleString(destinationTemplateFile);
@@ -301,7 +308,8 @@ namespace NXOpen.CAE.Xyplot
         {
             // Unlike the other template methods, this one marshals with JAM.ToText and releases
             // with JAM.TextFree rather than the locale string helpers.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr oldTemplateFile_ = JAM.ToText(oldTemplateFile);
             IntPtr newTemplateFileName_ = JAM.ToText(newTemplateFileName);
@@ -327,7 +335,8 @@ namespace NXOpen.CAE.Xyplot
         public void SaveAllTemplates (
         )
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_SaveAllTemplates( JAM.Lookup(Tag) );
             if ( __returnCode != 0 )
@@ -347,7 +356,8 @@ namespace NXOpen.CAE.Xyplot
         public void ResetSystemTemplate (
         )
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_ResetSystemTemplate( JAM.Lookup(Tag) );
             if ( __returnCode != 0 )
@@ -371,7 +381,8 @@ namespace NXOpen.CAE.Xyplot
         {
             // The out pointer is only read after the return code has been checked, so an
             // uninitialised pointer is never converted.
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile;
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_GetDefaultTemplate( JAM.Lookup(Tag), out templateFile );
@@ -398,7 +409,8 @@ namespace NXOpen.CAE.Xyplot
             string templateFile
         )
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile_ = JAM.ToLocaleString(templateFile);
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_SetDefaultTemplate( JAM.Lookup(Tag), templateFile_ );
@@ -420,7 +432,8 @@ namespace NXOpen.CAE.Xyplot
         public void ReloadAllTemplateFiles (
         )
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_ReloadAllTemplateFiles( JAM.Lookup(Tag) );
             if ( __returnCode != 0 )

@@ -87,7 +87,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Tag displayStyle;
                 int __returnCode = JA_XYPLOT_BASIC_MODEL_get_DisplayStyle( JAM.Lookup(Tag), out displayStyle );

@@ -57,7 +57,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr pColorScaleStyle;
                 // The native side returns a pointer rather than a tag, so it is turned into a tag
@@ -85,7 +86,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr pResultLegendStyle;
                 int __returnCode = JA_XYPLOT_COLOR_AXIS_STYLE_get_ResultLegendStyleSetting( JAM.Lookup(Tag), out pResultLegendStyle );

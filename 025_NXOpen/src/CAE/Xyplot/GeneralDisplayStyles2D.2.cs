@@ -56,6 +56,7 @@ namespace NXOpen.CAE.Xyplot
         public void SwitchXYAxis()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
 
             int _err = 0;
             // Acts immediately with no argument; calling it twice swaps the axes back.
@@ -71,6 +72,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ComplexOption2D _pcomplexOption;
                 int _err = 0;
@@ -83,6 +85,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ComplexOption2D _pcomplexOption = value;
                 int _err = 0;

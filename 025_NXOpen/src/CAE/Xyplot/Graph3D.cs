@@ -68,6 +68,7 @@ namespace NXOpen.CAE.Xyplot
             // StartCall comes before every native call in these wrappers, and the native call is
             // never made without it.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int pointCount;
             // Graph3D passes its Tag straight to the native call, while the style classes pass
             // JAM.Lookup(Tag); the two entry-point families take different handle kinds.
@@ -90,6 +91,7 @@ namespace NXOpen.CAE.Xyplot
         public MarkerModel CreateMarker(int recordIndex, int sectionIndex, int pointIndex)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr marker;
             // Indices go through unchecked; an out-of-range record, section or point index shows
             // up only as a nonzero error code.
@@ -114,6 +116,7 @@ namespace NXOpen.CAE.Xyplot
         public MarkerModel CreateMarker(int recordIndex, int sectionIndex, int prePointIndex, int nextPointIndex, double linearInterpoScale)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr marker;
             // Same failure path as the single-index overload: an error code throws before the
             // handle is looked up.

@@ -45,6 +45,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GraphNamePositionOption value;
                 // The enum is filled in by native code; a value outside the declared
                 // GraphNamePositionOption members is returned as it stands.
@@ -55,6 +56,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GraphNamePositionOption value1 = value;
                 // The setter forwards the value without validation; the native library's error
                 // code is the only check.

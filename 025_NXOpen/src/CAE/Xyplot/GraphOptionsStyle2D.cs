@@ -101,6 +101,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 FrequencyBandSummationBandType value;
                 // Every property in this class resolves the native pointer with JAM.Lookup(Tag) on
                 // each access; nothing is cached.
@@ -111,6 +112,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 FrequencyBandSummationBandType value1 = value;
                 // Values go to the native side unchecked; an unsupported value is reported only
                 // through a nonzero error code.
@@ -130,6 +132,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 FrequencyBandSummationBandTypeMode value;
                 int err = JA_XYPLOT_GRAPH_OPTIONS_STYLE_2D_get_FrequencyBandSummationBandTypeMode(JAM.Lookup(Tag), out value);
                 if (err != 0) { throw NXException.Create(err); }
@@ -138,6 +141,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 FrequencyBandSummationBandTypeMode value1 = value;
                 int err = JA_XYPLOT_GRAPH_OPTIONS_STYLE_2D_set_FrequencyBandSummationBandTypeMode(JAM.Lookup(Tag), value1);
                 if (err != 0) { throw NXException.Create(err); }
@@ -155,6 +159,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 FrequencyBandSummationDisplayMode value;
                 int err = JA_XYPLOT_GRAPH_OPTIONS_STYLE_2D_get_FrequencyBandSummationDisplayMode(JAM.Lookup(Tag), out value);
                 if (err != 0) { throw NXException.Create(err); }
@@ -163,6 +168,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 FrequencyBandSummationDisplayMode value1 = value;
                 int err = JA_XYPLOT_GRAPH_OPTIONS_STYLE_2D_set_FrequencyBandSummationDisplayMode(JAM.Lookup(Tag), value1);
                 if (err != 0) { throw NXException.Create(err); }
@@ -180,6 +186,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 // The value is set only when the call succeeds; on a nonzero code the exception is
                 // thrown before it is read.
@@ -190,6 +197,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value1 = value;
                 // Changing the flag and reading it back both go through native calls, so a read
                 // can differ from what was set if the native side rejects or adjusts it.
@@ -209,6 +217,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int err = JA_XYPLOT_GRAPH_OPTIONS_STYLE_2D_get_ShowTotalResponseLineForPolar(JAM.Lookup(Tag), out value);
                 if (err != 0) { throw NXException.Create(err); }
@@ -217,6 +226,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value1 = value;
                 // The polar and vector total-response flags are separate native values; setting
                 // one does not touch the other.
@@ -236,6 +246,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int err = JA_XYPLOT_GRAPH_OPTIONS_STYLE_2D_get_ShowTotalResponseLineForVector(JAM.Lookup(Tag), out value);
                 if (err != 0) { throw NXException.Create(err); }
@@ -244,6 +255,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value1 = value;
                 int err = JA_XYPLOT_GRAPH_OPTIONS_STYLE_2D_set_ShowTotalResponseLineForVector(JAM.Lookup(Tag), value1);
                 if (err != 0) { throw NXException.Create(err); }
@@ -261,6 +273,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value;
                 // Returns a native handle that is resolved to a managed object on every read
                 // rather than stored.

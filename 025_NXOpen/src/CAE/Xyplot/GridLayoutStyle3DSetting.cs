@@ -52,6 +52,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GridStyle value;
                 // The GridStyle value comes from native code; a value outside the declared enum
                 // members passes through.
@@ -62,6 +63,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GridStyle value1 = value;
                 // Setting ZxGridStyle goes through its own native entry point and does not change
                 // ZyGridStyle.
@@ -81,6 +83,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GridStyle value;
                 int err = JA_XYPLOT_GRID_STYLE_3D_get_ZyGridStyle(JAM.Lookup(Tag), out value);
                 if (err != 0) { throw NXException.Create(err); }
@@ -89,6 +92,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 GridStyle value1 = value;
                 // Failure throws NXException after the native call; whether a partial change
                 // remains is up to the native side.

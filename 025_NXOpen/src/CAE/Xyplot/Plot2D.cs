@@ -41,7 +41,8 @@ namespace NXOpen.CAE.Xyplot
 		/// <param name="record">record </param>
 		public void EditRecord(int nthRecordIdx, NXOpen.CAE.FTK.BaseRecord record)
 		{
-			JAM.StartCall();
+			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			// A null record is sent as IntPtr.Zero, so the native side decides how to handle it;
 			// this extern takes the raw Tag rather than a resolved plot pointer.
 			int ret = JA_XYPLOT_I2D_DATA_PLOT_EditRecord(Tag, nthRecordIdx, (record == null)? IntPtr.Zero : JAM.Lookup(record.Tag));

@@ -38,7 +38,8 @@ namespace NXOpen.CAE.Xyplot
 		/// <param name="records">edited record data </param>
 		public void EditRecords(NXOpen.CAE.FTK.BaseRecord[] records)
 		{
-			JAM.StartCall();
+			NXOpen.Utilities.JAM.StartCall();
+			NXOpen.Utilities.JAM.SetLicenseContext();
 			// The count is records.Length, and the records go through ToPointerArray as one native
 			// array of pointers; this extern also takes the raw Tag.
 			int ret = JA_XYPLOT_I3D_DATA_PLOT_EditRecords(Tag, records.Length, JAM.ToPointerArray(records));

@@ -48,6 +48,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Xyplot.SurfaceColorOption _return;
                 int __error = JA_XYPLOT_SURFACE_STYLE_get_ColorOption( NXOpen.Utilities.JAM.Lookup(Tag),  out _return);
                 if (__error != 0)
@@ -59,6 +60,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Xyplot.SurfaceColorOption colorOption_ = value;
                 int __error = JA_XYPLOT_SURFACE_STYLE_set_ColorOption( NXOpen.Utilities.JAM.Lookup(Tag),  colorOption_);
                 if (__error != 0)
@@ -76,6 +78,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int _return;
                 int __error = JA_XYPLOT_SURFACE_STYLE_get_FillingColor( NXOpen.Utilities.JAM.Lookup(Tag),  out _return);
                 if (__error != 0)
@@ -87,6 +90,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.NXColor fillingColor_ = value;
                 // A null filling colour is sent as id zero.
                 int __error = JA_XYPLOT_SURFACE_STYLE_set_FillingColor( NXOpen.Utilities.JAM.Lookup(Tag),  fillingColor_ == null ? 0 : fillingColor_.Handle);
@@ -105,6 +109,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int _return;
                 int __error = JA_XYPLOT_SURFACE_STYLE_get_OutlineColor( NXOpen.Utilities.JAM.Lookup(Tag),  out _return);
                 if (__error != 0)
@@ -116,6 +121,7 @@ namespace NXOpen.CAE.Xyplot
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.NXColor outlineColor_ = value;
                 // Null maps to id zero, the same as the other colour setters.
                 int __error = JA_XYPLOT_SURFACE_STYLE_set_OutlineColor( NXOpen.Utilities.JAM.Lookup(Tag),  outlineColor_ == null ? 0 : outlineColor_.Handle);

@@ -54,7 +54,8 @@ namespace NXOpen.CAE.Xyplot
         /// <param name="textType"> </param>
         public NXOpen.CAE.Xyplot.TextStyleSetting GetTextStyleSetting(NXOpen.CAE.Xyplot.TextType textType)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr textStyle__output;
             // The enum is passed as its underlying int, so its numeric values must match what the
             // native side expects.
@@ -90,7 +91,8 @@ namespace NXOpen.CAE.Xyplot
         /// </summary>
         public NXOpen.CAE.Xyplot.LegendTableGroupStyle GetLegendTableGroupStyle()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr legendTableGroupStyle__output;
             int error = JA_XYPLOT_WALL_DISPLAY_STYLES_GetLegendTableGroupStyle(JAM.Lookup(Tag), out legendTableGroupStyle__output);
             if (error != 0)
@@ -105,7 +107,8 @@ namespace NXOpen.CAE.Xyplot
         /// </summary>
         public NXOpen.CAE.Xyplot.LegendTableStyle GetCalculationLegendTableStyle()
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr legendTableStyle__output;
             int error = JA_XYPLOT_WALL_DISPLAY_STYLES_GetCalculationLegendTableStyle(JAM.Lookup(Tag), out legendTableStyle__output);
             if (error != 0)
@@ -119,7 +122,8 @@ namespace NXOpen.CAE.Xyplot
         /// </summary>
         public NXOpen.CAE.Xyplot.IAxisStyle GetAxisStyle(NXOpen.CAE.Xyplot.AxisDirection axisDirection)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag axisStyle__output;
             // The out value here is already a Tag, so it goes straight to NXObjectManager without
             // a JAM.Lookup conversion.
@@ -139,7 +143,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr gridStyle__output;
                 // Each read fetches the object from the native side again; nothing is cached in
                 // this wrapper.
@@ -158,7 +163,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr pPanStyle__output;
                 // The pointer is converted to a tag before the object is fetched from the manager,
                 // as in the other pointer-returning getters.
@@ -177,7 +183,8 @@ namespace NXOpen.CAE.Xyplot
         {
             get 
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr probingStyle__output;
                 // The cast throws if the registered object is not a ProbingStyle.
                 int error = JA_XYPLOT_WALL_DISPLAY_STYLES_get_ProbingStyle(JAM.Lookup(Tag), out probingStyle__output);

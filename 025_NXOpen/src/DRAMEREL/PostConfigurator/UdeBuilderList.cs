@@ -29,7 +29,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         {
             // StartCall comes before every native call in this class. Reordering it after the
             // extern call would skip whatever per-call setup it performs.
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_append(base.Tag, objects.Length, Utilities.JAM.ToTagArray(objects));
             // Any nonzero status is an error code. NXException.Create maps it, so no partial
             // result is returned after a failure.
@@ -41,7 +42,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void Append(UdeBuilder @object)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null argument is sent as Tag.Null rather than rejected here. Whether that is
             // accepted or reported as an error is decided natively.
             int num = JA_OBJECT_LIST_append(base.Tag, (@object == null) ? Tag.Null : @object.Tag);
@@ -58,7 +60,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void ClearIndex(int deleteIdx)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear_index(base.Tag, deleteIdx);
             if (num != 0)
             {
@@ -73,7 +76,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         public int FindIndex(UdeBuilder obj)
         {
             int num2;
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_find_index(base.Tag, (obj == null) ? Tag.Null : obj.Tag, out num2);
             if (num != 0)
             {
@@ -88,7 +92,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public UdeBuilder FindItem(int index)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag item;
             int num = JA_OBJECT_LIST_find_item(base.Tag, index, out item);
             if (num != 0)
@@ -100,7 +105,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void Erase(int index)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(Utilities.JAM.Lookup(base.Tag), index);
             if (num != 0)
             {
@@ -114,7 +120,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(Utilities.JAM.Lookup(base.Tag), index, deleteOption);
             if (num != 0)
             {
@@ -128,7 +135,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void Erase(UdeBuilder obj)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(Utilities.JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag);
             if (num != 0)
             {
@@ -138,7 +146,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void Erase(UdeBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(Utilities.JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag, deleteOption);
             if (num != 0)
             {
@@ -148,7 +157,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void Clear()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(Utilities.JAM.Lookup(base.Tag));
             if (num != 0)
             {
@@ -162,7 +172,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(Utilities.JAM.Lookup(base.Tag), deleteOption);
             if (num != 0)
             {
@@ -177,7 +188,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public UdeBuilder[] GetContents()
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
             int num = JA_OBJECT_LIST_get_contents(Utilities.JAM.Lookup(base.Tag), out numObjects, out objects);
@@ -194,7 +206,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void SetContents(UdeBuilder[] objects)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_set_contents(Utilities.JAM.Lookup(base.Tag), objects.Length, Utilities.JAM.ToTagArray(objects));
             if (num != 0)
             {
@@ -204,7 +217,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void Swap(int index1, int index2)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap(Utilities.JAM.Lookup(base.Tag), index1, index2);
             if (num != 0)
             {
@@ -217,7 +231,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void Swap(UdeBuilder object1, UdeBuilder object2)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap_objects(Utilities.JAM.Lookup(base.Tag), (object1 == null) ? Tag.Null : object1.Tag, (object2 == null) ? Tag.Null : object2.Tag);
             if (num != 0)
             {
@@ -230,7 +245,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void Insert(int location, UdeBuilder @object)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_insert(Utilities.JAM.Lookup(base.Tag), location, (@object == null) ? Tag.Null : @object.Tag);
             if (num != 0)
             {
@@ -240,7 +256,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void MoveToTop(int index)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_top(Utilities.JAM.Lookup(base.Tag), index);
             if (num != 0)
             {
@@ -250,7 +267,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void MoveToBottom(int index)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_bottom(Utilities.JAM.Lookup(base.Tag), index);
             if (num != 0)
             {
@@ -267,7 +285,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             get
             {
                 int num2;
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_OBJECT_LIST_get_length(Utilities.JAM.Lookup(base.Tag), out num2);
                 if (num != 0)
                 {

@@ -25,7 +25,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public UdeBuilder GetUdeBuilder(string eventHandlerID)
         {
-            Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr eventHandlerIDString = Utilities.JAM.ToLocaleString(eventHandlerID);
             IntPtr udeBuilder;
             int num = JA_DRAMEREL_POST_CONFIGURATOR_UDE_EDITOR_BUILDER_GetUdeBuilder(Utilities.JAM.Lookup(base.Tag), eventHandlerIDString, out udeBuilder);
@@ -64,7 +65,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public UdeBuilder AddNewEvent()
         {
-            Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            NXOpen.Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr udeBuilder;
             int num = JA_DRAMEREL_POST_CONFIGURATOR_UDE_EDITOR_BUILDER_AddNewEvent(Utilities.JAM.Lookup(base.Tag), out udeBuilder);
             if (num != 0)
@@ -81,7 +83,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public UdeBuilder DuplicateEvent(UdeBuilder udeBuilder)
         {
-            Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            NXOpen.Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr newUdeBuilder;
             // The source event is passed as a pointer from Lookup, and the copy comes back through
             // newUdeBuilder.
@@ -99,7 +102,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void RemoveEvent(UdeBuilder udeBuilder)
         {
-            Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            NXOpen.Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_POST_CONFIGURATOR_UDE_EDITOR_BUILDER_RemoveEvent(Utilities.JAM.Lookup(base.Tag), (udeBuilder == null) ? IntPtr.Zero : Utilities.JAM.Lookup(udeBuilder.Tag));
             if (num != 0)
             {
@@ -112,7 +116,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void ListEvent(UdeBuilder udeBuilder)
         {
-            Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            NXOpen.Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_POST_CONFIGURATOR_UDE_EDITOR_BUILDER_ListEvent(Utilities.JAM.Lookup(base.Tag), (udeBuilder == null) ? IntPtr.Zero : Utilities.JAM.Lookup(udeBuilder.Tag));
             if (num != 0)
             {
@@ -127,7 +132,8 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         {
             get
             {
-                Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr list;
                 int num = JA_DRAMEREL_POST_CONFIGURATOR_UDE_EDITOR_BUILDER_get_UdeBuilderList(Utilities.JAM.Lookup(base.Tag), out list);
                 if (num != 0)

@@ -224,6 +224,7 @@ namespace NXOpen.Features.SheetMetal
             {
                 // Getters begin the call with no name string; setters pass "adv_sheet_metal_dsgn".
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr __value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_Angle(NXOpen.Utilities.JAM.Lookup(base.Tag), out __value);
                 if (__result != 0)
@@ -246,6 +247,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr __value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_BendOptions(NXOpen.Utilities.JAM.Lookup(base.Tag), out __value);
                 if (__result != 0)
@@ -266,6 +268,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr __value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_Edges(NXOpen.Utilities.JAM.Lookup(base.Tag), out __value);
                 if (__result != 0)
@@ -286,6 +289,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr __value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_EndAdjustment(NXOpen.Utilities.JAM.Lookup(base.Tag), out __value);
                 if (__result != 0)
@@ -306,6 +310,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr __value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_Faces(NXOpen.Utilities.JAM.Lookup(base.Tag), out __value);
                 if (__result != 0)
@@ -323,6 +328,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flatPatternCompensationAtEnd;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_FlatPatternCompensationAtEnd(NXOpen.Utilities.JAM.Lookup(base.Tag), out flatPatternCompensationAtEnd);
                 if (__result != 0)
@@ -335,7 +341,8 @@ namespace NXOpen.Features.SheetMetal
             {
                 // All setters in this builder pass the same name string to StartCall before
                 // writing.
-                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flatPatternCompensationAtEnd = value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_set_FlatPatternCompensationAtEnd(NXOpen.Utilities.JAM.Lookup(base.Tag), flatPatternCompensationAtEnd);
                 if (__result != 0)
@@ -352,6 +359,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flatPatternCompensationAtStart;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_FlatPatternCompensationAtStart(NXOpen.Utilities.JAM.Lookup(base.Tag), out flatPatternCompensationAtStart);
                 if (__result != 0)
@@ -362,7 +370,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flatPatternCompensationAtStart = value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_set_FlatPatternCompensationAtStart(NXOpen.Utilities.JAM.Lookup(base.Tag), flatPatternCompensationAtStart);
                 if (__result != 0)
@@ -379,6 +388,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inferLength;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_InferLength(NXOpen.Utilities.JAM.Lookup(base.Tag), out inferLength);
                 if (__result != 0)
@@ -389,7 +399,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inferLength = value;
                 // Setting true asks the kernel to infer the flange length; whether Length is then
                 // used is decided natively.
@@ -408,6 +419,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.SheetMetal.AdvancedFlangeBuilder.Insets inset;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_Inset(NXOpen.Utilities.JAM.Lookup(base.Tag), out inset);
                 if (__result != 0)
@@ -421,7 +433,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.SheetMetal.AdvancedFlangeBuilder.Insets inset = value;
                 // No managed validation of the enum; an undefined value reaches the native call
                 // and any rejection surfaces as an NXException.
@@ -443,6 +456,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr __value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_Length(NXOpen.Utilities.JAM.Lookup(base.Tag), out __value);
                 if (__result != 0)
@@ -460,6 +474,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.SheetMetal.AdvancedFlangeBuilder.LengthReferences lengthReference;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_LengthReference(NXOpen.Utilities.JAM.Lookup(base.Tag), out lengthReference);
                 if (__result != 0)
@@ -470,7 +485,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.SheetMetal.AdvancedFlangeBuilder.LengthReferences lengthReference = value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_set_LengthReference(NXOpen.Utilities.JAM.Lookup(base.Tag), lengthReference);
                 if (__result != 0)
@@ -487,6 +503,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag __value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_Plane1(NXOpen.Utilities.JAM.Lookup(base.Tag), out __value);
                 if (__result != 0)
@@ -499,7 +516,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Plane plane1 = value;
                 // A null plane is sent as Tag 0, which clears the plane; the object cast makes
                 // this a reference check that ignores overloaded equality.
@@ -518,6 +536,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag __value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_Plane2(NXOpen.Utilities.JAM.Lookup(base.Tag), out __value);
                 if (__result != 0)
@@ -528,7 +547,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Plane plane2 = value;
                 // Same null handling as Plane1: null becomes Tag 0.
                 int __result = JA_ADVANCED_FLANGE_BUILDER_set_Plane2(NXOpen.Utilities.JAM.Lookup(base.Tag), (object)plane2 == null ? (NXOpen.Tag)0 : plane2.Tag);
@@ -546,6 +566,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseDirection;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_ReverseDirection(NXOpen.Utilities.JAM.Lookup(base.Tag), out reverseDirection);
                 if (__result != 0)
@@ -556,7 +577,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseDirection = value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_set_ReverseDirection(NXOpen.Utilities.JAM.Lookup(base.Tag), reverseDirection);
                 if (__result != 0)
@@ -573,6 +595,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseTrimSide;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_ReverseTrimSide(NXOpen.Utilities.JAM.Lookup(base.Tag), out reverseTrimSide);
                 if (__result != 0)
@@ -583,7 +606,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseTrimSide = value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_set_ReverseTrimSide(NXOpen.Utilities.JAM.Lookup(base.Tag), reverseTrimSide);
                 if (__result != 0)
@@ -603,6 +627,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr __value;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_StartAdjustment(NXOpen.Utilities.JAM.Lookup(base.Tag), out __value);
                 if (__result != 0)
@@ -622,6 +647,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.SheetMetal.AdvancedFlangeBuilder.Types type;
                 int __result = JA_ADVANCED_FLANGE_BUILDER_get_Type(NXOpen.Utilities.JAM.Lookup(base.Tag), out type);
                 if (__result != 0)
@@ -632,7 +658,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.StartCall("adv_sheet_metal_dsgn", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.SheetMetal.AdvancedFlangeBuilder.Types type = value;
                 // Switching between ByValue and ToReference only sets the mode; which of the other
                 // properties the kernel then uses is decided natively.

@@ -210,6 +210,7 @@ namespace NXOpen.Features.SheetMetal
             // StartCall runs before any native work in every member of this class. Keep it as the
             // first step when adding members.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The text is converted to a native locale string here, and the string may hold an
             // expression formula rather than a plain number.
             IntPtr radiusText = NXOpen.Utilities.JAM.ToLocaleString(radius);
@@ -234,6 +235,7 @@ namespace NXOpen.Features.SheetMetal
         public void SetBendReliefDepth(string depth)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This follows the same sequence as SetBendRadius: convert the text, call, free, then
             // throw on error.
             IntPtr depthText = NXOpen.Utilities.JAM.ToLocaleString(depth);
@@ -254,6 +256,7 @@ namespace NXOpen.Features.SheetMetal
         public void SetBendReliefWidth(string width)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This follows the same convert, call, free, then check order as the other deprecated
             // setters.
             IntPtr widthText = NXOpen.Utilities.JAM.ToLocaleString(width);
@@ -273,6 +276,7 @@ namespace NXOpen.Features.SheetMetal
         public void SetNeutralFactor(string neutralFactor)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The neutral factor is sent as text, so the kernel may take an expression string here
             // as well as a plain value.
             IntPtr neutralFactorText = NXOpen.Utilities.JAM.ToLocaleString(neutralFactor);
@@ -295,6 +299,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tag is pre-set to its default. On a non-zero code the method throws before
                 // this value is used.
                 Tag radius = default(Tag);
@@ -317,6 +322,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag depth = default(Tag);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_bend_relief_depth(NXOpen.Utilities.JAM.Lookup(Tag), out depth);
                 if (__nx_error_code != 0)
@@ -336,6 +342,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BendOptions.BendReliefTypeOptions type = default(BendOptions.BendReliefTypeOptions);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_bend_relief_type(NXOpen.Utilities.JAM.Lookup(Tag), out type);
                 if (__nx_error_code != 0)
@@ -349,6 +356,7 @@ namespace NXOpen.Features.SheetMetal
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BendOptions.BendReliefTypeOptions type = value;
                 // The value is not checked on the managed side; any int cast to the enum reaches
                 // the kernel, which reports a bad value through the error code.
@@ -368,6 +376,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag width = default(Tag);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_bend_relief_width(NXOpen.Utilities.JAM.Lookup(Tag), out width);
                 if (__nx_error_code != 0)
@@ -388,6 +397,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BendOptions.CornerReliefTypeOptions type = default(BendOptions.CornerReliefTypeOptions);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_corner_relief_type(NXOpen.Utilities.JAM.Lookup(Tag), out type);
                 if (__nx_error_code != 0)
@@ -399,6 +409,7 @@ namespace NXOpen.Features.SheetMetal
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 BendOptions.CornerReliefTypeOptions type = value;
                 // No range check is made here; an out-of-range enum value is left for the native
                 // call to refuse.
@@ -418,6 +429,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int dieToolId = default(int);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_die_tool_id(NXOpen.Utilities.JAM.Lookup(Tag), out dieToolId);
                 if (__nx_error_code != 0)
@@ -431,6 +443,7 @@ namespace NXOpen.Features.SheetMetal
                 // Unlike the getter and the plain setters, this setter passes two extra names to
                 // StartCall. The other tool setters pass the same pair, so keep them matching.
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int dieToolId = value;
                 // Any int is passed through, including zero and negative values; only the native
                 // side decides whether the id is valid.
@@ -450,6 +463,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr dieToolIdText = IntPtr.Zero;
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_die_tool_id_name(NXOpen.Utilities.JAM.Lookup(Tag), out dieToolIdText);
                 if (__nx_error_code != 0)
@@ -464,6 +478,7 @@ namespace NXOpen.Features.SheetMetal
             {
                 // This uses the same two-argument StartCall as the other tool setters.
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null value is handed to JAM.ToText unchanged; how it is treated depends on
                 // that helper.
                 IntPtr dieToolIdText = NXOpen.Utilities.JAM.ToText(value);
@@ -486,6 +501,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool extend = default(bool);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_extend_bend_relief(NXOpen.Utilities.JAM.Lookup(Tag), out extend);
                 if (__nx_error_code != 0)
@@ -497,6 +513,7 @@ namespace NXOpen.Features.SheetMetal
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool extend = value;
                 // The bool is passed by value with the default P/Invoke bool marshalling, while
                 // the getter reads a one-byte bool.
@@ -516,6 +533,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeReliefInWidth = default(bool);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_include_relief_in_width(NXOpen.Utilities.JAM.Lookup(Tag), out includeReliefInWidth);
                 if (__nx_error_code != 0)
@@ -527,6 +545,7 @@ namespace NXOpen.Features.SheetMetal
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeReliefInWidth = value;
                 int __nx_error_code = JA_SM_BEND_OPTIONS_set_include_relief_in_width(NXOpen.Utilities.JAM.Lookup(Tag), includeReliefInWidth);
                 if (__nx_error_code != 0)
@@ -544,6 +563,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag neutralFactor = default(Tag);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_neutral_factor(NXOpen.Utilities.JAM.Lookup(Tag), out neutralFactor);
                 if (__nx_error_code != 0)
@@ -564,6 +584,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool overrideToolSet = default(bool);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_override_tool_set(NXOpen.Utilities.JAM.Lookup(Tag), out overrideToolSet);
                 if (__nx_error_code != 0)
@@ -577,6 +598,7 @@ namespace NXOpen.Features.SheetMetal
                 // This setter also passes the two extra StartCall names, in line with the die and
                 // punch tool setters.
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool overrideToolSet = value;
                 int __nx_error_code = JA_SM_BEND_OPTIONS_set_override_tool_set(NXOpen.Utilities.JAM.Lookup(Tag), overrideToolSet);
                 if (__nx_error_code != 0)
@@ -594,6 +616,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int punchToolId = default(int);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_punch_tool_id(NXOpen.Utilities.JAM.Lookup(Tag), out punchToolId);
                 if (__nx_error_code != 0)
@@ -607,6 +630,7 @@ namespace NXOpen.Features.SheetMetal
                 // This matches DieToolId: the same two-argument StartCall, with the id passed
                 // through unchecked.
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int punchToolId = value;
                 int __nx_error_code = JA_SM_BEND_OPTIONS_set_punch_tool_id(NXOpen.Utilities.JAM.Lookup(Tag), punchToolId);
                 if (__nx_error_code != 0)
@@ -624,6 +648,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr punchToolIdText = IntPtr.Zero;
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_punch_tool_id_name(NXOpen.Utilities.JAM.Lookup(Tag), out punchToolIdText);
                 if (__nx_error_code != 0)
@@ -637,6 +662,7 @@ namespace NXOpen.Features.SheetMetal
             {
                 // The same two-argument StartCall is used as in the other tool setters.
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "adv_sheet_metal_dsgn");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr punchToolIdText = NXOpen.Utilities.JAM.ToText(value);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_set_punch_tool_id_name(NXOpen.Utilities.JAM.Lookup(Tag), punchToolIdText);
                 // The buffer is freed before the error check so that no path leaks it.
@@ -656,6 +682,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useGlobalBendRadius = default(bool);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_use_global_bend_radius(NXOpen.Utilities.JAM.Lookup(Tag), out useGlobalBendRadius);
                 if (__nx_error_code != 0)
@@ -667,6 +694,7 @@ namespace NXOpen.Features.SheetMetal
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useGlobalBendRadius = value;
                 // This flag is stored on its own through its own native call; it does not change
                 // the BendRadius expression.
@@ -686,6 +714,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useGlobalNeutralFactor = default(bool);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_use_global_neutral_factor(NXOpen.Utilities.JAM.Lookup(Tag), out useGlobalNeutralFactor);
                 if (__nx_error_code != 0)
@@ -697,6 +726,7 @@ namespace NXOpen.Features.SheetMetal
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useGlobalNeutralFactor = value;
                 // This only sets the flag; the NeutralFactor expression is left as it is.
                 int __nx_error_code = JA_SM_BEND_OPTIONS_set_use_global_neutral_factor(NXOpen.Utilities.JAM.Lookup(Tag), useGlobalNeutralFactor);
@@ -715,6 +745,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useGlobalReliefDepth = default(bool);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_use_global_relief_depth(NXOpen.Utilities.JAM.Lookup(Tag), out useGlobalReliefDepth);
                 if (__nx_error_code != 0)
@@ -726,6 +757,7 @@ namespace NXOpen.Features.SheetMetal
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useGlobalReliefDepth = value;
                 // This is set independently of the BendReliefDepth expression.
                 int __nx_error_code = JA_SM_BEND_OPTIONS_set_use_global_relief_depth(NXOpen.Utilities.JAM.Lookup(Tag), useGlobalReliefDepth);
@@ -744,6 +776,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useGlobalReliefWidth = default(bool);
                 int __nx_error_code = JA_SM_BEND_OPTIONS_get_use_global_relief_width(NXOpen.Utilities.JAM.Lookup(Tag), out useGlobalReliefWidth);
                 if (__nx_error_code != 0)
@@ -755,6 +788,7 @@ namespace NXOpen.Features.SheetMetal
             set
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useGlobalReliefWidth = value;
                 // This is set independently of the BendReliefWidth expression.
                 int __nx_error_code = JA_SM_BEND_OPTIONS_set_use_global_relief_width(NXOpen.Utilities.JAM.Lookup(Tag), useGlobalReliefWidth);

@@ -153,6 +153,7 @@ namespace NXOpen.Features.SheetMetal
         private void SetStringValue(StringSetter setter, string value)
         {
             JAM.StartCall(LicenseContext);
+            JAM.SetLicenseContext();
             // The managed string is converted into a native locale-encoded buffer that only lives
             // until the free call below, so the native setter must not keep the pointer.
             IntPtr localeValue = JAM.ToLocaleString(value);
@@ -175,6 +176,7 @@ namespace NXOpen.Features.SheetMetal
             // Every entry into the kernel is preceded by StartCall with the sheet metal context;
             // leaving it out of a new member would skip that context setup.
             JAM.StartCall(LicenseContext);
+            JAM.SetLicenseContext();
             Tag objectTag;
             int errorCode = getter(Tag, out objectTag);
             CheckResult(errorCode);
@@ -211,7 +213,8 @@ namespace NXOpen.Features.SheetMetal
         /// </summary>
         public int ValidateBuilderData()
         {
-            JAM.StartCall(LicenseContext);
+            NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int builderDataValidity;
             int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_validate_builder_data(Tag, out builderDataValidity);
             CheckResult(errorCode);
@@ -236,7 +239,8 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                JAM.StartCall(LicenseContext);
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 DepthTypeOptions depthType;
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_get_depth_type(Tag, out depthType);
                 CheckResult(errorCode);
@@ -244,7 +248,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                JAM.StartCall(LicenseContext);
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_set_depth_type(Tag, value);
                 CheckResult(errorCode);
             }
@@ -254,7 +259,8 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                JAM.StartCall(LicenseContext);
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool filletSectionCorners;
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_get_fillet_section_corners(Tag, out filletSectionCorners);
                 CheckResult(errorCode);
@@ -262,7 +268,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                JAM.StartCall(LicenseContext);
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_set_fillet_section_corners(Tag, value);
                 CheckResult(errorCode);
             }
@@ -272,7 +279,8 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                JAM.StartCall(LicenseContext);
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool roundType;
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_get_include_rounding(Tag, out roundType);
                 CheckResult(errorCode);
@@ -280,7 +288,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                JAM.StartCall(LicenseContext);
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_set_include_rounding(Tag, value);
                 CheckResult(errorCode);
             }
@@ -294,7 +303,8 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                JAM.StartCall(LicenseContext);
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr toolClearance;
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_get_minimum_tool_clearance(Tag, out toolClearance);
                 CheckResult(errorCode);
@@ -317,6 +327,7 @@ namespace NXOpen.Features.SheetMetal
             set
             {
                 JAM.StartCall(LicenseContext);
+                JAM.SetLicenseContext();
                 // A null Section is passed down as Tag.Null instead of dereferencing it, so
                 // assigning null is how the section is cleared; the kernel decides whether that is
                 // an error.
@@ -329,7 +340,8 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                JAM.StartCall(LicenseContext);
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SectionSideOptions sectionSide;
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_get_section_side(Tag, out sectionSide);
                 CheckResult(errorCode);
@@ -337,7 +349,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                JAM.StartCall(LicenseContext);
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_set_section_side(Tag, value);
                 CheckResult(errorCode);
             }
@@ -352,7 +365,8 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                JAM.StartCall(LicenseContext);
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SidewallTypeOptions sidewallType;
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_get_sidewall_type(Tag, out sidewallType);
                 CheckResult(errorCode);
@@ -360,7 +374,8 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                JAM.StartCall(LicenseContext);
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_set_sidewall_type(Tag, value);
                 CheckResult(errorCode);
             }
@@ -372,6 +387,7 @@ namespace NXOpen.Features.SheetMetal
             set
             {
                 JAM.StartCall(LicenseContext);
+                JAM.SetLicenseContext();
                 // Same null handling as Section: a null sketch becomes Tag.Null rather than
                 // throwing a NullReferenceException here.
                 int errorCode = JA_SM_DRAWN_CUTOUT_BUILDER_set_sketch(Tag, value == null ? Tag.Null : value.Tag);

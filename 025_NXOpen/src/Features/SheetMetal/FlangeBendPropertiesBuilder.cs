@@ -13,7 +13,7 @@ namespace NXOpen.Features.SheetMetal
             // Calls that change the builder pass the sheet metal, flexible PCB and ship detail
             // names to StartCall, while the plain getters call it with no arguments; keep that
             // split when adding members.
-            NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail");
+            NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail"); NXOpen.Utilities.JAM.SetLicenseContext();
 
             // The builder is identified to the native library by looking up this object's Tag; a
             // nonzero return code is the only failure signal and becomes an NXException.
@@ -30,6 +30,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr Angle;
 
                 // Angle comes back as a native handle, not a number; it must be looked up and
@@ -53,6 +54,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr Distance1;
 
                 // Same handle pattern as Angle: the native side owns the Expression and this
@@ -72,6 +74,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr Distance2;
 
                 // Distance2 follows the Distance1 pattern; which of the two applies depends on the
@@ -91,6 +94,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr Edges;
 
                 // The collector is returned by handle and has no setter; edges are added through
@@ -109,7 +113,7 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.SheetMetal.FlangeBendPropertiesBuilder.Insets Inset;
 
                 // Enums are marshalled by value, so the native side and the Insets order must
@@ -123,7 +127,7 @@ namespace NXOpen.Features.SheetMetal
             set
             {
                 // Setters use the licensed StartCall form because they change the model.
-                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Features.SheetMetal.FlangeBendPropertiesBuilder.Insets valueCopy = value;
 
@@ -143,6 +147,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr Length;
 
                 // Length is a live Expression handle; change its value to alter the flange length.
@@ -160,7 +165,7 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.SheetMetal.FlangeBendPropertiesBuilder.LengthReferences LengthReference;
 
                 // The LengthReferences order is part of the native contract: Inside 0, Outside 1,
@@ -172,7 +177,7 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Features.SheetMetal.FlangeBendPropertiesBuilder.LengthReferences valueCopy = value;
 
@@ -189,7 +194,7 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool Miter;
 
                 // The getter's out bool is marshalled as one byte (U1) to match the native flag.
@@ -200,7 +205,7 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool valueCopy = value;
 
@@ -221,6 +226,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr offset;
 
                 // Offset is read-only here; its direction is switched through
@@ -239,7 +245,7 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag point;
 
                 // Point is returned as a Tag rather than a pointer, so it goes straight to the
@@ -253,7 +259,7 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Point valueCopy = value;
 
@@ -272,7 +278,7 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseDirectionLength;
 
                 // Reading the flag has no side effects on the model, so the unlicensed StartCall
@@ -284,7 +290,7 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool valueCopy = value;
 
@@ -302,7 +308,7 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseDirectionOffset;
 
                 int __result = JA_FLANGE_BEND_PROPERTIES_BUILDER_get_ReverseDirectionOffset(NXOpen.Utilities.JAM.Lookup(this.Tag),out reverseDirectionOffset);
@@ -312,7 +318,7 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool valueCopy = value;
 
@@ -330,7 +336,7 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool bUseRecipe;
 
                 // When the recipe is applied, values from it may take the place of the individual
@@ -342,7 +348,7 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool bUseRecipeCopy = value;
 
@@ -362,6 +368,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr width;
 
                 // Width is a live Expression handle; whether it is used depends on WidthOption.
@@ -379,7 +386,7 @@ namespace NXOpen.Features.SheetMetal
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.SheetMetal.FlangeBendPropertiesBuilder.WidthOptions widthOption;
 
                 // The WidthOptions order is part of the native contract: Full 0, AtCenter 1, AtEnd
@@ -391,7 +398,7 @@ namespace NXOpen.Features.SheetMetal
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail"); NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Features.SheetMetal.FlangeBendPropertiesBuilder.WidthOptions valueCopy = value;
 

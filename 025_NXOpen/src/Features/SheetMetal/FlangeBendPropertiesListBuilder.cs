@@ -12,7 +12,7 @@ namespace NXOpen.Features.SheetMetal
         public NXOpen.Features.SheetMetal.FlangeBendPropertiesBuilder CreateFlangeBendProperties()
         {
             // Creating a new entry changes the model, so the licensed StartCall form is used.
-            NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail");
+            NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb", "nx_ship_detail"); NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr listitem;
 
             // The new item comes back as a native handle owned by the list; a nonzero code raises

@@ -110,6 +110,7 @@ namespace NXOpen.Features.SheetMetal
             // StartCall runs before every native call in this class. Keep it first so that each
             // entry into the native library is preceded by it.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // objects.Length is read before any native work, so a null array throws
             // NullReferenceException here and the native list is left as it was. An empty array
             // passes a count of zero.
@@ -129,6 +130,7 @@ namespace NXOpen.Features.SheetMetal
         public void Append(BendListItemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null item is not rejected here. It is sent as Tag.Null, and whether that is
             // accepted is left to the native list, with any refusal surfacing as an NXException.
             int inArgErr__ = JA_OBJECT_LIST_append(Tag, (null == @object) ? NXOpen.Tag.Null : @object.Tag);
@@ -150,6 +152,7 @@ namespace NXOpen.Features.SheetMetal
         public void ClearIndex(int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This goes through the clear_index entry point, which is separate from erase, and it
             // takes the Tag rather than a looked-up pointer.
             int inArgErr__ = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
@@ -174,6 +177,7 @@ namespace NXOpen.Features.SheetMetal
         public int FindIndex(BendListItemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // A null builder is looked up as Tag.Null. The index is read only after a zero return
             // code, so an error never yields a stale or default position.
@@ -200,6 +204,7 @@ namespace NXOpen.Features.SheetMetal
         public BendListItemBuilder FindItem(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag obj;
             // The index is not range-checked here, and any native failure is raised before the tag
             // is used.
@@ -226,6 +231,7 @@ namespace NXOpen.Features.SheetMetal
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Erase, Clear, GetContents, SetContents, Swap, Insert, MoveToTop, MoveToBottom and
             // Length pass the list as an IntPtr from JAM.Lookup(Tag). Append, ClearIndex,
             // FindIndex and FindItem pass the Tag itself. Each call must match the form its extern
@@ -252,6 +258,7 @@ namespace NXOpen.Features.SheetMetal
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The index and deleteOption overloads use a separate native entry point from the
             // index-only overload. deleteOption is passed through unchanged, so its effect on the
             // removed builder is decided natively.
@@ -273,6 +280,7 @@ namespace NXOpen.Features.SheetMetal
         public void Erase(BendListItemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is sent as Tag.Null rather than being treated as a no-op on the
             // managed side.
             int inArgErr__ = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), (null == obj) ? NXOpen.Tag.Null : obj.Tag);
@@ -295,6 +303,7 @@ namespace NXOpen.Features.SheetMetal
         public void Erase(BendListItemBuilder obj, ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This is the same as the builder-based Erase above, except that deleteOption is
             // forwarded unchanged to the native call.
             int inArgErr__ = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), (null == obj) ? NXOpen.Tag.Null : obj.Tag, deleteOption);
@@ -311,6 +320,7 @@ namespace NXOpen.Features.SheetMetal
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int inArgErr__ = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag));
             if ((inArgErr__) != 0)
             {
@@ -325,6 +335,7 @@ namespace NXOpen.Features.SheetMetal
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // deleteOption is forwarded as is. The parameterless Clear uses a different native
             // entry point instead of passing a default option.
             int inArgErr__ = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag), deleteOption);
@@ -344,6 +355,7 @@ namespace NXOpen.Features.SheetMetal
         public BendListItemBuilder[] GetContents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             System.IntPtr objects = System.IntPtr.Zero;
             // The native side returns a count and a pointer instead of a managed array. Both
@@ -372,6 +384,7 @@ namespace NXOpen.Features.SheetMetal
         public void SetContents(BendListItemBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array fails at objects.Length before the native call and leaves the contents
             // unchanged. A zero-length array passes a count of zero, which the summary above says
             // empties the collection.
@@ -396,6 +409,7 @@ namespace NXOpen.Features.SheetMetal
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The two indices are forwarded unchecked, so any range error or an equal pair is
             // handled by the native call.
             int inArgErr__ = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(Tag), index1, index2);
@@ -418,6 +432,7 @@ namespace NXOpen.Features.SheetMetal
         public void Swap(BendListItemBuilder object1, BendListItemBuilder object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each argument is mapped separately, so either one, or both, can reach the native
             // side as Tag.Null.
             int inArgErr__ = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(Tag), (null == object1) ? NXOpen.Tag.Null : object1.Tag, (null == object2) ? NXOpen.Tag.Null : object2.Tag);
@@ -442,6 +457,7 @@ namespace NXOpen.Features.SheetMetal
         public void Insert(int location, BendListItemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is inserted as Tag.Null unless the native call refuses it. The
             // meaning and valid range of location are checked only natively.
             int inArgErr__ = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(Tag), location, (null == @object) ? NXOpen.Tag.Null : @object.Tag);
@@ -462,6 +478,7 @@ namespace NXOpen.Features.SheetMetal
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The index is not checked on the managed side, so out-of-range values surface only as
             // an NXException from the native return code.
             int inArgErr__ = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(Tag), index);
@@ -483,6 +500,7 @@ namespace NXOpen.Features.SheetMetal
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The index is validated only natively, and a failure is raised as an NXException.
             int inArgErr__ = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if ((inArgErr__) != 0)
@@ -503,6 +521,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 // Length is fetched from the native list on every read and is never cached. A loop
                 // that reads it in its condition makes one native call per iteration, so store it

@@ -71,6 +71,7 @@ namespace NXOpen.Features.SheetMetal
                 // Both names are passed to StartCall before any native access; KeepRadiusFixed's
                 // getter passes none, so reading that flag is not held to the same requirement.
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 // The managed object's tag is looked up to the native pointer first, and the
                 // returned pointer is looked up back to a tag before NXObjectManager maps it to a
@@ -92,6 +93,7 @@ namespace NXOpen.Features.SheetMetal
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_RESIZE_BEND_ANGLE_BUILDER_get_bend_face(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -112,6 +114,7 @@ namespace NXOpen.Features.SheetMetal
                 // Unlike the setter, the getter calls StartCall with no names, so reading the flag
                 // is checked differently from changing it.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmp_0;
                 int result = JA_RESIZE_BEND_ANGLE_BUILDER_get_keep_radius_fixed(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -122,6 +125,7 @@ namespace NXOpen.Features.SheetMetal
             set 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Sent as a plain bool with default marshalling, while the getter reads it as a
                 // one-byte value.
                 bool tmp_0 = value;
@@ -139,6 +143,7 @@ namespace NXOpen.Features.SheetMetal
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_RESIZE_BEND_ANGLE_BUILDER_get_reference_edge(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -157,6 +162,7 @@ namespace NXOpen.Features.SheetMetal
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_RESIZE_BEND_ANGLE_BUILDER_get_reference_face(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)

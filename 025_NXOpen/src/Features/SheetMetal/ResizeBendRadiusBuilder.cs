@@ -66,6 +66,7 @@ namespace NXOpen.Features.SheetMetal
         public void SetBendReliefType(NXOpen.Features.SheetMetal.ResizeBendRadiusBuilder.BendReliefTypeOptions bendReliefType)
         {
             NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The enum is passed by value across the native boundary, so the member order of
             // BendReliefTypeOptions must match the native numbering: Square is 0, Round 1, None 2.
             int result = JA_RESIZE_BEND_RADIUS_BUILDER_set_bend_relief_type(NXOpen.Utilities.JAM.Lookup(this.Tag), bendReliefType);
@@ -82,6 +83,7 @@ namespace NXOpen.Features.SheetMetal
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_RESIZE_BEND_RADIUS_BUILDER_get_bend_faces(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -101,6 +103,7 @@ namespace NXOpen.Features.SheetMetal
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_RESIZE_BEND_RADIUS_BUILDER_get_bend_radius(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -118,6 +121,7 @@ namespace NXOpen.Features.SheetMetal
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_RESIZE_BEND_RADIUS_BUILDER_get_bend_relief_depth(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -135,6 +139,7 @@ namespace NXOpen.Features.SheetMetal
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.SheetMetal.ResizeBendRadiusBuilder.BendReliefTypeOptions tmp_0;
                 int result = JA_RESIZE_BEND_RADIUS_BUILDER_get_bend_relief_type(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -152,6 +157,7 @@ namespace NXOpen.Features.SheetMetal
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_RESIZE_BEND_RADIUS_BUILDER_get_bend_relief_width(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -171,6 +177,7 @@ namespace NXOpen.Features.SheetMetal
                 // Reading the reference entity calls StartCall with no names, unlike the other
                 // getters in this class.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_RESIZE_BEND_RADIUS_BUILDER_get_reference_entity(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -190,6 +197,7 @@ namespace NXOpen.Features.SheetMetal
                 // Only the setter is given names, so reading Type and changing it are checked
                 // differently.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.SheetMetal.ResizeBendRadiusBuilder.Types tmp_0;
                 int result = JA_RESIZE_BEND_RADIUS_BUILDER_get_type(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -200,6 +208,7 @@ namespace NXOpen.Features.SheetMetal
             set 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Types values cross to native code as integers, so FixedFoldedLength is 0 and
                 // FixedUnfoldedLength 1; reordering the members would change what is sent.
                 NXOpen.Features.SheetMetal.ResizeBendRadiusBuilder.Types tmp_0 = value;

@@ -53,6 +53,7 @@ namespace NXOpen.Features.SheetMetal
                 // Only the nx_sheet_metal name is passed here, unlike the two resize builders,
                 // which also pass nx_flexible_pcb.
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_RESIZE_NEUTRAL_FACTOR_BUILDER_get_bend_faces(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -70,6 +71,7 @@ namespace NXOpen.Features.SheetMetal
             get 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_RESIZE_NEUTRAL_FACTOR_BUILDER_get_neutral_factor(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -88,6 +90,7 @@ namespace NXOpen.Features.SheetMetal
             {
                 // The getter passes no names to StartCall while the setter passes nx_sheet_metal.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmp_0;
                 int result = JA_RESIZE_NEUTRAL_FACTOR_BUILDER_get_use_global(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
                 if (result != 0)
@@ -98,6 +101,7 @@ namespace NXOpen.Features.SheetMetal
             set 
             {
                 NXOpen.Utilities.JAM.StartCall("nx_sheet_metal");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmp_0 = value;
                 int result = JA_RESIZE_NEUTRAL_FACTOR_BUILDER_set_use_global(NXOpen.Utilities.JAM.Lookup(this.Tag), tmp_0);
                 if (result != 0)

@@ -52,6 +52,7 @@ namespace NXOpen.Features.SheetMetal
         {
             // Deleting passes both names to StartCall, while the two getters below pass none.
             NXOpen.Utilities.JAM.StartCall("nx_sheet_metal", "nx_flexible_pcb");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int result = JA_SHEET_METAL_FROM_SOLID_BEND_PROPERTIES_BUILDER_DeleteBendProperties(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (result != 0)
                 throw NXException.Create(result);
@@ -67,6 +68,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_SHEET_METAL_FROM_SOLID_BEND_PROPERTIES_BUILDER_get_BendEdges(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp_0);
                 if (result != 0)
@@ -85,6 +87,7 @@ namespace NXOpen.Features.SheetMetal
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp_0;
                 int result = JA_SHEET_METAL_FROM_SOLID_BEND_PROPERTIES_BUILDER_get_BendOptions(NXOpen.Utilities.JAM.Lookup(this.Tag), out tmp_0);
                 if (result != 0)
@@ -100,6 +103,7 @@ namespace NXOpen.Features.SheetMetal
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool tmp_0;
             // The tag crosses without lookup, matching the import's Tag parameter; a false result
             // means the input did not validate, while a nonzero code throws.

@@ -40,6 +40,7 @@ namespace NXOpen.Features.SheetMetal
         public ApplicationContext GetApplicationContext()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Features.SheetMetal.ApplicationContext tmp_0;
             // No JAM.Lookup here; the tag itself crosses the boundary, matching the Tag parameter
             // in the import.
@@ -52,6 +53,7 @@ namespace NXOpen.Features.SheetMetal
         public void SetApplicationContext(NXOpen.Features.SheetMetal.ApplicationContext appContext)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int result = JA_SHEET_METAL_BASE_BUILDER_set_application_context(this.Tag, appContext);
             if (result != 0)
                 throw NXException.Create(result);

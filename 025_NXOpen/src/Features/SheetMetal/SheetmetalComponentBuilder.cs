@@ -46,6 +46,7 @@ namespace NXOpen.Features.SheetMetal
         public ApplicationContext GetApplicationContext()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Features.SheetMetal.ApplicationContext tmp_0;
             int result = JA_SHEET_METAL_COMPONENT_BUILDER_get_application_context(NXOpen.Utilities.JAM.Lookup(this.Tag), /*out*/out tmp_0);
             if (result != 0)
@@ -56,6 +57,7 @@ namespace NXOpen.Features.SheetMetal
         public void SetApplicationContext(NXOpen.Features.SheetMetal.ApplicationContext appContext)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int result = JA_SHEET_METAL_COMPONENT_BUILDER_set_application_context(NXOpen.Utilities.JAM.Lookup(this.Tag), appContext);
             if (result != 0)
                 throw NXException.Create(result);
@@ -64,6 +66,7 @@ namespace NXOpen.Features.SheetMetal
         public bool Validate()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool tmp_0;
             // The tag is passed without lookup to match the Tag parameter; the out bool holds the
             // validation outcome, and a nonzero return code throws instead.

@@ -49,6 +49,7 @@ namespace NXOpen.Features.ShipDesign
                 // StartCall runs before the native call on every path, here with no licence names
                 // because reading needs none.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 // The object's Tag is turned into a native handle with Lookup on every call,
                 // because the entry points take the handle and not the tag.
@@ -64,7 +65,8 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 // Setting the name needs one of the concept, basic or detail ship-design licences.
-                NXOpen.Utilities.JAM.StartCall(new string[] { "nx_ship_concept", "nx_ship_basic", "nx_ship_detail" });
+                NXOpen.Utilities.JAM.StartCall("nx_ship_concept", "nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // ToText makes a native copy of the string, which must live until the native call
                 // returns.
                 IntPtr ptr = NXOpen.Utilities.JAM.ToText(value);
@@ -84,6 +86,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int nItFrames;
                 int errorCode = JA_ITFRAME_LIST_ITEM_BUILDER_get_number_of_frames(NXOpen.Utilities.JAM.Lookup(base.Tag), out nItFrames);
                 if (errorCode != 0)
@@ -97,7 +100,8 @@ namespace NXOpen.Features.ShipDesign
                 // Same licence set as the name setters. The value is passed as given, with no
                 // range check on this side, so zero or negative counts are left to the native
                 // library to accept or reject.
-                NXOpen.Utilities.JAM.StartCall(new string[] { "nx_ship_concept", "nx_ship_basic", "nx_ship_detail" });
+                NXOpen.Utilities.JAM.StartCall("nx_ship_concept", "nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int nItFrames = value;
                 int errorCode = JA_ITFRAME_LIST_ITEM_BUILDER_set_number_of_frames(NXOpen.Utilities.JAM.Lookup(base.Tag), nItFrames);
                 if (errorCode != 0)
@@ -112,6 +116,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int errorCode = JA_ITFRAME_LIST_ITEM_BUILDER_get_start_frame_name(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr);
                 if (errorCode != 0)
@@ -122,7 +127,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(new string[] { "nx_ship_concept", "nx_ship_basic", "nx_ship_detail" });
+                NXOpen.Utilities.JAM.StartCall("nx_ship_concept", "nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr = NXOpen.Utilities.JAM.ToText(value);
                 int errorCode = JA_ITFRAME_LIST_ITEM_BUILDER_set_start_frame_name(NXOpen.Utilities.JAM.Lookup(base.Tag), ptr);
                 NXOpen.Utilities.JAM.TextFree(ptr);
@@ -213,6 +219,7 @@ namespace NXOpen.Features.ShipDesign
         public void Append(ItFrameListItemBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException at objects.Length before any native call
             // is made.
             int errorCode = JA_OBJECT_LIST_append(base.Tag, objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -225,6 +232,7 @@ namespace NXOpen.Features.ShipDesign
         public void Append(ItFrameListItemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null item is passed as Tag.Null rather than rejected. Whether it is accepted is up
             // to the native list.
             int errorCode = JA_OBJECT_LIST_append(base.Tag, (@object == null) ? Tag.Null : @object.Tag);
@@ -237,6 +245,7 @@ namespace NXOpen.Features.ShipDesign
         public void ClearIndex(int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Unlike the methods further down, the append, clear-index and find calls pass the
             // list's Tag directly instead of a Lookup handle, matching their Tag-typed imports.
             int errorCode = JA_OBJECT_LIST_clear_index(base.Tag, deleteIdx);
@@ -249,6 +258,7 @@ namespace NXOpen.Features.ShipDesign
         public int FindIndex(ItFrameListItemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The initial zero is overwritten by the out parameter. It is only returned if the
             // call succeeds.
             int index = 0;
@@ -263,6 +273,7 @@ namespace NXOpen.Features.ShipDesign
         public ItFrameListItemBuilder FindItem(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tagFromObject;
             int errorCode = JA_OBJECT_LIST_find_item(base.Tag, index, out tagFromObject);
             if (errorCode != 0)
@@ -277,6 +288,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(base.Tag), index);
             if (errorCode != 0)
             {
@@ -291,6 +303,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(base.Tag), index, deleteOption);
             if (errorCode != 0)
             {
@@ -301,6 +314,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(ItFrameListItemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag);
             if (errorCode != 0)
             {
@@ -311,6 +325,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(ItFrameListItemBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag, deleteOption);
             if (errorCode != 0)
             {
@@ -321,6 +336,7 @@ namespace NXOpen.Features.ShipDesign
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(base.Tag));
             if (errorCode != 0)
             {
@@ -331,6 +347,7 @@ namespace NXOpen.Features.ShipDesign
         public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(base.Tag), deleteOption);
             if (errorCode != 0)
             {
@@ -345,6 +362,7 @@ namespace NXOpen.Features.ShipDesign
         public ItFrameListItemBuilder[] GetContents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects = 0;
             IntPtr objects = IntPtr.Zero;
             int errorCode = JA_OBJECT_LIST_get_contents(NXOpen.Utilities.JAM.Lookup(base.Tag), out numObjects, out objects);
@@ -358,6 +376,7 @@ namespace NXOpen.Features.ShipDesign
         public void SetContents(ItFrameListItemBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This replaces the whole contents in one call. A null array throws before the native
             // call is made.
             int errorCode = JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(base.Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -370,6 +389,7 @@ namespace NXOpen.Features.ShipDesign
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(base.Tag), index1, index2);
             if (errorCode != 0)
             {
@@ -380,6 +400,7 @@ namespace NXOpen.Features.ShipDesign
         public void Swap(ItFrameListItemBuilder object1, ItFrameListItemBuilder object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Swaps by identity. Null arguments become Tag.Null, just as in Append and Erase.
             int errorCode = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(base.Tag), (object1 == null) ? Tag.Null : object1.Tag, (object2 == null) ? Tag.Null : object2.Tag);
             if (errorCode != 0)
@@ -391,6 +412,7 @@ namespace NXOpen.Features.ShipDesign
         public void Insert(int location, ItFrameListItemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The valid range of location is set by the native list, with no check on this side.
             int errorCode = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(base.Tag), location, (@object == null) ? Tag.Null : @object.Tag);
             if (errorCode != 0)
@@ -402,6 +424,7 @@ namespace NXOpen.Features.ShipDesign
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(base.Tag), index);
             if (errorCode != 0)
             {
@@ -412,6 +435,7 @@ namespace NXOpen.Features.ShipDesign
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(base.Tag), index);
             if (errorCode != 0)
             {
@@ -428,6 +452,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length = 0;
                 int errorCode = JA_OBJECT_LIST_get_length(NXOpen.Utilities.JAM.Lookup(base.Tag), out length);
                 if (errorCode != 0)

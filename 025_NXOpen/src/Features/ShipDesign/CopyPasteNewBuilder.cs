@@ -62,7 +62,8 @@ namespace NXOpen.Features.ShipDesign
 
         public ErrorList AutoAssignAttributes(NXObject[] objects)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             // Unlike the ship-specific calls, the attribute calls pass base.Tag directly rather
             // than JAM.Lookup(base.Tag).
@@ -78,7 +79,8 @@ namespace NXOpen.Features.ShipDesign
 
         public ErrorList AutoAssignAttributesWithNamingPattern(NXObject[] objects, NXObject[] properties)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             // Only objects.Length is passed, so properties is expected to line up with objects
             // entry by entry.
@@ -92,7 +94,8 @@ namespace NXOpen.Features.ShipDesign
 
         public NXObject CreateAttributeTitleToNamingPatternMap(string[] attributeTitles, string[] titlePatterns)
         {
-            JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Titles and patterns are converted to locale-encoded native strings that this method
             // owns until they are freed below.
             IntPtr[] attribute_titles = JAM.ToLocaleStringArray(attributeTitles);
@@ -120,7 +123,8 @@ namespace NXOpen.Features.ShipDesign
         {
             // The ship-specific entry points start the call with "nx_ship_detail", while several
             // getters call StartCall without it.
-            JAM.StartCall("nx_ship_detail");
+            NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr ptr;
             int err = JA_COPY_PASTE_NEW_BUILDER_CreateLogicalObjects(JAM.Lookup(base.Tag), out num, out ptr);
@@ -139,7 +143,8 @@ namespace NXOpen.Features.ShipDesign
         /// </summary>
         public ErrorList GetOperationFailures()
         {
-            JAM.StartCall("nx_ship_detail");
+            NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             int err = JA_COPY_PASTE_NEW_BUILDER_GetOperationFailures(JAM.Lookup(base.Tag), out ptr);
             if (err != 0)
@@ -162,7 +167,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 VersionID currentVersion;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_AlgorithmVersion(JAM.Lookup(base.Tag), out currentVersion);
                 if (err != 0)
@@ -175,7 +181,8 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Setters start the call with "nx_ship_detail", but the matching getters do not,
                 // so reading and writing can behave differently.
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 VersionID version = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_AlgorithmVersion(JAM.Lookup(base.Tag), version);
                 if (err != 0)
@@ -193,7 +200,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_AngularTolerance(JAM.Lookup(base.Tag), out num);
                 if (err != 0)
@@ -204,7 +212,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tolerance = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_AngularTolerance(JAM.Lookup(base.Tag), tolerance);
                 if (err != 0)
@@ -222,7 +231,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_ComponentsToCopy(JAM.Lookup(base.Tag), out ptr);
                 if (err != 0)
@@ -243,7 +253,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CopyApproach approach;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_CopyApproachOption(JAM.Lookup(base.Tag), out approach);
                 if (err != 0)
@@ -254,7 +265,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CopyApproach copyApproachOption = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_CopyApproachOption(JAM.Lookup(base.Tag), copyApproachOption);
                 if (err != 0)
@@ -271,7 +283,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_CopySection(JAM.Lookup(base.Tag), out flag);
                 if (err != 0)
@@ -282,7 +295,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool copySection = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_CopySection(JAM.Lookup(base.Tag), copySection);
                 if (err != 0)
@@ -300,7 +314,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_LinearTolerance(JAM.Lookup(base.Tag), out num);
                 if (err != 0)
@@ -311,7 +326,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double tolerance = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_LinearTolerance(JAM.Lookup(base.Tag), tolerance);
                 if (err != 0)
@@ -328,7 +344,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_SelectionFrom(JAM.Lookup(base.Tag), out ptr);
                 if (err != 0)
@@ -346,7 +363,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_SelectionTo(JAM.Lookup(base.Tag), out ptr);
                 if (err != 0)
@@ -364,7 +382,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_ShipNames(JAM.Lookup(base.Tag), out ptr);
                 if (err != 0)
@@ -383,7 +402,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_ShowXmlReport(JAM.Lookup(base.Tag), out flag);
                 if (err != 0)
@@ -394,7 +414,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showXmlReport = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_ShowXmlReport(JAM.Lookup(base.Tag), showXmlReport);
                 if (err != 0)

@@ -51,6 +51,7 @@ namespace NXOpen.Features.ShipDesign
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.DisplaySolidBuilder.DisplayOptionTypes displayOption;
                 int ex = JA_DISPLAY_SOLID_BUILDER_get_DisplayOption(NXOpen.Utilities.JAM.Lookup(this.Tag), out displayOption);
@@ -66,6 +67,7 @@ namespace NXOpen.Features.ShipDesign
                 // Only the setter requires the nx_ship_basic license; reading the option needs
                 // none.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.DisplaySolidBuilder.DisplayOptionTypes displayOption = value;
                 int ex = JA_DISPLAY_SOLID_BUILDER_set_DisplayOption(NXOpen.Utilities.JAM.Lookup(this.Tag), displayOption);
@@ -86,6 +88,7 @@ namespace NXOpen.Features.ShipDesign
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.IntPtr shipStructure;
                 int ex = JA_DISPLAY_SOLID_BUILDER_get_ShipStructure(NXOpen.Utilities.JAM.Lookup(this.Tag), out shipStructure);

@@ -28,6 +28,7 @@ namespace NXOpen.Features.ShipDesign
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool extendImprints;
                 // The getter marshals the bool as one byte (U1), while the setter uses default
                 // bool marshalling.
@@ -43,6 +44,7 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Changing ExtendImprints requires the nx_ship_basic license; reading it does not.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool extendImprints = value;
                 int ex = JA_DIVIDE_BUILDER_set_ExtendImprints(NXOpen.Utilities.JAM.Lookup(this.Tag), extendImprints);

@@ -62,7 +62,8 @@ namespace NXOpen.Features.ShipDesign
             // and writes carry the two names.
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag a;
                 // JAM.Lookup turns this wrapper's Tag into the native builder pointer on every
                 // call. A stored pointer could therefore go stale; a looked-up one cannot.
@@ -80,7 +81,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 // Null is sent as Tag.Null. Assigning null is the way to pass "no plane" to the
                 // native builder instead of throwing.
@@ -96,7 +98,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_BasePlane(JAM.Lookup(Tag), out a);
                 if (nxErrorCode != 0)
@@ -107,7 +110,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 // Null becomes Tag.Null here as well, as with the other plane setters.
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_BasePlane(JAM.Lookup(Tag), a == null ? Tag.Null : a.Tag);
@@ -122,7 +126,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_BasicDesignMode(JAM.Lookup(Tag), out a);
                 if (nxErrorCode != 0)
@@ -133,7 +138,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 // The setter passes bool with default marshalling, while the matching getter reads
                 // it as a one-byte U1 value. The two declarations differ on purpose, so change
@@ -150,7 +156,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr a;
                 // This comes back as a native pointer rather than a tag, so it goes through
                 // JAM.Lookup before the object manager can resolve it. There is no setter: callers
@@ -174,7 +181,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JaExpansiondrawingbuilderEnglishScale a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_EnglishScale(JAM.Lookup(Tag), out a);
                 if (nxErrorCode != 0)
@@ -185,7 +193,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_EnglishScale(JAM.Lookup(Tag), a);
                 if (nxErrorCode != 0)
@@ -199,7 +208,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_ForePlane(JAM.Lookup(Tag), out a);
                 if (nxErrorCode != 0)
@@ -210,7 +220,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 // Null becomes Tag.Null, so the fore plane can be cleared the same way as the
                 // other bounding planes.
@@ -230,7 +241,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_IsEdit(JAM.Lookup(Tag), out a);
                 if (nxErrorCode != 0)
@@ -241,7 +253,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_IsEdit(JAM.Lookup(Tag), a);
                 if (nxErrorCode != 0)
@@ -259,7 +272,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 JaExpansiondrawingbuilderMetricScale a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_MetricScale(JAM.Lookup(Tag), out a);
                 if (nxErrorCode != 0)
@@ -270,7 +284,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_MetricScale(JAM.Lookup(Tag), a);
                 if (nxErrorCode != 0)
@@ -284,7 +299,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr a;
                 // Like DrawingTemplate, this is returned as a pointer and resolved through
                 // JAM.Lookup. Callers add plates to or remove them from the returned list; the
@@ -308,7 +324,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_ScaleDenominator(JAM.Lookup(Tag), out a);
                 if (nxErrorCode != 0)
@@ -319,7 +336,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_ScaleDenominator(JAM.Lookup(Tag), a);
                 if (nxErrorCode != 0)
@@ -337,7 +355,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_ScaleNumerator(JAM.Lookup(Tag), out a);
                 if (nxErrorCode != 0)
@@ -348,7 +367,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_ScaleNumerator(JAM.Lookup(Tag), a);
                 if (nxErrorCode != 0)
@@ -366,7 +386,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_Tolerance(JAM.Lookup(Tag), out a);
                 if (nxErrorCode != 0)
@@ -377,7 +398,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_Tolerance(JAM.Lookup(Tag), a);
                 if (nxErrorCode != 0)
@@ -391,7 +413,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_UpperPlane(JAM.Lookup(Tag), out a);
                 if (nxErrorCode != 0)
@@ -402,7 +425,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 // Null becomes Tag.Null, as with the other plane setters.
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_UpperPlane(JAM.Lookup(Tag), a == null ? Tag.Null : a.Tag);

@@ -31,6 +31,7 @@ namespace NXOpen.Features.ShipDesign
             // Creating an item accepts a wider licence set than the item setters, which also allow
             // the general-arrangement licence.
             NXOpen.Utilities.JAM.StartCall("nx_ship_concept", "nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             int errorCode = JA_ITFRAMES_BUILDER_CreateInterTransverseFrameListItem(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr);
             if (errorCode != 0)
@@ -47,6 +48,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int errorCode = JA_ITFRAMES_BUILDER_get_inter_transverse_frame_list(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr);
                 if (errorCode != 0)

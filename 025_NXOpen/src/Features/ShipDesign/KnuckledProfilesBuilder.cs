@@ -27,6 +27,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int errorCode = JA_KNUCKLED_PROFILES_BUILDER_get_tab_note_group(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr);
                 if (errorCode != 0)

@@ -325,6 +325,7 @@ namespace NXOpen.Features.ShipDesign
 		}
 #endif
 
+#if NXOPEN_REPEAT // repeat: ProfileListBuilder.OutputTypes is built from its other declaration in this class
 		/// <summary>
 		/// Represents the output type
 		/// </summary>
@@ -338,6 +339,7 @@ namespace NXOpen.Features.ShipDesign
 			XMLOut,
 			All
 		}
+#endif
 
 	}
 

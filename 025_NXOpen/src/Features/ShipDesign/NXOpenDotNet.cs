@@ -129,6 +129,7 @@ namespace NXOpen.Features.ShipDesign
             // Every wrapper calls StartCall before its native call. A non-zero return code is
             // turned into an NXException, so no method here reports failure by return value.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException on objects.Length before any native call.
             // An empty array passes a count of 0.
             int __retVal = JA_OBJECT_LIST_append(this.Tag, objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -143,6 +144,7 @@ namespace NXOpen.Features.ShipDesign
         public void Append(NXOpen.Features.ShipDesign.StandardPartItemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null item is sent as Tag.Null rather than rejected here. Whether that is accepted
             // is up to the native list.
             int __retVal = JA_OBJECT_LIST_append(this.Tag, ( @object == null ) ? Tag.Null : @object.Tag);
@@ -155,6 +157,7 @@ namespace NXOpen.Features.ShipDesign
         public void ClearIndex(int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Unlike Erase, this passes the raw Tag, matching the extern declared for clear_index.
             int __retVal = JA_OBJECT_LIST_clear_index(this.Tag, deleteIdx);
             if (( __retVal != 0))
@@ -166,6 +169,7 @@ namespace NXOpen.Features.ShipDesign
         public int FindIndex(NXOpen.Features.ShipDesign.StandardPartItemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // Null is mapped to Tag.Null, so the native find decides the result for a null or
             // absent item. Any failure surfaces as an exception, not as a sentinel index.
@@ -180,6 +184,7 @@ namespace NXOpen.Features.ShipDesign
         public NXOpen.Features.ShipDesign.StandardPartItemBuilder FindItem(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag obj;
             int __retVal = JA_OBJECT_LIST_find_item(this.Tag, index, out obj);
             if (( __retVal != 0))
@@ -196,6 +201,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The list pointer comes from JAM.Lookup on this object's Tag, matching the IntPtr
             // parameter of this erase entry point.
             int __retVal = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
@@ -210,6 +216,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Same as Erase(int) but forwards the caller's DeleteOption unchanged.
             int __retVal = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), index, deleteOption);
             if (( __retVal != 0))
@@ -223,6 +230,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(NXOpen.Features.ShipDesign.StandardPartItemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null obj becomes Tag.Null before the native erase is called.
             int __retVal = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), ( obj == null ) ? Tag.Null : obj.Tag);
             if (( __retVal != 0))
@@ -236,6 +244,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(NXOpen.Features.ShipDesign.StandardPartItemBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retVal = JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(this.Tag), ( obj == null ) ? Tag.Null : obj.Tag, deleteOption);
             if (( __retVal != 0))
             {
@@ -248,6 +257,7 @@ namespace NXOpen.Features.ShipDesign
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This overload passes no DeleteOption. The overload below lets the caller choose one.
             int __retVal = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(this.Tag));
             if (( __retVal != 0))
@@ -259,6 +269,7 @@ namespace NXOpen.Features.ShipDesign
         public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retVal = JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(this.Tag), deleteOption);
             if (( __retVal != 0))
             {
@@ -271,6 +282,7 @@ namespace NXOpen.Features.ShipDesign
         public NXOpen.Features.ShipDesign.StandardPartItemBuilder[] GetContents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             System.IntPtr objects = System.IntPtr.Zero;
             // objects starts as IntPtr.Zero, and numObjects is only trusted after a zero return
@@ -290,6 +302,7 @@ namespace NXOpen.Features.ShipDesign
         public void SetContents(NXOpen.Features.ShipDesign.StandardPartItemBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This replaces the whole list with the given items in order. As with Append, a null
             // array fails on objects.Length before the native call.
             int __retVal = JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(this.Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -304,6 +317,7 @@ namespace NXOpen.Features.ShipDesign
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Both arguments are positions. Range checking is left to the native call, which
             // reports errors through the return code.
             int __retVal = JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(this.Tag), index1, index2);
@@ -318,6 +332,7 @@ namespace NXOpen.Features.ShipDesign
         public void Swap(NXOpen.Features.ShipDesign.StandardPartItemBuilder object1, NXOpen.Features.ShipDesign.StandardPartItemBuilder object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each null item is sent as Tag.Null independently, so one missing item does not stop
             // the other from being passed.
             int __retVal = JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(this.Tag), ( object1 == null ) ? Tag.Null : object1.Tag, ( object2 == null ) ? Tag.Null : object2.Tag);
@@ -332,6 +347,7 @@ namespace NXOpen.Features.ShipDesign
         public void Insert(int location, NXOpen.Features.ShipDesign.StandardPartItemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // location is forwarded unchanged to the native insert. A null item becomes Tag.Null.
             int __retVal = JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(this.Tag), location, ( @object == null ) ? Tag.Null : @object.Tag);
             if (( __retVal != 0))
@@ -343,6 +359,7 @@ namespace NXOpen.Features.ShipDesign
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Only the index is passed. The item moves while the others keep their relative order
             // as the native list defines it.
             int __retVal = JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
@@ -355,6 +372,7 @@ namespace NXOpen.Features.ShipDesign
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retVal = JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(this.Tag), index);
             if (( __retVal != 0))
             {
@@ -369,6 +387,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 // The value is read from the native list on every access, so callers looping on
                 // Length pay one native call per read.
@@ -525,6 +544,7 @@ namespace NXOpen.Features.ShipDesign
         public string[] GetAvailablePlateSizes()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numSizes;
             System.IntPtr sizes = System.IntPtr.Zero;
             int __retVal = JA_STEEL_COLLAR_PLATE_BUILDER_get_available_plate_sizes(NXOpen.Utilities.JAM.Lookup(this.Tag), out numSizes, out sizes);
@@ -544,6 +564,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isInternal;
                 int __retVal = JA_STEEL_COLLAR_PLATE_BUILDER_get_IsInternal(NXOpen.Utilities.JAM.Lookup(this.Tag), out isInternal);
                 if (( __retVal != 0))
@@ -557,6 +578,7 @@ namespace NXOpen.Features.ShipDesign
                 // Setters pass "nx_ship_concept" to StartCall while getters call it with no
                 // argument. Keep this split when adding new setters.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_concept");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isInternal = value;
                 // The value is forwarded as-is. Any validation happens natively and surfaces as an
                 // NXException.
@@ -575,6 +597,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool keepSelectFace;
                 int __retVal = JA_STEEL_COLLAR_PLATE_BUILDER_get_KeepSelectFace(NXOpen.Utilities.JAM.Lookup(this.Tag), out keepSelectFace);
                 if (( __retVal != 0))
@@ -587,6 +610,7 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Same StartCall argument as the other setters of this builder.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_concept");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool keepSelectFace = value;
                 int __retVal = JA_STEEL_COLLAR_PLATE_BUILDER_set_KeepSelectFace(NXOpen.Utilities.JAM.Lookup(this.Tag), keepSelectFace);
                 if (( __retVal != 0))
@@ -603,6 +627,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool keepSelectProfileBody;
                 int __retVal = JA_STEEL_COLLAR_PLATE_BUILDER_get_KeepSelectProfileBody(NXOpen.Utilities.JAM.Lookup(this.Tag), out keepSelectProfileBody);
                 if (( __retVal != 0))
@@ -615,6 +640,7 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Same StartCall argument as the other setters of this builder.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_concept");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool keepSelectProfileBody = value;
                 int __retVal = JA_STEEL_COLLAR_PLATE_BUILDER_set_KeepSelectProfileBody(NXOpen.Utilities.JAM.Lookup(this.Tag), keepSelectProfileBody);
                 if (( __retVal != 0))
@@ -631,6 +657,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int plateSize;
                 int __retVal = JA_STEEL_COLLAR_PLATE_BUILDER_get_PlateSize(NXOpen.Utilities.JAM.Lookup(this.Tag), out plateSize);
                 if (( __retVal != 0))
@@ -644,6 +671,7 @@ namespace NXOpen.Features.ShipDesign
                 // Any int is passed through unchecked here. The native side decides which values
                 // it accepts.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_concept");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int plateSize = value;
                 int __retVal = JA_STEEL_COLLAR_PLATE_BUILDER_set_PlateSize(NXOpen.Utilities.JAM.Lookup(this.Tag), plateSize);
                 if (( __retVal != 0))
@@ -661,6 +689,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr selectFace;
                 // The native call returns a pointer, which is resolved back to a Tag with
                 // JAM.Lookup before NXObjectManager is asked for the object.
@@ -683,6 +712,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr selectProfileBody;
                 // Same pointer-to-Tag resolution as SelectFace.
                 int __retVal = JA_STEEL_COLLAR_PLATE_BUILDER_get_SelectProfileBody(NXOpen.Utilities.JAM.Lookup(this.Tag), out selectProfileBody);

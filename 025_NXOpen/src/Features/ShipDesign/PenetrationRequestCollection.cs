@@ -147,6 +147,7 @@ namespace NXOpen.Features.ShipDesign
             // Each public entry starts a call tagged with the licence context before touching
             // native code.
             NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             // A null request becomes IntPtr.Zero so the native side builds a new request; a
             // non-null one is resolved from its tag to a pointer for editing.
@@ -173,6 +174,7 @@ namespace NXOpen.Features.ShipDesign
         public PenetrationCutoutBuilder CreatePenetrationCutoutBuilder(NXOpen.Features.ShipDesign.PenetrationRequest penetrationrequest)
         {
             NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             // Same null-to-IntPtr.Zero rule as the request builder: null means no existing request
             // is supplied.
@@ -199,6 +201,7 @@ namespace NXOpen.Features.ShipDesign
         public PenetrationAssociationBuilder CreatePenetrationAssociationBuilder(bool isEditMode,NXOpen.Features.ShipDesign.PenetrationRequest penetrationrequest)
         {
             NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             // The bool is marshalled with default interop rules, a four-byte Win32 BOOL rather
             // than a single byte.
@@ -220,6 +223,7 @@ namespace NXOpen.Features.ShipDesign
         public PenetrationAssociationBuilder CreatePenetrationAssociationBuilder(PenetrationRequestBuilder.RequestDialogType type,NXOpen.Features.ShipDesign.PenetrationRequest penetrationrequest)
         {
             NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             // Replaces the bool overload; the enum decides the dialog mode instead of a plain edit
             // flag.
@@ -242,6 +246,7 @@ namespace NXOpen.Features.ShipDesign
         public PenetrationReviewRequestBuilder CreatePenetrationReviewRequestBuilder(NXOpen.Features.ShipDesign.PenetrationRequest[] requests)
         {
             NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             // requests must not be null, since Length is read before the call; an empty array
             // passes zero with an empty pointer array.
@@ -263,6 +268,7 @@ namespace NXOpen.Features.ShipDesign
         public VerifyPenetrationBuilder CreateVerifyPenetrationBuilder()
         {
             NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             int _error = JA_PENETRATION_COLLECTION_create_verify_penetration_builder(this.Tag,out builder);
             if (_error != 0)
@@ -283,6 +289,7 @@ namespace NXOpen.Features.ShipDesign
         public PenetrationRequestForCutoutBuilder CreatePenetrationRequestForCutoutBuilder()
         {
             NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             int _error = JA_PENETRATION_COLLECTION_create_penetration_request_for_cutout_builder(this.Tag,out builder);
             if (_error != 0)
@@ -304,6 +311,7 @@ namespace NXOpen.Features.ShipDesign
         public NXObject FindObject(string  name)
         {
             NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is converted to a native text buffer owned by this method and released
             // right after the call.
             IntPtr remNameMarshaled = JAM.ToText(name);

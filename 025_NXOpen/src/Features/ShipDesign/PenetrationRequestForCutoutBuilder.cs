@@ -50,6 +50,7 @@ namespace NXOpen.Features.ShipDesign
                 // Getters start the call without a licence context, unlike the create calls on the
                 // collection.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectionCutout;
                 int _error = JA_PENETRATION_REQUEST_FOR_CUTOUT_BUILDER_get_SelectionCutout(Utilities.JAM.Lookup(this.Tag),out selectionCutout);
                 if (_error != 0)

@@ -45,6 +45,7 @@ namespace NXOpen.Features.ShipDesign
         public string[] GetMultilineStringComments()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int nMultilineStringComments;
             IntPtr multilineStringComments = IntPtr.Zero;
             // The native side fills both the count and the text block; the pair is converted
@@ -64,6 +65,7 @@ namespace NXOpen.Features.ShipDesign
         public void SetMultilineStringComments(string[] multilineStringComments)
         {
             NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] multilineStringCommentsMarshaled = Utilities.JAM.ToTextArray(multilineStringComments);
             // Length is passed beside the marshalled array so the native side knows how many line
             // pointers to read.
@@ -88,6 +90,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stringDueDate;
                 int _error = JA_PENETRATION_REVIEW_REQUEST_BUILDER_get_DueDate(Utilities.JAM.Lookup(this.Tag), out stringDueDate);
                 if (_error != 0)
@@ -101,6 +104,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Encoded with the locale conversion to match the getter, so a value written and
                 // read back round-trips.
                 IntPtr stringDueDateMarshaled = JAM.ToLocaleString(value);
@@ -126,6 +130,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int enumReviewDecisions;
                 int _error = JA_PENETRATION_REVIEW_REQUEST_BUILDER_get_ReviewDecisions(Utilities.JAM.Lookup(this.Tag), out enumReviewDecisions);
                 if (_error != 0)
@@ -139,6 +144,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Passed through unchanged; out-of-range values are left for the native side to
                 // reject through its status code.
                 int enumReviewDecisionsMarshaled = value;

@@ -51,6 +51,7 @@ namespace NXOpen.Features.ShipDesign
         public PenetrationList RefreshSelectedList(string  listName,NXObject[] searchParts)
         {
             NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The key name is locale-encoded, and the buffer is owned here and freed right after
             // the native call.
             IntPtr listDataMarshaled = JAM.ToLocaleString(listName);

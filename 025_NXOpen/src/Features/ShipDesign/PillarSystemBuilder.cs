@@ -236,7 +236,8 @@ namespace NXOpen.Features.ShipDesign
 	    // This call, like every setter, passes "nx_ship_basic" to StartCall, while plain reads
 	    // call StartCall() with no argument. Keep that split when adding members: operations that
 	    // change state pass the string, reads do not.
-	    NXOpen.Utilities.JAM.StartCall("nx_ship_basic");	    
+	    NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+	    NXOpen.Utilities.JAM.SetLicenseContext();
 	    // Placeholder only. The out parameter always overwrites it before it is used.
 	    IntPtr pointPairBuilder = new IntPtr();
 	    int err = JA_PILLAR_SYSTEM_BUILDER_CreatePointPairBuilder(NXOpen.Utilities.JAM.Lookup(this.Tag), out pointPairBuilder);
@@ -253,7 +254,8 @@ namespace NXOpen.Features.ShipDesign
 	{
 	    // Unlike the creator and the setters, this call passes no argument to StartCall even
 	    // though it fills a list.
-	    NXOpen.Utilities.JAM.StartCall();	    
+	    NXOpen.Utilities.JAM.StartCall();
+	    NXOpen.Utilities.JAM.SetLicenseContext();
 	    int err = JA_PILLAR_SYSTEM_BUILDER_PopulateAnchorPointList(NXOpen.Utilities.JAM.Lookup(this.Tag));
 	    if (err != 0) throw NXException.Create(err);
 	    return;
@@ -264,7 +266,8 @@ namespace NXOpen.Features.ShipDesign
 	/// <returns>  available anchor names  </returns>
 	public string[] GetAvailableAnchorPointNames()
 	{
-	    NXOpen.Utilities.JAM.StartCall();	    
+	    NXOpen.Utilities.JAM.StartCall();
+	    NXOpen.Utilities.JAM.SetLicenseContext();
 	    int nNames = 0;
 	    IntPtr names = new IntPtr();
 	    // nNames and names come back together. The array pointer is read only as far as the
@@ -285,6 +288,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // The 0 is only an initial value for the out parameter. The returned value always
 	        // comes from the native side.
 	        int anchorPoint = 0;
@@ -295,6 +299,7 @@ namespace NXOpen.Features.ShipDesign
 	    set
 	    {
 	        NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // The int is passed through unchecked. The range of valid anchor indices is decided
 	        // natively, and an invalid value is reported as a nonzero status that becomes an
 	        // exception.
@@ -312,6 +317,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // The false is only an initial value. The out call replaces it before the check.
 	        bool buildSolid = false;
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_BuildSolid(NXOpen.Utilities.JAM.Lookup(this.Tag), out buildSolid);
@@ -321,6 +327,7 @@ namespace NXOpen.Features.ShipDesign
 	    set
 	    {
 	        NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        bool buildSolid = value;
 	        int err = JA_PILLAR_SYSTEM_BUILDER_set_BuildSolid(NXOpen.Utilities.JAM.Lookup(this.Tag), buildSolid);
 	        if (err != 0) throw NXException.Create(err);
@@ -335,6 +342,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr builtUpSketch = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_BuiltUpStock(NXOpen.Utilities.JAM.Lookup(this.Tag), out builtUpSketch);
 	        if (err != 0) throw NXException.Create(err);
@@ -354,6 +362,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // Tag.Null is the initial value. If the native side reports no direction, the result
 	        // is whatever NXObjectManager.Get gives for that tag.
 	        Tag direction = Tag.Null;
@@ -364,6 +373,7 @@ namespace NXOpen.Features.ShipDesign
 	    set
 	    {
 	        NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        Direction direction = value;
 	        // A null Direction is sent as Tag.Null, which clears the direction instead of
 	        // throwing. The object cast makes this a reference check that skips any == overload on
@@ -381,6 +391,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr plateStockBuilder = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_EndCapPlateStock(NXOpen.Utilities.JAM.Lookup(this.Tag), out plateStockBuilder);
 	        if (err != 0) throw NXException.Create(err);
@@ -400,6 +411,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr endCapStock = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_EndCapStock(NXOpen.Utilities.JAM.Lookup(this.Tag), out endCapStock);
 	        if (err != 0) throw NXException.Create(err);
@@ -415,6 +427,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr endCapThickness = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_EndCapThickness(NXOpen.Utilities.JAM.Lookup(this.Tag), out endCapThickness);
 	        if (err != 0) throw NXException.Create(err);
@@ -431,6 +444,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr endEndCut = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_EndEndCut(NXOpen.Utilities.JAM.Lookup(this.Tag), out endEndCut);
 	        if (err != 0) throw NXException.Create(err);
@@ -445,6 +459,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // Casting 0 gives a starting value even if 0 is not a named member. The out call
 	        // overwrites it.
 	        PillarBuilder.EndTreatmentTypes endTreatmentType = ((NXOpen.Features.ShipDesign.PillarBuilder.EndTreatmentTypes)(0));
@@ -455,6 +470,7 @@ namespace NXOpen.Features.ShipDesign
 	    set
 	    {
 	        NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        PillarBuilder.EndTreatmentTypes endTreatmentType = value;
 	        // Any enum value, including an undefined cast integer, is passed through. The native
 	        // side decides whether it is accepted.
@@ -471,6 +487,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr intersectingShipStructure = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_IntersectingShipStructure(NXOpen.Utilities.JAM.Lookup(this.Tag), out intersectingShipStructure);
 	        if (err != 0) throw NXException.Create(err);
@@ -487,6 +504,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr limitingShipStructure = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_LimitingShipStructure(NXOpen.Utilities.JAM.Lookup(this.Tag), out limitingShipStructure);
 	        if (err != 0) throw NXException.Create(err);
@@ -503,6 +521,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr orientationAngle = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_OrientationAngle(NXOpen.Utilities.JAM.Lookup(this.Tag), out orientationAngle);
 	        if (err != 0) throw NXException.Create(err);
@@ -519,6 +538,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr selectOrientationLine = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_OrientationLine(NXOpen.Utilities.JAM.Lookup(this.Tag), out selectOrientationLine);
 	        if (err != 0) throw NXException.Create(err);
@@ -534,6 +554,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr pointPairList = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_PointPairList(NXOpen.Utilities.JAM.Lookup(this.Tag), out pointPairList);
 	        if (err != 0) throw NXException.Create(err);
@@ -550,6 +571,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        bool reverseOrientationDirection = false;
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_ReverseOrientationDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), out reverseOrientationDirection);
 	        if (err != 0) throw NXException.Create(err);
@@ -558,6 +580,7 @@ namespace NXOpen.Features.ShipDesign
 	    set
 	    {
 	        NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        bool reverseOrientationDirection = value;
 	        int err = JA_PILLAR_SYSTEM_BUILDER_set_ReverseOrientationDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), reverseOrientationDirection);
 	        if (err != 0) throw NXException.Create(err);
@@ -572,6 +595,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        bool reverseReferenceDirection = false;
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_ReverseReferenceDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), out reverseReferenceDirection);
 	        if (err != 0) throw NXException.Create(err);
@@ -580,6 +604,7 @@ namespace NXOpen.Features.ShipDesign
 	    set
 	    {
 	        NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        bool reverseReferenceDirection = value;
 	        int err = JA_PILLAR_SYSTEM_BUILDER_set_ReverseReferenceDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), reverseReferenceDirection);
 	        if (err != 0) throw NXException.Create(err);
@@ -594,6 +619,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // Profile (0) is only the initial value for the out parameter. The native result
 	        // replaces it.
 	        PillarSystemBuilder.StockSectionType sectionType = ((NXOpen.Features.ShipDesign.PillarSystemBuilder.StockSectionType)(0));
@@ -604,6 +630,7 @@ namespace NXOpen.Features.ShipDesign
 	    set
 	    {
 	        NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        PillarSystemBuilder.StockSectionType sectionType = value;
 	        // The section type is sent as its integer value, so it relies on the enum order noted
 	        // on StockSectionType.
@@ -620,6 +647,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr shipNames = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_ShipNames(NXOpen.Utilities.JAM.Lookup(this.Tag), out shipNames);
 	        if (err != 0) throw NXException.Create(err);
@@ -636,6 +664,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr startCapPlateStock = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_StartCapPlateStock(NXOpen.Utilities.JAM.Lookup(this.Tag), out startCapPlateStock);
 	        if (err != 0) throw NXException.Create(err);
@@ -653,6 +682,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr startCapStock = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_StartCapStock(NXOpen.Utilities.JAM.Lookup(this.Tag), out startCapStock);
 	        if (err != 0) throw NXException.Create(err);
@@ -670,6 +700,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr startCapThickness = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_StartCapThickness(NXOpen.Utilities.JAM.Lookup(this.Tag), out startCapThickness);
 	        if (err != 0) throw NXException.Create(err);
@@ -684,6 +715,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr startEndCut = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_StartEndCut(NXOpen.Utilities.JAM.Lookup(this.Tag), out startEndCut);
 	        if (err != 0) throw NXException.Create(err);
@@ -698,6 +730,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        PillarBuilder.EndTreatmentTypes startTreatmentType = ((NXOpen.Features.ShipDesign.PillarBuilder.EndTreatmentTypes)(0));
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_StartTreatmentType(NXOpen.Utilities.JAM.Lookup(this.Tag), out startTreatmentType);
 	        if (err != 0) throw NXException.Create(err);
@@ -706,6 +739,7 @@ namespace NXOpen.Features.ShipDesign
 	    set
 	    {
 	        NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        PillarBuilder.EndTreatmentTypes startTreatmentType = value;
 	        int err = JA_PILLAR_SYSTEM_BUILDER_set_StartTreatmentType(NXOpen.Utilities.JAM.Lookup(this.Tag), startTreatmentType);
 	        if (err != 0) throw NXException.Create(err);
@@ -720,6 +754,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr stockData = new IntPtr();
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_StockData(NXOpen.Utilities.JAM.Lookup(this.Tag), out stockData);
 	        if (err != 0) throw NXException.Create(err);
@@ -738,6 +773,7 @@ namespace NXOpen.Features.ShipDesign
 	    get
 	    {
 	        NXOpen.Utilities.JAM.StartCall();
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // ShipStructure (0) is only the initial value. The native type replaces it.
 	        PillarSystemBuilder.Types type = ((NXOpen.Features.ShipDesign.PillarSystemBuilder.Types)(0));
 	        int err = JA_PILLAR_SYSTEM_BUILDER_get_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out type);
@@ -747,6 +783,7 @@ namespace NXOpen.Features.ShipDesign
 	    set
 	    {
 	        NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        PillarSystemBuilder.Types type = value;
 	        // Switching Type changes which inputs the native builder uses: ship structures or
 	        // point pairs. The other group's data is not cleared by this wrapper.

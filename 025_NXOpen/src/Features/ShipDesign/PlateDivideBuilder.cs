@@ -170,7 +170,7 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Getters call StartCall with no license name. Setters pass nx_ship_basic, so only
                 // the setters name a license.
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 double blendRadius;
 
                 // The builder's Tag is mapped to the native handle on every call, not cached. This
@@ -187,7 +187,7 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Writing any property names the nx_ship_basic license, even when reads of the
                 // same property do not.
-                JAM.StartCall("nx_ship_basic");
+                JAM.StartCall("nx_ship_basic"); NXOpen.Utilities.JAM.SetLicenseContext();
                 double blendRadius = value;
 
                 int gotData = JA_PLATE_DIVIDE_BUILDER_set_BlendRadius(JAM.Lookup(Tag), blendRadius);
@@ -204,7 +204,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance;
 
                 int gotData = JA_PLATE_DIVIDE_BUILDER_get_DistanceTolerance(JAM.Lookup(Tag), out distanceTolerance);
@@ -216,7 +216,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic");
+                JAM.StartCall("nx_ship_basic"); NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance = value;
 
                 int gotData = JA_PLATE_DIVIDE_BUILDER_set_DistanceTolerance(JAM.Lookup(Tag), distanceTolerance);
@@ -235,7 +235,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool extendImprints;
 
                 int gotData = JA_PLATE_DIVIDE_BUILDER_get_ExtendImprints(JAM.Lookup(Tag), out extendImprints);
@@ -247,7 +247,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic");
+                JAM.StartCall("nx_ship_basic"); NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local before the call, and marshalling then follows
                 // the extern's default bool rule.
                 bool extendImprints = value;
@@ -267,7 +267,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 double holeDiameter;
 
                 int gotData = JA_PLATE_DIVIDE_BUILDER_get_HoleDiameter(JAM.Lookup(Tag), out holeDiameter);
@@ -279,7 +279,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic");
+                JAM.StartCall("nx_ship_basic"); NXOpen.Utilities.JAM.SetLicenseContext();
                 double holeDiameter = value;
 
                 // No range check is made here. A negative or zero diameter reaches native code
@@ -299,7 +299,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool removeBlends;
 
                 int gotData = JA_PLATE_DIVIDE_BUILDER_get_RemoveBlends(JAM.Lookup(Tag), out removeBlends);
@@ -311,7 +311,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic");
+                JAM.StartCall("nx_ship_basic"); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool removeBlends = value;
 
                 int gotData = JA_PLATE_DIVIDE_BUILDER_set_RemoveBlends(JAM.Lookup(Tag), removeBlends);
@@ -329,7 +329,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool removeOpenings;
 
                 int gotData = JA_PLATE_DIVIDE_BUILDER_get_RemoveOpenings(JAM.Lookup(Tag), out removeOpenings);
@@ -341,7 +341,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic");
+                JAM.StartCall("nx_ship_basic"); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool removeOpenings = value;
 
                 int gotData = JA_PLATE_DIVIDE_BUILDER_set_RemoveOpenings(JAM.Lookup(Tag), removeOpenings);
@@ -358,7 +358,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr toolSelect;
 
                 int gotData = JA_PLATE_DIVIDE_BUILDER_get_ToolSelect(JAM.Lookup(Tag), out toolSelect);

@@ -210,7 +210,7 @@ namespace NXOpen.Features.ShipDesign
         {
             // All calls in this builder, except the getters, require one of the two named ship
             // licenses.
-            JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep");
+            JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
             // The native copy must be freed on every path. It is released before the status check
             // so that a failing call does not leak it.
             IntPtr partName_native = JAM.ToLocaleString(partName);
@@ -232,7 +232,7 @@ namespace NXOpen.Features.ShipDesign
 
         public void AddPart(string partName)
         {
-            JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep");
+            JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr partName_native = JAM.ToLocaleString(partName);
 
             // Adding a name that is already listed, or an empty name, is handled only by the
@@ -251,7 +251,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleTolerance;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_get_AngleTolerance(JAM.Lookup(Tag), out angleTolerance);
@@ -263,7 +263,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleTolerance = value;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_set_AngleTolerance(JAM.Lookup(Tag), angleTolerance);
@@ -280,7 +280,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 int calculationMethod;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_get_calculation_method(JAM.Lookup(Tag), out calculationMethod);
@@ -292,7 +292,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 int calculationMethod = value;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_set_calculation_method(JAM.Lookup(Tag), calculationMethod);
@@ -309,7 +309,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag coordinateSystem;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_get_coordinate_system(JAM.Lookup(Tag), out coordinateSystem);
@@ -323,7 +323,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CoordinateSystem coordinateSystem = value;
 
                 // The cast to object forces a reference comparison, so an overloaded equality
@@ -343,7 +343,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_get_DistanceTolerance(JAM.Lookup(Tag), out distanceTolerance);
@@ -355,7 +355,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance = value;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_set_DistanceTolerance(JAM.Lookup(Tag), distanceTolerance);
@@ -372,7 +372,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr length;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_get_length(JAM.Lookup(Tag), out length);
@@ -394,7 +394,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr width;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_get_width(JAM.Lookup(Tag), out width);
@@ -414,7 +414,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr exp;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_get_x_count(JAM.Lookup(Tag), out exp);
@@ -436,7 +436,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 int xDirType;
 
                 // The direction type is a raw int code paired with CoordinateSystem. Its valid
@@ -450,7 +450,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep");
+                JAM.StartCall("nx_ship_concept", "nx_ship_mfg_prep"); NXOpen.Utilities.JAM.SetLicenseContext();
                 int xDirType = value;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_set_x_direction_type(JAM.Lookup(Tag), xDirType);
@@ -467,7 +467,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr exp;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_get_x_width(JAM.Lookup(Tag), out exp);
@@ -487,7 +487,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr exp;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_get_y_count(JAM.Lookup(Tag), out exp);
@@ -507,7 +507,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                JAM.StartCall(new string[0]); NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr exp;
 
                 int gotData = JA_PLATE_PREPARATION_BUILDER_get_y_width(JAM.Lookup(Tag), out exp);

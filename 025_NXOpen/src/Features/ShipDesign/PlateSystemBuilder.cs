@@ -33,6 +33,7 @@ namespace NXOpen.Features.ShipDesign
             // SplitKnuckleEdges getter is the exception. Keep the same argument when adding a new
             // mutator.
             NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retVal;
             // The length is read from the array itself, so count and contents always agree. A null
             // array throws a NullReferenceException here, before any native call. An empty array
@@ -50,6 +51,7 @@ namespace NXOpen.Features.ShipDesign
         public NXOpen.Body CreateRegionBody()
         {
             NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag regionBody;
             int __retVal;
             // The out tag is only read after a zero status. On failure the exception is thrown
@@ -70,6 +72,7 @@ namespace NXOpen.Features.ShipDesign
         public void DeleteRegionBody()
         {
             NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retVal;
             // The region body is deleted through the builder handle; no Body reference is needed
             // or passed.
@@ -86,6 +89,7 @@ namespace NXOpen.Features.ShipDesign
         public void SetKnuckleEdges(NXOpen.TaggedObject[] knuckleEdges)
         {
             NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retVal;
             // ToTagArray turns the managed objects into their tags, in the same order, for the
             // native call. The count is taken from the managed array, so it always matches the tag
@@ -104,6 +108,7 @@ namespace NXOpen.Features.ShipDesign
         public void SetSplitEdgeUpdateFlag(bool isSplitEdgeUpdate)
         {
             NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retVal;
             // The flag is forwarded as is; it affects how the native side updates split knuckle
             // edges.
@@ -120,6 +125,7 @@ namespace NXOpen.Features.ShipDesign
         public void CleanUpTemporaryCurves()
         {
             NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retVal;
             // This clears the temporary curves that CreateRegionBody produces, as described in the
             // summary above. Calling it before CreateRegionBody leaves the outcome to the native
@@ -137,6 +143,7 @@ namespace NXOpen.Features.ShipDesign
         public void SetRegionIndex(int[] indexArray)
         {
             NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retVal;
             // The count and the int array go across as a pair, so an empty array reaches the
             // native side as count 0. A null array fails on Length before the call.
@@ -154,6 +161,7 @@ namespace NXOpen.Features.ShipDesign
         public void DeletePreviewBody(bool bDelete)
         {
             NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retVal;
             // The flag is passed through unchanged; whether the preview body is actually removed
             // depends on the native side and the current preview option.
@@ -172,6 +180,7 @@ namespace NXOpen.Features.ShipDesign
             // This only switches the preview option; it does not delete an existing preview body.
             // DeletePreviewBody does that.
             NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __retVal;
             __retVal = JA_PLATE_SYSTEM_BUILDER_SetPreviewOption(NXOpen.Utilities.JAM.Lookup(base.Tag), bPreview);
             if (__retVal != 0)
@@ -188,6 +197,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Tag boundaryPlane;
                 int __retVal;
@@ -202,6 +212,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Plane boundaryPlaneTemp = value;
                 int __retVal;
@@ -222,6 +233,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.IntPtr boundarySection;
                 int __retVal;
@@ -245,6 +257,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.IntPtr boundarySheets;
                 int __retVal;
@@ -267,6 +280,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.IntPtr offset;
                 int __retVal;
@@ -289,6 +303,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType primary;
                 int __retVal;
@@ -303,6 +318,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType primaryTemp = value;
                 int __retVal;
@@ -323,6 +339,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType primaryOnReference;
                 int __retVal;
@@ -335,6 +352,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType primaryOnReferenceTemp = value;
                 int __retVal;
@@ -355,6 +373,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.IntPtr projectionDirection;
                 int __retVal;
@@ -377,6 +396,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.IntPtr regions;
                 int __retVal;
@@ -399,6 +419,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType secondary1;
                 int __retVal;
@@ -411,6 +432,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType secondary1Temp = value;
                 int __retVal;
@@ -431,6 +453,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType secondary1OnReference;
                 int __retVal;
@@ -443,6 +466,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType secondary1OnReferenceTemp = value;
                 int __retVal;
@@ -461,6 +485,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType secondary2;
                 int __retVal;
@@ -473,6 +498,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType secondary2Temp = value;
                 int __retVal;
@@ -492,6 +518,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType secondary2OnReference;
                 int __retVal;
@@ -504,6 +531,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.Features.ShipDesign.PlateSystemBuilder.StiffenerDirectionType secondary2OnReferenceTemp = value;
                 int __retVal;
@@ -523,6 +551,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.IntPtr shipNames;
                 int __retVal;
@@ -546,6 +575,7 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Unlike the other getters, this one passes "nx_ship_basic" to StartCall.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.IntPtr splitKnuckleEdges;
                 int __retVal;
@@ -568,6 +598,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.IntPtr plateStockBuilder;
                 int __retVal;
@@ -590,6 +621,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.IntPtr thicknessDirectionBuilder;
                 int __retVal;
@@ -612,6 +644,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 int tightness;
                 int __retVal;
@@ -626,6 +659,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 int tightnessTemp = value;
                 int __retVal;
@@ -645,6 +679,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 System.IntPtr characteristics;
                 int __retVal;

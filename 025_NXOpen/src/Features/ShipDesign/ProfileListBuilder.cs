@@ -21,7 +21,6 @@ namespace NXOpen.Features.ShipDesign
         #region Nested types
 
         #region OutputTypes enum
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.OutputTypes is built from its other declaration in this class
         /// <summary>
         /// Passed to and from the native get and set calls as its underlying int, so each number
         /// must match what the native builder uses; give new members new numbers instead of
@@ -38,7 +37,6 @@ namespace NXOpen.Features.ShipDesign
             /// </summary>
             PlateList = 3
         }
-#endif
         #endregion // OutputTypes enum
 
         #endregion // Nested types

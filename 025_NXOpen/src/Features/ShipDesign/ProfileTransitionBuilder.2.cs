@@ -110,6 +110,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angularTolerance;
                 // Lookup turns the managed tag into the native builder pointer. A nonzero status
                 // from the native side is never returned to the caller; it becomes an NXException.
@@ -127,6 +128,7 @@ namespace NXOpen.Features.ShipDesign
                 // Every setter in this class passes "nx_ship_detail" to StartCall before the
                 // native call. A new setter added here should do the same.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angularTolerance = value;
                 // The value goes to the native side unchanged. No range check is made here, so a
                 // negative or NaN tolerance is accepted or rejected only by the native call.
@@ -147,6 +149,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr boundaryCollector;
                 // The collector belongs to the builder. Scripts add edges to the returned object
                 // rather than assigning a new collector, since there is no setter.
@@ -171,6 +174,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance;
                 int __funcReturn = JA_PROFILE_TRANSITION_BUILDER_get_DistanceTolerance(Utilities.JAM.Lookup(this.Tag), out distanceTolerance);
                 if (__funcReturn != 0)
@@ -184,6 +188,7 @@ namespace NXOpen.Features.ShipDesign
                 // This setter follows the same call order as AngularTolerance: start the call,
                 // pass the raw value, then throw on a nonzero status.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance = value;
                 // The value is read in the part's units. A value written for a millimetre part
                 // means a different distance in an inch part.
@@ -203,6 +208,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ShipDesign.ProfileTransitionBuilder.FeatureModeType featureMode;
                 // The enum is marshalled as its underlying int. A value cast from an int outside 0
                 // to 2 reaches the native side unchecked.
@@ -216,6 +222,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ShipDesign.ProfileTransitionBuilder.FeatureModeType featureMode = value;
                 // This requires FeatureModeType, which was added in NX17.0.0. Against an older
                 // native library the entry point may be absent, and the call then fails when it is
@@ -236,6 +243,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ShipDesign.ProfileTransitionBuilder.MisalignedModeType misalignedMode;
                 // The mode decides what happens when boundary edges are not adjacent. With
                 // NotAllowed the transition fails, ToBoundary uses the longer range, and Bisect
@@ -250,6 +258,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ShipDesign.ProfileTransitionBuilder.MisalignedModeType misalignedMode = value;
                 // The enum is passed by value with the same int layout as its native counterpart.
                 // Renumbering its members would silently change the meaning.
@@ -269,6 +278,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr spreadsheetBuilder;
                 int __funcReturn = JA_PROFILE_TRANSITION_BUILDER_get_Spreadsheet(Utilities.JAM.Lookup(this.Tag), out spreadsheetBuilder);
                 if (__funcReturn != 0)
@@ -289,6 +299,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr targetCollector;
                 int __funcReturn = JA_PROFILE_TRANSITION_BUILDER_get_Targets(Utilities.JAM.Lookup(this.Tag), out targetCollector);
                 if (__funcReturn != 0)

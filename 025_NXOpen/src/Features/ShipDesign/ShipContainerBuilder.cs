@@ -35,6 +35,7 @@ namespace NXOpen.Features.ShipDesign
                 // The getters pass no license names, while the setters require one of three ship
                 // licenses.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr containerName;
                 int result = JA_SHIP_CONTAINER_BUILDER_get_ContainerName(JAM.Lookup(Tag), out containerName);
                 if (result != 0) throw NXException.Create(result);
@@ -44,7 +45,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(new string[] {"nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"});
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The text handle from ToText is always freed before the result is checked, so an
                 // exception does not leak it.
                 IntPtr containerName = JAM.ToText(value);
@@ -61,6 +63,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr containerPart;
                 int result = JA_SHIP_CONTAINER_BUILDER_get_ContainerPart(JAM.Lookup(Tag), out containerPart);
                 if (result != 0) throw NXException.Create(result);
@@ -68,7 +71,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall(new string[] {"nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"});
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr containerPart = JAM.ToText(value);
                 int result = JA_SHIP_CONTAINER_BUILDER_set_ContainerPart(JAM.Lookup(Tag), containerPart);
                 JAM.TextFree(containerPart);

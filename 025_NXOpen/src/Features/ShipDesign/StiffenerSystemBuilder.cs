@@ -210,6 +210,7 @@ namespace NXOpen.Features.ShipDesign {
             // Creating a sub-builder counts as a modification, so it checks nx_ship_basic as the
             // setters do.
             NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr planePairBuilder;
             int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_CreatePlanePairBuilder(NXOpen.Utilities.JAM.Lookup(this.Tag), out planePairBuilder);
             if (error != 0) throw NXOpen.NXException.Create(error);
@@ -222,6 +223,7 @@ namespace NXOpen.Features.ShipDesign {
             // No licence name is passed, unlike CreatePlanePairBuilder, so this query runs under
             // the plain call check.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag attachPlate;
             // A null boundary is sent to native code as Tag.Null rather than throwing here. How
             // native code treats that value decides the outcome.
@@ -234,6 +236,7 @@ namespace NXOpen.Features.ShipDesign {
         public bool ApplyFlangeSetback {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool applyFlangeSetback;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_ApplyFlangeSetback(NXOpen.Utilities.JAM.Lookup(this.Tag), out applyFlangeSetback);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -243,6 +246,7 @@ namespace NXOpen.Features.ShipDesign {
                 // This setter checks the nx_ship_detail licence, while the getter checks none.
                 // Setting can therefore fail on a session that reads the value without trouble.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool applyFlangeSetback = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_ApplyFlangeSetback(NXOpen.Utilities.JAM.Lookup(this.Tag), applyFlangeSetback);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -251,6 +255,7 @@ namespace NXOpen.Features.ShipDesign {
         public bool ApplyWebSetback {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool applyWebSetback;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_ApplyWebSetback(NXOpen.Utilities.JAM.Lookup(this.Tag), out applyWebSetback);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -260,6 +265,7 @@ namespace NXOpen.Features.ShipDesign {
                 // Like ApplyFlangeSetback, this setter checks nx_ship_detail rather than
                 // nx_ship_basic.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool applyWebSetback = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_ApplyWebSetback(NXOpen.Utilities.JAM.Lookup(this.Tag), applyWebSetback);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -268,6 +274,7 @@ namespace NXOpen.Features.ShipDesign {
         public bool BuildSolid {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool buildSolid;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_BuildSolid(NXOpen.Utilities.JAM.Lookup(this.Tag), out buildSolid);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -275,6 +282,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool buildSolid = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_BuildSolid(NXOpen.Utilities.JAM.Lookup(this.Tag), buildSolid);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -286,6 +294,7 @@ namespace NXOpen.Features.ShipDesign {
         public double ConnectAngle {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double connectAngle;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_ConnectAngle(NXOpen.Utilities.JAM.Lookup(this.Tag), out connectAngle);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -295,6 +304,7 @@ namespace NXOpen.Features.ShipDesign {
                 // ConnectAngle is one of the three setters that check nx_ship_detail. The rest of
                 // the class uses nx_ship_basic.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double connectAngle = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_ConnectAngle(NXOpen.Utilities.JAM.Lookup(this.Tag), connectAngle);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -303,6 +313,7 @@ namespace NXOpen.Features.ShipDesign {
         public bool CreateSeamsAtKnuckles {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createSeams;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_CreateSeamsAtKnuckles(NXOpen.Utilities.JAM.Lookup(this.Tag), out createSeams);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -310,6 +321,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createSeams = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_CreateSeamsAtKnuckles(NXOpen.Utilities.JAM.Lookup(this.Tag), createSeams);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -321,6 +333,7 @@ namespace NXOpen.Features.ShipDesign {
         public Section Curves {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr curves;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_Curves(NXOpen.Utilities.JAM.Lookup(this.Tag), out curves);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -330,6 +343,7 @@ namespace NXOpen.Features.ShipDesign {
         public StiffenerSystemBuilder.EndCutTypes EndCutEnd {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.EndCutTypes endCutEnd;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_EndCutEnd(NXOpen.Utilities.JAM.Lookup(this.Tag), out endCutEnd);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -337,6 +351,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.EndCutTypes endCutEnd = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_EndCutEnd(NXOpen.Utilities.JAM.Lookup(this.Tag), endCutEnd);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -345,6 +360,7 @@ namespace NXOpen.Features.ShipDesign {
         public StiffenerSystemBuilder.EndCutTypes EndCutStart {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.EndCutTypes endCutStart;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_EndCutStart(NXOpen.Utilities.JAM.Lookup(this.Tag), out endCutStart);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -352,6 +368,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.EndCutTypes endCutStart = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_EndCutStart(NXOpen.Utilities.JAM.Lookup(this.Tag), endCutStart);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -364,6 +381,7 @@ namespace NXOpen.Features.ShipDesign {
         public EndCutBuilder EndEndCut {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr endEndCut;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_EndEndCut(NXOpen.Utilities.JAM.Lookup(this.Tag), out endEndCut);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -376,6 +394,7 @@ namespace NXOpen.Features.ShipDesign {
         public double KnuckleLocationTolerance {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double knuckleLocationTolerance;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_KnuckleLocationTolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), out knuckleLocationTolerance);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -383,6 +402,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double knuckleLocationTolerance = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_KnuckleLocationTolerance(NXOpen.Utilities.JAM.Lookup(this.Tag), knuckleLocationTolerance);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -391,6 +411,7 @@ namespace NXOpen.Features.ShipDesign {
         public StiffenerSystemBuilder.MeasureAlongModes MeasureAlongMode {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.MeasureAlongModes measureAlongMode;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_MeasureAlongMode(NXOpen.Utilities.JAM.Lookup(this.Tag), out measureAlongMode);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -398,6 +419,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.MeasureAlongModes measureAlongMode = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_MeasureAlongMode(NXOpen.Utilities.JAM.Lookup(this.Tag), measureAlongMode);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -406,6 +428,7 @@ namespace NXOpen.Features.ShipDesign {
         public StiffenerSystemBuilder.MountingMethods MountingMethod {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.MountingMethods mountingMethod;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_MountingMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), out mountingMethod);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -413,6 +436,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.MountingMethods mountingMethod = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_MountingMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), mountingMethod);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -425,6 +449,7 @@ namespace NXOpen.Features.ShipDesign {
         public Expression OffsetDistance {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr offsetDistance;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OffsetDistance(NXOpen.Utilities.JAM.Lookup(this.Tag), out offsetDistance);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -434,6 +459,7 @@ namespace NXOpen.Features.ShipDesign {
         public Expression OffsetDistanceEnd {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr offsetDistanceEnd;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OffsetDistanceEnd(NXOpen.Utilities.JAM.Lookup(this.Tag), out offsetDistanceEnd);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -443,6 +469,7 @@ namespace NXOpen.Features.ShipDesign {
         public Expression OffsetDistanceStart {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr offsetDistanceStart;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OffsetDistanceStart(NXOpen.Utilities.JAM.Lookup(this.Tag), out offsetDistanceStart);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -456,6 +483,7 @@ namespace NXOpen.Features.ShipDesign {
         public int OffsetNumber {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int number;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OffsetNumber(NXOpen.Utilities.JAM.Lookup(this.Tag), out number);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -463,6 +491,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int number = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_OffsetNumber(NXOpen.Utilities.JAM.Lookup(this.Tag), number);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -471,6 +500,7 @@ namespace NXOpen.Features.ShipDesign {
         public Plane OffsetPlane {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag offsetPlane;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OffsetPlane(NXOpen.Utilities.JAM.Lookup(this.Tag), out offsetPlane);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -480,6 +510,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Plane offsetPlane = value;
                 // Assigning null clears the plane by sending Tag.Null.
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_OffsetPlane(NXOpen.Utilities.JAM.Lookup(this.Tag), offsetPlane == null ? NXOpen.Tag.Null : offsetPlane.Tag);
@@ -489,6 +520,7 @@ namespace NXOpen.Features.ShipDesign {
         public Expression OffsetSpacing {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr offsetSpacing;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OffsetSpacing(NXOpen.Utilities.JAM.Lookup(this.Tag), out offsetSpacing);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -498,6 +530,7 @@ namespace NXOpen.Features.ShipDesign {
         public Expression OffsetSpacingEnd {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr offsetSpacingEnd;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OffsetSpacingEnd(NXOpen.Utilities.JAM.Lookup(this.Tag), out offsetSpacingEnd);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -507,6 +540,7 @@ namespace NXOpen.Features.ShipDesign {
         public StiffenerSystemBuilder.OffsetSpacingModes OffsetSpacingMode {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.OffsetSpacingModes offsetSpacingMode;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OffsetSpacingMode(NXOpen.Utilities.JAM.Lookup(this.Tag), out offsetSpacingMode);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -514,6 +548,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.OffsetSpacingModes offsetSpacingMode = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_OffsetSpacingMode(NXOpen.Utilities.JAM.Lookup(this.Tag), offsetSpacingMode);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -522,6 +557,7 @@ namespace NXOpen.Features.ShipDesign {
         public Expression OffsetSpacingStart {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr offsetSpacingStart;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OffsetSpacingStart(NXOpen.Utilities.JAM.Lookup(this.Tag), out offsetSpacingStart);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -531,6 +567,7 @@ namespace NXOpen.Features.ShipDesign {
         public Expression OrientationAngle {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr orientationAngle;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OrientationAngle(NXOpen.Utilities.JAM.Lookup(this.Tag), out orientationAngle);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -540,6 +577,7 @@ namespace NXOpen.Features.ShipDesign {
         public OrientationDefinitionBuilder OrientationDefinitionBuilder {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr orientation;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OrientationDefinitionBuilder(NXOpen.Utilities.JAM.Lookup(this.Tag), out orientation);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -549,6 +587,7 @@ namespace NXOpen.Features.ShipDesign {
         public StiffenerSystemBuilder.OrientationMethods OrientationMethod {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.OrientationMethods orientationMethod;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OrientationMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), out orientationMethod);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -556,6 +595,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.OrientationMethods orientationMethod = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_OrientationMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), orientationMethod);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -564,6 +604,7 @@ namespace NXOpen.Features.ShipDesign {
         public Direction OrientationVector {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag orientationVector;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_OrientationVector(NXOpen.Utilities.JAM.Lookup(this.Tag), out orientationVector);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -572,6 +613,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Direction orientationVector = value;
                 // Null is sent as Tag.Null, so assigning null clears the vector instead of
                 // throwing.
@@ -582,6 +624,7 @@ namespace NXOpen.Features.ShipDesign {
         public PlaneListBuilderList PlaneList {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr planeList;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_PlaneList(NXOpen.Utilities.JAM.Lookup(this.Tag), out planeList);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -593,6 +636,7 @@ namespace NXOpen.Features.ShipDesign {
         public NXObjectList PlanePairList {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr planePairList;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_PlanePairList(NXOpen.Utilities.JAM.Lookup(this.Tag), out planePairList);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -603,6 +647,7 @@ namespace NXOpen.Features.ShipDesign {
         public SelectNXObjectList Planes {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr planes;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_Planes(NXOpen.Utilities.JAM.Lookup(this.Tag), out planes);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -614,6 +659,7 @@ namespace NXOpen.Features.ShipDesign {
         public NXObjectList PointList {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr pointList;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_PointList(NXOpen.Utilities.JAM.Lookup(this.Tag), out pointList);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -623,6 +669,7 @@ namespace NXOpen.Features.ShipDesign {
         public StiffenerSystemBuilder.PointMethods PointMethod {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.PointMethods method;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_PointMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), out method);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -630,6 +677,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.PointMethods method = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_PointMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), method);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -638,6 +686,7 @@ namespace NXOpen.Features.ShipDesign {
         public NXOpen.GeometricUtilities.ProjectionOptions ProjectionDirection {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr projectionDirection;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_ProjectionDirection(NXOpen.Utilities.JAM.Lookup(this.Tag), out projectionDirection);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -647,6 +696,7 @@ namespace NXOpen.Features.ShipDesign {
         public bool Reverse {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverse;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_Reverse(NXOpen.Utilities.JAM.Lookup(this.Tag), out reverse);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -654,6 +704,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverse = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_Reverse(NXOpen.Utilities.JAM.Lookup(this.Tag), reverse);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -662,6 +713,7 @@ namespace NXOpen.Features.ShipDesign {
         public ShipNamesBuilder ShipNames {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr shipNames;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_ShipNames(NXOpen.Utilities.JAM.Lookup(this.Tag), out shipNames);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -671,6 +723,7 @@ namespace NXOpen.Features.ShipDesign {
         public SelectNXObjectList ShipStructure {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr shipStructure;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_ShipStructure(NXOpen.Utilities.JAM.Lookup(this.Tag), out shipStructure);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -684,6 +737,7 @@ namespace NXOpen.Features.ShipDesign {
         public EndCutBuilder StartEndCut {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr startEndCut;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_StartEndCut(NXOpen.Utilities.JAM.Lookup(this.Tag), out startEndCut);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -693,6 +747,7 @@ namespace NXOpen.Features.ShipDesign {
         public StiffenerBySupportPathBuilder StiffenerBySupportPathData {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr pathData;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_StiffenerBySupportPathData(NXOpen.Utilities.JAM.Lookup(this.Tag), out pathData);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -702,6 +757,7 @@ namespace NXOpen.Features.ShipDesign {
         public StiffenerStockBuilder StockData {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr stockData;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_StockData(NXOpen.Utilities.JAM.Lookup(this.Tag), out stockData);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -711,6 +767,7 @@ namespace NXOpen.Features.ShipDesign {
         public bool SwitchSide {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool switchSide;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_SwitchSide(NXOpen.Utilities.JAM.Lookup(this.Tag), out switchSide);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -718,6 +775,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool switchSide = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_SwitchSide(NXOpen.Utilities.JAM.Lookup(this.Tag), switchSide);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -726,6 +784,7 @@ namespace NXOpen.Features.ShipDesign {
         public StiffenerSystemBuilder.Types Type {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.Types type;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_Type(NXOpen.Utilities.JAM.Lookup(this.Tag), out type);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -733,6 +792,7 @@ namespace NXOpen.Features.ShipDesign {
             }
             set {
                 NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 StiffenerSystemBuilder.Types type = value;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_set_Type(NXOpen.Utilities.JAM.Lookup(this.Tag), type);
                 if (error != 0) throw NXOpen.NXException.Create(error);
@@ -744,6 +804,7 @@ namespace NXOpen.Features.ShipDesign {
         public NXOpen.Weld.CharacteristicsBuilder Weld {
             get {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr weld;
                 int error = StiffenerSystemBuilder.JA_STIFFENER_SYSTEM_BUILDER_get_Weld(NXOpen.Utilities.JAM.Lookup(this.Tag), out weld);
                 if (error != 0) throw NXOpen.NXException.Create(error);

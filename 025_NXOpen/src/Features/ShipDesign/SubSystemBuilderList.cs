@@ -196,6 +196,7 @@ namespace NXOpen.Features.ShipDesign
             // Every wrapper starts the call before touching native code; keep this first so the
             // call is registered before any native work.
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Objects.Length is read before the array is converted, so a null array throws
             // NullReferenceException here, before any native call. An empty array passes zero
             // items, leaving the list unchanged unless the native side rejects it.
@@ -215,6 +216,7 @@ namespace NXOpen.Features.ShipDesign
         public void Append(NXOpen.Features.ShipDesign.SubSystemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is sent as Tag.Null rather than rejected here; whether the native
             // list accepts it is decided there.
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_append(Tag, @object == null ? NXOpen.Tag.Null : @object.Tag);
@@ -231,6 +233,7 @@ namespace NXOpen.Features.ShipDesign
         public void ClearIndex(int deleteIdx)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This call and both Append overloads pass the raw Tag, while every other member
             // passes JAM.Lookup(Tag); the two forms match the different native signatures and are
             // not interchangeable.
@@ -249,6 +252,7 @@ namespace NXOpen.Features.ShipDesign
         public int FindIndex(NXOpen.Features.ShipDesign.SubSystemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // A missing object does not throw; the native side reports -1 through index, so
             // callers must check for it before using the value as a position.
@@ -268,6 +272,7 @@ namespace NXOpen.Features.ShipDesign
         public NXOpen.Features.ShipDesign.SubSystemBuilder FindItem(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag obj;
             // An out-of-range index is reported by the native side as a nonzero code, which is
             // thrown below.
@@ -288,6 +293,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Lookup turns the tag into the native pointer that the erase entry points take.
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if (__result != 0)
@@ -304,6 +310,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The delete option is passed straight through; this overload differs from the one
             // above only in that argument.
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), index, deleteOption);
@@ -320,6 +327,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(NXOpen.Features.ShipDesign.SubSystemBuilder obj)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Erasing by object sends Tag.Null for null, as the other object-taking members do.
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), obj == null ? NXOpen.Tag.Null : obj.Tag);
             if (__result != 0)
@@ -336,6 +344,7 @@ namespace NXOpen.Features.ShipDesign
         public void Erase(NXOpen.Features.ShipDesign.SubSystemBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_erase(NXOpen.Utilities.JAM.Lookup(Tag), obj == null ? NXOpen.Tag.Null : obj.Tag, deleteOption);
             if (__result != 0)
             {
@@ -349,6 +358,7 @@ namespace NXOpen.Features.ShipDesign
         public void Clear()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Clear without an option leaves the default delete behaviour to the native side.
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag));
             if (__result != 0)
@@ -364,6 +374,7 @@ namespace NXOpen.Features.ShipDesign
         public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_clear(NXOpen.Utilities.JAM.Lookup(Tag), deleteOption);
             if (__result != 0)
             {
@@ -378,6 +389,7 @@ namespace NXOpen.Features.ShipDesign
         public NXOpen.Features.ShipDesign.SubSystemBuilder[] GetContents()
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
             // The native side returns a count and a pointer to its own tag array; both are needed
@@ -399,6 +411,7 @@ namespace NXOpen.Features.ShipDesign
         public void SetContents(NXOpen.Features.ShipDesign.SubSystemBuilder[] objects)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // As with Append, a null array throws at objects.Length before the native call is
             // made.
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_set_contents(NXOpen.Utilities.JAM.Lookup(Tag), objects.Length, NXOpen.Utilities.JAM.ToTagArray(objects));
@@ -416,6 +429,7 @@ namespace NXOpen.Features.ShipDesign
         public void Swap(int index1, int index2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_swap(NXOpen.Utilities.JAM.Lookup(Tag), index1, index2);
             if (__result != 0)
             {
@@ -431,6 +445,7 @@ namespace NXOpen.Features.ShipDesign
         public void Swap(NXOpen.Features.ShipDesign.SubSystemBuilder object1, NXOpen.Features.ShipDesign.SubSystemBuilder object2)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Each side is mapped to Tag.Null independently, so one null and one real object still
             // reach the native swap.
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_swap_objects(NXOpen.Utilities.JAM.Lookup(Tag), object1 == null ? NXOpen.Tag.Null : object1.Tag, object2 == null ? NXOpen.Tag.Null : object2.Tag);
@@ -448,6 +463,7 @@ namespace NXOpen.Features.ShipDesign
         public void Insert(int location, NXOpen.Features.ShipDesign.SubSystemBuilder @object)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // The location is checked by the native side; an invalid one comes back as a nonzero
             // code.
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_insert(NXOpen.Utilities.JAM.Lookup(Tag), location, @object == null ? NXOpen.Tag.Null : @object.Tag);
@@ -464,6 +480,7 @@ namespace NXOpen.Features.ShipDesign
         public void MoveToTop(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // Index names the item to move; the positions of the other items shift as the native
             // side decides.
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_move_to_top(NXOpen.Utilities.JAM.Lookup(Tag), index);
@@ -480,6 +497,7 @@ namespace NXOpen.Features.ShipDesign
         public void MoveToBottom(int index)
         {
             NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = SubSystemBuilderList.JA_OBJECT_LIST_move_to_bottom(NXOpen.Utilities.JAM.Lookup(Tag), index);
             if (__result != 0)
             {
@@ -496,6 +514,7 @@ namespace NXOpen.Features.ShipDesign
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 // The length is asked of the native side on every read, so it reflects changes
                 // made through any path since the last call.

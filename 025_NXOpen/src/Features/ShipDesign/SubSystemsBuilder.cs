@@ -63,6 +63,7 @@ namespace NXOpen.Features.ShipDesign
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr seams;
                 // Each getter asks the native builder afresh, so the returned object tracks the
                 // builder's current list.
@@ -83,6 +84,7 @@ namespace NXOpen.Features.ShipDesign
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr subSystemDefinitionList;
                 int __result = SubSystemsBuilder.JA_SUB_SYSTEMS_BUILDER_get_SubPillarDefinitionList(NXOpen.Utilities.JAM.Lookup(Tag), out subSystemDefinitionList);
                 if (__result != 0)
@@ -101,6 +103,7 @@ namespace NXOpen.Features.ShipDesign
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr subSystemDefinitionList;
                 int __result = SubSystemsBuilder.JA_SUB_SYSTEMS_BUILDER_get_SubPlateDefinitionList(NXOpen.Utilities.JAM.Lookup(Tag), out subSystemDefinitionList);
                 if (__result != 0)
@@ -117,6 +120,7 @@ namespace NXOpen.Features.ShipDesign
             get 
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr subSystemDefinitionList;
                 int __result = SubSystemsBuilder.JA_SUB_SYSTEMS_BUILDER_get_SubProfileDefinitionList(NXOpen.Utilities.JAM.Lookup(Tag), out subSystemDefinitionList);
                 if (__result != 0)

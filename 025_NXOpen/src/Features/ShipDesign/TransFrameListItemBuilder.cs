@@ -54,7 +54,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 int endFrame;
                 int funcReturn = JA_TRANS_FRAME_LIST_ITEM_BUILDER_get_end_frame(JAM.Lookup(Tag), out endFrame);if (funcReturn != 0) { throw NXException.Create(funcReturn);}
                 return endFrame;
@@ -63,7 +63,7 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Unlike the TransFrameBuilder setters, this one does not accept the
                 // general-arrangement licence.
-                NXOpen.Utilities.JAM.StartCall("nx_ship_concept", "nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_concept", "nx_ship_basic", "nx_ship_detail"); NXOpen.Utilities.JAM.SetLicenseContext();
                 int endFrameTmp = value;
                 int funcReturngen = JA_TRANS_FRAME_LIST_ITEM_BUILDER_set_end_frame(JAM.Lookup(Tag), endFrameTmp);if (funcReturngen != 0) { throw NXException.Create(funcReturngen);}
             }
@@ -77,6 +77,7 @@ namespace NXOpen.Features.ShipDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr frameSpacing;
                 int funcReturn = JA_TRANS_FRAME_LIST_ITEM_BUILDER_get_FrameSpacing(JAM.Lookup(Tag), out frameSpacing);if (funcReturn != 0) { throw NXException.Create(funcReturn);}
                 // FrameSpacing is exposed only as an Expression object, so callers change the

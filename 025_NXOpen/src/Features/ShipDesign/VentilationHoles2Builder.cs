@@ -43,7 +43,8 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Getters start the call with no licence argument, while every setter here passes
                 // nx_ship_detail. Reading therefore never needs that licence, but writing does.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_AngularDimOffset(JAM.Lookup(Tag), out ji);
                 // Any non-zero status from the native call is raised as an NXException before the
@@ -64,7 +65,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ArraySpacing enumSpacing;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_EnumSpacing(JAM.Lookup(Tag), out enumSpacing);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -76,7 +78,8 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Setting this property needs the nx_ship_detail licence; the call fails with an
                 // NXException when it is not available.
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ArraySpacing enumSpacing = value;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_set_EnumSpacing(JAM.Lookup(Tag), enumSpacing);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -95,7 +98,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_GuideOffset(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -112,7 +116,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int intNumVents;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_IntNumVents(JAM.Lookup(Tag), out intNumVents);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -122,7 +127,8 @@ namespace NXOpen.Features.ShipDesign
             // straight to native code, and any rejection there comes back as an NXException.
             set
             {
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int intNumVents = value;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_set_IntNumVents(JAM.Lookup(Tag), intNumVents);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -138,7 +144,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_OnPathEndOffset(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -155,7 +162,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_OnPathStartOffset(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -172,7 +180,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_SectionGuide(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -189,7 +198,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_SelectEndTrim(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -208,7 +218,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_SelectStartTrim(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -225,7 +236,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_SelectTargetFace(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -244,7 +256,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_SketchBlock(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -261,7 +274,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSymmetricOffsets;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_ToggleSymmetricOffsets(JAM.Lookup(Tag), out toggleSymmetricOffsets);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -271,7 +285,8 @@ namespace NXOpen.Features.ShipDesign
             // either OnPath offset.
             set
             {
-                JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSymmetricOffsets = value;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_set_ToggleSymmetricOffsets(JAM.Lookup(Tag), toggleSymmetricOffsets);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -290,7 +305,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_VentSpacing(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);

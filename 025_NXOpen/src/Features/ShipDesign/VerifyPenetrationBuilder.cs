@@ -25,7 +25,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VERIFY_PENETRATION_BUILDER_get_RoutingObjectCollector(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -42,7 +43,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionDialogType selectionType;
                 int status__ = JA_VERIFY_PENETRATION_BUILDER_get_SelectionType(JAM.Lookup(Tag), out selectionType);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -51,7 +53,8 @@ namespace NXOpen.Features.ShipDesign
             // Setting needs the nx_penetration_mgmt licence, while reads need none.
             set
             {
-                JAM.StartCall("nx_penetration_mgmt");
+                NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionDialogType selectionType = value;
                 int status__ = JA_VERIFY_PENETRATION_BUILDER_set_SelectionType(JAM.Lookup(Tag), selectionType);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -67,7 +70,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VERIFY_PENETRATION_BUILDER_get_StructurePartCollector(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);

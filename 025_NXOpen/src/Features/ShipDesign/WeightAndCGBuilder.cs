@@ -27,7 +27,8 @@ namespace NXOpen.Features.ShipDesign
         {
             // Unlike the ventilation builder, all calls here, getters included, need the
             // nx_ship_basic licence.
-            JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException at frameParts.Length before any native
             // call is made. The count and tag array are passed as separate arguments, so three
             // parts send 3 and three tags.
@@ -44,7 +45,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionMethods enumSelectionType;
                 int status__ = JA_WEIGHT_AND_CG_BUILDER_get_SelectionMethod(JAM.Lookup(Tag), out enumSelectionType);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -52,7 +54,8 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionMethods enumSelectionType = value;
                 int status__ = JA_WEIGHT_AND_CG_BUILDER_set_SelectionMethod(JAM.Lookup(Tag), enumSelectionType);
                 if (status__ != 0) throw NXException.Create(status__);
@@ -68,7 +71,8 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_WEIGHT_AND_CG_BUILDER_get_VolumeBody(JAM.Lookup(Tag), out ji);
                 if (status__ != 0) throw NXException.Create(status__);

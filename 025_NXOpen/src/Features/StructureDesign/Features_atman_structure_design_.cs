@@ -534,7 +534,8 @@ namespace NXOpen.Features.StructureDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double angularTolerance;
                 int errorCode = JA_FEATURE_PARMS_BUILDER_get_AngularTolerance(JAM.Lookup(base.Tag), out angularTolerance);
                 if (errorCode != 0)
@@ -545,7 +546,8 @@ namespace NXOpen.Features.StructureDesign
             }
             set
             {
-                JAM.StartCall("nx_structure_design");
+                NXOpen.Utilities.JAM.StartCall("nx_structure_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double dM = value;
                 int errorCode = JA_FEATURE_PARMS_BUILDER_set_AngularTolerance(JAM.Lookup(base.Tag), dM);
                 if (errorCode != 0)
@@ -559,7 +561,8 @@ namespace NXOpen.Features.StructureDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance;
                 int errorCode = JA_FEATURE_PARMS_BUILDER_get_DistanceTolerance(JAM.Lookup(base.Tag), out distanceTolerance);
                 if (errorCode != 0)
@@ -570,7 +573,8 @@ namespace NXOpen.Features.StructureDesign
             }
             set
             {
-                JAM.StartCall("nx_structure_design");
+                NXOpen.Utilities.JAM.StartCall("nx_structure_design");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double dM = value;
                 int errorCode = JA_FEATURE_PARMS_BUILDER_set_DistanceTolerance(JAM.Lookup(base.Tag), dM);
                 if (errorCode != 0)

@@ -39,6 +39,7 @@ namespace NXOpen.Features.Subdivision
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr selectionObject;
                 int __funcReturn = JA_START_SYMMETRIC_MODELING_BUILDER_get_EdgesToProject(NXOpen.Utilities.JAM.Lookup(Tag), out selectionObject);
                 if (__funcReturn != 0)
@@ -59,6 +60,7 @@ namespace NXOpen.Features.Subdivision
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.Subdivision.StartSymmetricModelingBuilder.MirrorProcedureOption mirrorProcedureOptions;
                 int __funcReturn = JA_START_SYMMETRIC_MODELING_BUILDER_get_MirrorProcedureOptions(NXOpen.Utilities.JAM.Lookup(Tag), out mirrorProcedureOptions);
                 if (__funcReturn != 0)
@@ -71,6 +73,7 @@ namespace NXOpen.Features.Subdivision
             {
                 // The deprecated option can still be set and is still passed to native code.
                 NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.Subdivision.StartSymmetricModelingBuilder.MirrorProcedureOption mirrorProcedureOptions = value;
                 int __funcReturn = JA_START_SYMMETRIC_MODELING_BUILDER_set_MirrorProcedureOptions(NXOpen.Utilities.JAM.Lookup(Tag), mirrorProcedureOptions);
                 if (__funcReturn != 0)
@@ -87,6 +90,7 @@ namespace NXOpen.Features.Subdivision
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag plane;
                 int __funcReturn = JA_START_SYMMETRIC_MODELING_BUILDER_get_Plane(NXOpen.Utilities.JAM.Lookup(Tag), out plane);
                 if (__funcReturn != 0)
@@ -100,6 +104,7 @@ namespace NXOpen.Features.Subdivision
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Plane plane = value;
                 // Setting null clears the plane by sending Tag.Null.
                 int __funcReturn = JA_START_SYMMETRIC_MODELING_BUILDER_set_Plane(NXOpen.Utilities.JAM.Lookup(Tag), ((plane == null) ? NXOpen.Tag.Null : plane.Tag));
@@ -117,6 +122,7 @@ namespace NXOpen.Features.Subdivision
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool switchSide;
                 int __funcReturn = JA_START_SYMMETRIC_MODELING_BUILDER_get_SwitchSide(NXOpen.Utilities.JAM.Lookup(Tag), out switchSide);
                 if (__funcReturn != 0)
@@ -129,6 +135,7 @@ namespace NXOpen.Features.Subdivision
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool switchSide = value;
                 int __funcReturn = JA_START_SYMMETRIC_MODELING_BUILDER_set_SwitchSide(NXOpen.Utilities.JAM.Lookup(Tag), switchSide);
                 if (__funcReturn != 0)

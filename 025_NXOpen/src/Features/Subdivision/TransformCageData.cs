@@ -102,7 +102,8 @@ namespace NXOpen.Features.Subdivision
         {
             // Setters and this reset pass "nx_subdivision" to StartCall, while getters call it
             // with no argument; keep that split when adding members.
-            JAM.StartCall("nx_subdivision");
+            NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A nonzero status means the native call failed, and the builder state should not be
             // assumed changed.
             int num = JA_TRANSFORM_CAGE_DATA_ResetFallOffToLinear(base.Tag);
@@ -121,7 +122,8 @@ namespace NXOpen.Features.Subdivision
             {
                 // This property is read-only, so the sub-builder is owned by this builder and
                 // edited through the returned object.
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int num = JA_TRANSFORM_CAGE_DATA_get_CageManipulator(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
@@ -141,7 +143,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 // Any nonzero status is turned into an exception before the flag is used, so
                 // callers never see an unset value.
@@ -154,7 +157,8 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_CanMoveToolOnly(JAM.Lookup(base.Tag), value);
                 if (num != 0)
                 {
@@ -170,7 +174,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_TRANSFORM_CAGE_DATA_get_CanRelocateToolToSelection(JAM.Lookup(base.Tag), out flag);
                 if (num != 0)
@@ -181,7 +186,8 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_CanRelocateToolToSelection(JAM.Lookup(base.Tag), value);
                 if (num != 0)
                 {
@@ -197,7 +203,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_TRANSFORM_CAGE_DATA_get_CanReorientToolToSelection(JAM.Lookup(base.Tag), out flag);
                 if (num != 0)
@@ -208,7 +215,8 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_CanReorientToolToSelection(JAM.Lookup(base.Tag), value);
                 if (num != 0)
                 {
@@ -224,7 +232,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 // The factor is passed through unchecked; any range limit is enforced only by the
                 // native side, which reports it as a nonzero status.
@@ -237,7 +246,8 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // No managed validation is done here, so out-of-range values surface only as an
                 // NXException from the native call.
                 int num = JA_TRANSFORM_CAGE_DATA_set_FallOffFactor(JAM.Lookup(base.Tag), value);
@@ -255,7 +265,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 FallOffMethodType type;
                 // Unknown native values are still cast into the enum, so callers may receive a
                 // number with no named member.
@@ -268,7 +279,8 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_FallOffMethod(JAM.Lookup(base.Tag), value);
                 if (num != 0)
                 {
@@ -284,7 +296,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 // Read-only like CageManipulator: the selection container is returned as a
                 // pointer, resolved through JAM.Lookup and then the object manager.
@@ -304,7 +317,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 MovementMethodType type;
                 int num = JA_TRANSFORM_CAGE_DATA_get_MovementMethod(JAM.Lookup(base.Tag), out type);
                 if (num != 0)
@@ -315,7 +329,8 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_MovementMethod(JAM.Lookup(base.Tag), value);
                 if (num != 0)
                 {
@@ -331,7 +346,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int num = JA_TRANSFORM_CAGE_DATA_get_MovementPlane(JAM.Lookup(base.Tag), out tag);
                 if (num != 0)
@@ -344,7 +360,8 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null, which clears the plane instead of throwing on the
                 // managed side.
                 int num = JA_TRANSFORM_CAGE_DATA_set_MovementPlane(JAM.Lookup(base.Tag), (value == null) ? Tag.Null : value.Tag);
@@ -362,7 +379,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int num = JA_TRANSFORM_CAGE_DATA_get_MovementVector(JAM.Lookup(base.Tag), out tag);
                 if (num != 0)
@@ -374,7 +392,8 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null so the movement vector can be cleared.
                 int num = JA_TRANSFORM_CAGE_DATA_set_MovementVector(JAM.Lookup(base.Tag), (value == null) ? Tag.Null : value.Tag);
                 if (num != 0)
@@ -391,7 +410,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ScalingMethodType type;
                 int num = JA_TRANSFORM_CAGE_DATA_get_ScalingMethod(JAM.Lookup(base.Tag), out type);
                 if (num != 0)
@@ -402,7 +422,8 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_ScalingMethod(JAM.Lookup(base.Tag), value);
                 if (num != 0)
                 {
@@ -418,7 +439,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 TransformationMethodType type;
                 int num = JA_TRANSFORM_CAGE_DATA_get_TransformationMethod(JAM.Lookup(base.Tag), out type);
                 if (num != 0)
@@ -429,7 +451,8 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_TransformationMethod(JAM.Lookup(base.Tag), value);
                 if (num != 0)
                 {
@@ -445,7 +468,8 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WCSOptionType type;
                 int num = JA_TRANSFORM_CAGE_DATA_get_WCSOption(JAM.Lookup(base.Tag), out type);
                 if (num != 0)
@@ -456,7 +480,8 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Per the summary, this option matters only when MovementMethod is WCS; it is
                 // still stored whatever the method is.
                 int num = JA_TRANSFORM_CAGE_DATA_set_WCSOption(JAM.Lookup(base.Tag), value);

@@ -187,7 +187,8 @@ namespace NXOpen.Features.VehicleDesign
         /// </summary>
         public void Illustration()
         {
-            JAM.StartCall("nx_general_packaging");
+            NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // This passes the builder's Tag straight to native code, as the extern declares a Tag
             // parameter. The property accessors below pass the pointer from JAM.Lookup instead.
             // Keep each call matched to its extern's parameter type.
@@ -204,7 +205,8 @@ namespace NXOpen.Features.VehicleDesign
         /// </summary>
         public void ValidationButton()
         {
-            JAM.StartCall("nx_general_packaging");
+            NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int result = JA_APILLAR_OBSTRUCTION_BUILDER_ValidationButton(this.Tag);
             if ((result != 0))
             {
@@ -220,7 +222,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr aPillarGeometryTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_APillarGeometry(JAM.Lookup(this.Tag), out aPillarGeometryTmp);
                 if ((result != 0))
@@ -233,7 +236,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ScCollector aPillarGeometry;
                 aPillarGeometry = value;
                 // Assigning null clears the reference by sending IntPtr.Zero; any other value is
@@ -250,7 +254,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 APillarSideType aPillarSideTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_APillarSide(JAM.Lookup(this.Tag), out aPillarSideTmp);
                 if ((result != 0))
@@ -265,7 +270,8 @@ namespace NXOpen.Features.VehicleDesign
                 // while getters and the object-reference setters call it with no argument. Keep
                 // this split when adding members so each call starts the same way as its
                 // neighbours.
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 APillarSideType aPillarSide;
                 aPillarSide = value;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_set_APillarSide(JAM.Lookup(this.Tag), aPillarSide);
@@ -280,7 +286,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr additionalGeometryTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_AdditionalGeometry(JAM.Lookup(this.Tag), out additionalGeometryTmp);
                 if ((result != 0))
@@ -310,7 +317,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 AnalysisType analysisMethodTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_AnalysisMethod(JAM.Lookup(this.Tag), out analysisMethodTmp);
                 if ((result != 0))
@@ -321,7 +329,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 AnalysisType analysisMethod;
                 analysisMethod = value;
                 // The enum goes across as its integer value. Values outside the defined members
@@ -338,7 +347,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr configurationTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_Configuration(JAM.Lookup(this.Tag), out configurationTmp);
                 if ((result != 0))
@@ -350,7 +360,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ConfigurationBuilder configuration;
                 configuration = value;
                 // Null maps to IntPtr.Zero. Non-null builders are passed by the pointer looked up
@@ -367,7 +378,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr eyeDefinitionTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_EyeDefinition(JAM.Lookup(this.Tag), out eyeDefinitionTmp);
                 if ((result != 0))
@@ -379,7 +391,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 EyeDefinitionBuilder eyeDefinition;
                 eyeDefinition = value;
                 // Null maps to IntPtr.Zero, as in the other object-reference setters.
@@ -395,7 +408,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double eyeRotationAngleTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_EyeRotationAngle(JAM.Lookup(this.Tag), out eyeRotationAngleTmp);
                 if ((result != 0))
@@ -406,7 +420,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double eyeRotationAngle;
                 eyeRotationAngle = value;
                 // The double is passed as is. Any range check happens natively and shows up here
@@ -423,7 +438,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateValidationLogFileTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_GenerateValidationLogFile(JAM.Lookup(this.Tag), out generateValidationLogFileTmp);
                 if ((result != 0))
@@ -434,7 +450,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateValidationLogFile;
                 generateValidationLogFile = value;
                 // Only the native return code is checked. The stored value is not read back after
@@ -451,7 +468,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double headTurnAngleTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_HeadTurnAngle(JAM.Lookup(this.Tag), out headTurnAngleTmp);
                 if ((result != 0))
@@ -462,7 +480,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double headTurnAngle;
                 headTurnAngle = value;
                 // The angle goes to native code unchanged. A value the native builder rejects
@@ -479,7 +498,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr outerEdgeTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_OuterEdge(JAM.Lookup(this.Tag), out outerEdgeTmp);
                 if ((result != 0))
@@ -490,7 +510,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ScCollector outerEdge;
                 outerEdge = value;
                 // Null becomes IntPtr.Zero to clear the edge selection.
@@ -506,7 +527,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag outerPointTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_OuterPoint(JAM.Lookup(this.Tag), out outerPointTmp);
                 if ((result != 0))
@@ -520,7 +542,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Point outerPoint;
                 outerPoint = value;
                 // A null Point is sent as Tag.Null, not IntPtr.Zero, because this extern takes a
@@ -537,7 +560,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Position positionTypeTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_PositionType(JAM.Lookup(this.Tag), out positionTypeTmp);
                 if ((result != 0))
@@ -548,7 +572,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Position positionType;
                 positionType = value;
                 // The Position value is forwarded as its integer. No check against the defined
@@ -565,7 +590,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double targetObstructionAngleTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_TargetObstructionAngle(JAM.Lookup(this.Tag), out targetObstructionAngleTmp);
                 if ((result != 0))
@@ -576,7 +602,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 double targetObstructionAngle;
                 targetObstructionAngle = value;
                 // Sent unchanged. The native builder decides whether the value is acceptable and
@@ -593,7 +620,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool viewValidationResultsTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_ViewValidationResults(JAM.Lookup(this.Tag), out viewValidationResultsTmp);
                 if ((result != 0))
@@ -604,7 +632,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool viewValidationResults;
                 viewValidationResults = value;
                 // Default bool marshalling applies to this argument, while the getter reads one

@@ -91,7 +91,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Angle(JAM.Lookup(base.Tag), out ptr);
                 if (err != 0)
@@ -108,7 +109,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Color(JAM.Lookup(base.Tag), out int color);
                 if (err != 0)
                 {
@@ -118,7 +120,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_Color(JAM.Lookup(base.Tag), (value == null) ? 0 : value.Handle);
                 if (err != 0)
                 {
@@ -131,7 +134,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Level(JAM.Lookup(base.Tag), out ptr);
                 if (err != 0)
@@ -150,7 +154,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Loading(JAM.Lookup(base.Tag), out ptr);
                 if (err != 0)
@@ -161,7 +166,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native copy is allocated before the call and freed right after it, before
                 // the error check, so it is released even when the call fails.
                 IntPtr jA_str = JAM.ToText(value);
@@ -178,7 +184,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Location(JAM.Lookup(base.Tag), out LocationType location);
                 if (err != 0)
                 {
@@ -188,7 +195,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_Location(JAM.Lookup(base.Tag), value);
                 if (err != 0)
                 {
@@ -201,7 +209,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Name(JAM.Lookup(base.Tag), out ptr);
                 if (err != 0)
@@ -214,7 +223,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // Allocated locale string must be released with FreeLocaleString, the matching
                 // helper for ToLocaleString.
                 IntPtr jA_str = JAM.ToLocaleString(value);
@@ -231,7 +241,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Offset(JAM.Lookup(base.Tag), out ptr);
                 if (err != 0)
@@ -246,7 +257,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_PendulumProfile(JAM.Lookup(base.Tag), out PendulumProfileType pendulumProfile);
                 if (err != 0)
                 {
@@ -256,7 +268,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_PendulumProfile(JAM.Lookup(base.Tag), value);
                 if (err != 0)
                 {
@@ -269,7 +282,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_PositionMethod(JAM.Lookup(base.Tag), out PositionMethodType positionMethod);
                 if (err != 0)
                 {
@@ -279,7 +293,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_PositionMethod(JAM.Lookup(base.Tag), value);
                 if (err != 0)
                 {
@@ -292,7 +307,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Shift(JAM.Lookup(base.Tag), out ptr);
                 if (err != 0)
@@ -307,7 +323,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_ShowPendulum(JAM.Lookup(base.Tag), out bool showPendulum);
                 if (err != 0)
                 {
@@ -317,7 +334,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_ShowPendulum(JAM.Lookup(base.Tag), value);
                 if (err != 0)
                 {
@@ -330,7 +348,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_ShowPoint(JAM.Lookup(base.Tag), out bool showPoint);
                 if (err != 0)
                 {
@@ -340,7 +359,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_ShowPoint(JAM.Lookup(base.Tag), value);
                 if (err != 0)
                 {
@@ -353,7 +373,8 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Side(JAM.Lookup(base.Tag), out SideType side);
                 if (err != 0)
                 {
@@ -363,7 +384,8 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_Side(JAM.Lookup(base.Tag), value);
                 if (err != 0)
                 {

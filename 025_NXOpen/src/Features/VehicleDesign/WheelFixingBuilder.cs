@@ -171,6 +171,7 @@ namespace NXOpen.Features.VehicleDesign
                 // StartCall comes before every native call; getters pass no argument, while
                 // setters pass a name.
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tag starts as zero so the lookup below gets a defined value even if the
                 // native side writes nothing.
                 IntPtr originalResult = IntPtr.Zero; 
@@ -198,6 +199,7 @@ namespace NXOpen.Features.VehicleDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr originalResult = IntPtr.Zero; 
                 int ugErr = JA_WHEEL_FIXING_BUILDER_get_LengthX(JAM.Lookup(Tag),out originalResult);
                 if (ugErr != 0)
@@ -217,6 +219,7 @@ namespace NXOpen.Features.VehicleDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr originalResult = IntPtr.Zero; 
                 int ugErr = JA_WHEEL_FIXING_BUILDER_get_LevelZ(JAM.Lookup(Tag),out originalResult);
                 if (ugErr != 0)
@@ -238,6 +241,7 @@ namespace NXOpen.Features.VehicleDesign
             {
                 // Setters pass "nx_general_packaging" to StartCall, which none of the getters do.
                 NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is copied into native text that this setter owns and must
                 // release.
                 IntPtr loadingAsText = NXOpen.Utilities.JAM.ToText(value);
@@ -253,6 +257,7 @@ namespace NXOpen.Features.VehicleDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr originalResult = IntPtr.Zero; 
                 int ugErr = JA_WHEEL_FIXING_BUILDER_get_Loading(JAM.Lookup(Tag),out originalResult);
                 if (ugErr != 0)
@@ -270,6 +275,7 @@ namespace NXOpen.Features.VehicleDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The cast is to the same type, so it does not change the value; an out-of-range
                 // integer cast to the enum is passed to the native side unchecked.
                 WheelFixingBuilder.ObjectPositionType pregen_value_convertedToOCC = (WheelFixingBuilder.ObjectPositionType)value;
@@ -282,6 +288,7 @@ namespace NXOpen.Features.VehicleDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 // The default of 0 is the first member, WheelExtents, which the out parameter then
                 // overwrites.
                 WheelFixingBuilder.ObjectPositionType originalResult = 0;
@@ -304,6 +311,7 @@ namespace NXOpen.Features.VehicleDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WheelFixingBuilder.PositionType pregen_value_convertedToOCC = (WheelFixingBuilder.PositionType)value;
                 int ugErr = JA_WHEEL_FIXING_BUILDER_set_Position(JAM.Lookup(Tag),pregen_value_convertedToOCC);
                 if (ugErr != 0)
@@ -314,6 +322,7 @@ namespace NXOpen.Features.VehicleDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WheelFixingBuilder.PositionType originalResult = 0;
                 // The native side fills the enum by its integer value, so it must agree with
                 // PositionType's order.
@@ -335,6 +344,7 @@ namespace NXOpen.Features.VehicleDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr originalResult = IntPtr.Zero; 
                 int ugErr = JA_WHEEL_FIXING_BUILDER_get_Radius(JAM.Lookup(Tag),out originalResult);
                 if (ugErr != 0)
@@ -355,6 +365,7 @@ namespace NXOpen.Features.VehicleDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WheelFixingBuilder.RequirementsControlType pregen_value_convertedToOCC = (WheelFixingBuilder.RequirementsControlType)value;
                 int ugErr = JA_WHEEL_FIXING_BUILDER_set_RequirementsControl(JAM.Lookup(Tag),pregen_value_convertedToOCC);
                 if (ugErr != 0)
@@ -365,6 +376,7 @@ namespace NXOpen.Features.VehicleDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WheelFixingBuilder.RequirementsControlType originalResult = 0;
                 int ugErr = JA_WHEEL_FIXING_BUILDER_get_RequirementsControl(JAM.Lookup(Tag),out originalResult);
                 if (ugErr != 0)
@@ -384,6 +396,7 @@ namespace NXOpen.Features.VehicleDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WheelFixingBuilder.ShapeType pregen_value_convertedToOCC = (WheelFixingBuilder.ShapeType)value;
                 int ugErr = JA_WHEEL_FIXING_BUILDER_set_Shape(JAM.Lookup(Tag),pregen_value_convertedToOCC);
                 if (ugErr != 0)
@@ -394,6 +407,7 @@ namespace NXOpen.Features.VehicleDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WheelFixingBuilder.ShapeType originalResult = 0;
                 int ugErr = JA_WHEEL_FIXING_BUILDER_get_Shape(JAM.Lookup(Tag),out originalResult);
                 if (ugErr != 0)
@@ -414,6 +428,7 @@ namespace NXOpen.Features.VehicleDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr standardAsText = NXOpen.Utilities.JAM.ToText(value);
                 int ugErr = JA_WHEEL_FIXING_BUILDER_set_Standard(JAM.Lookup(Tag),standardAsText);
                 // Freeing here rather than after the check means an exception from the native
@@ -427,6 +442,7 @@ namespace NXOpen.Features.VehicleDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr originalResult = IntPtr.Zero; 
                 int ugErr = JA_WHEEL_FIXING_BUILDER_get_Standard(JAM.Lookup(Tag),out originalResult);
                 if (ugErr != 0)
@@ -446,6 +462,7 @@ namespace NXOpen.Features.VehicleDesign
             set
             {
                 NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WheelFixingBuilder.WheelSizeType pregen_value_convertedToOCC = (WheelFixingBuilder.WheelSizeType)value;
                 int ugErr = JA_WHEEL_FIXING_BUILDER_set_WheelSize(JAM.Lookup(Tag),pregen_value_convertedToOCC);
                 if (ugErr != 0)
@@ -456,6 +473,7 @@ namespace NXOpen.Features.VehicleDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 WheelFixingBuilder.WheelSizeType originalResult = 0;
                 int ugErr = JA_WHEEL_FIXING_BUILDER_get_WheelSize(JAM.Lookup(Tag),out originalResult);
                 if (ugErr != 0)
@@ -475,6 +493,7 @@ namespace NXOpen.Features.VehicleDesign
             get
             {
                 NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr originalResult = IntPtr.Zero; 
                 int ugErr = JA_WHEEL_FIXING_BUILDER_get_WidthY(JAM.Lookup(Tag),out originalResult);
                 if (ugErr != 0)

@@ -89,7 +89,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CalculationMethodType type;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_CalculationMethod(JAM.Lookup(base.Tag), out type);
                 if (rc != 0)
@@ -104,7 +105,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
                 // setter and every other getter passes "studio_analyze". Keep each accessor's
                 // argument as it stands, because StartCall receives a different value for these
                 // two cases.
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 CalculationMethodType calculationMethod = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_CalculationMethod(JAM.Lookup(base.Tag), calculationMethod);
                 if (rc != 0)
@@ -122,7 +124,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr circularGrid;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_circular_grid(JAM.Lookup(base.Tag), out circularGrid);
                 if (rc != 0)
@@ -145,7 +148,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr combOptions;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_comb_options(JAM.Lookup(base.Tag), out combOptions);
                 if (rc != 0)
@@ -160,7 +164,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NeedleDirectionType type;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_NeedleDirection(JAM.Lookup(base.Tag), out type);
                 if (rc != 0)
@@ -171,7 +176,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 NeedleDirectionType needleDirection = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_NeedleDirection(JAM.Lookup(base.Tag), needleDirection);
                 if (rc != 0)
@@ -185,7 +191,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OutputType type;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_Output(JAM.Lookup(base.Tag), out type);
                 if (rc != 0)
@@ -196,7 +203,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 OutputType output = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_Output(JAM.Lookup(base.Tag), output);
                 if (rc != 0)
@@ -215,7 +223,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr quadrilateralGrid;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_quadrilateral_grid(JAM.Lookup(base.Tag), out quadrilateralGrid);
                 if (rc != 0)
@@ -234,7 +243,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr referenceSelection;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_references(JAM.Lookup(base.Tag), out referenceSelection);
                 if (rc != 0)
@@ -252,7 +262,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ScalingMethodType type;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_ScalingMethod(JAM.Lookup(base.Tag), out type);
                 if (rc != 0)
@@ -263,7 +274,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 ScalingMethodType scalingMethod = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_ScalingMethod(JAM.Lookup(base.Tag), scalingMethod);
                 if (rc != 0)
@@ -277,7 +289,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showInflectionPoints;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_show_inflection_points(JAM.Lookup(base.Tag), out showInflectionPoints);
                 if (rc != 0)
@@ -288,7 +301,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showInflectionPoints = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_show_inflection_points(JAM.Lookup(base.Tag), showInflectionPoints);
                 if (rc != 0)
@@ -302,7 +316,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showPeakPoints;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_show_peak_points(JAM.Lookup(base.Tag), out showPeakPoints);
                 if (rc != 0)
@@ -313,7 +328,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showPeakPoints = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_show_peak_points(JAM.Lookup(base.Tag), showPeakPoints);
                 if (rc != 0)
@@ -327,7 +343,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showSectionLength;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_show_section_length(JAM.Lookup(base.Tag), out showSectionLength);
                 if (rc != 0)
@@ -338,7 +355,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showSectionLength = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_show_section_length(JAM.Lookup(base.Tag), showSectionLength);
                 if (rc != 0)
@@ -352,7 +370,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr triangularGrid;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_triangular_grid(JAM.Lookup(base.Tag), out triangularGrid);
                 if (rc != 0)
@@ -371,7 +390,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_type(JAM.Lookup(base.Tag), out type);
                 if (rc != 0)
@@ -382,7 +402,8 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_type(JAM.Lookup(base.Tag), type);
                 if (rc != 0)

@@ -123,7 +123,8 @@ namespace NXOpen.Routing.Electrical
 
             // Deletion goes through native code, and any failure status comes back as an exception
             // rather than a silent no-op.
-            JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int code = JA_CABLEWAYS_LAYOUT_VIEW_CondemnLayoutViewEntities(
             JAM.Lookup(Tag));
             if (code != 0)
@@ -144,7 +145,8 @@ namespace NXOpen.Routing.Electrical
         public void UncondemnLayoutViewEntities()
         {
 
-            JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int code = JA_CABLEWAYS_LAYOUT_VIEW_UncondemnLayoutViewEntities(
             JAM.Lookup(Tag));
             if (code != 0)
@@ -179,7 +181,8 @@ namespace NXOpen.Routing.Electrical
 
             // Origin is passed even though the remarks say it is unused, so any value the caller
             // gives has no effect on the mapping.
-            JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int code = X2JA_CABLEWAYS_LAYOUT_VIEW_PositionLayoutView(
             JAM.Lookup(Tag),
             ref orientation,
@@ -207,7 +210,8 @@ namespace NXOpen.Routing.Electrical
         public void PositionLayoutView(NXOpen.Xform toOrientation)
         {
 
-            JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // A null Xform is sent as Tag.Null rather than dereferenced; how the native side
             // handles a null orientation is not decided here.
             int code = X3JA_CABLEWAYS_LAYOUT_VIEW_PositionLayoutView(JAM.Lookup(Tag), (toOrientation == null) ? Tag.Null : toOrientation.Tag);
@@ -224,7 +228,8 @@ namespace NXOpen.Routing.Electrical
         public void FlipView()
         {
 
-            JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int code = JA_CABLEWAYS_LAYOUT_VIEW_FlipView(
             JAM.Lookup(Tag));
             if (code != 0)
@@ -246,7 +251,8 @@ namespace NXOpen.Routing.Electrical
 
             // The out flag is only meaningful after the zero-status check; true means
             // perpendicular and false means orthogonal.
-            JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             bool viewDirection;
             int code = JA_CABLEWAYS_LAYOUT_VIEW_GetViewDirection(
             JAM.Lookup(Tag),
@@ -265,7 +271,8 @@ namespace NXOpen.Routing.Electrical
         public void HighlightView()
         {
 
-            JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int code = JA_CABLEWAYS_LAYOUT_VIEW_HighlightView(
             JAM.Lookup(Tag));
             if (code != 0)
@@ -281,7 +288,8 @@ namespace NXOpen.Routing.Electrical
         public void UnhighlightView()
         {
 
-            JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             int code = JA_CABLEWAYS_LAYOUT_VIEW_UnhighlightView(
             JAM.Lookup(Tag));
             if (code != 0)
@@ -299,7 +307,8 @@ namespace NXOpen.Routing.Electrical
         out NXOpen.Point3d origin)
         {
 
-            JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            NXOpen.Utilities.JAM.SetLicenseContext();
             // On a non-zero status the out structs are left as native code wrote them and the
             // exception is thrown instead.
             int code = JA_CABLEWAYS_LAYOUT_VIEW_GetViewMatrixAndOrigin(JAM.Lookup(Tag), out orientation, out origin);
