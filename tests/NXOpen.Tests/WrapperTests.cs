@@ -1,0 +1,37 @@
+using System;
+using NXOpen;
+using NXOpen.Utilities;
+using Xunit;
+
+namespace NXOpen.Tests
+{
+    /// <summary>
+    /// Wrappers the object manager builds for the tags the system hands back: the part wrapper
+    /// that every caller reaches first (Parts.Work, Parts.Display, an opened part), and a
+    /// feature's call, which asks for the licence before it reaches its own library.
+    /// </summary>
+    public class WrapperTests
+    {
+        [Fact]
+        public void A_part_tag_becomes_a_Part_wrapper_whose_post_scenario_manager_addresses_it()
+        {
+            Tag tag = (Tag)0x7100_0001u;
+
+            Part part = (Part)NXObjectManager.Get(tag, "NXOpen::Part");
+
+            Assert.Equal(tag, part.Tag);
+            Assert.Same(part, NXObjectManager.Get(tag));
+            Assert.Equal(tag, part.PostScenarioMgr.Tag);
+        }
+
+        [Fact]
+        public void A_wrapper_call_asks_for_the_licence_before_its_own_library()
+        {
+            var feature = (NXOpen.Features.BooleanFeature)NXObjectManager.Get((Tag)0x7100_0002u, "NXOpen::Features::BooleanFeature");
+
+            // The licence request goes to libjadex; without it the call would reach libjacombinebodies first.
+            DllNotFoundException e = Assert.Throws<DllNotFoundException>(() => feature.Target);
+            Assert.Contains("libjadex", e.Message);
+        }
+    }
+}
