@@ -72,8 +72,8 @@ namespace NXOpen
             {
                 get
                 {
-                    // Getters start the call with no license context, while setters name the
-                    // drafting context, so reads work where edits are refused.
+                    // Getters start the call naming no product, while setters name the
+                    // drafting context.
                     NXOpen.Utilities.JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
                     bool _result;

@@ -145,7 +145,7 @@ namespace NXOpen.Annotations
         }
 
         /// <summary>
-        /// Reads need no licence context, while writes start the call under "routing_base".
+        /// Reads name no product, while writes start the call under "routing_base".
         /// </summary>
         public BillOfMaterialBuilder.DetailLevelType DetailLevel
         {

@@ -147,7 +147,7 @@ namespace NXOpen.CAE
         /// </summary>
         public string GetDescriptorName()
         {
-          // No licence context is given here, unlike the BeamElementInfo getters.
+          // StartCall names no product here, unlike the BeamElementInfo getters.
           NXOpen.Utilities.JAM.StartCall();
           NXOpen.Utilities.JAM.SetLicenseContext();
           IntPtr descriptorName;

@@ -87,7 +87,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                // Getters start the call with no license context; setters in this class name
+                // Getters start the call naming no product; setters in this class name
                 // "drafting".
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();

@@ -73,7 +73,7 @@ namespace NXOpen.Motion
         /// </summary>
         public int MaxIteration
         {
-            // Reads need no license context because StartCall is called without arguments.
+            // Reads name no product: StartCall is called without arguments.
             get
             {
                 NXOpen.Utilities.JAM.StartCall();

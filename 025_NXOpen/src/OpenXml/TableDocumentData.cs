@@ -189,7 +189,7 @@ namespace NXOpen.OpenXml
         /// <para>  License requirements: None </para>
         public void SetCaption(TableDocumentData.CaptionPosition position, string caption)
         {
-            // No license context is passed here, unlike the Motion setters.
+            // No product is named here, unlike the Motion setters.
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is copied into native text, which must be released after the

@@ -47,7 +47,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                // Getters start the call without a licence context, unlike the create calls on the
+                // Getters start the call naming no product, unlike the create calls on the
                 // collection.
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
