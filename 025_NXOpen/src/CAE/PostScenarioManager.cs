@@ -10,11 +10,13 @@ namespace NXOpen.CAE
     public partial class PostScenarioManager : NXOpen.Utilities.NXRemotableObject
     {
 #region Plumbing
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.m_owner is built from its other declaration in this class
         /// <summary>
         /// The manager has no tag of its own. Tag forwards to this part, so every native call below
         /// addresses the part.
         /// </summary>
         private NXOpen.CAE.CaePart m_owner;
+#endif
         private NXOpen.CAE.PostScenarioDescriptorCollection postScenarioDescriptors;
         private NXOpen.CAE.PostScenarioAvailableDescriptorCollection availablePostScenarioDescriptors;
         private NXOpen.CAE.DataSourceCollection dataSources;
@@ -140,6 +142,7 @@ namespace NXOpen.CAE
             }
         }
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.NewPostScenarioParameters is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.NewPostScenarioParameters"/>
         /// </summary> 
@@ -155,7 +158,9 @@ namespace NXOpen.CAE
             // when done.
             return new NXOpen.CAE.PostScenarioParameters(scenarioParameters);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CheckValidDataSource is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CheckValidDataSource"/>
         /// </summary>
@@ -170,6 +175,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
             return validDataSource;
         }
+#endif
 
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CheckScenarioDataSourceCompatible"/>
@@ -187,6 +193,7 @@ namespace NXOpen.CAE
             return compatibleParams;
         }
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromParameters is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CreatePostScenarioBuilderFromParameters"/>
         /// </summary> 
@@ -203,7 +210,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
             return (NXOpen.CAE.PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromViewport is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CreatePostScenarioBuilderFromViewport"/>
         /// </summary>
@@ -219,7 +228,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
             return (NXOpen.CAE.PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreatePostScenarioBuilderFromScenario is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CreatePostScenarioBuilderFromScenario"/>
         /// </summary>
@@ -234,7 +245,9 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
             return (NXOpen.CAE.PostScenarioBuilder)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(builder));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.GetScenariosInViewport is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.GetScenariosInViewport"/>
         /// </summary>
@@ -266,7 +279,9 @@ namespace NXOpen.CAE
             NXOpen.Utilities.JAM.SMFree(scena);
             return scenarios;
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreateViewportSynchronizationOptions is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CreateViewportSynchronizationOptions"/>
         /// </summary>
@@ -281,7 +296,9 @@ namespace NXOpen.CAE
             // differs from the parameters, which stay a handle-wrapped transient object.
             return (NXOpen.CAE.ViewportSynchronizationOptions)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(options));
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.SetViewportSynchronizationOptions is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.SetViewportSynchronizationOptions"/>
         /// </summary>
@@ -293,6 +310,7 @@ namespace NXOpen.CAE
             if (ex != 0)
                 throw NXException.Create(ex);
         }
+#endif
 
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.AlignAxesOfPlots"/>
@@ -308,6 +326,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(ex);
         }
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.RemoveScenario is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.RemoveScenario"/>
         /// </summary>
@@ -320,7 +339,9 @@ namespace NXOpen.CAE
             if (ex != 0)
                 throw NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.CreateDemoScenarioDescriptors is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.CreateDemoScenarioDescriptors"/>
         /// </summary>
@@ -333,7 +354,9 @@ namespace NXOpen.CAE
             if (ex != 0)
                 throw NXException.Create(ex);
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: PostScenarioManager.GetVisualizationCustomizationCollection is built from its other declaration in this class
         /// <summary> 
         /// Wrapper Method for <see cref="NXOpen.CAE.PostScenarioManager.GetVisualizationCustomizationCollection"/>
         /// </summary> 
@@ -349,5 +372,6 @@ namespace NXOpen.CAE
             // so it is not resolved as a tagged object.
             return new NXOpen.CAE.PostScenarioVisualizationCustomizationCollection(collection);
         }
+#endif
     }
 }

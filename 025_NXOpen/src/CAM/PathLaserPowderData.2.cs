@@ -54,6 +54,7 @@ namespace NXOpen.CAM
          }
       }
 
+#if NXOPEN_REPEAT // repeat: PathLaserPowderData.GetMaterial is built from its other declaration in this class
       /// <summary>
       /// Returns the powder material
       /// </summary>
@@ -72,5 +73,6 @@ namespace NXOpen.CAM
          // the text conversion.
          return JAM.ToStringFromLocale(material);
       }
+#endif
    }
 }

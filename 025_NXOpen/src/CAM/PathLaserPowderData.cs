@@ -64,7 +64,6 @@ namespace NXOpen.CAM
             }
         }
 #endif
-#if NXOPEN_REPEAT // repeat: PathLaserPowderData.GetMaterial is built from its other declaration in this class
         /// <summary>
         /// Gets the material name of the laser powder.
         /// </summary>
@@ -84,6 +83,5 @@ JAM.SetLicenseContext();
             // instead.
             return NXOpen.Utilities.JAM.ToStringFromLocale(material);
         }
-#endif
     }
 }

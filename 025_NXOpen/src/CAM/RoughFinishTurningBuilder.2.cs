@@ -157,6 +157,7 @@ namespace NXOpen.CAM
             /// </summary>
             Percentage
         }
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadModeTypes is built from its other declaration in this class
         /// <summary>
         /// Represents the multi channel turning lead mode types.
         /// </summary>
@@ -175,6 +176,7 @@ namespace NXOpen.CAM
             /// </summary>            
             Time
         }
+#endif
         /// <summary>
         /// Represents the multi channel turning modes types.
         /// </summary>
@@ -235,6 +237,7 @@ namespace NXOpen.CAM
             /// </summary>            
             BeforeContainment
         }
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.AxialTrimPlane1 is built from its other declaration in this class
         /// <summary>
         /// Gets the first of two axial trim planes.
         /// </summary>
@@ -256,7 +259,9 @@ namespace NXOpen.CAM
                 return (TrimPlane)NXOpen.Utilities.NXObjectManager.Get(result__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.AxialTrimPlane2 is built from its other declaration in this class
         /// <summary>
         /// Gets the second of two axial trim planes.
         /// </summary>
@@ -274,7 +279,9 @@ namespace NXOpen.CAM
                 return (TrimPlane)NXOpen.Utilities.NXObjectManager.Get(result__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomMemberData is built from its other declaration in this class
         /// <summary>
         /// Represents the Display Custom Part Member option.
         /// </summary>
@@ -302,7 +309,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomMemberDataDistance is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box associated with Display Custom Part Member option.
         /// </summary>
@@ -328,7 +337,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomPartBoundary is built from its other declaration in this class
         /// <summary>
         /// Gets the Turning Custom Part Boundary object.
         /// </summary>
@@ -346,7 +357,9 @@ namespace NXOpen.CAM
                 return (Boundary)NXOpen.Utilities.NXObjectManager.Get(result__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CutParameters is built from its other declaration in this class
         /// <summary>
         /// Gets the cut parameter object.
         /// </summary>
@@ -363,7 +376,9 @@ namespace NXOpen.CAM
                 return (TurnCutParameters)NXOpen.Utilities.NXObjectManager.Get(cutParamsTag__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CutRegions is built from its other declaration in this class
         /// <summary>
         /// Represents the Cut Regions types.
         /// </summary>
@@ -389,7 +404,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.EndAngle is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with End Angle option.
         /// </summary>
@@ -414,7 +431,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.EndOffset is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with End Offset option.
         /// </summary>
@@ -440,7 +459,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ExtendMode is built from its other declaration in this class
         /// <summary>
         /// Represents the Tangential Start/End Extension types.
         /// </summary>
@@ -470,7 +491,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.IgnoreMinimumBoringDiameter is built from its other declaration in this class
         /// <summary>
         /// Represents the check box  associated with Ignore Minimum Boring Diameter option.
         /// </summary>
@@ -495,7 +518,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.LevelAngleBuilder is built from its other declaration in this class
         /// <summary>
         /// Gets the Level Angle builder.
         /// </summary>
@@ -513,7 +538,9 @@ namespace NXOpen.CAM
                 return (CutAngle)NXOpen.Utilities.NXObjectManager.Get(levelAngle__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaMode is built from its other declaration in this class
         /// <summary>
         /// Represents the Maximum Area types.
         /// </summary>
@@ -539,7 +566,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaSize is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with Part or Unit Maximum option.
         /// </summary>
@@ -565,7 +594,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaUnit is built from its other declaration in this class
         /// <summary>
         /// Represents the Maximum Area Unit types.
         /// </summary>
@@ -591,7 +622,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeAxial is built from its other declaration in this class
         /// <summary>
         /// Gets the maximum axial size builder.
         /// </summary>
@@ -609,7 +642,9 @@ namespace NXOpen.CAM
                 return (NXOpen.CAM.InheritableToolDepBuilder)NXOpen.Utilities.NXObjectManager.Get(builder__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeMode is built from its other declaration in this class
         /// <summary>
         /// Represents the Maximum Size types.
         /// </summary>
@@ -634,7 +669,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeRadial is built from its other declaration in this class
         /// <summary>
         /// Gets the maximum radial size builder.
         /// </summary>
@@ -650,7 +687,9 @@ namespace NXOpen.CAM
                 return (NXOpen.CAM.InheritableToolDepBuilder)NXOpen.Utilities.NXObjectManager.Get(builder__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumArea is built from its other declaration in this class
         /// <summary>
         /// Represents the Minimum Area types.
         /// </summary>
@@ -678,7 +717,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumAreaSize is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with Specify option.
         /// </summary>
@@ -704,7 +745,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumAreaUnit is built from its other declaration in this class
         /// <summary>
         /// Represents the Minimum Area Unit types.
         /// </summary>
@@ -728,7 +771,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeAxial is built from its other declaration in this class
         /// <summary>
         /// Gets the minimum axial size builder.
         /// </summary>
@@ -744,7 +789,9 @@ namespace NXOpen.CAM
                 return (NXOpen.CAM.InheritableToolDepBuilder)NXOpen.Utilities.NXObjectManager.Get(builder__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeMode is built from its other declaration in this class
         /// <summary>
         /// Represents the Minimum Size types.
         /// </summary>
@@ -768,7 +815,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeRadial is built from its other declaration in this class
         /// <summary>
         /// Gets the minimum radial size builder.
         /// </summary>
@@ -784,7 +833,9 @@ namespace NXOpen.CAM
                 return (NXOpen.CAM.InheritableToolDepBuilder)NXOpen.Utilities.NXObjectManager.Get(builder__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadDistance is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box associated with Lead Distance option.
         /// </summary>
@@ -810,7 +861,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadMode is built from its other declaration in this class
         /// <summary>
         /// Represents the list box associated with Lead Mode option.
         /// </summary>
@@ -836,7 +889,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadTime is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box associated with Lead Time option.
         /// </summary>
@@ -860,7 +915,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningMode is built from its other declaration in this class
         /// <summary>
         /// Represents the Mutli-Channel Turning Mode types.
         /// </summary>
@@ -885,6 +942,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
         /// <summary>
         /// Represents the Safe Distance after First Tool label.
@@ -911,6 +969,7 @@ namespace NXOpen.CAM
             }
         }
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningSecondTool is built from its other declaration in this class
         /// <summary>
         /// Represents the second tool in either of the two modes, Merged or Balanced.
         /// </summary>
@@ -939,6 +998,8 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.OmitReversals is built from its other declaration in this class
         /// <summary>
         /// Represents the check box  associated with Omit Reversals option.
         /// </summary>
@@ -964,7 +1025,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RadialTrimPlane1 is built from its other declaration in this class
         /// <summary>
         /// Represents the first of two radial trim planes.
         /// </summary>
@@ -982,7 +1045,9 @@ namespace NXOpen.CAM
                 return (TrimPlane)NXOpen.Utilities.NXObjectManager.Get(radialTrimPlanes1Tag__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RadialTrimPlane2 is built from its other declaration in this class
         /// <summary>
         /// Represents the second of two radial trim planes.
         /// </summary>
@@ -998,7 +1063,9 @@ namespace NXOpen.CAM
                 return (TrimPlane)NXOpen.Utilities.NXObjectManager.Get(radialTrimPlanes2Tag__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionMachining is built from its other declaration in this class
         /// <summary>
         /// Represents the Region Machining types.
         /// </summary>
@@ -1023,6 +1090,8 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionSelection is built from its other declaration in this class
         /// <summary>
         /// Represents the Region Selection modes.
         /// </summary>
@@ -1047,7 +1116,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionSelectionPoint is built from its other declaration in this class
         /// <summary>
         /// Represents the point associated with region selection option.
         /// </summary>
@@ -1077,6 +1148,8 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StartAngle is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with Start Angle option.
         /// </summary>
@@ -1102,7 +1175,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StartOffset is built from its other declaration in this class
         /// <summary>
         /// Represents the edit box  associated with Start Offset option.
         /// </summary>
@@ -1127,7 +1202,9 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StepAngleBuilder is built from its other declaration in this class
         /// <summary>
         /// Gets the Step Angle builder.
         /// </summary>
@@ -1145,7 +1222,9 @@ namespace NXOpen.CAM
                 return (CutAngle)NXOpen.Utilities.NXObjectManager.Get(stepAngle__);
             }
         }
+#endif
 
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ToleranceOffset is built from its other declaration in this class
         /// <summary>
         /// Represents the Tolerance Offset types.   
         /// </summary>
@@ -1170,6 +1249,8 @@ namespace NXOpen.CAM
                     throw NXException.Create(e__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.TrimPoint1 is built from its other declaration in this class
         /// <summary>
         /// Represents the first of two trim points.
         /// </summary>
@@ -1187,6 +1268,8 @@ namespace NXOpen.CAM
                 return (TrimPoint)NXOpen.Utilities.NXObjectManager.Get(trimPointBuilde__);
             }
         }
+#endif
+#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.TrimPoint2 is built from its other declaration in this class
         /// <summary>
         /// Represents the second of two trim points.
         /// </summary>
@@ -1202,6 +1285,7 @@ namespace NXOpen.CAM
                 return (TrimPoint)NXOpen.Utilities.NXObjectManager.Get(trimPointTag__);
             }
         }
+#endif
         /// <summary>
         /// This constructor is not public; instances come from the host and are bound to a native
         /// Tag.

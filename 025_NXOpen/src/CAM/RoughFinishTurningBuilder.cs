@@ -158,7 +158,6 @@ namespace NXOpen.CAM
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadModeTypes is built from its other declaration in this class
         /// <summary>
         /// Distance is 0, TimeFromDistnace 1, Time 2 and Revolutions 3. The matching numbers live
         /// in three separate double properties, and this wrapper writes any of them whatever mode
@@ -175,7 +174,6 @@ namespace NXOpen.CAM
             Time,
             Revolutions,
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningModeTypes is built from its other declaration in this class
         /// <summary>
@@ -803,7 +801,6 @@ namespace NXOpen.CAM
         }
 #endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.AxialTrimPlane1 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member AxialTrimPlane1 
         /// </summary>
@@ -834,9 +831,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.AxialTrimPlane2 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member AxialTrimPlane2 
         /// </summary>
@@ -857,7 +852,6 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
         /// <summary>
         /// Returns the value of member CircularFeedCompBuilder 
@@ -879,7 +873,6 @@ namespace NXOpen.CAM
             }
         }
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomMemberData is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member CustomMemberData 
         /// </summary>
@@ -916,9 +909,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomMemberDataDistance is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member CustomMemberDataDistance 
         /// </summary>
@@ -948,9 +939,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CustomPartBoundary is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member CustomPartBoundary 
         /// </summary>
@@ -970,9 +959,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CutParameters is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member CutParameters 
         /// </summary>
@@ -992,9 +979,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.CutRegions is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member CutRegions 
         /// </summary>
@@ -1022,9 +1007,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.EndAngle is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member EndAngle 
         /// </summary>
@@ -1054,9 +1037,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.EndOffset is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member EndOffset 
         /// </summary>
@@ -1085,9 +1066,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ExtendMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member ExtendMode 
         /// </summary>
@@ -1115,9 +1094,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.IgnoreMinimumBoringDiameter is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member IgnoreMinimumBoringDiameter 
         /// </summary>
@@ -1145,9 +1122,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.LevelAngleBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member LevelAngleBuilder 
         /// </summary>
@@ -1167,9 +1142,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumAreaMode 
         /// </summary>
@@ -1198,9 +1171,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaSize is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumAreaSize 
         /// </summary>
@@ -1230,9 +1201,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumAreaUnit is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumAreaUnit 
         /// </summary>
@@ -1261,9 +1230,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeAxial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MaximumSizeAxial 
         /// </summary>
@@ -1283,9 +1250,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MaximumSizeMode 
         /// </summary>
@@ -1313,9 +1278,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MaximumSizeRadial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MaximumSizeRadial 
         /// </summary>
@@ -1334,9 +1297,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumArea is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumArea 
         /// </summary>
@@ -1365,9 +1326,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumAreaSize is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumAreaSize 
         /// </summary>
@@ -1396,9 +1355,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumAreaUnit is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumAreaUnit 
         /// </summary>
@@ -1427,9 +1384,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeAxial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MinimumSizeAxial 
         /// </summary>
@@ -1448,9 +1403,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MinimumSizeMode 
         /// </summary>
@@ -1479,9 +1432,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MinimumSizeRadial is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member MinimumSizeRadial 
         /// </summary>
@@ -1500,9 +1451,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadDistance is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadDistance 
         /// </summary>
@@ -1531,9 +1480,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadMode 
         /// </summary>
@@ -1562,7 +1509,6 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadRevolutions 
@@ -1593,7 +1539,6 @@ namespace NXOpen.CAM
             }
         }
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningLeadTime is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningLeadTime 
         /// </summary>
@@ -1621,9 +1566,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningMode is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningMode 
         /// </summary>
@@ -1651,7 +1594,6 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningSafeDistanceToCenterline 
@@ -1681,7 +1623,6 @@ namespace NXOpen.CAM
             }
         }
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.MultiChannelTurningSecondTool is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member MultiChannelTurningSecondTool 
         /// </summary>
@@ -1713,9 +1654,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.OmitReversals is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member OmitReversals 
         /// </summary>
@@ -1743,9 +1682,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RadialTrimPlane1 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member RadialTrimPlane1 
         /// </summary>
@@ -1764,9 +1701,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RadialTrimPlane2 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member RadialTrimPlane2 
         /// </summary>
@@ -1785,9 +1720,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionMachining is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member RegionMachining 
         /// </summary>
@@ -1815,9 +1748,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionSelection is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member RegionSelection 
         /// </summary>
@@ -1846,9 +1777,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.RegionSelectionPoint is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member RegionSelectionPoint 
         /// </summary>
@@ -1864,7 +1793,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
                     // Maps the point's tag to NXOpen.CAM.Point, and a null result passes through
                     // as null.
-                    return (NXOpen.CAM.Point) NXOpen.Utilities.NXObjectManager.Get(__temp);
+                    return (NXOpen.Point) NXOpen.Utilities.NXObjectManager.Get(__temp);
             }
             set 
             { 
@@ -1879,9 +1808,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StartAngle is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member StartAngle 
         /// </summary>
@@ -1909,9 +1836,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StartOffset is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member StartOffset 
         /// </summary>
@@ -1939,9 +1864,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.StepAngleBuilder is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member StepAngleBuilder 
         /// </summary>
@@ -1961,9 +1884,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.ToleranceOffset is built from its other declaration in this class
         /// <summary>
         /// Returns/Sets the value of member ToleranceOffset 
         /// </summary>
@@ -1991,9 +1912,7 @@ namespace NXOpen.CAM
                         throw NXException.Create(__result);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.TrimPoint1 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member TrimPoint1 
         /// </summary>
@@ -2012,9 +1931,7 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: RoughFinishTurningBuilder.TrimPoint2 is built from its other declaration in this class
         /// <summary>
         /// Returns the value of member TrimPoint2 
         /// </summary>
@@ -2034,6 +1951,5 @@ namespace NXOpen.CAM
 
             }
         }
-#endif
     }
 }

@@ -21,7 +21,6 @@ namespace NXOpen.Markup
     /// </summary>
     public partial class ElementBuilder : NXOpen.Builder
     {
-#if NXOPEN_REPEAT // repeat: ElementBuilder.Styles is built from its other declaration in this class
         /// <summary>
         /// These members are marshalled to native code as four-byte integers, so each name stands
         /// for its position: Freehand is 0, Text is 1, and InsetImage is 9. Inserting or reordering
@@ -40,7 +39,6 @@ namespace NXOpen.Markup
             Line,
             InsetImage
         }
-#endif
 
 #if NXOPEN_REPEAT // repeat: ElementBuilder.JA_ELEMENT_BUILDER_GetComment is built from its other declaration in this class
         /// <summary>
@@ -599,7 +597,6 @@ namespace NXOpen.Markup
 
 
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.GetComment is built from its other declaration in this class
         /// <summary>
         /// Retrieves the current comment associated with the note/label being edited.
         /// </summary>
@@ -628,9 +625,7 @@ namespace NXOpen.Markup
             // yields a two-element string array.
             return NXOpen.Utilities.JAM.ToStringArrayFromText(jA_nComments, jA_comment);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.SetComment is built from its other declaration in this class
         /// <summary>
         /// Sets the comment associated with the note/label being edited.
         /// </summary>
@@ -655,9 +650,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.GetEllipseSize is built from its other declaration in this class
         /// <summary>
         /// Gets the major and minor radii of the current ellipse being edited.
         /// </summary>
@@ -676,9 +669,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.SetEllipseSize is built from its other declaration in this class
         /// <summary>
         /// Sets the major and minor radii of the current ellipse being edited.
         /// </summary>
@@ -696,9 +687,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.SetFreehandShape is built from its other declaration in this class
         /// <summary>
         /// Controls the freehand shape being edited.
         /// </summary>
@@ -717,9 +706,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.GetRectangleSize is built from its other declaration in this class
         /// <summary>
         /// Gets the length and width of the current rectangle being edited.
         /// </summary>
@@ -736,9 +723,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.SetRectangleSize is built from its other declaration in this class
         /// <summary>
         /// Sets the length and width of the current rectangle being edited.
         /// </summary>
@@ -755,9 +740,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.GetTextContent is built from its other declaration in this class
         /// <summary>
         /// Retrieves the current text content of the note/label being edited.
         /// </summary>
@@ -778,9 +761,7 @@ namespace NXOpen.Markup
             // Rebuilds the lines from the count and pointer, the same way GetComment does.
             return NXOpen.Utilities.JAM.ToStringArrayFromText(jA_nComments, jA_comment);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.SetTextContent is built from its other declaration in this class
         /// <summary>
         /// Sets the text content of the note/label being edited.
         /// </summary>
@@ -803,9 +784,7 @@ namespace NXOpen.Markup
             if (error != 0)
                 throw NXException.Create(error);
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.CircleSize is built from its other declaration in this class
         /// <summary>
         /// Radius of the circle.
         /// </summary>
@@ -840,7 +819,6 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
-#endif
 
         /// <summary>
         /// Background color is enabled or disabled.
@@ -876,7 +854,6 @@ namespace NXOpen.Markup
             }
         }
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.Geometries is built from its other declaration in this class
         /// <summary>
         /// Gets the geometries.
         /// </summary>
@@ -900,9 +877,7 @@ namespace NXOpen.Markup
                 return (NXOpen.SelectDisplayableObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(jA_selectedGeometries), "NXOpen.SelectDisplayableObjectList");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.IconName is built from its other declaration in this class
         /// <summary>
         /// Bitmap file name.
         /// </summary>
@@ -940,7 +915,6 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
-#endif
 
         /// <summary>
         /// Gets the current leader line font.
@@ -1153,7 +1127,6 @@ namespace NXOpen.Markup
             }
         }
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.PinToScreen is built from its other declaration in this class
         /// <summary>
         /// Whether pin to screen is enabled.
         /// </summary>
@@ -1187,9 +1160,7 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.Style is built from its other declaration in this class
         /// <summary>
         /// Style of the Element Builder output.
         /// </summary>
@@ -1225,9 +1196,7 @@ namespace NXOpen.Markup
                     throw NXException.Create(error);
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ElementBuilder.TerminatingObjects is built from its other declaration in this class
         /// <summary>
         /// Gets the terminating objects.
         /// </summary>
@@ -1249,7 +1218,6 @@ namespace NXOpen.Markup
                 return (NXOpen.SelectDisplayableObjectList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(jA_selectedTerminatingGeometries), "NXOpen.SelectDisplayableObjectList");
             }
         }
-#endif
 
         /// <summary>
         /// Text font alias.

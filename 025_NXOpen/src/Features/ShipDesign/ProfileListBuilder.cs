@@ -21,7 +21,6 @@ namespace NXOpen.Features.ShipDesign
         #region Nested types
 
         #region OutputTypes enum
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.OutputTypes is built from its other declaration in this class
         /// <summary>
         /// Passed to and from the native get and set calls as its underlying int, so each number
         /// must match what the native builder uses; give new members new numbers instead of
@@ -38,7 +37,6 @@ namespace NXOpen.Features.ShipDesign
             /// </summary>
             PlateList = 3
         }
-#endif
         #endregion // OutputTypes enum
 
         #endregion // Nested types
@@ -69,7 +67,6 @@ namespace NXOpen.Features.ShipDesign
 
         #region Properties
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.Component is built from its other declaration in this class
         /// <summary>
         /// Getter only: a script cannot assign a different selection object here, it can only use
         /// the one the native builder returns.
@@ -99,9 +96,7 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.SelectDisplayableObject)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(component), "NXOpen.SelectDisplayableObject");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.CuttingInterfaceConfigFile is built from its other declaration in this class
         [Obsolete("Deprecated in NX2007.0.0.  Use NXOpen.Features.ShipDesign.ManufacturingOut instead.")]
         public string CuttingInterfaceConfigFile
         {
@@ -145,9 +140,7 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.CuttingInterfaceOutputFile is built from its other declaration in this class
         [Obsolete("Deprecated in NX2007.0.0.  Use NXOpen.Features.ShipDesign.ManufacturingOut instead.")]
         public string CuttingInterfaceOutputFile
         {
@@ -184,7 +177,6 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
         public bool IncludePlateTemplates
         {
@@ -222,7 +214,6 @@ namespace NXOpen.Features.ShipDesign
             }
         }
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.InverseBending is built from its other declaration in this class
         public bool InverseBending
         {
             get
@@ -257,9 +248,7 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.KnuckledProfile is built from its other declaration in this class
         public bool KnuckledProfile
         {
             get
@@ -294,9 +283,7 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.ListFile is built from its other declaration in this class
         public string ListFile
         {
             get
@@ -332,9 +319,7 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.ManufacturingCollector is built from its other declaration in this class
         /// <summary>
         /// Getter only, like Component; it resolves a SelectComponent rather than a
         /// SelectDisplayableObject, so the cast below must name that type.
@@ -359,9 +344,7 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Assemblies.SelectComponent)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(manufacturingCollector), "NXOpen.Assemblies.SelectComponent");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.OutputType is built from its other declaration in this class
         public ProfileListBuilder.OutputTypes OutputType
         {
             get
@@ -396,9 +379,7 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.PartSet is built from its other declaration in this class
         public NXOpen.Assemblies.SelectComponentList PartSet
         {
             get
@@ -421,9 +402,7 @@ namespace NXOpen.Features.ShipDesign
                 return (NXOpen.Assemblies.SelectComponentList)NXOpen.Utilities.NXObjectManager.Get(NXOpen.Utilities.JAM.Lookup(partSet), "NXOpen.Assemblies.SelectComponentList");
             }
         }
-#endif
 
-#if NXOPEN_REPEAT // repeat: ProfileListBuilder.VentilationHoles is built from its other declaration in this class
         public bool VentilationHoles
         {
             get
@@ -457,7 +436,6 @@ namespace NXOpen.Features.ShipDesign
                 }
             }
         }
-#endif
 
         #region NXOpenInternals
 
