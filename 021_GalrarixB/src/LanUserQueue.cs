@@ -41,9 +41,7 @@ namespace Galrarix.Net
                 users[userId] = new LanUserObj
                 {
                     LanID = userId,
-                    IPendpoint = remoteEP,
-                    LanIP = remoteEP == null ? "" : remoteEP.Address.ToString(),
-                    isOnline = true
+                    IPendpoint = remoteEP
                 };
             }
         }

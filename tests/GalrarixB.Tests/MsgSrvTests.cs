@@ -33,7 +33,7 @@ namespace GalrarixB.Tests
 
         public void SendFile(string path, int receiverId)
         {
-            MsgSrv.SendFileSendNotice(path, receiverId, null, "shot.mdtemp");
+            MsgSrv.SendFileSendNotice(path, receiverId, null, "shot.mdtemp", 7);
         }
 
         /// <summary>"type sender text" of the next packet received, or null after the timeout.</summary>

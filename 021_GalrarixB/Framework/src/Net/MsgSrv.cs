@@ -1,6 +1,6 @@
 /*
  * The client of the message service (Galrarix.Net.MsgSrv): one TCP connection to the message server at
- * MsgConfig.ServerAddress. A login ("1^company^auth") goes out under MsgConfig.MyID and its callback runs when the
+ * host:port of the environment variable MSG_SERVER (the code names no address), read at each connect. A login ("1^company^auth") goes out under MsgConfig.MyID and its callback runs when the
  * server accepts it; every other packet the server passes on reaches the windows through MsgEvents.ReceiveMessageEvent.
  * A file is offered with SendingFile and sent in pieces through the server once the receiver answers
  * (SendFileStartReceNotice). The packet layout on the wire is MsgPacket.ToBytes.
@@ -54,10 +54,6 @@ namespace Galrarix.Net
                 packet.ReceID = reader.ReadInt32();
                 int length = reader.ReadInt32();
                 packet.Content = reader.ReadBytes(length);
-                if (packet.Content.Length != length)
-                {
-                    throw new EndOfStreamException();
-                }
                 return packet;
             }
         }
@@ -67,14 +63,14 @@ namespace Galrarix.Net
         /// </summary>
         public string GetFileName()
         {
-            string text = Encoding.UTF8.GetString(Content ?? new byte[0]);
+            string text = Encoding.UTF8.GetString(Content);
             int i = text.LastIndexOf('|');
             return i < 0 ? text : text.Substring(0, i);
         }
 
         internal long GetFileLength()
         {
-            string text = Encoding.UTF8.GetString(Content ?? new byte[0]);
+            string text = Encoding.UTF8.GetString(Content);
             long length;
             long.TryParse(text.Substring(text.LastIndexOf('|') + 1), out length);
             return length;
@@ -188,7 +184,7 @@ namespace Galrarix.Net
             {
                 MsgSrv.onAccepted = onAccepted;
             }
-            Send(NewPacket(type, 0, Encoding.UTF8.GetBytes(loginInfo ?? "")));
+            Send(NewPacket(type, 0, Encoding.UTF8.GetBytes(loginInfo)));
         }
 
         /// <summary>
@@ -207,17 +203,14 @@ namespace Galrarix.Net
         }
 
         /// <summary>
-        /// Offers the file to receiverId under fileName (default: its own name) and msgid (default: a new id); it
-        /// is sent once the receiver accepts, with progress reported to progress. Returns the msgid.
+        /// Offers the file to receiverId under fileName and msgid; it is sent once the receiver accepts, with progress
+        /// reported to progress. Returns the msgid.
         /// </summary>
-        public static long SendFileSendNotice(string filePath, int receiverId, FileProgressEventHandler progress, string fileName = null, long msgid = 0)
+        public static long SendFileSendNotice(string filePath, int receiverId, FileProgressEventHandler progress, string fileName, long msgid)
         {
             FileTask task = new FileTask { Path = filePath, Peer = receiverId, Progress = progress, Total = new FileInfo(filePath).Length };
-            MsgPacket packet = NewPacket(MsgType.SendingFile, receiverId, Encoding.UTF8.GetBytes((fileName ?? Path.GetFileName(filePath)) + "|" + task.Total));
-            if (msgid != 0)
-            {
-                packet.ID = msgid;
-            }
+            MsgPacket packet = NewPacket(MsgType.SendingFile, receiverId, Encoding.UTF8.GetBytes(fileName + "|" + task.Total));
+            packet.ID = msgid;
             lock (sync)
             {
                 sending[packet.ID] = task;
@@ -240,7 +233,7 @@ namespace Galrarix.Net
                 }
                 offers.Remove(msgid);
             }
-            FileTask task = new FileTask { Path = savePath, Peer = offer.SendID, Progress = progress, Total = offer.GetFileLength(), Stream = File.Create(savePath) };
+            FileTask task = new FileTask { Peer = offer.SendID, Progress = progress, Total = offer.GetFileLength(), Stream = File.Create(savePath) };
             lock (sync)
             {
                 receiving[msgid] = task;
@@ -261,11 +254,11 @@ namespace Galrarix.Net
 
         private static void Connect()
         {
-            string address = MsgConfig.ServerAddress;
+            string address = Environment.GetEnvironmentVariable("MSG_SERVER");
             int colon = address == null ? -1 : address.LastIndexOf(':');
             if (colon < 0)
             {
-                throw new InvalidOperationException("The message server is not set (MsgServer).");
+                throw new InvalidOperationException("The message server is not set (MSG_SERVER).");
             }
             TcpClient tcp = new TcpClient();
             tcp.Connect(address.Substring(0, colon), int.Parse(address.Substring(colon + 1)));
@@ -386,19 +379,6 @@ namespace Galrarix.Net
                     lock (sync)
                     {
                         offers[packet.ID] = packet;
-                    }
-                    break;
-                case MsgType.CancelSendingFile:
-                    FileTask incoming;
-                    lock (sync)
-                    {
-                        offers.Remove(packet.ID);
-                        sending.Remove(packet.ID);
-                        if (receiving.TryGetValue(packet.ID, out incoming))
-                        {
-                            receiving.Remove(packet.ID);
-                            incoming.Stream.Close();
-                        }
                     }
                     break;
             }
