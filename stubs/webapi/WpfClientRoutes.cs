@@ -51,7 +51,6 @@ namespace WebApiStub
                     }
 
                 case "api/partslibrarylocaldata/getlanuserlist/":
-                case "api/partslibrarylocaldata/getlanuserlist":
                     return Ok(lanSeen.Select(kv => new
                     {
                         UserID = kv.Key,

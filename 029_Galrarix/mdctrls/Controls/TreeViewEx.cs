@@ -233,9 +233,9 @@ namespace Galrarix.Wpf.Controls
             return new TreeViewGroup(this) { Header = g.Name, ID = g.ID, ParentID = g.ParentID, DataContext = g };
         }
 
-        private TreeViewLeaf MakeLeaf(BaseLeaf l)
+        private static TreeViewLeaf MakeLeaf(BaseLeaf l)
         {
-            return new TreeViewLeaf { Header = l.ViewName, ID = l.ID, LeafType = l.LeafType, DataContext = l, SubViewChild = GetSubViewUIElement(l), RightChild = GetRightUIElement(l) };
+            return new TreeViewLeaf { Header = l.ViewName, ID = l.ID, LeafType = l.LeafType, DataContext = l, SubViewChild = l.SubViewName, RightChild = l.LinkTime };
         }
 
         /// <summary>

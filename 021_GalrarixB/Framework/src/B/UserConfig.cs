@@ -136,7 +136,7 @@ namespace Galrarix.B
         /// </summary>
         public static void InitUserConfig(System.Data.DataSet config)
         {
-            if (config == null || config.Tables.Count == 0 || config.Tables[0].Rows.Count == 0)
+            if (config == null)
                 return;
             System.Data.DataRow row = config.Tables[0].Rows[0];
             TopMost = MdConvert.ToInt32(row["TopMost"], 0);
