@@ -1,7 +1,9 @@
 /*
  * The client's message hub (Galrarix.Net): the kinds of message the message service sends, the logged-in id the
- * messages are addressed to, and the events through which received messages and LAN presence reach the windows.
+ * messages are addressed to, the message server's address setting, and the events through which received messages
+ * and LAN presence reach the windows.
  */
+using System;
 using System.Net;
 
 namespace Galrarix.Net
@@ -48,6 +50,19 @@ namespace Galrarix.Net
     public static class MsgConfig
     {
         public static int MyID { get; set; }
+
+        /// <summary>
+        /// The message server, host:port: appSettings "MsgServer" of the program's config, else the environment
+        /// variable MSG_SERVER. Read at each connect.
+        /// </summary>
+        public static string ServerAddress
+        {
+            get
+            {
+                string value = System.Configuration.ConfigurationManager.AppSettings["MsgServer"];
+                return string.IsNullOrWhiteSpace(value) ? Environment.GetEnvironmentVariable("MSG_SERVER") : value;
+            }
+        }
     }
 
     /// <summary>

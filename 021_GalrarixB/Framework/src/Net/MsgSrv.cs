@@ -1,6 +1,6 @@
 /*
  * The client of the message service (Galrarix.Net.MsgSrv): one TCP connection to the message server at
- * host:port of the environment variable MSG_SERVER (the code names no address), read at each connect. A login ("1^company^auth") goes out under MsgConfig.MyID and its callback runs when the
+ * MsgConfig.ServerAddress. A login ("1^company^auth") goes out under MsgConfig.MyID and its callback runs when the
  * server accepts it; every other packet the server passes on reaches the windows through MsgEvents.ReceiveMessageEvent.
  * A file is offered with SendingFile and sent in pieces through the server once the receiver answers
  * (SendFileStartReceNotice). The packet layout on the wire is MsgPacket.ToBytes.
@@ -254,11 +254,11 @@ namespace Galrarix.Net
 
         private static void Connect()
         {
-            string address = Environment.GetEnvironmentVariable("MSG_SERVER");
+            string address = MsgConfig.ServerAddress;
             int colon = address == null ? -1 : address.LastIndexOf(':');
             if (colon < 0)
             {
-                throw new InvalidOperationException("The message server is not set (MSG_SERVER).");
+                throw new InvalidOperationException("The message server is not set (MsgServer).");
             }
             TcpClient tcp = new TcpClient();
             tcp.Connect(address.Substring(0, colon), int.Parse(address.Substring(colon + 1)));
