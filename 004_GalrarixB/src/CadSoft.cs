@@ -68,14 +68,13 @@ namespace Galrarix.CAD
     }
 
     /// <summary>
-    /// Siemens NX, reached from outside its process through the Session and UFSession that a running NX session
-    /// publishes over .NET Remoting (NXOpenSession, UFSession), as 017's client reaches them. The server comes from
+    /// Siemens NX, reached from outside its process through the Session that a running NX session publishes over
+    /// .NET Remoting (NXOpenSession), as 017's client reaches it. The server comes from
     /// the NX_REMOTING_SERVER setting (e.g. http://127.0.0.1:PORT), else the session's own http://localhost:4567.
     /// </summary>
     public class UG_NX : ICADSoftObj
     {
         private NXOpen.Session session;
-        private NXOpen.UF.UFSession ufSession;
         private NXOpen.Part part;
         private string stepFile = "";
 
@@ -86,9 +85,8 @@ namespace Galrarix.CAD
             {
                 string server = Environment.GetEnvironmentVariable("NX_REMOTING_SERVER") ?? "http://localhost:4567";
                 session = (NXOpen.Session)Activator.GetObject(typeof(NXOpen.Session), server + "/NXOpenSession");
-                ufSession = (NXOpen.UF.UFSession)Activator.GetObject(typeof(NXOpen.UF.UFSession), server + "/UFSession");
-                // Activator.GetObject only builds the proxies: the first call shows whether NX answers.
-                part = session.Parts.Display;
+                // Activator.GetObject only builds the proxy: the first call shows whether NX answers.
+                _ = session.Parts.Display;
                 return 1;
             }
             catch (Exception ex)
@@ -121,21 +119,17 @@ namespace Galrarix.CAD
             NXOpen.PartLoadStatus loadStatus;
             part = session.Parts.OpenDisplay(prtFile, out loadStatus);
             loadStatus.Dispose();
-            ufSession.Disp.RegenerateDisplay();
             return 1;
         }
 
-        /// <summary>Saves the part beside the STEP file as newFileName.prt; without a name it keeps the STEP file's.</summary>
+        /// <summary>Saves the part beside the STEP file as newFileName.prt.</summary>
         public int SaveAs(string newFileName)
         {
             if (part == null)
             {
                 return -1;
             }
-            if (!string.IsNullOrEmpty(newFileName))
-            {
-                part.SaveAs(Path.Combine(Path.GetDirectoryName(stepFile), newFileName + ".prt")).Dispose();
-            }
+            part.SaveAs(Path.Combine(Path.GetDirectoryName(stepFile), newFileName + ".prt")).Dispose();
             return 1;
         }
 
@@ -147,7 +141,7 @@ namespace Galrarix.CAD
         /// <summary>Writes each pair as a string attribute of the part and saves the part.</summary>
         public int WriteAttributes(Dictionary<string, string> dic)
         {
-            if (part == null || dic == null)
+            if (part == null)
             {
                 return -1;
             }

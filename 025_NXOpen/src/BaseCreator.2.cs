@@ -41,7 +41,7 @@ namespace NXOpen
             // library, and the same order repeats in each accessor below.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
           
                 IntPtr _retValue;
@@ -64,7 +64,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is copied into a locale-encoded native buffer because the
                 // entry point takes a raw pointer, not a marshalled string.
@@ -85,7 +85,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
           
                 NXOpen.BaseCreator.ExportDestinationOption _retValue;
@@ -102,7 +102,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum is passed by value and its numbers must match the native values, so
                 // NativeFileSystem stays 0 and Teamcenter stays 1.
@@ -120,7 +120,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
           
                 IntPtr _retValue;
@@ -137,7 +137,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Same locale round trip as DatasetName: encode, call, free, then check the
                 // status.
@@ -156,7 +156,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
           
                 IntPtr _retValue;
@@ -173,7 +173,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The extension goes across as a plain string; this wrapper adds no check or
                 // normalisation of a leading dot.

@@ -30,7 +30,7 @@ namespace NXOpen
         {
             // Every wrapper call opens with StartCall before touching native state; this overload
             // passes no license names, unlike the solid_modeling calls in Body.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The formulae are converted to native text before the call and freed right after it,
             // whatever the error code, so a failed update leaks nothing; a null array throws here,
@@ -59,7 +59,7 @@ namespace NXOpen
         {
             // This overload binds to a different native entry point than the two-argument one,
             // selected by the extra text parameter.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The basis formula is converted first and freed first; both conversions must outlive
             // the native call, so neither is released until it returns.
@@ -83,7 +83,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts at IntPtr.Zero so the out value is defined even when the native call
                 // reports an error and the getter throws.
@@ -103,7 +103,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Zero is only the placeholder before the native call fills it; an error throws
                 // rather than returning it.
@@ -114,7 +114,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local int to match the native int parameter.
                 int v_struct_basic_effectivity_builder_unit_cond = value;
@@ -131,7 +131,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Same pattern as EffectivityFormula but reads the validation basis formula; an
                 // empty string again marks a unit qualifier.
@@ -155,7 +155,7 @@ namespace NXOpen
         [Obsolete("Deprecated in NX12.0.0.  Use NXOpen.PDM.EffectivityTableBuilder instead..")]
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool n_result = false;
             // Passes the raw Tag rather than JAM.Lookup(Tag), because the shared component-builder

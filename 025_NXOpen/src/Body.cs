@@ -19,7 +19,7 @@ namespace NXOpen
         public Feature[] GetFeatures()
         {
             // Calls that take "solid_modeling" name what StartCall needs before this native query.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 f_num_features = 0;
             IntPtr f_features = IntPtr.Zero;
@@ -44,7 +44,7 @@ namespace NXOpen
         /// <returns>array of faces</returns>
         public Face[] GetFaces()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 out_count = 0;
             IntPtr facePtrPtr = IntPtr.Zero;
@@ -67,7 +67,7 @@ namespace NXOpen
         /// <returns>array of edges</returns>
         public Edge[] GetEdges()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 out_count = 0;
             IntPtr edgePtrPtr = IntPtr.Zero;
@@ -88,7 +88,7 @@ namespace NXOpen
         /// <param name="imprintedEdges">Imprinted edges on the original face</param>
         public void RemoveMergedRibImprintedEdges(NXOpen.Face originalFace, NXOpen.Edge[] imprintedEdges)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null originalFace is sent as tag 0; the edge count comes from the managed array,
             // so a null imprintedEdges throws before the native call.
@@ -108,7 +108,7 @@ namespace NXOpen
         public void GetFacetedBody(out NXOpen.Facet.FacetedBody facetBody, out System.Boolean upToDate)
         {
             // Unlike the other body queries, this one names no license on StartCall.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag o_facet_body;
             // The faceted body may be created by this call if none exists yet, so calling it can
@@ -130,7 +130,7 @@ namespace NXOpen
         /// <returns>status code</returns>
         public System.Int32 SweepabilityCheck()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 result = 0;
             // The out value is a status code, not a bool: 0 means the sweep would succeed, any
@@ -149,7 +149,7 @@ namespace NXOpen
         /// <returns>numberOfFacets</returns>
         public System.Int32 GetNumberOfFacets()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 n_numberOfFacets = 0;
             int errorCode = JA_BODY_GetNumberOfFacets(Tag, out n_numberOfFacets);
@@ -166,7 +166,7 @@ namespace NXOpen
         /// <returns>numberOfVertices</returns>
         public System.Int32 GetNumberOfVertices()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 n_numberOfVertices = 0;
             int errorCode = JA_BODY_GetNumberOfVertices(Tag, out n_numberOfVertices);
@@ -184,7 +184,7 @@ namespace NXOpen
         /// <returns>nextFacet</returns>
         public ConvergentFacet GetNextFacet(ConvergentFacet facet)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag n_nextFacet;
             // Passing null sends tag 0 to the native side as the facet to step from.
@@ -204,7 +204,7 @@ namespace NXOpen
         /// <returns>firstFacet</returns>
         public ConvergentFacet GetFirstFacetOnBody()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag n_firstFacet;
             // Starting point for stepping through facets with GetNextFacet.
@@ -223,7 +223,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Double n_density = 0.0;
                 int errorCode = JA_BODY_get_density(Tag, out n_density);
@@ -232,7 +232,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is handed straight to the native setter; any range rule is enforced
                 // there and arrives as an error code.
@@ -252,7 +252,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean n_isConvergentBody = false;
                 // The bool is filled by a one-byte marshalled native value, like the sheet and
@@ -273,7 +273,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean n_isSheetBody = false;
                 int errorCode = JA_BODY_get_is_sheet_body(Tag, out n_isSheetBody);
@@ -292,7 +292,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.Boolean n_isSolidBody = false;
                 int errorCode = JA_BODY_get_is_solid_body(Tag, out n_isSolidBody);

@@ -79,7 +79,7 @@ namespace NXOpen
         /// <param name="journalIdentifier">journal identifier</param>
         public Body FindObject(System.String journalIdentifier)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The identifier is converted to native text and freed right after the call, before
             // the error check, so an exception does not leak it.
@@ -101,7 +101,7 @@ namespace NXOpen
         {
             // Needs both the solid_modeling and studio_free_form licenses, unlike the other
             // builders here.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            JAM.StartCall("solid_modeling", "studio_free_form");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builder;
             // The builder is created on the owning part, since Tag is the part's tag.
@@ -118,7 +118,7 @@ namespace NXOpen
         /// </summary>
         public SurfaceUVDirectionBuilder CreateSurfaceUvdirectionBuilder()
         {
-            NXOpen.Utilities.JAM.StartCall("studio_free_form");
+            JAM.StartCall("studio_free_form");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builder;
             int errorCode = JA_BODY_create_surface_uvdirection_builder(Tag, out builder);
@@ -153,7 +153,7 @@ namespace NXOpen
         /// <param name="setColor">flag to set body colors</param>
         public void CollectionSweepabilityCheck(System.Boolean setColor)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Results are per body: a body with status 0 can be swept; with setColor true, body
             // colors are set as well.

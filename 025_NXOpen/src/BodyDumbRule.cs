@@ -75,7 +75,7 @@ namespace NXOpen
         /// <param name="bodies">bodies</param>
         public void GetData(out Body[] bodies)
         {
-            NXOpen.Utilities.JAM.StartCall("gateway");
+            JAM.StartCall("gateway");
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 numOfBodies = 0;
             IntPtr pBodies = IntPtr.Zero;

@@ -74,7 +74,7 @@ namespace NXOpen
         /// <param name="bodies">array of bodies</param>
         public void GetData(out NXObject[] bodies)
         {
-            NXOpen.Utilities.JAM.StartCall("gateway");
+            JAM.StartCall("gateway");
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.Int32 numBodies = 0;
             IntPtr pBodies = IntPtr.Zero;

@@ -106,7 +106,7 @@ public enum ImportToOption
      */
     public void SaveSettings(string filename)
     {
-        NXOpen.Utilities.JAM.StartCall();
+        JAM.StartCall();
         NXOpen.Utilities.JAM.SetLicenseContext();
         // The managed string is copied into an unmanaged locale-encoded buffer that this method
         // owns. It must be released after the call.
@@ -126,7 +126,7 @@ public enum ImportToOption
         {
             // JAM.StartCall runs before the handle lookup and the native call in every accessor.
             // Keep it first when adding members.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool enableFeatureTree;
         // The native value is only returned if the call reported success. On failure the out value
@@ -140,7 +140,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool enableFeatureTree = value;
         int ex = JA_CATIAV5_IMPORTER_set_EnableFeatureTree(JAM.Lookup (Tag), enableFeatureTree);
@@ -154,7 +154,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool doingFileOpen;
         int ex = JA_CATIAV5_IMPORTER_get_FileOpenFlag(JAM.Lookup (Tag), out doingFileOpen);
@@ -166,7 +166,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool doingFileOpen = value;
         int ex = JA_CATIAV5_IMPORTER_set_FileOpenFlag(JAM.Lookup (Tag), doingFileOpen);
@@ -184,7 +184,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         Catiav5Importer.ImportToOption importTo;
         int ex = JA_CATIAV5_IMPORTER_get_ImportTo(JAM.Lookup (Tag), out importTo);
@@ -196,7 +196,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         Catiav5Importer.ImportToOption importTo = value;
         int ex = JA_CATIAV5_IMPORTER_set_ImportTo(JAM.Lookup (Tag), importTo);
@@ -210,7 +210,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool importToTeamcenter;
         int ex = JA_CATIAV5_IMPORTER_get_ImportToTeamcenter(JAM.Lookup (Tag), out importToTeamcenter);
@@ -222,7 +222,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool importToTeamcenter = value;
         int ex = JA_CATIAV5_IMPORTER_set_ImportToTeamcenter(JAM.Lookup (Tag), importToTeamcenter);
@@ -236,7 +236,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeCSYS;
         int ex = JA_CATIAV5_IMPORTER_get_IncludeCSYS(JAM.Lookup (Tag), out includeCSYS);
@@ -248,7 +248,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeCSYS = value;
         int ex = JA_CATIAV5_IMPORTER_set_IncludeCSYS(JAM.Lookup (Tag), includeCSYS);
@@ -262,7 +262,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeIndWireFrame;
         int ex = JA_CATIAV5_IMPORTER_get_IncludeIndWireFrame(JAM.Lookup (Tag), out includeIndWireFrame);
@@ -274,7 +274,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeIndWireFrame = value;
         int ex = JA_CATIAV5_IMPORTER_set_IncludeIndWireFrame(JAM.Lookup (Tag), includeIndWireFrame);
@@ -288,7 +288,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeNoShowEntity;
         int ex = JA_CATIAV5_IMPORTER_get_IncludeNoShowEntity(JAM.Lookup (Tag), out includeNoShowEntity);
@@ -300,7 +300,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeNoShowEntity = value;
         int ex = JA_CATIAV5_IMPORTER_set_IncludeNoShowEntity(JAM.Lookup (Tag), includeNoShowEntity);
@@ -314,7 +314,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeRefGeom;
         int ex = JA_CATIAV5_IMPORTER_get_IncludeRefGeom(JAM.Lookup (Tag), out includeRefGeom);
@@ -326,7 +326,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool includeRefGeom = value;
         int ex = JA_CATIAV5_IMPORTER_set_IncludeRefGeom(JAM.Lookup (Tag), includeRefGeom);
@@ -340,7 +340,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool optimize;
         int ex = JA_CATIAV5_IMPORTER_get_Optimize(JAM.Lookup (Tag), out optimize);
@@ -352,7 +352,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool optimize = value;
         int ex = JA_CATIAV5_IMPORTER_set_Optimize(JAM.Lookup (Tag), optimize);
@@ -402,7 +402,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr searchDirectoryList;
         int ex = JA_CATIAV5_IMPORTER_get_SearchDirectoryList(JAM.Lookup (Tag), out searchDirectoryList);
@@ -414,7 +414,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr jamsearchDirectoryList = JAM.ToLocaleString (value);
         int ex = JA_CATIAV5_IMPORTER_set_SearchDirectoryList(JAM.Lookup (Tag), jamsearchDirectoryList);
@@ -430,7 +430,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr filename;
         int ex = JA_CATIAV5_IMPORTER_get_SettingsFile(JAM.Lookup (Tag), out filename);
@@ -442,7 +442,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr jamfilename = JAM.ToLocaleString (value);
         int ex = JA_CATIAV5_IMPORTER_set_SettingsFile(JAM.Lookup (Tag), jamfilename);
@@ -459,7 +459,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool simplifyFacesandEdges;
         int ex = JA_CATIAV5_IMPORTER_get_SimplifyFacesandEdges(JAM.Lookup (Tag), out simplifyFacesandEdges);
@@ -471,7 +471,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         bool simplifyFacesandEdges = value;
         int ex = JA_CATIAV5_IMPORTER_set_SimplifyFacesandEdges(JAM.Lookup (Tag), simplifyFacesandEdges);
@@ -489,7 +489,7 @@ public enum ImportToOption
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         int totalSearchDir;
         int ex = JA_CATIAV5_IMPORTER_get_TotalSearchDirectories(JAM.Lookup (Tag), out totalSearchDir);
@@ -501,7 +501,7 @@ public enum ImportToOption
         }
         set 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
         int totalSearchDir = value;
         int ex = JA_CATIAV5_IMPORTER_set_TotalSearchDirectories(JAM.Lookup (Tag), totalSearchDir);

@@ -36,7 +36,7 @@ namespace NXOpen
 
         public DraftPointData CreateDraftPointData(Point point, string angle)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The angle string is copied to native text; it must be freed after the call, which
             // happens before the status check so a failed call does not leak it.

@@ -91,7 +91,7 @@ namespace NXOpen
         public InfiniteLine FindObject(string journalIdentifier)
         {
             Tag tag;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr text = JAM.ToText(journalIdentifier);
             int errorCode = JA_INFINITELINE_find_object(this.Tag, text, out tag);

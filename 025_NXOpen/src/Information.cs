@@ -53,7 +53,7 @@ namespace NXOpen
 
         public void DisplayPartHistory(BasePart part)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null part is sent as Tag.Null rather than rejected here, so native code decides
             // how to handle it.
@@ -66,7 +66,7 @@ namespace NXOpen
 
         public void DisplayPointDetails(Point point)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_point_details((point == null) ? Tag.Null : point.Tag);
             if (errorCode != 0)
@@ -81,7 +81,7 @@ namespace NXOpen
         /// </summary>
         public void DisplayPointDetails(Point3d absolutePointCoordinates)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_point_details(ref absolutePointCoordinates);
             if (errorCode != 0)
@@ -96,7 +96,7 @@ namespace NXOpen
         /// </summary>
         public void DisplayObjectsDetails(NXObject[] selectedObjects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_objects_details(selectedObjects.Length, JAM.ToTagArray(selectedObjects));
             if (errorCode != 0)
@@ -107,7 +107,7 @@ namespace NXOpen
 
         public void DisplayFeatureDetails(Feature feature, DisplayFeatureType type)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null feature becomes Tag.Null; the report type is passed through as its enum
             // integer.
@@ -120,7 +120,7 @@ namespace NXOpen
 
         public void DisplayInterpartChildren(Part part)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_interpart_children((part == null) ? Tag.Null : part.Tag);
             if (errorCode != 0)
@@ -131,7 +131,7 @@ namespace NXOpen
 
         public void DisplayInterpartParents(Part part)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_interpart_parents((part == null) ? Tag.Null : part.Tag);
             if (errorCode != 0)
@@ -142,7 +142,7 @@ namespace NXOpen
 
         public void DisplayUpdateStatusReport(Part part)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_update_status_report((part == null) ? Tag.Null : part.Tag);
             if (errorCode != 0)
@@ -157,7 +157,7 @@ namespace NXOpen
         /// </summary>
         public void DisplayCamObjectsDetails(NXObject[] selectedObjects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_cam_objects_details(selectedObjects.Length, JAM.ToTagArray(selectedObjects));
             if (errorCode != 0)
@@ -172,7 +172,7 @@ namespace NXOpen
         /// </summary>
         public void DisplayProdIntObjectsDetails(NXObject[] selectedObjects, int startCounter)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_INFORMATION_display_prod_int_objects_details(selectedObjects.Length, JAM.ToTagArray(selectedObjects), startCounter);
             if (errorCode != 0)

@@ -44,7 +44,7 @@ namespace NXOpen
         /// </summary>
         public void GetExpressions(out Expression[] sourceExpressions, out string[] destinationNames)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nSourceExpressions = 0;
             IntPtr expressionsPointer = IntPtr.Zero;
@@ -66,7 +66,7 @@ namespace NXOpen
         /// </summary>
         public void SetExpressions(Expression[] sourceExpressions, string[] destinationNames)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] textArray = JAM.ToTextArray(destinationNames);
             int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_set_expressions(JAM.Lookup(this.Tag), sourceExpressions.Length, JAM.ToTagArray(sourceExpressions), textArray);
@@ -85,7 +85,7 @@ namespace NXOpen
         /// </summary>
         public void SetExpressionsFor4gd(NXOpen.Assemblies.Component targetPartOcc, NXOpen.Assemblies.Component sourcePartOcc, Expression[] sourceExpressions, string[] destinationNames)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] textArray = JAM.ToTextArray(destinationNames);
             int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_set_expressions_for_4gd(JAM.Lookup(this.Tag), (targetPartOcc == null) ? Tag.Null : targetPartOcc.Tag, (sourcePartOcc == null) ? Tag.Null : sourcePartOcc.Tag, sourceExpressions.Length, JAM.ToTagArray(sourceExpressions), textArray);
@@ -106,7 +106,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr text = IntPtr.Zero;
                 int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_get_BaseString(JAM.Lookup(this.Tag), out text);
@@ -118,7 +118,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The converted text is released right after the native call, before any exception
                 // is thrown.
@@ -140,7 +140,7 @@ namespace NXOpen
             get
             {
                 NamingRules rules;
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_get_NamingRule(JAM.Lookup(this.Tag), out rules);
                 if (errorCode != 0)
@@ -151,7 +151,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NamingRules namingRule = value;
                 int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_set_NamingRule(JAM.Lookup(this.Tag), namingRule);
@@ -169,7 +169,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr text = IntPtr.Zero;
                 int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_get_ReplaceString(JAM.Lookup(this.Tag), out text);
@@ -181,7 +181,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr replaceString = JAM.ToText(value);
                 int errorCode = JA_INTERPART_EXPRESSIONS_BUILDER_set_ReplaceString(JAM.Lookup(this.Tag), replaceString);

@@ -43,7 +43,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr text = IntPtr.Zero;
                 int errorCode = JA_ITEM_CACHE_MAPPED_ENTITY_BUILDER_get_item_description(JAM.Lookup(this.Tag), out text);
@@ -55,7 +55,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Freed right after the native call so the buffer is released even when the call
                 // fails.
@@ -76,7 +76,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int id = 0;
                 int errorCode = JA_ITEM_CACHE_MAPPED_ENTITY_BUILDER_get_item_id(JAM.Lookup(this.Tag), out id);
@@ -88,7 +88,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int id = value;
                 int errorCode = JA_ITEM_CACHE_MAPPED_ENTITY_BUILDER_set_item_id(JAM.Lookup(this.Tag), id);
@@ -107,7 +107,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr text = IntPtr.Zero;
                 int errorCode = JA_ITEM_CACHE_MAPPED_ENTITY_BUILDER_get_item_name(JAM.Lookup(this.Tag), out text);
@@ -119,7 +119,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The locale buffer is freed with FreeLocaleString, the pairing for
                 // ToLocaleString, and before any exception is thrown.
@@ -141,7 +141,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag propertyTable = Tag.Null;
                 int errorCode = JA_ITEM_CACHE_MAPPED_ENTITY_BUILDER_get_item_property_table(JAM.Lookup(this.Tag), out propertyTable);

@@ -76,7 +76,7 @@ namespace NXOpen
             /// </summary>
             public void SetRepToBaseFem()
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                Utilities.JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // The tag is passed as is, with no Lookup, unlike ModeSet's calls.
@@ -136,7 +136,7 @@ namespace NXOpen
                 NXOpen.CAE.AlternateFemRepresentationSource femdataset, 
                 System.String pcFileName)
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                Utilities.JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // Both strings are converted before the call and both are freed afterwards,
@@ -160,7 +160,7 @@ namespace NXOpen
             /// </summary>
             public void ReloadSuperElementFile()
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                Utilities.JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // Reloads from the file set by an earlier SetAltRepType or SetRepToSuperElement

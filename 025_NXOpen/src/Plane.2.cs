@@ -429,7 +429,7 @@ namespace NXOpen
             // Every wrapper method calls StartCall before it touches the native library. Keep this
             // call first in any new method so the call sequence stays the same as in the other
             // members.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag plane;
             // A nonzero return means the out tag cannot be relied on, so the check below must come
@@ -449,7 +449,7 @@ namespace NXOpen
         /// <returns>  New copy of an existing plane. </returns>
         public Plane CopyPlane()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag plane;
             int __lret_plane = plls.JA_PLANE_copy_plane(this.Tag, out plane);
@@ -466,7 +466,7 @@ namespace NXOpen
         /// </summary>
         public void DestroyPlane()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // After a successful destroy, this wrapper still holds the old tag. Any later call on
             // it passes that stale tag to the native library.
@@ -481,7 +481,7 @@ namespace NXOpen
         /// </summary>
         public void ConvertToSmartPlane()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_convert_to_smart_plane(this.Tag);
             if (__lret != 0)
@@ -496,7 +496,7 @@ namespace NXOpen
         /// <param name="matrix">  X, Y, and Z axis vectors defining the plane. </param>
         public void EditFixedPlane(Point3d origin, Matrix3x3 matrix)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // origin and matrix are by-value copies, so passing them by ref only avoids another
             // copy when marshalling. Anything the native side writes back never reaches the
@@ -513,7 +513,7 @@ namespace NXOpen
         /// <param name="sourcePlane">  Source plane to synchronize to. </param>
         public void SynchronizeToPlane(Plane sourcePlane)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null source plane becomes Tag.Null, not an ArgumentNullException. The native
             // library decides how to report it through its return code.
@@ -529,7 +529,7 @@ namespace NXOpen
         /// <param name="type">  Plane method. </param>
         public void SetMethod(PlaneTypes.MethodType type)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_method(this.Tag, type);
             if (__lret != 0)
@@ -544,7 +544,7 @@ namespace NXOpen
         /// <param name="valueExpression">  Expression to drive plane distance. </param>
         public void SetExpression(string valueExpression)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is converted into an unmanaged buffer in the locale encoding.
             // That buffer must be freed explicitly.
@@ -564,7 +564,7 @@ namespace NXOpen
         /// <param name="flip">  Boolean option. </param>
         public void SetFlip(bool flip)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_flip(this.Tag, flip);
             if (__lret != 0)
@@ -578,7 +578,7 @@ namespace NXOpen
         /// <param name="percent">  Boolean option. </param>
         public void SetPercent(bool percent)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_percent(this.Tag, percent);
             if (__lret != 0)
@@ -592,7 +592,7 @@ namespace NXOpen
         /// <param name="geom">  Array of geometry objects used to specify the plane. </param>
         public void SetGeometry(NXObject[] geom)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null geom array throws NullReferenceException on geom.Length before the native
             // call is made. An empty array sends a count of 0.
@@ -608,7 +608,7 @@ namespace NXOpen
         /// <returns> Array of geometry objects. </returns>
         public NXOpen.NXObject[] GetGeometry()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int geom_len;
             IntPtr geom=IntPtr.Zero;
@@ -627,7 +627,7 @@ namespace NXOpen
         /// </summary>
         public void Evaluate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_evaluate(this.Tag);
             if (__lret != 0)
@@ -641,7 +641,7 @@ namespace NXOpen
         /// <param name="type">  Alternate solution type </param>
         public void SetAlternate(PlaneTypes.AlternateType type)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_alternate(this.Tag, type);
             if (__lret != 0)
@@ -655,7 +655,7 @@ namespace NXOpen
         /// <returns> Alternate solution type </returns>
         public PlaneTypes.AlternateType GetAlternate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             PlaneTypes.AlternateType type;
             // The out enum is only meaningful when the status is zero, which the check below
@@ -673,7 +673,7 @@ namespace NXOpen
         /// <returns> Number of plane solutions </returns>
         public int GetNumberOfAlternate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numSolutions;
             // The count returned here is the number of orientation solutions. SetAlternate chooses
@@ -691,7 +691,7 @@ namespace NXOpen
         /// <param name="reverseSection">  Reverse Section Flag </param>
         public void SetReverseSection(bool reverseSection)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_reverse_section(this.Tag, reverseSection);
             if (__lret != 0)
@@ -705,7 +705,7 @@ namespace NXOpen
         /// <returns> Reverse Section Flag </returns>
         public bool GetReverseSection()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool reverseSection;
             // The value is read as a single byte, as set by the U1 attribute on the binding.
@@ -722,7 +722,7 @@ namespace NXOpen
         /// <param name="subtype">  Frenet sub-type </param>
         public void SetFrenetSubtype(PlaneTypes.FrenetSubtype subtype)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_frenet_subtype(this.Tag, subtype);
             if (__lret != 0)
@@ -736,7 +736,7 @@ namespace NXOpen
         /// <param name="reverseSide">  Reverse side option. </param>
         public void SetReverseSide(bool reverseSide)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_reverse_side(this.Tag, reverseSide);
             if (__lret != 0)
@@ -750,7 +750,7 @@ namespace NXOpen
         /// <returns> Reverse side option. </returns>
         public bool GetReverseSide()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool reverseSide;
             // The value is read as a single byte, as set by the U1 attribute on the binding.
@@ -767,7 +767,7 @@ namespace NXOpen
         /// <param name="update">  Update option. </param>
         public void SetUpdateOption(SmartObject.UpdateOption update)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_update_option(this.Tag, update);
             if (__lret != 0)
@@ -781,7 +781,7 @@ namespace NXOpen
         /// <param name="valueExpression">  Offset distance </param>
         public void SetOffsetExpression(string valueExpression)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr valueExpressiontmp = Utilities.JAM.ToLocaleString(valueExpression);
             // This resolves to the IntPtr overload, because the argument is the converted string
@@ -801,7 +801,7 @@ namespace NXOpen
         /// <param name="flip">  Boolean option. </param>
         public void SetOffsetFlip(bool flip)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_set_offset_flip(this.Tag, flip);
             if (__lret != 0)
@@ -814,7 +814,7 @@ namespace NXOpen
         /// </summary>
         public void RemoveOffsetData()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_remove_offset_data(this.Tag);
             if (__lret != 0)
@@ -828,7 +828,7 @@ namespace NXOpen
         /// <param name="expTag">  Expression to replace the plane's distance expression with </param>
         public void ReplaceExpression(NXOpen.Expression expTag)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null expression becomes Tag.Null and is passed on. Any rejection comes back as a
             // nonzero status, which turns into an exception.
@@ -844,7 +844,7 @@ namespace NXOpen
         /// </summary>
         public void ResetExpressionValue()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __lret = plls.JA_PLANE_reset_expression_value(this.Tag);
             if (__lret != 0)
@@ -860,7 +860,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag valueExpression;
                 int __lret = plls.JA_PLANE_get_expression(this.Tag, out valueExpression);
@@ -881,7 +881,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flip;
                 // The native side writes a single byte, as set by U1 on the binding.
@@ -901,7 +901,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 PlaneTypes.FrenetSubtype subtype;
                 // The subtype is only read when the call reports success.
@@ -921,7 +921,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Matrix3x3 matrix;
                 int __lret = plls.JA_PLANE_get_matrix(this.Tag, out matrix);
@@ -933,7 +933,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // value is a copy of the caller's matrix, so passing it by ref cannot change the
                 // caller's data.
@@ -952,7 +952,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 PlaneTypes.MethodType type;
                 int __lret = plls.JA_PLANE_get_method(this.Tag, out type);
@@ -971,7 +971,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Vector3d normal;
                 int __lret = plls.JA_PLANE_get_normal(this.Tag, out normal);
@@ -983,7 +983,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // value is a copy of the caller's vector, so passing it by ref cannot change the
                 // caller's data.
@@ -1002,7 +1002,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag valueExpression;
                 int __lret = plls.JA_PLANE_get_offset_expression(this.Tag, out valueExpression);
@@ -1016,7 +1016,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Assigning null sends Tag.Null through the Tag overload. This is separate from
                 // the string-based SetOffsetExpression path.
@@ -1035,7 +1035,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flip;
                 // The native side writes a single byte, as set by U1 on the binding.
@@ -1055,7 +1055,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Point3d origin;
                 int __lret = plls.JA_PLANE_get_origin(this.Tag, out origin);
@@ -1067,7 +1067,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // value is a local copy, so passing it by ref leaves the caller's point unchanged.
                 int __lret = plls.JA_PLANE_set_origin(this.Tag, ref value);
@@ -1085,7 +1085,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool percent;
                 // The native side writes a single byte, as set by U1 on the binding.

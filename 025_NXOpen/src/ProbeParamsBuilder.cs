@@ -63,7 +63,7 @@ public class ProbeParamsBuilder : TaggedObject
         {
             // StartCall comes before any native call so the call is opened before the lookup and
             // the entry point run; it names no license here because this is a read.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_parametersBuilder;
             // The Tag is first turned into a native pointer with JAM.Lookup, since this entry
@@ -87,7 +87,7 @@ public class ProbeParamsBuilder : TaggedObject
         {
             // Opened before the lookup, as in the other getters, so the whole read runs inside one
             // call.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_outputControl;
             int __int_result = JA_CAM_PROBE_PARAMS_BUILDER_get_probe_output_control(Utilities.JAM.Lookup(Tag), out tmp_outputControl);
@@ -108,7 +108,7 @@ public class ProbeParamsBuilder : TaggedObject
         {
             // Same read pattern as ProbeControlParameters: open the call, pass the pointer form of
             // Tag, throw on any nonzero status.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_parametersBuilder;
             int __int_result = JA_CAM_PROBE_PARAMS_BUILDER_get_probe_protected_parameters(Utilities.JAM.Lookup(Tag), out tmp_parametersBuilder);
@@ -128,7 +128,7 @@ public class ProbeParamsBuilder : TaggedObject
         get 
         {
             // Same read pattern; the stock object holds only the stock allowance.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_parametersBuilder;
             int __int_result = JA_CAM_PROBE_PARAMS_BUILDER_get_probe_stock_parameters(Utilities.JAM.Lookup(Tag), out tmp_parametersBuilder);
@@ -146,7 +146,7 @@ public class ProbeParamsBuilder : TaggedObject
         get 
         {
             // Same read pattern as the other child getters.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_parametersBuilder;
             int __int_result = JA_CAM_PROBE_PARAMS_BUILDER_get_probe_tolerance_parameters(Utilities.JAM.Lookup(Tag), out tmp_parametersBuilder);

@@ -176,7 +176,7 @@ Clearance/**
         {
             // Reads open the call without naming a license, while the matching setter names
             // cam_base.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.AppMethodTypes tmp_approachFrom;
             int __int_result = JA_CAM_PROBE_PROTECTED_PARAMETERS_BUILDER_get_approach_flag(Tag, out tmp_approachFrom);
@@ -188,7 +188,7 @@ Clearance/**
         { 
             // The setter names cam_base when opening the call, so writing needs that license where
             // reading does not.
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.AppMethodTypes tmp_approachFrom;
             tmp_approachFrom = value;
@@ -208,7 +208,7 @@ Clearance/**
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_clearanceDistance;
             // The Tag is passed as is; this entry point is declared with a Tag parameter.
@@ -219,7 +219,7 @@ Clearance/**
         set 
         { 
             // Writes open the call under cam_base, as with the other setters of this class.
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_clearanceDistance;
             tmp_clearanceDistance = value;
@@ -236,7 +236,7 @@ Clearance/**
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.CollisionFlagTypes tmp_collFlag;
             int __int_result = JA_CAM_PROBE_PROTECTED_PARAMETERS_BUILDER_get_collision_flag(Tag, out tmp_collFlag);
@@ -246,7 +246,7 @@ Clearance/**
         set 
         { 
             // Opened under cam_base before the native write.
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.CollisionFlagTypes tmp_collFlag;
             tmp_collFlag = value;
@@ -263,7 +263,7 @@ Clearance/**
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.DepMethodTypes tmp_returnTo;
             int __int_result = JA_CAM_PROBE_PROTECTED_PARAMETERS_BUILDER_get_return_flag(Tag, out tmp_returnTo);
@@ -273,7 +273,7 @@ Clearance/**
         set 
         { 
             // Opened under cam_base before the native write.
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             ProbeProtectedParametersBuilder.DepMethodTypes tmp_returnTo;
             tmp_returnTo = value;
@@ -291,7 +291,7 @@ Clearance/**
     {
         get 
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_standoffDistance;
             int __int_result = JA_CAM_PROBE_PROTECTED_PARAMETERS_BUILDER_get_standoff_distance(Tag, out tmp_standoffDistance);
@@ -301,7 +301,7 @@ Clearance/**
         set 
         { 
             // Opened under cam_base before the native write.
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_standoffDistance;
             tmp_standoffDistance = value;
@@ -320,7 +320,7 @@ Clearance/**
         {
             // This getter has no setter; changes to the stand-off expression are made through the
             // returned ExpressionDouble.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_standoffDistanceBuilder;
             // Uses JAM.Lookup(Tag) because this entry point is declared with a pointer parameter.

@@ -44,7 +44,7 @@ public class ProbeStockParametersBuilder : TaggedObject
         get 
         {
             // The read opens the call without naming a license.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_stock;
             int __int_result = JA_CAM_PROBE_STOCK_PARAMETERS_BUILDER_get_stock_allowance(Tag, out tmp_stock);
@@ -56,7 +56,7 @@ public class ProbeStockParametersBuilder : TaggedObject
         { 
             // This setter opens the call without naming a license, unlike the setters of the
             // protected parameters builder, which pass cam_base.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             double tmp_stock;
             tmp_stock = value;

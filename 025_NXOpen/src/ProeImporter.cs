@@ -22,7 +22,7 @@ namespace NXOpen
         {
             // Every native call is preceded by JAM.StartCall, so this wrapper keeps that order
             // before any marshalling or lookup of the builder tag.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed path is copied into an unmanaged locale string here, and that buffer has
             // to stay alive until the native call below returns.
@@ -67,7 +67,7 @@ namespace NXOpen
             // a value always reflects the builder's current state.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool healBodies;
                 // The out parameter is marshalled as a one-byte boolean through the U1 attribute
@@ -80,7 +80,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool healBodies = value;
                 // The setter's import declares no MarshalAs, so the bool is sent with default
@@ -111,7 +111,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ImportToOption importTo;
                 // The native value is written straight into the enum. A value outside WorkPart and
@@ -123,7 +123,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ImportToOption importTo = value;
                 int ex = JA_PROE_IMPORTER_set_ImportTo(JAM.Lookup(base.Tag), importTo);
@@ -152,7 +152,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool importToTeamcenter;
                 int ex = JA_PROE_IMPORTER_get_ImportToTeamcenter(JAM.Lookup(base.Tag), out importToTeamcenter);
@@ -162,7 +162,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool importToTeamcenter = value;
                 int ex = JA_PROE_IMPORTER_set_ImportToTeamcenter(JAM.Lookup(base.Tag), importToTeamcenter);
@@ -191,7 +191,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeNonManifoldObj;
                 int ex = JA_PROE_IMPORTER_get_IncludeNonManifoldObj(JAM.Lookup(base.Tag), out includeNonManifoldObj);
@@ -201,7 +201,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeNonManifoldObj = value;
                 int ex = JA_PROE_IMPORTER_set_IncludeNonManifoldObj(JAM.Lookup(base.Tag), includeNonManifoldObj);
@@ -230,7 +230,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool optimize;
                 int ex = JA_PROE_IMPORTER_get_Optimize(JAM.Lookup(base.Tag), out optimize);
@@ -240,7 +240,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool optimize = value;
                 int ex = JA_PROE_IMPORTER_set_Optimize(JAM.Lookup(base.Tag), optimize);
@@ -312,7 +312,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr filenameAsUtf8;
                 int ex = JA_PROE_IMPORTER_get_SettingsFile(JAM.Lookup(base.Tag), out filenameAsUtf8);
@@ -323,7 +323,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The locale buffer holds a copy of the value only for the duration of the native
                 // call.
@@ -355,7 +355,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool simplifyGeometry;
                 int ex = JA_PROE_IMPORTER_get_SimplifyGeometry(JAM.Lookup(base.Tag), out simplifyGeometry);
@@ -365,7 +365,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool simplifyGeometry = value;
                 int ex = JA_PROE_IMPORTER_set_SimplifyGeometry(JAM.Lookup(base.Tag), simplifyGeometry);

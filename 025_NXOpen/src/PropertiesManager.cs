@@ -75,7 +75,7 @@ namespace NXOpen
         [Obsolete("Deprecated in NX8.5.0.  Use NXOpen.AttributeManager.CreateAttributePropertiesBuilder instead.")]
         public NXOpen.AttributePropertiesBuilder CreateAttributePropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
@@ -106,7 +106,7 @@ namespace NXOpen
         /// </summary>
         public NXOpen.MassPropertiesBuilder CreateMassPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
@@ -131,7 +131,7 @@ namespace NXOpen
         /// </summary>
         public NXOpen.PreviewPropertiesBuilder CreatePreviewPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
@@ -158,7 +158,7 @@ namespace NXOpen
         /// </summary>
         public NXOpen.CAM.GeneralPropertiesBuilder CreateGeneralCAMPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
@@ -185,7 +185,7 @@ namespace NXOpen
         /// </summary>
         public NXOpen.Assemblies.AssembliesParameterPropertiesBuilder CreateAssembliesParameterPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
@@ -212,7 +212,7 @@ namespace NXOpen
         /// </summary>
         public NXOpen.FeatureGeneralPropertiesBuilder CreateFeatureGeneralPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
@@ -239,7 +239,7 @@ namespace NXOpen
         /// </summary>
         public ObjectGeneralPropertiesBuilder CreateObjectGeneralPropertiesBuilder(NXObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
@@ -266,7 +266,7 @@ namespace NXOpen
         /// </summary>
         public NXOpen.Assemblies.AssembliesGeneralPropertiesBuilder CreateAssembliesGeneralPropertiesBuilder(NXOpen.NXObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {
@@ -290,7 +290,7 @@ namespace NXOpen
         /// </summary>
         public NXOpen.AttributeTemplatesBuilder CreateAttributeTemplatesBuilder()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr builder;
             {

@@ -104,7 +104,7 @@ namespace NXOpen
         {
             // StartCall runs before every native call in this class; keep it first in any new
             // member so each call starts the same way.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is converted to a locale-encoded native buffer, since the native
             // entry points take an IntPtr rather than a marshalled string.
@@ -130,7 +130,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool doingFileOpen;
                 int result = JA_STEP242_IMPORTER_get_FileOpenFlag(JAM.Lookup(Tag), out doingFileOpen);
@@ -142,7 +142,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool doingFileOpen = value;
                 int result = JA_STEP242_IMPORTER_set_FileOpenFlag(JAM.Lookup(Tag), doingFileOpen);
@@ -159,7 +159,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flattenAssembly;
                 // This uses the same pattern as every flag getter: a native out parameter, then a
@@ -171,7 +171,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flattenAssembly = value;
                 int result = JA_STEP242_IMPORTER_set_FlattenAssembly(JAM.Lookup(Tag), flattenAssembly);
@@ -187,7 +187,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Step242Importer.ImportToOption importTo;
                 // The enum is filled directly from the native integer with no range check, so a
@@ -199,7 +199,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Step242Importer.ImportToOption importTo = value;
                 // The enum's integer value is passed straight to the native setter.
@@ -215,7 +215,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool importToTeamcenter;
                 int result = JA_STEP242_IMPORTER_get_ImportToTeamcenter(JAM.Lookup(Tag), out importToTeamcenter);
@@ -225,7 +225,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool importToTeamcenter = value;
                 int result = JA_STEP242_IMPORTER_set_ImportToTeamcenter(JAM.Lookup(Tag), importToTeamcenter);
@@ -241,7 +241,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Step242Importer.MessageEnum messages;
                 // The native integer is cast to MessageEnum without validation.
@@ -252,7 +252,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Step242Importer.MessageEnum messages = value;
                 // The selected level's integer value, from 0 to 5, is passed to the native side.
@@ -295,7 +295,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr objectTypeSelector;
                 int result = JA_STEP242_IMPORTER_get_object_types(JAM.Lookup(Tag), out objectTypeSelector);
@@ -314,7 +314,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool optimize;
                 int result = JA_STEP242_IMPORTER_get_Optimize(JAM.Lookup(Tag), out optimize);
@@ -324,7 +324,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool optimize = value;
                 int result = JA_STEP242_IMPORTER_set_Optimize(JAM.Lookup(Tag), optimize);
@@ -371,7 +371,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr filename;
                 // The pointer is only converted once the status check has passed.
@@ -382,7 +382,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // This follows the same convert, call, free, then check order as OutputFile, so
                 // the native buffer never outlives this setter.
@@ -403,7 +403,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool sewSurfaces;
                 int result = JA_STEP242_IMPORTER_get_SewSurfaces(JAM.Lookup(Tag), out sewSurfaces);
@@ -413,7 +413,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool sewSurfaces = value;
                 int result = JA_STEP242_IMPORTER_set_SewSurfaces(JAM.Lookup(Tag), sewSurfaces);
@@ -428,7 +428,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool simplifyGeometry;
                 int result = JA_STEP242_IMPORTER_get_SimplifyGeometry(JAM.Lookup(Tag), out simplifyGeometry);
@@ -438,7 +438,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool simplifyGeometry = value;
                 int result = JA_STEP242_IMPORTER_set_SimplifyGeometry(JAM.Lookup(Tag), simplifyGeometry);
@@ -453,7 +453,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothBSurfaces;
                 int result = JA_STEP242_IMPORTER_get_SmoothBSurfaces(JAM.Lookup(Tag), out smoothBSurfaces);
@@ -463,7 +463,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothBSurfaces = value;
                 int result = JA_STEP242_IMPORTER_set_SmoothBSurfaces(JAM.Lookup(Tag), smoothBSurfaces);

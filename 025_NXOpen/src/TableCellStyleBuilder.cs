@@ -540,7 +540,7 @@ namespace Annotations
         /// <returns> Fit methods</returns>
         public NXOpen.Annotations.TableCellStyleBuilder.FitMethodType[] GetFitMethods()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall ();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int fitMethodsSize;
             System.IntPtr fitMethodsArray = System.IntPtr.Zero;
@@ -563,7 +563,7 @@ namespace Annotations
             // Setters open the call with the "geometric_tol" and "drafting" arguments while every
             // getter here calls StartCall with none; keep that split when adding members, since
             // the two forms are not interchangeable in this file.
-            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            Utilities.JAM.StartCall ("geometric_tol", "drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // fitMethods is dereferenced for its Length before the native call, so a null array
             // throws here on the managed side; an empty array passes a count of zero and the
@@ -581,7 +581,7 @@ namespace Annotations
             // changed in between.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_border_color(Utilities.JAM.Lookup(this.Tag), out value);
@@ -592,7 +592,7 @@ namespace Annotations
             // up as a thrown exception.
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;
@@ -607,7 +607,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_border_font(Utilities.JAM.Lookup(this.Tag), out value);
@@ -616,7 +616,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;
@@ -632,7 +632,7 @@ namespace Annotations
 
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.BorderLocationType value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_border_location(Utilities.JAM.Lookup(this.Tag), out value);
@@ -641,7 +641,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.BorderLocationType _value;
                 _value = value;
@@ -657,7 +657,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_border_width(Utilities.JAM.Lookup(this.Tag), out value);
@@ -666,7 +666,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;
@@ -683,7 +683,7 @@ namespace Annotations
 
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.CellFormatTypes value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_CellFormatType(Utilities.JAM.Lookup(this.Tag), out value);
@@ -692,7 +692,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.CellFormatTypes _value;
                 _value = value;
@@ -708,7 +708,7 @@ namespace Annotations
 
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.DateFormatTypes value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_DateFormatType(Utilities.JAM.Lookup(this.Tag), out value);
@@ -717,7 +717,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.DateFormatTypes _value;
                 _value = value;
@@ -734,7 +734,7 @@ namespace Annotations
 
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.FormatType value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_format(Utilities.JAM.Lookup(this.Tag), out value);
@@ -743,7 +743,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.FormatType _value;
                 _value = value;
@@ -758,7 +758,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_increment_is_percentage(Utilities.JAM.Lookup(this.Tag), out value);
@@ -767,7 +767,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
@@ -782,7 +782,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_increment_value(Utilities.JAM.Lookup(this.Tag), out value);
@@ -791,7 +791,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double _value;
                 _value = value;
@@ -806,7 +806,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_is_a_formula(Utilities.JAM.Lookup(this.Tag), out value);
@@ -815,7 +815,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
@@ -831,7 +831,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_precision(Utilities.JAM.Lookup(this.Tag), out value);
@@ -840,7 +840,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;
@@ -856,7 +856,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr value = System.IntPtr.Zero;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_prefix(Utilities.JAM.Lookup(this.Tag), out value);
@@ -867,7 +867,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The string is copied into native text before the call, and that copy is owned by
                 // this method.
@@ -887,7 +887,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_protect_cell(Utilities.JAM.Lookup(this.Tag), out value);
@@ -896,7 +896,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
@@ -912,7 +912,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_show_leading_zeroes(Utilities.JAM.Lookup(this.Tag), out value);
@@ -921,7 +921,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
@@ -937,7 +937,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_show_trailing_zeroes(Utilities.JAM.Lookup(this.Tag), out value);
@@ -946,7 +946,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
@@ -961,7 +961,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_slant_angle(Utilities.JAM.Lookup(this.Tag), out value);
@@ -970,7 +970,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double _value;
                 _value = value;
@@ -986,7 +986,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr value = System.IntPtr.Zero;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_suffix(Utilities.JAM.Lookup(this.Tag), out value);
@@ -996,7 +996,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Same ownership as Prefix: the native text is created here and freed right after
                 // the call, whether or not the call failed.
@@ -1017,7 +1017,7 @@ namespace Annotations
 
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TabDirectionType value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_tab_direction(Utilities.JAM.Lookup(this.Tag), out value);
@@ -1026,7 +1026,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TabDirectionType _value;
                 _value = value;
@@ -1042,7 +1042,7 @@ namespace Annotations
 
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TextAlignmentType value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_text_alignment(Utilities.JAM.Lookup(this.Tag), out value);
@@ -1051,7 +1051,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TextAlignmentType _value;
                 _value = value;
@@ -1068,7 +1068,7 @@ namespace Annotations
 
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TimeFormatTypes value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_TimeFormatType(Utilities.JAM.Lookup(this.Tag), out value);
@@ -1077,7 +1077,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.TimeFormatTypes _value;
                 _value = value;
@@ -1093,7 +1093,7 @@ namespace Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr value = System.IntPtr.Zero;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_url(Utilities.JAM.Lookup(this.Tag), out value);
@@ -1103,7 +1103,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native text made from the managed string is owned here and released right
                 // after the call.
@@ -1124,7 +1124,7 @@ namespace Annotations
 
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.ZeroDisplayType value;
                 int ex = JA_TABLE_CELL_STYLE_BUILDER_get_zero_display(Utilities.JAM.Lookup(this.Tag), out value);
@@ -1133,7 +1133,7 @@ namespace Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                Utilities.JAM.StartCall ("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.TableCellStyleBuilder.ZeroDisplayType _value;
                 _value = value;
@@ -1150,7 +1150,7 @@ namespace Annotations
         /// </returns>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall ();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Unlike every other call in this class, validation passes the raw Tag instead of the

@@ -69,7 +69,7 @@ namespace NXOpen
         public void MakeDefault()
         {
             // StartCall comes before every native call in these wrappers.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // This changes the default for the unit's whole measure, for example every Length
             // value, not just this object.
@@ -87,7 +87,7 @@ namespace NXOpen
         /// </summary>
         public void MakeInfoUnit()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_UNIT_make_info_unit(Tag);
             if (ret != 0)
@@ -105,7 +105,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int ret = JA_UNIT_get_abbreviation(Tag, out name);
@@ -125,7 +125,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isBase;
                 // The out value is returned only when the status is zero; otherwise the call
@@ -145,7 +145,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isDefault;
                 int ret = JA_UNIT_get_is_default_unit(Tag, out isDefault);
@@ -163,7 +163,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isDefault;
                 // This local is named isDefault but holds the info-unit flag.
@@ -182,7 +182,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 // The measure is the unit's category, such as "Length", not the unit's own name.
@@ -202,7 +202,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int ret = JA_UNIT_get_name(Tag, out name);
@@ -221,7 +221,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr symbol;
                 int ret = JA_UNIT_get_symbol(Tag, out symbol);
@@ -240,7 +240,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int ret = JA_UNIT_get_type_name(Tag, out name);

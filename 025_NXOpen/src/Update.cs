@@ -247,7 +247,7 @@ namespace NXOpen
         {
             // StartCall runs before every native call in this class, so the call is set up before
             // any status is produced.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             // A null array throws NullReferenceException on Length before any native work is done.
@@ -276,7 +276,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public int AddToDeleteList(TaggedObject @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             // A null object is sent as Tag.Null rather than rejected here. Whether that is an
@@ -299,7 +299,7 @@ namespace NXOpen
         [System.Obsolete("Deprecated in NX12.0.0.  Use Update.RemoveObjectsFromDeleteList instead.")]
         public void RemoveFromDeleteList(NXObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The count always comes from the same array that is converted, so the length passed
             // and the tags passed cannot disagree.
@@ -322,7 +322,7 @@ namespace NXOpen
         [System.Obsolete("Deprecated in NX12.0.0.  Use Update.GetObjectsOnDeleteList instead.")]
         public NXObject[] GetDeleteList()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nObjects;
             // Starts at Zero, but the out argument overwrites it whatever the native side does.
@@ -347,7 +347,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void ClearDeleteList()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int taskReturnValue = JA_UPDATE_clear_delete_list();
             if( taskReturnValue != 0)
@@ -383,7 +383,7 @@ namespace NXOpen
         {
             // The undo mark is passed through as is, and no check is made that it exists in the
             // session.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             // Two results come back. A nonzero status throws, while a zero status with a nonzero
@@ -409,7 +409,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void ClearErrorList()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Empties the list that ErrorList reads and that DoUpdate's error count describes.
             // Clearing between runs keeps old entries from being mixed with new ones.
@@ -440,7 +440,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void DoInterpartUpdate(Session.UndoMarkId undoMark)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // No error count comes back, unlike DoUpdate. Failures show up only as an exception or
             // in the error list.
@@ -460,7 +460,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void SetDefaultUpdateFailureAction(Update.FailureOption failureAction)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Sets a session-wide default. It applies to every later tolerant update until it is
             // changed again.
@@ -482,7 +482,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public Update.FailureOption GetDefaultUpdateFailureAction()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Update.FailureOption failureAction;
             // The enum is marshalled by value as its underlying int. A native value outside the
@@ -507,7 +507,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void SetUpdateFailureAction(TaggedObject @object, Update.FailureOption failureAction)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Tied to this one object. It is used when the owning part is updated with NoOption,
             // so it only takes effect together with that setting.
@@ -526,7 +526,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void RemoveUpdateFailureAction(TaggedObject @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null object becomes Tag.Null. Removing an action that was never set is left to the
             // native side to accept or reject.
@@ -558,7 +558,7 @@ namespace NXOpen
         {
             // DoAssemblyConstraintsUpdate is the same operation aimed at the display part instead
             // of a given part.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The cast to object forces a reference-null test, so an overloaded equality operator
             // on Part cannot change how null is detected. A null part becomes Tag.Null.
@@ -588,7 +588,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void DoAssemblyConstraintsUpdate(Session.UndoMarkId undoMarkId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Works on the display part, so the undo mark must belong to the display part and not
             // to some other loaded part.
@@ -621,7 +621,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void StartLocalUpdate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Must be paired with EndLocalUpdate. Nothing here keeps count of nesting, and no call
             // closes the bracket when an exception is thrown.
@@ -641,7 +641,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void EndLocalUpdate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Closes the bracket opened by StartLocalUpdate. A caller that throws between the two
             // should still call this, or later local updates stay blocked.
@@ -670,7 +670,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void UndelayObjectUpdate(TaggedObject objectToUpdate)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // This only schedules the object. The update itself happens at a later session update,
             // open or close of the owning part, not inside this call.
@@ -696,7 +696,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void LogForUpdate(TaggedObject objectToUpdate)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Marks the object out of date without changing any of its parameters. Nothing is
             // rebuilt until a later update runs.
@@ -725,7 +725,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void SetUpdateLock(bool @lock)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // While the lock is on, updates can still be requested but are discarded. Updates
             // requested before it is released are therefore dropped, not queued.
@@ -752,7 +752,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public bool GetUpdateLock()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool @lock;
             // True means the lock is on, so pending updates are not processed.
@@ -776,7 +776,7 @@ namespace NXOpen
         [System.Obsolete("Deprecated in NX1899.0.0.  Use Update.UpdateModelinstead.")]
         public void UpdateAllIntrapartPartModulesInPart(Part partTag, Session.UndoMarkId undoMarkId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The same null-to-Tag.Null mapping as the other part-level updates. The undo mark
             // must belong to the part that is passed in.
@@ -802,7 +802,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void MakeUpToDate(NXObject[] objects, Session.UndoMarkId undoMarkId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array fails on Length before the native call. The count and tags come from
             // the same array.
@@ -830,7 +830,7 @@ namespace NXOpen
         {
             // Unlike every other member, StartCall here takes a named argument. This is the only
             // call in the class that depends on it.
-            NXOpen.Utilities.JAM.StartCall("usr_defined_features");
+            JAM.StartCall("usr_defined_features");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int taskReturnValue = JA_UPDATE_update_all_linked_part_modules_in_part((object)partTag == null ? Tag.Null : partTag.Tag, undoMarkId);
             if( taskReturnValue != 0)
@@ -853,7 +853,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public int AddObjectsToDeleteList(TaggedObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             // Same contract as the obsolete NXObject overload, but accepts any TaggedObject.
@@ -876,7 +876,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void RemoveObjectsFromDeleteList(TaggedObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws before the native call, and an empty one passes a count of 0.
             int taskReturnValue = JA_UPDATE_remove_objects_from_delete_list(objects.Length, JAM.ToTagArray(objects));
@@ -898,7 +898,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public TaggedObject[] GetObjectsOnDeleteList()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nObjects;
             System.IntPtr objects = System.IntPtr.Zero;
@@ -928,7 +928,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void UpdateAllProductInterfaceInPart(Part partTag, Session.UndoMarkId undoMarkId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The undo mark must be valid in the part that is passed, not just somewhere in the
             // session.
@@ -955,7 +955,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void UpdateModel(Part partTag, Session.UndoMarkId undoMarkId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Although the native call is described as making one object up to date, the argument
             // is a part tag. A null part becomes Tag.Null.
@@ -978,7 +978,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void SetPropagateDelete(bool propagateToDelete)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Session-wide switch. It stays in effect for every later update until it is set
             // again.
@@ -1002,7 +1002,7 @@ namespace NXOpen
         /// <exception cref="NXException"/>
         public void LogObjectsToMakeUpToDate(TaggedObject objectTag)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Logs the object together with all objects that depend on it, and runs no update
             // here. A later update must pick them up.
@@ -1030,7 +1030,7 @@ namespace NXOpen
             // stale.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool delayed;
                 int taskReturnValue = JA_UPDATE_get_assembly_constraints_delay(out delayed);
@@ -1044,7 +1044,7 @@ namespace NXOpen
             // heavy work and can throw while that work runs.
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int taskReturnValue = JA_UPDATE_set_assembly_constraints_delay(value);
                 if( taskReturnValue != 0)
@@ -1068,7 +1068,7 @@ namespace NXOpen
             // the native side returns, and ClearErrorList empties what they see.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr errors;
                 int taskReturnValue = JA_UPDATE_get_error_list(out errors);
@@ -1094,7 +1094,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool delayed;
                 int taskReturnValue = JA_UPDATE_get_interpart_delay(out delayed);
@@ -1108,7 +1108,7 @@ namespace NXOpen
             // can take long and can fail.
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int taskReturnValue = JA_UPDATE_set_interpart_delay(value);
                 if( taskReturnValue != 0)
@@ -1127,7 +1127,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool delayed;
                 int taskReturnValue = JA_UPDATE_get_intrapart_part_module_delay(out delayed);
@@ -1141,7 +1141,7 @@ namespace NXOpen
             // behaviour.
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int taskReturnValue = JA_UPDATE_set_intrapart_part_module_delay(value);
                 if( taskReturnValue != 0)
@@ -1160,7 +1160,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool delayed;
                 int taskReturnValue = JA_UPDATE_get_model_update_delay(out delayed);
@@ -1174,7 +1174,7 @@ namespace NXOpen
             // behaviour.
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int taskReturnValue = JA_UPDATE_set_model_update_delay(value);
                 if( taskReturnValue != 0)
@@ -1196,7 +1196,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool delayed;
                 int taskReturnValue = JA_UPDATE_get_product_interface_delay(out delayed);
@@ -1210,7 +1210,7 @@ namespace NXOpen
             // session.
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int taskReturnValue = JA_UPDATE_set_product_interface_delay(value);
                 if( taskReturnValue != 0)

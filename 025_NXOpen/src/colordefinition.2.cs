@@ -108,7 +108,7 @@ namespace NXOpen
         ///  </summary>
         public ColorDefinitionRgb GetColorValues()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Left unassigned here; a non-zero status throws before it is read.
             ColorDefinitionRgb colorVals;
@@ -124,7 +124,7 @@ namespace NXOpen
         ///  </summary>
         public void SetColorValues(ColorDefinitionRgb colorVals)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // colorVals is a by-value copy of the caller's struct, so anything native writes back
             // does not reach the caller.
@@ -143,7 +143,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int colorIdx;
                 int ja_status = JA_COLOR_DEFINITION_get_color_index(JAM.Lookup(this.Tag), out colorIdx);
@@ -153,7 +153,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // No range check is made here; the native side decides which indexes are valid.
                 int colorIdx = value;
@@ -171,7 +171,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr colorName;
                 int ja_status = JA_COLOR_DEFINITION_get_color_name(JAM.Lookup(this.Tag), out colorName);
@@ -183,7 +183,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The locale string is freed right after the call and before the status check, so
                 // it is released even when the set fails.
@@ -203,7 +203,7 @@ namespace NXOpen
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int favoriteIdx;
                 int ja_status = JA_COLOR_DEFINITION_get_favorite_index(JAM.Lookup(this.Tag), out favoriteIdx);
@@ -213,7 +213,7 @@ namespace NXOpen
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Any int is forwarded as given; range checks happen only in native code.
                 int favoriteIdx = value;

@@ -93,7 +93,7 @@ namespace NXOpen.Annotations
         public void Append(ArbitraryAreaSeedBuilder [] objects)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // Append and ClearIndex pass the raw tag, while most other list calls pass the
@@ -109,7 +109,7 @@ namespace NXOpen.Annotations
         public void Append(ArbitraryAreaSeedBuilder object_)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // A null builder is appended as Tag.Null; whether the list accepts it is left to the
@@ -125,7 +125,7 @@ namespace NXOpen.Annotations
         public void ClearIndex(int deleteIdx)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
 
@@ -141,7 +141,7 @@ namespace NXOpen.Annotations
         public int FindIndex(ArbitraryAreaSeedBuilder obj)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             int err;
@@ -159,7 +159,7 @@ namespace NXOpen.Annotations
         public ArbitraryAreaSeedBuilder FindItem(int index)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag obj;
             int err;
@@ -177,7 +177,7 @@ namespace NXOpen.Annotations
         public void Erase(int index)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index);
@@ -191,7 +191,7 @@ namespace NXOpen.Annotations
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // The option decides what happens to the removed builder; the overload without it
@@ -207,7 +207,7 @@ namespace NXOpen.Annotations
         public void Erase(ArbitraryAreaSeedBuilder obj)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), (object)obj == null ? Tag.Null : obj.Tag);
@@ -221,7 +221,7 @@ namespace NXOpen.Annotations
         public void Erase(ArbitraryAreaSeedBuilder obj, ObjectList.DeleteOption deleteOption)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // Removes by identity rather than position; the null case maps to Tag.Null as in
@@ -237,7 +237,7 @@ namespace NXOpen.Annotations
         public void Clear()
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             err = JA_OBJECT_LIST_clear(JAM.Lookup(Tag));
@@ -251,7 +251,7 @@ namespace NXOpen.Annotations
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // Same as Clear, with the delete option applied to every removed element.
@@ -266,7 +266,7 @@ namespace NXOpen.Annotations
         public ArbitraryAreaSeedBuilder [] GetContents()
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
@@ -287,7 +287,7 @@ namespace NXOpen.Annotations
         public void SetContents(ArbitraryAreaSeedBuilder [] objects)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // SetContents replaces the whole list; a null array throws before the native call is
@@ -303,7 +303,7 @@ namespace NXOpen.Annotations
         public void Swap(int index1, int index2)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             err = JA_OBJECT_LIST_swap(JAM.Lookup(Tag), index1, index2);
@@ -317,7 +317,7 @@ namespace NXOpen.Annotations
         public void Swap(ArbitraryAreaSeedBuilder object1, ArbitraryAreaSeedBuilder object2)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
             // Each argument is null-checked on its own, so one null builder still reaches the
@@ -333,7 +333,7 @@ namespace NXOpen.Annotations
         public void Insert(int location, ArbitraryAreaSeedBuilder object_)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
 
@@ -348,7 +348,7 @@ namespace NXOpen.Annotations
         public void MoveToTop(int index)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
 
@@ -364,7 +364,7 @@ namespace NXOpen.Annotations
         public void MoveToBottom(int index)
         {
 
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err;
 
@@ -379,7 +379,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 int err;

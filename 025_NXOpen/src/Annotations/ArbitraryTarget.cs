@@ -40,7 +40,7 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 // This class passes its tag straight to the native call with no JAM.Lookup, unlike
@@ -54,7 +54,7 @@ namespace NXOpen.Annotations
             set
             {
                 // Setting the text names both the geometric_tol and drafting license areas.
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                JAM.StartCall("geometric_tol",  "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmpValue = JAM.ToText(value);
                 int err = JA_IARBITRARY_TARGET_set_upper_text(Tag, tmpValue);

@@ -67,7 +67,7 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_ARBITRARY_TARGET_DATA_get_upper_text(Handle, out ptr);
@@ -80,7 +80,7 @@ namespace NXOpen.Annotations
             set 
             {
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmpValue = JAM.ToText(value);
                 int err = JA_ARBITRARY_TARGET_DATA_set_upper_text(Handle, tmpValue);

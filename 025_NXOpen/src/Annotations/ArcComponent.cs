@@ -118,7 +118,7 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Point3d ptr;
                 // Point3d is filled in by value, so the returned center is a copy and does not
@@ -139,7 +139,7 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double ptr;
                 // The angle is returned exactly as the native side stores it, with no unit
@@ -160,7 +160,7 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int index;
                 // Index is the native value, returned unchanged.
@@ -180,7 +180,7 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double ptr;
                 // Only one radius is exposed even though the component spans two arcs about one
@@ -201,7 +201,7 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double ptr;
                 int err = JA_ARC_COMP_get_start_angle(Handle, out ptr);
@@ -220,7 +220,7 @@ namespace NXOpen.Annotations{
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ArcComponent.ArcType type;
                 // The native int is read straight into ArcType; a value outside the listed members

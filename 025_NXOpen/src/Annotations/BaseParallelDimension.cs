@@ -86,7 +86,7 @@ namespace NXOpen.Annotations {
         public void SetTolerance(LinearTolerance tolerance) {
             // Setting a tolerance passes two names to StartCall, while the other setters pass only
             // one.
-            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.StartCall("geometric_tol","drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null tolerance is sent as IntPtr.Zero rather than throwing. What the kernel does
             // with a zero handle is decided on the native side.
@@ -223,7 +223,7 @@ namespace NXOpen.Annotations {
         {
             // This call may change the dimension, so it starts as an edit call. The returned flag
             // tells whether the conversion was possible.
-            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.StartCall("geometric_tol","drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool canConvertAssociativity;
             int result = JA_SLOT_DIMENSION_ConvertSlotDimensionAssociativity(this.Tag, out canConvertAssociativity);

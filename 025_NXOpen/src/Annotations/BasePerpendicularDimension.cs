@@ -75,7 +75,7 @@ namespace NXOpen.Annotations {
         public void SetTolerance(LinearTolerance tolerance) {
             // A tolerance edit starts the call with two names, unlike the other setters, which
             // pass one.
-            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.StartCall("geometric_tol","drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null tolerance is sent as a zero handle instead of raising a managed exception.
             int result = JA_ILINEAR_TOL_set_tolerance(this.Tag, (tolerance == null) ? IntPtr.Zero : tolerance.Handle);

@@ -185,7 +185,7 @@ namespace NXOpen.Annotations
             int __localReturnValueForErrorChecking;
             // Setters list license or context names for StartCall; getters call it with none, so a
             // setter needs those names available before it changes anything.
-            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting", "solid_modeling");
+            NXOpen.Utilities.JAM.StartCall(new String[] { "geometric_tol", "drafting", "solid_modeling" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             __localReturnValueForErrorChecking = JA_BASE_RAPID_DIMENSION_BUILDER_SetFirstAssociativityVectorFlipped(NXOpen.Utilities.JAM.Lookup(this.Tag), firstVectorFlipped);
             // A nonzero status is turned into an NXException right here, so a failed native call
@@ -206,7 +206,7 @@ namespace NXOpen.Annotations
         public void SetSecondAssociativityVectorFlipped(bool secondVectorFlipped)
         {
             int __localReturnValueForErrorChecking;
-            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting", "solid_modeling");
+            NXOpen.Utilities.JAM.StartCall(new String[] { "geometric_tol", "drafting", "solid_modeling" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Uses the same context list as the first-vector setter; if one is changed, keep the
             // two in step.

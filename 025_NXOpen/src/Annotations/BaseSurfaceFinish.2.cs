@@ -133,7 +133,7 @@ namespace NXOpen.Annotations
         public void SetUnitsFormatPrefs(UnitsFormatPreferences unitsFormat)
         {
             int __localReturnValueForErrorChecking;
-            NXOpen.Utilities.JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.StartCall(new String[] { "drafting" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null argument goes to the native side as IntPtr.Zero instead of throwing here;
             // whether that is accepted is up to the native call, which reports by status code.
@@ -173,7 +173,7 @@ namespace NXOpen.Annotations
         {
             int __localReturnValueForErrorChecking;
             // The setter asks for the drafting context, while the getter asks for none.
-            NXOpen.Utilities.JAM.StartCall("drafting");
+            NXOpen.Utilities.JAM.StartCall(new String[] { "drafting" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             __localReturnValueForErrorChecking = JA_BASE_SURFACE_FINISH_set_invert_symbol(this.Tag, invertSymbol);
             if (__localReturnValueForErrorChecking != 0)
@@ -214,7 +214,7 @@ namespace NXOpen.Annotations
             int __localReturnValueForErrorChecking;
             // Setting the tolerance needs both geometric_tol and drafting, one more than the other
             // setters in this class.
-            NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+            NXOpen.Utilities.JAM.StartCall(new String[] { "geometric_tol", "drafting" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Null becomes IntPtr.Zero, the same as in SetUnitsFormatPrefs.
             __localReturnValueForErrorChecking = JA_ILINEAR_TOL_set_tolerance(this.Tag, tolerance == null ? System.IntPtr.Zero : tolerance.Handle);

@@ -153,7 +153,7 @@ namespace NXOpen.Annotations
             {
                 // StartCall runs before the native call on every member, and a getter opens it
                 // with no context name.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.DetailLevelType detailLevel;
                 // JAM.Lookup turns the managed tag into the native pointer the library expects.
@@ -167,7 +167,7 @@ namespace NXOpen.Annotations
             {
                 // Setters name the "routing_base" context, so writing needs what that context
                 // requires while reading does not.
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.DetailLevelType detailLevel = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_DetailLevel(JAM.Lookup(this.Tag), detailLevel);
@@ -180,7 +180,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.FabricationNumberingType fabricationNumbering;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_FabricationNumbering(JAM.Lookup(this.Tag), out fabricationNumbering);
@@ -190,7 +190,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.FabricationNumberingType fabricationNumbering = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_FabricationNumbering(JAM.Lookup(this.Tag), fabricationNumbering);
@@ -207,7 +207,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeComponents;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_IncludeComponents(JAM.Lookup(this.Tag), out includeComponents);
@@ -217,7 +217,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeComponents = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_IncludeComponents(JAM.Lookup(this.Tag), includeComponents);
@@ -230,7 +230,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeGaskNutBolts;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_IncludeGaskNutBolts(JAM.Lookup(this.Tag), out includeGaskNutBolts);
@@ -240,7 +240,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeGaskNutBolts = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_IncludeGaskNutBolts(JAM.Lookup(this.Tag), includeGaskNutBolts);
@@ -253,7 +253,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeOverStock;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_IncludeOverStock(JAM.Lookup(this.Tag), out includeOverStock);
@@ -263,7 +263,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeOverStock = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_IncludeOverStock(JAM.Lookup(this.Tag), includeOverStock);
@@ -276,7 +276,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeStock;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_IncludeStock(JAM.Lookup(this.Tag), out includeStock);
@@ -286,7 +286,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeStock = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_IncludeStock(JAM.Lookup(this.Tag), includeStock);
@@ -299,7 +299,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeWireStock;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_IncludeWireStock(JAM.Lookup(this.Tag), out includeWireStock);
@@ -309,7 +309,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeWireStock = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_IncludeWireStock(JAM.Lookup(this.Tag), includeWireStock);
@@ -322,7 +322,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.StockLengthType stockLength;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_StockLength(JAM.Lookup(this.Tag), out stockLength);
@@ -332,7 +332,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BillOfMaterialBuilder.StockLengthType stockLength = value;
                 int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_StockLength(JAM.Lookup(this.Tag), stockLength);
@@ -348,7 +348,7 @@ namespace NXOpen.Annotations
         {
           get
           {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool stockPieceCount;
             int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_get_StockPieceCount(JAM.Lookup(this.Tag), out stockPieceCount);
@@ -358,7 +358,7 @@ namespace NXOpen.Annotations
           }
           set
           {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool stockPieceCount = value;
             int ex = BillOfMaterialBuilder.JA_BILL_OF_MATERIAL_BUILDER_set_StockPieceCount(JAM.Lookup(this.Tag), stockPieceCount);
@@ -373,7 +373,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public bool Validate()
         {
-          NXOpen.Utilities.JAM.StartCall();
+          JAM.StartCall();
           NXOpen.Utilities.JAM.SetLicenseContext();
           bool result;
           int ex = BillOfMaterialBuilder.JA_ICOMPONENT_BUILDER_validate(this.Tag, out result);

@@ -69,7 +69,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public View GetView()
         {
-          NXOpen.Utilities.JAM.StartCall();
+          JAM.StartCall();
           NXOpen.Utilities.JAM.SetLicenseContext();
           Tag view;
           int num = BoundaryBuilder.JA_BOUNDARY_BUILDER_get_view(JAM.Lookup(this.Tag), out view);
@@ -85,7 +85,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public void SetView(View view)
         {
-          NXOpen.Utilities.JAM.StartCall();
+          JAM.StartCall();
           NXOpen.Utilities.JAM.SetLicenseContext();
           // A null view is sent as tag 0, which clears the view.
           int num = BoundaryBuilder.JA_BOUNDARY_BUILDER_set_view(JAM.Lookup(this.Tag), view == null ? 0 : view.Tag);
@@ -100,7 +100,7 @@ namespace NXOpen.Annotations
         {
           get
           {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr curveBoundaries;
             int ex = BoundaryBuilder.JA_BOUNDARY_BUILDER_get_curve_boundaries(JAM.Lookup(this.Tag), out curveBoundaries);
@@ -119,7 +119,7 @@ namespace NXOpen.Annotations
         {
           get
           {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             double distanceTolerance;
             int ex = BoundaryBuilder.JA_BOUNDARY_BUILDER_get_distance_tolerance(JAM.Lookup(this.Tag), out distanceTolerance);
@@ -130,7 +130,7 @@ namespace NXOpen.Annotations
           set
           {
             // Writes run under the "drafting" context, while reads name none.
-            NXOpen.Utilities.JAM.StartCall("drafting");
+            JAM.StartCall("drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             double distanceTolerance = value;
             int ex = BoundaryBuilder.JA_BOUNDARY_BUILDER_set_distance_tolerance(JAM.Lookup(this.Tag), distanceTolerance);
@@ -143,7 +143,7 @@ namespace NXOpen.Annotations
         {
           get
           {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             BoundaryBuilder.SelectionMethod type;
             int ex = BoundaryBuilder.JA_BOUNDARY_BUILDER_get_selection_type(JAM.Lookup(this.Tag), out type);
@@ -153,7 +153,7 @@ namespace NXOpen.Annotations
           }
           set
           {
-            NXOpen.Utilities.JAM.StartCall("drafting");
+            JAM.StartCall("drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             BoundaryBuilder.SelectionMethod type = value;
             int ex = BoundaryBuilder.JA_BOUNDARY_BUILDER_set_selection_type(JAM.Lookup(this.Tag), type);
@@ -167,7 +167,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public bool Validate()
         {
-          NXOpen.Utilities.JAM.StartCall();
+          JAM.StartCall();
           NXOpen.Utilities.JAM.SetLicenseContext();
           bool result;
           int ex = BoundaryBuilder.JA_ICOMPONENT_BUILDER_validate(this.Tag, out result);

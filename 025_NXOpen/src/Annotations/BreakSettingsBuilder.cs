@@ -50,7 +50,7 @@ namespace NXOpen.Annotations
         {
           get
           {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             double breakSize;
             int ex = BreakSettingsBuilder.JA_BREAK_SETTINGS_BUILDER_get_BreakSize(JAM.Lookup(this.Tag), out breakSize);
@@ -60,7 +60,7 @@ namespace NXOpen.Annotations
           }
           set
           {
-            NXOpen.Utilities.JAM.StartCall("drafting");
+            JAM.StartCall("drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             double breakSize = value;
             int ex = BreakSettingsBuilder.JA_BREAK_SETTINGS_BUILDER_set_BreakSize(JAM.Lookup(this.Tag), breakSize);
@@ -76,7 +76,7 @@ namespace NXOpen.Annotations
         {
           get
           {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool creatsBreak;
             int ex = BreakSettingsBuilder.JA_BREAK_SETTINGS_BUILDER_get_CreateBreaks(JAM.Lookup(this.Tag), out creatsBreak);
@@ -86,7 +86,7 @@ namespace NXOpen.Annotations
           }
           set
           {
-            NXOpen.Utilities.JAM.StartCall("drafting");
+            JAM.StartCall("drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool creatsBreak = value;
             int ex = BreakSettingsBuilder.JA_BREAK_SETTINGS_BUILDER_set_CreateBreaks(JAM.Lookup(this.Tag), creatsBreak);
@@ -100,7 +100,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public bool Validate()
         {
-          NXOpen.Utilities.JAM.StartCall();
+          JAM.StartCall();
           NXOpen.Utilities.JAM.SetLicenseContext();
           bool result;
           int ex = BreakSettingsBuilder.JA_ICOMPONENT_BUILDER_validate(this.Tag, out result);

@@ -112,7 +112,7 @@ namespace NXOpen.Annotations
             
             // Every wrapper opens a native call with JAM.StartCall before the import runs, and
             // checks the returned code only after it.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException here before any native call; an empty
             // array appends nothing.
@@ -133,7 +133,7 @@ namespace NXOpen.Annotations
         public void Append(FeatureControlFrameIndicatorBuilder @object)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null member is passed as Tag.Null, so the native side decides whether a null entry
             // is accepted.
@@ -152,7 +152,7 @@ namespace NXOpen.Annotations
         public void ClearIndex(int deleteIdx)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The entry is set to 0 in place rather than removed, so Length and the positions of
             // later members stay the same.
@@ -171,7 +171,7 @@ namespace NXOpen.Annotations
         public int FindIndex(FeatureControlFrameIndicatorBuilder obj)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // A null search target is sent as Tag.Null and not rejected in managed code.
@@ -193,7 +193,7 @@ namespace NXOpen.Annotations
         public FeatureControlFrameIndicatorBuilder FindItem(int index)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag  tmp_obj;
             int error = JA_OBJECT_LIST_find_item(Tag, index, out tmp_obj);
@@ -214,7 +214,7 @@ namespace NXOpen.Annotations
         public void Erase(int index)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Removing a member shifts later ones down, so indices held from before the call can
             // point at other members.
@@ -235,7 +235,7 @@ namespace NXOpen.Annotations
         public void Erase(int index, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // deleteOption is passed through unchanged; what it does to the removed object is
             // decided natively.
@@ -253,7 +253,7 @@ namespace NXOpen.Annotations
         public void Erase(FeatureControlFrameIndicatorBuilder obj)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), obj == null ? NXOpen.Tag.Null : obj.Tag);
             
@@ -272,7 +272,7 @@ namespace NXOpen.Annotations
         public void Erase(FeatureControlFrameIndicatorBuilder obj, NXOpen.ObjectList.DeleteOption deleteOption)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), obj == null ? NXOpen.Tag.Null : obj.Tag, deleteOption);
             
@@ -286,7 +286,7 @@ namespace NXOpen.Annotations
         public void Clear()
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Empties the list using the native default for deleting the removed members, as
             // opposed to the overload that takes deleteOption.
@@ -306,7 +306,7 @@ namespace NXOpen.Annotations
         public void Clear(NXOpen.ObjectList.DeleteOption deleteOption)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_clear(JAM.Lookup(Tag), deleteOption);
             
@@ -320,7 +320,7 @@ namespace NXOpen.Annotations
         public FeatureControlFrameIndicatorBuilder [] GetContents()
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr arrayOfObjects = IntPtr.Zero;
@@ -341,7 +341,7 @@ namespace NXOpen.Annotations
         public void SetContents(FeatureControlFrameIndicatorBuilder [] objects)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Replaces the whole list; a null argument throws before the native call, as in
             // Append.
@@ -361,7 +361,7 @@ namespace NXOpen.Annotations
         public void Swap(int index1, int index2)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_swap(JAM.Lookup(Tag), index1, index2);
             
@@ -379,7 +379,7 @@ namespace NXOpen.Annotations
         public void Swap(FeatureControlFrameIndicatorBuilder object1, FeatureControlFrameIndicatorBuilder object2)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Either object may be null and is then sent as Tag.Null.
             int error = JA_OBJECT_LIST_swap_objects(JAM.Lookup(Tag), object1 == null ? NXOpen.Tag.Null : object1.Tag, object2 == null ? NXOpen.Tag.Null : object2.Tag);
@@ -398,7 +398,7 @@ namespace NXOpen.Annotations
         public void Insert(int location, FeatureControlFrameIndicatorBuilder @object)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // location is zero-based, for example 0 places the object before the current first
             // member.
@@ -417,7 +417,7 @@ namespace NXOpen.Annotations
         public void MoveToTop(int index)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_move_to_top(JAM.Lookup(Tag), index);
             
@@ -434,7 +434,7 @@ namespace NXOpen.Annotations
         public void MoveToBottom(int index)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(Tag), index);
             
@@ -450,7 +450,7 @@ namespace NXOpen.Annotations
            get
            {
               
-              NXOpen.Utilities.JAM.StartCall();
+              JAM.StartCall();
               NXOpen.Utilities.JAM.SetLicenseContext();
               int length;
               // The count includes entries zeroed by ClearIndex, since those are not removed.

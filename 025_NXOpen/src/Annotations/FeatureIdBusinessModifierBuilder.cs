@@ -44,7 +44,7 @@ namespace NXOpen.Annotations
               
               // The getter opens the call with no argument, while the setter passes
               // "geometric_tol" to JAM.StartCall.
-              NXOpen.Utilities.JAM.StartCall();
+              JAM.StartCall();
               NXOpen.Utilities.JAM.SetLicenseContext();
               IntPtr featureId = IntPtr.Zero;
               int error = JA_FEATURE_ID_BUSINESS_MODIFIER_BUILDER_get_feature_id(JAM.Lookup(Tag), out featureId);
@@ -55,7 +55,7 @@ namespace NXOpen.Annotations
            }
            set
            {
-              NXOpen.Utilities.JAM.StartCall("geometric_tol");
+              JAM.StartCall("geometric_tol");
               NXOpen.Utilities.JAM.SetLicenseContext();
               // The text buffer is allocated natively here and must be released once the call is
               // done.
@@ -77,7 +77,7 @@ namespace NXOpen.Annotations
            get
            {
               
-              NXOpen.Utilities.JAM.StartCall();
+              JAM.StartCall();
               NXOpen.Utilities.JAM.SetLicenseContext();
               IntPtr title = IntPtr.Zero;
               int error = JA_FEATURE_ID_BUSINESS_MODIFIER_BUILDER_get_title(JAM.Lookup(Tag), out title);
@@ -87,7 +87,7 @@ namespace NXOpen.Annotations
            }
            set
            {
-              NXOpen.Utilities.JAM.StartCall("geometric_tol");
+              JAM.StartCall("geometric_tol");
               NXOpen.Utilities.JAM.SetLicenseContext();
               IntPtr charPtr = JAM.ToText(value);
               // Same order as FeatureId: convert the text, call, free the buffer, then check the

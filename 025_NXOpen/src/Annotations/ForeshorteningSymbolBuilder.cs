@@ -49,7 +49,7 @@ namespace NXOpen.Annotations
         public Point3d [] GetSymbols(out int [] indices)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Point3d [] locations;
             int numberOfSymbols;
@@ -90,7 +90,7 @@ namespace NXOpen.Annotations
         public void AddSymbol(Point3d locations)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Point3d is passed by ref only to match the native signature; the caller's value is a
             // copy, so it is not changed.
@@ -111,7 +111,7 @@ namespace NXOpen.Annotations
         public void ModifySymbol(int symbolIndex, Point3d locations)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // symbolIndex is one of the indices returned by GetSymbols, not necessarily a position
             // in that array.
@@ -131,7 +131,7 @@ namespace NXOpen.Annotations
         public void DeleteSymbol(int symbolIndex)
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Deleting may change the indices, so call GetSymbols again before working on other
             // symbols.
@@ -148,7 +148,7 @@ namespace NXOpen.Annotations
         public bool Validate()
         {
             
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Unlike the other calls, this passes the Tag itself, as the IComponentBuilder import

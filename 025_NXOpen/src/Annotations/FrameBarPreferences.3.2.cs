@@ -833,7 +833,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				double num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_tic_length(base.Handle, out num);
@@ -845,7 +845,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				double value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_tic_length(base.Handle, value2);
@@ -860,7 +860,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_inter_transverse_frames_tic_width(base.Handle, out num);
@@ -872,7 +872,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_inter_transverse_frames_tic_width(base.Handle, value2);
@@ -891,7 +891,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_begin(base.Handle, out num);
@@ -903,7 +903,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_begin(base.Handle, value2);
@@ -918,7 +918,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_color(base.Handle, out num);
@@ -930,7 +930,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_color(base.Handle, value2);
@@ -945,7 +945,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_font(base.Handle, out num);
@@ -957,7 +957,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_font(base.Handle, value2);
@@ -975,7 +975,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_frequency(base.Handle, out num);
@@ -987,7 +987,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_frequency(base.Handle, value2);
@@ -1005,7 +1005,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				double num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_length(base.Handle, out num);
@@ -1017,7 +1017,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				double value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_length(base.Handle, value2);
@@ -1032,7 +1032,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_extend_width(base.Handle, out num);
@@ -1044,7 +1044,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_extend_width(base.Handle, value2);
@@ -1059,7 +1059,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_label_color(base.Handle, out num);
@@ -1071,7 +1071,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_label_color(base.Handle, value2);
@@ -1086,7 +1086,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_label_font(base.Handle, out num);
@@ -1098,7 +1098,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_label_font(base.Handle, value2);
@@ -1116,7 +1116,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				bool flag;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_label_italicized(base.Handle, out flag);
@@ -1128,7 +1128,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				bool value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_label_italicized(base.Handle, value2);
@@ -1146,7 +1146,7 @@ namespace NXOpen.Annotations
 		{
 			get
 			{
-				NXOpen.Utilities.JAM.StartCall();
+				Utilities.JAM.StartCall();
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int num;
 				int num2 = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_get_longitudinal_y_frames_label_name(base.Handle, out num);
@@ -1158,7 +1158,7 @@ namespace NXOpen.Annotations
 			}
 			set
 			{
-				NXOpen.Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+				Utilities.JAM.StartCall("nx_ship_gen_arrange", "nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
 				NXOpen.Utilities.JAM.SetLicenseContext();
 				int value2 = value;
 				int num = FrameBarPreferences.JA_ANN_FRAME_BAR_PREFS_set_longitudinal_y_frames_label_name(base.Handle, value2);

@@ -45,7 +45,7 @@ namespace NXOpen.Annotations
         {
             // StartCall is made before any native call here, so every member below opens with it
             // before touching the builder's tag.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall ();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int result;
             // The managed Tag is mapped to the native pointer with JAM.Lookup on each call rather
@@ -70,7 +70,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public void ResetLabelPosition ()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall ();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int result;
             // Same pattern as the ordinate-origin reset: the builder pointer is looked up fresh
@@ -104,7 +104,7 @@ namespace NXOpen.Annotations
             // return different wrapper lookups but reflect the builder's current baseline.
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 // The native call hands back a pointer, not a Tag, so it must be passed through
@@ -141,7 +141,7 @@ namespace NXOpen.Annotations
             // wrapper rather than a builder.
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 int result = JA_HOLE_TABLE_BUILDER_get_Inherit (JAM.Lookup (Tag), out temp);
@@ -178,7 +178,7 @@ namespace NXOpen.Annotations
             // ResetHoletableOrdinateOrigin acts on this same origin setting.
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 int result = JA_HOLE_TABLE_BUILDER_get_OrdinateOrigin (JAM.Lookup (Tag), out temp);
@@ -212,7 +212,7 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 // The out parameter is only read after the status check, so a failed call never
@@ -246,7 +246,7 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 // The native parameter is named secondAssociativities, but this property exposes
@@ -282,7 +282,7 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr temp;
                 // The style builder is fetched per read; changes made through the returned builder

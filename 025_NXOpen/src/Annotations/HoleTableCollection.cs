@@ -118,7 +118,7 @@ namespace NXOpen.Annotations
         {
             // StartCall is given "drafting" here, matching the ug_drafting license listed for
             // creating builders, while FindObject starts with no argument.
-            NXOpen.Utilities.JAM.StartCall("drafting");
+            JAM.StartCall ("drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr temp;
             // A null hole table is sent as Tag.Null, which switches the native side to making a
@@ -152,7 +152,7 @@ namespace NXOpen.Annotations
         /// </returns>
         public HoleTable FindObject(string journalIdentifier)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall ();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is converted to a native text buffer that must be released with
             // TextFree once the call returns.

@@ -93,7 +93,7 @@ namespace NXOpen.Annotations
         public HoleTableSettingsContentBuilder.Content[] GetContentOrder()
         {
             // Unlike SetContentOrder, reading the order needs no license argument to StartCall.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall ();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numContents;
             IntPtr contentOrder = System.IntPtr.Zero;
@@ -123,7 +123,7 @@ namespace NXOpen.Annotations
         {
             // Setting the order needs the drafting license, matching the ug_drafting requirement
             // in the summary.
-            NXOpen.Utilities.JAM.StartCall("drafting");
+            JAM.StartCall ("drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException here, before any native call is made.
             int numContents = contentOrder.Length;
@@ -163,7 +163,7 @@ namespace NXOpen.Annotations
         /// </returns>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall ();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool result_;
             // The raw Tag is passed here, not a JAM.Lookup pointer as in the content-order calls,

@@ -115,7 +115,7 @@ namespace NXOpen.Annotations
             {
                 IntPtr charactersToSkip;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_get_characters_to_skip(JAM.Lookup(this.Tag), out charactersToSkip);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -126,7 +126,7 @@ namespace NXOpen.Annotations
             {
                 // Setters start the call with the "drafting" argument while getters pass none, so
                 // writes and reads are gated differently.
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Allocated after StartCall, so an exception from StartCall leaves nothing to
                 // free.
@@ -149,7 +149,7 @@ namespace NXOpen.Annotations
             {
                 IndexType indexFormat;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_get_IndexFormat(JAM.Lookup(this.Tag), out indexFormat);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -160,7 +160,7 @@ namespace NXOpen.Annotations
             {
                 IndexType indexFormat = value;
 
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_set_IndexFormat(JAM.Lookup(this.Tag), indexFormat);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -174,7 +174,7 @@ namespace NXOpen.Annotations
             {
                 RelativeLocationType relativeLocation;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_get_RelativeLocation(JAM.Lookup(this.Tag), out relativeLocation);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -185,7 +185,7 @@ namespace NXOpen.Annotations
             {
                 RelativeLocationType relativeLocation = value;
 
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_set_RelativeLocation(JAM.Lookup(this.Tag), relativeLocation);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -199,7 +199,7 @@ namespace NXOpen.Annotations
             {
                 bool showLabelWithLeader;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_get_ShowLabelWithLeader(JAM.Lookup(this.Tag), out showLabelWithLeader);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -210,7 +210,7 @@ namespace NXOpen.Annotations
             {
                 bool showLabelWithLeader = value;
 
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_HOLE_TABLE_SETTINGS_LABEL_BUILDER_set_ShowLabelWithLeader(JAM.Lookup(this.Tag), showLabelWithLeader);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -225,7 +225,7 @@ namespace NXOpen.Annotations
         public bool Validate()
         {
             bool result;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Passes this.Tag directly, not JAM.Lookup(this.Tag), matching the Tag parameter of
             // this import.

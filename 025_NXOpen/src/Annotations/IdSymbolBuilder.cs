@@ -147,7 +147,7 @@ namespace NXOpen.Annotations
         [Obsolete("Deprecated in NX6.0.0.  This functionality is no longer supported.")]
         public void SetPreviewObject(NXOpen.Annotations.IdSymbol symbol)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null symbol is sent as Tag.Null rather than throwing.
             int __jamReturn__ = JA_ID_SYMBOL_BUILDER_set_preview_object(JAM.Lookup(this.Tag), symbol == null ? Tag.Null : symbol.Tag);
@@ -160,7 +160,7 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Annotations.BalloonTypes type;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_balloon_type(JAM.Lookup(this.Tag), out type);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -173,7 +173,7 @@ namespace NXOpen.Annotations
 
                 // Setters start the call with both "drafting" and "geometric_tol", while getters
                 // start it with no arguments.
-                NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                JAM.StartCall("drafting", "geometric_tol");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_set_balloon_type(JAM.Lookup(this.Tag), type);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -187,7 +187,7 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_ForeshorteningSymbol(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -204,7 +204,7 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_inherit(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -221,7 +221,7 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_leader(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -236,7 +236,7 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_lower_text(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -245,7 +245,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                JAM.StartCall("drafting", "geometric_tol");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Allocated after StartCall so a failure in StartCall leaves no native text to
                 // free.
@@ -265,7 +265,7 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_origin(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -280,7 +280,7 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_placement(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -295,7 +295,7 @@ namespace NXOpen.Annotations
             {
                 double size;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_size(JAM.Lookup(this.Tag), out size);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -308,7 +308,7 @@ namespace NXOpen.Annotations
                // side.
                double size = value;
 
-                NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                JAM.StartCall("drafting", "geometric_tol");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_set_size(JAM.Lookup(this.Tag), size);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -322,7 +322,7 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_style(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -340,7 +340,7 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Annotations.IdSymbolBuilder.SymbolTypes type;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_type(JAM.Lookup(this.Tag), out type);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -351,7 +351,7 @@ namespace NXOpen.Annotations
             {
                 NXOpen.Annotations.IdSymbolBuilder.SymbolTypes type = value;
 
-                NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                JAM.StartCall("drafting", "geometric_tol");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_set_type(JAM.Lookup(this.Tag), type);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -365,7 +365,7 @@ namespace NXOpen.Annotations
             {
                 IntPtr strct;
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jamReturn__ = JA_ID_SYMBOL_BUILDER_get_upper_text(JAM.Lookup(this.Tag), out strct);
                 if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }
@@ -375,7 +375,7 @@ namespace NXOpen.Annotations
             set
             {
                 // Follows the same allocate, call, free and then check order as LowerText.
-                NXOpen.Utilities.JAM.StartCall("drafting", "geometric_tol");
+                JAM.StartCall("drafting", "geometric_tol");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr strct = JAM.ToText(value);
 

@@ -95,7 +95,7 @@ namespace NXOpen.Annotations
         {
             IntPtr __jamRet__;
 
-            NXOpen.Utilities.JAM.StartCall("drafting");
+            JAM.StartCall("drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Unlike the builder properties, this passes the part as a raw Tag and only the symbol
             // through JAM.Lookup.
@@ -112,7 +112,7 @@ namespace NXOpen.Annotations
         {
             IntPtr __jamRet__;
 
-            NXOpen.Utilities.JAM.StartCall("drafting");
+            JAM.StartCall("drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jamReturn__ = JA_ID_SYMBOL_create_callout_group_builder(this.Tag, out __jamRet__);
             if (__jamReturn__ != 0) { throw NXException.Create(__jamReturn__); }

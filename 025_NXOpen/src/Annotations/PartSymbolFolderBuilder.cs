@@ -63,7 +63,7 @@ namespace NXOpen.Annotations
 
         public string GetFolderName()
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr folderName;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_folder_name(Utilities.JAM.Lookup(Tag), out folderName);
@@ -77,7 +77,7 @@ namespace NXOpen.Annotations
         public void SetFolderName(string folderName)
         {
 	        // Setters start the call with "drafting", while getters use the plain StartCall.
-	        NXOpen.Utilities.JAM.StartCall("drafting");
+	        Utilities.JAM.StartCall("drafting");
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr folderName_native = Utilities.JAM.ToText(folderName);
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_set_folder_name(Utilities.JAM.Lookup(Tag), folderName_native);
@@ -92,7 +92,7 @@ namespace NXOpen.Annotations
 
         public PartSymbolFolder GetCurrentFolder()
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        Tag folder;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_current_folder(Utilities.JAM.Lookup(Tag), out folder);
@@ -105,7 +105,7 @@ namespace NXOpen.Annotations
 
         public PartSymbolFolder GetParent()
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        Tag parentfolder;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_parent(Utilities.JAM.Lookup(Tag), out parentfolder);
@@ -118,7 +118,7 @@ namespace NXOpen.Annotations
 
         public void SetParent(PartSymbolFolder parentfolder)
         {
-	        NXOpen.Utilities.JAM.StartCall("drafting");
+	        Utilities.JAM.StartCall("drafting");
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // A null parent is sent as Tag.Null.
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_set_parent(Utilities.JAM.Lookup(Tag), parentfolder == null ? Tag.Null : parentfolder.Tag);
@@ -130,7 +130,7 @@ namespace NXOpen.Annotations
 
         public PartSymbolFolder GetRootFolder()
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        Tag rootFolder;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_root_folder(Utilities.JAM.Lookup(Tag), out rootFolder);
@@ -143,7 +143,7 @@ namespace NXOpen.Annotations
 
         public bool IsRootFolder()
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        bool isRootFolder;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_is_root_folder(Utilities.JAM.Lookup(Tag), out isRootFolder);
@@ -156,7 +156,7 @@ namespace NXOpen.Annotations
 
         public Annotations.PartSymbolFolder[] GetChildren()
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        int numChildren;
 	        // Initialised to zero so the array conversion starts from a known value.
@@ -173,7 +173,7 @@ namespace NXOpen.Annotations
 
         public int GetFolderCount()
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        int count;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_folder_count(Utilities.JAM.Lookup(Tag), out count);
@@ -186,7 +186,7 @@ namespace NXOpen.Annotations
 
         public int GetPartSymbolCount()
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        int count;
 	        int error = JA_PART_SYMBOL_FOLDER_BUILDER_get_part_symbol_count(Utilities.JAM.Lookup(Tag), out count);
@@ -199,7 +199,7 @@ namespace NXOpen.Annotations
 
         public MasterSymbol[] GetPartSymbols()
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        int numMasterSymbols;
 	        // Initialised to zero so the array conversion starts from a known value.

@@ -89,7 +89,7 @@ namespace NXOpen.Annotations
 
         public PartSymbolFolderBuilder CreatePartSymbolFolderBuilder(PartSymbolFolder currentFolder)
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr builder;
 	        // A null currentFolder is passed as Tag.Null.
@@ -104,7 +104,7 @@ namespace NXOpen.Annotations
 
         public PartSymbolFolder FindObject(string name)
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr name_native = Utilities.JAM.ToText(name);
 	        Tag folder;

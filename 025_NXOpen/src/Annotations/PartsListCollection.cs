@@ -98,7 +98,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public PlistBuilder CreatePartsListBuilder(Table partsList)
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        IntPtr builder;
 	        // A null partsList is passed as Tag.Null rather than dereferenced.
@@ -117,7 +117,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public PartsList FindObject(string journalIdentifier)
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // The native text is freed right after the call, before the error check, so it is
 	        // released on failure too.

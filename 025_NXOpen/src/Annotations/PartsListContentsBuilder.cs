@@ -109,7 +109,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public void AddMember(NXOpen.TaggedObject member, bool selectSubassemblies)
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // A null member is sent as Tag.Null; selectSubassemblies is passed through unchanged.
 	        int error = JA_PARTS_LIST_CONTENTS_BUILDER_AddMember(Utilities.JAM.Lookup(Tag), member == null ? Tag.Null : member.Tag, selectSubassemblies);
@@ -124,7 +124,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public void RemoveMember(NXOpen.TaggedObject member, bool removeSubassemblies)
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        // A null member is sent as Tag.Null; removeSubassemblies is passed through unchanged.
 	        int error = JA_PARTS_LIST_CONTENTS_BUILDER_RemoveMember(Utilities.JAM.Lookup(Tag), member == null ? Tag.Null : member.Tag, removeSubassemblies);
@@ -141,7 +141,7 @@ namespace NXOpen.Annotations
         {
             get 
             {
-	            NXOpen.Utilities.JAM.StartCall();
+	            Utilities.JAM.StartCall();
 	            NXOpen.Utilities.JAM.SetLicenseContext();
 	            IntPtr arrangement;
 	            int error = JA_PARTS_LIST_CONTENTS_BUILDER_get_arrangement(Utilities.JAM.Lookup(Tag), out arrangement);
@@ -162,7 +162,7 @@ namespace NXOpen.Annotations
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeSubOrdinateDesignElements;
                 int error = JA_PARTS_LIST_CONTENTS_BUILDER_get_IncludeSubOrdinateDesignElements(Utilities.JAM.Lookup(Tag), out includeSubOrdinateDesignElements);
@@ -174,7 +174,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool includeSubOrdinateDesignElements = value;
                 int error = JA_PARTS_LIST_CONTENTS_BUILDER_set_IncludeSubOrdinateDesignElements(Utilities.JAM.Lookup(Tag), includeSubOrdinateDesignElements);
@@ -192,7 +192,7 @@ namespace NXOpen.Annotations
         {
             get 
             {
-	            NXOpen.Utilities.JAM.StartCall();
+	            Utilities.JAM.StartCall();
 	            NXOpen.Utilities.JAM.SetLicenseContext();
 	            Annotations.PartsListContentsBuilder.ScopeType scope;
 	            int error = JA_PARTS_LIST_CONTENTS_BUILDER_get_Scope(Utilities.JAM.Lookup(Tag), out scope);
@@ -204,7 +204,7 @@ namespace NXOpen.Annotations
             }
             set 
             {
-	            NXOpen.Utilities.JAM.StartCall();
+	            Utilities.JAM.StartCall();
 	            NXOpen.Utilities.JAM.SetLicenseContext();
 	            Annotations.PartsListContentsBuilder.ScopeType scope = value;
 	            int error = JA_PARTS_LIST_CONTENTS_BUILDER_set_Scope(Utilities.JAM.Lookup(Tag), scope);
@@ -222,7 +222,7 @@ namespace NXOpen.Annotations
         {
             get 
             {
-	            NXOpen.Utilities.JAM.StartCall();
+	            Utilities.JAM.StartCall();
 	            NXOpen.Utilities.JAM.SetLicenseContext();
 	            Annotations.PartsListContentsBuilder.TopLevelAssemblyType topLevelAssembly;
 	            int error = JA_PARTS_LIST_CONTENTS_BUILDER_get_TopLevelAssembly(Utilities.JAM.Lookup(Tag), out topLevelAssembly);
@@ -234,7 +234,7 @@ namespace NXOpen.Annotations
             }
             set 
             {
-	            NXOpen.Utilities.JAM.StartCall();
+	            Utilities.JAM.StartCall();
 	            NXOpen.Utilities.JAM.SetLicenseContext();
 	            Annotations.PartsListContentsBuilder.TopLevelAssemblyType topLevelAssembly = value;
 	            int error = JA_PARTS_LIST_CONTENTS_BUILDER_set_TopLevelAssembly(Utilities.JAM.Lookup(Tag), topLevelAssembly);
@@ -250,7 +250,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public bool Validate()
         {
-	        NXOpen.Utilities.JAM.StartCall();
+	        Utilities.JAM.StartCall();
 	        NXOpen.Utilities.JAM.SetLicenseContext();
 	        bool result;
 	        // Unlike the other members, Tag is passed directly here, matching the

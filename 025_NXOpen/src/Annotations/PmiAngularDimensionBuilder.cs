@@ -36,7 +36,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr associatedObjects;
                 // The sub-builder is owned by this dimension builder and is returned through its
@@ -56,7 +56,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr associatedObjectsSets;
                 // Each read asks the kernel again and looks the result up through the object

@@ -92,7 +92,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_get_DeleteEmptyUserDefinedModelViews(JAM.Lookup(Tag), out result);
@@ -103,7 +103,7 @@ namespace NXOpen.Annotations
             {
                 // Every write in this class goes through the same StartCall arguments. The Delete
                 // Empty flag gets no special handling here alongside UserDefinedModelViews.
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_set_DeleteEmptyUserDefinedModelViews(JAM.Lookup(Tag), jaValue);
@@ -118,7 +118,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_get_DisclosurePurpose(JAM.Lookup(Tag), out result);
@@ -129,7 +129,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // This allocates a native locale-encoded copy of value. The copy must be released
                 // after the call on every path.
@@ -171,7 +171,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_get_PmiSupportForGeometrySharing(JAM.Lookup(Tag), out result);
@@ -180,7 +180,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_set_PmiSupportForGeometrySharing(JAM.Lookup(Tag), jaValue);
@@ -195,7 +195,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_get_SuppressRetainedPMI(JAM.Lookup(Tag), out result);
@@ -204,7 +204,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_set_SuppressRetainedPMI(JAM.Lookup(Tag), jaValue);
@@ -219,7 +219,7 @@ namespace NXOpen.Annotations
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int jaResult = JA_PMI_GENERAL_SETUP_GENERAL_BUILDER_get_UserDefinedModelViews(JAM.Lookup(Tag), out result);
@@ -228,7 +228,7 @@ namespace NXOpen.Annotations
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
                 // This setter is independent of DeleteEmptyUserDefinedModelViews. No ordering
@@ -243,7 +243,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // Validation calls into libpart with the Tag directly. The behaviour is the same as in

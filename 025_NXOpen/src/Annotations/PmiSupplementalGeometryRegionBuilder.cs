@@ -80,7 +80,7 @@ namespace NXOpen.Annotations
             // curve. Changes go through the returned object, not through this builder.
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr regionColorFontWidth;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_get_RegionBoundaryCurveCFW(JAM.Lookup(Tag), out regionColorFontWidth);
@@ -98,7 +98,7 @@ namespace NXOpen.Annotations
         {
             get 
             { 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionHeight;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_get_RegionHeight(JAM.Lookup(Tag), out regionHeight);
@@ -109,7 +109,7 @@ namespace NXOpen.Annotations
             { 
                 // Setters open the call with the geometric_tol and drafting arguments, while
                 // getters pass none. Keep this split when adding new setters.
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionHeight = value;
                 // The value is passed unchanged to the engine. Any range check, such as rejecting
@@ -129,7 +129,7 @@ namespace NXOpen.Annotations
         {
             get 
             { 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionInnerDiameter;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_get_RegionInnerDiameter(JAM.Lookup(Tag), out regionInnerDiameter);
@@ -140,7 +140,7 @@ namespace NXOpen.Annotations
             { 
                 // The same call pattern as RegionHeight. Nothing here checks the inner diameter
                 // against the outer diameter; the engine decides whether a pair is consistent.
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionInnerDiameter = value;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_set_RegionInnerDiameter(JAM.Lookup(Tag), regionInnerDiameter);
@@ -157,7 +157,7 @@ namespace NXOpen.Annotations
         {
             get 
             { 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionOuterDiameter;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_get_RegionOuterDiameter(JAM.Lookup(Tag), out regionOuterDiameter);
@@ -168,7 +168,7 @@ namespace NXOpen.Annotations
             { 
                 // Setting the outer diameter below the inner diameter is not rejected in this
                 // code, so such a pair is accepted or refused by the engine.
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionOuterDiameter = value;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_set_RegionOuterDiameter(JAM.Lookup(Tag), regionOuterDiameter);
@@ -185,7 +185,7 @@ namespace NXOpen.Annotations
         {
             get 
             { 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionWidth;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_get_RegionWidth(JAM.Lookup(Tag), out regionWidth);
@@ -195,7 +195,7 @@ namespace NXOpen.Annotations
             set 
             { 
                 // Uses the same geometric_tol and drafting arguments as the other region setters.
-                NXOpen.Utilities.JAM.StartCall("geometric_tol", "drafting");
+                JAM.StartCall("geometric_tol", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double regionWidth = value;
                 int error = JA_PMI_SUPPLEMENTAL_GEOMETRY_REGION_BUILDER_set_RegionWidth(JAM.Lookup(Tag), regionWidth);
@@ -208,7 +208,7 @@ namespace NXOpen.Annotations
         /// <returns>Returns true if the validation passes, otherwise false </returns>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             // A false result means validation failed. A non-zero error means the check itself

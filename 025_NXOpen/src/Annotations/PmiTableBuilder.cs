@@ -36,7 +36,7 @@ namespace NXOpen.Annotations
             // the returned object to change associations.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr associatedObjects;
                 int error = JA_PMI_TABLE_BUILDER_get_associated_objects(JAM.Lookup(Tag), out associatedObjects);

@@ -82,7 +82,7 @@ namespace NXOpen.Annotations
         {
             // Passing a null section sends Tag.Null to the engine. Whether that creates a builder
             // for a new section or fails is decided natively.
-            NXOpen.Utilities.JAM.StartCall("geometric_tol");
+            JAM.StartCall("geometric_tol");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             int error = JA_PMI_TABLE_SECTION_COLLECTION_create_pmi_table_builder(this.Tag, section == null ? Tag.Null : section.Tag, out builder);
@@ -96,7 +96,7 @@ namespace NXOpen.Annotations
         /// </summary>
         public PmiTableSection FindObject(String journalIdentifier)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The identifier text is freed before the error check, so no native buffer leaks when
             // the lookup fails.

@@ -35,7 +35,7 @@ namespace NXOpen.Annotations
             // dimension.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr associatedObjects;
                 int error = JA_PMI_THICKNESS_DIMENSION_BUILDER_get_AssociatedObjects(JAM.Lookup(Tag), out associatedObjects);

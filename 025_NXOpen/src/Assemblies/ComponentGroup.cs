@@ -42,7 +42,7 @@ namespace NXOpen.Assemblies
             System.IntPtr ptr;
             // Open, AddComponent and RemoveComponent pass "adv_assemblies" to StartCall, while the
             // read-only calls pass nothing. Keep that split when adding a new mutating call.
-            NXOpen.Utilities.JAM.StartCall("adv_assemblies");
+            JAM.StartCall("adv_assemblies");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_GROUP_open(base.Tag, out ptr);
             if (num != 0)
@@ -54,7 +54,7 @@ namespace NXOpen.Assemblies
 
         public Component[] GetComponents()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nComponents = 0;
             System.IntPtr components = System.IntPtr.Zero;
@@ -70,7 +70,7 @@ namespace NXOpen.Assemblies
 
         public void AddComponent(Component component, bool andChildren)
         {
-            NXOpen.Utilities.JAM.StartCall("adv_assemblies");
+            JAM.StartCall("adv_assemblies");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null component is sent as Tag.Null rather than rejected here, so the native
             // library decides how to handle it.
@@ -83,7 +83,7 @@ namespace NXOpen.Assemblies
 
         public void RemoveComponent(Component component)
         {
-            NXOpen.Utilities.JAM.StartCall("adv_assemblies");
+            JAM.StartCall("adv_assemblies");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // As in AddComponent, null goes through as Tag.Null and any error comes back as a
             // native status.
@@ -103,7 +103,7 @@ namespace NXOpen.Assemblies
             get
             {
                 int number = 0;
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num2 = JA_COMPONENT_GROUP_get_number_of_components(base.Tag, out number);
                 if (num2 != 0)

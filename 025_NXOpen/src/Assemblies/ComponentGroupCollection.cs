@@ -87,7 +87,7 @@ namespace NXOpen.Assemblies
         public ComponentGroup FindObject(string journalIdentifier)
         {
             Tag tag;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The native text must be freed whether or not the call succeeds. TextFree therefore
             // runs before the status check, and moving it below the throw would leak the text.
@@ -105,7 +105,7 @@ namespace NXOpen.Assemblies
         public ComponentGroup CreateComponentGroup(string name)
         {
             Tag tag;
-            NXOpen.Utilities.JAM.StartCall("adv_assemblies");
+            JAM.StartCall("adv_assemblies");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // As in FindObject, the text is freed before a failure is raised.
             System.IntPtr ptr = JAM.ToText(name);

@@ -24,7 +24,7 @@ namespace NXOpen.Assemblies
 
         public Component[] AskChildrenOrder(Component parent)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numberOfChildren = 0;
             System.IntPtr children = System.IntPtr.Zero;

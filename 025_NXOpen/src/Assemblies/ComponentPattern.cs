@@ -52,7 +52,7 @@ namespace NXOpen.Assemblies
         {
             // Delete, Suppress, Unsuppress and LoadRelatedGeometry pass "assemblies" to StartCall,
             // while queries and ChangeReferencePatternTemplate pass nothing.
-            NXOpen.Utilities.JAM.StartCall("assemblies");
+            JAM.StartCall("assemblies");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_delete(JAM.Lookup(base.Tag), deleteComponents);
             if (num != 0)
@@ -63,7 +63,7 @@ namespace NXOpen.Assemblies
 
         public void Suppress()
         {
-            NXOpen.Utilities.JAM.StartCall("assemblies");
+            JAM.StartCall("assemblies");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_suppress(JAM.Lookup(base.Tag));
             if (num != 0)
@@ -74,7 +74,7 @@ namespace NXOpen.Assemblies
 
         public void Unsuppress()
         {
-            NXOpen.Utilities.JAM.StartCall("assemblies");
+            JAM.StartCall("assemblies");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_unsuppress(JAM.Lookup(base.Tag));
             if (num != 0)
@@ -85,7 +85,7 @@ namespace NXOpen.Assemblies
 
         public void DisplayInformation()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_display_information(JAM.Lookup(base.Tag));
             if (num != 0)
@@ -101,7 +101,7 @@ namespace NXOpen.Assemblies
         public PartLoadStatus LoadRelatedGeometry()
         {
             System.IntPtr ptr;
-            NXOpen.Utilities.JAM.StartCall("assemblies");
+            JAM.StartCall("assemblies");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_load_related_geometry(JAM.Lookup(base.Tag), out ptr);
             if (num != 0)
@@ -114,7 +114,7 @@ namespace NXOpen.Assemblies
         public string GetPatternName()
         {
             System.IntPtr ptr;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_get_pattern_name(JAM.Lookup(base.Tag), out ptr);
             if (num != 0)
@@ -129,7 +129,7 @@ namespace NXOpen.Assemblies
         public bool GetPatternSuppressedStatus()
         {
             bool flag;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_get_pattern_suppressed_status(JAM.Lookup(base.Tag), out flag);
             if (num != 0)
@@ -142,7 +142,7 @@ namespace NXOpen.Assemblies
         public bool GetPatternDeferredStatus()
         {
             bool flag;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_get_pattern_deferred_status(JAM.Lookup(base.Tag), out flag);
             if (num != 0)
@@ -160,7 +160,7 @@ namespace NXOpen.Assemblies
         {
             int numPatternMembers = 0;
             System.IntPtr patternMembers = System.IntPtr.Zero;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num2 = JA_COMPONENT_PATTERN_get_all_pattern_members(JAM.Lookup(base.Tag), out numPatternMembers, out patternMembers);
             if (num2 != 0)
@@ -174,7 +174,7 @@ namespace NXOpen.Assemblies
         {
             int numComponents = 0;
             System.IntPtr components = System.IntPtr.Zero;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num2 = JA_COMPONENT_PATTERN_get_components_to_pattern(JAM.Lookup(base.Tag), out numComponents, out components);
             if (num2 != 0)
@@ -190,7 +190,7 @@ namespace NXOpen.Assemblies
         /// </summary>
         public void ChangeReferencePatternTemplate(int firstBaseInstanceIndex, int secondBaseInstanceIndex)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_change_reference_pattern_template(JAM.Lookup(base.Tag), firstBaseInstanceIndex, secondBaseInstanceIndex);
             if (num != 0)

@@ -43,7 +43,7 @@ namespace NXOpen.Assemblies
         public bool GetDynamicPositioning()
         {
             bool flag;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_BUILDER_get_dynamic_positioning(JAM.Lookup(base.Tag), out flag);
             if (num != 0)
@@ -55,7 +55,7 @@ namespace NXOpen.Assemblies
 
         public void SetDynamicPositioning(bool isDynamicPositioning)
         {
-            NXOpen.Utilities.JAM.StartCall("assemblies");
+            JAM.StartCall("assemblies");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_BUILDER_set_dynamic_positioning(JAM.Lookup(base.Tag), isDynamicPositioning);
             if (num != 0)
@@ -70,7 +70,7 @@ namespace NXOpen.Assemblies
         /// </summary>
         public void SetObject(ComponentPattern compPattern)
         {
-            NXOpen.Utilities.JAM.StartCall("assemblies");
+            JAM.StartCall("assemblies");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_COMPONENT_PATTERN_BUILDER_set_object(JAM.Lookup(base.Tag), (compPattern == null) ? System.IntPtr.Zero : JAM.Lookup(compPattern.Tag));
             if (num != 0)
@@ -84,7 +84,7 @@ namespace NXOpen.Assemblies
             get
             {
                 bool flag;
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_COMPONENT_PATTERN_BUILDER_get_associative(JAM.Lookup(base.Tag), out flag);
                 if (num != 0)
@@ -95,7 +95,7 @@ namespace NXOpen.Assemblies
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("assemblies");
+                JAM.StartCall("assemblies");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The property value is copied into a named local only to match the native
                 // parameter name, and the behaviour is the same as passing value directly.
@@ -113,7 +113,7 @@ namespace NXOpen.Assemblies
             get
             {
                 System.IntPtr ptr;
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_COMPONENT_PATTERN_BUILDER_get_component_pattern_set(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
@@ -131,7 +131,7 @@ namespace NXOpen.Assemblies
             get
             {
                 bool flag;
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_COMPONENT_PATTERN_BUILDER_get_copy_constraint_pattern(JAM.Lookup(base.Tag), out flag);
                 if (num != 0)
@@ -142,7 +142,7 @@ namespace NXOpen.Assemblies
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("assemblies");
+                JAM.StartCall("assemblies");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isCopyConstraintReferencePattern = value;
                 int num = JA_COMPONENT_PATTERN_BUILDER_set_copy_constraint_pattern(JAM.Lookup(base.Tag), isCopyConstraintReferencePattern);
@@ -162,7 +162,7 @@ namespace NXOpen.Assemblies
             get
             {
                 System.IntPtr ptr;
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_COMPONENT_PATTERN_BUILDER_get_pattern_service(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)

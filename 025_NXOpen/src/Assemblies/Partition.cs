@@ -51,7 +51,7 @@ namespace NXOpen.Assemblies
         {
             // Every wrapper calls JAM.StartCall before touching the kernel, so keep it first in
             // each method.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed tag is converted to the kernel's handle with JAM.Lookup; any nonzero
             // return becomes an NXException.
@@ -71,7 +71,7 @@ namespace NXOpen.Assemblies
         {
             // The returned array is freed only after every handle has been wrapped, because
             // wrapping reads it in place.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nPartitionChildren;
             IntPtr tempPartitionChildren = IntPtr.Zero;

@@ -155,7 +155,7 @@ namespace NXOpen.Assemblies
         public void Append(Partition[] objects)
         {
             // A null array throws NullReferenceException on objects.Length before any native call.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_append(Tag, objects.Length, JAM.ToTagArray(objects));
             if (err != 0)
@@ -171,7 +171,7 @@ namespace NXOpen.Assemblies
 
         public void Append(Partition @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null partition is sent as tag 0 rather than rejected here; the native side decides
             // what that means.
@@ -189,7 +189,7 @@ namespace NXOpen.Assemblies
 
         public void ClearIndex(int deleteIdx)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The index is not checked on the managed side.
             int err = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
@@ -206,7 +206,7 @@ namespace NXOpen.Assemblies
 
         public int FindIndex(Partition obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             // A null partition is sent as tag 0.
@@ -225,7 +225,7 @@ namespace NXOpen.Assemblies
 
         public Partition FindItem(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tempObj;
             int err = JA_OBJECT_LIST_find_item(Tag, index, out tempObj);
@@ -244,7 +244,7 @@ namespace NXOpen.Assemblies
 
         public void Erase(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Native errors, such as an index out of range, surface as NXException.
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index);
@@ -264,7 +264,7 @@ namespace NXOpen.Assemblies
 
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index, deleteOption);
             if (err != 0)
@@ -280,7 +280,7 @@ namespace NXOpen.Assemblies
 
         public void Erase(Partition obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null partition is sent as tag 0.
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), obj == null ? (Tag)0 : obj.Tag);
@@ -300,7 +300,7 @@ namespace NXOpen.Assemblies
 
         public void Erase(Partition obj, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), obj == null ? (Tag)0 : obj.Tag, deleteOption);
             if (err != 0)
@@ -313,7 +313,7 @@ namespace NXOpen.Assemblies
 
         public void Clear()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Without a delete option the native default is used.
             int err = JA_OBJECT_LIST_clear(JAM.Lookup(Tag));
@@ -330,7 +330,7 @@ namespace NXOpen.Assemblies
 
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_clear(JAM.Lookup(Tag), deleteOption);
             if (err != 0)
@@ -343,7 +343,7 @@ namespace NXOpen.Assemblies
 
         public Partition[] GetContents()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
@@ -363,7 +363,7 @@ namespace NXOpen.Assemblies
 
         public void SetContents(Partition[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws before the native call; an empty array sends a count of zero.
             int err = JA_OBJECT_LIST_set_contents(JAM.Lookup(Tag), objects.Length, JAM.ToTagArray(objects));
@@ -383,7 +383,7 @@ namespace NXOpen.Assemblies
 
         public void Swap(int index1, int index2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_swap(JAM.Lookup(Tag), index1, index2);
             if (err != 0)
@@ -402,7 +402,7 @@ namespace NXOpen.Assemblies
 
         public void Swap(Partition object1, Partition object2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Either null argument is sent as tag 0.
             int err = JA_OBJECT_LIST_swap_objects(JAM.Lookup(Tag), object1 == null ? (Tag)0 : object1.Tag, object2 == null ? (Tag)0 : object2.Tag);
@@ -422,7 +422,7 @@ namespace NXOpen.Assemblies
 
         public void Insert(int location, Partition @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null partition is inserted as tag 0 unless the native side rejects it.
             int err = JA_OBJECT_LIST_insert(JAM.Lookup(Tag), location, @object == null ? (Tag)0 : @object.Tag);
@@ -439,7 +439,7 @@ namespace NXOpen.Assemblies
 
         public void MoveToTop(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_move_to_top(JAM.Lookup(Tag), index);
             if (err != 0)
@@ -455,7 +455,7 @@ namespace NXOpen.Assemblies
 
         public void MoveToBottom(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(Tag), index);
             if (err != 0)
@@ -467,7 +467,7 @@ namespace NXOpen.Assemblies
         /// </summary>
 
         public int Length { get {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue;
             int err = JA_OBJECT_LIST_get_length(JAM.Lookup(Tag), out returnValue);

@@ -52,7 +52,7 @@ namespace NXOpen.Assemblies
 
         public unsafe void GetRootPartitions(out Partition[] rootPartitions)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nRootPartitions;
             IntPtr tempRootPartitions = IntPtr.Zero;
@@ -76,7 +76,7 @@ namespace NXOpen.Assemblies
         /// </summary>
 
         public CollaborativeDesign CollaborativeDesign { get {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag collaborativeDesign;
             int err = JA_PARTITION_SCHEME_get_CollaborativeDesign(JAM.Lookup(Tag), out collaborativeDesign);

@@ -61,7 +61,7 @@ namespace NXOpen.Assemblies
         {
             // The native call returns both indices; the first goes to the out parameter and the
             // second is the return value.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int index2;
             int err = JA_PATTERN_INSTANCE_get_indices(JAM.Lookup(Tag), out index1, out index2);
@@ -78,7 +78,7 @@ namespace NXOpen.Assemblies
         public bool GetSuppressedStatus()
         {
             // A nonzero return throws, so no status is returned from a failed query.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool isSuppressed;
             int err = JA_PATTERN_INSTANCE_get_suppressed_status(JAM.Lookup(Tag), out isSuppressed);
@@ -94,7 +94,7 @@ namespace NXOpen.Assemblies
         public bool GetDeletedStatus()
         {
             // Any native error surfaces as NXException instead of a false result.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool isDeleted;
             int err = JA_PATTERN_INSTANCE_get_deleted_status(JAM.Lookup(Tag), out isDeleted);
@@ -110,7 +110,7 @@ namespace NXOpen.Assemblies
         public bool GetClockedStatus()
         {
             // The value is the native one-byte flag as read.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool isClocked;
             int err = JA_PATTERN_INSTANCE_get_clocked_status(JAM.Lookup(Tag), out isClocked);

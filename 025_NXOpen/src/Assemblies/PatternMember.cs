@@ -50,7 +50,7 @@ namespace NXOpen.Assemblies
 
         public Component[] GetAllComponents()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numComponents;
             IntPtr components = IntPtr.Zero;
@@ -69,7 +69,7 @@ namespace NXOpen.Assemblies
         public bool IsPatternMaster()
         {
             // Lets callers tell a master from an instance without a type test.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool isPatternMaster;
             int err = JA_PATTERN_MEMBER_is_pattern_master(JAM.Lookup(Tag), out isPatternMaster);

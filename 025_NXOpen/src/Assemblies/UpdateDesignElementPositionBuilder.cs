@@ -36,7 +36,7 @@ namespace NXOpen.Assemblies
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr xdesignElementsToUpdatePosition;

@@ -68,7 +68,7 @@ namespace NXOpen.Assemblies
             {
                 // Getters open the call with no module name, while setters pass "assemblies"; keep
                 // that split if new accessors are added.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isUpdateAllLevels;
                 // A nonzero status means the native call failed and the out value is not used; the
@@ -84,7 +84,7 @@ namespace NXOpen.Assemblies
             set
             {
                 // Writes go through the "assemblies" entry point, unlike the reads above.
-                NXOpen.Utilities.JAM.StartCall("assemblies");
+                JAM.StartCall("assemblies");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isUpdateAllLevels = value;
                 int status = JA_UPDATE_STRUCTURE_BUILDER_set_is_update_all_levels(JAM.Lookup(Tag), isUpdateAllLevels);
@@ -102,7 +102,7 @@ namespace NXOpen.Assemblies
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int numberOfLevels;
                 int status = JA_UPDATE_STRUCTURE_BUILDER_get_number_of_levels(JAM.Lookup(Tag), out numberOfLevels);
@@ -117,7 +117,7 @@ namespace NXOpen.Assemblies
             {
                 // The value goes to the native side unchecked, so zero, negative or very large
                 // counts are accepted or refused only by the native builder.
-                NXOpen.Utilities.JAM.StartCall("assemblies");
+                JAM.StartCall("assemblies");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int numberOfLevels = value;
                 int status = JA_UPDATE_STRUCTURE_BUILDER_set_number_of_levels(JAM.Lookup(Tag), numberOfLevels);
@@ -137,7 +137,7 @@ namespace NXOpen.Assemblies
             {
                 // There is no setter; callers change the selection by editing the list object this
                 // returns.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr structureToUpdate;
                 int status = JA_UPDATE_STRUCTURE_BUILDER_get_structure_to_update(JAM.Lookup(Tag), out structureToUpdate);

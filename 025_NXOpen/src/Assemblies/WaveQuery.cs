@@ -248,7 +248,7 @@ namespace NXOpen.Assemblies
             out int[] pixels
         )
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pixels_ = new IntPtr();
             int numPixels_;
@@ -273,7 +273,7 @@ namespace NXOpen.Assemblies
         /// </summary>
         public string GetInSessionPartsXml(bool includeOnlyWithLinks)
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetInSessionPartsXml(Handle, includeOnlyWithLinks, out xmlStream);
@@ -288,7 +288,7 @@ namespace NXOpen.Assemblies
 
         public string GetPartsInContextAssemblyXml(bool includeOnlyWithLinks)
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetPartsInContextAssemblyXml(Handle, includeOnlyWithLinks, out xmlStream);
@@ -301,7 +301,7 @@ namespace NXOpen.Assemblies
 
         public string GetAllSelectedPartsXml(bool includeOnlyWithLinks)
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetAllSelectedPartsXml(Handle, includeOnlyWithLinks, out xmlStream);
@@ -314,7 +314,7 @@ namespace NXOpen.Assemblies
 
         public string GetWorkPartWithPartRelationsXml()
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr xmlStream;
             int status = JA_WAVEQUERY_GetWorkPartWithPartRelationsXml(Handle, out xmlStream);
@@ -335,7 +335,7 @@ namespace NXOpen.Assemblies
             bool walkAll
         )
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_parentPartSpec_ = JAM.ToLocaleString(parentPartSpec);
             IntPtr xmlStream;
@@ -354,7 +354,7 @@ namespace NXOpen.Assemblies
             bool walkAll
         )
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_childPartSpec_ = JAM.ToLocaleString(childPartSpec);
             IntPtr xmlStream;
@@ -372,7 +372,7 @@ namespace NXOpen.Assemblies
             int partIdentifier
         )
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_partSpec_ = JAM.ToLocaleString(partSpec);
             IntPtr xmlStream;
@@ -390,7 +390,7 @@ namespace NXOpen.Assemblies
             int partIdentifier
         )
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_partSpec_ = JAM.ToLocaleString(partSpec);
             IntPtr xmlStream;
@@ -414,7 +414,7 @@ namespace NXOpen.Assemblies
             int prodintIdentifier
         )
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_owningPartSpec_ = JAM.ToLocaleString(owningPartSpec);
             IntPtr ptr_prodintHandle_ = JAM.ToLocaleString(prodintHandle);
@@ -440,7 +440,7 @@ namespace NXOpen.Assemblies
             int[] entityIdentifiers
         )
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int returnStatus;
             IntPtr ptr_eventDescription_ = JAM.ToLocaleString(eventDescription);
@@ -464,7 +464,7 @@ namespace NXOpen.Assemblies
             int partIdentifier
         )
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr_partSpec_ = JAM.ToLocaleString(partSpec);
             IntPtr xmlStream;
@@ -479,7 +479,7 @@ namespace NXOpen.Assemblies
 
         public bool AreAssemblyConstraintsDelayed()
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool constraintsDelayed;
             int status = JA_WAVEQUERY_AreAssemblyConstraintsDelayed(Handle, out constraintsDelayed);
@@ -500,7 +500,7 @@ namespace NXOpen.Assemblies
             bool includeOnlyWithLinks
         )
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] ptr_partSpecs_ = JAM.ToLocaleStringArray(partSpecs);
             IntPtr xmlStream;
@@ -523,7 +523,7 @@ namespace NXOpen.Assemblies
             bool forceQuery
         )
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] ptr_partSpecs_ = JAM.ToLocaleStringArray(partSpecs);
             IntPtr xmlStream;
@@ -542,7 +542,7 @@ namespace NXOpen.Assemblies
         /// </summary>
         public void SetChildRevisionOption(NXOpen.Assemblies.AssembliesChildRevisionOptions optionType)
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_WAVEQUERY_SetChildRevisionOption(Handle, optionType);
             if(status != 0)    
@@ -553,7 +553,7 @@ namespace NXOpen.Assemblies
 
         public NXOpen.Assemblies.AssembliesChildRevisionOptions GetChildRevisionOption()
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             AssembliesChildRevisionOptions optionType;
             int status = JA_WAVEQUERY_GetChildRevisionOption(Handle, out optionType);
@@ -566,7 +566,7 @@ namespace NXOpen.Assemblies
 
         public void SetQueryProductInterfaces(bool queryProductInterfaces)
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_WAVEQUERY_SetQueryProductInterfaces(Handle, queryProductInterfaces);
             if(status != 0)    
@@ -577,7 +577,7 @@ namespace NXOpen.Assemblies
 
         public bool GetQueryProductInterfaces()
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool queryProductInterfaces;
             int status = JA_WAVEQUERY_GetQueryProductInterfaces(Handle, out queryProductInterfaces);
@@ -590,7 +590,7 @@ namespace NXOpen.Assemblies
 
         public void SetIncludeTeamcenterRelations(bool includeTeamcenterRelations)
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int status = JA_WAVEQUERY_SetIncludeTeamcenterRelations(Handle, includeTeamcenterRelations);
             if(status != 0)    
@@ -601,7 +601,7 @@ namespace NXOpen.Assemblies
 
         public bool GetIncludeTeamcenterRelations()
         {
-            NXOpen.Utilities.JAM.StartCall("wave");
+            JAM.StartCall("wave");
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool includeTeamcenterRelations;
             int status = JA_WAVEQUERY_GetIncludeTeamcenterRelations(Handle, out includeTeamcenterRelations);

@@ -31,7 +31,7 @@ namespace NXOpen.CAE
         /// </summary>
         public Mesh GetMesh()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag mesh;
             int ret = JA_CAE_ARBITRARY_MESH_BOUNDING_VOLUME_get_mesh(JAM.Lookup(this.Tag), out mesh);
@@ -48,7 +48,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetMesh(Mesh mesh)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_CAE_ARBITRARY_MESH_BOUNDING_VOLUME_set_mesh(JAM.Lookup(this.Tag), mesh == null ? ((Tag) 0) : mesh.Tag);
             if (ret != 0)

@@ -30,7 +30,7 @@ namespace NXOpen.CAE
         /// </summary>
         public CAEBody GetPolygonBody()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag body;
             int ret = JA_CAE_ARBITRARY_POLYGON_BODY_BOUNDING_VOLUME_get_polygon_body(JAM.Lookup(this.Tag), out body);
@@ -46,7 +46,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetPolygonBody(CAEBody body)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_CAE_ARBITRARY_POLYGON_BODY_BOUNDING_VOLUME_set_polygon_body(JAM.Lookup(this.Tag), body == null ? ((Tag) 0) : body.Tag);
             if (ret != 0)

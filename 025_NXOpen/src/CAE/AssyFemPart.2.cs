@@ -45,7 +45,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void FinalizeCreation(Part cadPart, string solverTypeName, string analysisTypeType, BaseFemPart.AxisymAbstractionType abstractionType, string[] description, bool useCyclicSymmetryCSYS, CoordinateSystem cyclicSymmetryCsys)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr intPtr = JAM.ToLocaleString(solverTypeName);
             IntPtr intPtr2 = JAM.ToLocaleString(analysisTypeType);
@@ -108,7 +108,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag masterCadPart;
                 int num = JA_ASSY_FEM_PART_get_master_cad_part(this.Tag, out masterCadPart);

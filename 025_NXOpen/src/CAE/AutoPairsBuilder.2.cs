@@ -73,7 +73,7 @@ namespace NXOpen.CAE
 
             // Only PreviewButton registers the FE and design-simulation contexts; the property
             // getters call StartCall with no arguments.
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem" , "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // This changes only the display, coloring the selected faces by partner group and
             // showing unmatched faces in red.
@@ -97,7 +97,7 @@ namespace NXOpen.CAE
             get
             {
                 // StartCall takes no context names here, unlike the AutoPairs methods.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr geometrySelection;
                 int result = JA_AUTO_PAIRS_BUILDER_get_displayableobject_selection(JAM.Lookup(Tag),out geometrySelection);
@@ -152,7 +152,7 @@ namespace NXOpen.CAE
             {
                 // The builder is passed by pointer here, while AutoPairs.PropertyTable passes its
                 // Tag.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag propertyTable;
                 int result = JA_AUTO_PAIRS_BUILDER_get_property_table(JAM.Lookup(Tag),out propertyTable);

@@ -240,7 +240,7 @@ namespace NXOpen.CAE
             {
                 // Every getter and setter here registers three contexts, including the results
                 // viewer, before the native call.
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.Options enumOptions;
                 // The value is read from native storage on every access and is not cached, so
@@ -251,7 +251,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is passed as an enum without a managed range check, so a cast
                 // out-of-range value reaches the native side unchanged.
@@ -277,7 +277,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double endAngle;
                 // The value is in degrees. For example, a start of 0 and an end of 90 describe a
@@ -288,7 +288,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double endAngle = value;
                 // Setting the end angle does not change the start angle, and each is stored on its
@@ -314,7 +314,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.EnvVal enumEnv;
                 // EnvVal values run from 0 (Maximum) to 5 (Sum), and these numbers must match the
@@ -325,7 +325,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.EnvVal enumEnv = value;
                 // The envelope type applies to the EnvelopeAcrossCircumference option.
@@ -349,7 +349,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int numberOfSections;
                 // The count is returned as the native side stores it.
@@ -359,7 +359,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int numberOfSections = value;
                 // Zero or negative values are not blocked in managed code; the native status
@@ -384,7 +384,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.GetResult enumAxes;
                 // A value of 0 keeps results on the original model and 1 returns them on the
@@ -395,7 +395,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.GetResult enumAxes = value;
                 // The local variable is named enumAxes but holds a GetResult value.
@@ -419,7 +419,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double revAngle;
                 // The value is in degrees, according to the property docs.
@@ -429,7 +429,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double revAngle = value;
                 // Any normalization of the angle, such as wrapping past 360, is left to the native
@@ -455,7 +455,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.AxisOfRotation enumAxes;
                 // Returns 0, 1 or 2 for the X, Y or Z axis.
@@ -465,7 +465,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.AxiSymmetricParameters.AxisOfRotation enumAxes = value;
                 // The axis is stored independently of the angles, so changing it leaves the angle
@@ -490,7 +490,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double startAngle;
                 // The value is in degrees. Together with EndRevolveAngle, it bounds the sweep.
@@ -500,7 +500,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+                JAM.StartCall("nx_masterfem" , "nx_design_dramerel" , "sc_results_viewer");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double startAngle = value;
                 // The start angle is stored without comparison to the end angle in managed code.

@@ -259,7 +259,7 @@ namespace NXOpen.CAE
             // the stub directly.
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_elements(JAM.Lookup(this.Tag), out IntPtr elements);
                 // A nonzero status is thrown before the output is used, so a failed call never
@@ -284,7 +284,7 @@ namespace NXOpen.CAE
             // on the managed side.
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndAOffsetCSYS(JAM.Lookup(this.Tag), out BeamEADBuilder.OffsetCsysChoice endAOffsetCSYS);
                 if (error != 0) throw NXException.Create(error);
@@ -294,7 +294,7 @@ namespace NXOpen.CAE
             // left to the native side, which reports it through the status code.
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.OffsetCsysChoice endAOffsetCSYS = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndAOffsetCSYS(JAM.Lookup(this.Tag), endAOffsetCSYS);
@@ -312,7 +312,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndBOffsetCSYS(JAM.Lookup(this.Tag), out BeamEADBuilder.OffsetCsysChoice endBOffsetCSYS);
                 if (error != 0) throw NXException.Create(error);
@@ -320,7 +320,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.OffsetCsysChoice endBOffsetCSYS = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndBOffsetCSYS(JAM.Lookup(this.Tag), endBOffsetCSYS);
@@ -340,7 +340,7 @@ namespace NXOpen.CAE
             // resolve the handle again each time instead of reusing an earlier one.
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetA1(JAM.Lookup(this.Tag), out IntPtr endOffsetA1);
                 if (error != 0) throw NXException.Create(error);
@@ -358,7 +358,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetA2(JAM.Lookup(this.Tag), out IntPtr endOffsetA2);
                 if (error != 0) throw NXException.Create(error);
@@ -376,7 +376,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetA3(JAM.Lookup(this.Tag), out IntPtr endOffsetA3);
                 if (error != 0) throw NXException.Create(error);
@@ -393,7 +393,7 @@ namespace NXOpen.CAE
             // value, not the same as Ignore.
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetAState(JAM.Lookup(this.Tag), out BeamEADBuilder.State endOffsetAState);
                 if (error != 0) throw NXException.Create(error);
@@ -401,7 +401,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State endOffsetAState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndOffsetAState(JAM.Lookup(this.Tag), endOffsetAState);
@@ -420,7 +420,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetB1(JAM.Lookup(this.Tag), out IntPtr endOffsetB1);
                 if (error != 0) throw NXException.Create(error);
@@ -439,7 +439,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetB2(JAM.Lookup(this.Tag), out IntPtr endOffsetB2);
                 if (error != 0) throw NXException.Create(error);
@@ -458,7 +458,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetB3(JAM.Lookup(this.Tag), out IntPtr endOffsetB3);
                 if (error != 0) throw NXException.Create(error);
@@ -473,7 +473,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndOffsetBState(JAM.Lookup(this.Tag), out BeamEADBuilder.State endOffsetBState);
                 if (error != 0) throw NXException.Create(error);
@@ -481,7 +481,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State endOffsetBState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndOffsetBState(JAM.Lookup(this.Tag), endOffsetBState);
@@ -498,7 +498,7 @@ namespace NXOpen.CAE
             // called changes, so a copy-paste edit must change the stub to match the property.
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA1(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -506,7 +506,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA1(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -521,7 +521,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA2(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -529,7 +529,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA2(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -544,7 +544,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA3(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -552,7 +552,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA3(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -567,7 +567,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA4(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -575,7 +575,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA4(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -590,7 +590,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA5(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -598,7 +598,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA5(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -613,7 +613,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseA6(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -621,7 +621,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseA6(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -638,7 +638,7 @@ namespace NXOpen.CAE
             // individual settings.
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_end_release_a_state(JAM.Lookup(this.Tag), out BeamEADBuilder.State endReleaseAState);
                 if (error != 0) throw NXException.Create(error);
@@ -646,7 +646,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State endReleaseAState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_end_release_a_state(JAM.Lookup(this.Tag), endReleaseAState);
@@ -661,7 +661,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB1(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -669,7 +669,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB1(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -684,7 +684,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB2(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -692,7 +692,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB2(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -707,7 +707,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB3(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -715,7 +715,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB3(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -730,7 +730,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB4(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -738,7 +738,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB4(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -753,7 +753,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB5(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -761,7 +761,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB5(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -776,7 +776,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_EndReleaseB6(JAM.Lookup(this.Tag), out BeamEADBuilder.EndReleaseSetting endReleaseSetting);
                 if (error != 0) throw NXException.Create(error);
@@ -784,7 +784,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.EndReleaseSetting endReleaseSetting = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_EndReleaseB6(JAM.Lookup(this.Tag), endReleaseSetting);
@@ -799,7 +799,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_end_release_b_state(JAM.Lookup(this.Tag), out BeamEADBuilder.State endReleaseBState);
                 if (error != 0) throw NXException.Create(error);
@@ -807,7 +807,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State endReleaseBState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_end_release_b_state(JAM.Lookup(this.Tag), endReleaseBState);
@@ -824,7 +824,7 @@ namespace NXOpen.CAE
             // which tells it what wrapper type to build for this handle.
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_node(JAM.Lookup(this.Tag), out IntPtr node);
                 if (error != 0) throw NXException.Create(error);
@@ -840,7 +840,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_ori_method(JAM.Lookup(this.Tag), out BeamEADBuilder.OrientationMethod oriMethod);
                 if (error != 0) throw NXException.Create(error);
@@ -848,7 +848,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.OrientationMethod oriMethod = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_ori_method(JAM.Lookup(this.Tag), oriMethod);
@@ -860,7 +860,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_orientation_csys_type(JAM.Lookup(this.Tag), out BeamEADBuilder.OrientationCsys orientationCsysType);
                 if (error != 0) throw NXException.Create(error);
@@ -868,7 +868,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.OrientationCsys orientationCsysType = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_orientation_csys_type(JAM.Lookup(this.Tag), orientationCsysType);
@@ -884,7 +884,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_orientation_nodal_displacement_vector(JAM.Lookup(this.Tag), out Vector3d orientationVector);
                 if (error != 0) throw NXException.Create(error);
@@ -892,7 +892,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The local copy exists because the stub takes the vector by ref.
                 Vector3d orientationVector = value;
@@ -908,7 +908,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_orientation_state(JAM.Lookup(this.Tag), out BeamEADBuilder.State orientationState);
                 if (error != 0) throw NXException.Create(error);
@@ -916,7 +916,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State orientationState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_orientation_state(JAM.Lookup(this.Tag), orientationState);
@@ -933,7 +933,7 @@ namespace NXOpen.CAE
             // NXObjectManager.Get unchanged, and the cast follows.
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_physical_property_table(JAM.Lookup(this.Tag), out Tag physicalPropertyTable);
                 if (error != 0) throw NXException.Create(error);
@@ -941,7 +941,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The cast to object makes the null test a reference comparison, bypassing any ==
                 // operator the NX object type might define. A null table is sent as Tag.Null.
@@ -958,7 +958,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_physical_property_table_state(JAM.Lookup(this.Tag), out BeamEADBuilder.State physicalPropertyTableState);
                 if (error != 0) throw NXException.Create(error);
@@ -966,7 +966,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.State physicalPropertyTableState = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_physical_property_table_state(JAM.Lookup(this.Tag), physicalPropertyTableState);
@@ -985,7 +985,7 @@ namespace NXOpen.CAE
             // handling of Tag.Null.
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_select_section_ori(JAM.Lookup(this.Tag), out Tag selectSectionOri);
                 if (error != 0) throw NXException.Create(error);
@@ -993,7 +993,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null assignment becomes Tag.Null, using the same reference-only null test as
                 // the property table setter.
@@ -1007,7 +1007,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = NativeStubs.JA_BEAM_EADBUILDER_get_vector_choice(JAM.Lookup(this.Tag), out BeamEADBuilder.VectorChoiceType vectorChoice);
                 if (error != 0) throw NXException.Create(error);
@@ -1015,7 +1015,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamEADBuilder.VectorChoiceType vectorChoice = value;
                 int error = NativeStubs.JA_BEAM_EADBUILDER_set_vector_choice(JAM.Lookup(this.Tag), vectorChoice);

@@ -173,7 +173,7 @@ namespace NXOpen.CAE
             {
                 // Getters call StartCall without licence names, while setters pass them, so only
                 // changes require the licences.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Offset __retVal;
                 _Offset __retVal_d;
@@ -193,7 +193,7 @@ namespace NXOpen.CAE
             {
                 // The value is copied field by field into the native struct because Expressions
                 // cannot be marshalled directly.
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Offset aftOffsets = value;
                 _Offset aftOffsets_d;
@@ -219,7 +219,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Offset __retVal;
                 _Offset __retVal_d;
@@ -236,7 +236,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Offset foreOffsets = value;
                 _Offset foreOffsets_d;
@@ -260,7 +260,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __retVal;
                 int __fault = JA_CAE_BEAM_SECTION_OFFSET_OPTIONS_get_is_offset_specified(this.Handle, out __retVal);
@@ -270,7 +270,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isOffsetSpecified = value;
                 int __fault = JA_CAE_BEAM_SECTION_OFFSET_OPTIONS_set_is_offset_specified(this.Handle, isOffsetSpecified);
@@ -287,7 +287,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Method __retVal;
                 // The native value is read straight into Method; a code outside 0 and 1 would give
@@ -299,7 +299,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Method method = value;
                 int __fault = JA_CAE_BEAM_SECTION_OFFSET_OPTIONS_set_offset_method_type(this.Handle, method);
@@ -316,7 +316,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __retVal;
                 // The getter marshals the result as a one-byte bool, while the setter uses default
@@ -328,7 +328,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isSameEndOffsets = value;
                 int __fault = JA_CAE_BEAM_SECTION_OFFSET_OPTIONS_set_same_end_offsets(this.Handle, isSameEndOffsets);

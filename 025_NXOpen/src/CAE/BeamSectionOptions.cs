@@ -78,7 +78,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag beamSection;
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_get_beam_aft_section(this.Handle, out beamSection);
@@ -89,7 +89,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamSection beamSection = value;
                 // Setting null sends Tag.Null, which clears the aft section.
@@ -107,7 +107,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag beamSection;
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_get_beam_fore_section(this.Handle, out beamSection);
@@ -117,7 +117,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BeamSection beamSection = value;
                 // Setting null sends Tag.Null, which clears the fore section.
@@ -137,7 +137,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool bTapered;
                 // The tapered flag is read directly and is not derived here from whether the fore
@@ -149,7 +149,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool bTapered = value;
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_set_beam_section_tapered(this.Handle, bTapered);
@@ -168,7 +168,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool bTaperedChaining;
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_get_beam_section_tapered_chaining(this.Handle, out bTaperedChaining);
@@ -178,7 +178,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool bTaperedChaining = value;
                 int __fault = JA_CAE_BEAM_SECTION_OPTIONS_set_beam_section_tapered_chaining(this.Handle, bTaperedChaining);

@@ -33,7 +33,7 @@ namespace NXOpen.CAE
         {
             // This starts the call under the "nx_masterfem" and "nx_design_dramerel" names, so the
             // region methods work only where those are available.
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_CAE_REGION_information(Tag);
             if (error != 0) {
@@ -54,7 +54,7 @@ namespace NXOpen.CAE
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr descriptorName;
                 int error = JA_CAE_REGION_get_descriptor_name(Tag, out descriptorName);
@@ -79,7 +79,7 @@ namespace NXOpen.CAE
         {
             // This call passes no names, unlike the other region members, so listing card syntax
             // does not depend on them.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nStrings;
             IntPtr strings = System.IntPtr.Zero;

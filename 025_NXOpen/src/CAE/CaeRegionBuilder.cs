@@ -34,7 +34,7 @@ namespace NXOpen.CAE
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag propertyTable;
                 // A builder is identified to the native side by a handle looked up from its tag,
@@ -59,7 +59,7 @@ namespace NXOpen.CAE
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag targetSetManager;
                 // Here too the builder handle is resolved through its tag before the native call.

@@ -51,7 +51,7 @@ namespace NXOpen.CAE
             {
                 // Takes the license names as separate arguments instead of an array; both forms
                 // list the licenses checked before the native call.
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool deleteSourceRecipe0;
                 int routineStatus = JA_CAE_CLONE_SEL_RECIPE_BUILDER_get_delete_source_recipe(JAM.Lookup(Tag), 
@@ -62,7 +62,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool deleteSourceRecipe0 = value;
                 int routineStatus = JA_CAE_CLONE_SEL_RECIPE_BUILDER_set_delete_source_recipe(JAM.Lookup(Tag), 
@@ -75,7 +75,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag sourceSelRecipe0;
                 int routineStatus = JA_CAE_CLONE_SEL_RECIPE_BUILDER_get_source_sel_recipe(JAM.Lookup(Tag), 
@@ -88,7 +88,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.SelectionRecipe sourceSelRecipe0 = value;
                 int routineStatus = JA_CAE_CLONE_SEL_RECIPE_BUILDER_set_source_sel_recipe(JAM.Lookup(Tag), 

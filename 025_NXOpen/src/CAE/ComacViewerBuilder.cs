@@ -31,7 +31,7 @@ namespace NXOpen.CAE
         public void Init(NXOpen.CAE.CorrelSolution solution, double[] comacsValues, int[] nodeIndex, int[] dofIndex)
         {
             // Deprecated and only kept callable; the native side still receives the arrays.
-            NXOpen.Utilities.JAM.StartCall("nx_correl_base");
+            JAM.StartCall("nx_correl_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int routineStatus = JA_COMAC_VIEWER_BUILDER_init(JAM.Lookup(Tag), 
                 solution == null ? NXOpen.Tag.Null : solution.Tag, 

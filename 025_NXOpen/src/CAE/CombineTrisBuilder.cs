@@ -39,7 +39,7 @@ namespace NXOpen.CAE
         /// </summary>
         public NXOpen.CAE.Mesh CommitMesh()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag mesh0;
             int routineStatus = JA_COMBINE_TRIS_BUILDER_commit_mesh(JAM.Lookup(Tag), 
@@ -55,7 +55,7 @@ namespace NXOpen.CAE
             {
                 // No license names are given, so these selection lists can be read without any CAE
                 // license.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr firstTri0;
                 int routineStatus = JA_COMBINE_TRIS_BUILDER_get_select_first_tri(JAM.Lookup(Tag), 
@@ -73,7 +73,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr secondTri0;
                 int routineStatus = JA_COMBINE_TRIS_BUILDER_get_select_second_tri(JAM.Lookup(Tag), 

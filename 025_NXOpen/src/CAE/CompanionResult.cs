@@ -39,7 +39,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name0;
                 int routineStatus = JA_COMPANION_RESULT_get_Name(JAM.Lookup(Tag), 
@@ -51,7 +51,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The locale copy is unmanaged memory; it is freed right after the call and before
                 // the status check, so it is released even when the call fails.

@@ -27,7 +27,7 @@ namespace NXOpen.CAE
         public NXColor GetColorXAxis()
         {
             // StartCall without a licence name, unlike the other builders here.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int xAxisColor;
             int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_color_x_axis(JAM.Lookup(Tag), out xAxisColor);
@@ -40,7 +40,7 @@ namespace NXOpen.CAE
 
         public void SetColorXAxis(NXColor xAxisColor)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null colour is sent as handle 0; what the native side does with 0 is decided
             // there.
@@ -53,7 +53,7 @@ namespace NXOpen.CAE
 
         public NXColor GetColorYAxis()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int yAxisColor;
             int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_color_y_axis(JAM.Lookup(Tag), out yAxisColor);
@@ -66,7 +66,7 @@ namespace NXOpen.CAE
 
         public void SetColorYAxis(NXColor yAxisColor)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Same null-to-0 rule as the X axis.
             int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_set_color_y_axis(JAM.Lookup(Tag), (yAxisColor == null) ? 0 : yAxisColor.Handle);
@@ -78,7 +78,7 @@ namespace NXOpen.CAE
 
         public NXColor GetColorZAxis()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int zAxisColor;
             int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_color_z_axis(JAM.Lookup(Tag), out zAxisColor);
@@ -91,7 +91,7 @@ namespace NXOpen.CAE
 
         public void SetColorZAxis(NXColor zAxisColor)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Same null-to-0 rule as the X axis.
             int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_set_color_z_axis(JAM.Lookup(Tag), (zAxisColor == null) ? 0 : zAxisColor.Handle);
@@ -105,7 +105,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DisplayNodalCsysType csysTypeEnum;
                 int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_CsysTypeEnum(JAM.Lookup(Tag), out csysTypeEnum);
@@ -117,7 +117,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum is passed by value, so its underlying integers must stay equal to the
                 // native values.
@@ -137,7 +137,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 nint nodeSelector;
                 int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_NodeSelector(JAM.Lookup(Tag), out nodeSelector);
@@ -155,7 +155,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NodesToDisplayType selectionTypeEnum;
                 int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_get_SelectionTypeEnum(JAM.Lookup(Tag), out selectionTypeEnum);
@@ -167,7 +167,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NodesToDisplayType selectionTypeEnum = value;
                 int retcode = JA_DISPLAY_NODAL_CSYS_BUILDER_set_SelectionTypeEnum(JAM.Lookup(Tag), selectionTypeEnum);

@@ -22,7 +22,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_correl_base");
+                JAM.StartCall("nx_correl_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int numDrivingPoints;
                 // Unlike the femg builders, this passes the Tag itself with no JAM.Lookup, to
@@ -36,7 +36,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_correl_base");
+                JAM.StartCall("nx_correl_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The count is passed on unchecked; zero or negative values are left for the
                 // native side to accept or reject.
@@ -53,7 +53,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_correl_base");
+                JAM.StartCall("nx_correl_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SortingMethod sortingMethod;
                 int retcode = JA_DPR_EXCITER_CONFIG_get_DprSortingMode(Tag, out sortingMethod);
@@ -65,7 +65,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_correl_base");
+                JAM.StartCall("nx_correl_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SortingMethod sortingMethod = value;
                 int retcode = JA_DPR_EXCITER_CONFIG_set_DprSortingMode(Tag, sortingMethod);

@@ -101,7 +101,7 @@ namespace NXOpen.CAE
         public DramerelAutoBcRecipe CreateAutoBcRecipe(string descriptorName, string recipeName)
         {
             // @nxctu
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");  
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Both names are converted to locale strings; these must be freed with
             // FreeLocaleString, not TextFree.
@@ -128,7 +128,7 @@ namespace NXOpen.CAE
         public DramerelRecipe FindObject(string journalIdentifier)
         {
             // @nxctu
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");  
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The journal identifier uses text encoding, unlike the locale strings used by
             // CreateAutoBcRecipe.

@@ -52,7 +52,7 @@ namespace NXOpen.CAE
 
         public void AddBc(DramerelBC bc)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null bc is passed as tag zero, so the native side decides how a missing boundary
             // condition is reported.
@@ -65,7 +65,7 @@ namespace NXOpen.CAE
 
         public void RemoveBc(DramerelBC bc)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Same null-to-zero mapping as AddBc.
             int num = JA_DRAMEREL_SOLUTION_STEP_remove_bc(base.Tag, bc == null ? ((Tag) 0) : bc.Tag);
@@ -77,7 +77,7 @@ namespace NXOpen.CAE
 
         public void RemoveAllConstraints()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLUTION_STEP_remove_all_constraints(base.Tag);
             if (num != 0)
@@ -88,7 +88,7 @@ namespace NXOpen.CAE
 
         public void RemoveAllLoads()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLUTION_STEP_remove_all_loads(base.Tag);
             if (num != 0)
@@ -99,7 +99,7 @@ namespace NXOpen.CAE
 
         public void RemoveAllSimulationObjects()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLUTION_STEP_remove_all_simulation_objects(base.Tag);
             if (num != 0)
@@ -110,7 +110,7 @@ namespace NXOpen.CAE
 
         public void AddFolder(DramerelLbcFolder folder)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null folder becomes tag zero, as with the boundary-condition calls.
             int num = JA_DRAMEREL_SOLUTION_STEP_add_folder(base.Tag, folder == null ? ((Tag) 0) : folder.Tag);
@@ -122,7 +122,7 @@ namespace NXOpen.CAE
 
         public void RemoveFolder(DramerelLbcFolder folder)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLUTION_STEP_remove_folder(base.Tag, folder == null ? ((Tag) 0) : folder.Tag);
             if (num != 0)
@@ -137,7 +137,7 @@ namespace NXOpen.CAE
         /// </summary>
         public DramerelBC[] GetBcs()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int datLen = 0;
             IntPtr zero = IntPtr.Zero;
@@ -151,7 +151,7 @@ namespace NXOpen.CAE
 
         public DramerelLbcFolder[] GetFolders()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int datLen = 0;
             IntPtr zero = IntPtr.Zero;
@@ -168,7 +168,7 @@ namespace NXOpen.CAE
         /// </summary>
         public DramerelBC[] GetUnfolderedBcs()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int datLen = 0;
             IntPtr zero = IntPtr.Zero;
@@ -185,7 +185,7 @@ namespace NXOpen.CAE
         /// </summary>
         public DramerelSolutionStep CloneStep(string suggestedName)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The locale string is freed right after the native call and before the status check,
             // so it is released on both the success and failure paths.
@@ -206,7 +206,7 @@ namespace NXOpen.CAE
         /// </summary>
         public TaggedObject Find(string journalIdentifier)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr zero = JAM.ToText(journalIdentifier);
             Tag found = new Tag();
@@ -223,7 +223,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag propertyTable = new Tag();
                 int num = JA_DRAMEREL_SOLUTION_STEP_get_property_table(base.Tag, out propertyTable);
@@ -239,7 +239,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag solution = new Tag();
                 int num = JA_DRAMEREL_SOLUTION_STEP_get_solution(base.Tag, out solution);
@@ -258,7 +258,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int stepType = 0;
                 int num2 = JA_DRAMEREL_SOLUTION_STEP_get_step_type(base.Tag, out stepType);

@@ -81,7 +81,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void GetChainOfPrerequisites(DramerelSolution pSol, out DramerelSolution[] pSolutions, out bool[] hasResult)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int datLen = 0;
             IntPtr zero = IntPtr.Zero;
@@ -111,7 +111,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void SolveChainOfSolutions(DramerelSolution[] pSolutions, DramerelSolution.SolveOption solveOption, DramerelSolution.SetupCheckOption setupCheckOption, DramerelSolution.SolveMode runModeOption, out int numSolutionsSolved, out int numSolutionsFailed, out int numSolutionsSkipped)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLVE_MANAGER_solve_chain_of_solutions(pSolutions.Length, JAM.ToPointerArray(pSolutions), solveOption, setupCheckOption, runModeOption, out numSolutionsSolved, out numSolutionsFailed, out numSolutionsSkipped);
             if (num != 0)
@@ -126,7 +126,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void SolveAllSolutions(DramerelSolution.SolveOption solveOption, DramerelSolution.SetupCheckOption setupCheckOption, DramerelSolution.SolveMode runModeOption, bool skipSolutionWithResults, out int numSolutionsSolved, out int numSolutionsFailed, out int numSolutionsSkipped)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLVE_MANAGER_solve_all_solutions(solveOption, setupCheckOption, runModeOption, skipSolutionWithResults, out numSolutionsSolved, out numSolutionsFailed, out numSolutionsSkipped);
             if (num != 0)
@@ -137,7 +137,7 @@ namespace NXOpen.CAE
 
         public void SolveAllMetaSolutions(DramerelSolution.SolveOption solveOption, DramerelSolution.SetupCheckOption setupCheckOption, DramerelSolution.SolveMode runModeOption, bool skipSolutionWithResults, out int numSolutionsSolved, out int numSolutionsFailed, out int numSolutionsSkipped)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_SOLVE_MANAGER_solve_all_meta_solutions(solveOption, setupCheckOption, runModeOption, skipSolutionWithResults, out numSolutionsSolved, out numSolutionsFailed, out numSolutionsSkipped);
             if (num != 0)

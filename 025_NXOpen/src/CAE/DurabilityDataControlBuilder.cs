@@ -61,7 +61,7 @@ namespace NXOpen.CAE
             {
                 // The getter starts the call without a licence name, so reading this value does
                 // not require the advanced durability licence, while setting it does.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 // JAM.Lookup converts this object's tag into the native handle that the IntPtr
@@ -77,7 +77,7 @@ namespace NXOpen.CAE
             {
                 // Setting is licensed under nx_adv_durability. Zero means that no post decimation
                 // is done, and the value is passed on without any range check.
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int value_local = (int)value;
                 int error = JA_DURABILITY_DATA_CONTROL_BUILDER_set_DecimationOrder(JAM.Lookup(this.Tag), value_local);
@@ -94,7 +94,7 @@ namespace NXOpen.CAE
             {
                 // Unlike OutputStartTime, reading the end time does require the advanced
                 // durability licence.
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value;
                 int error = JA_DURABILITY_DATA_CONTROL_BUILDER_get_OutputEndTime(JAM.Lookup(this.Tag), out value);
@@ -115,7 +115,7 @@ namespace NXOpen.CAE
             {
                 // No licence name is passed here, so the start time can be read without the
                 // advanced durability licence.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value;
                 int error = JA_DURABILITY_DATA_CONTROL_BUILDER_get_OutputStartTime(JAM.Lookup(this.Tag), out value);
@@ -134,9 +134,9 @@ namespace NXOpen.CAE
         {
             get
             {
-                // Reading needs no licence, and the raw double comes back exactly as the native
+                // Reading names no product, and the raw double comes back exactly as the native
                 // side stores it.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double value;
                 int error = JA_DURABILITY_DATA_CONTROL_BUILDER_get_PeakValleyTolerance(JAM.Lookup(this.Tag), out value);
@@ -149,7 +149,7 @@ namespace NXOpen.CAE
             {
                 // The tolerance is passed on unchecked; a zero or negative value is left for the
                 // native side to accept or reject.
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double value_local = (double)value;
                 int error = JA_DURABILITY_DATA_CONTROL_BUILDER_set_PeakValleyTolerance(JAM.Lookup(this.Tag), value_local);
@@ -176,7 +176,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                // Reading needs no licence, but writing it does.
+                // Reading names no product, but writing names one.
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
@@ -191,7 +191,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum is sent by its ordinal, so the order of TimeExtentsEnum members must
                 // stay in step with the native codes.

@@ -58,7 +58,7 @@ namespace NXOpen.CAE
         {
             // Every member of this builder, including the getter of OutputAfuFileName, requires
             // the advanced durability licence, except the FatigueHistoryDataType getter.
-            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            JAM.StartCall("nx_adv_durability");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DURABILITY_EVALUATE_FATIGUE_HISTORY_BUILDER_EditEvent(this.Tag);
             if (error != 0)
@@ -67,7 +67,7 @@ namespace NXOpen.CAE
         /// <summary> Sets filename and data type with which .afu file is to be exported</summary>
         public void AfuFunction()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            JAM.StartCall("nx_adv_durability");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DURABILITY_EVALUATE_FATIGUE_HISTORY_BUILDER_AfuFunction(this.Tag);
             if (error != 0)
@@ -77,7 +77,7 @@ namespace NXOpen.CAE
         /// <param name="csvFilename">File name for the .csv file</param>
         public void ExportFatigueHistoryToCsv(string csvFilename)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            JAM.StartCall("nx_adv_durability");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is converted to a native locale string that has to be freed. It is freed
             // before the error check, so it is released whether or not the export fails.
@@ -98,7 +98,7 @@ namespace NXOpen.CAE
             {
                 // This getter is the only member of the builder that runs without the advanced
                 // durability licence.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int value;
                 int error = JA_DURABILITY_EVALUATE_FATIGUE_HISTORY_BUILDER_get_FatigueHistoryDataType(JAM.Lookup(this.Tag), out value);
@@ -111,7 +111,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is sent as its ordinal, so the member order of
                 // FatigueHistoryDataTypeEnum has to match the native codes.
@@ -128,7 +128,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value;
                 int error = JA_DURABILITY_EVALUATE_FATIGUE_HISTORY_BUILDER_get_OutputAfuFileName(JAM.Lookup(this.Tag), out value);
@@ -141,7 +141,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value_local = JAM.ToLocaleString(value);
                 // The locale string is freed before the error is raised, so no native memory is

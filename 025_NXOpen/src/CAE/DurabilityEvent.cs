@@ -40,7 +40,7 @@ namespace NXOpen.CAE
         {
             // Every member of DurabilityEvent requires the advanced durability licence, and it
             // works on the Tag directly rather than through a looked-up handle.
-            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            JAM.StartCall("nx_adv_durability");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr name_local = JAM.ToLocaleString(name);
             int error = JA_DURABILITY_EVENT_rename(this.Tag, name_local);
@@ -64,7 +64,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value;
                 // The native side reports the status as a single byte (U1), so marshalling it any
@@ -77,7 +77,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool value_local = (bool)value;
                 int error = JA_DURABILITY_EVENT_set_activity_status(this.Tag, value_local);

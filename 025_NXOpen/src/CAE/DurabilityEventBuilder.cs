@@ -44,7 +44,7 @@ namespace NXOpen.CAE
         {
             // A null strength is sent as Tag.Null. Whether that clears the setting or is rejected
             // is decided on the native side.
-            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            JAM.StartCall("nx_adv_durability");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The builder is passed as a looked-up handle, while the argument is passed as a raw
             // Tag.
@@ -56,7 +56,7 @@ namespace NXOpen.CAE
         /// <param name="fatigue">Fatigue</param>
         public void SetFatigue(DurabilityFatigue fatigue)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            JAM.StartCall("nx_adv_durability");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DURABILITY_EVENT_BUILDER_set_fatigue(JAM.Lookup(this.Tag), fatigue == null ? NXOpen.Tag.Null : fatigue.Tag);
             if (error != 0)
@@ -66,7 +66,7 @@ namespace NXOpen.CAE
         /// <param name="axisSearch">Axis Search</param>
         public void SetAxissearch(DurabilityAxisSearch axisSearch)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            JAM.StartCall("nx_adv_durability");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DURABILITY_EVENT_BUILDER_set_axissearch(JAM.Lookup(this.Tag), axisSearch == null ? NXOpen.Tag.Null : axisSearch.Tag);
             if (error != 0)
@@ -76,7 +76,7 @@ namespace NXOpen.CAE
         /// <param name="solveOption">Solve Options</param>
         public void SetSolveoptions(DurabilitySolveOptions solveOption)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+            JAM.StartCall("nx_adv_durability");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DURABILITY_EVENT_BUILDER_set_solveoptions(JAM.Lookup(this.Tag), solveOption == null ? NXOpen.Tag.Null : solveOption.Tag);
             if (error != 0)
@@ -93,7 +93,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value;
                 int error = JA_DURABILITY_EVENT_BUILDER_get_EventName(JAM.Lookup(this.Tag), out value);
@@ -107,7 +107,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr value_local = JAM.ToText(value);
                 int error = JA_DURABILITY_EVENT_BUILDER_set_EventName(JAM.Lookup(this.Tag), value_local);
@@ -127,7 +127,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag value;
                 int error = JA_DURABILITY_EVENT_BUILDER_get_ResultSourceTag(JAM.Lookup(this.Tag), out value);
@@ -140,7 +140,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_adv_durability");
+                JAM.StartCall("nx_adv_durability");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Setting null sends Tag.Null. This tag is how the event is identified in the
                 // current builder, so changing it changes which event the builder refers to.

@@ -75,7 +75,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void AddSeedEdge(FENode seedStartNode, FEElemEdge seedElemEdge, bool preferFreeEdges, bool preferGeometryAssociatedEdges, bool preferFeatureElementEdge, double featureAngleTolerance, bool allowGapJumping, double gapJumpingTolerance, PathType pathMethodType, double dTangentAngleTolerance)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int n = JA_ELEM_EDGE_PATH_METHOD_add_seed_edge(base.Handle, ((seedStartNode == null) ? ((Tag) 0) : seedStartNode.Tag), ((seedElemEdge == null) ? ((Tag) 0) : seedElemEdge.Tag), preferFreeEdges, preferGeometryAssociatedEdges, preferFeatureElementEdge, featureAngleTolerance, allowGapJumping, gapJumpingTolerance, pathMethodType, dTangentAngleTolerance);
             if (n != 0)
@@ -89,7 +89,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void RemoveSeedEdge(FEElemEdge seedElemEdge)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int n = JA_ELEM_EDGE_PATH_METHOD_remove_seed_edge(base.Handle, ((seedElemEdge == null) ? ((Tag) 0) : seedElemEdge.Tag));
             if (n != 0)
@@ -103,7 +103,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void FlipPath()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int n = JA_ELEM_EDGE_PATH_METHOD_flip_path(base.Handle);
             if (n != 0)
@@ -142,7 +142,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void GetSeeds(out FENode[] seedStartNodes, out FEElemEdge[] seedElemEdges, out bool[] preferFreeEdges, out bool[] preferGeometryAssociatedEdges, out bool[] preferFeatureElementEdge, out double[] featureAngleTolerance, out bool[] allowGapJumping, out double[] gapJumpingTolerance)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr ptr = IntPtr.Zero;
@@ -177,7 +177,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void GetPathEdges(out FENode[] pathStartNodes, out FEElemEdge[] pathElemEdges)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num2;
             IntPtr ptr = IntPtr.Zero;

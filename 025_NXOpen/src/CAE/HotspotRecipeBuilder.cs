@@ -162,7 +162,7 @@ namespace NXOpen.CAE
         /// </summary>
         public string GetResultQuantity()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString;
             // The name comes back as a native string in the locale encoding and is turned into a
@@ -180,7 +180,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetResultQuantity(string resultQuantity)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(resultQuantity);
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_SetResultQuantity(JAM.Lookup(base.Tag), localeString);
@@ -200,7 +200,7 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.CAE.HotspotRecipeBuilder.GetOffsetValueForMinMax instead.")]
         public double GetOffsetForMinMax()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             double offsetByValue;
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_GetOffsetForMinMax(JAM.Lookup(base.Tag), out offsetByValue);
@@ -214,7 +214,7 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.CAE.HotspotRecipeBuilder.SetOffsetValueForMinMax instead.")]
         public void SetOffsetForMinMax(double offsetByValue)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_SetOffsetForMinMax(JAM.Lookup(base.Tag), offsetByValue);
             if (errorCode != 0)
@@ -229,7 +229,7 @@ namespace NXOpen.CAE
         /// </summary>
         public TaggedObject[] GetEntityObjects()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntityObjs;
             // The pointer starts at zero so it has a defined value even before the native call
@@ -249,7 +249,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetEntityObjects(TaggedObject[] entityObjs)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_SetEntityObjects(JAM.Lookup(base.Tag), entityObjs.Length, JAM.ToTagArray(entityObjs));
             if (errorCode != 0)
@@ -264,7 +264,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void InitFromRecipe(HotspotRecipe recipe)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_InitFromRecipe(JAM.Lookup(base.Tag), (recipe == null) ? Tag.Null : recipe.Tag);
             if (errorCode != 0)
@@ -275,7 +275,7 @@ namespace NXOpen.CAE
 
         public Result.Quantity GetResultQuantityType()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Result.Quantity resQuan;
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_GetResultQuantityType(JAM.Lookup(base.Tag), out resQuan);
@@ -288,7 +288,7 @@ namespace NXOpen.CAE
 
         public void SetResultQuantityType(Result.Quantity resQuan)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_HOTSPOT_RECIPE_BUILDER_SetResultQuantityType(JAM.Lookup(base.Tag), resQuan);
             if (errorCode != 0)
@@ -303,7 +303,7 @@ namespace NXOpen.CAE
         /// </summary>
         public UnitValue GetThresholdValue()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             UnitValue unitValue;
             _UnitValue nativeValue;
@@ -325,7 +325,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetThresholdValue(UnitValue seedValue)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             _UnitValue nativeValue;
             nativeValue.value = seedValue.Value;
@@ -342,7 +342,7 @@ namespace NXOpen.CAE
         /// </summary>
         public UnitValue GetNeighbourOffset()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             UnitValue unitValue;
             _UnitValue nativeValue;
@@ -361,7 +361,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetNeighbourOffset(UnitValue neighbourvalue)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             _UnitValue nativeValue;
             nativeValue.value = neighbourvalue.Value;
@@ -378,7 +378,7 @@ namespace NXOpen.CAE
         /// </summary>
         public UnitValue GetSortBelowParamVal()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             UnitValue unitValue;
             _UnitValue nativeValue;
@@ -394,7 +394,7 @@ namespace NXOpen.CAE
 
         public void SetSortBelowParamVal(UnitValue belowValue)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             _UnitValue nativeValue;
             nativeValue.value = belowValue.Value;
@@ -411,7 +411,7 @@ namespace NXOpen.CAE
         /// </summary>
         public UnitValue GetSortAboveParamVal()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             UnitValue unitValue;
             _UnitValue nativeValue;
@@ -427,7 +427,7 @@ namespace NXOpen.CAE
 
         public void SetSortAboveParamVal(UnitValue aboveValue)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             _UnitValue nativeValue;
             nativeValue.value = aboveValue.Value;
@@ -445,7 +445,7 @@ namespace NXOpen.CAE
         /// </summary>
         public UnitValue GetOffsetValueForMinMax()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             UnitValue unitValue;
             _UnitValue nativeValue;
@@ -461,7 +461,7 @@ namespace NXOpen.CAE
 
         public void SetOffsetValueForMinMax(UnitValue offsetValue)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             _UnitValue nativeValue;
             nativeValue.value = offsetValue.Value;
@@ -480,7 +480,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.DataType type;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_DataTypeFilter(JAM.Lookup(base.Tag), out type);
@@ -492,7 +492,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.DataType eDataTypeFilter = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_DataTypeFilter(JAM.Lookup(base.Tag), eDataTypeFilter);
@@ -510,7 +510,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSortAbove;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_IsSortRangeAboveRes(JAM.Lookup(base.Tag), out toggleSortAbove);
@@ -522,7 +522,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSortAbove = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_IsSortRangeAboveRes(JAM.Lookup(base.Tag), toggleSortAbove);
@@ -540,7 +540,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSortBelow;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_IsSortRangeBelowRes(JAM.Lookup(base.Tag), out toggleSortBelow);
@@ -552,7 +552,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSortBelow = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_IsSortRangeBelowRes(JAM.Lookup(base.Tag), toggleSortBelow);
@@ -570,7 +570,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSelectEntities;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_IsSortSelectedEntities(JAM.Lookup(base.Tag), out toggleSelectEntities);
@@ -582,7 +582,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSelectEntities = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_IsSortSelectedEntities(JAM.Lookup(base.Tag), toggleSelectEntities);
@@ -601,7 +601,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int iMaxRegions;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_MaxNumRegions(JAM.Lookup(base.Tag), out iMaxRegions);
@@ -613,7 +613,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int iMaxRegions = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_MaxNumRegions(JAM.Lookup(base.Tag), iMaxRegions);
@@ -632,7 +632,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int iSpanRegion;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_MinSpanOfRegion(JAM.Lookup(base.Tag), out iSpanRegion);
@@ -644,7 +644,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int iSpanRegion = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_MinSpanOfRegion(JAM.Lookup(base.Tag), iSpanRegion);
@@ -663,7 +663,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double dNeighborOffset;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_NeighborOffset(JAM.Lookup(base.Tag), out dNeighborOffset);
@@ -675,7 +675,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double dNeighborOffset = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_NeighborOffset(JAM.Lookup(base.Tag), dNeighborOffset);
@@ -693,7 +693,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumOffsetTypeMinMax max;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_OffsetTypeMinMax(JAM.Lookup(base.Tag), out max);
@@ -705,7 +705,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumOffsetTypeMinMax offsetType = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_OffsetTypeMinMax(JAM.Lookup(base.Tag), offsetType);
@@ -724,7 +724,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr localeString;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_RecipeName(JAM.Lookup(base.Tag), out localeString);
@@ -736,7 +736,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr nameStr = JAM.ToLocaleString(value);
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_RecipeName(JAM.Lookup(base.Tag), nameStr);
@@ -752,7 +752,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.Component enumResComp;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_ResultComponent(JAM.Lookup(base.Tag), out enumResComp);
@@ -764,7 +764,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.Component enumResComp = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_ResultComponent(JAM.Lookup(base.Tag), enumResComp);
@@ -779,7 +779,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.Location enumResultLoc;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_ResultLocation(JAM.Lookup(base.Tag), out enumResultLoc);
@@ -791,7 +791,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Result.Location enumResultLoc = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_ResultLocation(JAM.Lookup(base.Tag), enumResultLoc);
@@ -810,7 +810,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double dSortAbove;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_SortAboveParamVal(JAM.Lookup(base.Tag), out dSortAbove);
@@ -822,7 +822,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double dSortAbove = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_SortAboveParamVal(JAM.Lookup(base.Tag), dSortAbove);
@@ -841,7 +841,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double dSortBelow;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_SortBelowParamVal(JAM.Lookup(base.Tag), out dSortBelow);
@@ -853,7 +853,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double dSortBelow = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_SortBelowParamVal(JAM.Lookup(base.Tag), dSortBelow);
@@ -871,7 +871,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumSortingMethod method;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_SortMethod(JAM.Lookup(base.Tag), out method);
@@ -883,7 +883,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumSortingMethod enumSortMethod = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_SortMethod(JAM.Lookup(base.Tag), enumSortMethod);
@@ -901,7 +901,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int iSpanRegion;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_SpanOfRegion(JAM.Lookup(base.Tag), out iSpanRegion);
@@ -913,7 +913,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int iSpanRegion = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_SpanOfRegion(JAM.Lookup(base.Tag), iSpanRegion);
@@ -932,7 +932,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumThresholdType type;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_ThresholdType(JAM.Lookup(base.Tag), out type);
@@ -944,7 +944,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 EnumThresholdType enumThresholdType = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_ThresholdType(JAM.Lookup(base.Tag), enumThresholdType);
@@ -963,7 +963,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double dThresholdVal;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_get_ThresholdValue(JAM.Lookup(base.Tag), out dThresholdVal);
@@ -975,7 +975,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double dThresholdVal = value;
                 int errorCode = JA_HOTSPOT_RECIPE_BUILDER_set_ThresholdValue(JAM.Lookup(base.Tag), dThresholdVal);

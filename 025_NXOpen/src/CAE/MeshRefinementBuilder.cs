@@ -24,7 +24,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;
                 // The property table is returned by Tag and mapped through NXObjectManager;
@@ -46,7 +46,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
                 // The native entry point keeps its mixed-case name get_SelectMesh; the EntryPoint

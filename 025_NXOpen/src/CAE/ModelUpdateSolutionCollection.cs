@@ -80,7 +80,7 @@ namespace NXOpen.CAE
 //------------------------------------------------------------------------------
         public ModelUpdateSolutionBuilder CreateSolutionBuilder(ModelUpdateSolution solution)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag solutionBuilder;
             int __result__ =  JA_MODEL_UPDATE_SOLUTION_COLLECTION_create_solution_builder(Tag, solution== null ? Tag.Null : solution.Tag, out solutionBuilder);
@@ -94,7 +94,7 @@ namespace NXOpen.CAE
 //------------------------------------------------------------------------------
         public ModelUpdateSolution FindObject(string solutionName)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             
 
@@ -110,7 +110,7 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1899.0.0.  Use NXOpen.CAE.ModelUpdateSolution.PlotSensitivities instead.")]
         public ModelUpdateSensitivityViewerBuilder CreateSensitivityViewerBuilder(ModelUpdateSolution solution)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_correl_update");
+            JAM.StartCall("nx_correl_update");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag sensitivityViewerBuilder;
 
@@ -123,7 +123,7 @@ namespace NXOpen.CAE
         {
           get
           {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag activeSolution;
             int __result__ =  JA_MODEL_UPDATE_SOLUTION_COLLECTION_get_active_solution(Tag, out activeSolution);
@@ -132,7 +132,7 @@ namespace NXOpen.CAE
           }
           set
           {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __result__ =  JA_MODEL_UPDATE_SOLUTION_COLLECTION_set_active_solution(Tag, value== null ? Tag.Null : value.Tag);
             if (__result__ != 0) throw NXException.Create(__result__);

@@ -225,7 +225,7 @@ namespace NXOpen.CAE {
 
         public PropertyTable.PropertyType GetPropertyType(string propertyName) {
             // StartCall runs before any marshalling in every accessor here.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             PropertyTable.PropertyType propertyType;
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
@@ -242,7 +242,7 @@ namespace NXOpen.CAE {
         }
 
         public string[] GetTextPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int lineCount;
@@ -258,7 +258,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetTextPropertyValue(string propertyName, string[] propertyValue) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr[] lineHandles = JAM.ToTextArray(propertyValue);
@@ -273,7 +273,7 @@ namespace NXOpen.CAE {
         }
 
         public void GetScalarWithDataPropertyValue(string propertyName, out double propertyValue, out Unit unitType) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag unitTag;
@@ -286,7 +286,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetScalarWithDataPropertyValue(string propertyName, double propertyValue, Unit unitType) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // A null unit is sent as the default Tag.
@@ -296,7 +296,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetScalarWithDataPropertyValue(string propertyName, string propertyValue, Unit unitType) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // The text form lets the value be given as a string and not a double. Both the name
@@ -309,7 +309,7 @@ namespace NXOpen.CAE {
         }
 
         public NXOpen.Fields.FieldExpression GetScalarFieldPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
@@ -322,7 +322,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetScalarFieldPropertyValue(string propertyName, NXOpen.Fields.FieldExpression propertyValue) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_scalar_field_property_value(base.Tag, nameHandle, TagOf(propertyValue));
@@ -331,7 +331,7 @@ namespace NXOpen.CAE {
         }
 
         public Direction GetVectorPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
@@ -343,7 +343,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetVectorPropertyValue(string propertyName, Direction propertyValue) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_vector_property_value(base.Tag, nameHandle, TagOf(propertyValue));
@@ -352,7 +352,7 @@ namespace NXOpen.CAE {
         }
 
         public NXObject GetReferencePropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
@@ -364,7 +364,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetReferencePropertyValue(string propertyName, NXObject propertyValue) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_reference_property_value(base.Tag, nameHandle, TagOf(propertyValue));
@@ -373,7 +373,7 @@ namespace NXOpen.CAE {
         }
 
         public void GetReferencePropertyValueArray(string propertyName, out NXObject[] propertyValues) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int count;
@@ -387,7 +387,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetReferencePropertyValueArray(string propertyName, NXObject[] propertyValues) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // The length comes from the managed array, so null throws here, after the name has
@@ -399,7 +399,7 @@ namespace NXOpen.CAE {
         }
 
         public Point GetPointPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
@@ -411,7 +411,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetPointPropertyValue(string propertyName, Point propertyValue) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_point_property_value(base.Tag, nameHandle, TagOf(propertyValue));
@@ -420,7 +420,7 @@ namespace NXOpen.CAE {
         }
 
         public void GetDateTimePropertyValue(string propertyName, out int propertyYear, out int propertyMonth, out int propertyDay, out int propertyHour, out int propertyMin, out int propertySecond, out int propertyMsec) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // All seven parts of the date and time are passed through as plain integers with no
@@ -432,7 +432,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetDateTimePropertyValue(string propertyName, int propertyYear, int propertyMonth, int propertyDay, int propertyHour, int propertyMin, int propertySecond, int propertyMsec) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // The values are forwarded unchanged. For example, a month of 13 is not rejected here
@@ -443,7 +443,7 @@ namespace NXOpen.CAE {
         }
 
         public NamedPropertyTable[] GetNamedPropertyTableArrayPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int count;
@@ -457,7 +457,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetNamedPropertyTableArrayPropertyValue(string propertyName, NamedPropertyTable[] propertyValue) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // This replaces the whole array with the given tables. The Add and Remove methods
@@ -468,7 +468,7 @@ namespace NXOpen.CAE {
         }
 
         public void AddElementsToNamedPropertyTableArrayPropertyValue(string propertyName, NamedPropertyTable[] propertyValue) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // This appends the given tables to the existing array value.
@@ -478,7 +478,7 @@ namespace NXOpen.CAE {
         }
 
         public void RemoveElementsFromNamedPropertyTableArrayPropertyValue(string propertyName, NamedPropertyTable[] propertyValue) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // This removes the listed tables from the array value. The tables are identified by
@@ -489,7 +489,7 @@ namespace NXOpen.CAE {
         }
 
         public SetManager GetSetManagerPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
@@ -501,7 +501,7 @@ namespace NXOpen.CAE {
         }
 
         public NamedPropertyTable GetNamedPropertyTablePropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
@@ -513,7 +513,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetNamedPropertyTablePropertyValue(string propertyName, NamedPropertyTable namedPropertyTable) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_named_property_table_property_value(base.Tag, nameHandle, TagOf(namedPropertyTable));
@@ -522,7 +522,7 @@ namespace NXOpen.CAE {
         }
 
         public Axis GetAxisPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
@@ -534,7 +534,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetAxisPropertyValue(string propertyName, Axis propertyValue) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_axis_property_value(base.Tag, nameHandle, TagOf(propertyValue));
@@ -543,7 +543,7 @@ namespace NXOpen.CAE {
         }
 
         public MaterialOptions GetPhysicalMaterialPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle;
@@ -556,7 +556,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetPhysicalMaterialPropertyValue(string propertyName, MaterialOptions materialOptions) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // A null options object crosses as a zero handle. Otherwise the caller's native handle
@@ -569,7 +569,7 @@ namespace NXOpen.CAE {
 
         public BeamSectionOptions GetCaeSectionPropertyValue(string propertyName) {
             // Unlike most accessors, this starts the call with two names passed to StartCall.
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle;
@@ -581,7 +581,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetCaeSectionPropertyValue(string propertyName, BeamSectionOptions beamSectionOptions) {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // A null argument is sent as a zero handle.
@@ -592,7 +592,7 @@ namespace NXOpen.CAE {
         }
 
         public NXOpen.Fields.VectorFieldWrapper GetVectorFieldWrapperPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             Tag valueTag;
@@ -604,7 +604,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetVectorFieldWrapperPropertyValue(string propertyName, NXOpen.Fields.VectorFieldWrapper propertyValue) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int status = JA_PROPERTY_TABLE_set_vector_field_wrapper_property_value(base.Tag, nameHandle, TagOf(propertyValue));
@@ -613,7 +613,7 @@ namespace NXOpen.CAE {
         }
 
         public BeamSectionOrientationOptions GetSectionOrientationPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle;
@@ -626,7 +626,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetSectionOrientationPropertyValue(string propertyName, BeamSectionOrientationOptions beamSectionOptions) {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle = beamSectionOptions == null ? IntPtr.Zero : beamSectionOptions.Handle;
@@ -636,7 +636,7 @@ namespace NXOpen.CAE {
         }
 
         public BeamSectionOffsetOptions GetSectionOffsetPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle;
@@ -648,7 +648,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetSectionOffsetPropertyValue(string propertyName, BeamSectionOffsetOptions beamSectionOptions) {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr optionsHandle = beamSectionOptions == null ? IntPtr.Zero : beamSectionOptions.Handle;
@@ -658,7 +658,7 @@ namespace NXOpen.CAE {
         }
 
         public string GetExtMenuPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr valueHandle;
@@ -670,7 +670,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetExtMenuPropertyValue(string propertyName, string propertyValue) {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // The name and value are both marshalled as locale strings and both freed before the
@@ -683,7 +683,7 @@ namespace NXOpen.CAE {
         }
 
         public string[] GetStringArrayPropertyValue(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int count;
@@ -697,7 +697,7 @@ namespace NXOpen.CAE {
         }
 
         public void SetStringArrayPropertyValue(string propertyName, string[] propertyValue) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             // The length sent is the managed array length, and every element buffer is freed after
@@ -710,7 +710,7 @@ namespace NXOpen.CAE {
         }
 
         public string[] GetStringArrayPropertyValueChoices(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             int count;
@@ -723,7 +723,7 @@ namespace NXOpen.CAE {
         }
 
         public string GetPropertyDescriptorName(string propertyName) {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameHandle = JAM.ToLocaleString(propertyName);
             IntPtr descriptorHandle;

@@ -1144,7 +1144,7 @@ namespace NXOpen.CAE
         /// <param name="mark"> mark data </param> 
         public void PostviewSetMark(int postviewId, NXOpen.CAE.Post.Mark mark)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[]{"nx_masterfem", "nx_design_dramerel", "sc_results_viewer"});
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The mark data is copied field by field into the native layout. Any field added to
             // Mark must also be copied here, or it is silently dropped.
@@ -1191,7 +1191,7 @@ namespace NXOpen.CAE
         /// <param name="streamline"> streamline data </param> 
         public void PostviewSetStreamline(int postviewId, NXOpen.CAE.Post.Streamline streamline)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[]{"nx_masterfem", });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The streamline data is copied into the native layout the same way as the mark data,
             // and new fields must be added here.
@@ -1220,7 +1220,7 @@ namespace NXOpen.CAE
         /// <param name="deformed"> turn deformed model on/off </param> 
         public void PostviewSetDeformed(int postviewId, bool deformed)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[]{"nx_masterfem", "nx_design_dramerel", "sc_results_viewer"});
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Turns the deformed model on or off independently of the undeformed one, so both can
             // be shown together.
@@ -1236,7 +1236,7 @@ namespace NXOpen.CAE
         /// <param name="undeformed"> turn undeformed model on/off </param> 
         public void PostviewSetUndeformed(int postviewId, bool undeformed)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[]{"nx_masterfem", "nx_design_dramerel", "sc_results_viewer"});
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Independent of PostviewSetDeformed, so turning both off leaves neither model
             // displayed.
@@ -1252,7 +1252,7 @@ namespace NXOpen.CAE
         /// <param name="synchronization"> flag to synchronize or desynchronize color display deformation results </param> 
         public void PostviewSetColorDisplayDeformationSynchronization(int postviewId, bool synchronization)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[]{"nx_masterfem", "nx_design_dramerel", "sc_results_viewer"});
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The flag is passed straight through to the native side to synchronize or
             // desynchronize the colour display with the deformation results.

@@ -7,7 +7,7 @@ namespace NXOpen.CAE
             // StartCall names the application contexts under which the call may run. It runs
             // before any marshalling, and every method here then turns a nonzero native return
             // code into an NXException.
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetDeformedUndeformedSynchronization(postviewId, showDeformedPrimaryDisplay, showUndeformedModel, synchronizeLoadCaseAndIteration);
             if (ex != 0) throw NXException.Create(ex);
@@ -15,7 +15,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetColorbar(int postviewId, Post.Colorbar colorbar)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The public Colorbar is copied field by field into the marshalled struct. Colors are
             // passed as handles, so a null OverflowAboveColor or OverflowBelowColor throws a
@@ -47,7 +47,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX1847.0.0.  Use NXOpen.CAE.Post.PostviewSetColorbar and NXOpen.CAE.Post.PostviewSetColorbar instead.")]
         public void PostviewSetColorbar(int postviewId, Post.Colorbar colorbar, bool customOverwrite, double[] rangeValue, NXColor.Rgb[] rangeColors)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Post._Colorbar _colorbar;
             _colorbar.spectrum = colorbar.Spectrum;
@@ -77,7 +77,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetColorbar(int postviewId, Post.Colorbar colorbar, bool customOverwriteValue, bool customOverwriteColor, double[] rangeValue, NXColor.Rgb[] rangeColors)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Post._Colorbar _colorbar;
             _colorbar.spectrum = colorbar.Spectrum;
@@ -110,7 +110,7 @@ namespace NXOpen.CAE
         /// </summary>
         public Post.Colorbar PostviewGetColorbar(int postviewId, out int customOverwrite)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The getter rebuilds the wrapper from the marshalled struct in the opposite direction
             // to the setters, turning color handles back into color objects through the factory.
@@ -143,7 +143,7 @@ namespace NXOpen.CAE
 
         public Post.Colorbar PostviewGetColorbarWithCustomOptions(int postviewId, out bool customOverwriteValue, out bool customOverwriteColor)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Post.Colorbar wrapper;
             Post._Colorbar _colorbar;
@@ -172,7 +172,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetShowHeader(int postviewId, Post.ShowHeader showHeader)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetShowHeader(postviewId, showHeader);
             if (ex != 0) throw NXException.Create(ex);
@@ -180,7 +180,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetHeaderlines(int postviewId, Post.Headerlines[] headerlines)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Headerlines is converted entry by entry into a parallel marshalled array, and the
             // array length is passed to the native side as the line count. An empty array sends a
@@ -211,7 +211,7 @@ namespace NXOpen.CAE
 
         public Post.ShowHeader PostviewGetShowHeader(int postviewId)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Post.ShowHeader showHeader;
             int ex = JA_SPP_PostviewGetShowHeader(postviewId, out showHeader);
@@ -222,7 +222,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX8.5.0.  Use NXOpen.CAE.Post.PostviewSetShowHeader and NXOpen.CAE.Post.PostviewSetColorbar instead.")]
         public void PostviewSetLegend(int postviewId, bool showLegend, Post.Legend legend)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetLegend(postviewId, showLegend, legend);
             if (ex != 0) throw NXException.Create(ex);
@@ -231,7 +231,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX12.0.0.  Use NXOpen.CAE.Post.PostviewSetEdgeFace instead.")]
         public void PostviewSetEdgeFace(int postviewId, Post.EdgeFace primaryEdgeface, Post.EdgeFace undeformedEdgeface)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The primary and undeformed edge and face settings are marshalled separately. Each
             // color goes across as a handle, so neither color may be null.
@@ -253,7 +253,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX12.0.0.  Use NXOpen.CAE.Post.PostviewSetEdgeFace instead.")]
         public void PostviewSetEdgeFace(int postviewId, Post.EdgeFace edgeface)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Post._EdgeFace _edgeFace;
             _edgeFace.edge_style = edgeface.EdgeStyle;
@@ -267,7 +267,7 @@ namespace NXOpen.CAE
 
         public void CrossSectionViewSetLockRotation(int postviewId, bool lockRotation)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_CrossSectionViewSetLockRotation(postviewId, lockRotation);
             if (ex != 0) throw NXException.Create(ex);
@@ -275,7 +275,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetText(int postviewId, Post.Text text)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Post._Text _text;
             _text.font = text.Font;
@@ -289,7 +289,7 @@ namespace NXOpen.CAE
 
         public Post.Text PostviewGetText(int postviewId)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Post.Text wrapper;
             Post._Text _text;
@@ -304,7 +304,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetFormat(int postviewId, Post.Format format, int numdecimal)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetFormat(postviewId, format, numdecimal);
             if (ex != 0) throw NXException.Create(ex);
@@ -312,7 +312,7 @@ namespace NXOpen.CAE
 
         public void PostviewGetFormat(int postviewId, out Post.Format format, out int numdecimal)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewGetFormat(postviewId, out format, out numdecimal);
             if (ex != 0) throw NXException.Create(ex);
@@ -321,7 +321,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX12.0.0.  Set NXOpen.CAE.PostPreference Position set through post preferences instead.")]
         public void PostviewSetPosition(int postviewId, Post.Position position)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetPosition(postviewId, position);
             if (ex != 0) throw NXException.Create(ex);
@@ -330,7 +330,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX9.0.0.  Set NXOpen.CAE.PostAnnotation show hide instead.")]
         public void PostviewSetMarker(int postviewId, bool showMarker, Post.Marker marker)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetMarker(postviewId, showMarker, marker);
             if (ex != 0) throw NXException.Create(ex);
@@ -339,7 +339,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX9.0.0.  Set NXOpen.CAE.PostAnnotation Display Attribute directly instead.")]
         public void PostviewSetAnnotationBox(int postviewId, Post.AnnotationBox annotationBox)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Post._AnnotationBox _annotationBox;
             _annotationBox.line_color = annotationBox.LineColor.Handle;
@@ -354,7 +354,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetFontSize(int postviewId, bool autoFontSize, double fontScale)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetFontSize(postviewId, autoFontSize, fontScale);
             if (ex != 0) throw NXException.Create(ex);
@@ -365,7 +365,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void PostviewGetFontSize(int postviewId, out int autoFontSize, out double fontScale)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewGetFontSize(postviewId, out autoFontSize, out fontScale);
             if (ex != 0) throw NXException.Create(ex);
@@ -373,7 +373,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetAxisymmetric(int postviewId, Post.Axisymmetric axisymmetric)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Axisymmetric is passed by ref, so the native side gets the caller's struct directly
             // without a field-by-field copy. This works because the managed layout is the
@@ -385,7 +385,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX7.5.1.  Use NXOpen.CAE.Post.PostviewSetClipping instead.")]
         public void PostviewSetClipping(int postviewId, Post.Clipping clipping)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetClipping(postviewId, ref clipping);
             if (ex != 0) throw NXException.Create(ex);
@@ -393,7 +393,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetLighting(int postviewId, bool lighted)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetLighting(postviewId, lighted);
             if (ex != 0) throw NXException.Create(ex);
@@ -401,7 +401,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetCompression(int postviewId, bool compress, double featureangle, double banddifference)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetCompression(postviewId, compress, featureangle, banddifference);
             if (ex != 0) throw NXException.Create(ex);
@@ -409,7 +409,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetClipping(int postviewId, ClippingParameters clipping)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null clipping object is passed as Tag.Null instead of being dereferenced, so null
             // is an accepted value here.
@@ -419,7 +419,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetGroupContainerVisibility(int postviewId, Result.GroupContainer container, bool visibility)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetGroupContainerVisibility(postviewId, container, visibility);
             if (ex != 0) throw NXException.Create(ex);
@@ -427,7 +427,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetGroupVisibility(int postviewId, Result.GroupContainer container, int group, bool visibility)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetGroupVisibility(postviewId, container, group, visibility);
             if (ex != 0) throw NXException.Create(ex);
@@ -435,7 +435,7 @@ namespace NXOpen.CAE
 
         public void PostviewUpdate(int postviewId)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewUpdate(postviewId);
             if (ex != 0) throw NXException.Create(ex);
@@ -443,7 +443,7 @@ namespace NXOpen.CAE
 
         public void PostviewCaptureAnimatedGif(int postviewId, string fileName, bool includeOverlayedPostviews, bool whiteBackground)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The file name is converted to an unmanaged locale string. It must stay alive until
             // the native call returns.
@@ -457,7 +457,7 @@ namespace NXOpen.CAE
 
         public void PostviewExportDisplay(int postviewId, string fileName, Post.Export format, bool ignoreClipping, bool ignoreVisibility)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr nx_fileName = NXOpen.Utilities.JAM.ToLocaleString(fileName);
             int ex = JA_SPP_PostviewExportDisplay(postviewId, nx_fileName, format, ignoreClipping, ignoreVisibility);
@@ -467,7 +467,7 @@ namespace NXOpen.CAE
 
         public int PostviewSaveTemplate(int postviewId)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int templateId;
@@ -481,7 +481,7 @@ namespace NXOpen.CAE
 
         public void PostviewExportTemplate(int postviewId, string xmlFileName)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr nx_xmlFileName = NXOpen.Utilities.JAM.ToLocaleString(xmlFileName);
             int ex = JA_SPP_PostviewExportTemplate(postviewId, nx_xmlFileName);
@@ -493,7 +493,7 @@ namespace NXOpen.CAE
         {
             // Critical ply, layer and load display use only the composites context in StartCall,
             // not the result viewer contexts used by the other postview calls.
-            NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_lam_composites" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetCriticalPlyIdDisplay(postviewId, displayCriticalPlies);
             if (ex != 0) throw NXException.Create(ex);
@@ -501,7 +501,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetCriticalLayerIdDisplay(int postviewId, bool displayCriticalLayers)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_lam_composites" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetCriticalLayerIdDisplay(postviewId, displayCriticalLayers);
             if (ex != 0) throw NXException.Create(ex);
@@ -509,7 +509,7 @@ namespace NXOpen.CAE
 
         public void PostviewSetCriticalLoadIdDisplay(int postviewId, bool displayCriticalLoads)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_lam_composites");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_lam_composites" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PostviewSetCriticalLoadIdDisplay(postviewId, displayCriticalLoads);
             if (ex != 0) throw NXException.Create(ex);
@@ -517,7 +517,7 @@ namespace NXOpen.CAE
 
         public int CreateUserGroupFromEntityLabels(int postviewId, CaeGroupCollection.EntityType entityType, int[] labels)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int usergroupId;
             // This overload takes no result and loads only the nx_masterfem licence context,
@@ -529,7 +529,7 @@ namespace NXOpen.CAE
 
         public int CreateUserGroupFromEntityLabels(int postviewId, Result result, CaeGroupCollection.EntityType entityType, int[] labels)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int usergroupId;
             // A null result is sent as Tag.Null. Labels.Length gives the label count, so labels
@@ -542,7 +542,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.Post.UserGroupRename with resulttag.")]
         public void UserGroupRename(int usergroupId, string newName)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr nx_newName = NXOpen.Utilities.JAM.ToLocaleString(newName);
             int ex = JA_SPP_UserGroupRename(usergroupId, nx_newName);
@@ -553,7 +553,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.Post.UserGroupDelete with resulttag.")]
         public void UserGroupDelete(int usergroupId)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_UserGroupDelete(usergroupId);
             if (ex != 0) throw NXException.Create(ex);
@@ -561,7 +561,7 @@ namespace NXOpen.CAE
 
         public int CreateStreamlineSeedSet(int postviewId, string name, Post.StreamlineSeed[] seeds)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int seedsetId;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
@@ -576,7 +576,7 @@ namespace NXOpen.CAE
 
         public void StreamlineSeedSetDelete(int seedsetId)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_StreamlineSeedSetDelete(seedsetId);
             if (ex != 0) throw NXException.Create(ex);
@@ -585,7 +585,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.ResultManager.CreateQueryCurvePost with nodes, elements or free points.")]
         public int CreatePathFromNodeIds(int postviewId, string name, int[] nodeIds)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int pathId;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
@@ -599,7 +599,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.ResultManager.CreateQueryCurvePost with nodes, elements or free points.")]
         public int CreatePathFromElemIds(int postviewId, string name, int[] elemIds)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int pathId;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
@@ -613,7 +613,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.ResultManager.CreateQueryCurvePost with nodes, elements or free points.")]
         public int CreatePathFromPoints(int postviewId, string name, double[] points, int numberOfInsertPointsPerSegment)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int pathId;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
@@ -629,7 +629,7 @@ namespace NXOpen.CAE
         [System.ObsoleteAttribute("Deprecated in NX11.0.0.  use NXOpen.CAE.ResultManager.DeleteQueryCurve to delete the query curves")]
         public void PathDelete(int pathId)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PathDelete(pathId);
             if (ex != 0) throw NXException.Create(ex);
@@ -637,7 +637,7 @@ namespace NXOpen.CAE
 
         public Post.GraphIds CreateSpatialGraph(int postviewId, string name, Post.GraphParameters graph, int pathId)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Post.GraphIds graphIds;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
@@ -652,7 +652,7 @@ namespace NXOpen.CAE
 
         public Post.GraphIds CreateHistoryGraph(int postviewId, string name, Post.GraphParameters graph, int startIteration, int endIteration, int iterationIncrement, int nodeLabel, double[] point)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Post.GraphIds graphIds;
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
@@ -670,7 +670,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void PlotGraph(int viewIndex, Post.GraphIds graphIds, bool overlay)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_PlotGraph(viewIndex, ref graphIds, overlay);
             if (ex != 0) throw NXException.Create(ex);
@@ -678,7 +678,7 @@ namespace NXOpen.CAE
 
         public void GraphDelete(Post.GraphIds graphIds)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_GraphDelete(ref graphIds);
             if (ex != 0) throw NXException.Create(ex);
@@ -686,7 +686,7 @@ namespace NXOpen.CAE
 
         public void TemplateDelete(int templateId)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_TemplateDelete(templateId);
             if (ex != 0) throw NXException.Create(ex);
@@ -694,7 +694,7 @@ namespace NXOpen.CAE
 
         public void TemplateRename(int templateId, string newName)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr nx_newName = NXOpen.Utilities.JAM.ToLocaleString(newName);
             int ex = JA_SPP_TemplateRename(templateId, nx_newName);
@@ -704,7 +704,7 @@ namespace NXOpen.CAE
 
         public int TemplateSearch(string name)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr nx_name = NXOpen.Utilities.JAM.ToLocaleString(name);
             int templateId;
@@ -719,7 +719,7 @@ namespace NXOpen.CAE
 
         public void TemplateSetAsDefault(int templateId)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem", "nx_design_dramerel", "sc_results_viewer" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_SPP_TemplateSetAsDefault(templateId);
             if (ex != 0) throw NXException.Create(ex);

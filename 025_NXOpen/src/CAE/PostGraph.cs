@@ -48,7 +48,7 @@ namespace NXOpen.CAE
 		/// </summary>
 		public NXOpen.CAE.Xyplot.Plot Plot (int windowIndex, int viewIndex, bool overlay)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
 			System.IntPtr _localnewplot;
@@ -63,7 +63,7 @@ namespace NXOpen.CAE
 
 		public void Listgraphxydata ()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
 			int __returnValue = NXOpen.CAE.PostGraph.JA_POST_GRAPH_listgraphxydata(JAM.Lookup(Tag));
@@ -79,7 +79,7 @@ namespace NXOpen.CAE
 		/// </summary>
 		public void Copyrecords (string filename)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
 			System.IntPtr _localfilename = JAM.ToLocaleString(filename);
@@ -93,7 +93,7 @@ namespace NXOpen.CAE
 
 		public void Editgraph ()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
 			int __returnValue = NXOpen.CAE.PostGraph.JA_POST_GRAPH_editgraph(JAM.Lookup(Tag));
@@ -105,7 +105,7 @@ namespace NXOpen.CAE
 
 		public void Infoofgraph ()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
 			int __returnValue = NXOpen.CAE.PostGraph.JA_POST_GRAPH_infoofgraph(JAM.Lookup(Tag));
@@ -122,7 +122,7 @@ namespace NXOpen.CAE
 		/// </summary>
 		public void CreateTableField (out NXOpen.NXObject[] tables)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel", "sc_results_viewer");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
 			int numTables;

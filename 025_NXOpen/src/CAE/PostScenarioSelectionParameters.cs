@@ -96,7 +96,7 @@ namespace NXOpen.CAE
         public PostScenarioVariant NewVariant()
         {
             // This call names two contexts in StartCall, unlike Destroy, which names none.
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem","nx_design_dramerel");
+            JAM.StartCall( "nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr value_;
@@ -118,7 +118,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void Destroy()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // After this succeeds, the wrapper still exists but its native object has been
@@ -133,7 +133,7 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX1847.0.0.  Use CAE.PostScenarioVariable.SetIterationValues")]
         public void SetIterationVariable(PostScenarioVariable variable)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem","nx_design_dramerel");
+            JAM.StartCall( "nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // Null is mapped to IntPtr.Zero, which resets iteration to its default behaviour.

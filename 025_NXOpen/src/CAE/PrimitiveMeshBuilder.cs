@@ -50,7 +50,7 @@ namespace NXOpen.CAE
             {
                 // Must run before the native call; it names the license context the call is made
                 // under.
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr elementTypeBuilderTmp;
                 // The native side takes the builder's pointer, so the managed Tag is mapped
@@ -74,7 +74,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr nameTmp;
                 int ugErrorCode = JA_CAE_PRIMITIVE_MESH_BUILDER_get_name(
@@ -89,7 +89,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is marshalled to a locale-encoded native buffer that this
                 // setter owns.
@@ -112,7 +112,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Unlike the element type, the property table comes back as a Tag, so no pointer
                 // lookup is needed before resolving it.

@@ -66,7 +66,7 @@ namespace NXOpen.CAE
         /// </summary>
         public QueryCurveBuilder CreateQueryCurveBuilder()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builder;
             // Passes the part's tag directly, with no JAM.Lookup, because this import takes a Tag
@@ -82,7 +82,7 @@ namespace NXOpen.CAE
         /// the query curve to edit</param> 
         public QueryCurveBuilder CreateQueryCurveBuilder(QueryCurve querycurve)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag builder;
             // A null curve is sent as Tag.Null; what the native side does with that is decided

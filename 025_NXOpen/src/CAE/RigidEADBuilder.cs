@@ -52,7 +52,7 @@ namespace NXOpen.CAE
         public RigidEADBuilder.Dof[] GetDofs()
         {
             int num2;
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The pointer starts as zero so that it holds a defined value even though the native
             // call is expected to fill it.
@@ -74,7 +74,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetDofs(RigidEADBuilder.Dof[] dofs)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_RIGID_EADBUILDER_set_dofs(JAM.Lookup(base.Tag), dofs.Length, dofs);
             if (num != 0)
@@ -87,7 +87,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Apply is only an initial value for the out parameter. The native result replaces
                 // it, and on failure the method throws instead of returning it.
@@ -101,7 +101,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RigidEADBuilder.State dofsState = value;
                 int num = JA_RIGID_EADBUILDER_set_dofs_state(JAM.Lookup(base.Tag), dofsState);
@@ -116,7 +116,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr elements = IntPtr.Zero;
                 int num = JA_RIGID_EADBUILDER_get_elements(JAM.Lookup(base.Tag), out elements);
@@ -134,7 +134,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag physicalPropertyTable = new Tag();
                 int num = JA_RIGID_EADBUILDER_get_physical_property_table(JAM.Lookup(base.Tag), out physicalPropertyTable);
@@ -146,7 +146,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 PhysicalPropertyTable physicalPropertyTable = value;
                 // A null table is sent as Tag.Null, so assigning null is passed on to the native
@@ -163,7 +163,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RigidEADBuilder.State physicalPropertyTableState = RigidEADBuilder.State.Apply;
                 int num = JA_RIGID_EADBUILDER_get_physical_property_table_state(JAM.Lookup(base.Tag), out physicalPropertyTableState);
@@ -175,7 +175,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RigidEADBuilder.State physicalPropertyTableState = value;
                 int num = JA_RIGID_EADBUILDER_set_physical_property_table_state(JAM.Lookup(base.Tag), physicalPropertyTableState);

@@ -55,7 +55,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetValue(CAEBody selection, View view, Point3d point)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_set_value(JAM.Lookup(base.Tag), (selection == null) ? Tag.Null : selection.Tag, (view == null) ? Tag.Null : view.Tag, ref point);
             if (num != 0)
@@ -66,7 +66,7 @@ namespace NXOpen.CAE
 
         public void GetValue(out CAEBody selection, out View view, out Point3d point)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             Tag tag2;
@@ -90,7 +90,7 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.SetValue.")]
         public void SetValue(CAEBody selection, CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_set_value(JAM.Lookup(base.Tag), (selection == null) ? Tag.Null : selection.Tag, caeSubType, caeSubId);
             if (num != 0)
@@ -102,7 +102,7 @@ namespace NXOpen.CAE
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.GetValue.")]
         public CAEBody GetValue(out CaeObjectType.CaeSubType caeSubType, out int caeSubId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int num = JA_SELECT_OBJECT_get_value(JAM.Lookup(base.Tag), out tag, out caeSubType, out caeSubId);
@@ -120,7 +120,7 @@ namespace NXOpen.CAE
         /// </summary>
         public void SetValue(InferSnapType.SnapType snapType, CAEBody selection1, View view1, Point3d point1, CAEBody selection2, View view2, Point3d point2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_set_value(JAM.Lookup(base.Tag), snapType, (selection1 == null) ? Tag.Null : selection1.Tag, (view1 == null) ? Tag.Null : view1.Tag, ref point1, (selection2 == null) ? Tag.Null : selection2.Tag, (view2 == null) ? Tag.Null : view2.Tag, ref point2);
             if (num != 0)
@@ -131,7 +131,7 @@ namespace NXOpen.CAE
 
         public void GetValue(out InferSnapType.SnapType snapType, out CAEBody selection1, out View view1, out Point3d point1, out CAEBody selection2, out View view2, out Point3d point2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             Tag tag2;
@@ -152,7 +152,7 @@ namespace NXOpen.CAE
 
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // False is only an initial value for the out parameter. The native result replaces it,
             // and an error throws instead of returning it.
@@ -169,7 +169,7 @@ namespace NXOpen.CAE
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 // This binds the plain single-tag getter, so only the body is read, with no view,
@@ -183,7 +183,7 @@ namespace NXOpen.CAE
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CAEBody selection = value;
                 int num = JA_SELECT_OBJECT_set_value(JAM.Lookup(base.Tag), (selection == null) ? Tag.Null : selection.Tag);

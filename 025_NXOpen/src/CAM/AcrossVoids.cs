@@ -33,7 +33,7 @@ namespace NXOpen.CAM
             {
                 // This getter passes "cam_base" to StartCall, unlike the other accessors in this
                 // class.
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int num = JA_ACROSS_VOIDS_get_min_traverse_distance(JAM.Lookup(base.Tag), out tag);
@@ -51,7 +51,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 MotionTypes types;
                 int num = JA_ACROSS_VOIDS_get_motion_type(JAM.Lookup(base.Tag), out types);
@@ -64,7 +64,7 @@ namespace NXOpen.CAM
             set
             {
                 // Both the getter and setter of MotionType call StartCall with no tag.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 MotionTypes propValue = value;
                 int num = JA_ACROSS_VOIDS_set_motion_type(JAM.Lookup(base.Tag), propValue);

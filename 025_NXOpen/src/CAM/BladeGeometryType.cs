@@ -38,7 +38,7 @@ namespace NXOpen.CAM
                 
                 // The read takes no module name, while the write below uses "cam_base", as in the
                 // other blade wrappers.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.CAM.BladeGeometryType.GeometryType type;
                 int stat = JA_BLADE_GEOMETRY_TYPE_get_blade_geometry_fiveaxis_type(JAM.Lookup(Tag), out type);
@@ -48,7 +48,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.CAM.BladeGeometryType.GeometryType type = value;
                 // The type is written straight through; an unsupported value comes back as a

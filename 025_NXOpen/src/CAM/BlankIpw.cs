@@ -44,7 +44,7 @@ namespace NXOpen.CAM
         {
             // StartCall takes no license argument here, unlike the mutating calls below that pass
             // "cam_base".
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             Tag tag2;
@@ -59,7 +59,7 @@ namespace NXOpen.CAM
 
         public BlankIpw.StatusTypes GetStatus()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             BlankIpw.StatusTypes types;
             int num = JA_CAM_BLANK_IPW_get_status(JAM.Lookup(base.Tag), out types);
@@ -74,7 +74,7 @@ namespace NXOpen.CAM
         {
             // Checking a source is gated on "cam_base" like the setters, even though nothing is
             // changed.
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             // A null object is sent as Tag.Null rather than dereferenced, so the native side
@@ -93,7 +93,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetSource(string sourcePartName, string sourceName)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(sourcePartName);
             IntPtr sourceNameString = JAM.ToLocaleString(sourceName);
@@ -114,7 +114,7 @@ namespace NXOpen.CAM
         /// </summary>
         public BlankIpw.StatusTypes Update()
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             BlankIpw.StatusTypes types;
             int num = JA_CAM_BLANK_IPW_update(JAM.Lookup(base.Tag), out types);

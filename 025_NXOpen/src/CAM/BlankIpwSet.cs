@@ -44,7 +44,7 @@ namespace NXOpen.CAM
         /// </summary>
         public CAMObject GetSource(out NXObject sourcePart)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             Tag tag2;
@@ -59,7 +59,7 @@ namespace NXOpen.CAM
 
         public BlankIpwSet.StatusTypes GetStatus()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             BlankIpwSet.StatusTypes types;
             int num = JA_CAM_BLANK_IPW_SET_get_status(JAM.Lookup(base.Tag), out types);
@@ -75,7 +75,7 @@ namespace NXOpen.CAM
         /// </summary>
         public bool IsValidSource(CAMObject obj)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_CAM_BLANK_IPW_SET_is_valid_source(JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag, out flag);
@@ -92,7 +92,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetSource(string sourcePartName, string sourceName)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(sourcePartName);
             IntPtr sourceNameString = JAM.ToLocaleString(sourceName);
@@ -110,7 +110,7 @@ namespace NXOpen.CAM
         /// </summary>
         public BlankIpwSet.StatusTypes Update()
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             BlankIpwSet.StatusTypes types;
             int num = JA_CAM_BLANK_IPW_SET_update(JAM.Lookup(base.Tag), out types);
@@ -128,7 +128,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int num = JA_CAM_BLANK_IPW_SET_get_ipw_position_csys(JAM.Lookup(base.Tag), out tag);
@@ -140,7 +140,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CoordinateSystem csys = value;
                 // Setting null sends Tag.Null, passing the clearing decision to the native side.
@@ -159,7 +159,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BlankIpwSet.PositionTypes positionType;
                 int num = JA_CAM_BLANK_IPW_SET_get_position_type(JAM.Lookup(base.Tag), out positionType);
@@ -172,7 +172,7 @@ namespace NXOpen.CAM
             set
             {
                 // Only changing the placement needs the "cam_base" license; reading it does not.
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 BlankIpwSet.PositionTypes positionType = value;
                 int num = JA_CAM_BLANK_IPW_SET_set_position_type(JAM.Lookup(base.Tag), positionType);

@@ -47,7 +47,7 @@ namespace NXOpen.CAM
             {
                 // StartCall comes before every native call, and the handle passed is resolved from
                 // the tag through JAM.Lookup rather than passing the tag itself.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int cutDirection;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_cut_direction(JAM.Lookup(base.Tag), out cutDirection);
@@ -61,7 +61,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The raw int goes to native code unchecked, so an out-of-range direction is
                 // reported only through the error code.
@@ -78,7 +78,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_cut_type(JAM.Lookup(base.Tag), out tag);
@@ -96,7 +96,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_maximum_depth_per_cut(JAM.Lookup(base.Tag), out tag);
@@ -114,7 +114,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_maximum_stepover(JAM.Lookup(base.Tag), out tag);
@@ -130,7 +130,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_minimum_radius(JAM.Lookup(base.Tag), out tag);
@@ -146,7 +146,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_CAM_DPM_TUBE_BUILDER_get_stepover(JAM.Lookup(base.Tag), out tag);

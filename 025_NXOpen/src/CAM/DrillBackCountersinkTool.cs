@@ -32,7 +32,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 // The handle comes from JAM.Lookup, which matches the other IntPtr-based imports
@@ -50,7 +50,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BACK_COUNTERSINK_TOOL_get_MinimumHoleDiameter(JAM.Lookup(base.Tag), out tag);

@@ -44,7 +44,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_BackInsertLength(JAM.Lookup(base.Tag), out tag);
@@ -62,7 +62,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_FrontInsertLength(JAM.Lookup(base.Tag), out tag);
@@ -82,7 +82,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_InsertAngle(JAM.Lookup(base.Tag), out tag);
@@ -98,7 +98,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_LeadAngle(JAM.Lookup(base.Tag), out tag);
@@ -114,7 +114,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_ReliefLength(JAM.Lookup(base.Tag), out tag);
@@ -130,7 +130,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_BORING_BAR_TOOL_get_ReliefWidth(JAM.Lookup(base.Tag), out tag);

@@ -33,7 +33,7 @@ namespace NXOpen.CAM
             {
                 // StartCall receives "cam_base" here, unlike the parameterless form used by the
                 // IntPtr-based wrappers.
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_CENTER_BELL_TOOL_BUILDER_get_tl_bell_ang_builder(base.Tag, out tag);
@@ -49,7 +49,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_CENTER_BELL_TOOL_BUILDER_get_tl_bell_diameter_builder(base.Tag, out tag);

@@ -28,7 +28,7 @@ namespace NXOpen.CAM
             {
                 // Keeps the IntPtr convention of its base class and resolves the handle through
                 // JAM.Lookup.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_CHAMFER_BORING_BAR_TOOL_get_UpperCornerRadius(JAM.Lookup(base.Tag), out tag);

@@ -41,7 +41,7 @@ namespace NXOpen.CAM
         /// </summary>
         public int GetToolAxisType()
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int value;
             int error = JA_DRILL_GEOM_BUILDER_get_tool_axis_type(base.Tag, out value);
@@ -57,7 +57,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetToolAxisType(int value)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_DRILL_GEOM_BUILDER_set_tool_axis_type(base.Tag, value);
             if (error != 0)
@@ -72,7 +72,7 @@ namespace NXOpen.CAM
             {
                 // The surface getters call StartCall without "cam_base", while the axis members in
                 // this class pass it.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_GEOM_BUILDER_get_bottom_surface(base.Tag, out tag);
@@ -92,7 +92,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int toggleValue;
                 int error = JA_DRILL_GEOM_BUILDER_get_tool_axis_as_arc_axis(base.Tag, out toggleValue);
@@ -104,7 +104,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int toggleValue = value;
                 int error = JA_DRILL_GEOM_BUILDER_set_tool_axis_as_arc_axis(base.Tag, toggleValue);
@@ -122,7 +122,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_GEOM_BUILDER_get_tool_axis_vector(base.Tag, out tag);
@@ -135,7 +135,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXObject vector = value;
                 // A null vector is sent as tag 0, which gives native code a way to clear the axis
@@ -152,7 +152,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int error = JA_DRILL_GEOM_BUILDER_get_top_surface(base.Tag, out tag);

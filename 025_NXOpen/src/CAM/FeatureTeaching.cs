@@ -59,7 +59,7 @@ namespace NXOpen.CAM
         {
             // Every entry point first calls StartCall with the same name, "fbm_author", before
             // touching the native library. New methods here should keep this first step.
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr path;
             // JAM.Lookup maps this builder's Tag to the native handle that each extern receives as
@@ -84,7 +84,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetRulePath(string path)
         {
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr path_ = JAM.ToText(path);
             int ugerror = JA_FEATURE_TEACHING_set_rule_path(JAM.Lookup(this.Tag), path_);
@@ -102,7 +102,7 @@ namespace NXOpen.CAM
         /// </summary>
         public DisplayableObject[] GetFaces()
         {
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nFaces;
             // Set to zero first so the pointer has a defined value whatever the native side writes
@@ -126,7 +126,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetFaces(NXOpen.DisplayableObject[] aFaces)
         {
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The length passed comes from the managed array, so count and tag array always agree.
             // A null array throws here, before any native call is made.
@@ -141,7 +141,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void AddNewFeatureType(string name, string superName)
         {
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr name_ = JAM.ToText(name);
             IntPtr superName_ = JAM.ToText(superName);
@@ -161,7 +161,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void RemoveFeatureType(string name)
         {
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr name_ = JAM.ToText(name);
             int ugerror = JA_FEATURE_TEACHING_remove_feature_type(JAM.Lookup(this.Tag), name_);
@@ -176,7 +176,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void RenameFeatureType(string name, string newName)
         {
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr name_ = JAM.ToText(name);
             IntPtr newName_ = JAM.ToText(newName);
@@ -193,7 +193,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void AddNewRule(string name, string libraryPath, string featureTypeName)
         {
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr name_ = JAM.ToText(name);
             IntPtr libraryPath_ = JAM.ToText(libraryPath);
@@ -214,7 +214,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void RemoveRule(string path)
         {
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The rule is identified by its path, not by the name given in AddNewRule.
             IntPtr path_ = JAM.ToText(path);
@@ -230,7 +230,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void RenameRule(string path, string newName)
         {
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr path_ = JAM.ToText(path);
             IntPtr newName_ = JAM.ToText(newName);
@@ -249,7 +249,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void Teach()
         {
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Teach works on the faces, rules and options already set on this builder, so those
             // must be set before calling it.
@@ -263,7 +263,7 @@ namespace NXOpen.CAM
         {
             // Test runs the current rules to recognise features and returns the CAM features it
             // found.
-            NXOpen.Utilities.JAM.StartCall("fbm_author");
+            JAM.StartCall("fbm_author");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nFeatures;
             // As in GetFaces, the pointer starts at zero. It is only read after a zero error code.
@@ -289,7 +289,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("fbm_author");
+                JAM.StartCall("fbm_author");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RuleMatchOptionType options;
                 // The options come back as a combined mask of RuleMatchOptionType flags and may
@@ -307,7 +307,7 @@ namespace NXOpen.CAM
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("fbm_author");
+                JAM.StartCall("fbm_author");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RuleMatchOptionType options = value;
                 // The value is passed through unchanged, so a combination of flags is sent as a

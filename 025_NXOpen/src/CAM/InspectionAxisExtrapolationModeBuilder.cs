@@ -49,7 +49,7 @@ namespace NXOpen.CAM
             {
                 // Reads call StartCall with no argument, while the setter below passes
                 // "insp_programming". Keep that split if you add members.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.AxisExtrapolationTypes itemValue;
                 int err = JA_INSPECTION_AXIS_EXTRAPOLATION_MODE_BUILDER_get_value(JAM.Lookup(Tag), out itemValue);
@@ -62,7 +62,7 @@ namespace NXOpen.CAM
             {
                 // Writes pass "insp_programming" to StartCall, unlike the getter. Every setter and
                 // action in these builders follows the same pattern.
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.AxisExtrapolationTypes itemValue = value;
                 // The enum is passed to the native side as it stands, with no range check here. A

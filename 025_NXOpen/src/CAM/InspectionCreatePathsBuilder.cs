@@ -56,7 +56,7 @@ namespace NXOpen.CAM
         /// <returns>  (Can throw an exception)</returns>
         public string[] GetSelectedFeatures()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nFeatures;
             IntPtr selectedFeatures = IntPtr.Zero;
@@ -89,7 +89,7 @@ namespace NXOpen.CAM
         {
             // Every call that changes builder state passes the same argument to StartCall, while
             // reads pass none. A new setter should follow this so it is handled like the others.
-            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            JAM.StartCall("insp_programming");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array is not accepted, because its Length is read for the count passed to the
             // engine. An empty array passes a count of zero.
@@ -120,7 +120,7 @@ namespace NXOpen.CAM
             // Paths are generated from whatever settings are in the native builder at this moment.
             // Setup, groups, tip settings, feature methods and selected features must all be
             // assigned before this call.
-            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            JAM.StartCall("insp_programming");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A nonzero result means no usable outcome should be assumed. The error is rethrown as
             // an NXException carrying the engine's code.
@@ -147,7 +147,7 @@ namespace NXOpen.CAM
         {
             // Reads do not pass a StartCall argument, which matches the other getters in this
             // class.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nTags;
             IntPtr featureMethods = IntPtr.Zero;
@@ -177,7 +177,7 @@ namespace NXOpen.CAM
         public void SetFeatureMethods(InspectionGroup[] featureMethods)
         {
             // The setter uses the same StartCall argument as the other mutating calls.
-            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            JAM.StartCall("insp_programming");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array is not accepted, because its Length is read for the count. An empty
             // array sends a count of zero. Tags are taken in array order.
@@ -206,7 +206,7 @@ namespace NXOpen.CAM
             {
                 // Getters return the value currently stored in the native builder, not a cached
                 // managed copy, so a change made through any other path is seen here.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleA;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_AngleA(JAM.Lookup(Tag), out angleA);
@@ -218,7 +218,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is handed over as a double with no range check on this side. Any
                 // limits on the angle are enforced by the engine and show up as an NXException.
@@ -247,7 +247,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleB;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_AngleB(JAM.Lookup(Tag), out angleB);
@@ -259,7 +259,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // As with AngleA, there is no managed validation, and rejection comes back from
                 // the engine as a nonzero code.
@@ -293,7 +293,7 @@ namespace NXOpen.CAM
             {
                 // This property is marked obsolete in favour of AngleA and AngleB. New code should
                 // use the numeric pair rather than this text form.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_AngleString(JAM.Lookup(Tag), out cse_temp_return);
@@ -307,7 +307,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The string is converted to an unmanaged locale copy for the call. It must be
                 // freed afterwards, which happens on the next line regardless of the result.
@@ -341,7 +341,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Tag.Null is the starting value. It is overwritten by the out parameter when the
                 // call succeeds.
@@ -357,7 +357,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionGroup cse_value = value;
                 // Assigning null is allowed and sends Tag.Null, which clears the geometry group on
@@ -386,7 +386,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.ProbeTipTypes tipType;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_ProbeTipType(JAM.Lookup(Tag), out tipType);
@@ -398,7 +398,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum value is passed unchecked, so an undefined value cast into the enum
                 // reaches the engine as is.
@@ -429,7 +429,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cse_temp_return = Tag.Null;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_ProgramGroup(JAM.Lookup(Tag), out cse_temp_return);
@@ -443,7 +443,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionGroup cse_value = value;
                 // Null clears the program group by sending Tag.Null. The class summary lists this
@@ -473,7 +473,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_ProgramLocationString(JAM.Lookup(Tag), out cse_temp_return);
@@ -485,7 +485,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The converted string is freed on the next line before any throw, which follows
                 // the same pattern as the other string setters.
@@ -518,7 +518,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_SelectFeatures(JAM.Lookup(Tag), out cse_temp_return);
@@ -549,7 +549,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cse_temp_return = Tag.Null;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_SensorGroup(JAM.Lookup(Tag), out cse_temp_return);
@@ -561,7 +561,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionGroup cse_value = value;
                 // Null clears the sensor group by sending Tag.Null. The sensor group and
@@ -590,7 +590,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_SensorOpName(JAM.Lookup(Tag), out cse_temp_return);
@@ -602,7 +602,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The operation name is sent as a locale string and freed before the error check.
                 IntPtr cse_value_gtnxutf8cs = JAM.ToLocaleString(value);
@@ -631,7 +631,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.SensorStrategyTypes sensorStrategy;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_SensorStrategy(JAM.Lookup(Tag), out sensorStrategy);
@@ -643,7 +643,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The strategy enum comes from InspectionMoveBuilder and is passed without managed
                 // validation.
@@ -674,7 +674,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cse_temp_return = Tag.Null;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_Setup(JAM.Lookup(Tag), out cse_temp_return);
@@ -688,7 +688,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionSetup cse_value = value;
                 // Null is allowed here and sends Tag.Null. The summary describes the parent as
@@ -717,7 +717,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.TipAngleTypes tipAngleMode;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_TipAngleMode(JAM.Lookup(Tag), out tipAngleMode);
@@ -729,7 +729,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tip angle enum is passed without managed validation, and rejection comes
                 // back as an NXException.
@@ -758,7 +758,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.TipModeTypes tipMode;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_TipMode(JAM.Lookup(Tag), out tipMode);
@@ -770,7 +770,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Per the class summary, a constant tip is chosen through this mode, and TipNumber
                 // then selects which tip is used.
@@ -799,7 +799,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int tipNumber;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_TipNumber(JAM.Lookup(Tag), out tipNumber);
@@ -811,7 +811,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tip number is not range checked here. The engine decides which numbers are
                 // valid.
@@ -845,7 +845,7 @@ namespace NXOpen.CAM
             {
                 // This property is obsolete in favour of the integer TipNumber. Keep new code on
                 // TipNumber.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_TipString(JAM.Lookup(Tag), out cse_temp_return);
@@ -857,7 +857,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The string is converted for the call and freed before the error check, so a
                 // failing set does not leak it.
@@ -889,7 +889,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cse_temp_return = Tag.Null;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_ToolGroup(JAM.Lookup(Tag), out cse_temp_return);
@@ -901,7 +901,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionGroup cse_value = value;
                 // Null clears the tool group by sending Tag.Null.
@@ -929,7 +929,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_ToolString(JAM.Lookup(Tag), out cse_temp_return);
@@ -941,7 +941,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tool text is sent as a locale string and freed before any throw.
                 IntPtr cse_value_gtnxutf8cs = JAM.ToLocaleString(value);
@@ -970,7 +970,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr cse_temp_return = IntPtr.Zero;
                 int exception = JA_INSPECTION_CREATE_PATHS_BUILDER_get_TypeName(JAM.Lookup(Tag), out cse_temp_return);
@@ -982,7 +982,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The type name is sent as a locale string and freed before any throw.
                 IntPtr cse_value_gtnxutf8cs = JAM.ToLocaleString(value);

@@ -77,7 +77,7 @@ namespace NXOpen.CAM
         {
             // Calls that change state open the call with the "insp_programming" context. Read-only
             // getters call StartCall with no argument. Keep this split when adding members.
-            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            Utilities.JAM.StartCall("insp_programming");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Lookup maps the managed tag to the native pointer that every entry point expects.
             int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_SetSpikeEliminationStdDev(Utilities.JAM.Lookup(base.Tag), multiplier);
@@ -95,7 +95,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetMinimumPassValue(double passValue)
         {
-            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            Utilities.JAM.StartCall("insp_programming");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_SetMinimumPassValue(Utilities.JAM.Lookup(base.Tag), passValue);
             if (errorcode != 0)
@@ -109,7 +109,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetMaximumPassValue(double passValue)
         {
-            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            Utilities.JAM.StartCall("insp_programming");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_SetMaximumPassValue(Utilities.JAM.Lookup(base.Tag), passValue);
             if (errorcode != 0)
@@ -123,7 +123,7 @@ namespace NXOpen.CAM
             get
             {
                 // Reads use the argument-less StartCall, unlike the setters.
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.DataFilterTypes dataFilter;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_DataFilter(Utilities.JAM.Lookup(base.Tag), out dataFilter);
@@ -135,7 +135,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                Utilities.JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The copy into a local only mirrors the native parameter name. It has no effect
                 // on the value sent.
@@ -152,7 +152,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.DataFilterFunctionTypes filterFunction;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_DataFilterFunction(Utilities.JAM.Lookup(base.Tag), out filterFunction);
@@ -164,7 +164,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                Utilities.JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.DataFilterFunctionTypes filterFunction = value;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_set_DataFilterFunction(Utilities.JAM.Lookup(base.Tag), filterFunction);
@@ -182,7 +182,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tag is initialised to Tag.Null so it has a defined value before the out
                 // call, even though the call must assign it.
@@ -205,7 +205,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag doubleBuilder = Tag.Null;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_DataFilterMinPassValueBuilder(Utilities.JAM.Lookup(base.Tag), out doubleBuilder);
@@ -221,7 +221,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.DataFilterPassTypes passType;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_DataFilterPass(Utilities.JAM.Lookup(base.Tag), out passType);
@@ -233,7 +233,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                Utilities.JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.DataFilterPassTypes passType = value;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_set_DataFilterPass(Utilities.JAM.Lookup(base.Tag), passType);
@@ -248,7 +248,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.SpikeEliminationTypes spikeElim;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_SpikeElimination(Utilities.JAM.Lookup(base.Tag), out spikeElim);
@@ -260,7 +260,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                Utilities.JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.SpikeEliminationTypes spikeElim = value;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_set_SpikeElimination(Utilities.JAM.Lookup(base.Tag), spikeElim);
@@ -278,7 +278,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag doubleBuilder = Tag.Null;
                 int errorcode = JA_INSPECTION_FEATURE_DATA_FILTER_BUILDER_get_SpikeEliminationStdDevBuilder(Utilities.JAM.Lookup(base.Tag), out doubleBuilder);

@@ -35,7 +35,7 @@ namespace NXOpen.CAM
             {
                 // Getters start the call with no argument, while setters pass "insp_programming",
                 // so only writes name that context.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.ProbeTipTypes itemValue;
                 int __result = JA_INSPECTION_PROBE_TIP_TYPE_BUILDER_get_value(JAM.Lookup(this.Tag), out itemValue);
@@ -52,7 +52,7 @@ namespace NXOpen.CAM
             {
                 // Started before the native set, so the call context is in place when the value
                 // reaches the builder.
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMoveBuilder.ProbeTipTypes itemValue = value;
                 int __result = JA_INSPECTION_PROBE_TIP_TYPE_BUILDER_set_value(JAM.Lookup(this.Tag), itemValue);

@@ -74,7 +74,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void SetLocationParameters(NXObject tpLocation)
         {
-            NXOpen.Utilities.JAM.StartCall("insp_programming");
+            JAM.StartCall("insp_programming");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_SetLocationParameters(JAM.Lookup(this.Tag), tpLocation == null? (Tag)0 : tpLocation.Tag);
             if (__result != 0)
@@ -91,7 +91,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double pct;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_get_AxialPercent(JAM.Lookup(this.Tag), out pct);
@@ -104,7 +104,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double pct = value;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_set_AxialPercent(JAM.Lookup(this.Tag), pct);
@@ -123,7 +123,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag axis;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_get_axis(JAM.Lookup(this.Tag), out axis);
@@ -136,7 +136,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXObject axis = value;
                 // Null is sent as tag 0, so assigning null passes an empty reference rather than
@@ -156,7 +156,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag stemTop;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_get_stem_top(JAM.Lookup(this.Tag), out stemTop);
@@ -169,7 +169,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXObject stemTop = value;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_set_stem_top(JAM.Lookup(this.Tag), stemTop == null? (Tag)0 : stemTop.Tag);
@@ -188,7 +188,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionProbeTrackingBuilder.TipTypes type;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_get_TipType(JAM.Lookup(this.Tag), out type);
@@ -201,7 +201,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionProbeTrackingBuilder.TipTypes type = value;
                 int __result = JA_INSPECTION_PROBE_TRACKING_BUILDER_set_TipType(JAM.Lookup(this.Tag), type);

@@ -35,7 +35,7 @@ namespace NXOpen.CAM
             {
                 // Reads use a call start with no argument, while the setter passes
                 // "insp_programming".
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.ProfileDispositionTypes itemValue;
                 int __result = JA_INSPECTION_PROFILE_DISPOSITION_MODE_BUILDER_get_value(JAM.Lookup(this.Tag), out itemValue);
@@ -49,7 +49,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("insp_programming");
+                JAM.StartCall("insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InspectionMethodBuilder.ProfileDispositionTypes itemValue = value;
                 // The enum is passed by its integer value with no managed check, so an undefined

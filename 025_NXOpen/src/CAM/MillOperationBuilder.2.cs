@@ -53,7 +53,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cutParamsTag;
                 int err = JA_MILL_OPERATION_BUILDER_get_cut_parameters(Tag, out cutParamsTag);
@@ -73,7 +73,7 @@ namespace NXOpen.CAM
             {
                 // The getters here mix the argumentless StartCall form and the "cam_base" form;
                 // keep each as it stands when editing.
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag feedsBuilderTag;
                 int err = JA_MILL_OPERATION_BUILDER_get_feeds_builder(Tag, out feedsBuilderTag);
@@ -89,7 +89,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag minCutLengthBuilderTag;
                 int err = JA_MILL_OPERATION_BUILDER_get_min_cut_length(Tag, out minCutLengthBuilderTag);
@@ -107,7 +107,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag outputTypeBuilderTag;
                 int err = JA_MILL_OPERATION_BUILDER_get_motion_output(Tag, out outputTypeBuilderTag);
@@ -123,7 +123,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag refToolTag;
                 int err = JA_MILL_OPERATION_BUILDER_get_reference_tool(Tag, out refToolTag);
@@ -132,7 +132,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Assigning null clears the reference tool by passing Tag.Null.
                 Tag valueTag = value == null ? NXOpen.Tag.Null : value.Tag;
@@ -149,7 +149,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 MillOperationBuilder.WallCleanupTypes mode;
                 int err = JA_MILL_OPERATION_BUILDER_get_wall_cleanup_type(Tag, out mode);
@@ -158,7 +158,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is passed through unchecked, so an integer cast to WallCleanupTypes
                 // outside the defined members reaches the native side as is.

@@ -79,7 +79,7 @@ namespace NXOpen.CAM
             // Every native call is preceded by StartCall; the string argument is passed here but
             // omitted in MoveUp and MoveDown, so the two forms are not interchangeable without
             // checking what StartCall does with it.
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int outputIndex;
             // The name is converted to a native locale string that must be released after the
@@ -108,7 +108,7 @@ namespace NXOpen.CAM
         [Obsolete("Deprecated in NX10.0.0.  Use new version with additional arguments instead.")]
         public string Modify(int index, string name, double diameter, double distance, double zOffset, int zOffsetUsed, int adjust, int adjustUsed, int cutcom, int cutcomUsed)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localName = Utilities.JAM.ToLocaleString(name);
             IntPtr localNewName;
@@ -124,7 +124,7 @@ namespace NXOpen.CAM
         ///</summary>
         public void Delete(int index)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Deleting shifts which point sits at each later position, so indexes held from
             // earlier calls may no longer match.
@@ -138,7 +138,7 @@ namespace NXOpen.CAM
         {
             // This call, like MoveDown, uses the argumentless StartCall form, unlike the rest of
             // this class.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_MILLING_TRACKPOINT_BUILDER_move_up(Tag, index);if (err != 0) throw NXException.Create(err);
         }
@@ -148,7 +148,7 @@ namespace NXOpen.CAM
         ///</summary>
         public void MoveDown(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int err = JA_MILLING_TRACKPOINT_BUILDER_move_down(Tag, index);if (err != 0) throw NXException.Create(err);
         }
@@ -160,7 +160,7 @@ namespace NXOpen.CAM
         [Obsolete("Deprecated in NX10.0.0.  Use new version _tp with additional arguments instead.")]
         public void Get(NXObject pointTag, out string name, out double diameter, out double distance, out double zOffset, out int zOffsetUsed, out int adjust, out int adjustUsed, out int cutcom, out int cutcomUsed)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localName;
             // A null point is sent as Tag.Null, so the native side decides whether that is an
@@ -178,7 +178,7 @@ namespace NXOpen.CAM
         ///</summary>
         public NXObject GetTrackPoint(int position)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag trackPointTag;
             int err = JA_MILLING_TRACKPOINT_BUILDER_get_track_point(Tag, position, out trackPointTag);
@@ -193,7 +193,7 @@ namespace NXOpen.CAM
         ///</summary>
         public int Add(int inputIndex, string name, int definitionType, double diameter, double distance, double zOffset, int zOffsetUsed, int adjust, int adjustUsed, int cutcom, int cutcomUsed, out string newName)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int outputIndex;
             IntPtr localName = Utilities.JAM.ToLocaleString(name);
@@ -211,7 +211,7 @@ namespace NXOpen.CAM
         ///</summary>
         public string Modify(int index, string name, int definitionType, double diameter, double distance, double zOffset, int zOffsetUsed, int adjust, int adjustUsed, int cutcom, int cutcomUsed)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localName = Utilities.JAM.ToLocaleString(name);
             IntPtr localNewName;
@@ -227,7 +227,7 @@ namespace NXOpen.CAM
         ///</summary>
         public void GetTrackPoint(NXObject pointTag, out string name, out int definitionType, out double diameter, out double distance, out double zOffset, out int zOffsetUsed, out int adjust, out int adjustUsed, out int cutcom, out int cutcomUsed)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localName;
             // Null pointTag becomes Tag.Null and is passed straight through to the native lookup.
@@ -242,7 +242,7 @@ namespace NXOpen.CAM
         ///</summary>
         public double CalculateDistance(int definitionType, out double diameter)
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             double localDistance;
             // Both results come from the native side for the given definitionType; diameter is an
@@ -259,7 +259,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int numberOfPoints;
                 // The count is read fresh on every access, so it reflects any Add or Delete made

@@ -64,7 +64,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 EngRetTypes __returnValue;
                 // This class passes a native pointer obtained through JAM.Lookup(Tag), while the
@@ -81,7 +81,7 @@ namespace NXOpen.CAM
             {
                 // Setters start the call with "cam_base" and getters start it with no argument, so
                 // changing a value goes through a different StartCall path than reading one.
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 EngRetTypes _engRetType;
                 _engRetType = value;
@@ -104,7 +104,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_HOLE_MACHINING_ENG_RET_get_height is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_HOLE_MACHINING_ENG_RET_get_height(JAM.Lookup(Tag), out __returnValue);
@@ -128,7 +128,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_HOLE_MACHINING_ENG_RET_get_min_clearance is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 // MinClearance is returned whatever the type is; by the enum's own description it
@@ -150,7 +150,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __returnValue;
                 // A nonzero result throws before the out value is read, so a failed call never
@@ -164,7 +164,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _startFromCenter;
                 _startFromCenter = value;

@@ -60,7 +60,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_ENGAGE_get_arc_angle is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 // This getter returns a double builder, while Length, Radius and ExtendDistance
@@ -84,7 +84,7 @@ namespace NXOpen.CAM
             {
                 // Every getter starts with JAM.StartCall before the native call, and the order
                 // must not be swapped.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Type __returnValue;
                 int __result = JA_NCM_LASER_ENGAGE_get_engage_type(this.Tag, out __returnValue);
@@ -98,7 +98,7 @@ namespace NXOpen.CAM
             {
                 // Setting the type goes through the "cam_base" StartCall path, while reading it
                 // uses the plain one.
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Type engageType;
                 engageType = value;
@@ -123,7 +123,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_ENGAGE_get_extend_distance is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_ENGAGE_get_extend_distance(this.Tag, out __returnValue);
@@ -147,7 +147,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_ENGAGE_get_length is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 // By this property's own summary the value applies when the engage is linear; it
@@ -171,7 +171,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_ENGAGE_get_radius is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_ENGAGE_get_radius(this.Tag, out __returnValue);
@@ -193,7 +193,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_ENGAGE_get_swing_angle is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_ENGAGE_get_swing_angle(this.Tag, out __returnValue);

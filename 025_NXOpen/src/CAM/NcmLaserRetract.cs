@@ -60,7 +60,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_RETRACT_get_arc_angle is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_RETRACT_get_arc_angle(this.Tag, out __returnValue);
@@ -82,7 +82,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_RETRACT_get_extend_distance is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_RETRACT_get_extend_distance(this.Tag, out __returnValue);
@@ -104,7 +104,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_RETRACT_get_length is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 // As the summary says, the value applies when the retract is linear; it is still
@@ -128,7 +128,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_RETRACT_get_radius is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_RETRACT_get_radius(this.Tag, out __returnValue);
@@ -148,7 +148,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Type __returnValue;
                 int __result = JA_NCM_LASER_RETRACT_get_retract_type(this.Tag, out __returnValue);
@@ -162,7 +162,7 @@ namespace NXOpen.CAM
             {
                 // Only the setter uses the "cam_base" StartCall path; the getter starts the call
                 // with no argument.
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Type retractType;
                 retractType = value;
@@ -187,7 +187,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_LASER_RETRACT_get_swing_angle is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_LASER_RETRACT_get_swing_angle(this.Tag, out __returnValue);

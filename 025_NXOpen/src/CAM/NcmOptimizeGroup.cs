@@ -72,7 +72,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __returnValue;
                 // The flag crosses as one byte (U1) on the way out; the setter passes a plain
@@ -87,7 +87,7 @@ namespace NXOpen.CAM
             set
             {
                 // Changing the flag goes through the "cam_base" StartCall path.
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _newValue;
                 _newValue = value;
@@ -110,7 +110,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_ncm_smoothing is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_ncm_smoothing(JAM.Lookup(Tag), out __returnValue);
@@ -134,7 +134,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_from is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_from(JAM.Lookup(Tag), out __returnValue);
@@ -158,7 +158,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_gohome is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_gohome(JAM.Lookup(Tag), out __returnValue);
@@ -180,7 +180,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_return is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_return(JAM.Lookup(Tag), out __returnValue);
@@ -202,7 +202,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_start is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_avoidance_start(JAM.Lookup(Tag), out __returnValue);
@@ -224,7 +224,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_between_regions is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_between_regions(JAM.Lookup(Tag), out __returnValue);
@@ -248,7 +248,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_clearance is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_clearance(JAM.Lookup(Tag), out __returnValue);
@@ -272,7 +272,7 @@ namespace NXOpen.CAM
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1065:DoNotRaiseExceptionsInUnexpectedLocations", Justification="This exception is thrown when an error in JA_NCM_OPTIMIZE_GROUP_get_transfer_initial_final is detected.")]
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __returnValue;
                 int __result = JA_NCM_OPTIMIZE_GROUP_get_transfer_initial_final(JAM.Lookup(Tag), out __returnValue);

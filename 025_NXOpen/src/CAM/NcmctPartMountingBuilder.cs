@@ -123,7 +123,7 @@ namespace NXOpen.CAM
             // this property.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp0;
                 int returnValue = JA_NCMCT_PART_MOUNTING_BUILDER_get_Geometry(this.Tag, out tmp0);
@@ -145,7 +145,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int tmp0;
                 int returnValue = JA_NCMCT_PART_MOUNTING_BUILDER_get_layer(this.Tag, out tmp0);
@@ -156,7 +156,7 @@ namespace NXOpen.CAM
             {
                 // Setters in this class pass two names, "cam_base" and "insp_programming", while
                 // getters pass none.
-                NXOpen.Utilities.JAM.StartCall("cam_base", "insp_programming");
+                JAM.StartCall("cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                  int tmp0 = value;
                 int returnValue = 
@@ -175,7 +175,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.NcmctPartMountingBuilder.LayerTypes tmp0;
                 int returnValue = JA_NCMCT_PART_MOUNTING_BUILDER_get_layer_options(this.Tag, out tmp0);
@@ -184,7 +184,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base", "insp_programming");
+                JAM.StartCall("cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                  NXOpen.CAM.NcmctPartMountingBuilder.LayerTypes tmp0 = value;
                 int returnValue = 
@@ -203,7 +203,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 int returnValue = JA_NCMCT_PART_MOUNTING_BUILDER_get_part_mount_junction(this.Tag, out tmp0);
@@ -213,7 +213,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base", "insp_programming");
+                JAM.StartCall("cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CartesianCoordinateSystem tmp0 = value;
                 int returnValue = 
@@ -233,7 +233,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAM.NcmctPartMountingBuilder.PositioningTypes tmp0;
                 int returnValue = JA_NCMCT_PART_MOUNTING_BUILDER_get_positioning(this.Tag, out tmp0);
@@ -242,7 +242,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base", "insp_programming");
+                JAM.StartCall("cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                  NXOpen.CAM.NcmctPartMountingBuilder.PositioningTypes tmp0 = value;
                 int returnValue = 

@@ -45,7 +45,7 @@ namespace NXOpen.CAM
             { 
                 // The getter starts the call without a license name, while the setter below passes
                 // "cam_base", so reading needs no module argument but changing does.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool currentValue;
                 // The native side identifies this object by the pointer that JAM.Lookup resolves
@@ -63,7 +63,7 @@ namespace NXOpen.CAM
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool newValue = value;
                 // A failed set throws and leaves the stored value as the native library reports

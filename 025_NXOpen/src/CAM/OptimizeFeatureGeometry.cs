@@ -43,7 +43,7 @@ namespace NXOpen.CAM
         /// </summary>
         public void ReloadListFromOperations()
         {
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JA_CAM_OPTIMIZE_FEATURE_GEOMETRY_reload_list_from_operations(JAM.Lookup(Tag));
             if (ex != 0)

@@ -49,7 +49,7 @@ namespace NXOpen.CAM
             {
                 // Each getter returns a child builder owned by this group builder, fetched fresh
                 // from the native side on every read.
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cutParamsTag;
                 // The raw Tag is passed directly here, unlike the non-cutting getter below, which
@@ -73,7 +73,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag featureGeomTag;
                 int ex = JA_OPTIMIZE_TRAVERSE_GROUP_BUILDER_get_feature_geometry(Tag, out featureGeomTag);
@@ -93,7 +93,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag ncmBuilder;
                 // This import expects a pointer, so the tag must go through JAM.Lookup.

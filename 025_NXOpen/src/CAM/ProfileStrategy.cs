@@ -51,7 +51,7 @@ namespace NXOpen.CAM
     {
         get
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             ProfileStrategy.Types type;
             int __lret = JA_PROFILE_STRATEGY_get_type(JAM.Lookup(this.Tag), out type);
@@ -65,7 +65,7 @@ namespace NXOpen.CAM
         set
         {
             // The setter starts with "cam_base", and the getter starts with no argument.
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             ProfileStrategy.Types type;
             type = value;

@@ -33,7 +33,7 @@ namespace NXOpen.CAM
                 // The getter opens the call against the "cam_base" component, while the other
                 // getters here open it with no component name; keep that difference unless the
                 // native side's requirements are known.
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.Tag backoffDistanceBuilder;
                 // This class passes its Tag straight to native code, whereas most of the other
@@ -66,7 +66,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ProjVecCiBuilder.DpmProjTypes projType;
                 // The enum is marshalled as its underlying int, so the member order of
@@ -83,7 +83,7 @@ namespace NXOpen.CAM
             set
             {
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ProjVecCiBuilder.DpmProjTypes projTypeValue = value;
                 // The value is passed through unchecked, so a value outside the defined members,
@@ -111,7 +111,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.Tag pointTag;
                 int retValMustCheck = JA_PROJ_VEC_CI_BUILDER_get_point(this.Tag, out pointTag);
@@ -127,7 +127,7 @@ namespace NXOpen.CAM
             set
             {
 
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Point pointTagValue = value;
                 // A null Point is sent as Tag.Null, so assigning null clears the point on the
@@ -154,7 +154,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.Tag vector;
                 int retValMustCheck = JA_PROJ_VEC_CI_BUILDER_get_vector(this.Tag, out vector);
@@ -169,7 +169,7 @@ namespace NXOpen.CAM
             set
             {
 
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Direction vectorValue = value;
                 // As with Point, assigning null sends Tag.Null.

@@ -29,7 +29,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RampingMode.Types rampingMode;
                 // The native side returns the mode as an int that is read back as Types; a value
@@ -46,7 +46,7 @@ namespace NXOpen.CAM
             set
             {
 
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RampingMode.Types rampingModeValue = value;
                 // Writes are opened against "cam_base", while reads open the call with no

@@ -127,7 +127,7 @@ namespace NXOpen.CAM
             // accessor should keep that order.
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 WedmCutParameters.CutDirectionTypes _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_cut_direction(Tag, out _result);
@@ -141,7 +141,7 @@ namespace NXOpen.CAM
             // direction in place as far as this code shows.
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 WedmCutParameters.CutDirectionTypes valueTmp = value;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_set_cut_direction(Tag, valueTmp);
@@ -159,7 +159,7 @@ namespace NXOpen.CAM
             // InheritableDoubleBuilder.
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_intol(Tag, out _result);
@@ -169,7 +169,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double param0Tmp = value;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_set_intol(Tag, param0Tmp);
@@ -185,7 +185,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _result;
                 // The property's Tag is converted to a pointer for the pointer-based import, and
@@ -206,7 +206,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_lower_plane_builder(Tag, out _result);
@@ -225,7 +225,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_outtol(Tag, out _result);
@@ -235,7 +235,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double param0Tmp = value;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_set_outtol(Tag, param0Tmp);
@@ -251,7 +251,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_overlap_distance_builder(Tag, out _result);
@@ -270,7 +270,7 @@ namespace NXOpen.CAM
             {
                 // Called as JAM.StartCall, not Utilities.JAM.StartCall; both name the same type
                 // through the NXOpen.Utilities using directive.
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_upper_guide_offset( JAM.Lookup(Tag), out _result);
@@ -287,7 +287,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_upper_plane_builder(Tag, out _result);
@@ -304,7 +304,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_wedm_stepover_builder(Tag, out _result);
@@ -323,7 +323,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_wire_diameter_builder(Tag, out _result);
@@ -340,7 +340,7 @@ namespace NXOpen.CAM
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 WedmCutParameters.WirePositionTypes _result;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_get_wire_position(Tag, out _result);
@@ -352,7 +352,7 @@ namespace NXOpen.CAM
             // integer, is passed straight to the native library.
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 WedmCutParameters.WirePositionTypes valueTmp = value;
                 int _errorCode = JA_WEDM_CUT_PARAMETERS_set_wire_position(Tag, valueTmp);

@@ -114,7 +114,7 @@ namespace NXOpen.CAM
         {
             // StartCall is made before every native call in this class, including failing ones.
             // Each member keeps the order StartCall, native call, then return-code check.
-            NXOpen.Utilities.JAM.StartCall("cam_base");
+            Utilities.JAM.StartCall("cam_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
             int __jamReturnValue = JA_WEDM_GEOM_BUILDER_execute_api_exit(Utilities.JAM.Lookup(this.Tag));
@@ -147,7 +147,7 @@ namespace NXOpen.CAM
             {
                 // The getter and setter each start their own call, so reading and then writing the
                 // name is two separate engine calls. A change made in between is not detected.
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr exitName__native;
@@ -161,7 +161,7 @@ namespace NXOpen.CAM
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("cam_base");
+                Utilities.JAM.StartCall("cam_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr exitName__native = Utilities.JAM.ToLocaleString(value);
@@ -195,7 +195,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag backburnDistance__tag;
@@ -235,7 +235,7 @@ namespace NXOpen.CAM
             // and only the engine's return code decides whether a value is rejected.
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int backburnFlag;
@@ -247,7 +247,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int backburnFlag = value;
@@ -281,7 +281,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.BackburnPassesTypes backburnPasses;
@@ -295,7 +295,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.BackburnPassesTypes backburnPasses = value;
@@ -322,7 +322,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr boundary__native;
@@ -362,7 +362,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.ConvexCornerTypes convexCorner;
@@ -376,7 +376,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.ConvexCornerTypes convexCorner = value;
@@ -403,7 +403,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cornerMaximumAngle__tag;
@@ -432,7 +432,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cornerMinimumAngle__tag;
@@ -458,7 +458,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cornerRadius__tag;
@@ -484,7 +484,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr customBndDataList__native;
@@ -517,7 +517,7 @@ namespace NXOpen.CAM
             {
                     // This getter starts the call without the module name used by most members
                     // here, as do LoopRadius, the loop angles and NcmWedmBuilder.
-                    NXOpen.Utilities.JAM.StartCall();
+                    Utilities.JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cutParamsTag;
@@ -545,7 +545,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cutoffDistance__tag;
@@ -578,7 +578,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int cutoffFlag;
@@ -593,7 +593,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int cutoffFlag = value;
@@ -619,7 +619,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cutoffFlag__tag;
@@ -647,7 +647,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag cutoffStock__tag;
@@ -673,7 +673,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag finishPasses__tag;
@@ -701,7 +701,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag layoutCiBuilder__tag;
@@ -729,7 +729,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag leadInCircleAngleBuilder__tag;
@@ -755,7 +755,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr leadInPoint__native;
@@ -786,7 +786,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag leadInRadiusBuilder__tag;
@@ -812,7 +812,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag leadOutCircleAngleBuilder__tag;
@@ -838,7 +838,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr leadOutPoint__native;
@@ -864,7 +864,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag leadOutRadiusBuilder__tag;
@@ -890,7 +890,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall();
+                    Utilities.JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag loopRadius__tag;
@@ -918,7 +918,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall();
+                    Utilities.JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag maximumLoopAngle__tag;
@@ -944,7 +944,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall();
+                    Utilities.JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag minimumLoopAngle__tag;
@@ -970,7 +970,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall();
+                    Utilities.JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag ncmBuilder__tag;
@@ -998,7 +998,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag nocoreStock__tag;
@@ -1031,7 +1031,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int numTabs;
@@ -1045,7 +1045,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int numTabs = value;
@@ -1079,7 +1079,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int regionMethod;
@@ -1093,7 +1093,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 int regionMethod = value;
@@ -1119,7 +1119,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr retractPoint__native;
@@ -1147,7 +1147,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag roughPasses__tag;
@@ -1180,7 +1180,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.SmoothLeadInTypes leadInFlag;
@@ -1194,7 +1194,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.SmoothLeadInTypes leadInFlag = value;
@@ -1221,7 +1221,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag smoothLeadOutDistance__tag;
@@ -1255,7 +1255,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.SmoothLeadOutTypes leadoutFlag;
@@ -1269,7 +1269,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.SmoothLeadOutTypes leadOutOption = value;
@@ -1301,7 +1301,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.CornerSmoothingType smoothing;
@@ -1315,7 +1315,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.CornerSmoothingType smoothing = value;
@@ -1340,7 +1340,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag stopPointDistance__tag;
@@ -1375,7 +1375,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.StopPointFlagTypes stopPointFlag;
@@ -1388,7 +1388,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.StopPointFlagTypes stopPointFlag = value;
@@ -1420,7 +1420,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.StopPointTypes stopPointType;
@@ -1433,7 +1433,7 @@ namespace NXOpen.CAM
             }
             set 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 WedmGeomBuilder.StopPointTypes stopPointType = value;
@@ -1458,7 +1458,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 IntPtr threadHolePoint__native;
@@ -1486,7 +1486,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag arcOutputType__tag;
@@ -1514,7 +1514,7 @@ namespace NXOpen.CAM
         {
             get 
             {
-                    NXOpen.Utilities.JAM.StartCall("cam_base");
+                    Utilities.JAM.StartCall("cam_base");
                     NXOpen.Utilities.JAM.SetLicenseContext();
 //------------Natural Code------------
                 Tag arcOutputType__tag;

@@ -25,7 +25,7 @@ namespace NXOpen.DRAMEREL
         {
             // Getters start the call with no license argument. Setters pass "ug_isv_full", so
             // reading an option and changing it may be gated differently.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool state;
             // The native side writes the flag as a single byte. The import marshals it with U1, so
@@ -39,14 +39,14 @@ namespace NXOpen.DRAMEREL
             // The setter's bool carries no MarshalAs attribute, so it goes out with the default
             // four-byte bool marshalling. Only the out parameters on the getters are declared as
             // one byte.
-            NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+            Utilities.JAM.StartCall("ug_isv_full");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_DRAMEREL_DEBUG_BUILDER_set_ui_setting(Utilities.JAM.Lookup(this.Tag), type, state);
             if (ret != 0) throw NXException.Create(ret);
         }
         public bool GetTrace(DramerelDebugBuilder.TraceType type)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool state;
             int ret = JA_DRAMEREL_DEBUG_BUILDER_get_trace(Utilities.JAM.Lookup(this.Tag), type, out state);
@@ -55,7 +55,7 @@ namespace NXOpen.DRAMEREL
         }
         public void SetTrace(DramerelDebugBuilder.TraceType type, bool state)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+            Utilities.JAM.StartCall("ug_isv_full");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ret = JA_DRAMEREL_DEBUG_BUILDER_set_trace(Utilities.JAM.Lookup(this.Tag), type, state);
             if (ret != 0) throw NXException.Create(ret);
@@ -77,7 +77,7 @@ namespace NXOpen.DRAMEREL
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.DriverType type;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_get_Driver(Utilities.JAM.Lookup(this.Tag), out type);
@@ -86,7 +86,7 @@ namespace NXOpen.DRAMEREL
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+                Utilities.JAM.StartCall("ug_isv_full");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.DriverType type = value;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_set_Driver(Utilities.JAM.Lookup(this.Tag), type);
@@ -115,7 +115,7 @@ namespace NXOpen.DRAMEREL
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.OutputType type;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_get_DumpOutput(Utilities.JAM.Lookup(this.Tag), out type);
@@ -124,7 +124,7 @@ namespace NXOpen.DRAMEREL
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+                Utilities.JAM.StartCall("ug_isv_full");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.OutputType type = value;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_set_DumpOutput(Utilities.JAM.Lookup(this.Tag), type);
@@ -139,7 +139,7 @@ namespace NXOpen.DRAMEREL
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+                Utilities.JAM.StartCall("ug_isv_full");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_get_DumpToFileName(Utilities.JAM.Lookup(this.Tag), out name);
@@ -150,7 +150,7 @@ namespace NXOpen.DRAMEREL
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+                Utilities.JAM.StartCall("ug_isv_full");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a locale-encoded native buffer. The buffer is freed
                 // straight after the call and before the return code is checked, so it is released
@@ -183,7 +183,7 @@ namespace NXOpen.DRAMEREL
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.PrintoutTagsOrPointersType type;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_get_PrintoutTags(Utilities.JAM.Lookup(this.Tag), out type);
@@ -192,7 +192,7 @@ namespace NXOpen.DRAMEREL
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_isv_full");
+                Utilities.JAM.StartCall("ug_isv_full");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DramerelDebugBuilder.PrintoutTagsOrPointersType type = value;
                 int ret = JA_DRAMEREL_DEBUG_BUILDER_set_PrintoutTags(Utilities.JAM.Lookup(this.Tag), type);

@@ -20,7 +20,7 @@ namespace NXOpen.DRAMEREL
             // tag and type name.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __retval;
                 // The builder tag is mapped to a native handle with JAM.Lookup before the call,

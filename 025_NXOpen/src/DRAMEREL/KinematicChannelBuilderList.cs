@@ -16,7 +16,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Append(KinematicChannelBuilder[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Nonzero status from the native call is turned into an NXException, so no element of
             // the array is known to be appended when this throws. A null array fails on
@@ -30,7 +30,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Append(KinematicChannelBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is passed on as Tag.Null rather than rejected here; whether the
             // native list accepts it is decided there.
@@ -44,7 +44,7 @@ namespace NXOpen.DRAMEREL
         /// <param name="deleteIdx">index</param>
         public void ClearIndex(int deleteIdx)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The index goes to the native side unchecked, so an out-of-range value shows up only
             // as an NXException from the returned status.
@@ -59,7 +59,7 @@ namespace NXOpen.DRAMEREL
         /// <param name="obj">  object  </param>
         public int FindIndex(KinematicChannelBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __retval;
             // The index comes back through the out parameter and is returned only when the status
@@ -75,7 +75,7 @@ namespace NXOpen.DRAMEREL
         /// <param name="index">  index  </param>
         public KinematicChannelBuilder FindItem(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag __retval;
             // The native call yields a tag, not an object, so the managed wrapper is resolved from
@@ -92,7 +92,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Erase(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // From here on the list handle goes through JAM.Lookup, since these entry points take
             // an IntPtr, while Append, ClearIndex, FindIndex and FindItem pass the Tag directly.
@@ -105,7 +105,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The delete option is passed as NXOpen.ObjectList.DeleteOption; the cast names the
             // same type as the parameter.
@@ -118,7 +118,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Erase(KinematicChannelBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Only the first match is removed, so a builder appended twice keeps one entry after
             // this call.
@@ -131,7 +131,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Erase(KinematicChannelBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__108_ = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), obj == null ? Tag.Null : obj.Tag, (NXOpen.ObjectList.DeleteOption) deleteOption);
             if (__jtry__108_ != 0)
@@ -142,7 +142,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Clear()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // This overload sends no delete option, so the native default decides what happens to
             // the removed builders.
@@ -155,7 +155,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__110_ = JA_OBJECT_LIST_clear(JAM.Lookup(Tag), (NXOpen.ObjectList.DeleteOption) deleteOption);
             if (__jtry__110_ != 0)
@@ -166,7 +166,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public KinematicChannelBuilder[] GetContents()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __retval_length;
             // Starts as IntPtr.Zero so the pointer has a defined value even if the native call
@@ -184,7 +184,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void SetContents(KinematicChannelBuilder[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The whole sequence replaces the current contents; the length is taken from the
             // array, so a null array throws before any native call.
@@ -197,7 +197,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Swap(int index1, int index2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Both indices are checked only natively; a bad one surfaces as an NXException.
             int __jtry__113_ = JA_OBJECT_LIST_swap(JAM.Lookup(Tag), index1, index2);
@@ -209,7 +209,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Swap(KinematicChannelBuilder object1, KinematicChannelBuilder object2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Each null argument becomes Tag.Null on its own, so one null and one real builder
             // still reach the native swap.
@@ -222,7 +222,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void Insert(int location, KinematicChannelBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The location is an index into the list; range limits are enforced by the native
             // side.
@@ -235,7 +235,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void MoveToTop(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__116_ = JA_OBJECT_LIST_move_to_top(JAM.Lookup(Tag), index);
             if (__jtry__116_ != 0)
@@ -246,7 +246,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void MoveToBottom(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__117_ = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(Tag), index);
             if (__jtry__117_ != 0)
@@ -267,7 +267,7 @@ namespace NXOpen.DRAMEREL
         {
             get 	
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __retval;
                 // The count is read natively on every access, so a length taken before an Erase or

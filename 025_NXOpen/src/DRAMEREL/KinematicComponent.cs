@@ -18,7 +18,7 @@ namespace NXOpen.DRAMEREL
         {
             // StartCall names the licences this call requires; insert and delete of components
             // also name resource_manager_nx, which the junction calls do not.
-            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb", "resource_manager_nx");
+            JAM.StartCall("ug_isv_full", "nx_isv_mtb", "resource_manager_nx");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__106_ = JA_DRAMEREL_KINEMATIC_COMPONENT_insert_component(Tag, newChild == null ? Tag.Null : newChild.Tag);
             if (__jtry__106_ != 0)
@@ -29,7 +29,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void DeleteComponent(KinematicComponent oldChild)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb", "resource_manager_nx");
+            JAM.StartCall("ug_isv_full", "nx_isv_mtb", "resource_manager_nx");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null child goes to the native side as Tag.Null; any rejection comes back as an
             // NXException.
@@ -42,7 +42,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void InsertJunction(KinematicJunction junction)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb");
+            JAM.StartCall("ug_isv_full", "nx_isv_mtb");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__108_ = JA_DRAMEREL_KINEMATIC_COMPONENT_insert_junction(Tag, junction == null ? Tag.Null : junction.Tag);
             if (__jtry__108_ != 0)
@@ -55,7 +55,7 @@ namespace NXOpen.DRAMEREL
         {
             // Besides the shared licences, this call names nx_sinumerik_ca, so it can fail where
             // the other methods succeed.
-            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb", "nx_sinumerik_ca");
+            JAM.StartCall("ug_isv_full", "nx_isv_mtb", "nx_sinumerik_ca");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jtry__109_ = JA_DRAMEREL_KINEMATIC_COMPONENT_delete_ca_config_properties(Tag);
             if (__jtry__109_ != 0)
@@ -66,7 +66,7 @@ namespace NXOpen.DRAMEREL
         /// </summary>
         public void GetJunctions(out KinematicJunction[] junctions)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb");
+            JAM.StartCall("ug_isv_full", "nx_isv_mtb");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __retval_length;
             // Starts as IntPtr.Zero so the pointer is defined when the native call fails before
@@ -85,7 +85,7 @@ namespace NXOpen.DRAMEREL
         /// <returns>  axis  </returns>
         public KinematicAxis GetAxis()
         {
-            NXOpen.Utilities.JAM.StartCall("ug_isv_full", "nx_isv_mtb");
+            JAM.StartCall("ug_isv_full", "nx_isv_mtb");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag __retval;
             int __jtry__4_ = JA_DRAMEREL_KINEMATIC_COMPONENT_get_axis(Tag, out __retval);

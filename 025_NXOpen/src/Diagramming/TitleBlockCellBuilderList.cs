@@ -75,7 +75,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Append(TitleBlockCellBuilder[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The count passed must match the tag array length, since the native side reads
             // exactly nItems entries.
@@ -92,7 +92,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Append(TitleBlockCellBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_append(base.Tag, (@object == null) ? Tag.Null : @object.Tag);
             if (num != 0)
@@ -107,7 +107,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void ClearIndex(int deleteIdx)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear_index(base.Tag, deleteIdx);
             if (num != 0)
@@ -122,7 +122,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public int FindIndex(TitleBlockCellBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int index = 0;
             int num2 = JA_OBJECT_LIST_find_index(base.Tag, (obj == null) ? Tag.Null : obj.Tag, out index);
@@ -139,7 +139,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public TitleBlockCellBuilder FindItem(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int num = JA_OBJECT_LIST_find_item(base.Tag, index, out tag);
@@ -156,7 +156,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Erase(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), index);
             if (num != 0)
@@ -167,7 +167,7 @@ namespace NXOpen.Diagramming
 
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), index, deleteOption);
             if (num != 0)
@@ -178,7 +178,7 @@ namespace NXOpen.Diagramming
 
         public void Erase(TitleBlockCellBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag);
             if (num != 0)
@@ -189,7 +189,7 @@ namespace NXOpen.Diagramming
 
         public void Erase(TitleBlockCellBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag, deleteOption);
             if (num != 0)
@@ -204,7 +204,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Clear()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(JAM.Lookup(base.Tag));
             if (num != 0)
@@ -215,7 +215,7 @@ namespace NXOpen.Diagramming
 
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(JAM.Lookup(base.Tag), deleteOption);
             if (num != 0)
@@ -230,7 +230,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public TitleBlockCellBuilder[] GetContents()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects = 0;
             IntPtr zero = IntPtr.Zero;
@@ -248,7 +248,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void SetContents(TitleBlockCellBuilder[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_set_contents(JAM.Lookup(base.Tag), objects.Length, JAM.ToTagArray(objects));
             if (num != 0)
@@ -259,7 +259,7 @@ namespace NXOpen.Diagramming
 
         public void Swap(int index1, int index2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap(JAM.Lookup(base.Tag), index1, index2);
             if (num != 0)
@@ -274,7 +274,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Swap(TitleBlockCellBuilder object1, TitleBlockCellBuilder object2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap_objects(JAM.Lookup(base.Tag), (object1 == null) ? Tag.Null : object1.Tag, (object2 == null) ? Tag.Null : object2.Tag);
             if (num != 0)
@@ -289,7 +289,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void Insert(int location, TitleBlockCellBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_insert(JAM.Lookup(base.Tag), location, (@object == null) ? Tag.Null : @object.Tag);
             if (num != 0)
@@ -300,7 +300,7 @@ namespace NXOpen.Diagramming
 
         public void MoveToTop(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_top(JAM.Lookup(base.Tag), index);
             if (num != 0)
@@ -311,7 +311,7 @@ namespace NXOpen.Diagramming
 
         public void MoveToBottom(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(base.Tag), index);
             if (num != 0)
@@ -328,7 +328,7 @@ namespace NXOpen.Diagramming
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int length = 0;
                 int num2 = JA_OBJECT_LIST_get_length(JAM.Lookup(base.Tag), out length);

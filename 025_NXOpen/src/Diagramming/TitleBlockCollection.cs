@@ -91,7 +91,7 @@ namespace NXOpen.Diagramming
 
         public DefineTitleBlockBuilder CreateDefineTitleBlockBuilder(TitleBlock titleBlock)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr zero = IntPtr.Zero;
             // A null title block is passed as a zero pointer; otherwise its tag is resolved to a
@@ -106,7 +106,7 @@ namespace NXOpen.Diagramming
 
         public PopulateTitleBlockBuilder CreatePopulateTitleBlockBuilder(TitleBlock[] titleBlocks)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr zero = IntPtr.Zero;
             // A null array throws on Length before the native call.
@@ -120,7 +120,7 @@ namespace NXOpen.Diagramming
 
         public TitleBlock FindObject(string journalIdentifier)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The journal identifier is marshalled to native text, which is freed right after the
             // call and before the status check, so it is released even when the lookup then

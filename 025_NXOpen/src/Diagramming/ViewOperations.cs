@@ -43,7 +43,7 @@ namespace NXOpen.Diagramming
 
         public void Fit(Sheet sheet)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null sheet is sent as a zero pointer; the native side decides whether that is an
             // error.
@@ -56,7 +56,7 @@ namespace NXOpen.Diagramming
 
         public void FitToElements(Sheet sheet, SheetElement[] elements)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null elements array throws on Length before the call; an empty array passes a
             // count of zero.
@@ -73,7 +73,7 @@ namespace NXOpen.Diagramming
         /// </summary>
         public void SetViewport(Sheet sheet, double x, double y, double width, double height)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_VIEW_OPERATIONS_SetViewport((sheet == null) ? IntPtr.Zero : JAM.Lookup(sheet.Tag), x, y, width, height);
             if (num != 0)
@@ -84,7 +84,7 @@ namespace NXOpen.Diagramming
 
         public void Scale(Sheet sheet, double scale)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_VIEW_OPERATIONS_Scale((sheet == null) ? IntPtr.Zero : JAM.Lookup(sheet.Tag), scale);
             if (num != 0)

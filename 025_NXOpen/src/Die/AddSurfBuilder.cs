@@ -133,7 +133,7 @@ namespace NXOpen.Die
         {
             // Setters pass a module name to StartCall while getters pass none, so reading works
             // without the die-engineering context but every change does not.
-            NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+            Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __funcrc__;
@@ -159,7 +159,7 @@ namespace NXOpen.Die
                  bool __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_associative(Utilities.JAM.Lookup(Tag), out __value);
 
@@ -173,7 +173,7 @@ namespace NXOpen.Die
             {
                 // Changing associativity needs the die-engineering or progressive-die context,
                 // unlike reading it.
-                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool _associative = value;
@@ -199,7 +199,7 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_concave_corner_radius(Utilities.JAM.Lookup(Tag), out __value);
 
@@ -224,7 +224,7 @@ namespace NXOpen.Die
                  double __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_distance_tolerance(Utilities.JAM.Lookup(Tag), out __value);
 
@@ -238,7 +238,7 @@ namespace NXOpen.Die
             {
                 // Setting the tolerance goes through the same licensed call start as the other
                 // setters.
-                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double _distanceTolerance = value;
@@ -263,7 +263,7 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_limits(Utilities.JAM.Lookup(Tag), out __value);
 
@@ -288,7 +288,7 @@ namespace NXOpen.Die
                  AddSurfBuilder.Methods __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_method(Utilities.JAM.Lookup(Tag), out __value);
 
@@ -301,7 +301,7 @@ namespace NXOpen.Die
             set
             {
                 // Changing the method needs the same context as the other setters.
-                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
 
@@ -326,7 +326,7 @@ namespace NXOpen.Die
                  Tag __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_ref_point(Utilities.JAM.Lookup(Tag), out __value);
 
@@ -342,7 +342,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Point _point0 = value;
@@ -370,7 +370,7 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_select_section(Utilities.JAM.Lookup(Tag), out __value);
 
@@ -396,7 +396,7 @@ namespace NXOpen.Die
                  bool __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_sewn(Utilities.JAM.Lookup(Tag), out __value);
 
@@ -409,7 +409,7 @@ namespace NXOpen.Die
             set
             {
                 // Setting the sew flag needs the same context as the other setters.
-                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool _sewn = value;
@@ -433,7 +433,7 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_spine(Utilities.JAM.Lookup(Tag), out __value);
 
@@ -459,7 +459,7 @@ namespace NXOpen.Die
                  double __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_SpineRadius(Utilities.JAM.Lookup(Tag), out __value);
 
@@ -472,7 +472,7 @@ namespace NXOpen.Die
             set
             {
                 // Setting the spine radius needs the same context as the other setters.
-                NXOpen.Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
+                Utilities.JAM.StartCall("die_engineering", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
 
@@ -498,7 +498,7 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADD_SURF_BUILDER_get_trim_bound(Utilities.JAM.Lookup(Tag), out __value);
 

@@ -41,7 +41,7 @@ namespace NXOpen.Die
             Tag self;
             int __funcrc__;
 
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The output curve Tag is resolved through the object manager after the return code is
             // checked, so a failed call never wraps an unset Tag.
@@ -63,7 +63,7 @@ namespace NXOpen.Die
                  bool __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADDENDUM_SECTION_USER_DEFINED_BUILDER_get_ReverseAnchorPoint(Utilities.JAM.Lookup(Tag), out __value);
 
@@ -77,7 +77,7 @@ namespace NXOpen.Die
             {
                 // Only the setter passes the die-engineering module name, so changing the flag
                 // needs that context while reading it does not.
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool _reverseAnchorPoint = value;
@@ -97,7 +97,7 @@ namespace NXOpen.Die
                  IntPtr __value;
                 int __funcrc__;
 
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 __funcrc__ = JA_ADDENDUM_SECTION_USER_DEFINED_BUILDER_get_Section(Utilities.JAM.Lookup(Tag), out __value);
 

@@ -41,7 +41,7 @@ namespace NXOpen.Die
             {
                 // This class opens its calls with "die_engineering", unlike the punch section
                 // builder, which uses "ug_die_design".
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.Tag __return_value;
                 int retValue = JA_FACE_SHEET_get_stamping_output(Tag, out __return_value);
@@ -53,7 +53,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 global::NXOpen.Features.Feature object1 = value;
                 // A null feature is sent as Tag.Null, so assigning null passes a null tag to the

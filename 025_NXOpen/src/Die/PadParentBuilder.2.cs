@@ -137,7 +137,7 @@ namespace NXOpen.Die
         {
             // Each public member calls JAM.StartCall with the same name before entering native
             // code.
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int num = JA_DIE_PAD_PARENT_create_child(base.Tag, out tag);
@@ -155,7 +155,7 @@ namespace NXOpen.Die
         /// </summary>
         public void DeleteChild(PadChildBuilder diepadchild)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null argument is sent as Tag.Null. The native routine decides whether that is an
             // error, and a nonzero result is raised as an exception.
@@ -171,7 +171,7 @@ namespace NXOpen.Die
         /// </summary>
         public PadChildBuilder[] GetChildren()
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numChildren;
             // Starts as IntPtr.Zero so the variable has a defined value before the native call
@@ -191,7 +191,7 @@ namespace NXOpen.Die
         /// </summary>
         public void GetHoleAttributes(out string title, out string value, out int color, out string diameterTitle)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             IntPtr ptr2;
@@ -213,7 +213,7 @@ namespace NXOpen.Die
         /// </summary>
         public void GetPadAttributes(out string title, out string value, out int color)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             IntPtr ptr2;
@@ -231,7 +231,7 @@ namespace NXOpen.Die
         /// </summary>
         public void GetReliefAttributes(out string title, out string value, out int color)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             IntPtr ptr2;
@@ -249,7 +249,7 @@ namespace NXOpen.Die
         /// </summary>
         public void SetHoleAttributes(string title, string value, int color, string diameterTitle)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(title);
             IntPtr ptr2 = JAM.ToLocaleString(value);
@@ -272,7 +272,7 @@ namespace NXOpen.Die
         /// </summary>
         public void SetPadAttributes(string title, string value, int color)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(title);
             IntPtr ptr2 = JAM.ToLocaleString(value);
@@ -291,7 +291,7 @@ namespace NXOpen.Die
         /// </summary>
         public void SetReliefAttributes(string title, string value, int color)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeString = JAM.ToLocaleString(title);
             IntPtr ptr2 = JAM.ToLocaleString(value);
@@ -311,7 +311,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DieBuildStatusOption option;
                 int num = JA_DIE_PAD_PARENT_get_build_status(base.Tag, out option);
@@ -330,7 +330,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_DIE_PAD_PARENT_get_center_hole(base.Tag, out flag);
@@ -342,7 +342,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag = value;
                 int num = JA_DIE_PAD_PARENT_set_center_hole(base.Tag, flag);
@@ -361,7 +361,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_DIE_PAD_PARENT_get_design_status(base.Tag, out flag);
@@ -373,7 +373,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag = value;
                 int num = JA_DIE_PAD_PARENT_set_design_status(base.Tag, flag);
@@ -392,7 +392,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_diameter(base.Tag, out num);
@@ -404,7 +404,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_diameter(base.Tag, num);
@@ -422,7 +422,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_DIE_PAD_PARENT_get_display_status(base.Tag, out flag);
@@ -434,7 +434,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag = value;
                 int num = JA_DIE_PAD_PARENT_set_display_status(base.Tag, flag);
@@ -452,7 +452,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_height(base.Tag, out num);
@@ -464,7 +464,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_height(base.Tag, num);
@@ -482,7 +482,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_hole_diameter(base.Tag, out num);
@@ -494,7 +494,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_hole_diameter(base.Tag, num);
@@ -512,7 +512,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_length(base.Tag, out num);
@@ -524,7 +524,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_length(base.Tag, num);
@@ -542,7 +542,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_location_offset(base.Tag, out num);
@@ -554,7 +554,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_location_offset(base.Tag, num);
@@ -572,7 +572,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_DIE_PAD_PARENT_get_relief(base.Tag, out flag);
@@ -584,7 +584,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag = value;
                 int num = JA_DIE_PAD_PARENT_set_relief(base.Tag, flag);
@@ -602,7 +602,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_relief_depth(base.Tag, out num);
@@ -614,7 +614,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_relief_depth(base.Tag, num);
@@ -632,7 +632,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_relief_width(base.Tag, out num);
@@ -644,7 +644,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_relief_width(base.Tag, num);
@@ -663,7 +663,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ShapeTypeOption option;
                 int num = JA_DIE_PAD_PARENT_get_shape_type(base.Tag, out option);
@@ -675,7 +675,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ShapeTypeOption option = value;
                 int num = JA_DIE_PAD_PARENT_set_shape_type(base.Tag, option);
@@ -693,7 +693,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_surface_offset(base.Tag, out num);
@@ -705,7 +705,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_surface_offset(base.Tag, num);
@@ -723,7 +723,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int num2 = JA_DIE_PAD_PARENT_get_width(base.Tag, out num);
@@ -735,7 +735,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num = value;
                 int num2 = JA_DIE_PAD_PARENT_set_width(base.Tag, num);

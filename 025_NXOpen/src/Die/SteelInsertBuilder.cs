@@ -124,7 +124,7 @@ namespace NXOpen.Die
         {
             // StartCall is made before every native call in this class, always with the same
             // "ug_die_design" argument, and must stay ahead of the call it guards.
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DIE_STEELINSERT_set_main_profile(base.Tag, direction, profileEntries.Length, JAM.ToTagArray(profileEntries));
             if (num != 0)
@@ -138,7 +138,7 @@ namespace NXOpen.Die
         /// </summary>
         public IProfile[] GetMainProfile(out DirectionOption direction)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The count and pointer start at zero so that, if the call fails, nothing is read from
             // them; the exception is thrown before conversion.
@@ -159,7 +159,7 @@ namespace NXOpen.Die
         /// </summary>
         public void SetFlangeEndProfile(DirectionOption direction, IProfile[] profileEntries)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DIE_STEELINSERT_set_flange_end_profile(base.Tag, direction, profileEntries.Length, JAM.ToTagArray(profileEntries));
             if (num != 0)
@@ -173,7 +173,7 @@ namespace NXOpen.Die
         /// </summary>
         public IProfile[] GetFlangeEndProfile(out DirectionOption direction)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int length = 0;
             IntPtr profileEntries = IntPtr.Zero;
@@ -191,7 +191,7 @@ namespace NXOpen.Die
         /// </summary>
         public void SetBackShape(ISurface[] backEntries)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DIE_STEELINSERT_set_back_shape(base.Tag, backEntries.Length, JAM.ToTagArray(backEntries));
             if (num != 0)
@@ -205,7 +205,7 @@ namespace NXOpen.Die
         /// </summary>
         public ISurface[] GetBackShape()
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int length = 0;
             IntPtr backEntries = IntPtr.Zero;
@@ -223,7 +223,7 @@ namespace NXOpen.Die
         /// </summary>
         public void GetHoleGridOrientation(out Point3d gridOrigin, out Matrix3x3 gridMatrix)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DIE_STEELINSERT_get_hole_grid_orientation(base.Tag, out gridOrigin, out gridMatrix);
             if (num != 0)
@@ -238,7 +238,7 @@ namespace NXOpen.Die
         /// </summary>
         public void SetHoleGridOrientation(Point3d gridOrigin, Matrix3x3 gridMatrix)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_die_design");
+            JAM.StartCall("ug_die_design");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DIE_STEELINSERT_set_hole_grid_orientation(base.Tag, ref gridOrigin, ref gridMatrix);
             if (num != 0)
@@ -255,7 +255,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double angleTolerance = 0.0;
                 int num2 = JA_DIE_STEELINSERT_get_angle_tolerance(base.Tag, out angleTolerance);
@@ -267,7 +267,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local before the call, matching the pattern used by
                 // every setter here.
@@ -288,7 +288,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int backReliefToggle = 0;
                 int num2 = JA_DIE_STEELINSERT_get_back_relief_toggle(base.Tag, out backReliefToggle);
@@ -300,7 +300,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int backReliefToggle = value;
                 int num2 = JA_DIE_STEELINSERT_set_back_relief_toggle(base.Tag, backReliefToggle);
@@ -319,7 +319,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag baseOrientation = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_base_orientation(base.Tag, out baseOrientation);
@@ -331,7 +331,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ISurface surface = value;
                 // A null surface is sent as Tag.Null, so assigning null is how the orientation is
@@ -352,7 +352,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_bolt_hole_parent(base.Tag, out builder);
@@ -371,7 +371,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag camDirection = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_cam_direction(base.Tag, out camDirection);
@@ -383,7 +383,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IReferenceAxis axis = value;
                 // Cast to TaggedObject to get the tag, so the axis passed in must be a tagged
@@ -404,7 +404,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_connect_profiles_parent(base.Tag, out builder);
@@ -424,7 +424,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayHoles = false;
                 int num2 = JA_DIE_STEELINSERT_get_display_holes(base.Tag, out displayHoles);
@@ -436,7 +436,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool displayHoles = value;
                 int num2 = JA_DIE_STEELINSERT_set_display_holes(base.Tag, displayHoles);
@@ -455,7 +455,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance = 0.0;
                 int num2 = JA_DIE_STEELINSERT_get_distance_tolerance(base.Tag, out distanceTolerance);
@@ -467,7 +467,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance = value;
                 int num2 = JA_DIE_STEELINSERT_set_distance_tolerance(base.Tag, distanceTolerance);
@@ -486,7 +486,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_dowel_hole_parent(base.Tag, out builder);
@@ -505,7 +505,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag endOrientation = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_end_orientation(base.Tag, out endOrientation);
@@ -517,7 +517,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ISurface surface = value;
                 int num = JA_DIE_STEELINSERT_set_end_orientation(base.Tag, (surface == null) ? Tag.Null : ((TaggedObject) surface).Tag);
@@ -535,7 +535,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Trim is only a placeholder until the out parameter is written, and it is never
                 // returned if the call fails.
@@ -549,7 +549,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InsertTypeOption insertType = value;
                 int num2 = JA_DIE_STEELINSERT_set_insert_type(base.Tag, insertType);
@@ -567,7 +567,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_pierce_hole_parent(base.Tag, out builder);
@@ -586,7 +586,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int profileReliefToggle = 0;
                 int num2 = JA_DIE_STEELINSERT_get_profile_relief_toggle(base.Tag, out profileReliefToggle);
@@ -598,7 +598,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int profileReliefToggle = value;
                 int num2 = JA_DIE_STEELINSERT_set_profile_relief_toggle(base.Tag, profileReliefToggle);
@@ -616,7 +616,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverse = false;
                 int num2 = JA_DIE_STEELINSERT_get_reverse_trim_side(base.Tag, out reverse);
@@ -628,7 +628,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverse = value;
                 int num2 = JA_DIE_STEELINSERT_set_reverse_trim_side(base.Tag, reverse);
@@ -646,7 +646,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_ribs_parent(base.Tag, out builder);
@@ -666,7 +666,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_section(base.Tag, out builder);
@@ -685,7 +685,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag builder = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_segments_parent(base.Tag, out builder);
@@ -705,7 +705,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag sheetMetal = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_sheet_metal(base.Tag, out sheetMetal);
@@ -717,7 +717,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Body body = value;
                 // Null is sent as Tag.Null, which clears the body.
@@ -736,7 +736,7 @@ namespace NXOpen.Die
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag startOrientation = Tag.Null;
                 int num2 = JA_DIE_STEELINSERT_get_start_orientation(base.Tag, out startOrientation);
@@ -748,7 +748,7 @@ namespace NXOpen.Die
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_die_design");
+                JAM.StartCall("ug_die_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ISurface surface = value;
                 int num = JA_DIE_STEELINSERT_set_start_orientation(base.Tag, (surface == null) ? Tag.Null : ((TaggedObject) surface).Tag);

@@ -300,7 +300,7 @@ namespace NXOpen.Display
             {
                 // StartCall comes before Lookup and before the native call in every accessor. Keep
                 // that order when adding properties.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.DynamicRayTracedStudioTilingQualityType result;
                 
@@ -326,7 +326,7 @@ namespace NXOpen.Display
                 // The setter changes nothing on the managed side. If the native call fails, the
                 // exception propagates, and this class makes no attempt to restore a previous
                 // value.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum value is not range-checked here. A cast integer outside the three
                 // declared members is still passed to native, and any rejection comes back as a
@@ -357,7 +357,7 @@ namespace NXOpen.Display
             // Validation, if any, happens natively and surfaces as an NXException.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 
@@ -374,7 +374,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double input = value;
                 
@@ -401,7 +401,7 @@ namespace NXOpen.Display
             // Dots per inch is an int. Zero or negative values are not filtered here.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 
@@ -418,7 +418,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int input = value;
                 
@@ -446,7 +446,7 @@ namespace NXOpen.Display
             // Each pair is read and written by its own native call.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 
@@ -463,7 +463,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double input = value;
                 
@@ -490,7 +490,7 @@ namespace NXOpen.Display
             // This is the double-valued counterpart of the pixel width.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 
@@ -507,7 +507,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double input = value;
                 
@@ -541,7 +541,7 @@ namespace NXOpen.Display
             // The file format maps to tif, png or jpg by enum position.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageFileFormatType result;
                 
@@ -558,7 +558,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageFileFormatType input = value;
                 
@@ -589,7 +589,7 @@ namespace NXOpen.Display
             // The getter reads the one-byte flag declared at the matching import.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 
@@ -606,7 +606,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool input = value;
                 
@@ -633,7 +633,7 @@ namespace NXOpen.Display
             // Landscape and Portrait are passed by their declaration positions, 0 and 1.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageOrientationType result;
                 
@@ -650,7 +650,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageOrientationType input = value;
                 
@@ -676,7 +676,7 @@ namespace NXOpen.Display
             // values.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 
@@ -693,7 +693,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int input = value;
                 
@@ -719,7 +719,7 @@ namespace NXOpen.Display
             // The pixel width is the int counterpart of the double width.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 
@@ -736,7 +736,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int input = value;
                 
@@ -772,7 +772,7 @@ namespace NXOpen.Display
             // appending values after it keeps the existing positions intact.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageResolutionType result;
                 
@@ -789,7 +789,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageResolutionType input = value;
                 
@@ -822,7 +822,7 @@ namespace NXOpen.Display
             // RenderWindow is 0 and UserDefined is 1 in the enum.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageSizeType result;
                 
@@ -839,7 +839,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageSizeType input = value;
                 
@@ -867,7 +867,7 @@ namespace NXOpen.Display
             // and "inch". Only the position reaches native code.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageUnitsType result;
                 
@@ -884,7 +884,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.RayTracedStudioStaticImageUnitsType input = value;
                 
@@ -919,7 +919,7 @@ namespace NXOpen.Display
             // Static anti-aliasing has four levels, including None at position 3.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StaticAntialiasingType result;
                 
@@ -936,7 +936,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StaticAntialiasingType input = value;
                 
@@ -971,7 +971,7 @@ namespace NXOpen.Display
             // UserDefined sits at position 3, as it does in the resolution enum.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StaticRayTracedStudioQualityType result;
                 
@@ -988,7 +988,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StaticRayTracedStudioQualityType input = value;
                 
@@ -1013,7 +1013,7 @@ namespace NXOpen.Display
             // Render depth is a plain int, with no bounds enforced in this class.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 
@@ -1030,7 +1030,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int input = value;
                 
@@ -1067,7 +1067,7 @@ namespace NXOpen.Display
             // interchangeable by casting.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StationaryAntialiasingType result;
                 
@@ -1084,7 +1084,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StationaryAntialiasingType input = value;
                 
@@ -1119,7 +1119,7 @@ namespace NXOpen.Display
             // enum.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StationaryRayTracedStudioQualityType result;
                 
@@ -1136,7 +1136,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RayTracedStudioEditorBuilder.StationaryRayTracedStudioQualityType input = value;
                 
@@ -1165,7 +1165,7 @@ namespace NXOpen.Display
             // must stay consistent with it.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 
@@ -1182,7 +1182,7 @@ namespace NXOpen.Display
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool input = value;
                 

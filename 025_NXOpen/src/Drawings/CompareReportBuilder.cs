@@ -43,7 +43,7 @@ namespace NXOpen.Drawings
         {
             // StartCall is made before the native call in every wrapper here; keep that order when
             // adding a new member.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Int32 nSummary;
             IntPtr summary = System.IntPtr.Zero;
@@ -64,7 +64,7 @@ namespace NXOpen.Drawings
         ///</returns>
         public string[] GetDetailSummary()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Int32 nSummary;
             IntPtr detailSummary = System.IntPtr.Zero;
@@ -83,7 +83,7 @@ namespace NXOpen.Drawings
         ///</returns>
         public string[] GetChangesSummary()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Int32 nSummary;
             IntPtr changesSummary = System.IntPtr.Zero;
@@ -104,7 +104,7 @@ namespace NXOpen.Drawings
         {
              get
              {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr summaryStatusLine = System.IntPtr.Zero;
                 // The status line is a single text value, so it is read with ToStringFromText and

@@ -31,7 +31,7 @@ namespace NXOpen.Drawings
             {
                 // Getters call StartCall with no argument, while every setter passes "drafting";
                 // keep that split when adding a property.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConversionProcessSettingsBuilder.ActionOnErrorEnum __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_ActionOnError(JAM.Lookup(Tag), out __jaReturnValue);
@@ -45,7 +45,7 @@ namespace NXOpen.Drawings
             {
                 // Setters pass "drafting" to StartCall, unlike the getters, so writes are started
                 // in that context before the native call.
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum goes to the native side as its underlying int, so the member order of
                 // ActionOnErrorEnum must stay as declared: 0, 1, 2.
@@ -68,7 +68,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_ConfigurationFile(JAM.Lookup(Tag), out __jaReturnValue);
@@ -82,7 +82,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is turned into a native locale buffer that this setter owns
                 // until it is freed two lines below.
@@ -114,7 +114,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaReturnValue;
                 // The bool import is marshalled as a single byte (U1), which must match the native
@@ -128,7 +128,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaArgValue = value;
                 // The setter passes the bool without a MarshalAs attribute, unlike the getter, so
@@ -150,7 +150,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_ErrorLimit(JAM.Lookup(Tag), out __jaReturnValue);
@@ -162,7 +162,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is passed on unchanged; this wrapper does no range check on the limit,
                 // and any rejection comes back as a nonzero status.
@@ -187,7 +187,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_JTGeometryTolerance(JAM.Lookup(Tag), out __jaReturnValue);
@@ -199,7 +199,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double __jaArgValue = value;
                 // The tolerance is passed unchanged as a double; only a nonzero status from the
@@ -229,7 +229,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_JTPartNameAttribute(JAM.Lookup(Tag), out __jaReturnValue);
@@ -241,7 +241,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Same ownership rule as ConfigurationFile: the locale buffer is created here and
                 // freed right after the native call.
@@ -264,7 +264,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_LogFileLocation(JAM.Lookup(Tag), out __jaReturnValue);
@@ -276,7 +276,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaArgValue = JAM.ToLocaleString(value);
                 // The location string is converted and freed in the same way as the other string
@@ -305,7 +305,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_MultiCADAssembly(JAM.Lookup(Tag), out __jaReturnValue);
@@ -317,7 +317,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaArgValue = value;
                 // Passed without a MarshalAs attribute, like the other bool setters in this class.
@@ -343,7 +343,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_SaveAsLocation(JAM.Lookup(Tag), out __jaReturnValue);
@@ -355,7 +355,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The buffer is released before the status is checked, so a failing call does not
                 // keep native memory.
@@ -385,7 +385,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_SourcePartNameAttribute(JAM.Lookup(Tag), out __jaReturnValue);
@@ -397,7 +397,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Converted to a locale buffer and released after the call, as in the other string
                 // setters.
@@ -425,7 +425,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaReturnValue;
                 int __jaErrorCode = JA_CONVERSION_PROCESS_SETTINGS_BUILDER_get_StoreLogFileInTeamCenter(JAM.Lookup(Tag), out __jaReturnValue);
@@ -437,7 +437,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __jaArgValue = value;
                 // Passed without a MarshalAs attribute, like the other bool setters in this class.
@@ -563,7 +563,7 @@ namespace NXOpen.Drawings
         {
             // Validate checks the whole set of values through the shared component-builder entry
             // point.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool __jaReturnValue;
             // Tag is passed as is, with no JAM.Lookup, to match the import's Tag parameter.

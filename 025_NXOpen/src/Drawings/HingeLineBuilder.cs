@@ -89,7 +89,7 @@ namespace NXOpen.Drawings
             get 
             {
 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool associative;
                 // True means the hinge line stays tied to the geometry it was derived from.
@@ -101,7 +101,7 @@ namespace NXOpen.Drawings
             set {
                     // Hinge line setters call StartCall without the "drafting" argument used by
                     // the view style setters.
-                    NXOpen.Utilities.JAM.StartCall();
+                    JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
 
                     bool associative = value;
@@ -121,7 +121,7 @@ namespace NXOpen.Drawings
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseDirection;
                 // The reversal flag is stored separately from the vector. Flipping it does not
@@ -132,7 +132,7 @@ namespace NXOpen.Drawings
                 return reverseDirection;
             }
             set {
-                    NXOpen.Utilities.JAM.StartCall();
+                    JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
 
                     bool reverseDirection = value;
@@ -150,7 +150,7 @@ namespace NXOpen.Drawings
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag specifyVector;
                 // The vector comes back as a tag and is resolved to its managed Direction wrapper
@@ -163,7 +163,7 @@ namespace NXOpen.Drawings
                 return (Direction)NXObjectManager.Get(specifyVector);
             }
             set {
-                    NXOpen.Utilities.JAM.StartCall();
+                    JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
 
                     Direction specifyVector = value;
@@ -183,7 +183,7 @@ namespace NXOpen.Drawings
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.HingeLineBuilder.Hingeline vectorOption;
                 // The option is read as the nested Hingeline enum, marshalled as its int value.
@@ -193,7 +193,7 @@ namespace NXOpen.Drawings
                 return vectorOption;
             }
             set {
-                    NXOpen.Utilities.JAM.StartCall();
+                    JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
 
                     NXOpen.Drawings.HingeLineBuilder.Hingeline vectorOption = value;
@@ -209,7 +209,7 @@ namespace NXOpen.Drawings
         /// </returns>
         public bool Validate()
         {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 // Returns the native verdict on whether the current settings form a valid hinge

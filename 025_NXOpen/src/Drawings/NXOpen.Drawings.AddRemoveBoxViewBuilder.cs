@@ -90,7 +90,7 @@ namespace NXOpen.Drawings
             set
             {
                 // Unlike the facet builder, setters here start the call with no license name, so
-                // changing mode or view has no license requirement at this layer.
+                // changing mode or view names no product at this layer.
                 NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The cast to ModeType does not check the range; a value other than Add or Remove

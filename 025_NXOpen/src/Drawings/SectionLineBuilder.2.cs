@@ -95,7 +95,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag arrow_direction;
 
@@ -109,7 +109,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Direction arrow_direction = value;
@@ -145,7 +145,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag cut_direction;
 
@@ -157,7 +157,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Direction cut_direction = value;
@@ -191,7 +191,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr half_data;
 
@@ -222,7 +222,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr half_pictorial_data;
 
@@ -259,7 +259,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag hinge_direction;
 
@@ -271,7 +271,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Direction hinge_direction = value;
@@ -300,7 +300,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr oriented_data;
 
@@ -325,7 +325,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr parent_view;
 
@@ -354,7 +354,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr pictorial_data;
 
@@ -385,7 +385,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr point_and_angle_data;
 
@@ -414,7 +414,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr point_to_point_data;
 
@@ -443,7 +443,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr revolved_data;
 
@@ -472,7 +472,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stepped_data;
 
@@ -499,7 +499,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr style;
 
@@ -533,7 +533,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type;
 
@@ -545,7 +545,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Drawings.SectionLineBuilder.Types type = value;

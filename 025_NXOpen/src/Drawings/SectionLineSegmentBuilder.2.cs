@@ -54,7 +54,7 @@ namespace NXOpen.Drawings
             // Expression, not by assigning it.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr angle;
 
@@ -86,7 +86,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag point;
 
@@ -98,7 +98,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Point point = value;
@@ -129,7 +129,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type;
 
@@ -143,7 +143,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Drawings.SectionLineSegmentBuilder.Types type = value;
@@ -169,7 +169,7 @@ namespace NXOpen.Drawings
         /// <returns>Validation result</returns>
         public Boolean Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
 

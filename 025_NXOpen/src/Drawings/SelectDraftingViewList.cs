@@ -89,7 +89,7 @@ namespace NXOpen.Drawings
         {
             // Every call starts with JAM.StartCall before touching native code; a nonzero return
             // code is turned into an NXException, so the result flag is only read on success.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             // A null view is passed as tag 0 rather than throwing, so the native side decides how
@@ -108,7 +108,7 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool Add(DraftingView[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_add(JAM.Lookup(base.Tag), objects.Length, JAM.ToTagArray(objects), out flag);
@@ -121,7 +121,7 @@ namespace NXOpen.Drawings
 
         public bool Add(SelectionMethod inputSelectionMethod)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             // A null selection method is sent as IntPtr.Zero, the null handle form, rather than as
@@ -140,7 +140,7 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool Add(DraftingView selection, View view, Point3d point)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_add(JAM.Lookup(base.Tag), (selection == null) ? ((Tag) 0) : selection.Tag, (view == null) ? ((Tag) 0) : view.Tag, ref point, out flag);
@@ -153,7 +153,7 @@ namespace NXOpen.Drawings
 
         public void Clear()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_LIST_clear(JAM.Lookup(base.Tag));
             if (num != 0)
@@ -164,7 +164,7 @@ namespace NXOpen.Drawings
 
         public bool Contains(DraftingView @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_contains(JAM.Lookup(base.Tag), (@object == null) ? ((Tag) 0) : @object.Tag, out flag);
@@ -182,7 +182,7 @@ namespace NXOpen.Drawings
 
         public bool Remove(DraftingView @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_remove(JAM.Lookup(base.Tag), (@object == null) ? ((Tag) 0) : @object.Tag, out flag);
@@ -195,7 +195,7 @@ namespace NXOpen.Drawings
 
         public bool Remove(DraftingView @object, View view)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_remove(JAM.Lookup(base.Tag), (@object == null) ? ((Tag) 0) : @object.Tag, (view == null) ? ((Tag) 0) : view.Tag, out flag);
@@ -208,7 +208,7 @@ namespace NXOpen.Drawings
 
         public bool Remove(global::NXOpen.InferSnapType.SnapType snapType, DraftingView selection1, View view1, Point3d point1, DraftingView selection2, View view2, Point3d point2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_remove(JAM.Lookup(base.Tag), snapType, (selection1 == null) ? ((Tag) 0) : selection1.Tag, (view1 == null) ? ((Tag) 0) : view1.Tag, ref point1, (selection2 == null) ? ((Tag) 0) : selection2.Tag, (view2 == null) ? ((Tag) 0) : view2.Tag, ref point2, out flag);
@@ -225,7 +225,7 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool RemoveArray(DraftingView[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_remove_array(JAM.Lookup(base.Tag), objects.Length, JAM.ToTagArray(objects), out flag);
@@ -238,7 +238,7 @@ namespace NXOpen.Drawings
 
         public bool Remove(SelectionMethod inputSelectionMethod)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_remove(JAM.Lookup(base.Tag), (inputSelectionMethod == null) ? IntPtr.Zero : inputSelectionMethod.Handle, out flag);
@@ -255,7 +255,7 @@ namespace NXOpen.Drawings
         /// </summary>
         public void SetArray(DraftingView[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_LIST_set_array(JAM.Lookup(base.Tag), objects.Length, JAM.ToTagArray(objects));
             if (num != 0)
@@ -266,7 +266,7 @@ namespace NXOpen.Drawings
 
         public DraftingView[] GetArray()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr zero = IntPtr.Zero;
@@ -285,7 +285,7 @@ namespace NXOpen.Drawings
         /// </summary>
         public unsafe SelectObject[] GetSelectObjectArray()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             SelectObject[] objectArray;
@@ -317,7 +317,7 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool Add(global::NXOpen.InferSnapType.SnapType snapType, DraftingView selection1, View view1, Point3d point1, DraftingView selection2, View view2, Point3d point2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_add(JAM.Lookup(base.Tag), snapType, (selection1 == null) ? ((Tag) 0) : selection1.Tag, (view1 == null) ? ((Tag) 0) : view1.Tag, ref point1, (selection2 == null) ? ((Tag) 0) : selection2.Tag, (view2 == null) ? ((Tag) 0) : view2.Tag, ref point2, out flag);
@@ -331,7 +331,7 @@ namespace NXOpen.Drawings
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObjectList.Add.")]
         public bool Add(DraftingView selection, CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_SELECT_OBJECT_LIST_add(JAM.Lookup(base.Tag), (selection == null) ? ((Tag) 0) : selection.Tag, caeSubType, caeSubId, out flag);
@@ -349,7 +349,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_SELECT_OBJECT_LIST_get_duplicates_allowed(JAM.Lookup(base.Tag), out flag);
@@ -368,7 +368,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int num2 = JA_SELECT_OBJECT_LIST_get_size(JAM.Lookup(base.Tag), out num);
@@ -382,7 +382,7 @@ namespace NXOpen.Drawings
 
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             // Passes base.Tag directly, unlike the other calls, which go through JAM.Lookup.

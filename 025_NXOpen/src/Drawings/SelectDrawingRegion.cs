@@ -55,7 +55,7 @@ namespace NXOpen.Drawings
 
         public void SetValue(DrawingRegion selection, View view, Point3d point)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_set_value(JAM.Lookup(base.Tag), (selection == null) ? ((Tag) 0) : selection.Tag, (view == null) ? ((Tag) 0) : view.Tag, ref point);
             if (num != 0)
@@ -70,7 +70,7 @@ namespace NXOpen.Drawings
         /// </summary>
         public void GetValue(out DrawingRegion selection, out View view, out Point3d point)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             Tag tag2;
@@ -90,7 +90,7 @@ namespace NXOpen.Drawings
         /// </summary>
         public void SetValue(global::NXOpen.InferSnapType.SnapType snapType, DrawingRegion selection1, View view1, Point3d point1, DrawingRegion selection2, View view2, Point3d point2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_set_value(JAM.Lookup(base.Tag), snapType, (selection1 == null) ? ((Tag) 0) : selection1.Tag, (view1 == null) ? ((Tag) 0) : view1.Tag, ref point1, (selection2 == null) ? ((Tag) 0) : selection2.Tag, (view2 == null) ? ((Tag) 0) : view2.Tag, ref point2);
             if (num != 0)
@@ -105,7 +105,7 @@ namespace NXOpen.Drawings
         /// </summary>
         public void GetValue(out global::NXOpen.InferSnapType.SnapType snapType, out DrawingRegion selection1, out View view1, out Point3d point1, out DrawingRegion selection2, out View view2, out Point3d point2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             Tag tag2;
@@ -125,7 +125,7 @@ namespace NXOpen.Drawings
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.SetValue.")]
         public void SetValue(DrawingRegion selection, CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_set_value(JAM.Lookup(base.Tag), (selection == null) ? ((Tag) 0) : selection.Tag, caeSubType, caeSubId);
             if (num != 0)
@@ -141,7 +141,7 @@ namespace NXOpen.Drawings
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.GetValue.")]
         public DrawingRegion GetValue(out CaeObjectType.CaeSubType caeSubType, out int caeSubId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int num = JA_SELECT_OBJECT_get_value(JAM.Lookup(base.Tag), out tag, out caeSubType, out caeSubId);
@@ -160,7 +160,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int num = JA_SELECT_OBJECT_get_value(JAM.Lookup(base.Tag), out tag);
@@ -172,7 +172,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DrawingRegion region = value;
                 // Setting null sends tag 0, which goes through the native setter rather than being
@@ -187,7 +187,7 @@ namespace NXOpen.Drawings
 
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool flag;
             int num = JA_ICOMPONENT_BUILDER_validate(base.Tag, out flag);

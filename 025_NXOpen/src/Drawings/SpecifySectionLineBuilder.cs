@@ -24,7 +24,7 @@ namespace NXOpen.Drawings
             {
                 // This getter passes "drafting" to StartCall, unlike the SketchSectionLineBuilder
                 // getters.
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr sectionLine;
 
@@ -52,7 +52,7 @@ namespace NXOpen.Drawings
         ///<returns>validation result</returns>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
 

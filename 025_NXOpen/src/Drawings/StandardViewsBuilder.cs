@@ -164,7 +164,7 @@ namespace NXOpen.Drawings
             {
                 // Getters call StartCall with no argument, while every setter in this class passes
                 // "nx_layout". Keep that split when adding members.
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool autoScale;
                 int __temp_eertard_result = 0;
@@ -181,7 +181,7 @@ namespace NXOpen.Drawings
             {
                 // Writes go through StartCall with "nx_layout", unlike reads, so a new setter
                 // should pass the same string.
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                Utilities.JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool autoScale = value;
                 int __temp_eertard_result = 0;
@@ -196,7 +196,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr viewCoordinate;
                 int __temp_eertard_result = 0;
@@ -218,7 +218,7 @@ namespace NXOpen.Drawings
             // older callers can still reach it.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr firstCorner;
                 int __temp_eertard_result = 0;
@@ -234,7 +234,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr hiddenObjects;
                 int __temp_eertard_result = 0;
@@ -253,7 +253,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.Type type;
                 int __temp_eertard_result = 0;
@@ -266,7 +266,7 @@ namespace NXOpen.Drawings
             {
                 // Changing the layout sets which group of base views is created, for example
                 // FrontTopRightIso gives four views.
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                Utilities.JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.Type type = value;
                 int __temp_eertard_result = 0;
@@ -282,7 +282,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double marginBetweenViews;
                 int __temp_eertard_result = 0;
@@ -297,7 +297,7 @@ namespace NXOpen.Drawings
             {
                 // Both margin values only matter during autoscaling, according to the property
                 // summaries.
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                Utilities.JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double marginBetweenViews = value;
                 int __temp_eertard_result = 0;
@@ -313,7 +313,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double marginToBorder;
                 int __temp_eertard_result = 0;
@@ -326,7 +326,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                Utilities.JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double marginToBorder = value;
                 int __temp_eertard_result = 0;
@@ -341,7 +341,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr viewPlacement;
                 int __temp_eertard_result = 0;
@@ -359,7 +359,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr nonSectionedObjects;
                 int __temp_eertard_result = 0;
@@ -378,7 +378,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag part;
                 int __temp_eertard_result = 0;
@@ -391,7 +391,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                Utilities.JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Part part = value;
                 int __temp_eertard_result = 0;
@@ -411,7 +411,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.Placement type;
                 int __temp_eertard_result = 0;
@@ -423,7 +423,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                Utilities.JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.Placement type = value;
                 int __temp_eertard_result = 0;
@@ -440,7 +440,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr viewScale;
                 int __temp_eertard_result = 0;
@@ -460,7 +460,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr secondCorner;
                 int __temp_eertard_result = 0;
@@ -478,7 +478,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr secondaryComponents;
                 int __temp_eertard_result = 0;
@@ -498,7 +498,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr viewPlacement;
                 int __temp_eertard_result = 0;
@@ -516,7 +516,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr viewStyle;
                 int __temp_eertard_result = 0;
@@ -535,7 +535,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.View viewType;
                 int __temp_eertard_result = 0;
@@ -548,7 +548,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                Utilities.JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Drawings.StandardViewsBuilder.View viewType = value;
                 int __temp_eertard_result = 0;

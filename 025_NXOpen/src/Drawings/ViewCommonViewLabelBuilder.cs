@@ -89,7 +89,7 @@ namespace NXOpen.Drawings
             {
                 // Getters start the call naming no product; setters in this class name
                 // "drafting".
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr letter;
                 int error = JA_VIEW_COMMON_VIEW_LABEL_BUILDER_get_Letter(JAM.Lookup(Tag), out letter);
@@ -102,7 +102,7 @@ namespace NXOpen.Drawings
             {
                 // Writing the letter needs the "drafting" context, so it can fail where reading
                 // works.
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is turned into a native text buffer that must be freed after
                 // the call.
@@ -122,7 +122,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ViewCommonViewLabelBuilder.SecondaryAlignmentType secondaryAlignment;
                 int error = JA_VIEW_COMMON_VIEW_LABEL_BUILDER_get_SecondaryAlignment(JAM.Lookup(Tag), out secondaryAlignment);
@@ -131,7 +131,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ViewCommonViewLabelBuilder.SecondaryAlignmentType secondaryAlignment = value;
                 // An out-of-range cast enum value is not caught here; it goes to the native side,
@@ -148,7 +148,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ViewCommonViewLabelBuilder.SecondaryIndexingType secondaryIndexing;
                 int error = JA_VIEW_COMMON_VIEW_LABEL_BUILDER_get_SecondaryIndexing(JAM.Lookup(Tag), out secondaryIndexing);
@@ -157,7 +157,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ViewCommonViewLabelBuilder.SecondaryIndexingType secondaryIndexing = value;
                 int error = JA_VIEW_COMMON_VIEW_LABEL_BUILDER_set_SecondaryIndexing(JAM.Lookup(Tag), secondaryIndexing);
@@ -172,7 +172,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double subscriptSizeFactor;
                 int error = JA_VIEW_COMMON_VIEW_LABEL_BUILDER_get_SubscriptSizeFactor(JAM.Lookup(Tag), out subscriptSizeFactor);
@@ -181,7 +181,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double subscriptSizeFactor = value;
                 // Zero, negative or NaN values are passed through unchanged; only a non-zero
@@ -198,7 +198,7 @@ namespace NXOpen.Drawings
         {
             // Validate returns the builder's validity as a bool; a failed native call throws
             // rather than returning false.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool result;
             int error = JA_ICOMPONENT_BUILDER_validate(Tag, out result);

@@ -124,7 +124,7 @@ namespace NXOpen.Drawings
             {
                 // Every native call is preceded by JAM.StartCall. Getters here pass no argument,
                 // while setters pass a string naming the area the change belongs to.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
@@ -148,7 +148,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value;
@@ -164,7 +164,7 @@ namespace NXOpen.Drawings
             set
             {
                 // Setters on this builder pass "nx_layout" to StartCall, unlike the getters.
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value_ = value;
@@ -184,7 +184,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value;
@@ -199,7 +199,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value_ = value;
@@ -217,7 +217,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value;
@@ -232,7 +232,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.CurveType value_ = value;
@@ -252,7 +252,7 @@ namespace NXOpen.Drawings
             get
             {
                 // This getter also passes "nx_layout", the same as the setters.
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag value;
@@ -267,7 +267,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 View value_ = value;
@@ -289,7 +289,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
@@ -313,7 +313,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
@@ -333,7 +333,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
@@ -354,7 +354,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.Types value;
@@ -369,7 +369,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionBuilder.Types value_ = value;

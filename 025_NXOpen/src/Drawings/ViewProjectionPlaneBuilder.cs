@@ -82,7 +82,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag value;
@@ -97,7 +97,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Axis value_ = value;
@@ -117,7 +117,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
@@ -138,7 +138,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionPlaneBuilder.PlaneOptions value;
@@ -153,7 +153,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_layout");
+                JAM.StartCall("nx_layout");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewProjectionPlaneBuilder.PlaneOptions value_ = value;
@@ -171,7 +171,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr value;
@@ -190,7 +190,7 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool result_ = new bool();
             // this.Tag is passed as is, not through JAM.Lookup, because this entry point is

@@ -88,7 +88,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double value;
@@ -105,7 +105,7 @@ namespace NXOpen.Drawings
             {
                 // Setters in this class pass "drafting" to StartCall, where the projection
                 // builders pass "nx_layout".
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double value_ = value;
@@ -125,7 +125,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag value;
@@ -140,7 +140,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Expression value_ = value;
@@ -159,7 +159,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double value;
@@ -174,7 +174,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double value_ = value;
@@ -193,7 +193,7 @@ namespace NXOpen.Drawings
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewScaleBuilder.Type value;
@@ -207,7 +207,7 @@ namespace NXOpen.Drawings
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 ViewScaleBuilder.Type value_ = value;
@@ -225,7 +225,7 @@ namespace NXOpen.Drawings
         /// </summary>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool result_ = new bool();
             // this.Tag is passed directly because the validate entry point takes a Tag, not a

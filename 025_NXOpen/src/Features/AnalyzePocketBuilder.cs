@@ -91,7 +91,7 @@ namespace NXOpen.Features
                 // The checker, undercut and inaccessible-area accessors, and the ToolType setter,
                 // pass "solid_modeling" to StartCall, while the other accessors pass nothing, so
                 // each property keeps its own StartCall argument.
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool acutelyAngledWallsChecker;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_acutely_angled_walls_checker(JAM.Lookup(Tag), out acutelyAngledWallsChecker);
@@ -101,7 +101,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool acutelyAngledWallsChecker = value;
                 int stat = JA_ANALYZE_POCKET_BUILDER_set_acutely_angled_walls_checker(JAM.Lookup(Tag), acutelyAngledWallsChecker);
@@ -117,7 +117,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr diameter;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_diameter(JAM.Lookup(Tag), out diameter);
@@ -136,7 +136,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr floorFaces;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_floor_faces(JAM.Lookup(Tag), out floorFaces);
@@ -144,7 +144,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ScCollector floorFaces = value;
                 // A null collector is sent as IntPtr.Zero rather than throwing, which leaves
@@ -161,7 +161,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr fluteLength;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_flute_length(JAM.Lookup(Tag), out fluteLength);
@@ -173,7 +173,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inaccessibleAreasChecker;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_inaccessible_areas_checker(JAM.Lookup(Tag), out inaccessibleAreasChecker);
@@ -181,7 +181,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inaccessibleAreasChecker = value;
                 int stat = JA_ANALYZE_POCKET_BUILDER_set_inaccessible_areas_checker(JAM.Lookup(Tag), inaccessibleAreasChecker);
@@ -196,7 +196,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr lowerRadius;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_lower_radius(JAM.Lookup(Tag), out lowerRadius);
@@ -211,7 +211,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr neckDiameter;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_neck_diameter(JAM.Lookup(Tag), out neckDiameter);
@@ -250,7 +250,7 @@ namespace NXOpen.Features
             {
                 // The getter passes nothing to StartCall, but the setter below passes
                 // "solid_modeling"; keep the two as they are.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ToolTypes toolType;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_tool_type(JAM.Lookup(Tag), out toolType);
@@ -258,7 +258,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ToolTypes toolType = value;
                 int stat = JA_ANALYZE_POCKET_BUILDER_set_tool_type(JAM.Lookup(Tag), toolType);
@@ -270,7 +270,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool undercutsChecker;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_undercuts_checker(JAM.Lookup(Tag), out undercutsChecker);
@@ -278,7 +278,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool undercutsChecker = value;
                 int stat = JA_ANALYZE_POCKET_BUILDER_set_undercuts_checker(JAM.Lookup(Tag), undercutsChecker);
@@ -293,7 +293,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr upperRadius;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_upper_radius(JAM.Lookup(Tag), out upperRadius);
@@ -308,7 +308,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr wallFaces;
                 int stat = JA_ANALYZE_POCKET_BUILDER_get_wall_faces(JAM.Lookup(Tag), out wallFaces);
@@ -316,7 +316,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ScCollector wallFaces = value;
                 // Null is sent as IntPtr.Zero, as with FloorFaces.

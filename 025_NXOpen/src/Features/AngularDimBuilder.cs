@@ -54,7 +54,7 @@ namespace NXOpen.Features
         /// </summary>
         public bool GetIsComplementAngle(Point3d dimensionLocation)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool isComplementAngle;
             // A ref to the parameter is passed, so whatever the native side writes stays inside
@@ -68,7 +68,7 @@ namespace NXOpen.Features
         /// </summary>
         public void SetInterpartSourceEdge(Edge interpartSourceEdge)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null edge is sent as the default Tag rather than throwing.
             int stat = JA_ANGULAR_DIMENSION_BUILDER_set_interpart_source_edge(JAM.Lookup(Tag), interpartSourceEdge == null ? default(Tag) : interpartSourceEdge.Tag);
@@ -82,7 +82,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool alternativeAngle;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_get_AlternativeAngle(JAM.Lookup(Tag), out alternativeAngle);
@@ -90,7 +90,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool alternativeAngle = value;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_set_AlternativeAngle(JAM.Lookup(Tag), alternativeAngle);
@@ -105,7 +105,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool complementAngleFlag;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_get_complement_angle_flag(JAM.Lookup(Tag), out complementAngleFlag);
@@ -113,7 +113,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool complementAngleFlag = value;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_set_complement_angle_flag(JAM.Lookup(Tag), complementAngleFlag);
@@ -129,7 +129,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr measurementObject;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_get_MeasurementObject(JAM.Lookup(Tag), out measurementObject);
@@ -146,7 +146,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr originObject;
                 int stat = JA_ANGULAR_DIMENSION_BUILDER_get_origin_object(JAM.Lookup(Tag), out originObject);

@@ -85,7 +85,7 @@ namespace NXOpen.Features
                 int error = 0;
                 // Every native call is preceded by StartCall with the "solid_modeling" context;
                 // keep this before the P/Invoke in each accessor.
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 error = JA_CURVELENGTH_BUILDER_get_curve_options(Tag, out tmp0);
@@ -106,7 +106,7 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 error = JA_CURVELENGTH_BUILDER_get_curvelength_data(Tag, out tmp0);
@@ -123,7 +123,7 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0;
                 error = JA_CURVELENGTH_BUILDER_get_distance_tolerance(Tag, out tmp0);
@@ -135,7 +135,7 @@ namespace NXOpen.Features
             set
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native layer sees the value as given, so zero or negative tolerances reach
                 // it unchanged and only its error code can reject them.
@@ -153,7 +153,7 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tag tmp0;
                 error = JA_CURVELENGTH_BUILDER_get_section(Tag, out tmp0);
@@ -163,7 +163,7 @@ namespace NXOpen.Features
             set
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Section tmp0 = value;
                 // A null Section is sent as Tag.Null instead of dereferencing it, so clearing the

@@ -119,7 +119,7 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0;
                 // JAM.Lookup converts the builder's Tag into the native pointer this entry point
@@ -131,7 +131,7 @@ namespace NXOpen.Features
             set
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0 = value;
                 // The angle goes through unchecked; any range rule is applied natively and
@@ -155,7 +155,7 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_constraint_manager(JAM.Lookup(Tag), out tmp0);
@@ -178,7 +178,7 @@ namespace NXOpen.Features
                 int error = 0;
                 // This is the only accessor here that calls StartCall without the "solid_modeling"
                 // context, so it may run under different call setup than the rest.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_curve_fit_data(JAM.Lookup(Tag), out tmp0);
@@ -199,7 +199,7 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_curve_fit_properties(JAM.Lookup(Tag), out tmp0);
@@ -220,7 +220,7 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_distance_tolerance(JAM.Lookup(Tag), out tmp0);
@@ -230,7 +230,7 @@ namespace NXOpen.Features
             set
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double tmp0 = value;
                 error = JA_CURVE_ON_SURFACE_BUILDER_set_distance_tolerance(JAM.Lookup(Tag), tmp0);
@@ -248,7 +248,7 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_faces(JAM.Lookup(Tag), out tmp0);
@@ -270,7 +270,7 @@ namespace NXOpen.Features
             get
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmp0;
                 error = JA_CURVE_ON_SURFACE_BUILDER_get_is_periodic(JAM.Lookup(Tag), out tmp0);
@@ -280,7 +280,7 @@ namespace NXOpen.Features
             set
             {
                 int error = 0;
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool tmp0 = value;
                 // Marshalled as a 4-byte BOOL per the import's MarshalAs attribute.

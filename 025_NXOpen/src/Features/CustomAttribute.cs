@@ -151,7 +151,7 @@ namespace NXOpen.Features
         /// </param>
         public void AddProperty(NXOpen.Features.CustomAttribute.Property attributeProperty)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The enum is passed as its integer value; a combined bit value is sent unchanged and
             // its meaning is up to the native side.
@@ -168,7 +168,7 @@ namespace NXOpen.Features
         /// </param>
         public void RemoveProperty(NXOpen.Features.CustomAttribute.Property attributeProperty)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_CUSTOM_ATTRIBUTE_remove_property(Handle, attributeProperty);
             if (error != 0) throw NXException.Create(error);
@@ -184,7 +184,7 @@ namespace NXOpen.Features
         /// <returns>boolean indicating if the attribute has queried property or not</returns>
         public bool HasProperty(NXOpen.Features.CustomAttribute.Property attributeProperty)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool tmp1;
             // The bool is marshalled as one byte (U1) to match the native output.
@@ -199,7 +199,7 @@ namespace NXOpen.Features
         /// <returns>array of available properties</returns>
         public NXOpen.Features.CustomAttribute.Property[] GetProperties()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp1;
             System.IntPtr tmp2 = System.IntPtr.Zero;
@@ -217,7 +217,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr tmp1;
                 int error = JA_CUSTOM_ATTRIBUTE_get_name(Handle, out tmp1);
@@ -228,7 +228,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed name is turned into a native locale string that must be freed after
                 // the call.
@@ -248,7 +248,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.CustomAttribute.Type tmp0;
                 // Returned without checking; a native value outside the Type members still comes

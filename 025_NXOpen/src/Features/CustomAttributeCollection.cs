@@ -125,7 +125,7 @@ namespace NXOpen.Features
         {
             // Every wrapper in these files begins with this call before touching the native
             // library.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is marshalled to an unmanaged locale-encoded string; it must be freed once
             // the call returns.
@@ -151,7 +151,7 @@ namespace NXOpen.Features
         /// </summary>
         public CustomTagArrayAttribute CreateCustomTagArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
@@ -170,7 +170,7 @@ namespace NXOpen.Features
         /// </summary>
         public CustomStringAttribute CreateCustomStringAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
@@ -185,7 +185,7 @@ namespace NXOpen.Features
 
         public CustomStringArrayAttribute CreateCustomStringArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
@@ -204,7 +204,7 @@ namespace NXOpen.Features
         /// </summary>
         public CustomLogicalAttribute CreateCustomLogicalAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
@@ -219,7 +219,7 @@ namespace NXOpen.Features
 
         public CustomLogicalArrayAttribute CreateCustomLogicalArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
@@ -238,7 +238,7 @@ namespace NXOpen.Features
         /// </summary>
         public CustomIntegerAttribute CreateCustomIntegerAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
@@ -253,7 +253,7 @@ namespace NXOpen.Features
 
         public CustomIntegerArrayAttribute CreateCustomIntegerArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
@@ -272,7 +272,7 @@ namespace NXOpen.Features
         /// </summary>
         public CustomExpressionAttribute CreateCustomExpressionAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
@@ -287,7 +287,7 @@ namespace NXOpen.Features
 
         public CustomExpressionArrayAttribute CreateCustomExpressionArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
@@ -306,7 +306,7 @@ namespace NXOpen.Features
         /// </summary>
         public CustomDoubleAttribute CreateCustomDoubleAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;
@@ -325,7 +325,7 @@ namespace NXOpen.Features
         /// </summary>
         public CustomDoubleArrayAttribute CreateCustomDoubleArrayAttribute(string attributeName, CustomAttribute.Property[] attributeProperties)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pinName = JAM.ToLocaleString(attributeName);
             IntPtr attribute = IntPtr.Zero;

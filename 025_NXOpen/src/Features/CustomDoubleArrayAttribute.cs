@@ -18,7 +18,7 @@ namespace NXOpen.Features
         /// </summary>
         public void SetValues(double[] doubleValues)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int returnCode = JA_CUSTOM_DOUBLE_ARRAY_ATTRIBUTE_set_values(base.Handle, doubleValues.Length, doubleValues);
             if (returnCode != 0)
@@ -31,7 +31,7 @@ namespace NXOpen.Features
         private static extern int JA_CUSTOM_DOUBLE_ARRAY_ATTRIBUTE_get_values(IntPtr attr, out int numValues, out IntPtr doubleValues);
         public double[] GetValues()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numValues = 0;
             IntPtr doubleValues = IntPtr.Zero;

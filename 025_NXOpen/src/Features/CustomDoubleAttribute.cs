@@ -22,7 +22,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double doubleValue = 0.0;
                 int returnCode = JA_CUSTOM_DOUBLE_ATTRIBUTE_get_value(base.Handle, out doubleValue);
@@ -34,7 +34,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double doubleValue = value;
                 int returnCode = JA_CUSTOM_DOUBLE_ATTRIBUTE_set_value(base.Handle, doubleValue);

@@ -18,7 +18,7 @@ namespace NXOpen.Features
         /// </summary>
         public void SetValues(Expression[] expressionValues)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int returnCode = JA_CUSTOM_EXPRESSION_ARRAY_ATTRIBUTE_set_values(base.Handle, expressionValues.Length, JAM.ToTagArray(expressionValues));
             if (returnCode != 0)
@@ -34,7 +34,7 @@ namespace NXOpen.Features
         /// </summary>
         public Expression[] GetValues()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numValues = 0;
             IntPtr expressionValues = IntPtr.Zero;

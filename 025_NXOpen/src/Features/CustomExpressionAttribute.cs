@@ -18,7 +18,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag expressionValue = Tag.Null;
                 int returnCode = JA_CUSTOM_EXPRESSION_ATTRIBUTE_get_value(base.Handle, out expressionValue);
@@ -32,7 +32,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Expression expressionValue = value;
                 // A null value clears the reference by sending Tag.Null instead of dereferencing

@@ -211,7 +211,7 @@ namespace NXOpen.Features
         {
             // StartCall receives the feature names this call is tied to; GetDatum and the
             // OffsetInstance getter pass different sets, so these lists are not interchangeable.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null point or direction is sent as Tag.Null rather than throwing here; whether
             // that is accepted is left to the native builder.
@@ -231,7 +231,7 @@ namespace NXOpen.Features
         ///<param name="curve"> The curve.  </param>
         public void SetPointOnCurve(double arcLength, string constraint, NXOpen.Features.DatumPlaneBuilder.AlternateSolution alternateSolution, NXOpen.Features.DatumPlaneBuilder.CurveOption option, NXOpen.ICurve curve)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The constraint text is converted to an unmanaged locale string that must be freed
             // after the call.
@@ -256,7 +256,7 @@ namespace NXOpen.Features
         ///<param name="direction"> The direction.  </param>
         public void SetPointOnCurve(double arcLength, string constraint, NXOpen.Features.DatumPlaneBuilder.AlternateSolution alternateSolution, NXOpen.Features.DatumPlaneBuilder.CurveOption option, NXOpen.ICurve curve, NXOpen.Direction direction)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Same allocate, call, free order as the other overload; freeing must stay ahead of
             // the throw or the buffer leaks on failure.
@@ -278,7 +278,7 @@ namespace NXOpen.Features
         ///<param name="secondGeometry"> The second geometry.  </param>
         public void SetPointOnCurve(double arcLength, string constraint, NXOpen.Features.DatumPlaneBuilder.CurveOption option, NXOpen.ICurve curve, NXOpen.DisplayableObject secondGeometry)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Same allocate, call, free order; moving the free below the status check would leak
             // it whenever the native call reports an error.
@@ -299,7 +299,7 @@ namespace NXOpen.Features
         ///<param name="useArcLength"> The use arc length.  </param>
         public void SetThreePoints(NXOpen.Point point1, NXOpen.Point point2, NXOpen.Point point3, NXOpen.Features.DatumPlaneBuilder.UseArcLength useArcLength)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __classic_exception_return = JA_DPLANE_BUILDER_set_three_points(Tag, point1 == null ? NXOpen.Tag.Null : point1.Tag, point2 == null ? NXOpen.Tag.Null : point2.Tag, point3 == null ? NXOpen.Tag.Null : point3.Tag, useArcLength);
             if (__classic_exception_return != 0)
@@ -315,7 +315,7 @@ namespace NXOpen.Features
         ///<param name="expression"> The expression.  </param>
         public void SetFaceAndOffset(NXOpen.Face face, double offsetValue, string expression)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The expression string is owned here and released right after the native call,
             // whatever status it returns.
@@ -336,7 +336,7 @@ namespace NXOpen.Features
         ///<param name="corner4"> The corner4.  </param>
         public void SetCornerPoints(NXOpen.Point3d corner1, NXOpen.Point3d corner2, NXOpen.Point3d corner3, NXOpen.Point3d corner4)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The corners arrive as value copies, so passing them by ref does not change the
             // caller's points.
@@ -361,7 +361,7 @@ namespace NXOpen.Features
         ///<param name="constraint2"> The constraint2.  </param>
         public void SetGeometryAndConstraints(NXOpen.DisplayableObject geometry1, NXOpen.Features.DatumPlaneBuilder.ConstraintType geometryConstraintType1, int constraintAttribute1, double constraintValue1, string constraint1, NXOpen.DisplayableObject geometry2, NXOpen.Features.DatumPlaneBuilder.ConstraintType geometryConstraintType2, int constraintAttribute2, double constraintValue2, string constraint2)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Both constraint strings are allocated before the call and both freed after it,
             // before any exception is raised.
@@ -381,7 +381,7 @@ namespace NXOpen.Features
         ///<param name="type"> The type.  </param>
         public void SetFixedDatumPlane(NXOpen.Features.DatumPlaneBuilder.FixedType type)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __classic_exception_return = JA_DPLANE_BUILDER_set_fixed_datum_plane(Tag, type);
             if (__classic_exception_return != 0)
@@ -394,7 +394,7 @@ namespace NXOpen.Features
         ///</summary>
         public NXOpen.Plane GetPlane()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The initial Tag value is overwritten by the out parameter; it exists only to satisfy
             // definite assignment.
@@ -413,7 +413,7 @@ namespace NXOpen.Features
         ///</summary>
         public new NXOpen.Features.Feature UpdateFeature()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "geometric_tol", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag feature = new NXOpen.Tag();
             int __classic_exception_return = JA_DPLANE_BUILDER_update_feature(Tag, out feature);
@@ -429,7 +429,7 @@ namespace NXOpen.Features
         public new NXOpen.DatumPlane GetDatum()
         {
             // Unlike the other members of this class, this list omits "geometric_tol".
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag datum = new NXOpen.Tag();
             int __classic_exception_return = JA_DPLANE_BUILDER_get_datum(Tag, out datum);

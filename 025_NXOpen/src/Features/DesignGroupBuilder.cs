@@ -28,7 +28,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("usr_defined_features");
+                JAM.StartCall("usr_defined_features");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 // The builder's tag is turned into a native pointer on each access, so the pointer
@@ -43,7 +43,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("usr_defined_features");
+                JAM.StartCall("usr_defined_features");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The name is copied into native memory and freed right after the call, before the
                 // return code is checked, so the buffer is released on failure as well.

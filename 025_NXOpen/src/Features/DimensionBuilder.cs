@@ -42,7 +42,7 @@ namespace NXOpen.Features
         {
             // Starting the call with no area name means no module area is recorded for these
             // calls.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_dimension(JAM.Lookup(this.Tag), out ptr);
@@ -59,7 +59,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_dimension_location(JAM.Lookup(this.Tag), out ptr);
@@ -75,7 +75,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_face_change_overflow_behavior(JAM.Lookup(this.Tag), out ptr);
@@ -93,7 +93,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_faces_to_move(JAM.Lookup(this.Tag), out ptr);
@@ -109,7 +109,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_save_constraints(JAM.Lookup(this.Tag), out ptr);
@@ -125,7 +125,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int returnValue = DimensionBuilder.JA_DIMENSION_BUILDER_get_value(JAM.Lookup(this.Tag), out ptr);

@@ -28,7 +28,7 @@ namespace NXOpen.Features
             {
                 // Getters start a call with no module names, while every setter here passes three;
                 // reading needs no module, writing does.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 // The native side returns a status code; zero is success and any other value
@@ -42,7 +42,7 @@ namespace NXOpen.Features
             {
                 // Each setter names the modules under which the change is allowed; the same three
                 // are used for every setter in this builder.
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
 
@@ -59,7 +59,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr DividingObjects;
                 // This list comes back as a raw pointer, not a Tag, so it must be resolved through
@@ -76,7 +76,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int error = JA_DIVIDEFACE_BUILDER_get_extend_option(this.Tag, out result);
@@ -86,7 +86,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
 
@@ -100,7 +100,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int error = JA_DIVIDEFACE_BUILDER_get_faces_to_divide(this.Tag, out result);
@@ -112,7 +112,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.ScCollector jaValue = value;
 
@@ -128,7 +128,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int error = JA_DIVIDEFACE_BUILDER_get_project_curves_that_lie_on_face_option(this.Tag, out result);
@@ -138,7 +138,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaValue = value;
 
@@ -152,7 +152,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag result;
                 int error = JA_DIVIDEFACE_BUILDER_get_projection_option(this.Tag, out result);
@@ -167,7 +167,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr SelectDividingObjects;
                 // Like the deprecated list, the current selection builder is returned as a pointer
@@ -182,7 +182,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int error = JA_DIVIDEFACE_BUILDER_get_tolerance(this.Tag, out result);
@@ -194,7 +194,7 @@ namespace NXOpen.Features
             {
                 // The tolerance is passed through unchecked; any range rule is enforced only by
                 // the native side, which reports it as a nonzero status.
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+                JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double jaValue = value;
 

@@ -137,7 +137,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ExtensionBuilder.Distance distanceType;
                 int inited = JA_EXTENSION_BUILDER_get_DistanceType(JAM.Lookup(this.Tag), out distanceType);
@@ -151,7 +151,7 @@ namespace NXOpen.Features
             {
                 // Setters on this builder start the call under the "nx_freeform_2" context, except
                 // Type, which names two contexts.
-                NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+                JAM.StartCall("nx_freeform_2");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ExtensionBuilder.Distance distanceType = value;
                 int inited = JA_EXTENSION_BUILDER_set_DistanceType(JAM.Lookup(this.Tag), distanceType);
@@ -169,7 +169,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ExtensionBuilder.Extension extendType;
                 int inited = JA_EXTENSION_BUILDER_get_ExtendType(JAM.Lookup(this.Tag), out extendType);
@@ -181,7 +181,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+                JAM.StartCall("nx_freeform_2");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ExtensionBuilder.Extension extendType = value;
                 int inited = JA_EXTENSION_BUILDER_set_ExtendType(JAM.Lookup(this.Tag), extendType);
@@ -199,7 +199,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr length;
                 int inited = JA_EXTENSION_BUILDER_get_Length(JAM.Lookup(this.Tag), out length);
@@ -221,7 +221,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr percent;
                 int inited = JA_EXTENSION_BUILDER_get_Percent(JAM.Lookup(this.Tag), out percent);
@@ -240,7 +240,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr percentU;
                 int inited = JA_EXTENSION_BUILDER_get_PercentU(JAM.Lookup(this.Tag), out percentU);
@@ -259,7 +259,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr percentV;
                 int inited = JA_EXTENSION_BUILDER_get_PercentV(JAM.Lookup(this.Tag), out percentV);
@@ -278,7 +278,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selection;
                 int inited = JA_EXTENSION_BUILDER_get_Selection(JAM.Lookup(this.Tag), out selection);
@@ -299,7 +299,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double tolerance;
                 int inited = JA_EXTENSION_BUILDER_get_Tolerance(JAM.Lookup(this.Tag), out tolerance);
@@ -311,7 +311,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+                JAM.StartCall("nx_freeform_2");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double tolerance = value;
                 int inited = JA_EXTENSION_BUILDER_set_Tolerance(JAM.Lookup(this.Tag), tolerance);
@@ -329,7 +329,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Features.ExtensionBuilder.Types type;
                 int inited = JA_EXTENSION_BUILDER_get_type(JAM.Lookup(this.Tag), out type);

@@ -135,7 +135,7 @@ namespace NXOpen.Features
         public SewBuilder CreateSewBuilder(Feature sew)
         {
             // One StartCall receives several names: solid_modeling, cam_base and insp_programming.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
@@ -200,7 +200,7 @@ namespace NXOpen.Features
         public ThickenBuilder CreateThickenBuilder(Feature thicken)
         {
             // Thicken uses the three-name list.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
@@ -223,7 +223,7 @@ namespace NXOpen.Features
         public TrimExtendBuilder CreateTrimExtendBuilder(Feature trimExtend)
         {
             // Trim extend uses the three-name list.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
@@ -268,7 +268,7 @@ namespace NXOpen.Features
         public ProjectCurveBuilder CreateProjectCurveBuilder(Feature projectCurve)
         {
             // Project curve uses the three-name list.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
@@ -314,7 +314,7 @@ namespace NXOpen.Features
         public JoinCurvesBuilder CreateJoinCurvesBuilder(Feature joinCurves)
         {
             // Join curves uses the three-name list.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // This builder comes back as an IntPtr, unlike the Tag out value most builders here
@@ -469,7 +469,7 @@ namespace NXOpen.Features
         {
             // Wave point uses the three-name list, while the other wave builders check only
             // solid_modeling.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
@@ -580,7 +580,7 @@ namespace NXOpen.Features
         public MirrorBodyBuilder CreateMirrorBodyBuilder(Feature mirrorBody)
         {
             // Mirror body uses the three-name list.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
@@ -746,7 +746,7 @@ namespace NXOpen.Features
         public OffsetCurveBuilder CreateOffsetCurveBuilder(Feature offsetCurve)
         {
             // Offset curve passes solid_modeling and drafting as two arguments to StartCall.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting");
+            NXOpen.Utilities.JAM.StartCall("solid_modeling","drafting");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;
@@ -857,7 +857,7 @@ namespace NXOpen.Features
         public CylinderBuilder CreateCylinderBuilder(Feature cylinder)
         {
             // Cylinder lists cam_base and insp_programming after solid_modeling.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "solid_modeling", "cam_base", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag builder_tag;

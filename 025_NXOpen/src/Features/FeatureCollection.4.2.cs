@@ -114,7 +114,7 @@ namespace NXOpen.Features
         {
             // This builder needs both the solid_modeling and studio_free_form licence sets in a
             // single check.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.StartCall(new string[2] { "solid_modeling", "studio_free_form" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_styled_sweep_builder(this.Tag, styledSweep == (Feature)null ? Tag.Null : styledSweep.Tag, out tag);
@@ -282,7 +282,7 @@ namespace NXOpen.Features
         {
             // Called with no licence names, so this builder only opens the call without naming any
             // licence.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_color_face_builder(this.Tag, out tag);
@@ -388,7 +388,7 @@ namespace NXOpen.Features
         public RemoveParametersBuilder CreateRemoveParametersBuilder()
         {
             // No licence names are given here either.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr session;
             // Unlike the tag-returning factories, the kernel hands back a native pointer, which
@@ -442,7 +442,7 @@ namespace NXOpen.Features
 
         public StyledBlendBuilder CreateStyledBlendBuilder(StyledBlend styledBlend)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            NXOpen.Utilities.JAM.StartCall(new string[2] { "solid_modeling", "studio_free_form" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_styled_blend_builder(this.Tag, styledBlend == (StyledBlend)null ? Tag.Null : styledBlend.Tag, out tag);
@@ -597,7 +597,7 @@ namespace NXOpen.Features
         {
             // Unlike the other face-editing builders, only the solid_modeling set is checked here,
             // with no features_modeling pass.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "insp_programming");
+            NXOpen.Utilities.JAM.StartCall(new string[3] { "solid_modeling", "cam_base", "insp_programming" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int returnValue = JA_FEATURE_create_adm_resize_face_builder(this.Tag, admResizeFace == (AdmResizeFace)null ? Tag.Null : admResizeFace.Tag, out tag);

@@ -246,7 +246,7 @@ namespace NXOpen.Features
         {
            // Each wrapper calls StartCall before touching the native library, and this one passes
            // no argument, the same as most getters.
-           NXOpen.Utilities.JAM.StartCall();
+           JAM.StartCall();
            NXOpen.Utilities.JAM.SetLicenseContext();
            // Tag is this builder's own identifier, translated by JAM.Lookup into the handle the
            // native function expects.
@@ -262,7 +262,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_AngleValue((JAM.Lookup(Tag)),out value);
@@ -284,7 +284,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.BodyType value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_BodyTypePreference((JAM.Lookup(Tag)),out value);
@@ -298,7 +298,7 @@ namespace NXOpen.Features
             {
                // Every setter in this class passes "nx_freeform_2" to StartCall, while most
                // getters pass nothing. Keep that split when adding members.
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                // The cast is a no-op kept for uniformity with the other setters.
                FitSurfaceBuilder.BodyType __tmp = (FitSurfaceBuilder.BodyType)(value);
@@ -313,7 +313,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_CoordinateSystem((JAM.Lookup(Tag)),out value);
@@ -327,7 +327,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                CoordinateSystem __tmp = (CoordinateSystem)(value);
                // A null CoordinateSystem is sent as Tag.Null rather than dereferenced. The same
@@ -347,7 +347,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.DirectionType value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_DirectionOption((JAM.Lookup(Tag)),out value);
@@ -359,7 +359,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.DirectionType __tmp = (FitSurfaceBuilder.DirectionType)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_DirectionOption((JAM.Lookup(Tag)),__tmp);
@@ -376,7 +376,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_FacetCollector((JAM.Lookup(Tag)),out value);
@@ -397,7 +397,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsAutomatic((JAM.Lookup(Tag)),out value);
@@ -409,7 +409,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                // The bool cast changes nothing; it only mirrors the generated setter shape.
                bool __tmp = (bool)(value);
@@ -424,7 +424,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsBoundary((JAM.Lookup(Tag)),out value);
@@ -436,7 +436,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsBoundary((JAM.Lookup(Tag)),__tmp);
@@ -450,7 +450,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsClosed((JAM.Lookup(Tag)),out value);
@@ -462,7 +462,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsClosed((JAM.Lookup(Tag)),__tmp);
@@ -476,7 +476,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsConstrained((JAM.Lookup(Tag)),out value);
@@ -488,7 +488,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsConstrained((JAM.Lookup(Tag)),__tmp);
@@ -506,7 +506,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsHalfAngle((JAM.Lookup(Tag)),out value);
@@ -518,7 +518,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsHalfAngle((JAM.Lookup(Tag)),__tmp);
@@ -532,7 +532,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsMultipleFeatures((JAM.Lookup(Tag)),out value);
@@ -544,7 +544,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsMultipleFeatures((JAM.Lookup(Tag)),__tmp);
@@ -558,7 +558,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsRadius((JAM.Lookup(Tag)),out value);
@@ -570,7 +570,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsRadius((JAM.Lookup(Tag)),__tmp);
@@ -584,7 +584,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsSingleSurface((JAM.Lookup(Tag)),out value);
@@ -596,7 +596,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsSingleSurface((JAM.Lookup(Tag)),__tmp);
@@ -614,7 +614,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsUniformU((JAM.Lookup(Tag)),out value);
@@ -626,7 +626,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsUniformU((JAM.Lookup(Tag)),__tmp);
@@ -640,7 +640,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_IsUniformV((JAM.Lookup(Tag)),out value);
@@ -652,7 +652,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                bool __tmp = (bool)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_IsUniformV((JAM.Lookup(Tag)),__tmp);
@@ -670,7 +670,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_Parameterization((JAM.Lookup(Tag)),out value);
@@ -688,7 +688,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_point1((JAM.Lookup(Tag)),out value);
@@ -702,7 +702,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                Point __tmp = (Point)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_point1((JAM.Lookup(Tag)),(__tmp == null? Tag.Null :__tmp.Tag));
@@ -716,7 +716,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_point2((JAM.Lookup(Tag)),out value);
@@ -728,7 +728,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                Point __tmp = (Point)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_point2((JAM.Lookup(Tag)),(__tmp == null? Tag.Null :__tmp.Tag));
@@ -742,7 +742,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_point3((JAM.Lookup(Tag)),out value);
@@ -754,7 +754,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                Point __tmp = (Point)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_point3((JAM.Lookup(Tag)),(__tmp == null? Tag.Null :__tmp.Tag));
@@ -768,7 +768,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_point4((JAM.Lookup(Tag)),out value);
@@ -780,7 +780,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                Point __tmp = (Point)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_point4((JAM.Lookup(Tag)),(__tmp == null? Tag.Null :__tmp.Tag));
@@ -797,7 +797,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_RadiusValue((JAM.Lookup(Tag)),out value);
@@ -815,7 +815,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_RejectionThresholdValue((JAM.Lookup(Tag)),out value);
@@ -834,7 +834,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                int value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_SmoothFactor((JAM.Lookup(Tag)),out value);
@@ -846,7 +846,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                int __tmp = (int)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_SmoothFactor((JAM.Lookup(Tag)),__tmp);
@@ -865,7 +865,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_TargetObject((JAM.Lookup(Tag)),out value);
@@ -884,7 +884,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_TargetObjects((JAM.Lookup(Tag)),out value);
@@ -905,7 +905,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.TargetType value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_TargetOption((JAM.Lookup(Tag)),out value);
@@ -917,7 +917,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.TargetType __tmp = (FitSurfaceBuilder.TargetType)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_TargetOption((JAM.Lookup(Tag)),__tmp);
@@ -935,7 +935,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                IntPtr value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_TargetRegion((JAM.Lookup(Tag)),out value);
@@ -954,7 +954,7 @@ namespace NXOpen.Features
         {
             get
             {
-               NXOpen.Utilities.JAM.StartCall();
+               JAM.StartCall();
                NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.Types value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_type((JAM.Lookup(Tag)),out value);
@@ -966,7 +966,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                FitSurfaceBuilder.Types __tmp = (FitSurfaceBuilder.Types)(value);
                int returnValue = JA_FIT_SURFACE_BUILDER_set_type((JAM.Lookup(Tag)),__tmp);
@@ -982,7 +982,7 @@ namespace NXOpen.Features
             {
                // Unlike the other getters, this one passes the same argument to StartCall as the
                // setters. VectorConstraint's getter does the same.
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_vector((JAM.Lookup(Tag)),out value);
@@ -994,7 +994,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                Direction __tmp = (Direction)(value);
                // A null Direction is sent as Tag.Null.
@@ -1010,7 +1010,7 @@ namespace NXOpen.Features
             get
             {
                // Same StartCall argument as the setters, matching the Vector getter above.
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                Tag value;
                int returnValue = JA_FIT_SURFACE_BUILDER_get_VectorConstraint((JAM.Lookup(Tag)),out value);
@@ -1022,7 +1022,7 @@ namespace NXOpen.Features
             }
             set
             {
-               NXOpen.Utilities.JAM.StartCall("nx_freeform_2");
+               JAM.StartCall("nx_freeform_2");
                NXOpen.Utilities.JAM.SetLicenseContext();
                Direction __tmp = (Direction)(value);
                // A null constraint direction is sent as Tag.Null.

@@ -109,7 +109,7 @@ namespace NXOpen.Features
         {
             // Every public member calls JAM.StartCall before the native call, and that order is
             // kept throughout.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The array is turned into tags and passed with objects.Length as the count. A null
             // array throws in managed code before any native call is made.
@@ -125,7 +125,7 @@ namespace NXOpen.Features
         /// </summary>
         public  void Append(GlobalShapingPointOffsetBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is sent as Tag.Null instead of raising an error in managed code, so
             // the native side decides whether null is accepted.
@@ -141,7 +141,7 @@ namespace NXOpen.Features
         /// </summary>
         public  void ClearIndex(int deleteIdx)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_clear_index(Tag, deleteIdx);
             if (__returnValue != 0)
@@ -155,7 +155,7 @@ namespace NXOpen.Features
         /// </summary>
         public  int FindIndex(GlobalShapingPointOffsetBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // The index is only read after a zero status. On failure the method throws, so an
@@ -173,7 +173,7 @@ namespace NXOpen.Features
         /// </summary>
         public  GlobalShapingPointOffsetBuilder FindItem(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag obj;
             int __returnValue = JA_OBJECT_LIST_find_item(Tag, index, out obj);
@@ -191,7 +191,7 @@ namespace NXOpen.Features
         /// </summary>
         public new void Erase(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // This resolves the list's Tag to the native pointer that the pointer-based erase
             // overload needs.
@@ -207,7 +207,7 @@ namespace NXOpen.Features
         /// </summary>
         public new void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), index, deleteOption);
             if (__returnValue != 0)
@@ -221,7 +221,7 @@ namespace NXOpen.Features
         /// </summary>
         public  void Erase(GlobalShapingPointOffsetBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // When erasing by object, null maps to Tag.Null, the same as in Append and FindIndex.
             int __returnValue = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), (obj == null) ? Tag.Null : (obj).Tag);
@@ -236,7 +236,7 @@ namespace NXOpen.Features
         /// </summary>
         public  void Erase(GlobalShapingPointOffsetBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_erase(JAM.Lookup(Tag), (obj == null) ? Tag.Null : (obj).Tag, deleteOption);
             if (__returnValue != 0)
@@ -250,7 +250,7 @@ namespace NXOpen.Features
         /// </summary>
         public new void Clear()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_clear(JAM.Lookup(Tag));
             if (__returnValue != 0)
@@ -264,7 +264,7 @@ namespace NXOpen.Features
         /// </summary>
         public new void Clear(ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_clear(JAM.Lookup(Tag), deleteOption);
             if (__returnValue != 0)
@@ -278,7 +278,7 @@ namespace NXOpen.Features
         /// </summary>
         public  GlobalShapingPointOffsetBuilder[] GetContents()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
@@ -297,7 +297,7 @@ namespace NXOpen.Features
         /// </summary>
         public new void SetContents(GlobalShapingPointOffsetBuilder[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // This passes the whole new contents as one array. As with Append, a null array fails
             // on objects.Length.
@@ -313,7 +313,7 @@ namespace NXOpen.Features
         /// </summary>
         public new void Swap(int index1, int index2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_swap(JAM.Lookup(Tag), index1, index2);
             if (__returnValue != 0)
@@ -327,7 +327,7 @@ namespace NXOpen.Features
         /// </summary>
         public  void Swap(GlobalShapingPointOffsetBuilder object1, GlobalShapingPointOffsetBuilder object2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Either argument may be null, and each one maps to Tag.Null on its own.
             int __returnValue = JA_OBJECT_LIST_swap_objects(JAM.Lookup(Tag), (object1 == null) ? Tag.Null : (object1).Tag, (object2 == null) ? Tag.Null : (object2).Tag);
@@ -342,7 +342,7 @@ namespace NXOpen.Features
         /// </summary>
         public  void Insert(int location, GlobalShapingPointOffsetBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The location is passed through without a range check, so the native call decides
             // which positions are valid.
@@ -358,7 +358,7 @@ namespace NXOpen.Features
         /// </summary>
         public  void MoveToTop(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_move_to_top(JAM.Lookup(Tag), index);
             if (__returnValue != 0)
@@ -372,7 +372,7 @@ namespace NXOpen.Features
         /// </summary>
         public  void MoveToBottom(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __returnValue = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(Tag), index);
             if (__returnValue != 0)
@@ -388,7 +388,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 // The length is read fresh from the native list on every get and is never cached,

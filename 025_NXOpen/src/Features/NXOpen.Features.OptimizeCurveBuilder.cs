@@ -204,7 +204,7 @@ namespace NXOpen.Features
         /// </summary>
         public bool CreateSketch
         {
-            // Same pattern as the angle property: an unlicensed read, a licensed write, and the
+            // Same pattern as the angle property: a read that names no product, a licensed write, and the
             // status checked before the value is used.
             [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Design", "CA1024:UsePropertiesWhereAppropriate")]
             get
@@ -240,8 +240,8 @@ namespace NXOpen.Features
             {
 
                 {
-                    // Starts the call without a credential library, so fetching the collector does
-                    // not ask for a licence.
+                    // Starts the call without a credential library, so fetching the collector names
+                    // no product.
                     NXOpen.Utilities.JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
 

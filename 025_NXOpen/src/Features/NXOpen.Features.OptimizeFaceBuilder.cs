@@ -176,7 +176,7 @@ namespace NXOpen.Features
             {
 
                 {
-                    NXOpen.Utilities.JAM.StartCall();
+                    Utilities.JAM.StartCall();
                     NXOpen.Utilities.JAM.SetLicenseContext();
 
         

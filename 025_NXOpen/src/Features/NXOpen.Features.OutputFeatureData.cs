@@ -95,7 +95,7 @@ namespace NXOpen.Features
             {
                 // Unlike the property reads on the builders, fetching the feature asks for the
                 // "solid_modeling" credential library.
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                Utilities.JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
         

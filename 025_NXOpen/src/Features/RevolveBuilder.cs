@@ -89,7 +89,7 @@ namespace NXOpen.Features
         {
             // The "solid_modeling" argument is passed on every setter in this file, while getters
             // call StartCall with no argument.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // A null array throws NullReferenceException at the Length read, before any native
@@ -109,7 +109,7 @@ namespace NXOpen.Features
         //-------------------------------------------------------------------------------
         public void SetEndLimitHelperPoint(double[] endHelperPoint)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Same contract as the start point: null throws before the native call, and the length
             // goes as the count.
@@ -128,7 +128,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 // The builder is passed by tag here; the native side writes the axis tag into
@@ -145,7 +145,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Axis inputValue = value;
                 // A null axis is sent as Tag.Null, so assigning null goes to the native side as an
@@ -163,7 +163,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_boolean_operation(this.Tag, out jaResult);
@@ -182,7 +182,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_feature_options(this.Tag, out jaResult);
@@ -200,7 +200,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_limits(this.Tag, out jaResult);
@@ -219,7 +219,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_offset(this.Tag, out jaResult);
@@ -237,7 +237,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_section(this.Tag, out jaResult);
@@ -250,7 +250,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Section inputValue = value;
                 // Null is mapped to Tag.Null, the same convention as the Axis setter.
@@ -267,7 +267,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr jaResult;
                 // This call works on raw handles, so the tag is looked up first and the result is
@@ -288,7 +288,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double jaResult;
                 int jaStatus = JA_REVOLVE_BUILDER_get_tolerance(this.Tag, out jaResult);
@@ -301,7 +301,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double inputValue = value;
                 // The value is passed to the native side without any range check here, so whether

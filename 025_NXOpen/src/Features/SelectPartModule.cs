@@ -51,7 +51,7 @@ namespace NXOpen.Features
         /// </summary>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool resultant;
             // Uses the raw tag here, unlike the select-object calls, which go through JAM.Lookup.
@@ -69,7 +69,7 @@ namespace NXOpen.Features
         /// </summary>
         public void SetValue(PartModule selection, View view, Point3d point)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTag = (selection == null) ? ((Tag) 0) : selection.Tag;
             Tag viewTag = (view == null) ? ((Tag) 0) : view.Tag;
@@ -86,7 +86,7 @@ namespace NXOpen.Features
         /// </summary>
         public void GetValue(out PartModule selection, out View view, out Point3d point)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTag;
             Tag viewTag;
@@ -105,7 +105,7 @@ namespace NXOpen.Features
         /// </summary>
         public void SetValue(InferSnapType.SnapType snapType, PartModule selection1, View view1, Point3d point1, PartModule selection2, View view2, Point3d point2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTag1 = (selection1 == null) ? ((Tag) 0) : selection1.Tag;
             Tag viewTag1 = (view1 == null) ? ((Tag) 0) : view1.Tag;
@@ -123,7 +123,7 @@ namespace NXOpen.Features
         /// </summary>
         public void GetValue(out InferSnapType.SnapType snapType, out PartModule selection1, out View view1, out Point3d point1, out PartModule selection2, out View view2, out Point3d point2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag selectionTag1;
             Tag viewTag1;
@@ -146,7 +146,7 @@ namespace NXOpen.Features
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.SetValue.")]
         public void SetValue(PartModule selection, CaeObjectType.CaeSubType caeSubType, int caeSubId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_SELECT_OBJECT_set_value(Utilities.JAM.Lookup(base.Tag), (selection == null) ? ((Tag) 0) : selection.Tag, caeSubType, caeSubId);
             if (num != 0)
@@ -161,7 +161,7 @@ namespace NXOpen.Features
         [Obsolete("Deprecated in NX10.0.0.  Use other versions of NXOpen.SelectObject.GetValue.")]
         public PartModule GetValue(out CaeObjectType.CaeSubType caeSubType, out int caeSubId)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             int num = JA_SELECT_OBJECT_get_value(Utilities.JAM.Lookup(base.Tag), out tag, out caeSubType, out caeSubId);
@@ -179,7 +179,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int num = JA_SELECT_OBJECT_get_value(Utilities.JAM.Lookup(base.Tag), out tag);
@@ -191,7 +191,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 PartModule partModule = value;
                 int num = JA_SELECT_OBJECT_set_value(Utilities.JAM.Lookup(base.Tag), (partModule == null) ? ((Tag) 0) : partModule.Tag);

@@ -101,7 +101,7 @@ namespace NXOpen.Features
         public void Append(SmoothRangeBuilder[] objects)
         {
             // Every public member calls JAM.StartCall before touching native code.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_append(this.Tag, objects.Length, JAM.ToTagArray(objects));
@@ -111,7 +111,7 @@ namespace NXOpen.Features
         
         public void Append(SmoothRangeBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // A null item is sent as Tag.Null; whether the list accepts it is decided natively and
@@ -123,7 +123,7 @@ namespace NXOpen.Features
         
         public void ClearIndex(int deleteIdx)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_clear_index(this.Tag, deleteIdx);
@@ -137,7 +137,7 @@ namespace NXOpen.Features
         /// </summary>
         public int FindIndex(SmoothRangeBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int index;
@@ -148,7 +148,7 @@ namespace NXOpen.Features
         
         public NXOpen.Features.SmoothRangeBuilder FindItem(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag obj;
@@ -161,7 +161,7 @@ namespace NXOpen.Features
         
         public void Erase(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(this.Tag), index);
@@ -175,7 +175,7 @@ namespace NXOpen.Features
         /// </summary>
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(this.Tag), index, deleteOption);
@@ -188,7 +188,7 @@ namespace NXOpen.Features
         /// </summary>
         public void Erase(SmoothRangeBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(this.Tag), (obj == null) ? NXOpen.Tag.Null : obj.Tag);
@@ -198,7 +198,7 @@ namespace NXOpen.Features
         
         public void Erase(SmoothRangeBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_erase(JAM.Lookup(this.Tag), (obj == null) ? NXOpen.Tag.Null : obj.Tag, deleteOption);
@@ -208,7 +208,7 @@ namespace NXOpen.Features
         
         public void Clear()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_clear(JAM.Lookup(this.Tag));
@@ -218,7 +218,7 @@ namespace NXOpen.Features
         
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_clear(JAM.Lookup(this.Tag), deleteOption);
@@ -232,7 +232,7 @@ namespace NXOpen.Features
         /// </summary>
         public NXOpen.Features.SmoothRangeBuilder[] GetContents()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int numObjects;
@@ -248,7 +248,7 @@ namespace NXOpen.Features
         /// </summary>
         public void SetContents(SmoothRangeBuilder[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_set_contents(JAM.Lookup(this.Tag), objects.Length, JAM.ToTagArray(objects));
@@ -258,7 +258,7 @@ namespace NXOpen.Features
         
         public void Swap(int index1, int index2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_swap(JAM.Lookup(this.Tag), index1, index2);
@@ -272,7 +272,7 @@ namespace NXOpen.Features
         /// </summary>
         public void Swap(SmoothRangeBuilder object1, SmoothRangeBuilder object2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_swap_objects(JAM.Lookup(this.Tag), (object1 == null) ? NXOpen.Tag.Null : object1.Tag, (object2 == null) ? NXOpen.Tag.Null : object2.Tag);
@@ -285,7 +285,7 @@ namespace NXOpen.Features
         /// </summary>
         public void Insert(int location, SmoothRangeBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_insert(JAM.Lookup(this.Tag), location, (@object == null) ? NXOpen.Tag.Null : @object.Tag);
@@ -295,7 +295,7 @@ namespace NXOpen.Features
         
         public void MoveToTop(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_move_to_top(JAM.Lookup(this.Tag), index);
@@ -305,7 +305,7 @@ namespace NXOpen.Features
         
         public void MoveToBottom(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(this.Tag), index);
@@ -320,7 +320,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int length;

@@ -70,7 +70,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr curve;
@@ -86,7 +86,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr curveRange;
@@ -104,7 +104,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr endConstraint;
@@ -122,7 +122,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int modificationPercentage;
@@ -134,7 +134,7 @@ namespace NXOpen.Features
             {
                 // Setters pass the "solid_modeling" and "drafting" names to StartCall, while
                 // getters pass none.
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting");
+                JAM.StartCall("solid_modeling", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int modificationPercentage = value;
@@ -150,7 +150,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int smoothingFactor;
@@ -160,7 +160,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting");
+                JAM.StartCall("solid_modeling", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int smoothingFactor = value;
@@ -173,7 +173,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr startConstraint;
@@ -190,7 +190,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SmoothSplineBuilder.Types type;
@@ -200,7 +200,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "drafting");
+                JAM.StartCall("solid_modeling", "drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SmoothSplineBuilder.Types type = value;

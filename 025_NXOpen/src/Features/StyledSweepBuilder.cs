@@ -109,7 +109,7 @@ namespace NXOpen.Features
         /// </summary>
         public StyledSweepDoubleOnPathDimBuilder CreatePivotSet(double value1, double value2, Curve path1, Curve path2)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            JAM.StartCall("solid_modeling", "studio_free_form");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr pivotSet = IntPtr.Zero;
             // A null curve is sent as Tag.Null rather than throwing, so either path may be left
@@ -131,7 +131,7 @@ namespace NXOpen.Features
         /// </summary>
         public RotationSetBuilder CreateRotationSet(double value, double pathPar, Curve path)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            JAM.StartCall("solid_modeling", "studio_free_form");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr rotationSet = IntPtr.Zero;
             int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_create_rotation_set(JAM.Lookup(base.Tag), value, pathPar, (path == null) ? Tag.Null : path.Tag, out rotationSet);
@@ -148,7 +148,7 @@ namespace NXOpen.Features
         /// </summary>
         public ScalingSetBuilder CreateScalingSet(double valuePar, double depthPar, double pathPar, Curve path)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            JAM.StartCall("solid_modeling", "studio_free_form");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr scalingSet = IntPtr.Zero;
             int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_create_scaling_set(JAM.Lookup(base.Tag), valuePar, depthPar, pathPar, (path == null) ? Tag.Null : path.Tag, out scalingSet);
@@ -165,7 +165,7 @@ namespace NXOpen.Features
         /// </summary>
         public void EndInsertingSection()
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            JAM.StartCall("solid_modeling", "studio_free_form");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_end_inserting_section(JAM.Lookup(base.Tag));
             if (error != 0)
@@ -178,7 +178,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Zero is only a starting value for the out parameter. A failed call throws
                 // instead of returning it.
@@ -196,7 +196,7 @@ namespace NXOpen.Features
                 // while every getter calls it with no arguments. New writing members should follow
                 // the setter form and new reading members the getter form, so this class keeps one
                 // pattern.
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                JAM.StartCall("solid_modeling", "studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is sent unchanged. Choosing between kernel solutions, and rejecting an
                 // index it does not have, is left to the kernel.
@@ -213,7 +213,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr firstGuide = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_first_guide(JAM.Lookup(base.Tag), out firstGuide);
@@ -231,7 +231,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // This starting value is overwritten through the out parameter. If the status is
                 // nonzero the method throws, so the starting value is never returned to the
@@ -246,7 +246,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                JAM.StartCall("solid_modeling", "studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 FixedStringOptions fixedStringOption = value;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_set_fixed_string_option(JAM.Lookup(base.Tag), fixedStringOption);
@@ -261,7 +261,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The tolerance comes back from the kernel in whatever units it stores. This
                 // wrapper performs no conversion or range check in either direction.
@@ -275,7 +275,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                JAM.StartCall("solid_modeling", "studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Any double, including zero, negative or NaN, is passed through unchecked. Only
                 // the kernel status decides whether the value is rejected.
@@ -292,7 +292,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double g1Tolerance = 0.0;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_g1_tolerance(JAM.Lookup(base.Tag), out g1Tolerance);
@@ -304,7 +304,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                JAM.StartCall("solid_modeling", "studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Same as G0Tolerance: the value is not checked on this side, and any refusal
                 // arrives as an NXException.
@@ -321,7 +321,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr rebuild = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_guide_rebuild_data(JAM.Lookup(base.Tag), out rebuild);
@@ -339,7 +339,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr insertedSectionList = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_inserted_section_list(JAM.Lookup(base.Tag), out insertedSectionList);
@@ -358,7 +358,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr pivotSetList = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_pivot_set_list(JAM.Lookup(base.Tag), out pivotSetList);
@@ -376,7 +376,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr referenceMethod = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_reference_method(JAM.Lookup(base.Tag), out referenceMethod);
@@ -394,7 +394,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr rotationSetList = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_rotation_set_list(JAM.Lookup(base.Tag), out rotationSetList);
@@ -410,7 +410,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr scalingCurve = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_scaling_curve(JAM.Lookup(base.Tag), out scalingCurve);
@@ -428,7 +428,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ScalingMethodOptions scalingMethodOption = ScalingMethodOptions.Uniform;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_scaling_method_option(JAM.Lookup(base.Tag), out scalingMethodOption);
@@ -440,7 +440,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                JAM.StartCall("solid_modeling", "studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ScalingMethodOptions scalingMethodOption = value;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_set_scaling_method_option(JAM.Lookup(base.Tag), scalingMethodOption);
@@ -455,7 +455,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr scalingSetList = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_scaling_set_list(JAM.Lookup(base.Tag), out scalingSetList);
@@ -471,7 +471,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr secondGuide = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_second_guide(JAM.Lookup(base.Tag), out secondGuide);
@@ -489,7 +489,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr sectionList = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_section_list(JAM.Lookup(base.Tag), out sectionList);
@@ -505,7 +505,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SectionOrientationOptions sectionOrientationOption = SectionOrientationOptions.Translate;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_section_orientation_option(JAM.Lookup(base.Tag), out sectionOrientationOption);
@@ -517,7 +517,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                JAM.StartCall("solid_modeling", "studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SectionOrientationOptions sectionOrientationOption = value;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_set_section_orientation_option(JAM.Lookup(base.Tag), sectionOrientationOption);
@@ -532,7 +532,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr rebuild = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_section_rebuild_data(JAM.Lookup(base.Tag), out rebuild);
@@ -550,7 +550,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr surfaceRange = IntPtr.Zero;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_surface_range(JAM.Lookup(base.Tag), out surfaceRange);
@@ -568,7 +568,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 TransitionOptions transitionOption = TransitionOptions.Linear;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_get_transition_option(JAM.Lookup(base.Tag), out transitionOption);
@@ -580,7 +580,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                JAM.StartCall("solid_modeling", "studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 TransitionOptions transitionOption = value;
                 int error = StyledSweepBuilder.JA_STYLED_SWEEP_BUILDER_set_transition_option(JAM.Lookup(base.Tag), transitionOption);
@@ -595,7 +595,7 @@ namespace NXOpen.Features
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // OneGuide is only the starting value for the out parameter. A failed call throws.
                 Types type = Types.OneGuide;
@@ -608,7 +608,7 @@ namespace NXOpen.Features
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+                JAM.StartCall("solid_modeling", "studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The type is sent as its enum value with no check here. An undefined cast value
                 // reaches the kernel as is.
@@ -629,7 +629,7 @@ namespace NXOpen.Features
         /// </summary>
         public void StartInsertingSection(double[] insertPnt)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling", "studio_free_form");
+            JAM.StartCall("solid_modeling", "studio_free_form");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null insertPnt throws NullReferenceException here, after StartCall has already run
             // but before any native call, so the kernel never sees the request.

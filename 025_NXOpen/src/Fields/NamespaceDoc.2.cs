@@ -76,7 +76,7 @@ namespace NXOpen.Fields
             Expression expression
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_set_expression(this.Tag, ((object)expression == null) ? NXOpen.Tag.Null : expression.Tag);
             if(error != 0)
@@ -92,7 +92,7 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag expression;
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_get_expression(this.Tag, out expression);
             if(error != 0)
@@ -109,7 +109,7 @@ namespace NXOpen.Fields
             Expression expression
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_set_imaginary_expression(this.Tag, ((object)expression == null) ? NXOpen.Tag.Null : expression.Tag);
             if(error != 0)
@@ -121,7 +121,7 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag expression;
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_get_imaginary_expression(this.Tag, out expression);
             if(error != 0)
@@ -138,7 +138,7 @@ namespace NXOpen.Fields
             NXOpen.Fields.Field @field
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_set_field(this.Tag, ((object)@field == null) ? NXOpen.Tag.Null : @field.Tag);
             if(error != 0)
@@ -150,7 +150,7 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag @field;
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_get_field(this.Tag, out @field);
             if(error != 0)
@@ -167,7 +167,7 @@ namespace NXOpen.Fields
             double scaleFactor
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_SCALAR_FIELD_WRAPPER_set_field_with_scale_factor(this.Tag, ((object)@field == null) ? NXOpen.Tag.Null : @field.Tag, scaleFactor);
             if(error != 0)
@@ -232,7 +232,7 @@ namespace NXOpen.Fields
             Expression[] expressions
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_set_expressions(this.Tag, expressions.Length, Utilities.JAM.ToTagArray((TaggedObject[])expressions));
             if(error != 0)
@@ -249,7 +249,7 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag expression;
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_get_expression_by_index(this.Tag, index, out expression);
             if(error != 0)
@@ -266,7 +266,7 @@ namespace NXOpen.Fields
             Expression[] expressions
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_set_imaginary_expressions(this.Tag, expressions.Length, Utilities.JAM.ToTagArray((TaggedObject[])expressions));
             if(error != 0)
@@ -279,7 +279,7 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag expression;
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_get_imaginary_expression_by_index(this.Tag, index, out expression);
             if(error != 0)
@@ -297,7 +297,7 @@ namespace NXOpen.Fields
             double scaleFactor
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_set_field(this.Tag, ((object)@field == null) ? NXOpen.Tag.Null : @field.Tag, scaleFactor);
             if(error != 0)
@@ -309,7 +309,7 @@ namespace NXOpen.Fields
         )
         {
             NXOpen.Tag @field;
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_COMPLEX_VECTOR_FIELD_WRAPPER_get_field(this.Tag, out @field);
             if(error != 0)

@@ -217,7 +217,7 @@ namespace NXOpen.GeometricAnalysis
         {
             // Every creator begins with JAM.StartCall before its native call. The string argument
             // differs between methods.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
@@ -243,7 +243,7 @@ namespace NXOpen.GeometricAnalysis
         {
             // This family of builders passes "gateway" to StartCall, while others pass
             // "solid_modeling" or "studio_analyze".
-            NXOpen.Utilities.JAM.StartCall("gateway");
+            JAM.StartCall("gateway");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
@@ -262,7 +262,7 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public CurveCurvatureAnalysisBuilder CreateCurveCurvatureAnalysisBuilder(DisplayableObject caaoObject)
         {
-            NXOpen.Utilities.JAM.StartCall("gateway");
+            JAM.StartCall("gateway");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
@@ -340,7 +340,7 @@ namespace NXOpen.GeometricAnalysis
         {
             // Highlight-lines, section, surface-intersection, draft and face-curvature creators
             // pass "studio_analyze".
-            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            JAM.StartCall("studio_analyze");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
@@ -358,7 +358,7 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public SectionAnalysisBuilder CreateSectionAnalysisBuilder(SectionAnalysisObject msaoObject)
         {
-            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            JAM.StartCall("studio_analyze");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
@@ -376,7 +376,7 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public SectionAnalysisExBuilder CreateSectionAnalysisExBuilder(SectionAnalysisExObject csaoObject)
         {
-            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            JAM.StartCall("studio_analyze");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr builder;
@@ -399,7 +399,7 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public DeviationGaugeBuilder CreateDeviationGaugeBuilder(DisplayableObject ddaoObject)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // The out variable's name follows the native parameter. Otherwise this works like the
@@ -419,7 +419,7 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public CurveContinuityBuilder CreateCurveContinuityBuilder(DisplayableObject ccaoObject)
         {
-            NXOpen.Utilities.JAM.StartCall("gateway");
+            JAM.StartCall("gateway");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
@@ -437,7 +437,7 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public SurfaceIntersectionBuilder CreateSurfaceIntersectionBuilder(DisplayableObject siaoObject)
         {
-            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            JAM.StartCall("studio_analyze");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag siaoBuilder;
@@ -455,7 +455,7 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public DraftAnalysisBuilder CreateDraftAnalysisBuilder(DisplayableObject daoObject)
         {
-            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            JAM.StartCall("studio_analyze");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag daoBuilder;
@@ -474,7 +474,7 @@ namespace NXOpen.GeometricAnalysis
         public LocalRadiusAnalysisBuilder CreateLocalRadiusAnalysisBuilder(LocalRadiusAnalysis lrao)
         {
             // This is the only creator that calls StartCall with no argument.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag builder;
@@ -494,7 +494,7 @@ namespace NXOpen.GeometricAnalysis
         /// </summary>
         public FaceCurvatureAnalysisBuilder CreateFaceCurvatureAnalysisBuilder(DisplayableObject fcaoObject)
         {
-            NXOpen.Utilities.JAM.StartCall("studio_analyze");
+            JAM.StartCall("studio_analyze");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             global::NXOpen.Tag fcaoBuilder;

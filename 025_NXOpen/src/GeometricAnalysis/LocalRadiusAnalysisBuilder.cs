@@ -36,7 +36,7 @@ namespace NXOpen.GeometricAnalysis
         {
             // StartCall runs before every native entry in this class. Keep it as the first
             // statement of any new accessor so that each call is bracketed the same way.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // This entry point is declared with a Tag parameter, so the tag is passed as is,
             // without the Utilities.JAM.Lookup step that every property accessor below performs
@@ -63,7 +63,7 @@ namespace NXOpen.GeometricAnalysis
             // manager rather than by replacing it.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // This is left unassigned here. The out parameter guarantees the native side fills
                 // it, but it is only meaningful once errorCode is zero.
@@ -94,7 +94,7 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 // The visibility getters all follow the same order: start the call, query
@@ -110,7 +110,7 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local before the call, so the extern always receives
                 // a plain bool argument.
@@ -135,7 +135,7 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 // This follows the same pattern as the other getters, with the native flag
@@ -151,7 +151,7 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityMaxRadius(Utilities.JAM.Lookup(Tag), valueIn);
@@ -170,7 +170,7 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // MinMaxRadiusTangent is its own flag. Turning it on does not switch on
                 // VisibilityMinRadius or VisibilityMaxRadius in this code.
@@ -186,7 +186,7 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityMinMaxRadiusTangent(Utilities.JAM.Lookup(Tag), valueIn);
@@ -205,7 +205,7 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_get_VisibilityMinRadius(Utilities.JAM.Lookup(Tag), out valueOut);
@@ -219,7 +219,7 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityMinRadius(Utilities.JAM.Lookup(Tag), valueIn);
@@ -238,7 +238,7 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_get_VisibilityRadius(Utilities.JAM.Lookup(Tag), out valueOut);
@@ -252,7 +252,7 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityRadius(Utilities.JAM.Lookup(Tag), valueIn);
@@ -271,7 +271,7 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_get_VisibilityURadius(Utilities.JAM.Lookup(Tag), out valueOut);
@@ -285,7 +285,7 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityURadius(Utilities.JAM.Lookup(Tag), valueIn);
@@ -304,7 +304,7 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 // UV is a separate flag from VisibilityURadius and VisibilityVRadius, and each is
@@ -320,7 +320,7 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityUV(Utilities.JAM.Lookup(Tag), valueIn);
@@ -339,7 +339,7 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 // UVTangent is queried independently of VisibilityUV. Nothing here ties the two
@@ -355,7 +355,7 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityUVTangent(Utilities.JAM.Lookup(Tag), valueIn);
@@ -374,7 +374,7 @@ namespace NXOpen.GeometricAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueOut;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_get_VisibilityVRadius(Utilities.JAM.Lookup(Tag), out valueOut);
@@ -388,7 +388,7 @@ namespace NXOpen.GeometricAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool valueIn = value;
                 int errorCode = JA_LOCAL_RADIUS_ANALYSIS_BUILDER_set_VisibilityVRadius(Utilities.JAM.Lookup(Tag), valueIn);

@@ -122,7 +122,7 @@ namespace NXOpen.GeometricUtilities
                 // StartCall runs before every native call in this class, and each getter and
                 // setter repeats it. A new member that calls native code should follow the same
                 // order.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr endOffset0;
@@ -151,7 +151,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr endOffset1;
@@ -173,7 +173,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr endSelection0;
@@ -198,7 +198,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 IntPtr endSelection1;
@@ -220,7 +220,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.GeometricUtilities.CurveLengthBuilder.EndObjectType endType0;
@@ -236,7 +236,7 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.GeometricUtilities.CurveLengthBuilder.EndObjectType endType0 = value;
@@ -259,7 +259,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.GeometricUtilities.CurveLengthBuilder.EndObjectType endType1;
@@ -275,7 +275,7 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.GeometricUtilities.CurveLengthBuilder.EndObjectType endType1 = value;
@@ -295,7 +295,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseEndOffset0Direction;
@@ -311,7 +311,7 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseEndOffset0Direction = value;
@@ -333,7 +333,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseEndOffset1Direction;
@@ -349,7 +349,7 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseEndOffset1Direction = value;
@@ -369,7 +369,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseGuideCurveLoopDirection;
@@ -385,7 +385,7 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool reverseGuideCurveLoopDirection = value;
@@ -403,7 +403,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             bool result;

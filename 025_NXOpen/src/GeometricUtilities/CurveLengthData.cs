@@ -87,7 +87,7 @@ namespace NXOpen.GeometricUtilities
         {
             // All members of this class except Validate start the call under the "solid_modeling"
             // name; Validate uses the unnamed form.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             // The managed string is converted to a native locale string that must be released by
@@ -111,7 +111,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetEndDistance(string endDistance)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             IntPtr endDistanceAsLocale = JAM.ToLocaleString(endDistance);
@@ -131,7 +131,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetTotalLength(string totalLength)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             IntPtr totalLengthAsLocale = JAM.ToLocaleString(totalLength);
@@ -153,7 +153,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag endDistance;
@@ -178,7 +178,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionDirection extensionDirection;
@@ -194,7 +194,7 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionDirection extensionDirection = value;
@@ -216,7 +216,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionMethod extensionMethod;
@@ -232,7 +232,7 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionMethod extensionMethod = value;
@@ -252,7 +252,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionSide extensionSide;
@@ -268,7 +268,7 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 ExtensionSide extensionSide = value;
@@ -288,7 +288,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag startDistance;
@@ -312,7 +312,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag totalLength;
@@ -332,7 +332,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             bool result;

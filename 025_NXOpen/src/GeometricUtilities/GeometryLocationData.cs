@@ -74,7 +74,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int ret;
@@ -97,7 +97,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int ret;
@@ -112,7 +112,7 @@ namespace NXOpen.GeometricUtilities
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 GeometryLocationData.EntityTypes entityType = value;
 
@@ -132,7 +132,7 @@ namespace NXOpen.GeometricUtilities
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int ret;
@@ -148,7 +148,7 @@ namespace NXOpen.GeometricUtilities
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Point target = value;
 
@@ -168,7 +168,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ret;

@@ -102,7 +102,7 @@ namespace NXOpen.GeometricUtilities
         public NXOpen.GeometricUtilities.GeometryLocationData CreateGeometryLocationData()
         {
             // Registers the call with the solid_modeling license before any native work is done.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.GeometricUtilities.GeometryLocationData returnValue;
 

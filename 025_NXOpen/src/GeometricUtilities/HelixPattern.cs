@@ -111,7 +111,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
@@ -132,7 +132,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
@@ -151,7 +151,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DirectionTypes returnValue;
                 // A nonzero error code throws before the out value is used, so an unset direction
@@ -162,7 +162,7 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Passed as its int value. No range check is made here, so native code alone
                 // decides whether the value is valid.
@@ -181,7 +181,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
@@ -201,7 +201,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
@@ -222,7 +222,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
@@ -243,7 +243,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
@@ -262,7 +262,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;
 
@@ -274,7 +274,7 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null. Whether clearing the axis is accepted is left to
                 // native code, which signals failure through the error code.
@@ -292,7 +292,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SizeOptions returnValue;
                 // The returned int is cast to SizeOptions without checking that it falls in the
@@ -303,7 +303,7 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // No check is made that the value is a defined member. Native code alone rejects
                 // unknown options.
@@ -321,7 +321,7 @@ namespace NXOpen.GeometricUtilities
         //------------------------------------------------------------------------------
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool returnValue;
 

@@ -62,7 +62,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
 
@@ -74,7 +74,7 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaFlip = value;
                 // The flag is sent as given. Toggling is done by the caller reading and then
@@ -92,7 +92,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
@@ -115,7 +115,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;
                 // A tag is returned directly. NXObjectManager resolves it, and the cast throws if
@@ -126,7 +126,7 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null. Native code decides through its error code whether an
                 // empty vector is allowed.
@@ -144,7 +144,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
 
@@ -163,7 +163,7 @@ namespace NXOpen.GeometricUtilities
         //------------------------------------------------------------------------------
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool returnValue;
 

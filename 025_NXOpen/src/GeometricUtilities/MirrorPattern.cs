@@ -118,7 +118,7 @@ namespace NXOpen.GeometricUtilities
             {
                 // Setters pass this list to StartCall while getters pass none, so writing a value
                 // is gated on these names and reading is not.
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall(new string[]{"solid_modeling","cam_base","geometric_tol","insp_programming"});
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Plane __tmp_new_plane = value;
                 // A null plane is sent as Tag.Null instead of throwing, so assigning null is how
@@ -146,7 +146,7 @@ namespace NXOpen.GeometricUtilities
         {
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall(new string[]{"solid_modeling","cam_base","geometric_tol","insp_programming"});
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is not range-checked here; any int cast to PlaneOptions goes straight
                 // to native code, which decides whether to reject it.

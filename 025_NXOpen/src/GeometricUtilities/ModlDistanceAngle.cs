@@ -93,7 +93,7 @@ namespace NXOpen.GeometricUtilities
             set
             {
                 // Only setters pass this list to StartCall; reading the direction never does.
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall(new string[]{"solid_modeling","cam_base","geometric_tol","insp_programming"});
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Vector3d direction = value;
                 int __result = JA_MODL_DISTANCE_ANGLE_set_angular_direction(NXOpen.Utilities.JAM.Lookup(Tag), ref direction);
@@ -138,7 +138,7 @@ namespace NXOpen.GeometricUtilities
         {
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling", "cam_base", "geometric_tol", "insp_programming");
+                NXOpen.Utilities.JAM.StartCall(new string[]{"solid_modeling","cam_base","geometric_tol","insp_programming"});
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Axis __tmp_linearAxis = value;
                 // A null axis is sent as Tag.Null, so assigning null clears the linear axis rather

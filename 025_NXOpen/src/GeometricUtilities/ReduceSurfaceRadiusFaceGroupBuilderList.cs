@@ -25,7 +25,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Append(ReduceSurfaceRadiusFaceGroupBuilder[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The list is addressed here by its raw tag, whereas most other members first resolve
             // it with JAM.Lookup.
@@ -42,7 +42,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Append(ReduceSurfaceRadiusFaceGroupBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_append(base.Tag, (@object == null) ? 0 : @object.Tag);
             if (num != 0)
@@ -57,7 +57,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void ClearIndex(int deleteIdx)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear_index(base.Tag, deleteIdx);
             if (num != 0)
@@ -72,7 +72,7 @@ namespace NXOpen.GeometricUtilities
         public int FindIndex(ReduceSurfaceRadiusFaceGroupBuilder obj)
         {
             int num2;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_find_index(base.Tag, (obj == null) ? 0 : obj.Tag, out num2);
             if (num != 0)
@@ -89,7 +89,7 @@ namespace NXOpen.GeometricUtilities
         public ReduceSurfaceRadiusFaceGroupBuilder FindItem(int index)
         {
             Tag tag;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_find_item(base.Tag, index, out tag);
             if (num != 0)
@@ -105,7 +105,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), index);
             if (num != 0)
@@ -116,7 +116,7 @@ namespace NXOpen.GeometricUtilities
 
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), index, deleteOption);
             if (num != 0)
@@ -130,7 +130,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(ReduceSurfaceRadiusFaceGroupBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), (obj == null) ? 0 : obj.Tag);
             if (num != 0)
@@ -141,7 +141,7 @@ namespace NXOpen.GeometricUtilities
 
         public void Erase(ReduceSurfaceRadiusFaceGroupBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(JAM.Lookup(base.Tag), (obj == null) ? 0 : obj.Tag, deleteOption);
             if (num != 0)
@@ -156,7 +156,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Clear()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(JAM.Lookup(base.Tag));
             if (num != 0)
@@ -167,7 +167,7 @@ namespace NXOpen.GeometricUtilities
 
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(JAM.Lookup(base.Tag), deleteOption);
             if (num != 0)
@@ -184,7 +184,7 @@ namespace NXOpen.GeometricUtilities
         {
             int num2;
             IntPtr ptr = IntPtr.Zero;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_get_contents(JAM.Lookup(base.Tag), out num2, out ptr);
             if (num != 0)
@@ -200,7 +200,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetContents(ReduceSurfaceRadiusFaceGroupBuilder[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_set_contents(JAM.Lookup(base.Tag), objects.Length, JAM.ToTagArray(objects));
             if (num != 0)
@@ -211,7 +211,7 @@ namespace NXOpen.GeometricUtilities
 
         public void Swap(int index1, int index2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap(JAM.Lookup(base.Tag), index1, index2);
             if (num != 0)
@@ -226,7 +226,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Swap(ReduceSurfaceRadiusFaceGroupBuilder object1, ReduceSurfaceRadiusFaceGroupBuilder object2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap_objects(JAM.Lookup(base.Tag), (object1 == null) ? 0 : object1.Tag, (object2 == null) ? 0 : object2.Tag);
             if (num != 0)
@@ -240,7 +240,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Insert(int location, ReduceSurfaceRadiusFaceGroupBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_insert(JAM.Lookup(base.Tag), location, (@object == null) ? 0 : @object.Tag);
             if (num != 0)
@@ -255,7 +255,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void MoveToTop(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_top(JAM.Lookup(base.Tag), index);
             if (num != 0)
@@ -266,7 +266,7 @@ namespace NXOpen.GeometricUtilities
 
         public void MoveToBottom(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_bottom(JAM.Lookup(base.Tag), index);
             if (num != 0)
@@ -289,7 +289,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 int num2;
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_OBJECT_LIST_get_length(JAM.Lookup(base.Tag), out num2);
                 if (num != 0)

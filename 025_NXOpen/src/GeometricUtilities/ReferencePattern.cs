@@ -24,7 +24,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetBaseInstance(int firstIndex, int secondIndex)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_REFERENCE_PATTERN_set_base_instance(JAM.Lookup(base.Tag), firstIndex, secondIndex);
             if (num != 0)
@@ -38,7 +38,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void ResetBaseInstance()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_REFERENCE_PATTERN_reset_base_instance(JAM.Lookup(base.Tag));
             if (num != 0)
@@ -61,7 +61,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 IntPtr ptr;
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_REFERENCE_PATTERN_get_referenced_pattern(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
@@ -88,7 +88,7 @@ namespace NXOpen.GeometricUtilities
         public bool Validate()
         {
             bool flag;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ICOMPONENT_BUILDER_validate(base.Tag, out flag);
             if (num != 0)

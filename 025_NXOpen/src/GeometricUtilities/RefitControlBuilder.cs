@@ -35,7 +35,7 @@ namespace NXOpen.GeometricUtilities
                 IntPtr ptr;
                 // Property calls here start with the "studio_free_form" tag, unlike Validate,
                 // which starts a plain call.
-                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                JAM.StartCall("studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_REFIT_CONTROL_BUILDER_get_degrees_and_segments_or_patches(JAM.Lookup(base.Tag), out ptr);
                 if (num != 0)
@@ -55,7 +55,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 RefitControlDirection direction;
-                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                JAM.StartCall("studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_REFIT_CONTROL_BUILDER_get_refit_direction(JAM.Lookup(base.Tag), out direction);
                 if (num != 0)
@@ -66,7 +66,7 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                JAM.StartCall("studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied to a typed local and marshalled as the enum's integer, so
                 // these enum values must match the native ones.
@@ -84,7 +84,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 RefitControlMethod method;
-                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                JAM.StartCall("studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_REFIT_CONTROL_BUILDER_get_refit_method(JAM.Lookup(base.Tag), out method);
                 if (num != 0)
@@ -95,7 +95,7 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                JAM.StartCall("studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RefitControlMethod refitMethod = value;
                 int num = JA_REFIT_CONTROL_BUILDER_set_refit_method(JAM.Lookup(base.Tag), refitMethod);
@@ -114,7 +114,7 @@ namespace NXOpen.GeometricUtilities
             get
             {
                 double num2;
-                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                JAM.StartCall("studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_REFIT_CONTROL_BUILDER_get_tolerance(JAM.Lookup(base.Tag), out num2);
                 if (num != 0)
@@ -125,7 +125,7 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("studio_free_form");
+                JAM.StartCall("studio_free_form");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double tolerance = value;
                 int num = JA_REFIT_CONTROL_BUILDER_set_tolerance(JAM.Lookup(base.Tag), tolerance);
@@ -156,7 +156,7 @@ namespace NXOpen.GeometricUtilities
         public bool Validate()
         {
             bool flag;
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ICOMPONENT_BUILDER_validate(base.Tag, out flag);
             if (num != 0)

@@ -128,7 +128,7 @@ namespace NXOpen.GeometricUtilities
         {
             // Reads open the call with no module argument, while every setter here passes
             // "solid_modeling".
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntities;
             IntPtr entities_native = IntPtr.Zero;
@@ -148,7 +148,7 @@ namespace NXOpen.GeometricUtilities
         {
             // A null array throws NullReferenceException at entities.Length before the native call
             // is made.
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_face_selectors(JAM.Lookup(Tag), entities.Length, JAM.ToTagArray(entities));
             if (result != 0)
@@ -161,7 +161,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetOneFaceSelector(NXOpen.Face entity)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null face is sent as Tag.Null; how the engine treats that is left to the native
             // side.
@@ -176,7 +176,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void GetEdgeSelectors(out NXOpen.Face[] entities)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntities;
             IntPtr entities_native = IntPtr.Zero;
@@ -193,7 +193,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetEdgeSelectors(NXOpen.Edge[] entities)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_edge_selectors(JAM.Lookup(Tag), entities.Length, JAM.ToTagArray(entities));
             if (result != 0)
@@ -206,7 +206,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetOneEdgeSelector(NXOpen.Edge entity)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_one_edge_selector(JAM.Lookup(Tag), entity == null ? Tag.Null : entity.Tag);
             if (result != 0)
@@ -220,7 +220,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void GetVertexSelectors(out NXOpen.Edge[] entities, out NXOpen.GeometricUtilities.RegionTracker.ExtremityType[] extremities)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numEntities;
             IntPtr entities_native = IntPtr.Zero;
@@ -240,7 +240,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetOneVertexSelector(NXOpen.Edge entity, NXOpen.GeometricUtilities.RegionTracker.ExtremityType extremity)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_one_vertex_selector(JAM.Lookup(Tag), entity == null ? Tag.Null : entity.Tag, extremity);
             if (result != 0)
@@ -253,7 +253,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetVertexSelectors(NXOpen.Edge[] entities, NXOpen.GeometricUtilities.RegionTracker.ExtremityType[] extremities)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The extremity array is passed as is, so it must hold at least entities.Length items,
             // one per edge.
@@ -268,7 +268,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetOnePointSelector(Point3d location)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The point goes by ref only to match the native signature; the caller's copy is a
             // by-value parameter, so it is never changed.
@@ -283,7 +283,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public NXOpen.Body GetOwningBody()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag owningBodyEid;
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_get_owning_body(JAM.Lookup(Tag), out owningBodyEid);
@@ -300,7 +300,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetOwningBody(NXOpen.Body owningBodyEid)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_owning_body(JAM.Lookup(Tag), owningBodyEid == null ? Tag.Null : owningBodyEid.Tag);
             if (result != 0)
@@ -313,7 +313,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void AppendOneBoundaryBody(NXOpen.Body boundaryBodyEid, bool sideness)
         {
-            NXOpen.Utilities.JAM.StartCall("solid_modeling");
+            JAM.StartCall("solid_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Each call adds one boundary body with its own sideness flag, so a region bounded by
             // several bodies needs one call per body, in the order wanted.
@@ -330,7 +330,7 @@ namespace NXOpen.GeometricUtilities
         {  
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isOnTool;
                 int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_get_on_tool(JAM.Lookup(Tag), out isOnTool);
@@ -341,7 +341,7 @@ namespace NXOpen.GeometricUtilities
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("solid_modeling");
+                JAM.StartCall("solid_modeling");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isOnTool = value;
                 int result = NXOpen.GeometricUtilities.RegionTracker.JA_REGION_TRACKER_set_on_tool(JAM.Lookup(Tag), isOnTool);
@@ -356,7 +356,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public bool Validate()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool result_native;
             // If the native call fails, its error code is thrown; only on success does the

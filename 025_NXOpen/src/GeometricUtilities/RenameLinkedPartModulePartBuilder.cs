@@ -50,7 +50,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetLinkedPartNameToBeSavedAs(NXOpen.Part linkedPartTag, string fileName)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is turned into a native locale-encoded buffer that this method
             // owns and must free.
@@ -69,7 +69,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public string GetLinkedPartNameToBeSavedAs(NXOpen.Part linkedPartTag)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result_native;
             int result = NXOpen.GeometricUtilities.RenameLinkedPartModulePartBuilder.JA_RENAME_LINKED_PART_MODULE_PART_BUILDER_GetLinkedPartNameToBeSavedAs(JAM.Lookup(Tag), linkedPartTag == null ? Tag.Null : linkedPartTag.Tag, out result_native);
@@ -85,7 +85,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetLinkedPartNameToBeSavedAs(NXOpen.Part[] linkedPartTag, string[] fileName)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Each file name becomes a native locale string; the whole array is freed after the
             // call.
@@ -106,7 +106,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void GetLinkedPartNameToBeSavedAs(out string[] fileName)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nTags;
             IntPtr fileName_native = IntPtr.Zero;
@@ -123,7 +123,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void GetAllAssociatedLinkedPartModulePartTags(NXOpen.Part mainPartTag, out NXOpen.Part[] linkedPartTags)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nTags;
             IntPtr linkedPartTags_native = IntPtr.Zero;

@@ -124,7 +124,7 @@ namespace NXOpen.GeometricUtilities
         {
             // Every wrapper calls JAM.StartCall before the native call, and any nonzero status
             // becomes an NXException.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException on objects.Length after StartCall but
             // before the native call. An empty array passes a count of 0.
@@ -136,7 +136,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Append(TrimCurveBoundingObjectBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is sent as Tag.Null rather than rejected, so the native side decides
             // what appending a null entry means.
@@ -150,7 +150,7 @@ namespace NXOpen.GeometricUtilities
         {
             // The slot is kept and set to NULL, so Length is unchanged and later indices do not
             // shift, unlike Erase.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_clear_index (this.Tag, deleteIdx);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -160,7 +160,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public int FindIndex(TrimCurveBoundingObjectBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // A null argument searches for Tag.Null. The result is passed back unchanged, so any
@@ -175,7 +175,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public TrimCurveBoundingObjectBuilder FindItem(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag obj;
             // An index with no item returns Tag.Null with a zero status, so the caller gets null
@@ -193,7 +193,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Index-based erase; the DeleteOption overload below also chooses what happens to the
             // removed object.
@@ -205,7 +205,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), index, deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -215,7 +215,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(TrimCurveBoundingObjectBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null builder is passed as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), obj == null ? Tag.Null : obj.Tag);
@@ -226,7 +226,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(TrimCurveBoundingObjectBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), obj == null ? Tag.Null : obj.Tag, deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -237,7 +237,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Clear()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Empties the list with no DeleteOption; the overload below passes one through
             // unchanged.
@@ -249,7 +249,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_clear (JAM.Lookup(this.Tag), deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -260,7 +260,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public TrimCurveBoundingObjectBuilder[] GetContents()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
@@ -276,7 +276,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetContents(TrimCurveBoundingObjectBuilder[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Replaces the whole list. The same null-array rule as Append applies, and null
             // elements are converted by JAM.ToTagArray.
@@ -289,7 +289,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Swap(int index1, int index2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_swap (JAM.Lookup(this.Tag), index1, index2);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -299,7 +299,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Swap(TrimCurveBoundingObjectBuilder object1, TrimCurveBoundingObjectBuilder object2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Either argument may be null and is then sent as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_swap_objects (JAM.Lookup(this.Tag), object1 == null ? Tag.Null : object1.Tag, object2 == null ? Tag.Null : object2.Tag);
@@ -310,7 +310,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Insert(int location, TrimCurveBoundingObjectBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Location is passed unchecked, and a null object is inserted as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_insert (JAM.Lookup(this.Tag), location, @object == null ? Tag.Null : @object.Tag);
@@ -321,7 +321,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void MoveToTop(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Per the summary, NULL entries stay in place while the item at index moves to the
             // top.
@@ -333,7 +333,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void MoveToBottom(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Per the summary, NULL entries stay in place while the item at index moves to the
             // bottom.
@@ -348,7 +348,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 // Each read is a new native call, so cache the value inside loops that do not

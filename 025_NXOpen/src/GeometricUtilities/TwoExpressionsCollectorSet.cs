@@ -36,7 +36,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag secondExpression;
                 // A nonzero status throws. A Tag.Null result is resolved to null by

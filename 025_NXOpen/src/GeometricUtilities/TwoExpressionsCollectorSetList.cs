@@ -118,7 +118,7 @@ namespace NXOpen.GeometricUtilities
         {
             // Every wrapper calls JAM.StartCall first and turns a nonzero status into an
             // NXException.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException on objects.Length before the native call.
             // An empty array sends a count of 0.
@@ -130,7 +130,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Append(TwoExpressionsCollectorSet @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null set is sent as Tag.Null instead of being rejected.
             int __jam_status = JA_OBJECT_LIST_append (this.Tag, @object == null ? Tag.Null : @object.Tag);
@@ -141,7 +141,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void ClearIndex(int deleteIdx)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Sets the slot to NULL without removing it, so Length and the positions of later
             // items do not change.
@@ -153,7 +153,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public int FindIndex(TwoExpressionsCollectorSet obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int index;
             // A null argument searches for Tag.Null, and the index is returned as the native side
@@ -168,7 +168,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public TwoExpressionsCollectorSet FindItem(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag obj;
             // An empty slot comes back as Tag.Null with a zero status, so the result is null
@@ -186,7 +186,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Removes the entry at index; the DeleteOption overload below also chooses what
             // happens to the removed object.
@@ -198,7 +198,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), index, deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -208,7 +208,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(TwoExpressionsCollectorSet obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null set is passed as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), obj == null ? Tag.Null : obj.Tag);
@@ -219,7 +219,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Erase(TwoExpressionsCollectorSet obj, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_erase (JAM.Lookup(this.Tag), obj == null ? Tag.Null : obj.Tag, deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -230,7 +230,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Clear()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Empties the list with no DeleteOption; the overload below passes one through
             // unchanged.
@@ -242,7 +242,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_clear (JAM.Lookup(this.Tag), deleteOption);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -253,7 +253,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public TwoExpressionsCollectorSet[] GetContents()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
@@ -269,7 +269,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void SetContents(TwoExpressionsCollectorSet[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Replaces the whole list, with the same null-array rule as Append. Null elements are
             // converted by JAM.ToTagArray.
@@ -282,7 +282,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Swap(int index1, int index2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __jam_status = JA_OBJECT_LIST_swap (JAM.Lookup(this.Tag), index1, index2);
             if (__jam_status != 0) throw NXException.Create (__jam_status);
@@ -292,7 +292,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Swap(TwoExpressionsCollectorSet object1, TwoExpressionsCollectorSet object2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Either argument may be null and is then sent as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_swap_objects (JAM.Lookup(this.Tag), object1 == null ? Tag.Null : object1.Tag, object2 == null ? Tag.Null : object2.Tag);
@@ -303,7 +303,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void Insert(int location, TwoExpressionsCollectorSet @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Location is not range-checked here, and a null object is inserted as Tag.Null.
             int __jam_status = JA_OBJECT_LIST_insert (JAM.Lookup(this.Tag), location, @object == null ? Tag.Null : @object.Tag);
@@ -314,7 +314,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void MoveToTop(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // NULL entries stay in place; only the item at index moves to the top.
             int __jam_status = JA_OBJECT_LIST_move_to_top (JAM.Lookup(this.Tag), index);
@@ -325,7 +325,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         public void MoveToBottom(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // NULL entries stay in place; only the item at index moves to the bottom.
             int __jam_status = JA_OBJECT_LIST_move_to_bottom (JAM.Lookup(this.Tag), index);
@@ -339,7 +339,7 @@ namespace NXOpen.GeometricUtilities
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int length;
                 // Each read calls into the native side, so read it once outside loops that do not

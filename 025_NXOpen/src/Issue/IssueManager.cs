@@ -104,7 +104,7 @@ namespace NXOpen.Issue
             IntPtr ptr;
             // Most calls pass "nx_issue_mgmt" to StartCall; calls that only read state, such as
             // GetWorkingList and the state getters, pass nothing.
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Connection strings are converted with the locale string helpers, not the text
             // helpers used elsewhere, and must be released with the matching FreeLocaleString.
@@ -126,7 +126,7 @@ namespace NXOpen.Issue
 
         public IssueAttachment CreateAttachmentForBookMark()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateAttachmentForBookMark(out IntPtr ptr);
             if (num != 0)
@@ -138,7 +138,7 @@ namespace NXOpen.Issue
 
         public IssueAttachment CreateAttachmentForScreenImage()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateAttachmentForScreenImage(out IntPtr ptr);
             if (num != 0)
@@ -156,7 +156,7 @@ namespace NXOpen.Issue
         public IssueAttachment CreateAttachmentForSnapshot(string bookmarkFileSpec, string imageFileSpec, string name)
         {
             IntPtr ptr;
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr num = JAM.ToText(bookmarkFileSpec);
             IntPtr num2 = JAM.ToText(imageFileSpec);
@@ -180,7 +180,7 @@ namespace NXOpen.Issue
         public IssueAttachment CreateIssueAttachment(string fileSpec, string name, IssueAttachment.Type type)
         {
             IntPtr ptr;
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr num = JAM.ToText(fileSpec);
             IntPtr num2 = JAM.ToText(name);
@@ -201,7 +201,7 @@ namespace NXOpen.Issue
         /// </summary>
         public IssueContent CreateIssueContent(IssueList list)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateIssueContent(list == null ? IntPtr.Zero : JAM.Lookup(list.Tag), out IntPtr ptr);
             if (num != 0)
@@ -213,7 +213,7 @@ namespace NXOpen.Issue
 
         public IssueContentBuilder CreateIssueContentBuilder(IssueContent issue)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateIssueContentBuilder(issue == null ? IntPtr.Zero : JAM.Lookup(issue.Tag), out IntPtr ptr);
             if (num != 0)
@@ -228,7 +228,7 @@ namespace NXOpen.Issue
         /// </summary>
         public SnapshotSubsetBuilder CreateIssueSnapshotSubsetBuilder(Part subsetPart)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateIssueSnapshotSubsetBuilder(subsetPart == null ? IntPtr.Zero : JAM.Lookup(subsetPart.Tag), out IntPtr ptr);
             if (num != 0)
@@ -240,7 +240,7 @@ namespace NXOpen.Issue
 
         public SnapshotWorksetBuilder CreateIssueSnapshotWorksetBuilder(IssueContent issue)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CreateIssueSnapshotWorksetBuilder(issue == null ? IntPtr.Zero : JAM.Lookup(issue.Tag), out IntPtr ptr);
             if (num != 0)
@@ -253,7 +253,7 @@ namespace NXOpen.Issue
         [Obsolete("Deprecated in NX12.0.2.  This functionality is no longer supported.")]
         public void Disconnect()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_Disconnect();
             if (num != 0)
@@ -268,7 +268,7 @@ namespace NXOpen.Issue
         /// </summary>
         public IssueList GetWorkingList()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_GetWorkingList(out IntPtr ptr);
             if (num != 0)
@@ -280,7 +280,7 @@ namespace NXOpen.Issue
 
         public void SetWorkingList(IssueList list)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_SetWorkingList(list == null ? IntPtr.Zero : JAM.Lookup(list.Tag));
             if (num != 0)
@@ -295,7 +295,7 @@ namespace NXOpen.Issue
         /// </summary>
         public State GetIssueState(IssueContent issue)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_GetIssueState(issue == null ? IntPtr.Zero : JAM.Lookup(issue.Tag), out State state);
             if (num != 0)
@@ -307,7 +307,7 @@ namespace NXOpen.Issue
 
         public State GetAttachmentState(IssueAttachment attachment)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_GetAttachmentState(attachment == null ? IntPtr.Zero : JAM.Lookup(attachment.Tag), out State state);
             if (num != 0)
@@ -319,7 +319,7 @@ namespace NXOpen.Issue
 
         public State GetPropertyState(IssueProperty property)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_GetPropertyState(property == null ? IntPtr.Zero : JAM.Lookup(property.Tag), out State state);
             if (num != 0)
@@ -331,7 +331,7 @@ namespace NXOpen.Issue
 
         public IssueAttachment CaptureAndCreateAttachmentForSnapshot()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_MANAGER_CaptureAndCreateAttachmentForSnapshot(out IntPtr ptr);
             if (num != 0)
@@ -344,7 +344,7 @@ namespace NXOpen.Issue
         public IssueBriefcase CreateBriefcase(string briefcaseName, string filePath)
         {
             IntPtr ptr;
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr num = JAM.ToText(briefcaseName);
             IntPtr num2 = JAM.ToText(filePath);
@@ -365,7 +365,7 @@ namespace NXOpen.Issue
         public IssueBriefcase OpenBriefcase(string filePath)
         {
             IntPtr ptr;
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr num = JAM.ToText(filePath);
             int num2 = JA_ISSUE_MANAGER_OpenBriefcase(num, out ptr);
@@ -386,7 +386,7 @@ namespace NXOpen.Issue
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_MANAGER_get_CurrentMode(out Mode mode);
                 if (num != 0)
@@ -397,7 +397,7 @@ namespace NXOpen.Issue
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+                JAM.StartCall("nx_issue_mgmt");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_MANAGER_set_CurrentMode(value);
                 if (num != 0)
@@ -415,7 +415,7 @@ namespace NXOpen.Issue
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+                JAM.StartCall("nx_issue_mgmt");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_MANAGER_get_CurrentSite(out IntPtr ptr);
                 if (num != 0)

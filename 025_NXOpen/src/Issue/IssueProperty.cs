@@ -32,7 +32,7 @@ namespace NXOpen.Issue
         /// </summary>
         public string[] GetChoices()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Both out values are preset so they hold defined values, although they are only used
             // after a zero status.
@@ -48,7 +48,7 @@ namespace NXOpen.Issue
 
         public string GetDefaultChoice()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+            JAM.StartCall("nx_issue_mgmt");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_ISSUE_PROPERTY_GetDefaultChoice(JAM.Lookup(base.Tag), out IntPtr ptr);
             if (num != 0)
@@ -70,7 +70,7 @@ namespace NXOpen.Issue
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+                JAM.StartCall("nx_issue_mgmt");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_PROPERTY_get_IsReadOnly(JAM.Lookup(base.Tag), out bool flag);
                 if (num != 0)
@@ -85,7 +85,7 @@ namespace NXOpen.Issue
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+                JAM.StartCall("nx_issue_mgmt");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_PROPERTY_get_StringValue(JAM.Lookup(base.Tag), out IntPtr ptr);
                 if (num != 0)
@@ -104,7 +104,7 @@ namespace NXOpen.Issue
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_issue_mgmt");
+                JAM.StartCall("nx_issue_mgmt");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_ISSUE_PROPERTY_get_ValueType(JAM.Lookup(base.Tag), out Type type);
                 if (num != 0)

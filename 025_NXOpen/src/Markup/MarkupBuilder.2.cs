@@ -72,7 +72,7 @@ namespace NXOpen.Markup
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int ex;
                 ex = JA_MARKUP_BUILDER_get_Active(JAM.Lookup(this.Tag), out bool active);
@@ -96,7 +96,7 @@ namespace NXOpen.Markup
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int ex;
                 ex = JA_MARKUP_BUILDER_get_CaptureView(JAM.Lookup(this.Tag), out bool captureView);
@@ -120,7 +120,7 @@ namespace NXOpen.Markup
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int ex;
                 ex = JA_MARKUP_BUILDER_get_MarkupName(JAM.Lookup(this.Tag), out System.IntPtr markupName_native);

@@ -152,7 +152,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr NXOpenTemp;
                 // The native call returns a pointer. A nonzero result throws before that pointer
@@ -175,7 +175,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int category;
                 // The category is a plain int with no meaning applied on the managed side.
@@ -188,7 +188,7 @@ namespace NXOpen.Mechatronics
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int categoryTemp = value;
                 // The value is forwarded unchecked, and validation happens only in the native
@@ -208,7 +208,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag direction;
                 // The direction is returned as a Tag and mapped with NXObjectManager.Get without a
@@ -223,7 +223,7 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null Direction is sent as Tag.Null instead of throwing, so callers can pass
                 // null to clear the selection.
@@ -243,7 +243,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool highlight;
                 // Per the property comment, this reads the highlight_on_collision attribute as a
@@ -258,7 +258,7 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The flag is forwarded as given, with no dependence on the other properties.
                 bool highlightTemp = value;
@@ -279,7 +279,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr NXOpenTemp;
                 int result = JA_DISTANCE_SENSOR_BUILDER_get_LowerOutputRange(JAM.Lookup(this.Tag), out NXOpenTemp);
@@ -298,7 +298,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DistanceSensorBuilder.OutputMeasureType measureType;
                 // The out enum is not validated on the managed side. An out-of-range native value
@@ -313,7 +313,7 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The measure type is forwarded as its int value. Casting an undefined int to
                 // OutputMeasureType does not fail here.
@@ -333,7 +333,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr nameTemp;
                 int result = JA_DISTANCE_SENSOR_BUILDER_get_Name(JAM.Lookup(this.Tag), out nameTemp);
@@ -348,7 +348,7 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // JAM.ToText allocates native text owned by this setter.
                 IntPtr nameTemp = JAM.ToText(value);
@@ -369,7 +369,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag point;
                 // The origin point is returned as a Tag and mapped directly, with no pointer
@@ -384,7 +384,7 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null Point is sent as Tag.Null rather than throwing.
                 Tag pointTemp = (value == null) ? Tag.Null : value.Tag;
@@ -405,7 +405,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr NXOpenTemp;
                 int result = JA_DISTANCE_SENSOR_BUILDER_get_Range(JAM.Lookup(this.Tag), out NXOpenTemp);
@@ -424,7 +424,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr NXOpenTemp;
                 // A nonzero result throws before the returned pointer is used.
@@ -448,7 +448,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr NXOpenTemp;
                 int result = JA_DISTANCE_SENSOR_BUILDER_get_UpperOutputRange(JAM.Lookup(this.Tag), out NXOpenTemp);
@@ -467,7 +467,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useScale;
                 // The scale flag is read as one byte through the U1 marshalling on the import.
@@ -481,7 +481,7 @@ namespace NXOpen.Mechatronics
             
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useScaleTemp = value;
                 // The flag is forwarded as given. Per the property comment, this enables or

@@ -100,7 +100,7 @@ namespace NXOpen.Mechatronics
         public DistanceSensorBuilder CreateDistanceSensorBuilder(DistanceSensor distanceSensor)
         {
             // start the vt
-            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            JAM.StartCall("nx_mcd_core");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // set args
@@ -142,7 +142,7 @@ namespace NXOpen.Mechatronics
         public DistanceSensor FindObject(string name)
         {
             // start the vt
-            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            JAM.StartCall("nx_mcd_core");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // set args

@@ -149,7 +149,7 @@ namespace NXOpen.Mechatronics
                 // StartCall must come before Lookup and the native call in every accessor; each
                 // getter and setter repeats this order so each kernel call is set up with the same
                 // "nx_mcd_core" name.
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConditionType type;
                 // A zero status means success; the out value is only meaningful then, which is why
@@ -165,7 +165,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConditionType type = value;
                 // The enum is passed to the kernel as its underlying integer, so the member order
@@ -187,7 +187,7 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double conditionValue;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_ConditionValue(Utilities.JAM.Lookup(base.Tag), out conditionValue);
@@ -199,7 +199,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double conditionValue = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_ConditionValue(Utilities.JAM.Lookup(base.Tag), conditionValue);
@@ -218,7 +218,7 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inverse;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_Inverse(Utilities.JAM.Lookup(base.Tag), out inverse);
@@ -230,7 +230,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool inverse = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_Inverse(Utilities.JAM.Lookup(base.Tag), inverse);
@@ -250,7 +250,7 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double multiplier;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_Multiplier(Utilities.JAM.Lookup(base.Tag), out multiplier);
@@ -262,7 +262,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double multiplier = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_Multiplier(Utilities.JAM.Lookup(base.Tag), multiplier);
@@ -282,7 +282,7 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double offset;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_OffsetValue(Utilities.JAM.Lookup(base.Tag), out offset);
@@ -294,7 +294,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double offset = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_OffsetValue(Utilities.JAM.Lookup(base.Tag), offset);
@@ -310,7 +310,7 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DataType type;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_PropertyDataType(Utilities.JAM.Lookup(base.Tag), out type);
@@ -322,7 +322,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DataType type = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_PropertyDataType(Utilities.JAM.Lookup(base.Tag), type);
@@ -341,7 +341,7 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int propId;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_PropertyId(Utilities.JAM.Lookup(base.Tag), out propId);
@@ -353,7 +353,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int propId = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_PropertyId(Utilities.JAM.Lookup(base.Tag), propId);
@@ -369,7 +369,7 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DataType type;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_SignalDataType(Utilities.JAM.Lookup(base.Tag), out type);
@@ -381,7 +381,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DataType type = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_SignalDataType(Utilities.JAM.Lookup(base.Tag), type);
@@ -401,7 +401,7 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_SignalName(Utilities.JAM.Lookup(base.Tag), out ptr);
@@ -416,7 +416,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is copied into a native text buffer owned by this setter; it
                 // must stay alive until the native call returns and is released right after.
@@ -441,7 +441,7 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 StreamType type;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_get_StreamOption(Utilities.JAM.Lookup(base.Tag), out type);
@@ -453,7 +453,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 StreamType type = value;
                 int num = JA_EXTERNAL_CONNECTION_ELEMENT_BUILDER_set_StreamOption(Utilities.JAM.Lookup(base.Tag), type);

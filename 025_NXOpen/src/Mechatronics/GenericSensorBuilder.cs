@@ -58,7 +58,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr raw_result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_LowerOutputRange(JAM.Lookup(Tag), out raw_result);
@@ -84,7 +84,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr raw_result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_LowerTrimRange(JAM.Lookup(Tag), out raw_result);
@@ -117,7 +117,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 GenericSensorBuilder.OutputMeasureType result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_measure_type(JAM.Lookup(Tag), out result);
@@ -126,7 +126,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 GenericSensorBuilder.OutputMeasureType jaCast = value;
                 int error = JA_GENERIC_SENSOR_BUILDER_set_measure_type(JAM.Lookup(Tag), jaCast);
@@ -152,7 +152,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_PersistentTag(JAM.Lookup(Tag), out result);
@@ -161,7 +161,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int jaCast = value;
                 int error = JA_GENERIC_SENSOR_BUILDER_set_PersistentTag(JAM.Lookup(Tag), jaCast);
@@ -185,7 +185,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_selected_physics_object(JAM.Lookup(Tag), out result);
@@ -208,7 +208,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr raw_result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_UpperOutputRange(JAM.Lookup(Tag), out raw_result);
@@ -232,7 +232,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr raw_result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_UpperTrimRange(JAM.Lookup(Tag), out raw_result);
@@ -263,7 +263,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_UseScale(JAM.Lookup(Tag), out result);
@@ -272,7 +272,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaCast = value;
                 int error = JA_GENERIC_SENSOR_BUILDER_set_UseScale(JAM.Lookup(Tag), jaCast);
@@ -301,7 +301,7 @@ namespace NXOpen.Mechatronics
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int error = JA_GENERIC_SENSOR_BUILDER_get_UseTrim(JAM.Lookup(Tag), out result);
@@ -310,7 +310,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool jaCast = value;
                 int error = JA_GENERIC_SENSOR_BUILDER_set_UseTrim(JAM.Lookup(Tag), jaCast);

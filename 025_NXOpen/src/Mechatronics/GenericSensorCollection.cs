@@ -80,7 +80,7 @@ namespace NXOpen.Mechatronics
 
         public GenericSensorBuilder CreateGenericSensorBuilder(GenericSensor genericSensor)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            JAM.StartCall("nx_mcd_core");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result;
             // A null sensor is sent as IntPtr.Zero, which asks native code for a builder for a new
@@ -100,7 +100,7 @@ namespace NXOpen.Mechatronics
 
         public GenericSensor FindObject(string name)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            JAM.StartCall("nx_mcd_core");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Converts name to native text. It must be freed before the error check so a thrown
             // exception does not leak it.

@@ -34,7 +34,7 @@ namespace NXOpen.Mechatronics
         {
             // StartCall opens the native call context for this library; it has to come before the
             // native call below.
-            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            JAM.StartCall("nx_mcd_core");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int res = JA_PMNAV_FOLDER_LOCATOR_add_folder_objects(JAM.Lookup(Tag), objects.Length, JAM.ToTagArray(objects));
             if (res  != 0)
@@ -51,7 +51,7 @@ namespace NXOpen.Mechatronics
         /// </summary>
         public void MoveFolderObject(PMNavFolderObject draggedObject, PMNavFolderObject targetObject)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            JAM.StartCall("nx_mcd_core");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The cast to TaggedObject reads the tag the base class defines, so the call does not
             // depend on any property of the derived type.

@@ -87,7 +87,7 @@ namespace NXOpen.Mechatronics
         /// </summary>
         public PMNavFolderLocator FindObject(string name)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            JAM.StartCall("nx_mcd_core");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The native text buffer has to be freed on every path; it is freed before the result
             // check so that a throw cannot leak it.
@@ -110,7 +110,7 @@ namespace NXOpen.Mechatronics
         /// </summary>
         public PMNavFolderLocator Create(string name, PMNavFolderObject[] childrenObjects)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            JAM.StartCall("nx_mcd_core");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr nameIn = JAM.ToText(name);
             int res;

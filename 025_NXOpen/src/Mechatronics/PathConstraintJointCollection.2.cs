@@ -42,7 +42,7 @@ namespace NXOpen.Mechatronics
         /// 
         public NXOpen.Mechatronics.PathConstraintJointBuilder CreatePathConstraintJointBuilder(NXOpen.Mechatronics.PathConstraintJoint slide)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            Utilities.JAM.StartCall("nx_mcd_core");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr builder;
             // A null joint is sent as a zero handle, which asks for a builder for a new joint; a
@@ -65,7 +65,7 @@ namespace NXOpen.Mechatronics
         /// 
         public NXOpen.Mechatronics.PathConstraintJoint FindObject(string name)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+            Utilities.JAM.StartCall("nx_mcd_core");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The name is turned into native text that must be released; it is freed before the
             // status check so a failure does not leak it.

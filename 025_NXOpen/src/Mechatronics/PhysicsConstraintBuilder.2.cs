@@ -19,7 +19,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 // Same call setup as the joint builders.
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int __retVal = JA_PHYSICS_CONSTRAINT_BUILDER_get_Name(Utilities.JAM.Lookup(Tag), out name);
@@ -32,7 +32,7 @@ namespace NXOpen.Mechatronics
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_mcd_core");
+                Utilities.JAM.StartCall("nx_mcd_core");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The text made here is released right after the native call, before any exception
                 // is thrown.

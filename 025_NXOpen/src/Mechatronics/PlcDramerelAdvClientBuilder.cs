@@ -401,7 +401,7 @@ namespace NXOpen.Mechatronics
             get
             {
                 // Unlike the setter, the getter starts its call without naming the module.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr temp0;
@@ -436,7 +436,7 @@ namespace NXOpen.Mechatronics
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag temp0;

@@ -76,7 +76,7 @@ namespace NXOpen.Motion
             // Reads name no product: StartCall is called without arguments.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int maxIteration;
                 // The native side is reached by looking up this object's Tag, not through a stored
@@ -89,7 +89,7 @@ namespace NXOpen.Motion
             // Setters pass "mechanisms" to StartCall, unlike the getters.
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                global::NXOpen.Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int t_maxIteration = value;
 
@@ -110,7 +110,7 @@ namespace NXOpen.Motion
             // Read protocol as for MaxIteration.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int maxKinematicIteration;
                 int err = JA_ADAMS_SOLVER_PROPERTY_get_max_kinematic_iteration(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out maxKinematicIteration);
@@ -121,7 +121,7 @@ namespace NXOpen.Motion
             set
             {
                 // Writes use the same "mechanisms" context as the other setters.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                global::NXOpen.Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int t_maxKinematicIteration = value;
 
@@ -143,7 +143,7 @@ namespace NXOpen.Motion
             // Expression.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr maxSolverError;
                 // The native side returns a pointer that is then resolved to a tag.
@@ -163,7 +163,7 @@ namespace NXOpen.Motion
             // Read protocol as for the other iteration limits.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int maxStaticIteration;
                 int err = JA_ADAMS_SOLVER_PROPERTY_get_max_static_iteration(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out maxStaticIteration);
@@ -174,7 +174,7 @@ namespace NXOpen.Motion
             set
             {
                 // Writes use the "mechanisms" context.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                global::NXOpen.Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int t_maxStaticIteration = value;
 
@@ -196,7 +196,7 @@ namespace NXOpen.Motion
             // itself.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr maxStepSizeExp;
                 // Returns a native pointer that is resolved through Lookup below.

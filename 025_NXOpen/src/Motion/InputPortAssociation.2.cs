@@ -35,7 +35,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_INPUT_PORT_ASSOCIATION_get_AssociatedPortName(JAM.Lookup(this.Tag), out ptr);
@@ -83,7 +83,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr pPort;
                 int err = JA_INPUT_PORT_ASSOCIATION_get_PortSelection(JAM.Lookup(this.Tag), out pPort);
@@ -104,7 +104,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState state;
                 int err = JA_INPUT_PORT_ASSOCIATION_get_PortSelectionOvrCtrl(JAM.Lookup(this.Tag), out state);
@@ -116,7 +116,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int err = JA_INPUT_PORT_ASSOCIATION_set_PortSelectionOvrCtrl(JAM.Lookup(this.Tag), overrideState);

@@ -165,7 +165,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag actionCrossPinVectorTmp;
                 // A nonzero inform means the native call failed, and NXException.Create maps that
@@ -182,7 +182,7 @@ namespace NXOpen.Motion
                 // Setters on this class pass "mechanisms" to StartCall, while many override-state
                 // getters call StartCall with no argument. Keep each call's argument as it is when
                 // editing, because the native layer may treat the two forms differently.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction actionCrossPinVectorTmp = value;
                 // A null Direction is sent as Tag.Null, so assigning null clears the reference
@@ -205,7 +205,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 // Override-state calls pass the handle resolved by JAM.Lookup, not Tag itself,
@@ -217,7 +217,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ActionCrossPinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -234,7 +234,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag actionSpinVectorTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ActionSpinVector(Tag, out actionSpinVectorTmp);
@@ -244,7 +244,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction actionSpinVectorTmp = value;
                 // A null Direction is sent as Tag.Null.
@@ -265,7 +265,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ActionSpinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -275,7 +275,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ActionSpinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -348,7 +348,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag baseCrossPinVectorTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_BaseCrossPinVector(Tag, out baseCrossPinVectorTmp);
@@ -358,7 +358,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction baseCrossPinVectorTmp = value;
                 // A null Direction is sent as Tag.Null.
@@ -379,7 +379,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_BaseCrossPinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -389,7 +389,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_BaseCrossPinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -406,7 +406,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag baseSpinVectorTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_BaseSpinVector(Tag, out baseSpinVectorTmp);
@@ -416,7 +416,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction baseSpinVectorTmp = value;
                 // A null Direction is sent as Tag.Null.
@@ -437,7 +437,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_BaseSpinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -447,7 +447,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_BaseSpinVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -464,7 +464,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointDisplCurveType displCurveType;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_DisplCurveType(Tag, out displCurveType);
@@ -474,7 +474,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointDisplCurveType displCurveType = value;
                 // This matters only when MethodType is Displacementcurve. Profile makes
@@ -496,7 +496,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_DisplCurveTypeOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -506,7 +506,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_DisplCurveTypeOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -524,7 +524,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double displayScale;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_display_scale(Tag, out displayScale);
@@ -534,7 +534,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double displayScale = value;
                 // The scale is forwarded unchanged, and no range check is made on the managed
@@ -553,7 +553,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRxConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRxConstraint(Tag, out excludeRxConstraint);
@@ -563,7 +563,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRxConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRxConstraint(Tag, excludeRxConstraint);
@@ -585,7 +585,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRxConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -595,7 +595,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRxConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -613,7 +613,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRyConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRyConstraint(Tag, out excludeRyConstraint);
@@ -623,7 +623,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRyConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRyConstraint(Tag, excludeRyConstraint);
@@ -643,7 +643,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRyConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -653,7 +653,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRyConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -670,7 +670,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRzConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRzConstraint(Tag, out excludeRzConstraint);
@@ -680,7 +680,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeRzConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRzConstraint(Tag, excludeRzConstraint);
@@ -700,7 +700,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeRzConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -710,7 +710,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeRzConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -727,7 +727,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeXConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeXConstraint(Tag, out excludeXConstraint);
@@ -737,7 +737,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeXConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeXConstraint(Tag, excludeXConstraint);
@@ -757,7 +757,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeXConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -767,7 +767,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeXConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -784,7 +784,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeYConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeYConstraint(Tag, out excludeYConstraint);
@@ -794,7 +794,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeYConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeYConstraint(Tag, excludeYConstraint);
@@ -814,7 +814,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeYConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -824,7 +824,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeYConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -841,7 +841,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeZConstraint;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeZConstraint(Tag, out excludeZConstraint);
@@ -851,7 +851,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool excludeZConstraint = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeZConstraint(Tag, excludeZConstraint);
@@ -871,7 +871,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ExcludeZConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -881,7 +881,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ExcludeZConstraintOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -898,7 +898,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag firstCsysTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_first_csys(Tag, out firstCsysTmp);
@@ -908,7 +908,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CoordinateSystem firstCsysTmp = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_first_csys(Tag, firstCsysTmp == null ? Tag.Null : firstCsysTmp.Tag);
@@ -929,7 +929,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_FirstCsysOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -939,7 +939,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_FirstCsysOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -963,7 +963,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr firstLinkSelectionTmp;
                 // This getter resolves its own handle with JAM.Lookup before the call, unlike the
@@ -990,7 +990,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_FirstLinkSelectionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1000,7 +1000,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_FirstLinkSelectionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1017,7 +1017,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.OrientationType orientationType;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_first_orientation_type(Tag, out orientationType);
@@ -1027,7 +1027,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.OrientationType orientationType = value;
                 // Per the enum, this chooses between the vector and the csys for the first point.
@@ -1049,7 +1049,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_FirstOrientationTypeOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1059,7 +1059,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_FirstOrientationTypeOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1076,7 +1076,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag firstOriginTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_first_origin(Tag, out firstOriginTmp);
@@ -1086,7 +1086,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Point firstOriginTmp = value;
                 // A null point is sent as Tag.Null.
@@ -1107,7 +1107,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_FirstOriginOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1117,7 +1117,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_FirstOriginOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1134,7 +1134,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag firstVectorTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_first_vector(Tag, out firstVectorTmp);
@@ -1144,7 +1144,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction firstVectorTmp = value;
                 // A null direction is sent as Tag.Null.
@@ -1165,7 +1165,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_FirstVectorOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1175,7 +1175,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_FirstVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1193,7 +1193,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.Type jointType;
                 // The value is read from native code on each access, so it is never cached on this
@@ -1205,7 +1205,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.Type jointType = value;
                 // The enum is passed to native code as its underlying integer. The members of
@@ -1225,7 +1225,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr lowerLimitAngleExpressionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_LowerLimitAngleExpression(Tag, out lowerLimitAngleExpressionTmp);
@@ -1249,7 +1249,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_LowerLimitAngleExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1259,7 +1259,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_LowerLimitAngleExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1275,7 +1275,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool limitDefined;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_lower_limit_defined(Tag, out limitDefined);
@@ -1285,7 +1285,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool limitDefined = value;
                 // Turning this flag on is what makes LowerLimitExpression and
@@ -1307,7 +1307,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_LowerLimitDefinedOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1317,7 +1317,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_LowerLimitDefinedOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1334,7 +1334,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr lowerLimitExpressionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_LowerLimitExpression(Tag, out lowerLimitExpressionTmp);
@@ -1357,7 +1357,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_LowerLimitExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1367,7 +1367,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_LowerLimitExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1383,7 +1383,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointMethodType methodType;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_MethodType(Tag, out methodType);
@@ -1393,7 +1393,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointMethodType methodType = value;
                 // This sets whether the screw joint uses a ratio or a displacement curve. The
@@ -1416,7 +1416,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_MethodTypeOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1426,7 +1426,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_MethodTypeOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1442,7 +1442,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr jointNameTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_name(Tag, out jointNameTmp);
@@ -1454,7 +1454,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The managed string is turned into a native text buffer that this setter owns. It
                 // must be released with TextFree whatever the native call returns.
@@ -1476,7 +1476,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointRatioType ratioType;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_RatioType(Tag, out ratioType);
@@ -1486,7 +1486,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.ScrewJointRatioType ratioType = value;
                 // The value selects which of ScrewRatioExpression, ScrewRatioProfile and
@@ -1509,7 +1509,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_RatioTypeOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1519,7 +1519,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_RatioTypeOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1537,7 +1537,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rotationAllowed;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_RotationAllowed(Tag, out rotationAllowed);
@@ -1547,7 +1547,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rotationAllowed = value;
                 // This flag is stored independently of TranslationAllowed.
@@ -1568,7 +1568,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_RotationAllowedOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1578,7 +1578,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_RotationAllowedOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1594,7 +1594,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag displCurveFunctionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewDisplCurveFunction(Tag, out displCurveFunctionTmp);
@@ -1604,7 +1604,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Function displCurveFunctionTmp = value;
                 // A null function is passed as Tag.Null, which detaches the displacement curve
@@ -1626,7 +1626,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewDisplCurveFunctionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1636,7 +1636,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ScrewDisplCurveFunctionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1655,7 +1655,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr profileTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewDisplCurveProfile(Tag, out profileTmp);
@@ -1679,7 +1679,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewDisplCurveProfileOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1689,7 +1689,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ScrewDisplCurveProfileOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1708,7 +1708,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr screwRatioExpressionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewRatioExpression(Tag, out screwRatioExpressionTmp);
@@ -1731,7 +1731,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewRatioExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1741,7 +1741,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ScrewRatioExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1760,7 +1760,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr profileTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewRatioProfile(Tag, out profileTmp);
@@ -1782,7 +1782,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewRatioProfileOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1792,7 +1792,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ScrewRatioProfileOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1811,7 +1811,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag splineFunctionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewSplineFunction(Tag, out splineFunctionTmp);
@@ -1822,7 +1822,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Function splineFunctionTmp = value;
                 // A null function is passed as Tag.Null, which detaches the ratio spline function.
@@ -1843,7 +1843,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_ScrewSplineFunctionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1853,7 +1853,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_ScrewSplineFunctionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1870,7 +1870,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag secondCsysTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_second_csys(Tag, out secondCsysTmp);
@@ -1880,7 +1880,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CoordinateSystem secondCsysTmp = value;
                 // A null coordinate system is sent as Tag.Null.
@@ -1901,7 +1901,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondCsysOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1911,7 +1911,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SecondCsysOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1935,7 +1935,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr secondLinkSelectionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondLinkSelection(Utilities.JAM.Lookup(Tag), out secondLinkSelectionTmp);
@@ -1956,7 +1956,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondLinkSelectionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -1966,7 +1966,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SecondLinkSelectionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -1983,7 +1983,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.OrientationType orientationType;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_second_orientation_type(Tag, out orientationType);
@@ -1993,7 +1993,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointDefine.OrientationType orientationType = value;
                 // This chooses between SecondVector and SecondCsys for the orientation of the
@@ -2015,7 +2015,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondOrientationTypeOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -2025,7 +2025,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SecondOrientationTypeOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -2042,7 +2042,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag secondOriginTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_second_origin(Tag, out secondOriginTmp);
@@ -2052,7 +2052,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Point secondOriginTmp = value;
                 // A null point is sent as Tag.Null.
@@ -2073,7 +2073,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondOriginOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -2083,7 +2083,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SecondOriginOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -2100,7 +2100,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag secondVectorTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_second_vector(Tag, out secondVectorTmp);
@@ -2110,7 +2110,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction secondVectorTmp = value;
                 // A null direction is sent as Tag.Null.
@@ -2131,7 +2131,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SecondVectorOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -2141,7 +2141,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SecondVectorOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -2161,7 +2161,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool snapLinks;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_snap_links(Tag, out snapLinks);
@@ -2171,7 +2171,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool snapLinks = value;
                 // True snaps the links concentric along the joint axis, and false skips the
@@ -2193,7 +2193,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_SnapLinksOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -2203,7 +2203,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_SnapLinksOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -2221,7 +2221,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool translationAllowed;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_TranslationAllowed(Tag, out translationAllowed);
@@ -2231,7 +2231,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool translationAllowed = value;
                 // This flag is stored independently of RotationAllowed, and both apply to
@@ -2254,7 +2254,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_TranslationAllowedOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -2264,7 +2264,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_TranslationAllowedOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -2280,7 +2280,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr upperLimitAngleExpressionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_UpperLimitAngleExpression(Tag, out upperLimitAngleExpressionTmp);
@@ -2301,7 +2301,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_UpperLimitAngleExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -2311,7 +2311,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_UpperLimitAngleExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -2327,7 +2327,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool limitDefined;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_upper_limit_defined(Tag, out limitDefined);
@@ -2337,7 +2337,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool limitDefined = value;
                 // Turning this flag on is what makes UpperLimitExpression and
@@ -2359,7 +2359,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_UpperLimitDefinedOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -2369,7 +2369,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_UpperLimitDefinedOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);
@@ -2386,7 +2386,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr upperLimitExpressionTmp;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_UpperLimitExpression(Tag, out upperLimitExpressionTmp);
@@ -2407,7 +2407,7 @@ namespace NXOpen.Motion
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState;
                 int inform = XJA_MOTION_JOINT_DEFINE_get_UpperLimitExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), out overrideState);
@@ -2417,7 +2417,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                Utilities.JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState = value;
                 int inform = XJA_MOTION_JOINT_DEFINE_set_UpperLimitExpressionOvrCtrl(Utilities.JAM.Lookup(Tag), overrideState);

@@ -199,7 +199,7 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void Finish()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Returns with no value; any failure comes back only as an exception.
@@ -215,7 +215,7 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void StepTo(int step)
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // A rejected step number throws NXException and leaves no managed state changed.
@@ -230,7 +230,7 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void Solve()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Every run-control method follows the same pattern: StartCall, a native call on
@@ -246,7 +246,7 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void StepForward()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Moves one step from the current position; what happens at the last step is left
@@ -262,7 +262,7 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void StepBackward()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Mirrors StepForward in the opposite direction.
@@ -277,7 +277,7 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void StepToDesignPosition()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Moves to the design position directly rather than by a step number.
@@ -292,7 +292,7 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void StepToAssemblyPosition()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Moves to the reference assembly position, which is kept separate from the design
@@ -308,7 +308,7 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void Stop()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Any failing status throws, so a script cannot tell a control that was already
@@ -324,7 +324,7 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void UpdateFromSpreadsheet()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Reads values back from the spreadsheet into the run.
@@ -339,7 +339,7 @@ namespace NXOpen.Motion
         /// <exception cref="NXOpen.NXException">An error occurred during the operation.</exception>
         public void QuitSpreadsheet()
         {
-            NXOpen.Utilities.JAM.StartCall("mechanisms");
+            JAM.StartCall("mechanisms");
             NXOpen.Utilities.JAM.SetLicenseContext();
             {
                 // Closes the spreadsheet through the native call; it does not call Finish.
@@ -357,7 +357,7 @@ namespace NXOpen.Motion
             get
             {
                 ActiveView activeView;
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // The out value is only returned after a zero status.
@@ -370,7 +370,7 @@ namespace NXOpen.Motion
             set
             {
                 ActiveView activeView = value;
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // The enum value is passed as it stands, and the native status is the only
@@ -390,7 +390,7 @@ namespace NXOpen.Motion
             get
             {
                 int delay;
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // A non-zero status throws before the unassigned delay could be returned.
@@ -403,7 +403,7 @@ namespace NXOpen.Motion
             set
             {
                 int delay = value;
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // Negative or large values are not filtered here.
@@ -422,7 +422,7 @@ namespace NXOpen.Motion
             get
             {
                 bool jointLimits;
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // Read through the U1-marshalled import.
@@ -435,7 +435,7 @@ namespace NXOpen.Motion
             set
             {
                 bool jointLimits = value;
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // The flag is sent to the native side as it stands.
@@ -454,7 +454,7 @@ namespace NXOpen.Motion
             get
             {
                 int mode;
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // Returned as a raw int with no mapping to named modes.
@@ -467,7 +467,7 @@ namespace NXOpen.Motion
             set
             {
                 int mode = value;
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 {
                     // Any int is forwarded, and only the native status rejects bad modes.

@@ -312,7 +312,7 @@ namespace NXOpen.Motion
             {
                 // StartCall runs before the handle lookup and the native call. Every accessor in
                 // this class keeps this order.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState result;
                 // this.Tag is translated through JAM.Lookup on every call rather than cached, so
@@ -330,7 +330,7 @@ namespace NXOpen.Motion
             {
                 // The setter starts the call with the "mechanisms" argument, which is required
                 // here. The class remarks limit this builder to use inside a mechanism.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState0;
                 // The copy into a local mirrors the other setters. The native call receives the
@@ -355,7 +355,7 @@ namespace NXOpen.Motion
             {
                 // This follows the same read pattern as ActionLinkOvrCtrl: start the call, look up
                 // the handle, call native, then throw on a nonzero status.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState result;
                 int xjaresult = JA_SPRING_BUILDER_get_ActionPointOvrCtrl(JAM.Lookup(this.Tag), out result);
@@ -369,7 +369,7 @@ namespace NXOpen.Motion
             {
                 // The point override is written with the "mechanisms" argument, matching the link
                 // override setter.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState0;
                 overrideState0 = value;
@@ -394,7 +394,7 @@ namespace NXOpen.Motion
             {
                 // This property is read-only. Scripts edit the returned SelectFieldData object
                 // rather than replacing it.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr actuatorCurveProfile_unpacked;
                 int xjaresult = JA_SPRING_BUILDER_get_ActuatorCurveProfile(JAM.Lookup(this.Tag), out actuatorCurveProfile_unpacked);
@@ -417,7 +417,7 @@ namespace NXOpen.Motion
             {
                 // ActuatorForceExpression replaces the deprecated PreloadForceExpression as the
                 // way to query or edit the preload force.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr actuator;
                 int xjaresult = JA_SPRING_BUILDER_get_ActuatorForceExpression(JAM.Lookup(this.Tag), out actuator);
@@ -446,7 +446,7 @@ namespace NXOpen.Motion
             {
                 // The function is read as a Tag. NXObjectManager.Get maps it straight to a
                 // CAE.Function without a JAM.Lookup step.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag actuatorFunction_inner;
                 int xjaresult = JA_SPRING_BUILDER_get_ActuatorFunction(JAM.Lookup(this.Tag), out actuatorFunction_inner);
@@ -462,7 +462,7 @@ namespace NXOpen.Motion
             {
                 // Assigning a function here is the way to attach a function-driven actuator.
                 // ActuatorType selects which kind of actuator value is in use.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Function actuatorFunction0;
                 actuatorFunction0 = value;
@@ -485,7 +485,7 @@ namespace NXOpen.Motion
             {
                 // ActuatorMomentExpression replaces the deprecated PreloadMomentExpression for the
                 // torsional preload.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr actuator;
                 int xjaresult = JA_SPRING_BUILDER_get_ActuatorMomentExpression(JAM.Lookup(this.Tag), out actuator);
@@ -508,7 +508,7 @@ namespace NXOpen.Motion
             {
                 // The actuator type uses the same ConnectorCoefficientTypes enum as the
                 // coefficient and stiffness types.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes result;
                 int xjaresult = JA_SPRING_BUILDER_get_ActuatorType(JAM.Lookup(this.Tag), out result);
@@ -522,7 +522,7 @@ namespace NXOpen.Motion
             {
                 // Changing the type does not clear the expression, function or curve already held
                 // by the builder. This wrapper only forwards the enum value.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes actuatorType0;
                 actuatorType0 = value;
@@ -547,7 +547,7 @@ namespace NXOpen.Motion
             {
                 // This uses the same select-field pattern as ActuatorCurveProfile, with a
                 // different native entry point.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr coefficientCurveProfile_unpacked;
                 int xjaresult = JA_SPRING_BUILDER_get_CoefficientCurveProfile(JAM.Lookup(this.Tag), out coefficientCurveProfile_unpacked);
@@ -569,7 +569,7 @@ namespace NXOpen.Motion
             {
                 // This is the damping coefficient expression. It pairs with CoefficientType,
                 // CoefficientFunction and CoefficientCurveProfile.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr coefficient;
                 int xjaresult = JA_SPRING_BUILDER_get_CoefficientExpression(JAM.Lookup(this.Tag), out coefficient);
@@ -598,7 +598,7 @@ namespace NXOpen.Motion
             {
                 // The coefficient function is read as a plain Tag and resolved without JAM.Lookup,
                 // the same as ActuatorFunction.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag function_inner;
                 int xjaresult = JA_SPRING_BUILDER_get_CoefficientFunction(JAM.Lookup(this.Tag), out function_inner);
@@ -611,7 +611,7 @@ namespace NXOpen.Motion
             set
             {
                 // The setter requires the "mechanisms" argument, like the other function setters.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Function function0;
                 function0 = value;
@@ -633,7 +633,7 @@ namespace NXOpen.Motion
             {
                 // CoefficientType selects which coefficient source is in effect among the
                 // expression, function and curve profile.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes result;
                 int xjaresult = JA_SPRING_BUILDER_get_CoefficientType(JAM.Lookup(this.Tag), out result);
@@ -647,7 +647,7 @@ namespace NXOpen.Motion
             {
                 // The enum value is forwarded unchanged. Whether it is accepted is decided on the
                 // native side and reported through the status code.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes coefficientType0;
                 coefficientType0 = value;
@@ -668,7 +668,7 @@ namespace NXOpen.Motion
             {
                 // Unlike most getters in this class, this geometry read starts the call with
                 // "mechanisms". PitchExpression and WireRadiusExpression do the same.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The variable name coidRadius is used exactly as declared. It holds the coil
                 // radius expression handle.
@@ -693,7 +693,7 @@ namespace NXOpen.Motion
             {
                 // This reads the flag that decides whether a damper is created along with the
                 // spring.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createDamper;
                 int xjaresult = JA_SPRING_BUILDER_get_CreateDamper(JAM.Lookup(this.Tag), out createDamper);
@@ -707,7 +707,7 @@ namespace NXOpen.Motion
             {
                 // This setter starts the call without the "mechanisms" argument, unlike the other
                 // setters in this class.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool createDamper;
                 createDamper = value;
@@ -730,7 +730,7 @@ namespace NXOpen.Motion
             {
                 // The damper's application direction is stored separately from SpringAppDirection,
                 // so the two can differ.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorBuilder.ApplicationDirection result;
                 int xjaresult = JA_SPRING_BUILDER_get_DamperAppDirection(JAM.Lookup(this.Tag), out result);
@@ -744,7 +744,7 @@ namespace NXOpen.Motion
             {
                 // The "mechanisms" argument is passed here as in the other application-direction
                 // setter.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorBuilder.ApplicationDirection appDirection0;
                 appDirection0 = value;
@@ -765,7 +765,7 @@ namespace NXOpen.Motion
             {
                 // The summary says a defined solver function turns a Fixed application direction
                 // into Customized. That change is made on the native side, not here.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool customizedSolver;
                 int xjaresult = JA_SPRING_BUILDER_get_DamperCustomizedSolver(JAM.Lookup(this.Tag), out customizedSolver);
@@ -779,7 +779,7 @@ namespace NXOpen.Motion
             {
                 // This sets only the damper's customised-solver flag. SpringCustomizedSolver is a
                 // separate flag.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool customizedSolver;
                 customizedSolver = value;
@@ -800,7 +800,7 @@ namespace NXOpen.Motion
             {
                 // The damper name is read as native text and converted to a managed string before
                 // it is returned.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr damperName;
                 int xjaresult = JA_SPRING_BUILDER_get_DamperName(JAM.Lookup(this.Tag), out damperName);
@@ -815,7 +815,7 @@ namespace NXOpen.Motion
             {
                 // The summary's derived expression names come from this value, so renaming the
                 // damper changes which expression names are generated.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr damperName;
                 // JAM.ToText allocates a native text copy of the managed string for the call.
@@ -842,7 +842,7 @@ namespace NXOpen.Motion
             {
                 // This is the initial length expression. LengthFlag is the boolean read and
                 // written alongside it.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr initialLength;
                 int xjaresult = JA_SPRING_BUILDER_get_InitialLengthExpression(JAM.Lookup(this.Tag), out initialLength);
@@ -865,7 +865,7 @@ namespace NXOpen.Motion
             {
                 // The length flag is read as a single byte through the U1 marshalling on the
                 // import.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool lengthFlag;
                 int xjaresult = JA_SPRING_BUILDER_get_LengthFlag(JAM.Lookup(this.Tag), out lengthFlag);
@@ -878,7 +878,7 @@ namespace NXOpen.Motion
             set
             {
                 // The "mechanisms" argument is passed as for the other writable flags.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool lengthFlag;
                 lengthFlag = value;
@@ -899,7 +899,7 @@ namespace NXOpen.Motion
             {
                 // The spring's own name is separate from DamperName. Each has its own native get
                 // and set entry point.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 int xjaresult = JA_SPRING_BUILDER_get_name(JAM.Lookup(this.Tag), out name);
@@ -913,7 +913,7 @@ namespace NXOpen.Motion
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr name;
                 // The managed name is copied into native text that lives only until the TextFree
@@ -939,7 +939,7 @@ namespace NXOpen.Motion
             {
                 // The pitch read uses the "mechanisms" argument, like the other helical geometry
                 // getters.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr pitch;
                 int xjaresult = JA_SPRING_BUILDER_get_PitchExpression(JAM.Lookup(this.Tag), out pitch);
@@ -1008,7 +1008,7 @@ namespace NXOpen.Motion
             {
                 // The preloaded angle is read through its own entry point, separate from
                 // PreloadedLengthExpression.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr preloadedAngle;
                 int xjaresult = JA_SPRING_BUILDER_get_PreloadedAngleExpression(JAM.Lookup(this.Tag), out preloadedAngle);
@@ -1031,7 +1031,7 @@ namespace NXOpen.Motion
             {
                 // The preloaded length is read in the same way as the angle, through a separate
                 // native getter.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr preloadedLength;
                 int xjaresult = JA_SPRING_BUILDER_get_PreloadedLengthExpression(JAM.Lookup(this.Tag), out preloadedLength);
@@ -1054,7 +1054,7 @@ namespace NXOpen.Motion
             {
                 // The reaction-side link override is kept separately from ActionLinkOvrCtrl, so
                 // each end is controlled on its own.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState result;
                 int xjaresult = JA_SPRING_BUILDER_get_ReactionLinkOvrCtrl(JAM.Lookup(this.Tag), out result);
@@ -1067,7 +1067,7 @@ namespace NXOpen.Motion
             set
             {
                 // The "mechanisms" argument is passed as for the action-side override setters.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState0;
                 overrideState0 = value;
@@ -1088,7 +1088,7 @@ namespace NXOpen.Motion
             {
                 // The reaction point override pairs with ReactionLinkOvrCtrl in the same way the
                 // action-side pair does.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState result;
                 int xjaresult = JA_SPRING_BUILDER_get_ReactionPointOvrCtrl(JAM.Lookup(this.Tag), out result);
@@ -1102,7 +1102,7 @@ namespace NXOpen.Motion
             {
                 // The value is forwarded without validation. Rejection comes back only as a
                 // nonzero status.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ParamOverrideState overrideState0;
                 overrideState0 = value;
@@ -1122,7 +1122,7 @@ namespace NXOpen.Motion
             get
             {
                 // The visualisation flag is read as one byte through the U1 marshalling.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showVisualization;
                 int xjaresult = JA_SPRING_BUILDER_get_ShowVisualization(JAM.Lookup(this.Tag), out showVisualization);
@@ -1136,7 +1136,7 @@ namespace NXOpen.Motion
             {
                 // Setting this flag changes only whether the spring is shown. It does not alter
                 // stiffness or geometry values.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showVisualization;
                 showVisualization = value;
@@ -1156,7 +1156,7 @@ namespace NXOpen.Motion
             get
             {
                 // The spring's application direction is independent of DamperAppDirection.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorBuilder.ApplicationDirection result;
                 int xjaresult = JA_SPRING_BUILDER_get_SpringAppDirection(JAM.Lookup(this.Tag), out result);
@@ -1170,7 +1170,7 @@ namespace NXOpen.Motion
             {
                 // The direction enum is forwarded as its underlying integer, so the managed and
                 // native enums must stay aligned.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorBuilder.ApplicationDirection springAppDirection0;
                 springAppDirection0 = value;
@@ -1191,7 +1191,7 @@ namespace NXOpen.Motion
             {
                 // This flag is separate from DamperCustomizedSolver and applies to the spring
                 // itself.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool springCustomizedSolver;
                 int xjaresult = JA_SPRING_BUILDER_get_SpringCustomizedSolver(JAM.Lookup(this.Tag), out springCustomizedSolver);
@@ -1205,7 +1205,7 @@ namespace NXOpen.Motion
             {
                 // The summary says a defined solver function turns a Fixed direction into
                 // Customized, and that switch happens natively.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool springCustomizedSolver;
                 springCustomizedSolver = value;
@@ -1229,7 +1229,7 @@ namespace NXOpen.Motion
             get
             {
                 // This uses the same select-field retrieval as the other curve profiles.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stiffnessCurveProfile_unpacked;
                 int xjaresult = JA_SPRING_BUILDER_get_StiffnessCurveProfile(JAM.Lookup(this.Tag), out stiffnessCurveProfile_unpacked);
@@ -1251,7 +1251,7 @@ namespace NXOpen.Motion
             {
                 // This is the stiffness expression. StiffnessType decides whether it, the
                 // function, or a profile is in effect.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stiffness;
                 int xjaresult = JA_SPRING_BUILDER_get_StiffnessExpression(JAM.Lookup(this.Tag), out stiffness);
@@ -1280,7 +1280,7 @@ namespace NXOpen.Motion
             {
                 // The export name for this getter is lower-case, but the managed property name is
                 // StiffnessFunction.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag function_inner;
                 int xjaresult = JA_SPRING_BUILDER_get_stiffness_function(JAM.Lookup(this.Tag), out function_inner);
@@ -1295,7 +1295,7 @@ namespace NXOpen.Motion
             set
             {
                 // The "mechanisms" argument is passed as in the other function setters.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Function function0;
                 function0 = value;
@@ -1321,7 +1321,7 @@ namespace NXOpen.Motion
             {
                 // The surface profile is retrieved the same way as the curve profiles, but from a
                 // surface-specific entry point.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stiffnessSurfaceProfile_unpacked;
                 int xjaresult = JA_SPRING_BUILDER_get_StiffnessSurfaceProfile(JAM.Lookup(this.Tag), out stiffnessSurfaceProfile_unpacked);
@@ -1342,7 +1342,7 @@ namespace NXOpen.Motion
             get
             {
                 // The stiffness type is read through the lower-case export name.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes result;
                 int xjaresult = JA_SPRING_BUILDER_get_stiffness_type(JAM.Lookup(this.Tag), out result);
@@ -1356,7 +1356,7 @@ namespace NXOpen.Motion
             {
                 // Changing the stiffness type leaves the stored expression, function and profiles
                 // as they are. Only the enum is sent.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConnectorCoefficientTypes stiffnessType0;
                 stiffnessType0 = value;
@@ -1377,7 +1377,7 @@ namespace NXOpen.Motion
             {
                 // The torsional coefficient has its own native getter, separate from
                 // CoefficientExpression.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr torsionalCoefficient;
                 int xjaresult = JA_SPRING_BUILDER_get_TorsionalCoefficientExpression(JAM.Lookup(this.Tag), out torsionalCoefficient);
@@ -1399,7 +1399,7 @@ namespace NXOpen.Motion
             get
             {
                 // Torsional stiffness is read separately from StiffnessExpression.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr torsionalStiffness;
                 int xjaresult = JA_SPRING_BUILDER_get_TorsionalStiffnessExpression(JAM.Lookup(this.Tag), out torsionalStiffness);
@@ -1422,7 +1422,7 @@ namespace NXOpen.Motion
             {
                 // The wire radius read uses the "mechanisms" argument, like CoilRadiusExpression
                 // and PitchExpression.
-                NXOpen.Utilities.JAM.StartCall("mechanisms");
+                JAM.StartCall("mechanisms");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr wireRadius;
                 int xjaresult = JA_SPRING_BUILDER_get_WireRadiusExpression(JAM.Lookup(this.Tag), out wireRadius);

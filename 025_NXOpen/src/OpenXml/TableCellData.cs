@@ -122,7 +122,7 @@
             /// </summary>
             public  int[] GetGridsId()
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int nGrids;
                 // Native out array; nGrids gives its length.
@@ -141,7 +141,7 @@
             /// </summary>
             public TextDocumentData AddText(string textContent)
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The text is converted to native form for the call and freed right after it,
                 // before the result check.
@@ -161,7 +161,7 @@
             /// </summary>
             public  ImageGroupDocumentData AddImageGroup()
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr data;                
                 int __result =
@@ -177,7 +177,7 @@
             /// </summary>
             public int GetContentCount()
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int dataCount;
                 int __result =
@@ -194,7 +194,7 @@
             {
                 // Valid indexes run from 0 to GetContentCount()-1; an invalid one is reported by
                 // the native side.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr data;
                 int __result =
@@ -211,7 +211,7 @@
             /// </summary>
             public void DeleteNthContent(int index)
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __result =
                      JA_OPENXML_TABLE_CELL_DATA_DeleteNthContent(base.Handle, index);
@@ -224,7 +224,7 @@
             /// </summary>
             public void ClearContents()
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int __result =
                      JA_OPENXML_TABLE_CELL_DATA_ClearContents(base.Handle);

@@ -132,7 +132,7 @@ namespace NXOpen.OpenXml
         {
             // StartCall runs before each entry point so that the wrapper's call bookkeeping covers
             // the native call.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int columnCount;
             // The column count comes straight from native data; nothing is cached here, so each
@@ -151,7 +151,7 @@ namespace NXOpen.OpenXml
         public int GetRowCount()
         {
             // Same call protocol as GetColumnCount.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int rowCount;
             // The native out parameter is named columnCount in the import but holds the row count
@@ -171,7 +171,7 @@ namespace NXOpen.OpenXml
         public string GetCaption(out TableDocumentData.CaptionPosition position)
         {
             // The caption and its position come back together in one native call.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr caption;
             // position is an out parameter set by the native side, so callers get a value even
@@ -216,7 +216,7 @@ namespace NXOpen.OpenXml
         {
             // Reads widths as a count plus a native array, which are then copied into a managed
             // array.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int widths__typecount;
             // Starts at zero so that the pointer holds a known value before the native call fills
@@ -238,7 +238,7 @@ namespace NXOpen.OpenXml
         {
             // The array length is passed as the column count, so the native side sees exactly as
             // many widths as supplied.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null widths array throws NullReferenceException on widths.Length before any native
             // call is made.
@@ -254,7 +254,7 @@ namespace NXOpen.OpenXml
         public double[] GetRowHeigths()
         {
             // Mirrors GetColumnWidths for rows, keeping the member names as they stand.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int heigths__typecount;
             IntPtr heigths = IntPtr.Zero;
@@ -273,7 +273,7 @@ namespace NXOpen.OpenXml
         public void SetRowHeigths(double[] heigths)
         {
             // Mirrors SetColumnWidths for rows.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The length of heigths is passed as the row count; a null array throws before the
             // native call.
@@ -290,7 +290,7 @@ namespace NXOpen.OpenXml
         public TableCellData AddCellData(int[] grids)
         {
             // Creates a new cell on the native side and wraps its handle.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr cell;
             // The grids length is passed along with the array so the native side knows how many
@@ -310,7 +310,7 @@ namespace NXOpen.OpenXml
         public int GetCellsCount()
         {
             // The count comes from the native side and can be used as the bound for GetNthCell.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int cellsCount;
             int err = JA_OPENXML_TABLE_DOCUMENT_DATA_GetCellsCount(Handle, out cellsCount);
@@ -328,7 +328,7 @@ namespace NXOpen.OpenXml
         {
             // index is passed through unchecked, so an out-of-range value is reported only by the
             // native error code.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr cell;
             // A failed lookup raises an exception before any wrapper is created.

@@ -63,7 +63,7 @@ namespace NXOpen.OpenXml
         {
             // The native content pointer is turned into a managed string only after the call
             // succeeds.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr content;
             int err = JA_OPENXML_TEXT_DOCUMENT_DATA_GetContent(Handle, out content);
@@ -80,7 +80,7 @@ namespace NXOpen.OpenXml
         public void SetContent(string content)
         {
             // Same pattern as SetCaption: convert, call, free, then check.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The native copy of content must be released whatever the call returns.
             IntPtr t_content = global::NXOpen.Utilities.JAM.ToText(content);

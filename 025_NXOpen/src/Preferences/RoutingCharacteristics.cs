@@ -98,7 +98,7 @@ namespace NXOpen.Preferences
         {
             // Every public method opens the native call this way before it touches the library,
             // naming the same routing_base context each time.
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             int numRequiredOut;
@@ -149,7 +149,7 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList.CharacteristicInformation[] GetComponentRequiredCharacteristics()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             int numRequiredOut;
@@ -185,7 +185,7 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList.CharacteristicInformation[] GetStockOptionalCharacteristics()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             int numOptionalOut;
@@ -221,7 +221,7 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList.CharacteristicInformation[] GetComponentOptionalCharacteristics()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             int numOptionalOut;
@@ -257,7 +257,7 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList.CharacteristicInformation[] GetDestintationCharacteristics()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             int numDestinationOut;
@@ -297,7 +297,7 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList GetStockCharacteristicValues()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr values;
@@ -322,7 +322,7 @@ namespace NXOpen.Preferences
         /// </summary>
         public void UpdateStockCharacteristicValues(NXOpen.Routing.CharacteristicList values)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // A null list is sent as a zero handle instead of throwing in managed code, which
@@ -345,7 +345,7 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList GetComponentCharacteristicValues()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr values;
@@ -367,7 +367,7 @@ namespace NXOpen.Preferences
         /// </summary>
         public void UpdateComponentCharacteristicValues(NXOpen.Routing.CharacteristicList values)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // A null list is sent as a zero handle. Only the handle is passed, so the caller's
@@ -387,7 +387,7 @@ namespace NXOpen.Preferences
         /// </summary>
         public NXOpen.Routing.CharacteristicList GetDefaultElbowCharacteristicValues()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr values;
@@ -412,7 +412,7 @@ namespace NXOpen.Preferences
         /// </summary>
         public void UpdateDefaultElbowCharacteristicValues(NXOpen.Routing.CharacteristicList values)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // As with the stock and component updates, null turns into a zero handle and any

@@ -74,7 +74,7 @@ namespace NXOpen.Preferences
             {
                 // Starts the call into the native core before any native entry point is used;
                 // every accessor here does this first.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool applyToAllBodies;
 
@@ -91,7 +91,7 @@ namespace NXOpen.Preferences
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESS_VIS_HIGH_END_RENDERING_PREFS_set_AllowApplyingMaterialsToAllBodiesOfComponents(value);
@@ -107,7 +107,7 @@ namespace NXOpen.Preferences
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 MaterialEditorEditingMode currentMode;
 
@@ -122,7 +122,7 @@ namespace NXOpen.Preferences
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESS_VIS_HIGH_END_RENDERING_PREFS_set_studio_material_editor_editing_mode(value);

@@ -97,7 +97,7 @@ namespace NXOpen.Preferences
         /// <summary> Get image size </summary>
         public void GetImageSize(out ImageSizeType imageSize, out int xSize, out int ySize)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err;
@@ -111,7 +111,7 @@ namespace NXOpen.Preferences
         /// <summary> Set image size </summary>
         public void SetImageSize(ImageSizeType imageSize, int xSize, int ySize)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err;
@@ -125,7 +125,7 @@ namespace NXOpen.Preferences
         /// <summary> Get resolution </summary>
         public ResolutionType GetResolution(out int dotsPerInch)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             ResolutionType resolution;
 
@@ -144,7 +144,7 @@ namespace NXOpen.Preferences
         /// <summary> Set resolution </summary>
         public void SetResolution(ResolutionType resolution, int dotsPerInch)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int err;
@@ -160,7 +160,7 @@ namespace NXOpen.Preferences
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 OrientationType orientation;
 
@@ -175,7 +175,7 @@ namespace NXOpen.Preferences
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESS_VIS_HIGH_QUALITY_IMAGE_PREFS_set_orientation(value);
@@ -191,7 +191,7 @@ namespace NXOpen.Preferences
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 PlotQualityType plotQuality;
 
@@ -206,7 +206,7 @@ namespace NXOpen.Preferences
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESS_VIS_HIGH_QUALITY_IMAGE_PREFS_set_plot_quality(value);
@@ -222,7 +222,7 @@ namespace NXOpen.Preferences
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useSubRegion;
 
@@ -237,7 +237,7 @@ namespace NXOpen.Preferences
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESS_VIS_HIGH_QUALITY_IMAGE_PREFS_set_sub_region(value);

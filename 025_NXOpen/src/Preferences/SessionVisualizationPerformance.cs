@@ -60,7 +60,7 @@ namespace NXOpen.Preferences
             {
                 // Must run before the native entry point, as in every other accessor of these
                 // wrappers.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool useStoredFacets;
 
@@ -77,7 +77,7 @@ namespace NXOpen.Preferences
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err;
                 err = JA_SESSION_VIS_PERFORMANCE_PREFS_set_RenderSolidsUsingStoredFacets(value);

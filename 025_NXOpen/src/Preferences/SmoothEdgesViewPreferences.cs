@@ -97,7 +97,7 @@ namespace NXOpen.Preferences {
             get
             {
                 // Getters open the call without a category.
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdge;
                 // A nonzero return means failure. In that case smoothEdge is never returned,
@@ -115,7 +115,7 @@ namespace NXOpen.Preferences {
             {
                 // Setters open the call under "drafting". Keep this ahead of the native call so
                 // the change is recorded under that category.
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdge = value;
                 int ugerr = JA_SMOOTH_EG_VIEW_PREF_set_smooth_edge(this.Tag, smoothEdge);
@@ -134,7 +134,7 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int smoothEdgeColor;
                 // The color is an int passed through unchanged. No range check happens on this
@@ -148,7 +148,7 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int smoothEdgeColor = value;
                 // Any int is passed as is, including negative values. Rejecting one is reported
@@ -169,7 +169,7 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdgeEndGaps;
                 // This flag decides whether end gaps are used. The size itself is read separately
@@ -183,7 +183,7 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdgeEndGaps = value;
                 int ugerr = JA_SMOOTH_EG_VIEW_PREF_set_smooth_edge_end_gaps(this.Tag, smoothEdgeEndGaps);
@@ -202,7 +202,7 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double smoothEdgeEndGapsData;
                 // The gap size is read as a double whatever the state of SmoothEdgeEndGaps. The
@@ -216,7 +216,7 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double smoothEdgeEndGapsData = value;
                 // No bounds check is done on this side. Zero, negative or NaN values reach the
@@ -237,7 +237,7 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Font smoothEdgeFont;
                 // Font is marshalled as its underlying integer value. The native library must
@@ -251,7 +251,7 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Font smoothEdgeFont = value;
                 // An out-of-range cast Font value is passed through unchanged, and only the native
@@ -272,7 +272,7 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdgeTolerance;
                 // This is another one-byte bool flag. Its numeric value is held in
@@ -286,7 +286,7 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool smoothEdgeTolerance = value;
                 int ugerr = JA_SMOOTH_EG_VIEW_PREF_set_smooth_edge_tolerance(this.Tag, smoothEdgeTolerance);
@@ -305,7 +305,7 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double smoothEdgeToleranceData;
                 // The tolerance value is read separately from its on/off flag, and both are kept
@@ -319,7 +319,7 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double smoothEdgeToleranceData = value;
                 // The double is passed by value with no checks. Errors come back only through
@@ -340,7 +340,7 @@ namespace NXOpen.Preferences {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Width smoothEdgeWidth;
                 // Width is an enum and travels as its integer value, like Font.
@@ -353,7 +353,7 @@ namespace NXOpen.Preferences {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("drafting");
+                Utilities.JAM.StartCall("drafting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Width smoothEdgeWidth = value;
                 // A cast Width outside the defined members is passed unchanged to the native side.

@@ -41,7 +41,7 @@ namespace NXOpen.Routing
         /// </summary>
         public NXOpen.Routing.Port GetPrototypePort()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            Utilities.JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag __localReturnValue;

@@ -64,7 +64,7 @@ namespace NXOpen.Routing
         /// </summary>
         public NXOpen.Routing.Stock[] CreateStock(NXOpen.Routing.StockData stockData, NXOpen.Routing.Anchor anchor, NXOpen.Routing.CrossSection crossSection, NXOpen.Routing.ISegment[] segments)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_harness");
+            Utilities.JAM.StartCall("routing_harness");
             NXOpen.Utilities.JAM.SetLicenseContext();
                 
             System.Int32 __localArraySize;

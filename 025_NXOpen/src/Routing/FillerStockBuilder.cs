@@ -25,7 +25,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                Utilities.JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool __localReturnValue;
@@ -39,7 +39,7 @@ namespace NXOpen.Routing
             
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                Utilities.JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool removeStock = value;
@@ -63,7 +63,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                Utilities.JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr __localReturnValue;
@@ -92,7 +92,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                Utilities.JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr __localReturnValue;
@@ -106,7 +106,7 @@ namespace NXOpen.Routing
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                Utilities.JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Routing.PathStockBuilder stockBuilder = value;

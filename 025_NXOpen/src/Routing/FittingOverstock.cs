@@ -120,7 +120,7 @@ namespace NXOpen.Routing
         /// </summary>
         public void RenameFittingOverstockComponent(string partName)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr partNameTmp = JAM.ToLocaleString(partName);
             int errorCode = JA_FITTING_OVERSTOCK_rename_fitting_overstock_component(this.Tag, partNameTmp);
@@ -133,7 +133,7 @@ namespace NXOpen.Routing
         
         public NXOpen.Assemblies.Component GetComponent()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag componentTmp;
             int errorCode = JA_FITTING_OVERSTOCK_get_component(this.Tag, out componentTmp);
@@ -150,7 +150,7 @@ namespace NXOpen.Routing
         /// </summary>
         public CharacteristicList GetCharacteristics()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr valuesTmp;
             int errorCode = JA_ROUTE_CHARX_get_characteristics(this.Tag, out valuesTmp);
@@ -165,7 +165,7 @@ namespace NXOpen.Routing
             "instead.")]
         public void SetCharacteristics(CharacteristicList values)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null list is passed as a zero handle, so the native side decides what an absent
             // list means.
@@ -182,7 +182,7 @@ namespace NXOpen.Routing
         /// </summary>
         public int GetIntegerCharacteristic(string name)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int valueTmp;
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
@@ -200,7 +200,7 @@ namespace NXOpen.Routing
             "nstead.")]
         public void SetCharacteristic(string name, int value)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
             int errorCode = JA_ROUTE_CHARX_set_characteristic(this.Tag, nameTmp, value);
@@ -213,7 +213,7 @@ namespace NXOpen.Routing
         
         public double GetRealCharacteristic(string name)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             double valueTmp;
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
@@ -230,7 +230,7 @@ namespace NXOpen.Routing
             "nstead.")]
         public void SetCharacteristic(string name, double value)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
             int errorCode = JA_ROUTE_CHARX_set_characteristic(this.Tag, nameTmp, value);
@@ -243,7 +243,7 @@ namespace NXOpen.Routing
         
         public string GetStringCharacteristic(string name)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
             global::System.IntPtr valueTmp;
@@ -262,7 +262,7 @@ namespace NXOpen.Routing
             "nstead.")]
         public void SetCharacteristic(string name, string value)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr nameTmp = JAM.ToLocaleString(name);
             global::System.IntPtr valueTmp = JAM.ToLocaleString(value);
@@ -281,7 +281,7 @@ namespace NXOpen.Routing
         /// </summary>
         public void DeleteCharacterstics(CharacteristicList values)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_ROUTE_CHARX_delete_characterstics(this.Tag, ((values == null) ? global::System.IntPtr.Zero : values.Handle));
             if ((errorCode != 0))
@@ -296,7 +296,7 @@ namespace NXOpen.Routing
         /// </summary>
         public CharacteristicList GetDestinationCharacteristics()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr valuesTmp;
             int errorCode = JA_ROUTE_CHARX_get_destination_characteristics(this.Tag, out valuesTmp);
@@ -312,7 +312,7 @@ namespace NXOpen.Routing
         /// </summary>
         public void SetCharacteristic2(string title, int value)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr titleTmp = JAM.ToLocaleString(title);
             int errorCode = JA_ROUTE_CHARX_set_characteristic2(this.Tag, titleTmp, value);
@@ -325,7 +325,7 @@ namespace NXOpen.Routing
         
         public void SetCharacteristic2(string title, double value)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr titleTmp = JAM.ToLocaleString(title);
             int errorCode = JA_ROUTE_CHARX_set_characteristic2(this.Tag, titleTmp, value);
@@ -342,7 +342,7 @@ namespace NXOpen.Routing
         /// </summary>
         public void SetCharacteristic2(string title, string value)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             global::System.IntPtr titleTmp = JAM.ToLocaleString(title);
             global::System.IntPtr valueTmp = JAM.ToLocaleString(value);
@@ -360,7 +360,7 @@ namespace NXOpen.Routing
         /// </summary>
         public void SetCharacteristics2(CharacteristicList values)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_base");
+            JAM.StartCall("routing_base");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int errorCode = JA_ROUTE_CHARX_set_characteristics2(this.Tag, ((values == null) ? global::System.IntPtr.Zero : values.Handle));
             if ((errorCode != 0))

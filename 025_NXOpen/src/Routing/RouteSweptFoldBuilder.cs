@@ -40,7 +40,7 @@ namespace NXOpen.Routing
         {
             // Every call starts with JAM.StartCall naming the routing_harness module, before the
             // native function runs.
-            NXOpen.Utilities.JAM.StartCall("routing_harness");
+            JAM.StartCall("routing_harness");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null stock is passed as Tag.Null rather than rejected here, so whether an empty
             // stock is allowed is left to the native side.
@@ -69,7 +69,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Starts at IntPtr.Zero so the out slot has a defined value even if the native
                 // side writes nothing.
@@ -94,7 +94,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_BendRadius(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -115,7 +115,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_FoldLocation(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -138,7 +138,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_FoldRotationAngle(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -159,7 +159,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_FoldStartRotationAngle(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -180,7 +180,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_LengthAdjustment(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -212,7 +212,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Defaults to false so a failed call that throws never exposes a stale value.
                 bool __localReturnValue = false;
@@ -225,7 +225,7 @@ namespace NXOpen.Routing
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied into a local before the call; the native status alone
                 // decides whether the property changed.
@@ -250,7 +250,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __localReturnValue = false;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_ReverseFixedSegment(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -262,7 +262,7 @@ namespace NXOpen.Routing
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __localvalue = value;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_set_ReverseFixedSegment(JAM.Lookup(this.Tag), __localvalue);
@@ -285,7 +285,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __localReturnValue = false;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_ReverseFoldRotationAngle(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -297,7 +297,7 @@ namespace NXOpen.Routing
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool __localvalue = value;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_set_ReverseFoldRotationAngle(JAM.Lookup(this.Tag), __localvalue);
@@ -321,7 +321,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __localReturnValue = Tag.Null;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_Spline(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -344,7 +344,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_FOLD_BUILDER_get_StockSelection(JAM.Lookup(this.Tag), out __localReturnValue);

@@ -35,7 +35,7 @@ namespace NXOpen.Routing
         /// </summary>
         public OnPathDimWithValueBuilder CreateSpinePoint()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_harness");
+            JAM.StartCall("routing_harness");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr __localReturnValue = IntPtr.Zero;
             int __localReturnValue2 = JA_ROUTE_SWEPT_TWIST_BUILDER_create_spine_point(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -58,7 +58,7 @@ namespace NXOpen.Routing
         /// </summary>
         public void CreateSpine()
         {
-            NXOpen.Utilities.JAM.StartCall("routing_harness");
+            JAM.StartCall("routing_harness");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int __localReturnValue = JA_ROUTE_SWEPT_TWIST_BUILDER_create_spine(JAM.Lookup(this.Tag));
             
@@ -81,7 +81,7 @@ namespace NXOpen.Routing
         /// </summary>
         public void AskExistingTwistData(out double[] locations, out double[] angles)
         {
-            NXOpen.Utilities.JAM.StartCall("routing_harness");
+            JAM.StartCall("routing_harness");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Left unassigned; C# requires the native out parameter to fill it before it is read.
             int numValues_temp;
@@ -114,7 +114,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __localReturnValue = Tag.Null;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_TWIST_BUILDER_get_spine(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -135,7 +135,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_TWIST_BUILDER_get_Stock(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -161,7 +161,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag __localReturnValue = Tag.Null;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_TWIST_BUILDER_get_TwistPoint(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -173,7 +173,7 @@ namespace NXOpen.Routing
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Point __localvalue = value;
                 // Assigning null clears the twist point by sending Tag.Null; no other value check
@@ -195,7 +195,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_harness");
+                JAM.StartCall("routing_harness");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTE_SWEPT_TWIST_BUILDER_get_TwistPointList(JAM.Lookup(this.Tag), out __localReturnValue);

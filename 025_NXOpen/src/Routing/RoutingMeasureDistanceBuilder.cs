@@ -34,7 +34,7 @@ namespace NXOpen.Routing
         public NXObject[] GetRoutingObjects()
         {
             // Unlike the swept builders, calls here use StartCall with no module name.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numberOfRoutingObjects_temp;
             IntPtr routingObjects_temp = IntPtr.Zero;
@@ -63,7 +63,7 @@ namespace NXOpen.Routing
         /// </summary>
         public void SetRoutingObjects(NXObject[] routingObjects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The length is read from routingObjects before the call, so a null array throws
             // NullReferenceException before any native call is made.
@@ -89,7 +89,7 @@ namespace NXOpen.Routing
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __localReturnValue = IntPtr.Zero;
                 int __localReturnValue2 = JA_ROUTING_MEASURE_DISTANCE_BUILDER_get_routing_selection(JAM.Lookup(this.Tag), out __localReturnValue);
@@ -103,7 +103,7 @@ namespace NXOpen.Routing
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RouteObjectCollector __localvalue = value;
                 // A null collector is sent as IntPtr.Zero; otherwise the collector's Tag is turned

@@ -150,7 +150,7 @@ namespace NXOpen.RoutingCommon {
                 // Every accessor first marks the start of a call into the "routing_base" area
                 // before touching the native builder; the same tag is used for all properties of
                 // this class.
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The getter returns whatever the native side reports; no value is cached on the
                 // managed object, so two reads can differ if another call changed the builder in
@@ -162,7 +162,7 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The new value goes straight to the native builder; there is no managed-side
                 // check that it fits the current transition type.
@@ -176,7 +176,7 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag backwardExtensionTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_BackwardExtension(JAM.Lookup(Tag),ref backwardExtensionTemp);
@@ -189,7 +189,7 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // A null Expression is passed as Tag.Null, so assigning null is a valid way to
                 // clear the backward extension rather than an error raised on the managed side.
@@ -203,7 +203,7 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 PathTransitionBuilder.HealOrientation boxOrientation;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_BoxOrientation(JAM.Lookup(Tag),out boxOrientation);
                 if (result != 0) throw NXException.Create(result);
@@ -212,7 +212,7 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Any HealOrientation value, including one cast from an integer outside 0 to 4,
                 // reaches the native side unchecked; a rejected value comes back as a nonzero
@@ -227,7 +227,7 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag connectedObjectTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_ConnectedObject(JAM.Lookup(Tag),ref connectedObjectTemp);
@@ -238,7 +238,7 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null clears the connected object by sending Tag.Null; any non-null NXObject is
                 // sent by its Tag, with no type check on the managed side.
@@ -252,7 +252,7 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag endPointTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_EndPoint(JAM.Lookup(Tag),ref endPointTemp);
@@ -264,7 +264,7 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null, which clears the end point.
                 Tag endPoint1 = value == null ? Tag.Null : value.Tag;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_EndPoint(JAM.Lookup(Tag),endPoint1);
@@ -277,7 +277,7 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag extensionVectorTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_ExtensionVector(JAM.Lookup(Tag),ref extensionVectorTemp);
@@ -288,7 +288,7 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null clears the extension vector by sending Tag.Null.
                 Tag extensionVector1 = value == null ? Tag.Null : value.Tag;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_ExtensionVector(JAM.Lookup(Tag),extensionVector1);
@@ -301,7 +301,7 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag forwardExtensionTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_ForwardExtension(JAM.Lookup(Tag),ref forwardExtensionTemp);
@@ -312,7 +312,7 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null and clears the forward extension distance.
                 Tag forwardExtension1 = value == null ? Tag.Null : value.Tag;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_set_ForwardExtension(JAM.Lookup(Tag),forwardExtension1);
@@ -325,7 +325,7 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag coordinateSystemTemp = Tag.Null;
                 int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_HealSolutionCsys(JAM.Lookup(Tag),ref coordinateSystemTemp);
@@ -336,7 +336,7 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null; the coordinate system is held by tag only, so the
                 // object itself is not copied into the builder.
@@ -350,7 +350,7 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 PathTransitionBuilder.TraversalOrder healTraversalOrder;
                 // The native side may report Invalid, the last member of TraversalOrder, so
@@ -363,7 +363,7 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum is passed unchecked, so Invalid can be assigned here; whether the
                 // native side accepts it shows up only as a nonzero status.
@@ -378,7 +378,7 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool isPathForwardThroughExtensionVector;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_PathForwardThroughExtensionVector(JAM.Lookup(Tag),out isPathForwardThroughExtensionVector);
                 if (result != 0) throw NXException.Create(result);
@@ -387,7 +387,7 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Passed as a managed bool with default marshalling, unlike the getter, which
                 // reads a single byte.
@@ -401,7 +401,7 @@ namespace NXOpen.RoutingCommon {
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 PathTransitionBuilder.Type transitionType;                int result = JA_ROUTINGCOMMON_PTRANSITION_BUILDER_get_TransitionType(JAM.Lookup(Tag),out transitionType);
                 if (result != 0) throw NXException.Create(result);
@@ -410,7 +410,7 @@ namespace NXOpen.RoutingCommon {
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("routing_base");
+                JAM.StartCall("routing_base");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Changing the type does not reset any other property on the managed side;
                 // extensions, end point and heal settings keep whatever the native builder holds.

@@ -107,7 +107,7 @@ namespace NXOpen.Tooling
         public BlankNestingBuilder CreateBlankNestingBuilder()
         {
             // Must precede the native call, as in every wrapper here.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag obj;
             int __jam_ret = JA_BLANK_NESTING_create_blank_nesting_builder(this.Tag, out obj);

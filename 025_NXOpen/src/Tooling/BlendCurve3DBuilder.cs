@@ -31,7 +31,7 @@ public void SaveFilletCurves()
 {
     // Every native call is preceded by StartCall; setters below pass extra arguments to it while
     // getters and actions here pass none.
-    NXOpen.Utilities.JAM.StartCall();
+    JAM.StartCall();
     NXOpen.Utilities.JAM.SetLicenseContext();
     // The native functions take the builder pointer, so the tag is resolved through Lookup on each
     // call rather than cached.
@@ -58,7 +58,7 @@ public Curve[] CreateBlendCurves()
 {
     // Native code returns a count plus a pointer to the curve list; both must come from the same
     // call.
-    NXOpen.Utilities.JAM.StartCall();
+    JAM.StartCall();
     NXOpen.Utilities.JAM.SetLicenseContext();
     int numberCurves;
     IntPtr blendCurves;
@@ -90,7 +90,7 @@ Tag[] blendCurves);
 public void DeleteBlendCurves(NXOpen.Curve[] blendCurves)
 {
     // A null array throws on Length before any native call; an empty array sends a count of zero.
-    NXOpen.Utilities.JAM.StartCall();
+    JAM.StartCall();
     NXOpen.Utilities.JAM.SetLicenseContext();
     // The count passed is the managed array length, so it always matches the tag array built from
     // the same curves.
@@ -171,7 +171,7 @@ public BlendCurveOptions BlendCurveOption
     get
     {
         // Read access needs no extra arguments, unlike the setter below.
-        NXOpen.Utilities.JAM.StartCall();
+        JAM.StartCall();
         NXOpen.Utilities.JAM.SetLicenseContext();
         BlendCurveOptions __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_BlendCurveOption(JAM.Lookup(this.Tag), 
@@ -187,7 +187,7 @@ public BlendCurveOptions BlendCurveOption
     set
     {
         // Changing a setting passes these two names to StartCall, which the getter does not.
-        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        JAM.StartCall("nx_freeform_2", "die_engineering");
         NXOpen.Utilities.JAM.SetLicenseContext();
         BlendCurveOptions blendCurveOption = value;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_set_BlendCurveOption(JAM.Lookup(this.Tag),
@@ -224,7 +224,7 @@ public ScCollector CornerFillet
     
     get
     {
-        NXOpen.Utilities.JAM.StartCall();
+        JAM.StartCall();
         NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_CornerFillet(JAM.Lookup(this.Tag), 
@@ -246,7 +246,7 @@ public ScCollector CurveBlend
     
     get
     {
-        NXOpen.Utilities.JAM.StartCall();
+        JAM.StartCall();
         NXOpen.Utilities.JAM.SetLicenseContext();
         IntPtr __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_CurveBlend(JAM.Lookup(this.Tag), 
@@ -288,7 +288,7 @@ public double DistanceTolerance
 {
     get
     {
-        NXOpen.Utilities.JAM.StartCall();
+        JAM.StartCall();
         NXOpen.Utilities.JAM.SetLicenseContext();
         double __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_DistanceTolerance(JAM.Lookup(this.Tag), 
@@ -302,7 +302,7 @@ public double DistanceTolerance
     {
         // Any range check on the tolerance, such as zero or negative values, happens only in
         // native code and surfaces as an NXException.
-        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        JAM.StartCall("nx_freeform_2", "die_engineering");
         NXOpen.Utilities.JAM.SetLicenseContext();
         double distanceTolerance = value;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_set_DistanceTolerance(JAM.Lookup(this.Tag),
@@ -341,7 +341,7 @@ public InputCurvesOption InputCurves
 {
     get
     {
-        NXOpen.Utilities.JAM.StartCall();
+        JAM.StartCall();
         NXOpen.Utilities.JAM.SetLicenseContext();
         InputCurvesOption __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_InputCurves(JAM.Lookup(this.Tag), 
@@ -355,7 +355,7 @@ public InputCurvesOption InputCurves
 
     set
     {
-        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        JAM.StartCall("nx_freeform_2", "die_engineering");
         NXOpen.Utilities.JAM.SetLicenseContext();
         InputCurvesOption inputCurves = value;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_set_InputCurves(JAM.Lookup(this.Tag),
@@ -393,7 +393,7 @@ public double MinimalRadius
 {
     get
     {
-        NXOpen.Utilities.JAM.StartCall();
+        JAM.StartCall();
         NXOpen.Utilities.JAM.SetLicenseContext();
         double __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_MinimalRadius(JAM.Lookup(this.Tag), 
@@ -407,7 +407,7 @@ public double MinimalRadius
     set
     {
         // No managed check on the radius; native code decides what values are accepted.
-        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        JAM.StartCall("nx_freeform_2", "die_engineering");
         NXOpen.Utilities.JAM.SetLicenseContext();
         double minimalRadius = value;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_set_MinimalRadius(JAM.Lookup(this.Tag),
@@ -445,7 +445,7 @@ public Direction ReferenceDirection
 {
     get
     {
-        NXOpen.Utilities.JAM.StartCall();
+        JAM.StartCall();
         NXOpen.Utilities.JAM.SetLicenseContext();
         Tag __jam_result;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_get_ReferenceDirection(JAM.Lookup(this.Tag), 
@@ -460,7 +460,7 @@ public Direction ReferenceDirection
 
     set
     {
-        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        JAM.StartCall("nx_freeform_2", "die_engineering");
         NXOpen.Utilities.JAM.SetLicenseContext();
         Direction referenceDirection = value;
         int __jam_ret = JA_BLEND_CURVE3D_BUILDER_set_ReferenceDirection(JAM.Lookup(this.Tag),
@@ -498,7 +498,7 @@ public bool ReverseSide
 {
     get
     {
-        NXOpen.Utilities.JAM.StartCall();
+        JAM.StartCall();
         NXOpen.Utilities.JAM.SetLicenseContext();
         // The getter marshals the native logical as a single byte, matching the U1 attribute on
         // the import.
@@ -512,7 +512,7 @@ public bool ReverseSide
     }
     set
     {
-        NXOpen.Utilities.JAM.StartCall("nx_freeform_2", "die_engineering");
+        JAM.StartCall("nx_freeform_2", "die_engineering");
         NXOpen.Utilities.JAM.SetLicenseContext();
         // The setter import has no MarshalAs, so the bool uses default marshaling, which differs
         // from the single-byte getter.

@@ -83,7 +83,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int error = JA_CORNER_DESIGN_BUILDER_get_ChamferAngle(JAM.Lookup(base.Tag), out ptr);
@@ -108,7 +108,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.CornerTypeOpt cornerType;
                 int error = JA_CORNER_DESIGN_BUILDER_get_CornerType(JAM.Lookup(base.Tag), out cornerType);
@@ -122,7 +122,7 @@ namespace NXOpen.Tooling
             {
                 // Setters in this class ask only for the progressive-die licence, while all
                 // getters need none.
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.CornerTypeOpt cornerType = value;
                 int error = JA_CORNER_DESIGN_BUILDER_set_CornerType(JAM.Lookup(base.Tag), cornerType);
@@ -144,7 +144,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag firstVectorForBunnyEar;
                 int error = JA_CORNER_DESIGN_BUILDER_get_FirstVectorForBunnyEar(JAM.Lookup(base.Tag), out firstVectorForBunnyEar);
@@ -158,7 +158,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 Direction firstVectorForBunnyEar = value;
@@ -191,7 +191,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int error = JA_CORNER_DESIGN_BUILDER_get_Offset(JAM.Lookup(base.Tag), out ptr);
@@ -214,7 +214,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int error = JA_CORNER_DESIGN_BUILDER_get_RadiusDia(JAM.Lookup(base.Tag), out ptr);
@@ -237,7 +237,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag secondVectorForBunnyEar;
                 int error = JA_CORNER_DESIGN_BUILDER_get_SecondVectorForBunnyEar(JAM.Lookup(base.Tag), out secondVectorForBunnyEar);
@@ -249,7 +249,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 Direction secondVectorForBunnyEar = value;
@@ -282,7 +282,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int error = JA_CORNER_DESIGN_BUILDER_get_SelectCorner(JAM.Lookup(base.Tag), out ptr);
@@ -307,7 +307,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int error = JA_CORNER_DESIGN_BUILDER_get_SelectEdge(JAM.Lookup(base.Tag), out ptr);
@@ -330,7 +330,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.SelectFromOpt selectFrom;
                 int error = JA_CORNER_DESIGN_BUILDER_get_SelectFrom(JAM.Lookup(base.Tag), out selectFrom);
@@ -342,7 +342,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.SelectFromOpt selectFrom = value;
                 int error = JA_CORNER_DESIGN_BUILDER_set_SelectFrom(JAM.Lookup(base.Tag), selectFrom);
@@ -364,7 +364,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.Types type;
                 // The native entry point uses a lower-case name here, unlike the other properties,
@@ -378,7 +378,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CornerDesignBuilder.Types type = value;
                 int error = JA_CORNER_DESIGN_BUILDER_set_type(JAM.Lookup(base.Tag), type);

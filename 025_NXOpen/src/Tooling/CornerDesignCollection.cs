@@ -119,7 +119,7 @@ namespace NXOpen.Tooling
         /// <environment>Internal Use Only</environment>
         public CornerDesignBuilder CreateCornerDesignBuilder()
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             // The builder is created against the owner's tag, so it works on the same part the

@@ -158,7 +158,7 @@ namespace NXOpen.Tooling
         {
             // Every wrapper calls JAM.StartCall with the same module name before the native call.
             // New members should keep that order, before any Lookup or native call.
-            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            JAM.StartCall("die_engineering");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // This call and MoreDetails pass the Tag straight through, unlike the properties,
             // because their declarations take a Tag.
@@ -171,7 +171,7 @@ namespace NXOpen.Tooling
 
         public void MoreDetails()
         {
-            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            JAM.StartCall("die_engineering");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_MoreDetails(Tag);
             if (theError_ != 0)
@@ -182,7 +182,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 // JAM.Lookup turns the managed Tag into the pointer the native getter expects. The
@@ -195,7 +195,7 @@ namespace NXOpen.Tooling
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_ChangeTipOrientations(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
@@ -207,7 +207,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_ChangeTipOrigin(JAM.Lookup(Tag), out returnValue);
@@ -218,7 +218,7 @@ namespace NXOpen.Tooling
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_ChangeTipOrigin(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
@@ -230,7 +230,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_GenerateOutline(JAM.Lookup(Tag), out returnValue);
@@ -241,7 +241,7 @@ namespace NXOpen.Tooling
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_GenerateOutline(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
@@ -253,7 +253,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_InheritTip(JAM.Lookup(Tag), out returnValue);
@@ -264,7 +264,7 @@ namespace NXOpen.Tooling
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_InheritTip(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
@@ -276,7 +276,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_Origin(JAM.Lookup(Tag), out returnValue);
@@ -290,7 +290,7 @@ namespace NXOpen.Tooling
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The cast to object forces a reference comparison, so any == overload on the NX
                 // type is bypassed. A null Point is sent as Tag.Null, which is how the origin is
@@ -309,7 +309,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_Product(JAM.Lookup(Tag), out returnValue);
@@ -330,7 +330,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_ReferenceData(JAM.Lookup(Tag), out returnValue);
@@ -347,7 +347,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_StampingOperation(JAM.Lookup(Tag), out returnValue);
@@ -366,7 +366,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_SyncOrigin(JAM.Lookup(Tag), out returnValue);
@@ -377,7 +377,7 @@ namespace NXOpen.Tooling
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_SyncOrigin(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
@@ -393,7 +393,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_Thickness(JAM.Lookup(Tag), out returnValue);
@@ -404,7 +404,7 @@ namespace NXOpen.Tooling
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_Thickness(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
@@ -420,7 +420,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 MaterialThicknessType returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_ThicknessType(JAM.Lookup(Tag), out returnValue);
@@ -431,7 +431,7 @@ namespace NXOpen.Tooling
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_ThicknessType(JAM.Lookup(Tag), value);
                 if (theError_ != 0)
@@ -447,7 +447,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool returnValue;
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_get_WithoutWorkflow(JAM.Lookup(Tag), out returnValue);
@@ -458,7 +458,7 @@ namespace NXOpen.Tooling
 
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int theError_ = JA_DIE_ENG_DIE_TIP_BUILDER_set_WithoutWorkflow(JAM.Lookup(Tag), value);
                 if (theError_ != 0)

@@ -86,7 +86,7 @@ namespace NXOpen.Tooling
         {
             // The getters start the call without the "die_engineering" argument, unlike the
             // setters further down.
-            NXOpen.Utilities.JAM.StartCall();
+            global::NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int nDetails;
             System.IntPtr details = System.IntPtr.Zero;
@@ -111,7 +111,7 @@ namespace NXOpen.Tooling
         {
             // The setters pass "die_engineering" when they start the call, which the getters in
             // this class do not.
-            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            global::NXOpen.Utilities.JAM.StartCall("die_engineering");
             NXOpen.Utilities.JAM.SetLicenseContext();
             System.IntPtr[] detailsPtr = global::NXOpen.Utilities.JAM.ToTextArray(details);
             int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_SetDetails(global::NXOpen.Utilities.JAM.Lookup(this.Tag), details.Length, detailsPtr);
@@ -132,7 +132,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag camDirectionTag;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_CamDirection(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out camDirectionTag);
@@ -147,7 +147,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Direction camDirectionLocal = value;
                 // A null Direction is sent as tag 0, which clears the selection rather than
@@ -168,7 +168,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr dieTipPtr;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_DieTip(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out dieTipPtr);
@@ -189,7 +189,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool finishOperation;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_FinishOperation(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out finishOperation);
@@ -204,7 +204,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool finishOperationLocal = value;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_set_FinishOperation(global::NXOpen.Utilities.JAM.Lookup(this.Tag), finishOperationLocal);
@@ -222,7 +222,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag pointInRegionTag;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_PointInRegion(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out pointInRegionTag);
@@ -237,7 +237,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Point pointInRegionLocal = value;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_set_PointInRegion(global::NXOpen.Utilities.JAM.Lookup(this.Tag), ((pointInRegionLocal == null) ? ((Tag)(0)) : pointInRegionLocal.Tag));
@@ -256,7 +256,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr regionBoundsPtr;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_RegionBounds(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out regionBoundsPtr);
@@ -279,7 +279,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr shapeDetailPtr;
                 int returnValue = DieEngFormTaskBuilder.JA_DIE_ENG_FORM_TASK_BUILDER_get_ShapeDetail(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out shapeDetailPtr);

@@ -59,7 +59,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void ObjectProperties()
         {
-            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            global::NXOpen.Utilities.JAM.StartCall("die_engineering");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed tag is passed as it is, with no JAM.Lookup, to match the declaration
             // that takes a Tag.
@@ -76,7 +76,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void MoreDetails()
         {
-            NXOpen.Utilities.JAM.StartCall("die_engineering");
+            global::NXOpen.Utilities.JAM.StartCall("die_engineering");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_MoreDetails(this.Tag);
             if ((returnValue != 0))
@@ -93,7 +93,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr productPtr;
                 int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_get_Product(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out productPtr);
@@ -118,7 +118,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reorientProperties;
                 int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_get_ReorientProperties(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out reorientProperties);
@@ -133,7 +133,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reorientPropertiesLocal = value;
                 int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_set_ReorientProperties(global::NXOpen.Utilities.JAM.Lookup(this.Tag), reorientPropertiesLocal);
@@ -148,7 +148,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool updatePressInformation;
                 int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_get_UpdatePressInformation(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out updatePressInformation);
@@ -163,7 +163,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool updatePressInformationLocal = value;
                 int returnValue = DieEngLineupBuilder.JA_DIE_ENG_LINEUP_BUILDER_set_UpdatePressInformation(global::NXOpen.Utilities.JAM.Lookup(this.Tag), updatePressInformationLocal);

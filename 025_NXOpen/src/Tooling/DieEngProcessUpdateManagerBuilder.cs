@@ -49,7 +49,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.DieEngProcessUpdateManagerBuilder.Types type;
                 int returnValue = DieEngProcessUpdateManagerBuilder.JA_DIE_ENG_PROCESS_UPDATE_MANAGER_BUILDER_get_type(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out type);
@@ -64,7 +64,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is not range-checked here, so an int cast outside the enum still
                 // reaches the native call.

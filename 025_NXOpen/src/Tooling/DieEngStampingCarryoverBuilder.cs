@@ -57,7 +57,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr dieTipPtr;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_get_DieTip(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out dieTipPtr);
@@ -80,7 +80,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateOptimizeToggle;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_get_GenerateOptimizeToggle(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out generateOptimizeToggle);
@@ -95,7 +95,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateOptimizeToggleLocal = value;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_set_GenerateOptimizeToggle(global::NXOpen.Utilities.JAM.Lookup(this.Tag), generateOptimizeToggleLocal);
@@ -114,7 +114,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateOriginalToggle;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_get_GenerateOriginalToggle(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out generateOriginalToggle);
@@ -129,7 +129,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("die_engineering");
+                global::NXOpen.Utilities.JAM.StartCall("die_engineering");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateOriginalToggleLocal = value;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_set_GenerateOriginalToggle(global::NXOpen.Utilities.JAM.Lookup(this.Tag), generateOriginalToggleLocal);
@@ -148,7 +148,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                global::NXOpen.Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr stampingOutputPtr;
                 int returnValue = DieEngStampingCarryoverBuilder.JA_DIE_ENG_STAMPING_CARRYOVER_BUILDER_get_StampingOutput(global::NXOpen.Utilities.JAM.Lookup(this.Tag), out stampingOutputPtr);

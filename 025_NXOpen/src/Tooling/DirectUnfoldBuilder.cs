@@ -216,7 +216,7 @@ namespace NXOpen.Tooling
         [Obsolete("Deprecated in NX10.0.0.  This functionality is no longer supported.")]
         public void LoadDatabase()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result = JA_DIRECT_UNFOLD_BUILDER_load_database( this.Tag );
@@ -235,7 +235,7 @@ namespace NXOpen.Tooling
         [Obsolete("Deprecated in NX10.0.0.  This functionality is no longer supported.")]
         public void KByMaterial()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result = JA_DIRECT_UNFOLD_BUILDER_k_by_material( this.Tag );
@@ -252,7 +252,7 @@ namespace NXOpen.Tooling
             // The operation methods pass these two names to StartCall, while the property
             // accessors call StartCall with no arguments. Keep the names in step with the other
             // operation methods.
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // A null body is sent as Tag.Null instead of throwing here. The native call decides
@@ -273,7 +273,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void MergeBends(NXObject[] mergeBendsFaces)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
@@ -300,7 +300,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void DefinePreBends(NXObject[] selBends)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
@@ -325,7 +325,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void DeleteBends(NXObject[] bendFaces)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
@@ -350,7 +350,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void CreateResizeNeutralFactorForBody(NXObject baseBody)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result = JA_DIRECT_UNFOLD_BUILDER_CreateResizeNeutralFactorForBody( this.Tag, null == baseBody ? NXOpen.Tag.Null : baseBody.Tag );
@@ -368,7 +368,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void EditResizeNeutralFactorForBends(double newKFactor, NXObject[] bendUDO)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result;
@@ -394,7 +394,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public NXObject[] GetAllBendsUDO(NXObject baseBody)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int bendsUDO_length;
@@ -418,7 +418,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void SetCurrentBody(NXObject currentBody)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design","prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __result = JA_DIRECT_UNFOLD_BUILDER_SetCurrentBody( this.Tag, null == currentBody ? NXOpen.Tag.Null : currentBody.Tag );
@@ -438,7 +438,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr additionalBendFaces_tmp;
@@ -464,7 +464,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle1_tmp;
@@ -480,7 +480,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle1_tmp = (double) value;
@@ -498,7 +498,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle2_tmp;
@@ -514,7 +514,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle2_tmp = (double) value;
@@ -532,7 +532,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle3_tmp;
@@ -548,7 +548,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle3_tmp = (double) value;
@@ -566,7 +566,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle4_tmp;
@@ -582,7 +582,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle4_tmp = (double) value;
@@ -600,7 +600,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle5_tmp;
@@ -616,7 +616,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle5_tmp = (double) value;
@@ -634,7 +634,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle6_tmp;
@@ -650,7 +650,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double angle6_tmp = (double) value;
@@ -668,7 +668,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 BodyList curBodies_tmp;
@@ -684,7 +684,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 BodyList curBodies_tmp = (BodyList) value;
@@ -707,7 +707,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr defineNeutralFactor_tmp;
@@ -726,7 +726,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int designSequence_tmp;
@@ -742,7 +742,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int designSequence_tmp = (int) value;
@@ -766,7 +766,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double devLength_tmp;
@@ -782,7 +782,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double devLength_tmp = (double) value;
@@ -801,7 +801,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int editOption_tmp;
@@ -817,7 +817,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int editOption_tmp = (int) value;
@@ -839,7 +839,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr interNamingRule_tmp;
@@ -855,7 +855,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr interNamingRule_tmp = JAM.ToLocaleString((string) value);
@@ -877,7 +877,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool interRenameComp_tmp;
@@ -893,7 +893,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool interRenameComp_tmp = (bool) value;
@@ -911,7 +911,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr interStage_tmp;
@@ -938,7 +938,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr kFactor_tmp;
@@ -954,7 +954,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr kFactor_tmp = JAM.ToLocaleString((string) value);
@@ -981,7 +981,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 MatType materials_tmp;
@@ -997,7 +997,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 MatType materials_tmp = (MatType) value;
@@ -1019,7 +1019,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Bend numBends_tmp;
@@ -1035,7 +1035,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Bend numBends_tmp = (Bend) value;
@@ -1056,7 +1056,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int numInter_tmp;
@@ -1072,7 +1072,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int numInter_tmp = (int) value;
@@ -1094,7 +1094,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int orientPitch_tmp;
@@ -1110,7 +1110,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int orientPitch_tmp = (int) value;
@@ -1132,7 +1132,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double pitch_tmp;
@@ -1148,7 +1148,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double pitch_tmp = (double) value;
@@ -1166,7 +1166,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selPlanarFaces_tmp;
@@ -1187,7 +1187,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectBend_tmp;
@@ -1206,7 +1206,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectStartEdge_tmp;
@@ -1229,7 +1229,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int startStation_tmp;
@@ -1245,7 +1245,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int startStation_tmp = (int) value;
@@ -1267,7 +1267,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Types type_tmp;
@@ -1283,7 +1283,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Types type_tmp = (Types) value;

@@ -310,7 +310,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void CreateDatum()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_GENERAL_INSERT_BUILDER_CreateDatum(base.Tag);
             if (error != 0)
@@ -319,7 +319,7 @@ namespace NXOpen.Tooling
 
         public void AddFromSpreadsheetAttributeList()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_GENERAL_INSERT_BUILDER_AddFromSpreadsheetAttributeList(base.Tag);
             if (error != 0)
@@ -328,7 +328,7 @@ namespace NXOpen.Tooling
 
         public void NewAttribute()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_GENERAL_INSERT_BUILDER_NewAttribute(base.Tag);
             if (error != 0)
@@ -337,7 +337,7 @@ namespace NXOpen.Tooling
 
         public void DeleteAttribute()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_GENERAL_INSERT_BUILDER_DeleteAttribute(base.Tag);
             if (error != 0)
@@ -349,7 +349,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void GetAttributeTitleName(out string[] titleName)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numTitle;
             IntPtr titleName5 = IntPtr.Zero;
@@ -367,7 +367,7 @@ namespace NXOpen.Tooling
         {
             // Setters in this class pass this name to StartCall, while getters call it with no
             // argument; keep that split when adding members.
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] titleName6 = JAM.ToLocaleStringArray(titleName);
             // The count sent to the native side is taken from the managed array, so it always
@@ -386,7 +386,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void GetAttributeValueText(out string[] valueText)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numText;
             IntPtr valueText7 = IntPtr.Zero;
@@ -400,7 +400,7 @@ namespace NXOpen.Tooling
 
         public void SetAttributeValueText(string[] valueText)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] valueText8 = JAM.ToLocaleStringArray(valueText);
             // As with titles, the length comes from the managed array, and a null array throws
@@ -418,7 +418,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void CreateUserDefinedInsert(string refset)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr refset1 = JAM.ToLocaleString(refset);
             int error = JA_GENERAL_INSERT_BUILDER_CreateUserDefinedInsert(JAM.Lookup(base.Tag), refset1);
@@ -431,7 +431,7 @@ namespace NXOpen.Tooling
 
         public void CreateOffsetDatumPlane()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int error = JA_GENERAL_INSERT_BUILDER_CreateOffsetDatumPlane(JAM.Lookup(base.Tag));
             if (error != 0)
@@ -446,7 +446,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr boxOffset;
                 int error = JA_GENERAL_INSERT_BUILDER_get_BoxOffset(JAM.Lookup(base.Tag), out boxOffset);
@@ -462,7 +462,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr clearance;
                 int error = JA_GENERAL_INSERT_BUILDER_get_Clearance(JAM.Lookup(base.Tag), out clearance);
@@ -476,7 +476,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 GeneralInsertBuilder.GenerateMethod generateType;
                 int error = JA_GENERAL_INSERT_BUILDER_get_GenerateType(JAM.Lookup(base.Tag), out generateType);
@@ -486,7 +486,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_GenerateType(JAM.Lookup(base.Tag), value);
                 if (error != 0)
@@ -498,7 +498,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr height;
                 int error = JA_GENERAL_INSERT_BUILDER_get_Height(JAM.Lookup(base.Tag), out height);
@@ -516,7 +516,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr insertToDelete;
                 int error = JA_GENERAL_INSERT_BUILDER_get_InsertToDelete(JAM.Lookup(base.Tag), out insertToDelete);
@@ -533,7 +533,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr insertToEdit;
                 int error = JA_GENERAL_INSERT_BUILDER_get_InsertToEdit(JAM.Lookup(base.Tag), out insertToEdit);
@@ -551,7 +551,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr negativeX;
                 int error = JA_GENERAL_INSERT_BUILDER_get_NegativeX(JAM.Lookup(base.Tag), out negativeX);
@@ -565,7 +565,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr negativeY;
                 int error = JA_GENERAL_INSERT_BUILDER_get_NegativeY(JAM.Lookup(base.Tag), out negativeY);
@@ -579,7 +579,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr negativeZ;
                 int error = JA_GENERAL_INSERT_BUILDER_get_NegativeZ(JAM.Lookup(base.Tag), out negativeZ);
@@ -593,7 +593,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool normalRenameDialog;
                 int error = JA_GENERAL_INSERT_BUILDER_get_NormalRenameDialog(JAM.Lookup(base.Tag), out normalRenameDialog);
@@ -603,7 +603,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_NormalRenameDialog(JAM.Lookup(base.Tag), value);
                 if (error != 0)
@@ -615,7 +615,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Matrix3x3 matrix;
                 int error = JA_GENERAL_INSERT_BUILDER_get_OrientationReferenceCSYS(JAM.Lookup(base.Tag), out matrix);
@@ -625,7 +625,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Copied into a local because a property value cannot be passed by ref.
                 Matrix3x3 matrix = value;
@@ -639,7 +639,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr outerProfile;
                 int error = JA_GENERAL_INSERT_BUILDER_get_OuterProfile(JAM.Lookup(base.Tag), out outerProfile);
@@ -653,7 +653,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 GeneralInsertBuilder.ParentOption parentPart;
                 int error = JA_GENERAL_INSERT_BUILDER_get_ParentPart(JAM.Lookup(base.Tag), out parentPart);
@@ -663,7 +663,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_ParentPart(JAM.Lookup(base.Tag), value);
                 if (error != 0)
@@ -675,7 +675,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr parentPartName;
                 int error = JA_GENERAL_INSERT_BUILDER_get_ParentPartName(JAM.Lookup(base.Tag), out parentPartName);
@@ -686,7 +686,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr parentPartName1 = JAM.ToLocaleString(value);
                 int error = JA_GENERAL_INSERT_BUILDER_set_ParentPartName(JAM.Lookup(base.Tag), parentPartName1);
@@ -702,7 +702,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr positiveX;
                 int error = JA_GENERAL_INSERT_BUILDER_get_PositiveX(JAM.Lookup(base.Tag), out positiveX);
@@ -716,7 +716,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr positiveY;
                 int error = JA_GENERAL_INSERT_BUILDER_get_PositiveY(JAM.Lookup(base.Tag), out positiveY);
@@ -730,7 +730,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr positiveZ;
                 int error = JA_GENERAL_INSERT_BUILDER_get_PositiveZ(JAM.Lookup(base.Tag), out positiveZ);
@@ -744,7 +744,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr radius;
                 int error = JA_GENERAL_INSERT_BUILDER_get_Radius(JAM.Lookup(base.Tag), out radius);
@@ -758,7 +758,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseInsertDirection;
                 int error = JA_GENERAL_INSERT_BUILDER_get_ReverseInsertDirection(JAM.Lookup(base.Tag), out reverseInsertDirection);
@@ -768,7 +768,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_ReverseInsertDirection(JAM.Lookup(base.Tag), value);
                 if (error != 0)
@@ -783,7 +783,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectFace;
                 int error = JA_GENERAL_INSERT_BUILDER_get_SelectFace(JAM.Lookup(base.Tag), out selectFace);
@@ -797,7 +797,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool settingWithoutFalseBody;
                 int error = JA_GENERAL_INSERT_BUILDER_get_SettingWithoutFalseBody(JAM.Lookup(base.Tag), out settingWithoutFalseBody);
@@ -807,7 +807,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_SettingWithoutFalseBody(JAM.Lookup(base.Tag), value);
                 if (error != 0)
@@ -819,7 +819,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr startPosition;
                 int error = JA_GENERAL_INSERT_BUILDER_get_StartPosition(JAM.Lookup(base.Tag), out startPosition);
@@ -836,7 +836,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 GeneralInsertBuilder.Types type;
                 int error = JA_GENERAL_INSERT_BUILDER_get_type(JAM.Lookup(base.Tag), out type);
@@ -846,7 +846,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_type(JAM.Lookup(base.Tag), value);
                 if (error != 0)
@@ -858,7 +858,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Vector3d direction;
                 int error = JA_GENERAL_INSERT_BUILDER_get_UserDefinedExtrudeDirection(JAM.Lookup(base.Tag), out direction);
@@ -868,7 +868,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Copied into a local because a property value cannot be passed by ref.
                 Vector3d direction = value;
@@ -885,7 +885,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int wizardType;
                 int error = JA_GENERAL_INSERT_BUILDER_get_WizardType(JAM.Lookup(base.Tag), out wizardType);
@@ -895,7 +895,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int error = JA_GENERAL_INSERT_BUILDER_set_WizardType(JAM.Lookup(base.Tag), value);
                 if (error != 0)

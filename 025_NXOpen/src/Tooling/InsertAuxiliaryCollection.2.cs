@@ -66,7 +66,7 @@ namespace NXOpen.Tooling
 
         public InsertAuxiliaryBuilder CreateInsertAuxiliaryBuilder()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag tag;
             // A nonzero status is raised as an NXException before any builder is looked up.

@@ -95,7 +95,7 @@ namespace NXOpen.Tooling
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag dirb_nativeResult;
-            // Creation needs only the plain StartCall, no licence names, and receives the new
+            // Creation names no product in StartCall, and receives the new
             // builder's tag from the part.
             int dirb_returnCode = JA_MOLD_PROCESS_create_mold_process_builder(Tag, out dirb_nativeResult);
             if (dirb_returnCode != 0)

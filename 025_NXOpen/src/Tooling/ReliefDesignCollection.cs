@@ -100,7 +100,7 @@ namespace NXOpen.Tooling
 
         public ReliefDesignBuilder CreateReliefDesignBuilder()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag createResult;
             // The owner's Tag is passed as the part in which the builder is created.

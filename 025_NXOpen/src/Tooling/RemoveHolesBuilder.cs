@@ -61,7 +61,7 @@ namespace NXOpen.Tooling
         {
             // Every method and setter that changes the builder passes "prog_die_wizard" to
             // StartCall, while the getters call it with no argument.
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Each array is sent with its own length; a null array throws NullReferenceException
             // on Length before any native call, so pass empty arrays when there are no edges or no
@@ -79,7 +79,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void ClearHoleData()
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_REMOVE_HOLES_BUILDER_ClearHoleData(JAM.Lookup(base.Tag));
             if (num != 0)
@@ -95,7 +95,7 @@ namespace NXOpen.Tooling
 
         public void RemoveHoleData(string holeName)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The native call gets an unmanaged copy of the name, which must be freed whether or
             // not the call fails, so TextFree runs before the error check.
@@ -110,7 +110,7 @@ namespace NXOpen.Tooling
 
         public void SetHighlight(NXObject @object, bool highlight)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null object is sent as Tag.Null instead of failing on @object.Tag, so what happens
             // then is decided by the native side.
@@ -125,7 +125,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int num = JA_REMOVE_HOLES_BUILDER_get_BodySelection(JAM.Lookup(base.Tag), out ptr);
@@ -144,7 +144,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int num = JA_REMOVE_HOLES_BUILDER_get_FaceToPatch(JAM.Lookup(base.Tag), out ptr);
@@ -160,7 +160,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int num = JA_REMOVE_HOLES_BUILDER_get_HoleFace(JAM.Lookup(base.Tag), out ptr);
@@ -176,7 +176,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_REMOVE_HOLES_BUILDER_get_MergeOutput(JAM.Lookup(base.Tag), out flag);
@@ -188,7 +188,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool mergeOutput = value;
                 int num = JA_REMOVE_HOLES_BUILDER_set_MergeOutput(JAM.Lookup(base.Tag), mergeOutput);
@@ -203,7 +203,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionTypes types;
                 int num = JA_REMOVE_HOLES_BUILDER_get_SelectionType(JAM.Lookup(base.Tag), out types);
@@ -215,7 +215,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionTypes selType = value;
                 int num = JA_REMOVE_HOLES_BUILDER_set_SelectionType(JAM.Lookup(base.Tag), selType);

@@ -233,7 +233,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void RenameComponents(NXObject partTag, string dirName, string newPartName)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _dirName;
             _dirName = JAM.ToLocaleString(dirName);
@@ -258,7 +258,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void SetSearchFolderListForExportDrawingFiles(string[] folderList)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] _folderList;
             _folderList = JAM.ToLocaleStringArray(folderList);
@@ -281,7 +281,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void ExportComponents(NXObject partTag, string assemblyInFolderWithPath, string outputDir)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _assemblyInFolderWithPath;
             _assemblyInFolderWithPath = JAM.ToLocaleString(assemblyInFolderWithPath);
@@ -303,7 +303,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void ExportSingleComponent(string assemblyPartNameWithPath, string outputDir)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _assemblyPartNameWithPath;
             _assemblyPartNameWithPath = JAM.ToLocaleString(assemblyPartNameWithPath);
@@ -326,7 +326,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void GetDrawingFilesInFolder(NXObject assemblyPartToExport, string assemblyInFolderWithPath, string outputDir, bool onlyGetDrawingFilesNotExport, out string[] drawingFilesNeedExport)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _assemblyInFolderWithPath;
             _assemblyInFolderWithPath = JAM.ToLocaleString(assemblyInFolderWithPath);
@@ -356,7 +356,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void ReplaceComponent(NXObject componentTag, string newComponentNameWithPath)
         {
-            NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+            JAM.StartCall("ug_mold_design", "prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr _newComponentNameWithPath;
             _newComponentNameWithPath = JAM.ToLocaleString(newComponentNameWithPath);
@@ -379,7 +379,7 @@ namespace NXOpen.Tooling
                 // Getters call StartCall without the module and feature names, while every setter
                 // and method passes them, so reading state follows a different entry path from
                 // changing it.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr foldername;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_AddFolderToSearch(JAM.Lookup(Tag), out foldername);
@@ -395,7 +395,7 @@ namespace NXOpen.Tooling
             {
                 // Setters and action methods all start the call with the same two names, so any
                 // new mutating member should use the same pair to stay consistent.
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
@@ -412,7 +412,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DefinitionType defineBy;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_DefineBy(JAM.Lookup(Tag), out defineBy);
@@ -424,7 +424,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DefinitionType _value;
                 _value = value;
@@ -440,7 +440,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool deleteOldComponentsToggle;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_DeleteOldComponentsToggle(JAM.Lookup(Tag), out deleteOldComponentsToggle);
@@ -452,7 +452,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
@@ -468,7 +468,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool exportDrawingFile;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_ExportDrawingFile(JAM.Lookup(Tag), out exportDrawingFile);
@@ -480,7 +480,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
@@ -496,7 +496,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool listChildrenComponents;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_ListChildrenComponents(JAM.Lookup(Tag), out listChildrenComponents);
@@ -508,7 +508,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
@@ -524,7 +524,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 LoadOptionType loadOption;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_LoadOption(JAM.Lookup(Tag), out loadOption);
@@ -536,7 +536,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 LoadOptionType _value;
                 _value = value;
@@ -552,7 +552,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool needChangeDisplayPartBack;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_NeedChangeDisplayPartBack(JAM.Lookup(Tag), out needChangeDisplayPartBack);
@@ -564,7 +564,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool _value;
                 _value = value;
@@ -580,7 +580,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NamingRuleType newNameRule;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_NewNameRule(JAM.Lookup(Tag), out newNameRule);
@@ -592,7 +592,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NamingRuleType _value;
                 _value = value;
@@ -608,7 +608,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr newStringInName;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_NewStringInName(JAM.Lookup(Tag), out newStringInName);
@@ -620,7 +620,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
@@ -641,7 +641,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int nextPartNameNumber;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_NextPartNameNumber(JAM.Lookup(Tag), out nextPartNameNumber);
@@ -653,7 +653,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;
@@ -669,7 +669,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr oldStringInName;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_OldStringInName(JAM.Lookup(Tag), out oldStringInName);
@@ -681,7 +681,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
@@ -702,7 +702,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr foldername;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_OutputDiretory(JAM.Lookup(Tag), out foldername);
@@ -714,7 +714,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
@@ -731,7 +731,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr partDirectory;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_PartDirectory(JAM.Lookup(Tag), out partDirectory);
@@ -743,7 +743,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
@@ -760,7 +760,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr prefixOrSuffixString;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_PrefixOrSuffixString(JAM.Lookup(Tag), out prefixOrSuffixString);
@@ -772,7 +772,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
@@ -789,7 +789,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr foldername;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_SelectAssemblyInFolder(JAM.Lookup(Tag), out foldername);
@@ -801,7 +801,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
@@ -822,7 +822,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectAssemblyToExport;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_SelectAssemblyToExport(JAM.Lookup(Tag), out selectAssemblyToExport);
@@ -840,7 +840,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectComponentToRename;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_SelectComponentToRename(JAM.Lookup(Tag), out selectComponentToRename);
@@ -858,7 +858,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr toolingNameRule;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_ToolingNameRule(JAM.Lookup(Tag), out toolingNameRule);
@@ -870,7 +870,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _value;
                 _value = JAM.ToLocaleString(value);
@@ -891,7 +891,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_type(JAM.Lookup(Tag), out type);
@@ -903,7 +903,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Types _value;
                 _value = value;
@@ -923,7 +923,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int wizardType;
                 int errorCode = Globals.JA_RENAME_AND_EXPORT_COMPONENT_BUILDER_get_WizardType(JAM.Lookup(Tag), out wizardType);
@@ -935,7 +935,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ug_mold_design", "prog_die_wizard");
+                JAM.StartCall("ug_mold_design", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int _value;
                 _value = value;

@@ -43,7 +43,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                 NXOpen.Utilities.JAM.StartCall();
+                 JAM.StartCall();
                  NXOpen.Utilities.JAM.SetLicenseContext();
                 bool roughOffsetTmp;
                 int __exception = JA_SHIM_INNER_PROFILE_SET_get_RoughOffset(JAM.Lookup(Tag), out roughOffsetTmp);
@@ -60,7 +60,7 @@ namespace NXOpen.Tooling
             {
                  // Changing the offset mode goes through the "prog_die_wizard" call entry, like
                  // the other setters that modify a builder.
-                 NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                 JAM.StartCall("prog_die_wizard");
                  NXOpen.Utilities.JAM.SetLicenseContext();
                 bool roughOffsetTmp = (bool)value;
                 int __exception = JA_SHIM_INNER_PROFILE_SET_set_RoughOffset(JAM.Lookup(Tag), roughOffsetTmp);
@@ -78,7 +78,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                 NXOpen.Utilities.JAM.StartCall();
+                 JAM.StartCall();
                  NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __result = System.IntPtr.Zero;
                 int __exception = JA_SHIM_INNER_PROFILE_SET_get_SlugHoleProfile(JAM.Lookup(Tag), out __result);
@@ -100,7 +100,7 @@ namespace NXOpen.Tooling
         {
             get 
             {
-                 NXOpen.Utilities.JAM.StartCall();
+                 JAM.StartCall();
                  NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr __result = System.IntPtr.Zero;
                 int __exception = JA_SHIM_INNER_PROFILE_SET_get_SlugHoleProfileOffset(JAM.Lookup(Tag), out __result);

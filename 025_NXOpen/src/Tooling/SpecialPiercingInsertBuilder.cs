@@ -39,7 +39,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void CreateDatumPlane()
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // this.Tag is passed as is here. Keep it that way unless the native signature changes,
@@ -61,7 +61,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void SetWCSForSpecialPiercingInsert(bool needPrecisionValue)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_SetWCSForSpecialPiercingInsert(JAM.Lookup(this.Tag), needPrecisionValue);
@@ -82,7 +82,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void WaveFacesOfSelectedCurves(Part rootPart, NXObject instanceTag)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_WaveFacesOfSelectedCurves(JAM.Lookup(this.Tag), rootPart == null ? Tag.Null : rootPart.Tag, instanceTag == null ? Tag.Null : instanceTag.Tag);
@@ -99,7 +99,7 @@ namespace NXOpen.Tooling
 
         public void WaveSelectedCurves()
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_WaveSelectedCurves(JAM.Lookup(this.Tag));
@@ -120,7 +120,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void GetWaveLinkedCurves(out Curve[] linkedCurves)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int numCurves;
@@ -144,7 +144,7 @@ namespace NXOpen.Tooling
 
         public void CreateOffsetDatumPlane()
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_CreateOffsetDatumPlane(JAM.Lookup(this.Tag));
@@ -164,7 +164,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void GetProfile(Section sectionTag, out Curve[] profiles)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int numProfile;
@@ -190,7 +190,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public Edge GetCorrectEdgeInNewPart(Part partTag, Edge sourceEdge)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag edgeInNewPart;
@@ -210,7 +210,7 @@ namespace NXOpen.Tooling
 
         public void WaveFacesAndFillHole(Part rootPart, NXObject instanceTag)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_WaveFacesAndFillHole(JAM.Lookup(this.Tag), rootPart == null ? Tag.Null : rootPart.Tag, instanceTag == null ? Tag.Null : instanceTag.Tag);
@@ -227,7 +227,7 @@ namespace NXOpen.Tooling
 
         public void GetCorrectFacesOfExtractRegionFeature(out Face[] faces)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int numFace;
@@ -253,7 +253,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void SetBoxMatrixAndPosition(Matrix3x3 matrix, Point3d position)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_SetBoxMatrixAndPosition(JAM.Lookup(this.Tag), ref matrix, ref position);
@@ -270,7 +270,7 @@ namespace NXOpen.Tooling
 
         public void CalculateBoxSize()
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_CalculateBoxSize(JAM.Lookup(this.Tag));
@@ -291,7 +291,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public NXObject AddInsertPartIntoAssembly(NXObject parentPart, string templatePartName, Point3d origin)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // The name is converted to a native text buffer here and must be released with
@@ -321,7 +321,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public NXObject GetHoleBoundaryFaceAndCreatePatchOpenings(NXObject[] edges)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag patchOpeningsFeature;
@@ -345,7 +345,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public NXObject CreateKFBoundBox(Matrix3x3 wcsMatrix, double[] clearance, NXObject[] faces)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag bodyOfBoundBox;
@@ -370,7 +370,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void CreateIntersect(NXObject targetBody, NXObject bodyOfKFBoundBox)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_CreateIntersect(JAM.Lookup(this.Tag), targetBody == null ? Tag.Null : targetBody.Tag, bodyOfKFBoundBox == null ? Tag.Null : bodyOfKFBoundBox.Tag);
@@ -391,7 +391,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void WaveIntersectBodyToNewDieInsertPart(NXObject[] bodies)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_WaveIntersectBodyToNewDieInsertPart(JAM.Lookup(this.Tag), bodies.Length, NXOpen.Utilities.JAM.ToTagArray(bodies));
@@ -408,7 +408,7 @@ namespace NXOpen.Tooling
 
         public void DeleteSelectedInsertAndWaveLinkedSource()
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_DeleteSelectedInsertAndWaveLinkedSource(JAM.Lookup(this.Tag));
@@ -429,7 +429,7 @@ namespace NXOpen.Tooling
         /// </summary>
         public void SuppressAllFeatureAfter(NXObject featureTag, bool suppressChildren)
         {
-            NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+            JAM.StartCall("prog_die_wizard");
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int ex = JA_SPECIAL_PIERCING_INSERT_BUILDER_SuppressAllFeatureAfter(JAM.Lookup(this.Tag), featureTag == null ? Tag.Null : featureTag.Tag, suppressChildren);
@@ -461,7 +461,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.BoundBoxType BoundBoxType;
@@ -475,7 +475,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.BoundBoxType BoundBoxType = value;
@@ -499,7 +499,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Point3d position;
@@ -513,7 +513,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 // The value is copied to a local because the native setter takes its address
@@ -539,7 +539,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr EndLimit;
@@ -567,7 +567,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.InsertPositionTypes insertPosition;
@@ -581,7 +581,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.InsertPositionTypes insertPosition = value;
@@ -613,7 +613,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool is3DCurves;
@@ -627,7 +627,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool is3DCurves = value;
@@ -655,7 +655,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalBottomBackingPlateSlugType normalBbpslug;
@@ -669,7 +669,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalBottomBackingPlateSlugType normalBbpslug = value;
@@ -693,7 +693,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalCavityType normalCavity;
@@ -707,7 +707,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalCavityType normalCavity = value;
@@ -734,7 +734,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalClearance;
@@ -748,7 +748,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalClearance = value;
@@ -772,7 +772,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalDieShoeSlugType normalDsslug;
@@ -786,7 +786,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalDieShoeSlugType normalDsslug = value;
@@ -810,7 +810,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalOffsetSideType normalOffsetSide;
@@ -824,7 +824,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.NormalOffsetSideType normalOffsetSide = value;
@@ -852,7 +852,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara1;
@@ -866,7 +866,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara1 = value;
@@ -890,7 +890,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara2;
@@ -904,7 +904,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara2 = value;
@@ -928,7 +928,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara3;
@@ -942,7 +942,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara3 = value;
@@ -966,7 +966,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara4;
@@ -980,7 +980,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double normalSlugPara4 = value;
@@ -1000,7 +1000,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetLinearDimension;
@@ -1022,7 +1022,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionNegativeX;
@@ -1044,7 +1044,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionNegativeY;
@@ -1066,7 +1066,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionNegativeZ;
@@ -1088,7 +1088,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionPositiveX;
@@ -1110,7 +1110,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionPositiveY;
@@ -1132,7 +1132,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr offsetValueLinearDimensionPositiveZ;
@@ -1158,7 +1158,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.ParentPartTypes parentPart;
@@ -1172,7 +1172,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.ParentPartTypes parentPart = value;
@@ -1200,7 +1200,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr ParentPartName;
@@ -1214,7 +1214,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr ParentPartName = NXOpen.Utilities.JAM.ToText(value);
@@ -1245,7 +1245,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceFirst;
@@ -1259,7 +1259,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceFirst = value;
@@ -1283,7 +1283,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceFourth;
@@ -1297,7 +1297,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceFourth = value;
@@ -1321,7 +1321,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceSecond;
@@ -1335,7 +1335,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceSecond = value;
@@ -1359,7 +1359,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceThird;
@@ -1373,7 +1373,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 double plateClearanceThird = value;
@@ -1397,7 +1397,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.PunchOrDieTypes punchOrDie;
@@ -1411,7 +1411,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.PunchOrDieTypes punchOrDie = value;
@@ -1431,7 +1431,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr radialOffset;
@@ -1457,7 +1457,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool renameComponent;
@@ -1471,7 +1471,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool renameComponent = value;
@@ -1491,7 +1491,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectCurves;
@@ -1513,7 +1513,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectEdges;
@@ -1537,7 +1537,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectFace;
@@ -1559,7 +1559,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr selectInsert;
@@ -1589,7 +1589,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Tag selectVector;
@@ -1603,7 +1603,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 Direction selectVector = value;
@@ -1623,7 +1623,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr slugHoleHeightLinearDimension;
@@ -1649,7 +1649,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.StandardOrUserDefinedTypes standardOrUserDefined;
@@ -1663,7 +1663,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.StandardOrUserDefinedTypes standardOrUserDefined = value;
@@ -1683,7 +1683,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr startLimit;
@@ -1708,7 +1708,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.Types type;
@@ -1722,7 +1722,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 SpecialPiercingInsertBuilder.Types type = value;
@@ -1746,7 +1746,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceFirst;
@@ -1760,7 +1760,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceFirst = value;
@@ -1784,7 +1784,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceFourth;
@@ -1798,7 +1798,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceFourth = value;
@@ -1822,7 +1822,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceSecond;
@@ -1836,7 +1836,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceSecond = value;
@@ -1860,7 +1860,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceThird;
@@ -1874,7 +1874,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 bool usePlateClearanceThird = value;
@@ -1901,7 +1901,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int wizardType;
@@ -1915,7 +1915,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("prog_die_wizard");
+                JAM.StartCall("prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 int wizardType = value;

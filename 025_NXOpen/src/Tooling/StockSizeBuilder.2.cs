@@ -115,7 +115,7 @@ namespace NXOpen.Tooling
         {            
             // StartCall runs before every native call in this class. This call passes no context
             // list, unlike most setters and the stock-size operations below.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Origin and matrix are passed by reference only to avoid copying the structs. The
             // native side receives them as input, and their layouts must match the native Point3d
@@ -141,7 +141,7 @@ namespace NXOpen.Tooling
         {            
             // Same calling pattern as ModifyRefCsys. The only difference here is which native
             // entry point is reached.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The origin and matrix travel by reference to the native create routine; the method
             // returns nothing, so any created coordinate system is held by the builder.
@@ -160,7 +160,7 @@ namespace NXOpen.Tooling
         public void EditStockSizeAttr(NXObject workPart)
         {            
             // Runs without the context list that the string-update and box methods pass.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null work part is sent as Tag 0 rather than throwing here, so how an absent part
             // is handled is left to the native routine. The explicit cast to object avoids any
@@ -437,7 +437,7 @@ namespace NXOpen.Tooling
             // object.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue__Local;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_Clearance(JAM.Lookup(this.Tag), out returnValue__Local);
@@ -491,7 +491,7 @@ namespace NXOpen.Tooling
             // This getter uses a bare StartCall like every other getter.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.Cylinder returnValue;
                 // The native routine writes the Cylinder enum directly, so its integer values must
@@ -503,7 +503,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Unlike most setters, this one calls StartCall without the context list.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.Cylinder value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_cylinder_type(JAM.Lookup(this.Tag), value_Local);
@@ -749,7 +749,7 @@ namespace NXOpen.Tooling
             // CoordinateSystem.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_RefCsys(JAM.Lookup(this.Tag), out returnValue);
@@ -759,7 +759,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Unlike most setters, this one calls StartCall without the context list.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CoordinateSystem value_Local = value;
                 // Null is sent as Tag 0.
@@ -777,7 +777,7 @@ namespace NXOpen.Tooling
             // Read-only accessor for the selection object that holds the chosen coordinate system.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue__Local;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_RefCsysSelection(JAM.Lookup(this.Tag), out returnValue__Local);
@@ -825,7 +825,7 @@ namespace NXOpen.Tooling
             // than by replacing it.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectObject__Local;
                 int returnValue = JA_STOCKSIZE_BUILDER_get_select_body(JAM.Lookup(this.Tag), out selectObject__Local);
@@ -873,7 +873,7 @@ namespace NXOpen.Tooling
             // values.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int returnValue;
                 int returnValue0 = JA_STOCKSIZE_BUILDER_get_size_precision(JAM.Lookup(this.Tag), out returnValue);
@@ -883,7 +883,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Unlike most setters, this one calls StartCall without the context list.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_size_precision(JAM.Lookup(this.Tag), value_Local);
@@ -901,7 +901,7 @@ namespace NXOpen.Tooling
             // Works with Shape, while Type works with Types.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.Shape returnValue;
                 // The native routine writes the Shape value directly, so the numbers in Shape must
@@ -913,7 +913,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Unlike most setters, this one calls StartCall without the context list.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Tooling.StockSizeBuilder.Shape value_Local = value;
                 int returnValue = JA_STOCKSIZE_BUILDER_set_stock_type(JAM.Lookup(this.Tag), value_Local);
@@ -931,7 +931,7 @@ namespace NXOpen.Tooling
             // ConnectionString.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr stringStock__Local;
                 int returnValue = JA_STOCKSIZE_BUILDER_get_string_stock(JAM.Lookup(this.Tag), out stringStock__Local);
@@ -945,7 +945,7 @@ namespace NXOpen.Tooling
             set
             {
                 // Unlike most setters, this one calls StartCall without the context list.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Allocates a locale-encoded native copy that must be released with
                 // FreeLocaleString, not TextFree.

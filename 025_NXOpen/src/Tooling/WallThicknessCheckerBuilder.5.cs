@@ -1822,7 +1822,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit01(JAM.Lookup(base.Tag), out result);
@@ -1834,7 +1834,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit01(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -1849,7 +1849,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit02(JAM.Lookup(base.Tag), out result);
@@ -1861,7 +1861,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit02(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -1876,7 +1876,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit03(JAM.Lookup(base.Tag), out result);
@@ -1888,7 +1888,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit03(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -1903,7 +1903,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit04(JAM.Lookup(base.Tag), out result);
@@ -1915,7 +1915,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit04(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -1930,7 +1930,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit05(JAM.Lookup(base.Tag), out result);
@@ -1942,7 +1942,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit05(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -1957,7 +1957,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit06(JAM.Lookup(base.Tag), out result);
@@ -1969,7 +1969,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit06(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -1984,7 +1984,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit07(JAM.Lookup(base.Tag), out result);
@@ -1996,7 +1996,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit07(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -2011,7 +2011,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit08(JAM.Lookup(base.Tag), out result);
@@ -2023,7 +2023,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit08(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -2038,7 +2038,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit09(JAM.Lookup(base.Tag), out result);
@@ -2050,7 +2050,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit09(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -2065,7 +2065,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit10(JAM.Lookup(base.Tag), out result);
@@ -2077,7 +2077,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit10(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -2092,7 +2092,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit11(JAM.Lookup(base.Tag), out result);
@@ -2104,7 +2104,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit11(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -2119,7 +2119,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsLowerLimit12(JAM.Lookup(base.Tag), out result);
@@ -2131,7 +2131,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsLowerLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsLowerLimit12(JAM.Lookup(base.Tag), optionsLowerLimit);
@@ -2149,7 +2149,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsNumDecimals(JAM.Lookup(base.Tag), out result);
@@ -2161,7 +2161,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int optionsNumDecimals = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsNumDecimals(JAM.Lookup(base.Tag), optionsNumDecimals);
@@ -2180,7 +2180,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsNumberOfColors(JAM.Lookup(base.Tag), out result);
@@ -2192,7 +2192,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int optionsNumberOfColors = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsNumberOfColors(JAM.Lookup(base.Tag), optionsNumberOfColors);
@@ -2210,7 +2210,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeHighLimit(JAM.Lookup(base.Tag), out result);
@@ -2222,7 +2222,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsRangeHighLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeHighLimit(JAM.Lookup(base.Tag), optionsRangeHighLimit);
@@ -2237,7 +2237,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeLowLimit(JAM.Lookup(base.Tag), out result);
@@ -2249,7 +2249,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsRangeLowLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeLowLimit(JAM.Lookup(base.Tag), optionsRangeLowLimit);
@@ -2267,7 +2267,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RangeType type;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsRangeType(JAM.Lookup(base.Tag), out type);
@@ -2279,7 +2279,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 RangeType optionsRangeType = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsRangeType(JAM.Lookup(base.Tag), optionsRangeType);
@@ -2294,7 +2294,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsSaveThicknessVectorsAsLines(JAM.Lookup(base.Tag), out result);
@@ -2306,7 +2306,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool optionsSaveThicknessVectorsAsLines = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsSaveThicknessVectorsAsLines(JAM.Lookup(base.Tag), optionsSaveThicknessVectorsAsLines);
@@ -2324,7 +2324,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit01(JAM.Lookup(base.Tag), out result);
@@ -2336,7 +2336,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit01(JAM.Lookup(base.Tag), optionsUpperLimit);
@@ -2351,7 +2351,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit02(JAM.Lookup(base.Tag), out result);
@@ -2363,7 +2363,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit02(JAM.Lookup(base.Tag), optionsUpperLimit);
@@ -2378,7 +2378,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit03(JAM.Lookup(base.Tag), out result);
@@ -2390,7 +2390,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit03(JAM.Lookup(base.Tag), optionsUpperLimit);
@@ -2405,7 +2405,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit04(JAM.Lookup(base.Tag), out result);
@@ -2417,7 +2417,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit04(JAM.Lookup(base.Tag), optionsUpperLimit);
@@ -2432,7 +2432,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit05(JAM.Lookup(base.Tag), out result);
@@ -2444,7 +2444,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit05(JAM.Lookup(base.Tag), optionsUpperLimit);
@@ -2459,7 +2459,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit06(JAM.Lookup(base.Tag), out result);
@@ -2471,7 +2471,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit06(JAM.Lookup(base.Tag), optionsUpperLimit);
@@ -2486,7 +2486,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit07(JAM.Lookup(base.Tag), out result);
@@ -2498,7 +2498,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit07(JAM.Lookup(base.Tag), optionsUpperLimit);
@@ -2513,7 +2513,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit08(JAM.Lookup(base.Tag), out result);
@@ -2525,7 +2525,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit08(JAM.Lookup(base.Tag), optionsUpperLimit);
@@ -2540,7 +2540,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit09(JAM.Lookup(base.Tag), out result);
@@ -2552,7 +2552,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit09(JAM.Lookup(base.Tag), optionsUpperLimit);
@@ -2567,7 +2567,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit10(JAM.Lookup(base.Tag), out result);
@@ -2579,7 +2579,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit10(JAM.Lookup(base.Tag), optionsUpperLimit);
@@ -2594,7 +2594,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit11(JAM.Lookup(base.Tag), out result);
@@ -2606,7 +2606,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit11(JAM.Lookup(base.Tag), optionsUpperLimit);
@@ -2621,7 +2621,7 @@ namespace NXOpen.Tooling
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_get_OptionsUpperLimit12(JAM.Lookup(base.Tag), out result);
@@ -2633,7 +2633,7 @@ namespace NXOpen.Tooling
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double optionsUpperLimit = value;
                 int errorCode = JA_WALL_THICKNESS_CHECKER_BUILDER_set_OptionsUpperLimit12(JAM.Lookup(base.Tag), optionsUpperLimit);

@@ -149,7 +149,7 @@ namespace NXOpen.VisualReporting
             // "nx_visual_reporting", matching the pattern used in GroupLabel.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _const_retValue;
 #pragma warning disable 618
@@ -162,7 +162,7 @@ namespace NXOpen.VisualReporting
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+                JAM.StartCall("nx_visual_reporting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _local_value = JAM.ToText(value);
 #pragma warning disable 618
@@ -185,7 +185,7 @@ namespace NXOpen.VisualReporting
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _const_retValue;
 #pragma warning disable 618
@@ -196,7 +196,7 @@ namespace NXOpen.VisualReporting
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_visual_reporting");
+                JAM.StartCall("nx_visual_reporting");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr _local_value = JAM.ToText(value);
 #pragma warning disable 618
@@ -220,7 +220,7 @@ namespace NXOpen.VisualReporting
             // point exists. The summary allows each type to occur at most once per LVR file.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 TypeOption _const_retValue;
 #pragma warning disable 618
@@ -242,7 +242,7 @@ namespace NXOpen.VisualReporting
             // numbered above.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 DatatypeOption _const_retValue;
 #pragma warning disable 618

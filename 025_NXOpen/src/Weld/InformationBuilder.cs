@@ -65,7 +65,7 @@ namespace NXOpen.Weld
         {
             // StartCall is made before the native lookup and call on every member here, naming
             // both ugweld and structure_weld.
-            NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+            NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
             NXOpen.Utilities.JAM.SetLicenseContext();
             double rtn;
             // The Tag is resolved to a native pointer on each call, not cached, so a builder whose
@@ -84,7 +84,7 @@ namespace NXOpen.Weld
         /// </summary>
         public double GetTotalVolume ()
         {
-            NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+            NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
             NXOpen.Utilities.JAM.SetLicenseContext();
             double rtn;
             int ex = InformationBuilder.JA_INFORMATION_BUILDER_GetTotalVolume (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
@@ -98,7 +98,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 InformationBuilder.AttributeOriginType rtn;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_get_AttributeOrigin (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
@@ -109,7 +109,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value is copied to a local of the enum type and passed by value, so its
                 // numeric value must match the native enumeration order.
@@ -124,7 +124,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rtn;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_get_ConnectedToInformation (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
@@ -135,7 +135,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool var_value = value;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_set_ConnectedToInformation (NXOpen.Utilities.JAM.Lookup (this.Tag), var_value);
@@ -152,7 +152,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr rtn;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_get_FabricationObjects (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
@@ -169,7 +169,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rtn;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_get_OutputAttributes (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
@@ -180,7 +180,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool var_value = value;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_set_OutputAttributes (NXOpen.Utilities.JAM.Lookup (this.Tag), var_value);
@@ -193,7 +193,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool rtn;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_get_OutputLengthAndVolume (NXOpen.Utilities.JAM.Lookup (this.Tag), out rtn);
@@ -204,7 +204,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld", "structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("ugweld","structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool var_value = value;
                 int ex = InformationBuilder.JA_INFORMATION_BUILDER_set_OutputLengthAndVolume (NXOpen.Utilities.JAM.Lookup (this.Tag), var_value);

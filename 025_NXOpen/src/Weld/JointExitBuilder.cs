@@ -98,7 +98,7 @@ namespace NXOpen.Weld
         {
             // Getters start the call without naming "structure_weld", unlike the setters in this
             // class.
-            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall ();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The out parameters are written directly by the native call; if it throws, the
             // caller's variables hold no usable result.
@@ -111,7 +111,7 @@ namespace NXOpen.Weld
         public void SetEdgePrepValues (JointExitBuilder.Positions position, double thickness, double angle)
         {
             // Setters name "structure_weld" when starting the call, which the getters here do not.
-            NXOpen.Utilities.JAM.StartCall("structure_weld");
+            NXOpen.Utilities.JAM.StartCall ("structure_weld");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_SetEdgePrepValues (NXOpen.Utilities.JAM.Lookup (this.Tag), position, thickness, angle);
             if (ex != 0) {
@@ -124,7 +124,7 @@ namespace NXOpen.Weld
         /// </summary>
         public JointExitBuilder.FilletSizes GetFilletLengths ()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall ();
             NXOpen.Utilities.JAM.SetLicenseContext();
             JointExitBuilder.FilletSizes sizes;
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_GetFilletLengths (NXOpen.Utilities.JAM.Lookup (this.Tag), out sizes);
@@ -135,7 +135,7 @@ namespace NXOpen.Weld
         }
         public void SetFilletLengths (JointExitBuilder.FilletSizes sizes)
         {
-            NXOpen.Utilities.JAM.StartCall("structure_weld");
+            NXOpen.Utilities.JAM.StartCall ("structure_weld");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // sizes is the method's own copy, so passing it by ref does not change the caller's
             // struct.
@@ -149,7 +149,7 @@ namespace NXOpen.Weld
         /// </summary>
         public JointExitBuilder.FilletSizes GetOppositeFilletLengths ()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            NXOpen.Utilities.JAM.StartCall ();
             NXOpen.Utilities.JAM.SetLicenseContext();
             JointExitBuilder.FilletSizes oppositeSizes;
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_GetOppositeFilletLengths (NXOpen.Utilities.JAM.Lookup (this.Tag), out oppositeSizes);
@@ -164,7 +164,7 @@ namespace NXOpen.Weld
         /// </summary>
         public void SetOppositeFilletLengths (JointExitBuilder.FilletSizes sizes)
         {
-            NXOpen.Utilities.JAM.StartCall("structure_weld");
+            NXOpen.Utilities.JAM.StartCall ("structure_weld");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_SetOppositeFilletLengths (NXOpen.Utilities.JAM.Lookup (this.Tag), ref sizes);
             if (ex != 0) {
@@ -176,7 +176,7 @@ namespace NXOpen.Weld
         /// </summary>
         public void SetBothFilletLengths (JointExitBuilder.FilletSizes sizes)
         {
-            NXOpen.Utilities.JAM.StartCall("structure_weld");
+            NXOpen.Utilities.JAM.StartCall ("structure_weld");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_SetBothFilletLengths (NXOpen.Utilities.JAM.Lookup (this.Tag), ref sizes);
             if (ex != 0) {
@@ -188,7 +188,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.FinishMethod method;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_FinishMethod (NXOpen.Utilities.JAM.Lookup (this.Tag), out method);
@@ -199,7 +199,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.FinishMethod method = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_FinishMethod (NXOpen.Utilities.JAM.Lookup (this.Tag), method);
@@ -215,7 +215,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double endValue;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_LeaveLooseEndValue (NXOpen.Utilities.JAM.Lookup (this.Tag), out endValue);
@@ -226,7 +226,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double endValue = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_LeaveLooseEndValue (NXOpen.Utilities.JAM.Lookup (this.Tag), endValue);
@@ -242,7 +242,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double startValue;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_LeaveLooseStartValue (NXOpen.Utilities.JAM.Lookup (this.Tag), out startValue);
@@ -253,7 +253,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double startValue = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_LeaveLooseStartValue (NXOpen.Utilities.JAM.Lookup (this.Tag), startValue);
@@ -269,7 +269,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.Symbol symbol;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_OtherSideSymbol (NXOpen.Utilities.JAM.Lookup (this.Tag), out symbol);
@@ -280,7 +280,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.Symbol symbol = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_OtherSideSymbol (NXOpen.Utilities.JAM.Lookup (this.Tag), symbol);
@@ -296,7 +296,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double rootOpening;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_RootOpening (NXOpen.Utilities.JAM.Lookup (this.Tag), out rootOpening);
@@ -307,7 +307,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double rootOpening = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_RootOpening (NXOpen.Utilities.JAM.Lookup (this.Tag), rootOpening);
@@ -321,7 +321,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointExitBuilder.BodySide side;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_Side (NXOpen.Utilities.JAM.Lookup (this.Tag), out side);
@@ -332,7 +332,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JointExitBuilder.BodySide side = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_Side (NXOpen.Utilities.JAM.Lookup (this.Tag), side);
@@ -346,7 +346,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall ();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.Symbol symbol;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_get_SymbolType (NXOpen.Utilities.JAM.Lookup (this.Tag), out symbol);
@@ -357,7 +357,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("structure_weld");
+                NXOpen.Utilities.JAM.StartCall ("structure_weld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Annotations.Symbol symbol = value;
                 int ex = JointExitBuilder.JA_JOINT_EXIT_BUILDER_set_SymbolType (NXOpen.Utilities.JAM.Lookup (this.Tag), symbol);

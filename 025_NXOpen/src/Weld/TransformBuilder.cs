@@ -82,7 +82,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld");
+                Utilities.JAM.StartCall("ugweld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool associative = value;
                 int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_set_Associative(NXOpen.Utilities.JAM.Lookup(this.Tag), associative);
@@ -98,7 +98,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld");
+                Utilities.JAM.StartCall("ugweld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_Characteristics(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
@@ -125,7 +125,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld");
+                Utilities.JAM.StartCall("ugweld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Weld.TransformBuilder.ConnectedPartMethods returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_ConnectedPartMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
@@ -135,7 +135,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld");
+                Utilities.JAM.StartCall("ugweld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Weld.TransformBuilder.ConnectedPartMethods method = value;
                 int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_set_ConnectedPartMethod(NXOpen.Utilities.JAM.Lookup(this.Tag), method);
@@ -187,7 +187,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld");
+                Utilities.JAM.StartCall("ugweld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_MirrorPlane(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
@@ -199,7 +199,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld");
+                Utilities.JAM.StartCall("ugweld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Plane mirrorPlane = value;
                 // A null plane is sent as Tag.Null, so assigning null clears the mirror plane
@@ -217,7 +217,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_TranslateCsys(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
@@ -229,7 +229,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld");
+                Utilities.JAM.StartCall("ugweld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CoordinateSystem csys = value;
                 // A null coordinate system is sent as Tag.Null, following the same clearing rule
@@ -306,7 +306,7 @@ namespace NXOpen.Weld
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld");
+                Utilities.JAM.StartCall("ugweld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Weld.TransformBuilder.TransformationTypes returnValue;                int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_get_type(NXOpen.Utilities.JAM.Lookup(this.Tag), out returnValue);
                 if (__temp_returnValue != 0)                {
@@ -316,7 +316,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld");
+                Utilities.JAM.StartCall("ugweld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Weld.TransformBuilder.TransformationTypes transType = value;
                 int __temp_returnValue = JA_WELD_TRANSFORM_BUILDER_set_type(NXOpen.Utilities.JAM.Lookup(this.Tag), transType);

@@ -52,7 +52,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld");
+                Utilities.JAM.StartCall("ugweld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool assignWeldPMI = value;
                 int __temp_returnValue = JA_USER_DEFINED_WELD_BUILDER_set_AssignWeldPMI(NXOpen.Utilities.JAM.Lookup(this.Tag), assignWeldPMI);
@@ -106,7 +106,7 @@ namespace NXOpen.Weld
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("ugweld");
+                Utilities.JAM.StartCall("ugweld");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The local is named assignWeldPMI but holds the weld type sent to set_Class4gd.
                 NXOpen.Weld.UserDefinedWeldBuilder.WeldTypes assignWeldPMI = value;

@@ -293,7 +293,7 @@ namespace NXOpen.CAE.Connections
             // Every public member starts with JAM.StartCall before touching native code; the
             // string arguments name what the call needs, and this set is shared by most composer
             // operations.
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr composerData;
             // The native call fills composerData with a pointer, which JAM.Lookup turns back into
@@ -316,7 +316,7 @@ namespace NXOpen.CAE.Connections
         {
             // Same pattern as CreateComposerData: start the call, convert the path, call, free,
             // then check status.
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The path is marshalled as native text, and the native entry point takes an IntPtr
             // instead of a string.
@@ -336,7 +336,7 @@ namespace NXOpen.CAE.Connections
         {
             // Writes from the composer's current state, so the assembly definition must be read or
             // built first for the file to hold anything.
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tempfilePath = JAM.ToText(filePath);
             int status = JA_CAE_CONNECTIONS_COMPOSER_WriteAssemblyDefinition(JAM.Lookup(this.Tag), tempfilePath);
@@ -352,7 +352,7 @@ namespace NXOpen.CAE.Connections
         public void ReadConnectionsDB(string filePath)
         {
             // The native side expects ReadAssemblyDefinition to have run on this composer first.
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tempfilePath = JAM.ToText(filePath);
             int status = JA_CAE_CONNECTIONS_COMPOSER_ReadConnectionsDB(JAM.Lookup(this.Tag), tempfilePath);
@@ -370,7 +370,7 @@ namespace NXOpen.CAE.Connections
         /// <param name="meshParts">  </param>
         public void GetMeshPartFromPID(int pid, out NXOpen.TaggedObject[] meshParts)
         {
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int legacy_meshPartsCount;
             // Starting at IntPtr.Zero means no stale pointer is ever read; the array is built only
@@ -395,7 +395,7 @@ namespace NXOpen.CAE.Connections
         /// <param name="axes">  </param>
         public void GetAxisFromAlias(string axisAlias, out NXOpen.CoordinateSystem[] axes)
         {
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The alias is converted to native text and freed right after the call, before the
             // status check.
@@ -440,7 +440,7 @@ namespace NXOpen.CAE.Connections
         /// <param name="results">  </param>
         public string[] CheckAssemblyConnections()
         {
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int legacy_resultsCount;
             // Results come back as a native text array of legacy_resultsCount entries.
@@ -464,7 +464,7 @@ namespace NXOpen.CAE.Connections
         /// <param name="results">  </param>
         public string[] CheckAssemblyDocumentConnections(string documentName)
         {
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The document name is marshalled as native text and freed before the status check.
             IntPtr tempdocumentName = JAM.ToText(documentName);
@@ -490,7 +490,7 @@ namespace NXOpen.CAE.Connections
         {
             // isAssemblyOpen is an out parameter marshalled as a one byte bool (UnmanagedType.U1)
             // to match the native signature.
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tempdocumentName = JAM.ToText(documentName);
             int legacy_connPIDsResultsCount;
@@ -523,7 +523,7 @@ namespace NXOpen.CAE.Connections
         {
             // GetMaterialsData passes only "sc_gso_creation", unlike the neighbouring search
             // methods that pass "sc_nv_comp" and "sc_gso_comp".
-            NXOpen.Utilities.JAM.StartCall("sc_gso_creation");
+            JAM.StartCall("sc_gso_creation");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The BDF file path is native text and is freed before the status check.
             IntPtr tempinputBdfFilePath = JAM.ToText(inputBdfFilePath);
@@ -547,7 +547,7 @@ namespace NXOpen.CAE.Connections
         /// <param name="listOfConnPIDsResults"> Returned list of connection parent component PIDs results</param>
         public void SearchBoltComponentAndPIDs(string documentName, out string[] listOfConnPIDsResults)
         {
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Same text marshalling and release pattern as SearchPIDs.
             IntPtr tempdocumentName = JAM.ToText(documentName);
@@ -568,7 +568,7 @@ namespace NXOpen.CAE.Connections
         /// <returns>  Lumped Mass Connection Iterator</returns>
         public LMIEConnection[] GetLumpedMassData()
         {
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int legacy_oNumConnections;
             // The native side returns a count and a pointer to that many tags.
@@ -589,7 +589,7 @@ namespace NXOpen.CAE.Connections
         {
             // The connections are handed over as their tags; ToTagArray turns the managed objects
             // into NXOpen.Tag values.
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // iConnections is dereferenced for its Length with no null check, so a null array
             // throws NullReferenceException before any native call; an empty array passes a count
@@ -606,7 +606,7 @@ namespace NXOpen.CAE.Connections
         {
             // Destroy passes the union of the names used by the other members, so it can be called
             // whichever group of operations created the state it tears down.
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp", "sc_gso_creation", "nx_masterfem");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp", "sc_gso_creation", "nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The composer tag is still passed to native code; after this call only state used for
             // solving is released, as the summary describes.
@@ -626,7 +626,7 @@ namespace NXOpen.CAE.Connections
         public NXOpen.CAE.SelectionRecipe[] ImportHardPointFromXml(NXOpen.CAE.CaePart tWorkPart, string file, bool isUpdate)
         {
             // The hard point import, export and migrate calls pass only "nx_masterfem".
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The file path is native text and is freed before the status check.
             IntPtr tFile = JAM.ToText(file);
@@ -650,7 +650,7 @@ namespace NXOpen.CAE.Connections
         /// </summary>
         public void ExportHardPointToXml(NXOpen.CAE.CaePart tWorkPart, NXOpen.Unit tUnit, string file)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The file path is native text and is freed before the status check.
             IntPtr tFile = JAM.ToText(file);
@@ -676,7 +676,7 @@ namespace NXOpen.CAE.Connections
         {
             // Migration reads an old format hard point file and writes the new format, whose root
             // tag is 'NxFENodeRegionStore'.
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The file path is native text and is freed before the status check.
             IntPtr tFile = JAM.ToText(file);
@@ -697,7 +697,7 @@ namespace NXOpen.CAE.Connections
         {
             // This import passes "sc_gso_creation" rather than the "nx_masterfem" used by the
             // other hard point imports.
-            NXOpen.Utilities.JAM.StartCall("sc_gso_creation");
+            JAM.StartCall("sc_gso_creation");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The file path is native text and is freed before the status check.
             IntPtr tFile = JAM.ToText(file);
@@ -731,7 +731,7 @@ namespace NXOpen.CAE.Connections
         /// <param name="meshParts"> The meshparts which are part of the given context.</param>
         public void GetMeshPartInContextFromPID(NXOpen.CAE.CaePart tWorkPart, int pid, out NXOpen.TaggedObject[] meshParts)
         {
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int legacy_meshPartsCount;
             IntPtr legacy_meshParts = IntPtr.Zero;
@@ -764,7 +764,7 @@ namespace NXOpen.CAE.Connections
         /// <param name="updatedSelrecipes"> </param>
         public void ImportAndUpdateHardPointFromXml(NXOpen.CAE.CaePart tWorkPart, string file, bool isUpdate, out NXOpen.CAE.SelectionRecipe[] selrecipes, out NXOpen.CAE.SelectionRecipe[] updatedSelrecipes)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+            JAM.StartCall("nx_masterfem");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The file path is native text and is freed before the status check.
             IntPtr tFile = JAM.ToText(file);
@@ -800,7 +800,7 @@ namespace NXOpen.CAE.Connections
             {
                 // The getters call JAM.StartCall with no names, while the setters pass
                 // "sc_nv_comp" and "sc_gso_comp".
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr composerData;
                 int status = JA_CAE_CONNECTIONS_COMPOSER_get_ComposerData(JAM.Lookup(this.Tag), out composerData);
@@ -814,7 +814,7 @@ namespace NXOpen.CAE.Connections
              // The setter overwrites the previous value, as the summary describes.
              set
             {
-                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                JAM.StartCall("sc_nv_comp", "sc_gso_comp");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.ComposerData tcomposerData = value;
                 // A null value is sent as IntPtr.Zero instead of calling JAM.Lookup on a tag, so
@@ -835,7 +835,7 @@ namespace NXOpen.CAE.Connections
             get
             {
                 // Same empty StartCall as the ComposerData getter.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr connectionDBData;
                 int status = JA_CAE_CONNECTIONS_COMPOSER_get_ConnectionDBData(JAM.Lookup(this.Tag), out connectionDBData);
@@ -849,7 +849,7 @@ namespace NXOpen.CAE.Connections
             }
              set
             {
-                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                JAM.StartCall("sc_nv_comp", "sc_gso_comp");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.ConnectionDBData tconnectionDBData = value;
                 // A null value is sent as IntPtr.Zero, the same as for ComposerData, so assigning

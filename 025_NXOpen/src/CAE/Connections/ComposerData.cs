@@ -18,7 +18,7 @@ namespace NXOpen.CAE.Connections {
         public ComponentData CreateComponent() {
             // Calls that change the model pass two arguments to StartCall, while read-only calls
             // pass none.
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             nint component;
             // The native side writes the new component's handle into component. On a nonzero code,
@@ -34,7 +34,7 @@ namespace NXOpen.CAE.Connections {
         /// composer gives a zero-length array.
         /// </summary>
         public unsafe ComponentData[] GetComponents() {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             ComponentData[] components;
             int count;
@@ -66,7 +66,7 @@ namespace NXOpen.CAE.Connections {
         /// NullReferenceException on components.Length before any native call is made.
         /// </summary>
         public void SetComponents(ComponentData[] components) {
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_SetComponents(Utilities.JAM.Lookup(Tag), components.Length, Utilities.JAM.ToPointerArray(components));
@@ -80,7 +80,7 @@ namespace NXOpen.CAE.Connections {
         /// object manager maps to the returned handle.
         /// </summary>
         public ConnectionData CreateConnection() {
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             nint connection;
             int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_CreateConnection(Utilities.JAM.Lookup(Tag), out connection);
@@ -95,7 +95,7 @@ namespace NXOpen.CAE.Connections {
         /// element and then freed.
         /// </summary>
         public unsafe ConnectionData[] GetConnections() {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             ConnectionData[] connections;
             int count;
@@ -123,7 +123,7 @@ namespace NXOpen.CAE.Connections {
         /// before the native call.
         /// </summary>
         public void SetConnections(ConnectionData[] connections) {
-            NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+            Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_SetConnections(Utilities.JAM.Lookup(Tag), connections.Length, Utilities.JAM.ToPointerArray(connections));
@@ -138,7 +138,7 @@ namespace NXOpen.CAE.Connections {
         /// </summary>
         public string AssemblyName {
             get {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_AssemblyName(Utilities.JAM.Lookup(Tag), out text);
@@ -150,7 +150,7 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native text made from value belongs to this setter and has to be released
                 // here.
@@ -168,7 +168,7 @@ namespace NXOpen.CAE.Connections {
         }
         public string InputFileDir {
             get {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_InputFileDir(Utilities.JAM.Lookup(Tag), out text);
@@ -180,7 +180,7 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text = Utilities.JAM.ToText(value);
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_InputFileDir(Utilities.JAM.Lookup(Tag), text);
@@ -194,7 +194,7 @@ namespace NXOpen.CAE.Connections {
         }
         public string MaterialDBDir {
             get {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_MaterialDBDir(Utilities.JAM.Lookup(Tag), out text);
@@ -206,7 +206,7 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text = Utilities.JAM.ToText(value);
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_MaterialDBDir(Utilities.JAM.Lookup(Tag), text);
@@ -220,7 +220,7 @@ namespace NXOpen.CAE.Connections {
         }
         public string OutputFileDir {
             get {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_OutputFileDir(Utilities.JAM.Lookup(Tag), out text);
@@ -232,7 +232,7 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 nint text = Utilities.JAM.ToText(value);
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_OutputFileDir(Utilities.JAM.Lookup(Tag), text);
@@ -250,7 +250,7 @@ namespace NXOpen.CAE.Connections {
         /// </summary>
         public int StartNumAxisSystems {
             get {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int number;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_StartNumAxisSystems(Utilities.JAM.Lookup(Tag), out number);
@@ -262,7 +262,7 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int number = value;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_StartNumAxisSystems(Utilities.JAM.Lookup(Tag), number);
@@ -274,7 +274,7 @@ namespace NXOpen.CAE.Connections {
         }
         public int StartNumNodeAndElement {
             get {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int number;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_StartNumNodeAndElement(Utilities.JAM.Lookup(Tag), out number);
@@ -286,7 +286,7 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int number = value;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_StartNumNodeAndElement(Utilities.JAM.Lookup(Tag), number);
@@ -298,7 +298,7 @@ namespace NXOpen.CAE.Connections {
         }
         public int StartNumProperties {
             get {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int number;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_get_StartNumProperties(Utilities.JAM.Lookup(Tag), out number);
@@ -310,7 +310,7 @@ namespace NXOpen.CAE.Connections {
             }
 
             set {
-                NXOpen.Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
+                Utilities.JAM.StartCall("sc_nv_comp", "sc_gso_comp");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int number = value;
                 int errorCode = JA_CAE_CONNECTIONS_COMPOSERDATA_set_StartNumProperties(Utilities.JAM.Lookup(Tag), number);

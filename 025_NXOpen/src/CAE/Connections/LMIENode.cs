@@ -32,7 +32,7 @@ namespace NXOpen.CAE.Connections
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr id; 
                 // The native object is found through this wrapper's tag, so the wrapper must still
@@ -49,7 +49,7 @@ namespace NXOpen.CAE.Connections
             {
                 // Setters name the "nx_masterfem" context while getters start the call with none,
                 // so reads and writes may be checked differently.
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 global::System.IntPtr id = JAM.ToText( value );
                 int __ret_val__ = JA_CAE_CONNECTIONS_LMIENODE_set_Id( JAM.Lookup(this.Tag), id);

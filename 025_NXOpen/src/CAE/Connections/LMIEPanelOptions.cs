@@ -43,7 +43,7 @@ namespace NXOpen.CAE.Connections
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double val; 
                 // The value is read from the object identified by the tag; a nonzero status
@@ -57,7 +57,7 @@ namespace NXOpen.CAE.Connections
             set 
             {
                 // Writing requires the "nx_masterfem" context, which the getter does not request.
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double val = value;
                 // The distance is passed unchanged; no range check happens here, so a zero or
@@ -73,7 +73,7 @@ namespace NXOpen.CAE.Connections
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.PanelSearchType type; 
                 int __ret_val__ = JA_CAE_CONNECTIONS_LMIEPANELOPTIONS_get_SearchPanelsType( JAM.Lookup(this.Tag), out type);
@@ -84,7 +84,7 @@ namespace NXOpen.CAE.Connections
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Connections.PanelSearchType type = value;
                 // Any PanelSearchType value, including one cast from an undefined integer, is

@@ -34,7 +34,7 @@ namespace NXOpen.CAE.Connections
             {
                 // Reads start the call with no context, while the setter below names
                 // "nx_masterfem".
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int label; 
                 int __ret_val__ = JA_CAE_CONNECTIONS_LMIEPID_get_Label( JAM.Lookup(this.Tag), out label);
@@ -45,7 +45,7 @@ namespace NXOpen.CAE.Connections
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int id = value;
                 // The label is sent unchanged; uniqueness and range rules, if any, are enforced by

@@ -32,7 +32,7 @@ namespace NXOpen.CAE.Connections
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Point3d point; 
                 // Point3d is a struct filled by the out parameter, so the caller gets a copy and
@@ -45,7 +45,7 @@ namespace NXOpen.CAE.Connections
             }
             set 
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                JAM.StartCall("nx_masterfem");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // A local copy is needed because a ref argument cannot be the property's value
                 // directly.

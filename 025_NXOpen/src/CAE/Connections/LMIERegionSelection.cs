@@ -45,7 +45,7 @@ namespace NXOpen.CAE.Connections
         /// <returns>Return PIDs. </returns>
         public LMIEPid[] GetPids()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             LMIEPid[] oPids;
             int oNumPidsLocal;
@@ -88,7 +88,7 @@ namespace NXOpen.CAE.Connections
         /// <param name="opt">Set PIDs</param>
         public void SetPids(LMIEPid[] opt)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             // A null array throws NullReferenceException at opt.Length before any native call; the
@@ -104,7 +104,7 @@ namespace NXOpen.CAE.Connections
         /// <returns>Create instance of LMIEPid</returns>
         public LMIEPid CreatePid()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr oPids;
             int __ret_val__ = JA_CAE_CONNECTIONS_LMIEREGIONSELECTION_create_pid(JAM.Lookup(this.Tag), out oPids);
@@ -121,7 +121,7 @@ namespace NXOpen.CAE.Connections
         /// <returns>Return Selection Recipes. </returns>
         public LMIESelectionRecipe[] GetSelectionRecipes()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             LMIESelectionRecipe[] oSelRecipes;
             int oNumSelRecipesLocal;
@@ -156,7 +156,7 @@ namespace NXOpen.CAE.Connections
         /// <param name="opt">Set Selection Recipes</param>
         public void SetSelectionRecipes(LMIESelectionRecipe[] opt)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             
             // A null array fails at opt.Length before the native call is made.
@@ -171,7 +171,7 @@ namespace NXOpen.CAE.Connections
         /// <returns>Create instance of LMIESelectionRecipe</returns>
         public LMIESelectionRecipe CreateSelectionRecipe()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr oSelRecipes;
             int __ret_val__ = JA_CAE_CONNECTIONS_LMIEREGIONSELECTION_create_selection_recipe(JAM.Lookup(this.Tag), out oSelRecipes);

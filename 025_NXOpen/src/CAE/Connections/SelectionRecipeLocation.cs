@@ -29,7 +29,7 @@ namespace NXOpen.CAE.Connections
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                NXOpen.Utilities.JAM.StartCall(new string[0]);
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int num = JA_CAE_CONNECTIONS_SELECTION_RECIPE_LOCATION_get_SelectionRecipe(NXOpen.Utilities.JAM.Lookup(base.Tag), out ptr);
@@ -44,7 +44,7 @@ namespace NXOpen.CAE.Connections
             set
             {
                 // Setting needs the "nx_masterfem" entry in StartCall, while reading passes none.
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem");
+                NXOpen.Utilities.JAM.StartCall(new string[] { "nx_masterfem" });
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionRecipe recipe = value;
                 // A null value is sent as IntPtr.Zero instead of dereferencing recipe.Tag, so null

@@ -59,7 +59,7 @@ namespace NXOpen.CAE.Connections
         private static extern int JA_CAE_CONNECTIONS_SMART_TEMPLATE_TOOL_GetSmartTemplateTool(out IntPtr smartTemplateTool);
         public NXOpen.CAE.Connections.SmartTemplateTool GetSmartTemplateTool()
         {
-            NXOpen.Utilities.JAM.StartCall("sc_gso_smart", "sc_gso_comp");
+            NXOpen.Utilities.JAM.StartCall(new string[] { "sc_gso_smart", "sc_gso_comp" });
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             int num = JA_CAE_CONNECTIONS_SMART_TEMPLATE_TOOL_GetSmartTemplateTool(out ptr);

@@ -74,7 +74,7 @@ namespace NXOpen.CAE.FTK
         {
             // Every public call begins with StartCall before anything is marshalled to native
             // code.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The managed string is copied into a locale-encoded native buffer. That buffer must
             // be released on every path, including failure.
@@ -96,7 +96,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="containerType">File container type: PERMANENT, TEMPORARY, or HARDCOPY.</param>
         public void UnloadFile(System.String afuFileName, DataManager.FileContainerType containerType)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_afuFileName = JAM.ToLocaleString((string)afuFileName);
             // Same ordering as LoadFile: free the name buffer first, then raise on a nonzero
@@ -115,7 +115,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="afuFileName">File name of afu file to be deleted. The file name must not be NULL.</param>
         public void DeleteFile(System.String afuFileName)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_afuFileName = JAM.ToLocaleString((string)afuFileName);
             // The buffer is released before the status check so that the throw cannot skip the
@@ -133,7 +133,7 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public System.String[] GetLoadedFiles()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp_afuFileCount;
             // Starts as zero so the pointer has a defined value before the native call writes it.
@@ -157,7 +157,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="afuFileName">AFU file name. The file name must not be NULL.</param>
         public System.String[] GetAllRecordNamesInFile(System.String afuFileName)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_afuFileName = JAM.ToLocaleString((string)afuFileName);
             int tmp_recordCount;
@@ -183,7 +183,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="recordName">record name</param>
         public NXOpen.CAE.FTK.BaseRecord GetRecord(System.String afuFileName, System.String recordName)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_afuFileName = JAM.ToLocaleString((string)afuFileName);
             // Two native buffers are live here. Both are released after the call, whatever the

@@ -66,7 +66,7 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public void SetXCoordinateUnit(NXOpen.CAE.FTK.BaseUnit xCoordinateUnit)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null unit is sent as a zero handle. Any other unit is sent by looking up its tag.
             int __status = JA_FTK_ARRAY_RECORD_2D_set_x_coordinate_unit(JAM.Lookup(Tag), xCoordinateUnit==null? System.IntPtr.Zero : JAM.Lookup(xCoordinateUnit.Tag)); ;
@@ -81,7 +81,7 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public NXOpen.CAE.FTK.BaseUnit GetXCoordinateUnit()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_xCoordinateUnit;
             int __status = JA_FTK_ARRAY_RECORD_2D_get_x_coordinate_unit(JAM.Lookup(Tag), out tmp_xCoordinateUnit);
@@ -100,7 +100,7 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public void SetYCoordinateUnit(NXOpen.CAE.FTK.BaseUnit yCoordinateUnit)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Same null handling as the x unit: a null unit is passed as a zero handle.
             int __status = JA_FTK_ARRAY_RECORD_2D_set_y_coordinate_unit(JAM.Lookup(Tag), yCoordinateUnit==null? System.IntPtr.Zero : JAM.Lookup(yCoordinateUnit.Tag)); ;
@@ -115,7 +115,7 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public NXOpen.CAE.FTK.BaseUnit GetYCoordinateUnit()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_yCoordinateUnit;
             int __status = JA_FTK_ARRAY_RECORD_2D_get_y_coordinate_unit(JAM.Lookup(Tag), out tmp_yCoordinateUnit);
@@ -135,7 +135,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinatePoints">y coordinate values; first dimension indicates data size</param>
         public void SetRealData(double[] xCoordinatePoints, double[] yCoordinatePoints)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Only the x array length is passed as the point count. The y array must hold at least
             // that many values, because its own length is never checked. For example, x of length
@@ -153,7 +153,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinatePoints">y coordinate values; the array dimension is returned in the first dimension of the x array. </param>
         public double[] GetRealData(out double[] yCoordinatePoints)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp_numPoints;
             // Zero-initialised so the locals hold a defined value if the native call reports
@@ -180,7 +180,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinateImag">First dimension indicates data size.</param>
         public void SetComplexData(double[] xCoordinatePoints, double[] yCoordinateReal, double[] yCoordinateImag)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The x length is the point count for all three arrays. The real and imaginary arrays
             // must each be at least that long.
@@ -198,7 +198,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinateImag">The imaginary number of complex data; indicated in the first dimension of the x array.</param>
         public double[] GetComplexData(out double[] yCoordinateReal, out double[] yCoordinateImag)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp_numPoints;
             IntPtr tmp_xCoordinatePoints = System.IntPtr.Zero;
@@ -222,7 +222,7 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public System.String GetTitle()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr tmp_title;
             int __status = JA_FTK_ARRAY_RECORD_2D_get_title(JAM.Lookup(Tag), out tmp_title);
@@ -242,7 +242,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="pointLabels">Pointer to array of labels</param>
         public void SetPointLabels(System.String[] pointLabels)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Each label becomes a native text buffer. The array of buffers is released after the
             // call, before the status is checked.
@@ -262,7 +262,7 @@ namespace NXOpen.CAE.FTK
         /// </summary>
         public NXOpen.CAE.FTK.IApplicationData GetApplicationData()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.Tag tmp_applicationData;
             // Unlike the record-data calls, this function takes a Tag and returns a Tag, so there
@@ -280,7 +280,7 @@ namespace NXOpen.CAE.FTK
 
         public void SetApplicationData(NXOpen.CAE.FTK.IApplicationData applicationData)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null argument is sent as Tag.Null. Otherwise the object must be a TaggedObject, or
             // the cast throws.

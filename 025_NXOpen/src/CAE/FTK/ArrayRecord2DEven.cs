@@ -49,7 +49,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinatePoints">y coordinate values.</param>
         public void SetEvenRealData(double xMinimum, double xIncrement, double[] yCoordinatePoints)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The y array length is the point count. With xMinimum 0, xIncrement 0.5 and 4 values,
             // the implied x values are 0, 0.5, 1.0 and 1.5.
@@ -67,7 +67,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="xIncrement">X coordinate increment value.</param>
         public double[] GetEvenRealData(out double xMinimum, out double xIncrement)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp_numPoints;
             IntPtr tmp_yCoordinatePoints = System.IntPtr.Zero;
@@ -93,7 +93,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinateImag">Imaginary part of the complex data.</param>
         public void SetEvenComplexData(double xMinimum, double xIncrement, double[] yCoordinateReal, double[] yCoordinateImag)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The real array length sets the count. The imaginary array must be at least as long,
             // since its length is not checked.
@@ -112,7 +112,7 @@ namespace NXOpen.CAE.FTK
         /// <param name="yCoordinateImag">The imaginary part of the complex data; same length as the returned real part.</param>
         public double[] GetEvenComplexData(out double xMinimum, out double xIncrement, out double[] yCoordinateImag)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int tmp_numPoints;
             IntPtr tmp_yCoordinateReal = System.IntPtr.Zero;

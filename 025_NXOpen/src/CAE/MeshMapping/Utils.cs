@@ -56,7 +56,7 @@ namespace NXOpen.CAE.MeshMapping
         public void CreateMappedPanelsFromNodes(NXOpen.CAE.CaeGroup[] sourceGroups, NXOpen.TaggedObject[] targetObjects, double maxDistance, int numInfluencingNodes, string[] groupNames, string[] panelNames)
         {
             // This call requires its own license, which differs from the femg builders.
-            NXOpen.Utilities.JAM.StartCall("sc_nv_modeling");
+            Utilities.JAM.StartCall("sc_nv_modeling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr[] groupNames_arr = Utilities.JAM.ToTextArray(groupNames);
             IntPtr[] panelNames_arr = Utilities.JAM.ToTextArray(panelNames);

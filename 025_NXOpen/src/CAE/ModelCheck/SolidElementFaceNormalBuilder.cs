@@ -98,7 +98,7 @@ namespace NXOpen.CAE.ModelCheck
 
         public void DisplayNormals()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_DisplayNormals(Utilities.JAM.Lookup(base.Tag) );
             if (inArgErrorCode != 0)
@@ -111,7 +111,7 @@ namespace NXOpen.CAE.ModelCheck
         /// </summary>
         public void ReorientLeftHandedElements()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_ReorientLeftHandedElements(Utilities.JAM.Lookup(base.Tag) );
             if (inArgErrorCode != 0)
@@ -124,7 +124,7 @@ namespace NXOpen.CAE.ModelCheck
         /// </summary>
         public void CreateGroupOfLeftHandedElements()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_CreateGroupOfLeftHandedElements(Utilities.JAM.Lookup(base.Tag) );
             if (inArgErrorCode != 0)
@@ -139,7 +139,7 @@ namespace NXOpen.CAE.ModelCheck
         {
              get
              {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int negativeFaceColor;
                 int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_get_NegativeFaceColor(Utilities.JAM.Lookup(base.Tag) , out negativeFaceColor);
@@ -151,7 +151,7 @@ namespace NXOpen.CAE.ModelCheck
              {
                 // The setter requires the licenses used by the operations, while the getter
                 // requires none.
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int negativeFaceColor = value;
                 int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_set_NegativeFaceColor(Utilities.JAM.Lookup(base.Tag) , negativeFaceColor);
@@ -164,7 +164,7 @@ namespace NXOpen.CAE.ModelCheck
         {
              get
              {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int positiveFaceColor;
                 int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_get_PositiveFaceColor(Utilities.JAM.Lookup(base.Tag) , out positiveFaceColor);
@@ -174,7 +174,7 @@ namespace NXOpen.CAE.ModelCheck
              }
              set
              {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int positiveFaceColor = value;
                 int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_set_PositiveFaceColor(Utilities.JAM.Lookup(base.Tag) , positiveFaceColor);
@@ -187,7 +187,7 @@ namespace NXOpen.CAE.ModelCheck
         {
              get
              {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr selectionList;
                 int inArgErrorCode = JA_CAE_SOLID_ELEMENT_FACE_NORMAL_get_SelectionList(Utilities.JAM.Lookup(base.Tag) , out selectionList);
@@ -203,7 +203,7 @@ namespace NXOpen.CAE.ModelCheck
         {
              get
              {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.ModelCheck.CheckScope scope;
                 int inArgErrorCode = JA_MODEL_CHECK_ISELECTION_BUILDER_get_CheckScopeOption(base.Tag , out scope);
@@ -213,7 +213,7 @@ namespace NXOpen.CAE.ModelCheck
              }
              set
              {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.ModelCheck.CheckScope scope = value;
                 int inArgErrorCode = JA_MODEL_CHECK_ISELECTION_BUILDER_set_CheckScopeOption(base.Tag , scope);

@@ -19,7 +19,7 @@ namespace NXOpen.CAE.Optimization
         public int GetNumberResultGroup()
         {
             // The count returned here bounds the group indices that GetResults can be asked for.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int groupNumber;
             int res = JA_CAE_OPTIMIZATION_CONSTRAINT_get_number_result_group(JAM.Lookup(Tag), out groupNumber);
@@ -37,7 +37,7 @@ namespace NXOpen.CAE.Optimization
         {
             // The group index is passed straight to the native call with no managed range check; a
             // native failure status is turned into an NXException.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numResults;
             IntPtr results = IntPtr.Zero;

@@ -20,7 +20,7 @@ namespace NXOpen.CAE.Optimization
         {
             // Getters start the call with no arguments, while every setter in this class passes
             // the same two names to JAM.StartCall.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numGeometry;
             IntPtr geometry = IntPtr.Zero;
@@ -38,7 +38,7 @@ namespace NXOpen.CAE.Optimization
         {
             // Setters pass "nx_masterfem" and "nx_design_dramerel" to JAM.StartCall, so getters and
             // setters do not start the call in the same way.
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException at geometry.Length before any native
             // call; an empty array passes a count of zero.
@@ -52,7 +52,7 @@ namespace NXOpen.CAE.Optimization
             {
                 // The enum value is marshalled by value to and from the native side, so its
                 // underlying numbers must match the native definition.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Category categoryType;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_get_category_type(JAM.Lookup(Tag), out categoryType);
@@ -63,7 +63,7 @@ namespace NXOpen.CAE.Optimization
             {
                 // The new value goes straight to the native side; any check of whether it fits the
                 // other settings happens there and shows up only as a failure status.
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Category categoryType = value;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_set_category_type(JAM.Lookup(Tag), categoryType);
@@ -75,7 +75,7 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Geometry geometryType;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_get_geometry_type(JAM.Lookup(Tag), out geometryType);
@@ -86,7 +86,7 @@ namespace NXOpen.CAE.Optimization
             {
                 // Same pattern as the category setter: the value is handed over unchanged and
                 // rejection appears only as an NXException.
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Geometry geometryType = value;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_set_geometry_type(JAM.Lookup(Tag), geometryType);
@@ -98,7 +98,7 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Limit limitType;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_get_limit_type(JAM.Lookup(Tag), out limitType);
@@ -109,7 +109,7 @@ namespace NXOpen.CAE.Optimization
             {
                 // No managed check ties the limit type to the limit value or unit; each setter
                 // sends only its own field.
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Limit limitType = value;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_set_limit_type(JAM.Lookup(Tag), limitType);
@@ -124,7 +124,7 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag targetUnit;
                 // The native side returns a tag, which NXObjectManager maps to the managed Unit
@@ -135,7 +135,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Unit targetUnit = value;
                 // A null unit is sent as Tag.Null rather than rejected, so assigning null is a
@@ -152,7 +152,7 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double limitValue;
                 // The number is returned as stored natively, in whatever unit LimitUnit names; no
@@ -163,7 +163,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double limitValue = value;
                 // The value is sent without conversion or range check, so it is read in the unit
@@ -177,7 +177,7 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int loadcase;
                 // The load case number is a plain integer passed through unchanged; its valid
@@ -188,7 +188,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int loadcase = value;
                 // No managed validation; an out-of-range load case only shows up as a native
@@ -202,7 +202,7 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int modeNumber;
                 // Passed through unchanged; any meaning of zero or negative values is decided by
@@ -213,7 +213,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int modeNumber = value;
                 // No managed validation; the native library accepts or rejects the mode number.
@@ -226,7 +226,7 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Response constraintResponse;
                 // Enum value marshalled by value; its numbering must match the native definition.
@@ -236,7 +236,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Response constraintResponse = value;
                 int res = JA_CAE_OPTIMIZATION_CONSTRAINT_BUILDER_set_response(JAM.Lookup(Tag), constraintResponse);
@@ -248,7 +248,7 @@ namespace NXOpen.CAE.Optimization
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag resMeas;
                 // The result measure comes back as a tag and is resolved and cast through
@@ -259,7 +259,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ResultMeasure resMeas = value;
                 // As with LimitUnit, a null result measure is sent as Tag.Null instead of being

@@ -182,7 +182,7 @@ namespace NXOpen.CAE.Optimization
         /// </summary>
 		public DisplayableObject[] GetGeometry()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numGeometry;
             IntPtr geometry = IntPtr.Zero;
@@ -210,7 +210,7 @@ namespace NXOpen.CAE.Optimization
         {
             // Setters name two license contexts when starting the call, while getters start it
             // with none; keep that split when adding members.
-            NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+            JAM.StartCall("nx_masterfem", "nx_design_dramerel");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array fails here on Length before any native call is made, so callers must
             // pass an empty array rather than null to clear geometry.
@@ -227,7 +227,7 @@ namespace NXOpen.CAE.Optimization
         /// </summary>
 		public int GetNumberResultGroup()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int groupNumber;
             // The returned count bounds the indexes worth passing to GetResults; with a Max/Min
@@ -248,7 +248,7 @@ namespace NXOpen.CAE.Optimization
         /// </summary>
 		public double[] GetResults(int resultGroupIndex)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numResults;
             IntPtr results = IntPtr.Zero;
@@ -271,7 +271,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Category categoryType;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_category_type(JAM.Lookup(Tag), out categoryType);
@@ -283,7 +283,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The enum is handed to native code as its underlying integer; a value outside the
                 // defined members is not screened here and is left to the native side.
@@ -303,7 +303,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Geometry geometryType;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_geometry_type(JAM.Lookup(Tag), out geometryType);
@@ -315,7 +315,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Geometry geometryType = value;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_set_geometry_type(JAM.Lookup(Tag), geometryType);
@@ -333,7 +333,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int loadcase;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_load_case(JAM.Lookup(Tag), out loadcase);
@@ -345,7 +345,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The value goes to native code unchanged; any limit on valid load case numbers is
                 // enforced only by the native status code.
@@ -365,7 +365,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int modeNumber;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_mode_number(JAM.Lookup(Tag), out modeNumber);
@@ -377,7 +377,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The mode number is stored whatever the category, and the wrapper does no range
                 // check of its own.
@@ -397,7 +397,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Goal objectiveGoal;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_objective_goal(JAM.Lookup(Tag), out objectiveGoal);
@@ -409,7 +409,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Goal objectiveGoal = value;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_set_objective_goal(JAM.Lookup(Tag), objectiveGoal);
@@ -427,7 +427,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Response objectiveResponse;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_response(JAM.Lookup(Tag), out objectiveResponse);
@@ -439,7 +439,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.Optimization.Response objectiveResponse = value;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_set_response(JAM.Lookup(Tag), objectiveResponse);
@@ -457,7 +457,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag resMeas;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_result_measure(JAM.Lookup(Tag), out resMeas);
@@ -471,7 +471,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.CAE.ResultMeasure resMeas = value;
                 // Null is sent as Tag.Null, which is how a caller clears the result measure.
@@ -492,7 +492,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag targetUnit;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_target_unit(JAM.Lookup(Tag), out targetUnit);
@@ -506,7 +506,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXOpen.Unit targetUnit = value;
                 // Passing null clears the unit by sending Tag.Null instead of dereferencing the
@@ -527,7 +527,7 @@ namespace NXOpen.CAE.Optimization
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double targetValue;
                 int error = JA_CAE_OPTIMIZATION_OBJECTIVE_get_target_value(JAM.Lookup(Tag), out targetValue);
@@ -539,7 +539,7 @@ namespace NXOpen.CAE.Optimization
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_masterfem", "nx_design_dramerel");
+                JAM.StartCall("nx_masterfem", "nx_design_dramerel");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double targetValue = value;
                 // Any double, including NaN or infinity, is forwarded unchanged; validation is

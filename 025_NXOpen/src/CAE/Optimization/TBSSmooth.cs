@@ -51,7 +51,7 @@ namespace NXOpen.CAE.Optimization
 
         public void Rename(string name, bool renameResults)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr localeName = JAM.ToLocaleString(name);
             // When renameResults is true, the results this smoothing produced are renamed along
@@ -68,7 +68,7 @@ namespace NXOpen.CAE.Optimization
 
         public string[] GetResults()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int resultCount;
             IntPtr resultNames = IntPtr.Zero;

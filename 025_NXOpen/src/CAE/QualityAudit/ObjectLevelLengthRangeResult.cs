@@ -56,7 +56,7 @@ namespace NXOpen.CAE.QualityAudit
             {
                 // StartCall must precede the native call, matching every other accessor in these
                 // wrappers.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 // A pointer comes back here, so it is looked up to a tag before mapping.
@@ -75,7 +75,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RANGE_RESULT_get_coordinate_index(JAM.Lookup(Tag), out result);
@@ -92,7 +92,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RANGE_RESULT_get_definition_index(JAM.Lookup(Tag), out result);
@@ -109,7 +109,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 // Flange index comes from its own native getter, not from the coordinate index.
@@ -127,7 +127,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 // Length is passed through unchanged from the native side; no scaling or unit
@@ -146,7 +146,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RANGE_RESULT_get_location_index(JAM.Lookup(Tag), out result);

@@ -65,7 +65,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native side returns a pointer, which must be looked up to a tag before the
                 // object manager can map it.
@@ -85,7 +85,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRatioRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RATIO_RANGE_RESULT_get_coordinate_index(JAM.Lookup(Tag), out result);
@@ -102,7 +102,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRatioRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RATIO_RANGE_RESULT_get_definition_index(JAM.Lookup(Tag), out result);
@@ -119,7 +119,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRatioRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RATIO_RANGE_RESULT_get_flange_index(JAM.Lookup(Tag), out result);
@@ -136,7 +136,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int result;
                 int errorCode = ObjectLevelLengthRatioRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RATIO_RANGE_RESULT_get_location_index(JAM.Lookup(Tag), out result);
@@ -153,7 +153,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 // Each read of the ratio is independent of the thickness reads, so values taken at
@@ -172,7 +172,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 // Thickness1 and Thickness2 are separate calls; read both if they must be
@@ -191,7 +191,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double result;
                 int errorCode = ObjectLevelLengthRatioRangeResult.JA_CAE_QUALITY_AUDIT_OBJECT_LEVEL_LENGTH_RATIO_RANGE_RESULT_get_thickness2(JAM.Lookup(Tag), out result);

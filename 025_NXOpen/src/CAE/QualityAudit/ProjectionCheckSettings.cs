@@ -33,7 +33,7 @@ namespace NXOpen.CAE.QualityAudit
         // Exposed method: GetThresholdByConnectionType
         public Expression GetThresholdByConnectionType(ConnectionType connectionType)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr result;
             int errorCode = ProjectionCheckSettings.JA_CAE_QUALITY_AUDIT_PROJECTION_CHECK_SETTINGS_get_threshold_by_connection_type(JAM.Lookup(Tag), connectionType, out result);
@@ -51,7 +51,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr result;
                 int errorCode = ProjectionCheckSettings.JA_CAE_QUALITY_AUDIT_PROJECTION_CHECK_SETTINGS_get_threshold(JAM.Lookup(Tag), out result);

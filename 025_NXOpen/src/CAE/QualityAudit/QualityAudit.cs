@@ -39,7 +39,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             // StartCall comes before any native access on every public member in this file. Each
             // call is one full round trip to the engine, with no caching on the managed side.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
 
@@ -62,7 +62,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
 
@@ -99,7 +99,7 @@ namespace NXOpen.CAE.QualityAudit
         /// </summary>
         public unsafe NXOpen.CAE.FENode[] GetNodes()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             NXOpen.CAE.FENode[] array;
             int num;
@@ -151,7 +151,7 @@ namespace NXOpen.CAE.QualityAudit
 
         public NXOpen.Assemblies.Component[] GetComponents()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr ptr = IntPtr.Zero;
@@ -187,7 +187,7 @@ namespace NXOpen.CAE.QualityAudit
 
         public Mesh[] GetMeshes()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr ptr = IntPtr.Zero;
@@ -271,7 +271,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
 
@@ -286,7 +286,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
 
@@ -307,7 +307,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
 
@@ -322,7 +322,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
 
@@ -341,7 +341,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int err;
@@ -356,7 +356,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int err = JA_CAE_QUALITY_AUDIT_MESH_LEVEL_CONNECTION_ANGLE_RESULT_get_location_index(JAM.Lookup(base.Tag), out num);

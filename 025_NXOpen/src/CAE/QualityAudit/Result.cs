@@ -43,7 +43,7 @@ namespace NXOpen.CAE.QualityAudit
         // Exposed method: GetSubResults
         public unsafe void GetSubResults(out Result[] subResults)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int subResultCount;
             // Starts at zero so the out parameter has a known value before the call.
@@ -71,7 +71,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr description;
                 int errorCode = Result.JA_CAE_QUALITY_AUDIT_RESULT_get_description(JAM.Lookup(Tag), out description);
@@ -89,7 +89,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool result;
                 // A true value tells the caller this result no longer reflects the current model.
@@ -107,7 +107,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag actionUsingIt;
                 int errorCode = Result.JA_CAE_QUALITY_AUDIT_RESULT_get_owning_action(JAM.Lookup(Tag), out actionUsingIt);

@@ -19,7 +19,7 @@ namespace NXOpen.CAE.QualityAudit
         /// </summary>
         public NXOpen.CAE.Connections.IConnection[] GetRepresentedConnections()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int count;
             IntPtr connections = IntPtr.Zero;
@@ -42,7 +42,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr characteristic;
                 // The native text handle is turned into a managed string by JAM.ToStringFromText.
@@ -56,7 +56,7 @@ namespace NXOpen.CAE.QualityAudit
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int count;
                 int res = JA_CAE_QUALITY_AUDIT_UNIVERSAL_CONNECTION_SYNTHESIS_RESULT_get_count(JAM.Lookup(Tag), out count);

@@ -53,7 +53,7 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                JAM.StartCall("nx_response_anlys");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 NXOpen.CAE.ResponseSimulation.RmsLcrEvaluationMethod jam_retval;
@@ -66,7 +66,7 @@ namespace NXOpen.CAE.ResponseSimulation
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                JAM.StartCall("nx_response_anlys");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 //argument conversions
                 NXOpen.CAE.ResponseSimulation.RmsLcrEvaluationMethod evaluationMethod = value;
@@ -87,7 +87,7 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                JAM.StartCall("nx_response_anlys");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag jam_retval;
@@ -101,7 +101,7 @@ namespace NXOpen.CAE.ResponseSimulation
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                JAM.StartCall("nx_response_anlys");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 //argument conversions
                 NXOpen.Direction userDefinedDirection = value;
@@ -120,7 +120,7 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                JAM.StartCall("nx_response_anlys");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 bool jam_retval;
@@ -134,7 +134,7 @@ namespace NXOpen.CAE.ResponseSimulation
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                JAM.StartCall("nx_response_anlys");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 //argument conversions
                 bool usingUserDefinedDirection = value;

@@ -36,7 +36,7 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                JAM.StartCall("nx_response_anlys");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag jam_retval;
@@ -57,7 +57,7 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                JAM.StartCall("nx_response_anlys");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag jam_retval;
@@ -76,7 +76,7 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+                JAM.StartCall("nx_response_anlys");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 
                 Tag jam_retval;

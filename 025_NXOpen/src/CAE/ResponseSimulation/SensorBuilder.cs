@@ -31,7 +31,7 @@ namespace NXOpen.CAE.ResponseSimulation
         {
             // StartCall is made before any native call, so the call is registered under the
             // response-analysis context before the library is entered.
-            NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+            JAM.StartCall("nx_response_anlys");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Both values are filled in by the native call; the count tells the converter how many
             // tags to read from the returned pointer.
@@ -51,7 +51,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </summary>
         public void SetSelectedNodes(NXOpen.CAE.FENode[] destinationNodes)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+            JAM.StartCall("nx_response_anlys");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // The length is passed separately because the native side receives a bare tag array
             // with no size. A null array throws before any native call, because Length is read

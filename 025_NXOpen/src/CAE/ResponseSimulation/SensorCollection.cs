@@ -73,7 +73,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// <returns>  An <c>NXOpen.CAE.ResponseSimulation.SensorBuilder</c> object. </returns>
         public NXOpen.CAE.ResponseSimulation.SensorBuilder CreateSensorBuilder(NXOpen.CAE.ResponseSimulation.Sensor rsSensor)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+            JAM.StartCall("nx_response_anlys");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag __retVal;
             // Passing null sends IntPtr.Zero. The sensor is otherwise passed as a looked-up
@@ -90,7 +90,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// </summary>
         public void DeleteSensor(NXOpen.CAE.ResponseSimulation.Sensor rsSensor)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+            JAM.StartCall("nx_response_anlys");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Null is sent as Tag.Null; whether that is accepted is decided natively and reported
             // through the return code.
@@ -107,7 +107,7 @@ namespace NXOpen.CAE.ResponseSimulation
         /// <param name="name">  the name of an object</param>
         public NXOpen.CAE.ResponseSimulation.Sensor FindObject(string name)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
+            JAM.StartCall("nx_response_anlys");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Text is converted to a native buffer. It is freed before the result check, so it is
             // released even when the call fails.

@@ -105,7 +105,7 @@ namespace NXOpen.CAE.Xyplot
             {
                 // StartCall comes before every native call in this file, and the Tag lookup and
                 // native call follow it. Keep this order when adding members.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int num2 = JA_XYPLOT_BASE_GRID_STYLE_get_BackgroundColor(JAM.Lookup(base.Tag), out num);
@@ -119,7 +119,7 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXColor color = value;
                 // A null colour is sent as handle 0 instead of throwing here. How the native side
@@ -136,7 +136,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int num2 = JA_XYPLOT_BASE_GRID_STYLE_get_ColorOfBackgroundPlane(JAM.Lookup(base.Tag), out num);
@@ -148,7 +148,7 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NXColor color = value;
                 // As with BackgroundColor, a null colour is sent as handle 0.
@@ -168,7 +168,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num;
                 int num2 = JA_XYPLOT_BASE_GRID_STYLE_get_ContouringLevel(JAM.Lookup(base.Tag), out num);
@@ -180,7 +180,7 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int contouringLevel = value;
                 int num2 = JA_XYPLOT_BASE_GRID_STYLE_set_ContouringLevel(JAM.Lookup(base.Tag), contouringLevel);
@@ -199,7 +199,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ContouringRange contouringRange;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_ContouringRange(JAM.Lookup(base.Tag), out contouringRange);
@@ -211,7 +211,7 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ContouringRange contouringRange = value;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_set_ContouringRange(JAM.Lookup(base.Tag), contouringRange);
@@ -265,7 +265,7 @@ namespace NXOpen.CAE.Xyplot
                 // The handle is declared before StartCall here, but StartCall still runs before
                 // the native call.
                 IntPtr handle;
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_DenseGridDisplayStyleSettings(JAM.Lookup(base.Tag), out handle);
                 if (num != 0)
@@ -282,7 +282,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool dispContouring;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_DisplayContouring(JAM.Lookup(base.Tag), out dispContouring);
@@ -294,7 +294,7 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool dispContouring = value;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_set_DisplayContouring(JAM.Lookup(base.Tag), dispContouring);
@@ -405,7 +405,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 IntPtr handle;
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_MajorGridDisplayStyleSettings(JAM.Lookup(base.Tag), out handle);
                 if (num != 0)
@@ -424,7 +424,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showBg;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_ShowBackground(JAM.Lookup(base.Tag), out showBg);
@@ -436,7 +436,7 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showBg = value;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_set_ShowBackground(JAM.Lookup(base.Tag), showBg);
@@ -454,7 +454,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showBg;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_ShowBackgroundPlane(JAM.Lookup(base.Tag), out showBg);
@@ -466,7 +466,7 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showBg = value;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_set_ShowBackgroundPlane(JAM.Lookup(base.Tag), showBg);
@@ -486,7 +486,7 @@ namespace NXOpen.CAE.Xyplot
             get
             {
                 IntPtr handle;
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_TicksDisplayStyleSettings(JAM.Lookup(base.Tag), out handle);
                 if (num != 0)
@@ -505,7 +505,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 GridStyle gridStyle;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_get_XyGridStyle(JAM.Lookup(base.Tag), out gridStyle);
@@ -517,7 +517,7 @@ namespace NXOpen.CAE.Xyplot
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 GridStyle gridStyle = value;
                 int num = JA_XYPLOT_BASE_GRID_STYLE_set_XyGridStyle(JAM.Lookup(base.Tag), gridStyle);

@@ -113,7 +113,7 @@ namespace NXOpen.CAE.Xyplot
         {
             // Each string-taking method here follows the same sequence: convert to a native locale
             // string, call, free, and only then check the return code.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile_ = JAM.ToLocaleString(templateFile);
@@ -141,7 +141,7 @@ namespace NXOpen.CAE.Xyplot
             string templateFile
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             // Uses the same locale string conversion as LoadTemplate, so the same file name string
@@ -166,7 +166,7 @@ namespace NXOpen.CAE.Xyplot
         public void UnloadAllTemplates (
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_unload_all_templates( JAM.Lookup(Tag) );
@@ -192,7 +192,7 @@ namespace NXOpen.CAE.Xyplot
         {
             // The reset goes back to the template's last saved state, so unsaved edits made since
             // the last SaveTemplate are lost.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile_ = JAM.ToLocaleString(templateFile);
@@ -220,7 +220,7 @@ namespace NXOpen.CAE.Xyplot
         {
             // The template must already be loaded; whether the file itself is removed is decided
             // on the native side.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile_ = JAM.ToLocaleString(templateFile);
@@ -246,7 +246,7 @@ namespace NXOpen.CAE.Xyplot
             string templateFile
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile_ = JAM.ToLocaleString(templateFile);
@@ -276,7 +276,7 @@ namespace NXOpen.CAE.Xyplot
         {
             // Both strings are converted before the call and both are freed afterwards, whatever
             // the outcome, so neither leaks when the native save fails.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr sourceTemplateFile_ = JAM.ToLocaleString(sourceTemplateFile);
@@ -308,7 +308,7 @@ namespace NXOpen.CAE.Xyplot
         {
             // Unlike the other template methods, this one marshals with JAM.ToText and releases
             // with JAM.TextFree rather than the locale string helpers.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr oldTemplateFile_ = JAM.ToText(oldTemplateFile);
@@ -335,7 +335,7 @@ namespace NXOpen.CAE.Xyplot
         public void SaveAllTemplates (
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_SaveAllTemplates( JAM.Lookup(Tag) );
@@ -356,7 +356,7 @@ namespace NXOpen.CAE.Xyplot
         public void ResetSystemTemplate (
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_ResetSystemTemplate( JAM.Lookup(Tag) );
@@ -381,7 +381,7 @@ namespace NXOpen.CAE.Xyplot
         {
             // The out pointer is only read after the return code has been checked, so an
             // uninitialised pointer is never converted.
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile;
@@ -409,7 +409,7 @@ namespace NXOpen.CAE.Xyplot
             string templateFile
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             IntPtr templateFile_ = JAM.ToLocaleString(templateFile);
@@ -432,7 +432,7 @@ namespace NXOpen.CAE.Xyplot
         public void ReloadAllTemplateFiles (
         )
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             int __returnCode = JA_XYPLOT_TEMPLATE_MANAGER_ReloadAllTemplateFiles( JAM.Lookup(Tag) );

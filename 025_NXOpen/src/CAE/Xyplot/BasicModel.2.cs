@@ -87,7 +87,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 NXOpen.Tag displayStyle;

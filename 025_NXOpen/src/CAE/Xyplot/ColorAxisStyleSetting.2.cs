@@ -57,7 +57,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr pColorScaleStyle;
@@ -86,7 +86,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
 
                 IntPtr pResultLegendStyle;

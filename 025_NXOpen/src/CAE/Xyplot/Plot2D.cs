@@ -41,7 +41,7 @@ namespace NXOpen.CAE.Xyplot
 		/// <param name="record">record </param>
 		public void EditRecord(int nthRecordIdx, NXOpen.CAE.FTK.BaseRecord record)
 		{
-			NXOpen.Utilities.JAM.StartCall();
+			JAM.StartCall();
 			NXOpen.Utilities.JAM.SetLicenseContext();
 			// A null record is sent as IntPtr.Zero, so the native side decides how to handle it;
 			// this extern takes the raw Tag rather than a resolved plot pointer.

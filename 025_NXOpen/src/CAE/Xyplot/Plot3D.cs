@@ -38,7 +38,7 @@ namespace NXOpen.CAE.Xyplot
 		/// <param name="records">edited record data </param>
 		public void EditRecords(NXOpen.CAE.FTK.BaseRecord[] records)
 		{
-			NXOpen.Utilities.JAM.StartCall();
+			JAM.StartCall();
 			NXOpen.Utilities.JAM.SetLicenseContext();
 			// The count is records.Length, and the records go through ToPointerArray as one native
 			// array of pointers; this extern also takes the raw Tag.

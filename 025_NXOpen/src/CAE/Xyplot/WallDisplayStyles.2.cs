@@ -54,7 +54,7 @@ namespace NXOpen.CAE.Xyplot
         /// <param name="textType"> </param>
         public NXOpen.CAE.Xyplot.TextStyleSetting GetTextStyleSetting(NXOpen.CAE.Xyplot.TextType textType)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr textStyle__output;
             // The enum is passed as its underlying int, so its numeric values must match what the
@@ -91,7 +91,7 @@ namespace NXOpen.CAE.Xyplot
         /// </summary>
         public NXOpen.CAE.Xyplot.LegendTableGroupStyle GetLegendTableGroupStyle()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr legendTableGroupStyle__output;
             int error = JA_XYPLOT_WALL_DISPLAY_STYLES_GetLegendTableGroupStyle(JAM.Lookup(Tag), out legendTableGroupStyle__output);
@@ -107,7 +107,7 @@ namespace NXOpen.CAE.Xyplot
         /// </summary>
         public NXOpen.CAE.Xyplot.LegendTableStyle GetCalculationLegendTableStyle()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr legendTableStyle__output;
             int error = JA_XYPLOT_WALL_DISPLAY_STYLES_GetCalculationLegendTableStyle(JAM.Lookup(Tag), out legendTableStyle__output);
@@ -122,7 +122,7 @@ namespace NXOpen.CAE.Xyplot
         /// </summary>
         public NXOpen.CAE.Xyplot.IAxisStyle GetAxisStyle(NXOpen.CAE.Xyplot.AxisDirection axisDirection)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag axisStyle__output;
             // The out value here is already a Tag, so it goes straight to NXObjectManager without
@@ -143,7 +143,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr gridStyle__output;
                 // Each read fetches the object from the native side again; nothing is cached in
@@ -163,7 +163,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr pPanStyle__output;
                 // The pointer is converted to a tag before the object is fetched from the manager,
@@ -183,7 +183,7 @@ namespace NXOpen.CAE.Xyplot
         {
             get 
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr probingStyle__output;
                 // The cast throws if the registered object is not a ProbingStyle.

@@ -29,7 +29,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         {
             // StartCall comes before every native call in this class. Reordering it after the
             // extern call would skip whatever per-call setup it performs.
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_append(base.Tag, objects.Length, Utilities.JAM.ToTagArray(objects));
             // Any nonzero status is an error code. NXException.Create maps it, so no partial
@@ -42,7 +42,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void Append(UdeBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null argument is sent as Tag.Null rather than rejected here. Whether that is
             // accepted or reported as an error is decided natively.
@@ -60,7 +60,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void ClearIndex(int deleteIdx)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear_index(base.Tag, deleteIdx);
             if (num != 0)
@@ -76,7 +76,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         public int FindIndex(UdeBuilder obj)
         {
             int num2;
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_find_index(base.Tag, (obj == null) ? Tag.Null : obj.Tag, out num2);
             if (num != 0)
@@ -92,7 +92,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public UdeBuilder FindItem(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag item;
             int num = JA_OBJECT_LIST_find_item(base.Tag, index, out item);
@@ -105,7 +105,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void Erase(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(Utilities.JAM.Lookup(base.Tag), index);
             if (num != 0)
@@ -120,7 +120,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void Erase(int index, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(Utilities.JAM.Lookup(base.Tag), index, deleteOption);
             if (num != 0)
@@ -135,7 +135,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void Erase(UdeBuilder obj)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(Utilities.JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag);
             if (num != 0)
@@ -146,7 +146,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void Erase(UdeBuilder obj, ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_erase(Utilities.JAM.Lookup(base.Tag), (obj == null) ? Tag.Null : obj.Tag, deleteOption);
             if (num != 0)
@@ -157,7 +157,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void Clear()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(Utilities.JAM.Lookup(base.Tag));
             if (num != 0)
@@ -172,7 +172,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void Clear(ObjectList.DeleteOption deleteOption)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_clear(Utilities.JAM.Lookup(base.Tag), deleteOption);
             if (num != 0)
@@ -188,7 +188,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public UdeBuilder[] GetContents()
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int numObjects;
             IntPtr objects = IntPtr.Zero;
@@ -206,7 +206,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void SetContents(UdeBuilder[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_set_contents(Utilities.JAM.Lookup(base.Tag), objects.Length, Utilities.JAM.ToTagArray(objects));
             if (num != 0)
@@ -217,7 +217,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void Swap(int index1, int index2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap(Utilities.JAM.Lookup(base.Tag), index1, index2);
             if (num != 0)
@@ -231,7 +231,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void Swap(UdeBuilder object1, UdeBuilder object2)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_swap_objects(Utilities.JAM.Lookup(base.Tag), (object1 == null) ? Tag.Null : object1.Tag, (object2 == null) ? Tag.Null : object2.Tag);
             if (num != 0)
@@ -245,7 +245,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void Insert(int location, UdeBuilder @object)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_insert(Utilities.JAM.Lookup(base.Tag), location, (@object == null) ? Tag.Null : @object.Tag);
             if (num != 0)
@@ -256,7 +256,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void MoveToTop(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_top(Utilities.JAM.Lookup(base.Tag), index);
             if (num != 0)
@@ -267,7 +267,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
 
         public void MoveToBottom(int index)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_OBJECT_LIST_move_to_bottom(Utilities.JAM.Lookup(base.Tag), index);
             if (num != 0)
@@ -285,7 +285,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
             get
             {
                 int num2;
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_OBJECT_LIST_get_length(Utilities.JAM.Lookup(base.Tag), out num2);
                 if (num != 0)

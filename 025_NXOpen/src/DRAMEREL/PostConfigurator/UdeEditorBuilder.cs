@@ -25,7 +25,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public UdeBuilder GetUdeBuilder(string eventHandlerID)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr eventHandlerIDString = Utilities.JAM.ToLocaleString(eventHandlerID);
             IntPtr udeBuilder;
@@ -65,7 +65,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public UdeBuilder AddNewEvent()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr udeBuilder;
             int num = JA_DRAMEREL_POST_CONFIGURATOR_UDE_EDITOR_BUILDER_AddNewEvent(Utilities.JAM.Lookup(base.Tag), out udeBuilder);
@@ -83,7 +83,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public UdeBuilder DuplicateEvent(UdeBuilder udeBuilder)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr newUdeBuilder;
             // The source event is passed as a pointer from Lookup, and the copy comes back through
@@ -102,7 +102,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void RemoveEvent(UdeBuilder udeBuilder)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_POST_CONFIGURATOR_UDE_EDITOR_BUILDER_RemoveEvent(Utilities.JAM.Lookup(base.Tag), (udeBuilder == null) ? IntPtr.Zero : Utilities.JAM.Lookup(udeBuilder.Tag));
             if (num != 0)
@@ -116,7 +116,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         /// </summary>
         public void ListEvent(UdeBuilder udeBuilder)
         {
-            NXOpen.Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
+            Utilities.JAM.StartCall("nx_post_config_full", "nx_post_config_adv");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num = JA_DRAMEREL_POST_CONFIGURATOR_UDE_EDITOR_BUILDER_ListEvent(Utilities.JAM.Lookup(base.Tag), (udeBuilder == null) ? IntPtr.Zero : Utilities.JAM.Lookup(udeBuilder.Tag));
             if (num != 0)
@@ -132,7 +132,7 @@ namespace NXOpen.DRAMEREL.PostConfigurator
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                Utilities.JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr list;
                 int num = JA_DRAMEREL_POST_CONFIGURATOR_UDE_EDITOR_BUILDER_get_UdeBuilderList(Utilities.JAM.Lookup(base.Tag), out list);

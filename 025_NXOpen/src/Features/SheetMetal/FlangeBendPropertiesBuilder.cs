@@ -281,8 +281,8 @@ namespace NXOpen.Features.SheetMetal
                 NXOpen.Utilities.JAM.StartCall(); NXOpen.Utilities.JAM.SetLicenseContext();
                 bool reverseDirectionLength;
 
-                // Reading the flag has no side effects on the model, so the unlicensed StartCall
-                // form is used.
+                // Reading the flag has no side effects on the model, so StartCall names no
+                // product.
                 int __result = JA_FLANGE_BEND_PROPERTIES_BUILDER_get_ReverseDirectionLength(NXOpen.Utilities.JAM.Lookup(this.Tag),out reverseDirectionLength);
                 if (__result != 0)
                     throw NXException.Create(__result);

@@ -65,7 +65,7 @@ namespace NXOpen.Features.ShipDesign
             set
             {
                 // Setting the name needs one of the concept, basic or detail ship-design licences.
-                NXOpen.Utilities.JAM.StartCall("nx_ship_concept", "nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall(new string[] { "nx_ship_concept", "nx_ship_basic", "nx_ship_detail" });
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // ToText makes a native copy of the string, which must live until the native call
                 // returns.
@@ -100,7 +100,7 @@ namespace NXOpen.Features.ShipDesign
                 // Same licence set as the name setters. The value is passed as given, with no
                 // range check on this side, so zero or negative counts are left to the native
                 // library to accept or reject.
-                NXOpen.Utilities.JAM.StartCall("nx_ship_concept", "nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall(new string[] { "nx_ship_concept", "nx_ship_basic", "nx_ship_detail" });
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int nItFrames = value;
                 int errorCode = JA_ITFRAME_LIST_ITEM_BUILDER_set_number_of_frames(NXOpen.Utilities.JAM.Lookup(base.Tag), nItFrames);
@@ -127,7 +127,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_concept", "nx_ship_basic", "nx_ship_detail");
+                NXOpen.Utilities.JAM.StartCall(new string[] { "nx_ship_concept", "nx_ship_basic", "nx_ship_detail" });
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr = NXOpen.Utilities.JAM.ToText(value);
                 int errorCode = JA_ITFRAME_LIST_ITEM_BUILDER_set_start_frame_name(NXOpen.Utilities.JAM.Lookup(base.Tag), ptr);

@@ -62,7 +62,7 @@ namespace NXOpen.Features.ShipDesign
 
         public ErrorList AutoAssignAttributes(NXObject[] objects)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             // Unlike the ship-specific calls, the attribute calls pass base.Tag directly rather
@@ -79,7 +79,7 @@ namespace NXOpen.Features.ShipDesign
 
         public ErrorList AutoAssignAttributesWithNamingPattern(NXObject[] objects, NXObject[] properties)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             // Only objects.Length is passed, so properties is expected to line up with objects
@@ -94,7 +94,7 @@ namespace NXOpen.Features.ShipDesign
 
         public NXObject CreateAttributeTitleToNamingPatternMap(string[] attributeTitles, string[] titlePatterns)
         {
-            NXOpen.Utilities.JAM.StartCall();
+            JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Titles and patterns are converted to locale-encoded native strings that this method
             // owns until they are freed below.
@@ -123,7 +123,7 @@ namespace NXOpen.Features.ShipDesign
         {
             // The ship-specific entry points start the call with "nx_ship_detail", while several
             // getters call StartCall without it.
-            NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+            JAM.StartCall("nx_ship_detail");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int num;
             IntPtr ptr;
@@ -143,7 +143,7 @@ namespace NXOpen.Features.ShipDesign
         /// </summary>
         public ErrorList GetOperationFailures()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+            JAM.StartCall("nx_ship_detail");
             NXOpen.Utilities.JAM.SetLicenseContext();
             IntPtr ptr;
             int err = JA_COPY_PASTE_NEW_BUILDER_GetOperationFailures(JAM.Lookup(base.Tag), out ptr);
@@ -167,7 +167,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 VersionID currentVersion;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_AlgorithmVersion(JAM.Lookup(base.Tag), out currentVersion);
@@ -181,7 +181,7 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Setters start the call with "nx_ship_detail", but the matching getters do not,
                 // so reading and writing can behave differently.
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 VersionID version = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_AlgorithmVersion(JAM.Lookup(base.Tag), version);
@@ -200,7 +200,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_AngularTolerance(JAM.Lookup(base.Tag), out num);
@@ -212,7 +212,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double tolerance = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_AngularTolerance(JAM.Lookup(base.Tag), tolerance);
@@ -231,7 +231,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_ComponentsToCopy(JAM.Lookup(base.Tag), out ptr);
@@ -253,7 +253,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CopyApproach approach;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_CopyApproachOption(JAM.Lookup(base.Tag), out approach);
@@ -265,7 +265,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CopyApproach copyApproachOption = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_CopyApproachOption(JAM.Lookup(base.Tag), copyApproachOption);
@@ -283,7 +283,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_CopySection(JAM.Lookup(base.Tag), out flag);
@@ -295,7 +295,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool copySection = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_CopySection(JAM.Lookup(base.Tag), copySection);
@@ -314,7 +314,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_LinearTolerance(JAM.Lookup(base.Tag), out num);
@@ -326,7 +326,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double tolerance = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_LinearTolerance(JAM.Lookup(base.Tag), tolerance);
@@ -344,7 +344,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_SelectionFrom(JAM.Lookup(base.Tag), out ptr);
@@ -363,7 +363,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_SelectionTo(JAM.Lookup(base.Tag), out ptr);
@@ -382,7 +382,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_ShipNames(JAM.Lookup(base.Tag), out ptr);
@@ -402,7 +402,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int err = JA_COPY_PASTE_NEW_BUILDER_get_ShowXmlReport(JAM.Lookup(base.Tag), out flag);
@@ -414,7 +414,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showXmlReport = value;
                 int err = JA_COPY_PASTE_NEW_BUILDER_set_ShowXmlReport(JAM.Lookup(base.Tag), showXmlReport);

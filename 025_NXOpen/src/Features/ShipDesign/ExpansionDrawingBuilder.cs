@@ -62,7 +62,7 @@ namespace NXOpen.Features.ShipDesign
             // and writes carry the two names.
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag a;
                 // JAM.Lookup turns this wrapper's Tag into the native builder pointer on every
@@ -81,7 +81,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 // Null is sent as Tag.Null. Assigning null is the way to pass "no plane" to the
@@ -98,7 +98,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_BasePlane(JAM.Lookup(Tag), out a);
@@ -110,7 +110,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 // Null becomes Tag.Null here as well, as with the other plane setters.
@@ -126,7 +126,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_BasicDesignMode(JAM.Lookup(Tag), out a);
@@ -138,7 +138,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 // The setter passes bool with default marshalling, while the matching getter reads
@@ -156,7 +156,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr a;
                 // This comes back as a native pointer rather than a tag, so it goes through
@@ -181,7 +181,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JaExpansiondrawingbuilderEnglishScale a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_EnglishScale(JAM.Lookup(Tag), out a);
@@ -193,7 +193,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_EnglishScale(JAM.Lookup(Tag), a);
@@ -208,7 +208,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_ForePlane(JAM.Lookup(Tag), out a);
@@ -220,7 +220,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 // Null becomes Tag.Null, so the fore plane can be cleared the same way as the
@@ -241,7 +241,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_IsEdit(JAM.Lookup(Tag), out a);
@@ -253,7 +253,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_IsEdit(JAM.Lookup(Tag), a);
@@ -272,7 +272,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 JaExpansiondrawingbuilderMetricScale a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_MetricScale(JAM.Lookup(Tag), out a);
@@ -284,7 +284,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_MetricScale(JAM.Lookup(Tag), a);
@@ -299,7 +299,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr a;
                 // Like DrawingTemplate, this is returned as a pointer and resolved through
@@ -324,7 +324,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_ScaleDenominator(JAM.Lookup(Tag), out a);
@@ -336,7 +336,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_ScaleDenominator(JAM.Lookup(Tag), a);
@@ -355,7 +355,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_ScaleNumerator(JAM.Lookup(Tag), out a);
@@ -367,7 +367,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_ScaleNumerator(JAM.Lookup(Tag), a);
@@ -386,7 +386,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_Tolerance(JAM.Lookup(Tag), out a);
@@ -398,7 +398,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_set_Tolerance(JAM.Lookup(Tag), a);
@@ -413,7 +413,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag a;
                 var nxErrorCode = JA_EXPANSION_DRAWING_BUILDER_get_UpperPlane(JAM.Lookup(Tag), out a);
@@ -425,7 +425,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail");
+                JAM.StartCall("nx_ship_basic", "nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 var a = value;
                 // Null becomes Tag.Null, as with the other plane setters.

@@ -236,7 +236,7 @@ namespace NXOpen.Features.ShipDesign
 	    // This call, like every setter, passes "nx_ship_basic" to StartCall, while plain reads
 	    // call StartCall() with no argument. Keep that split when adding members: operations that
 	    // change state pass the string, reads do not.
-	    NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+	    NXOpen.Utilities.JAM.StartCall("nx_ship_basic");	    
 	    NXOpen.Utilities.JAM.SetLicenseContext();
 	    // Placeholder only. The out parameter always overwrites it before it is used.
 	    IntPtr pointPairBuilder = new IntPtr();
@@ -254,7 +254,7 @@ namespace NXOpen.Features.ShipDesign
 	{
 	    // Unlike the creator and the setters, this call passes no argument to StartCall even
 	    // though it fills a list.
-	    NXOpen.Utilities.JAM.StartCall();
+	    NXOpen.Utilities.JAM.StartCall();	    
 	    NXOpen.Utilities.JAM.SetLicenseContext();
 	    int err = JA_PILLAR_SYSTEM_BUILDER_PopulateAnchorPointList(NXOpen.Utilities.JAM.Lookup(this.Tag));
 	    if (err != 0) throw NXException.Create(err);
@@ -266,7 +266,7 @@ namespace NXOpen.Features.ShipDesign
 	/// <returns>  available anchor names  </returns>
 	public string[] GetAvailableAnchorPointNames()
 	{
-	    NXOpen.Utilities.JAM.StartCall();
+	    NXOpen.Utilities.JAM.StartCall();	    
 	    NXOpen.Utilities.JAM.SetLicenseContext();
 	    int nNames = 0;
 	    IntPtr names = new IntPtr();

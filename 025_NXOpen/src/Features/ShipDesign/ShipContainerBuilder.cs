@@ -45,7 +45,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.StartCall(new string[] {"nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"});
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The text handle from ToText is always freed before the result is checked, so an
                 // exception does not leak it.
@@ -71,7 +71,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep");
+                NXOpen.Utilities.JAM.StartCall(new string[] {"nx_ship_basic", "nx_ship_detail", "nx_ship_mfg_prep"});
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr containerPart = JAM.ToText(value);
                 int result = JA_SHIP_CONTAINER_BUILDER_set_ContainerPart(JAM.Lookup(Tag), containerPart);

@@ -243,7 +243,7 @@ namespace NXOpen.Features.ShipDesign {
                 return applyFlangeSetback;
             }
             set {
-                // This setter checks the nx_ship_detail licence, while the getter checks none.
+                // This setter names the nx_ship_detail licence, while the getter names none.
                 // Setting can therefore fail on a session that reads the value without trouble.
                 NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();

@@ -43,7 +43,7 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Getters start the call with no licence argument, while every setter here passes
                 // nx_ship_detail. Reading therefore never needs that licence, but writing does.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_AngularDimOffset(JAM.Lookup(Tag), out ji);
@@ -65,7 +65,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ArraySpacing enumSpacing;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_EnumSpacing(JAM.Lookup(Tag), out enumSpacing);
@@ -78,7 +78,7 @@ namespace NXOpen.Features.ShipDesign
             {
                 // Setting this property needs the nx_ship_detail licence; the call fails with an
                 // NXException when it is not available.
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ArraySpacing enumSpacing = value;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_set_EnumSpacing(JAM.Lookup(Tag), enumSpacing);
@@ -98,7 +98,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_GuideOffset(JAM.Lookup(Tag), out ji);
@@ -116,7 +116,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int intNumVents;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_IntNumVents(JAM.Lookup(Tag), out intNumVents);
@@ -127,7 +127,7 @@ namespace NXOpen.Features.ShipDesign
             // straight to native code, and any rejection there comes back as an NXException.
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int intNumVents = value;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_set_IntNumVents(JAM.Lookup(Tag), intNumVents);
@@ -144,7 +144,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_OnPathEndOffset(JAM.Lookup(Tag), out ji);
@@ -162,7 +162,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_OnPathStartOffset(JAM.Lookup(Tag), out ji);
@@ -180,7 +180,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_SectionGuide(JAM.Lookup(Tag), out ji);
@@ -198,7 +198,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_SelectEndTrim(JAM.Lookup(Tag), out ji);
@@ -218,7 +218,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_SelectStartTrim(JAM.Lookup(Tag), out ji);
@@ -236,7 +236,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_SelectTargetFace(JAM.Lookup(Tag), out ji);
@@ -256,7 +256,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_SketchBlock(JAM.Lookup(Tag), out ji);
@@ -274,7 +274,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSymmetricOffsets;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_ToggleSymmetricOffsets(JAM.Lookup(Tag), out toggleSymmetricOffsets);
@@ -285,7 +285,7 @@ namespace NXOpen.Features.ShipDesign
             // either OnPath offset.
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_detail");
+                JAM.StartCall("nx_ship_detail");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool toggleSymmetricOffsets = value;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_set_ToggleSymmetricOffsets(JAM.Lookup(Tag), toggleSymmetricOffsets);
@@ -305,7 +305,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VENTILATION_HOLES2_BUILDER_get_VentSpacing(JAM.Lookup(Tag), out ji);

@@ -25,7 +25,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VERIFY_PENETRATION_BUILDER_get_RoutingObjectCollector(JAM.Lookup(Tag), out ji);
@@ -43,17 +43,17 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionDialogType selectionType;
                 int status__ = JA_VERIFY_PENETRATION_BUILDER_get_SelectionType(JAM.Lookup(Tag), out selectionType);
                 if (status__ != 0) throw NXException.Create(status__);
                 return selectionType;
             }
-            // Setting needs the nx_penetration_mgmt licence, while reads need none.
+            // Setting needs the nx_penetration_mgmt licence, while reads name none.
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_penetration_mgmt");
+                JAM.StartCall("nx_penetration_mgmt");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionDialogType selectionType = value;
                 int status__ = JA_VERIFY_PENETRATION_BUILDER_set_SelectionType(JAM.Lookup(Tag), selectionType);
@@ -70,7 +70,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_VERIFY_PENETRATION_BUILDER_get_StructurePartCollector(JAM.Lookup(Tag), out ji);

@@ -27,7 +27,7 @@ namespace NXOpen.Features.ShipDesign
         {
             // Unlike the ventilation builder, all calls here, getters included, need the
             // nx_ship_basic licence.
-            NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+            JAM.StartCall("nx_ship_basic");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null array throws NullReferenceException at frameParts.Length before any native
             // call is made. The count and tag array are passed as separate arguments, so three
@@ -45,7 +45,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                JAM.StartCall("nx_ship_basic");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionMethods enumSelectionType;
                 int status__ = JA_WEIGHT_AND_CG_BUILDER_get_SelectionMethod(JAM.Lookup(Tag), out enumSelectionType);
@@ -54,7 +54,7 @@ namespace NXOpen.Features.ShipDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                JAM.StartCall("nx_ship_basic");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 SelectionMethods enumSelectionType = value;
                 int status__ = JA_WEIGHT_AND_CG_BUILDER_set_SelectionMethod(JAM.Lookup(Tag), enumSelectionType);
@@ -71,7 +71,7 @@ namespace NXOpen.Features.ShipDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("nx_ship_basic");
+                JAM.StartCall("nx_ship_basic");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ji;
                 int status__ = JA_WEIGHT_AND_CG_BUILDER_get_VolumeBody(JAM.Lookup(Tag), out ji);

@@ -534,7 +534,7 @@ namespace NXOpen.Features.StructureDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double angularTolerance;
                 int errorCode = JA_FEATURE_PARMS_BUILDER_get_AngularTolerance(JAM.Lookup(base.Tag), out angularTolerance);
@@ -546,7 +546,7 @@ namespace NXOpen.Features.StructureDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_structure_design");
+                JAM.StartCall("nx_structure_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double dM = value;
                 int errorCode = JA_FEATURE_PARMS_BUILDER_set_AngularTolerance(JAM.Lookup(base.Tag), dM);
@@ -561,7 +561,7 @@ namespace NXOpen.Features.StructureDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double distanceTolerance;
                 int errorCode = JA_FEATURE_PARMS_BUILDER_get_DistanceTolerance(JAM.Lookup(base.Tag), out distanceTolerance);
@@ -573,7 +573,7 @@ namespace NXOpen.Features.StructureDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_structure_design");
+                JAM.StartCall("nx_structure_design");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double dM = value;
                 int errorCode = JA_FEATURE_PARMS_BUILDER_set_DistanceTolerance(JAM.Lookup(base.Tag), dM);

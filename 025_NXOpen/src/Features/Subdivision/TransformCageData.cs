@@ -102,7 +102,7 @@ namespace NXOpen.Features.Subdivision
         {
             // Setters and this reset pass "nx_subdivision" to StartCall, while getters call it
             // with no argument; keep that split when adding members.
-            NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+            JAM.StartCall("nx_subdivision");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A nonzero status means the native call failed, and the builder state should not be
             // assumed changed.
@@ -122,7 +122,7 @@ namespace NXOpen.Features.Subdivision
             {
                 // This property is read-only, so the sub-builder is owned by this builder and
                 // edited through the returned object.
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int num = JA_TRANSFORM_CAGE_DATA_get_CageManipulator(JAM.Lookup(base.Tag), out ptr);
@@ -143,7 +143,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 // Any nonzero status is turned into an exception before the flag is used, so
@@ -157,7 +157,7 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                JAM.StartCall("nx_subdivision");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_CanMoveToolOnly(JAM.Lookup(base.Tag), value);
                 if (num != 0)
@@ -174,7 +174,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_TRANSFORM_CAGE_DATA_get_CanRelocateToolToSelection(JAM.Lookup(base.Tag), out flag);
@@ -186,7 +186,7 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                JAM.StartCall("nx_subdivision");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_CanRelocateToolToSelection(JAM.Lookup(base.Tag), value);
                 if (num != 0)
@@ -203,7 +203,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool flag;
                 int num = JA_TRANSFORM_CAGE_DATA_get_CanReorientToolToSelection(JAM.Lookup(base.Tag), out flag);
@@ -215,7 +215,7 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                JAM.StartCall("nx_subdivision");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_CanReorientToolToSelection(JAM.Lookup(base.Tag), value);
                 if (num != 0)
@@ -232,7 +232,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double num;
                 // The factor is passed through unchecked; any range limit is enforced only by the
@@ -246,7 +246,7 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                JAM.StartCall("nx_subdivision");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // No managed validation is done here, so out-of-range values surface only as an
                 // NXException from the native call.
@@ -265,7 +265,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 FallOffMethodType type;
                 // Unknown native values are still cast into the enum, so callers may receive a
@@ -279,7 +279,7 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                JAM.StartCall("nx_subdivision");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_FallOffMethod(JAM.Lookup(base.Tag), value);
                 if (num != 0)
@@ -296,7 +296,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 // Read-only like CageManipulator: the selection container is returned as a
@@ -317,7 +317,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 MovementMethodType type;
                 int num = JA_TRANSFORM_CAGE_DATA_get_MovementMethod(JAM.Lookup(base.Tag), out type);
@@ -329,7 +329,7 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                JAM.StartCall("nx_subdivision");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_MovementMethod(JAM.Lookup(base.Tag), value);
                 if (num != 0)
@@ -346,7 +346,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int num = JA_TRANSFORM_CAGE_DATA_get_MovementPlane(JAM.Lookup(base.Tag), out tag);
@@ -360,7 +360,7 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                JAM.StartCall("nx_subdivision");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null, which clears the plane instead of throwing on the
                 // managed side.
@@ -379,7 +379,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag tag;
                 int num = JA_TRANSFORM_CAGE_DATA_get_MovementVector(JAM.Lookup(base.Tag), out tag);
@@ -392,7 +392,7 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                JAM.StartCall("nx_subdivision");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Null is sent as Tag.Null so the movement vector can be cleared.
                 int num = JA_TRANSFORM_CAGE_DATA_set_MovementVector(JAM.Lookup(base.Tag), (value == null) ? Tag.Null : value.Tag);
@@ -410,7 +410,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ScalingMethodType type;
                 int num = JA_TRANSFORM_CAGE_DATA_get_ScalingMethod(JAM.Lookup(base.Tag), out type);
@@ -422,7 +422,7 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                JAM.StartCall("nx_subdivision");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_ScalingMethod(JAM.Lookup(base.Tag), value);
                 if (num != 0)
@@ -439,7 +439,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 TransformationMethodType type;
                 int num = JA_TRANSFORM_CAGE_DATA_get_TransformationMethod(JAM.Lookup(base.Tag), out type);
@@ -451,7 +451,7 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                JAM.StartCall("nx_subdivision");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int num = JA_TRANSFORM_CAGE_DATA_set_TransformationMethod(JAM.Lookup(base.Tag), value);
                 if (num != 0)
@@ -468,7 +468,7 @@ namespace NXOpen.Features.Subdivision
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 WCSOptionType type;
                 int num = JA_TRANSFORM_CAGE_DATA_get_WCSOption(JAM.Lookup(base.Tag), out type);
@@ -480,7 +480,7 @@ namespace NXOpen.Features.Subdivision
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_subdivision");
+                JAM.StartCall("nx_subdivision");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Per the summary, this option matters only when MovementMethod is WCS; it is
                 // still stored whatever the method is.

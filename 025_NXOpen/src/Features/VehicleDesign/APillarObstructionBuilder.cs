@@ -187,7 +187,7 @@ namespace NXOpen.Features.VehicleDesign
         /// </summary>
         public void Illustration()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+            JAM.StartCall("nx_general_packaging");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // This passes the builder's Tag straight to native code, as the extern declares a Tag
             // parameter. The property accessors below pass the pointer from JAM.Lookup instead.
@@ -205,7 +205,7 @@ namespace NXOpen.Features.VehicleDesign
         /// </summary>
         public void ValidationButton()
         {
-            NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+            JAM.StartCall("nx_general_packaging");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int result = JA_APILLAR_OBSTRUCTION_BUILDER_ValidationButton(this.Tag);
             if ((result != 0))
@@ -222,7 +222,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr aPillarGeometryTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_APillarGeometry(JAM.Lookup(this.Tag), out aPillarGeometryTmp);
@@ -236,7 +236,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ScCollector aPillarGeometry;
                 aPillarGeometry = value;
@@ -254,7 +254,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 APillarSideType aPillarSideTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_APillarSide(JAM.Lookup(this.Tag), out aPillarSideTmp);
@@ -270,7 +270,7 @@ namespace NXOpen.Features.VehicleDesign
                 // while getters and the object-reference setters call it with no argument. Keep
                 // this split when adding members so each call starts the same way as its
                 // neighbours.
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 APillarSideType aPillarSide;
                 aPillarSide = value;
@@ -286,7 +286,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr additionalGeometryTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_AdditionalGeometry(JAM.Lookup(this.Tag), out additionalGeometryTmp);
@@ -317,7 +317,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 AnalysisType analysisMethodTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_AnalysisMethod(JAM.Lookup(this.Tag), out analysisMethodTmp);
@@ -329,7 +329,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 AnalysisType analysisMethod;
                 analysisMethod = value;
@@ -347,7 +347,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr configurationTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_Configuration(JAM.Lookup(this.Tag), out configurationTmp);
@@ -360,7 +360,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ConfigurationBuilder configuration;
                 configuration = value;
@@ -378,7 +378,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr eyeDefinitionTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_EyeDefinition(JAM.Lookup(this.Tag), out eyeDefinitionTmp);
@@ -391,7 +391,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 EyeDefinitionBuilder eyeDefinition;
                 eyeDefinition = value;
@@ -408,7 +408,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double eyeRotationAngleTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_EyeRotationAngle(JAM.Lookup(this.Tag), out eyeRotationAngleTmp);
@@ -420,7 +420,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double eyeRotationAngle;
                 eyeRotationAngle = value;
@@ -438,7 +438,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateValidationLogFileTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_GenerateValidationLogFile(JAM.Lookup(this.Tag), out generateValidationLogFileTmp);
@@ -450,7 +450,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool generateValidationLogFile;
                 generateValidationLogFile = value;
@@ -468,7 +468,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double headTurnAngleTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_HeadTurnAngle(JAM.Lookup(this.Tag), out headTurnAngleTmp);
@@ -480,7 +480,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double headTurnAngle;
                 headTurnAngle = value;
@@ -498,7 +498,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 System.IntPtr outerEdgeTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_OuterEdge(JAM.Lookup(this.Tag), out outerEdgeTmp);
@@ -510,7 +510,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ScCollector outerEdge;
                 outerEdge = value;
@@ -527,7 +527,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Tag outerPointTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_OuterPoint(JAM.Lookup(this.Tag), out outerPointTmp);
@@ -542,7 +542,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Point outerPoint;
                 outerPoint = value;
@@ -560,7 +560,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Position positionTypeTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_PositionType(JAM.Lookup(this.Tag), out positionTypeTmp);
@@ -572,7 +572,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Position positionType;
                 positionType = value;
@@ -590,7 +590,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double targetObstructionAngleTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_TargetObstructionAngle(JAM.Lookup(this.Tag), out targetObstructionAngleTmp);
@@ -602,7 +602,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 double targetObstructionAngle;
                 targetObstructionAngle = value;
@@ -620,7 +620,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool viewValidationResultsTmp;
                 int result = JA_APILLAR_OBSTRUCTION_BUILDER_get_ViewValidationResults(JAM.Lookup(this.Tag), out viewValidationResultsTmp);
@@ -632,7 +632,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool viewValidationResults;
                 viewValidationResults = value;

@@ -91,7 +91,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Angle(JAM.Lookup(base.Tag), out ptr);
@@ -109,7 +109,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Color(JAM.Lookup(base.Tag), out int color);
                 if (err != 0)
@@ -120,7 +120,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_Color(JAM.Lookup(base.Tag), (value == null) ? 0 : value.Handle);
                 if (err != 0)
@@ -134,7 +134,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Level(JAM.Lookup(base.Tag), out ptr);
@@ -154,7 +154,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Loading(JAM.Lookup(base.Tag), out ptr);
@@ -166,7 +166,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // The native copy is allocated before the call and freed right after it, before
                 // the error check, so it is released even when the call fails.
@@ -184,7 +184,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Location(JAM.Lookup(base.Tag), out LocationType location);
                 if (err != 0)
@@ -195,7 +195,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_Location(JAM.Lookup(base.Tag), value);
                 if (err != 0)
@@ -209,7 +209,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Name(JAM.Lookup(base.Tag), out ptr);
@@ -223,7 +223,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 // Allocated locale string must be released with FreeLocaleString, the matching
                 // helper for ToLocaleString.
@@ -241,7 +241,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Offset(JAM.Lookup(base.Tag), out ptr);
@@ -257,7 +257,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_PendulumProfile(JAM.Lookup(base.Tag), out PendulumProfileType pendulumProfile);
                 if (err != 0)
@@ -268,7 +268,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_PendulumProfile(JAM.Lookup(base.Tag), value);
                 if (err != 0)
@@ -282,7 +282,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_PositionMethod(JAM.Lookup(base.Tag), out PositionMethodType positionMethod);
                 if (err != 0)
@@ -293,7 +293,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_PositionMethod(JAM.Lookup(base.Tag), value);
                 if (err != 0)
@@ -307,7 +307,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr ptr;
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Shift(JAM.Lookup(base.Tag), out ptr);
@@ -323,7 +323,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_ShowPendulum(JAM.Lookup(base.Tag), out bool showPendulum);
                 if (err != 0)
@@ -334,7 +334,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_ShowPendulum(JAM.Lookup(base.Tag), value);
                 if (err != 0)
@@ -348,7 +348,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_ShowPoint(JAM.Lookup(base.Tag), out bool showPoint);
                 if (err != 0)
@@ -359,7 +359,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_ShowPoint(JAM.Lookup(base.Tag), value);
                 if (err != 0)
@@ -373,7 +373,7 @@ namespace NXOpen.Features.VehicleDesign
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_get_Side(JAM.Lookup(base.Tag), out SideType side);
                 if (err != 0)
@@ -384,7 +384,7 @@ namespace NXOpen.Features.VehicleDesign
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("nx_general_packaging");
+                JAM.StartCall("nx_general_packaging");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 int err = JA_PENDULUM_PLACEMENT_BUILDER_set_Side(JAM.Lookup(base.Tag), value);
                 if (err != 0)

@@ -89,7 +89,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CalculationMethodType type;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_CalculationMethod(JAM.Lookup(base.Tag), out type);
@@ -105,7 +105,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
                 // setter and every other getter passes "studio_analyze". Keep each accessor's
                 // argument as it stands, because StartCall receives a different value for these
                 // two cases.
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 CalculationMethodType calculationMethod = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_CalculationMethod(JAM.Lookup(base.Tag), calculationMethod);
@@ -124,7 +124,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr circularGrid;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_circular_grid(JAM.Lookup(base.Tag), out circularGrid);
@@ -148,7 +148,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr combOptions;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_comb_options(JAM.Lookup(base.Tag), out combOptions);
@@ -164,7 +164,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NeedleDirectionType type;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_NeedleDirection(JAM.Lookup(base.Tag), out type);
@@ -176,7 +176,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 NeedleDirectionType needleDirection = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_NeedleDirection(JAM.Lookup(base.Tag), needleDirection);
@@ -191,7 +191,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 OutputType type;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_Output(JAM.Lookup(base.Tag), out type);
@@ -203,7 +203,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 OutputType output = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_Output(JAM.Lookup(base.Tag), output);
@@ -223,7 +223,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr quadrilateralGrid;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_quadrilateral_grid(JAM.Lookup(base.Tag), out quadrilateralGrid);
@@ -243,7 +243,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr referenceSelection;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_references(JAM.Lookup(base.Tag), out referenceSelection);
@@ -262,7 +262,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall();
+                JAM.StartCall();
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ScalingMethodType type;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_ScalingMethod(JAM.Lookup(base.Tag), out type);
@@ -274,7 +274,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 ScalingMethodType scalingMethod = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_ScalingMethod(JAM.Lookup(base.Tag), scalingMethod);
@@ -289,7 +289,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showInflectionPoints;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_show_inflection_points(JAM.Lookup(base.Tag), out showInflectionPoints);
@@ -301,7 +301,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showInflectionPoints = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_show_inflection_points(JAM.Lookup(base.Tag), showInflectionPoints);
@@ -316,7 +316,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showPeakPoints;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_show_peak_points(JAM.Lookup(base.Tag), out showPeakPoints);
@@ -328,7 +328,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showPeakPoints = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_show_peak_points(JAM.Lookup(base.Tag), showPeakPoints);
@@ -343,7 +343,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showSectionLength;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_show_section_length(JAM.Lookup(base.Tag), out showSectionLength);
@@ -355,7 +355,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 bool showSectionLength = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_show_section_length(JAM.Lookup(base.Tag), showSectionLength);
@@ -370,7 +370,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 IntPtr triangularGrid;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_triangular_grid(JAM.Lookup(base.Tag), out triangularGrid);
@@ -390,7 +390,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
         {
             get
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_get_type(JAM.Lookup(base.Tag), out type);
@@ -402,7 +402,7 @@ namespace NXOpen.GeometricAnalysis.SectionAnalysis
             }
             set
             {
-                NXOpen.Utilities.JAM.StartCall("studio_analyze");
+                JAM.StartCall("studio_analyze");
                 NXOpen.Utilities.JAM.SetLicenseContext();
                 Types type = value;
                 int rc = JA_SECTION_ANALYSIS_BUILDER_set_type(JAM.Lookup(base.Tag), type);

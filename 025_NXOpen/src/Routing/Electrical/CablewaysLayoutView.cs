@@ -123,7 +123,7 @@ namespace NXOpen.Routing.Electrical
 
             // Deletion goes through native code, and any failure status comes back as an exception
             // rather than a silent no-op.
-            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            JAM.StartCall("routing_cabling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int code = JA_CABLEWAYS_LAYOUT_VIEW_CondemnLayoutViewEntities(
             JAM.Lookup(Tag));
@@ -145,7 +145,7 @@ namespace NXOpen.Routing.Electrical
         public void UncondemnLayoutViewEntities()
         {
 
-            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            JAM.StartCall("routing_cabling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int code = JA_CABLEWAYS_LAYOUT_VIEW_UncondemnLayoutViewEntities(
             JAM.Lookup(Tag));
@@ -181,7 +181,7 @@ namespace NXOpen.Routing.Electrical
 
             // Origin is passed even though the remarks say it is unused, so any value the caller
             // gives has no effect on the mapping.
-            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            JAM.StartCall("routing_cabling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int code = X2JA_CABLEWAYS_LAYOUT_VIEW_PositionLayoutView(
             JAM.Lookup(Tag),
@@ -210,7 +210,7 @@ namespace NXOpen.Routing.Electrical
         public void PositionLayoutView(NXOpen.Xform toOrientation)
         {
 
-            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            JAM.StartCall("routing_cabling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // A null Xform is sent as Tag.Null rather than dereferenced; how the native side
             // handles a null orientation is not decided here.
@@ -228,7 +228,7 @@ namespace NXOpen.Routing.Electrical
         public void FlipView()
         {
 
-            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            JAM.StartCall("routing_cabling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int code = JA_CABLEWAYS_LAYOUT_VIEW_FlipView(
             JAM.Lookup(Tag));
@@ -251,7 +251,7 @@ namespace NXOpen.Routing.Electrical
 
             // The out flag is only meaningful after the zero-status check; true means
             // perpendicular and false means orthogonal.
-            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            JAM.StartCall("routing_cabling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             bool viewDirection;
             int code = JA_CABLEWAYS_LAYOUT_VIEW_GetViewDirection(
@@ -271,7 +271,7 @@ namespace NXOpen.Routing.Electrical
         public void HighlightView()
         {
 
-            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            JAM.StartCall("routing_cabling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int code = JA_CABLEWAYS_LAYOUT_VIEW_HighlightView(
             JAM.Lookup(Tag));
@@ -288,7 +288,7 @@ namespace NXOpen.Routing.Electrical
         public void UnhighlightView()
         {
 
-            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            JAM.StartCall("routing_cabling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             int code = JA_CABLEWAYS_LAYOUT_VIEW_UnhighlightView(
             JAM.Lookup(Tag));
@@ -307,7 +307,7 @@ namespace NXOpen.Routing.Electrical
         out NXOpen.Point3d origin)
         {
 
-            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            JAM.StartCall("routing_cabling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // On a non-zero status the out structs are left as native code wrote them and the
             // exception is thrown instead.

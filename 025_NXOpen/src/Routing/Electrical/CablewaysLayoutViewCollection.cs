@@ -142,7 +142,7 @@ namespace NXOpen.Routing.Electrical
         public CablewaysLayoutView CreateLayoutView(NXOpen.Curve segment)
         {
 
-            NXOpen.Utilities.JAM.StartCall("routing_cabling");
+            JAM.StartCall("routing_cabling");
             NXOpen.Utilities.JAM.SetLicenseContext();
             Tag view;
             // A null segment is passed as Tag.Null; the native status decides whether that is
