@@ -54,7 +54,7 @@ namespace Galrarix.B
             windowBall.Show();
             // Topmost is set after Show, so it applies to a window that already exists on screen.
             windowBall.Topmost = true;
-            CommonDeleteEvent.SetChangeUserLogo += new CommonDeleteEvent.ChangeUserLogo(CommonDeleteEvent_SetChangeUserLogo);
+            CmnDelegate.SetChangeUserLogo += new CmnDelegate.ChangeUserLogo(CommonDeleteEvent_SetChangeUserLogo);
         }
         static void CommonDeleteEvent_SetChangeUserLogo()
         {

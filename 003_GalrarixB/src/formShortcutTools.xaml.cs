@@ -25,7 +25,7 @@ namespace Galrarix.B
             // reach it.
             BPlugin.panelold = this.ucplugin.statckPlugin;
             this.frmball = ball;
-            CommonDeleteEvent.SetChangeCurrUser += CommonDeleteEvent_SetChangeCurrUser;
+            CmnDelegate.SetChangeCurrUser += CommonDeleteEvent_SetChangeCurrUser;
             scrollball.ScrollInView(0);
             // Runs once now to apply the current user's permissions, and again on every user
             // change through the subscription above.
@@ -183,7 +183,7 @@ namespace Galrarix.B
         }
         private void OpenCreateModelTip(object sender, RoutedEventArgs e)
         {
-            CommonDeleteEvent.ModelSelection(((sender as Button).DataContext as NoticeModelObj).Entity);
+            CmnDelegate.ModelSelection(((sender as Button).DataContext as NoticeModelObj).Entity);
             SetTipCountVisible(sender as Button, false);
         }
 
@@ -265,7 +265,7 @@ namespace Galrarix.B
         private void OpenChat(object sender, RoutedEventArgs e)
         {
             //打开聊天
-            CommonDeleteEvent.OpenChatOrder((sender as Button).Tag.ToString());
+            CmnDelegate.OpenChatOrder((sender as Button).Tag.ToString());
             //删除该条数据
             Button parentBtn = WPFUtility.GetParentObject<Button>((sender as Button));
             SetTipCountVisible(parentBtn, false);

@@ -21,7 +21,7 @@ namespace Galrarix.B
         /// <summary>Opens the parts library of the company with this domain name (the host's first label).</summary>
         public static void ShowCompanyBigCard(string domain)
         {
-            CommonDeleteEvent.ExOpenPartsLibrary(domain);
+            CmnDelegate.ExOpenPartsLibrary(domain);
         }
 
         /// <summary>Opens the page of the tool with this software id on the software download site.</summary>
@@ -44,7 +44,7 @@ namespace Galrarix.B
                 PartsProductObj product = PartsLibraryInterfaceData.GetProductInfo(prodid);
                 if (product != null)
                 {
-                    Application.Current.Dispatcher.Invoke(new Action(() => CommonDeleteEvent.ExOpenPartsLibrary(product.Domain)));
+                    Application.Current.Dispatcher.Invoke(new Action(() => CmnDelegate.ExOpenPartsLibrary(product.Domain)));
                 }
             });
         }

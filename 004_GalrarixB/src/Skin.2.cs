@@ -178,7 +178,7 @@ namespace Galrarix.B
                         }
                     }
                 }
-                CommonDeleteEvent.ESetChangeBackground(IsDeep);
+                CmnDelegate.ESetChangeBackground(IsDeep);
             }
             catch (Exception)
             {

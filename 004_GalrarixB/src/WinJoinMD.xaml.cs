@@ -34,7 +34,7 @@ namespace Galrarix.B
             // dispatcher, after the click handler ends.
             Task.Factory.StartNew(() =>
             {
-                this.Dispatcher.Invoke(new Action(() => { CommonDeleteEvent.ExOpenAsk(11); }));
+                this.Dispatcher.Invoke(new Action(() => { CmnDelegate.ExOpenAsk(11); }));
             });
         }
     }

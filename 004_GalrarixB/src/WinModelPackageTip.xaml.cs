@@ -159,7 +159,7 @@ namespace Galrarix.B
                 // on the dispatcher, after this click handler has returned.
                 Task.Factory.StartNew(() => 
                 {
-                    this.Dispatcher.Invoke(new Action(() => { CommonDeleteEvent.ExOpenAsk(11); }));
+                    this.Dispatcher.Invoke(new Action(() => { CmnDelegate.ExOpenAsk(11); }));
                 });
                 
             }
@@ -201,7 +201,7 @@ namespace Galrarix.B
             {
                 Task.Factory.StartNew(() =>
                 {
-                    this.Dispatcher.Invoke(new Action(() => { CommonDeleteEvent.ExOpenAsk(11); }));
+                    this.Dispatcher.Invoke(new Action(() => { CmnDelegate.ExOpenAsk(11); }));
                 });
             }
         }

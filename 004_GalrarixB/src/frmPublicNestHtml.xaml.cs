@@ -47,7 +47,7 @@ namespace Galrarix.B
                             PartsProductObj product = PartsLibraryInterfaceData.GetProductInfo(prodid);
                             this.Dispatcher.Invoke(new Action(() =>
                             {
-                                CommonDeleteEvent.ExOpenPartsLibrary(product.Domain);
+                                CmnDelegate.ExOpenPartsLibrary(product.Domain);
                             }));
                         });
                     }
@@ -59,7 +59,7 @@ namespace Galrarix.B
                 if (UserConfig.LoginUserID > 0)
                 {
                     var domain = URL.ToString().Substring(URL.IndexOf("//") + 2);
-                    CommonDeleteEvent.ExOpenPartsLibrary(domain.Substring(0, domain.IndexOf('.')));
+                    CmnDelegate.ExOpenPartsLibrary(domain.Substring(0, domain.IndexOf('.')));
                 }
                 Processed = true;
             }

@@ -192,7 +192,7 @@ namespace Galrarix.B
         {
             if (UserConfig.LoginUserID > 0)
             {
-                CommonDeleteEvent.ExOpenAsk(CurrComp.ID);
+                CmnDelegate.ExOpenAsk(CurrComp.ID);
             }
         }
 

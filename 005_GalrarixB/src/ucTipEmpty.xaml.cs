@@ -83,7 +83,7 @@ namespace Galrarix.B
 
         private void btnCreateModel_Click(object sender, RoutedEventArgs e)
         {
-            CommonDeleteEvent.ExOpenSupport();
+            CmnDelegate.ExOpenSupport();
         }
 
         /// <summary>

@@ -106,7 +106,7 @@ namespace Galrarix.B
                                 {
                                     this.Dispatcher.Invoke((Action)(() =>
                                     {
-                                        CommonDeleteEvent.ESetChangePlugin(pinfo, ActionType.Add);
+                                        CmnDelegate.ESetChangePlugin(pinfo, ActionType.Add);
                                     }));
                                 }
                             }
@@ -123,7 +123,7 @@ namespace Galrarix.B
                                         ((BaseLeaf)pinfo).ID = newID;
                                         this.Dispatcher.Invoke((Action)(() =>
                                         {
-                                            CommonDeleteEvent.ESetChangePlugin(pinfo, ActionType.Add);
+                                            CmnDelegate.ESetChangePlugin(pinfo, ActionType.Add);
                                         }));
                                     }
 

@@ -321,7 +321,7 @@ namespace Galrarix.B
                     {
                         if (Plugin.StartPlugin(obj))
                         {
-                            CommonDeleteEvent.ESetChangePlugin(ci, ActionType.add);
+                            CmnDelegate.ESetChangePlugin(ci, ActionType.add);
                         }
                         reInstalled = true;
                     }
@@ -334,7 +334,7 @@ namespace Galrarix.B
                             {
                                 Task.Factory.StartNew(() => { Plugin.GetServerAllPlugin(true); });
                                 ((BaseLeaf)obj).ID = count;
-                                CommonDeleteEvent.ESetChangePlugin(ci, ActionType.add);
+                                CmnDelegate.ESetChangePlugin(ci, ActionType.add);
                                 reInstalled = true;
                             }
                         }
@@ -348,13 +348,13 @@ namespace Galrarix.B
                     if (reInstalled)
                     {
                         result.PluginBtnStyle = BtnViewStyle.Stop;
-                        CommonDeleteEvent.ESetChangePluginOpertion(ucPluginItem, null);
+                        CmnDelegate.ESetChangePluginOpertion(ucPluginItem, null);
                         ucPluginItem.UpdateSource(result);
                     }
                     else
                     {
                         result.PluginBtnStyle = BtnViewStyle.Install;
-                        CommonDeleteEvent.ESetChangePluginOpertion(ucPluginItem, null);
+                        CmnDelegate.ESetChangePluginOpertion(ucPluginItem, null);
                         ucPluginItem.UpdateSource(result);
                         MessageBoxEx.Show(MainWin, "插件安装出错", "插件安装", MessageBoxButton.OK, MessageBoxImage.Error);
                     }
@@ -470,7 +470,7 @@ namespace Galrarix.B
                         content.Content = "停用工具";
                         break;
                 }
-                CommonDeleteEvent.ESetChangePluginOpertion(ucPluginItem, null);
+                CmnDelegate.ESetChangePluginOpertion(ucPluginItem, null);
             }));
         }
     }

@@ -31,7 +31,7 @@ namespace Galrarix.B
             InitializeComponent();
             // Every item subscribes to the shared operation event, so an action started in one
             // list entry also updates the other entries for the same tool.
-            CommonDeleteEvent.SetChangePluginOpertion += new CommonDeleteEvent.PluginOpertion(CommonDeleteEvent_SetChangePluginOpertion);
+            CmnDelegate.SetChangePluginOpertion += new CmnDelegate.PluginOpertion(CommonDeleteEvent_SetChangePluginOpertion);
             if (datasouce != null)
             {
                 // Setting this flag stops UserControl_Loaded from binding a second time when the
@@ -241,7 +241,7 @@ namespace Galrarix.B
                 Actiontype = PluginActionType.DownLoad;
                 // The shared event is raised before the download item starts, so the other entries
                 // show "下载中..." too.
-                CommonDeleteEvent.ESetChangePluginOpertion(this, PluginActionType.DownLoad);
+                CmnDelegate.ESetChangePluginOpertion(this, PluginActionType.DownLoad);
                 ucPluginDownItem item = new ucPluginDownItem();
                 item.ucPluginItem = this;
                 item.PluginTitle = plugobj.Name;
@@ -273,14 +273,14 @@ namespace Galrarix.B
                 this.DataSource.Plugin.PGroupID = Plugin.GetGroupIDByGuid(this.DataSource.Plugin.GUID);
                 if (Plugin.DeletePluginByGuid(this.DataSource.Plugin.GUID))
                 {
-                    CommonDeleteEvent.ESetChangePlugin(this.DataSource.Plugin, ActionType.Opertion);
+                    CmnDelegate.ESetChangePlugin(this.DataSource.Plugin, ActionType.Opertion);
                     // A tool in the Update style keeps its upgrade button after a stop. Only the
                     // other styles switch to Start.
                     if (this.DataSource.PluginBtnStyle != BtnViewStyle.Update)
                     {
                         this.DataSource.PluginBtnStyle = BtnViewStyle.Start;
                     }
-                    CommonDeleteEvent.ESetChangePluginOpertion(this, null);
+                    CmnDelegate.ESetChangePluginOpertion(this, null);
                 }
             }
             else
@@ -302,7 +302,7 @@ namespace Galrarix.B
                         Plugin.GetServerAllPlugin(true);
                         Plugin.GetStopPluginList(true);
                     });
-                    CommonDeleteEvent.ESetChangePlugin(this.DataSource.Plugin, ActionType.Opertion);
+                    CmnDelegate.ESetChangePlugin(this.DataSource.Plugin, ActionType.Opertion);
                     if (this.DataSource.PluginBtnStyle != BtnViewStyle.Update)
                     {
                         this.DataSource.PluginBtnStyle = BtnViewStyle.Start;
@@ -313,7 +313,7 @@ namespace Galrarix.B
                     // On failure, the style that was captured before the attempt is restored.
                     this.DataSource.PluginBtnStyle = btnviewstyle;
                 }
-                CommonDeleteEvent.ESetChangePluginOpertion(this, null);
+                CmnDelegate.ESetChangePluginOpertion(this, null);
             }
         }
 
@@ -333,7 +333,7 @@ namespace Galrarix.B
             BtnViewStyle btnviewstyle = this.DataSource.PluginBtnStyle;        
             Actiontype = PluginActionType.Uninstall;         
             PluginOper.listBusy.Add(this);
-            CommonDeleteEvent.ESetChangePluginOpertion(this, PluginActionType.Uninstall);
+            CmnDelegate.ESetChangePluginOpertion(this, PluginActionType.Uninstall);
             var content = btnTemp.Content.ToString();
             btnTemp.IsEnabled = false;
             btnTemp.Content = "卸载中...";
@@ -365,7 +365,7 @@ namespace Galrarix.B
 
                     PluginDown.DeleteDownLog(this.DataSource.Plugin.GUID);
                     boolIsSuccess = true;
-                    CommonDeleteEvent.ESetChangePlugin(this.DataSource.Plugin, ActionType.Opertion);
+                    CmnDelegate.ESetChangePlugin(this.DataSource.Plugin, ActionType.Opertion);
                 }
                 else
                 {
@@ -384,7 +384,7 @@ namespace Galrarix.B
                         });
                         boolIsSuccess = true;
                         PluginDown.DeleteDownLog(this.DataSource.Plugin.GUID);
-                        CommonDeleteEvent.ESetChangePlugin(this.DataSource.Plugin, ActionType.Opertion);
+                        CmnDelegate.ESetChangePlugin(this.DataSource.Plugin, ActionType.Opertion);
                     }
                 }
                 // On success, the entry switches to the label "卸载成功!". On failure, the earlier
@@ -403,7 +403,7 @@ namespace Galrarix.B
             // The entry is removed from the busy list before the shared end signal, so entries
             // that refresh in response are no longer shown as busy.
             PluginOper.listBusy.Remove(this);
-            CommonDeleteEvent.ESetChangePluginOpertion(this, null);
+            CmnDelegate.ESetChangePluginOpertion(this, null);
         }
 
         /// <summary>
@@ -447,19 +447,19 @@ namespace Galrarix.B
             }
             if (isSuccess)
             {
-                CommonDeleteEvent.ESetChangePlugin(this.DataSource.Plugin, ActionType.Add);
+                CmnDelegate.ESetChangePlugin(this.DataSource.Plugin, ActionType.Add);
                 // As with stop, the Update style is kept after a start.
                 if (this.DataSource.PluginBtnStyle != BtnViewStyle.Update)
                 {
                     this.DataSource.PluginBtnStyle = BtnViewStyle.Stop;
                 }
-                CommonDeleteEvent.ESetChangePluginOpertion(this, null);
+                CmnDelegate.ESetChangePluginOpertion(this, null);
             }
             else
             {
                 // On failure the entry falls back to Start whatever its previous style was.
                 this.DataSource.PluginBtnStyle = BtnViewStyle.Start;
-                CommonDeleteEvent.ESetChangePluginOpertion(this, null);
+                CmnDelegate.ESetChangePluginOpertion(this, null);
             }
         }
         //安装
@@ -487,7 +487,7 @@ namespace Galrarix.B
             item.StartDown("");
             // Here the event is raised after the download has started, while DownLocal raises it
             // before.
-            CommonDeleteEvent.ESetChangePluginOpertion(this, PluginActionType.Install);        
+            CmnDelegate.ESetChangePluginOpertion(this, PluginActionType.Install);        
         }
         //升级
         private void btnUpdate_Click(object sender, RoutedEventArgs e)
@@ -510,7 +510,7 @@ namespace Galrarix.B
             PluginMain.AddDownItem(item);
             PluginOper.listBusy.Add(this);
             item.StartDown("");
-            CommonDeleteEvent.ESetChangePluginOpertion(this, PluginActionType.Update);
+            CmnDelegate.ESetChangePluginOpertion(this, PluginActionType.Update);
         }
 
         /// <summary>

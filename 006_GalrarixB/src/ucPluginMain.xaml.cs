@@ -23,9 +23,9 @@ namespace Galrarix.B
         {
             InitializeComponent();
             PluginOper.panelold = statckPlugin;
-            CommonDeleteEvent.SetChangePluginGroup += CommonDeleteEvent_SetChangePluginGroup;
-            CommonDeleteEvent.SetChangeCurrUser += CommonDeleteEvent_SetChangeCurrUser;
-            CommonDeleteEvent.SetChangeReBindPluginGroup += CommonDeleteEvent_SetChangeReBindPluginGroup;
+            CmnDelegate.SetChangePluginGroup += CommonDeleteEvent_SetChangePluginGroup;
+            CmnDelegate.SetChangeCurrUser += CommonDeleteEvent_SetChangeCurrUser;
+            CmnDelegate.SetChangeReBindPluginGroup += CommonDeleteEvent_SetChangeReBindPluginGroup;
         }
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
@@ -319,7 +319,7 @@ namespace Galrarix.B
                 this.Tag = newgroup;
                 // Raising the event makes CommonDeleteEvent_SetChangePluginGroup append the new
                 // row through AddGroup.
-                CommonDeleteEvent.ESetChangePluginGroup(newgroup, ActionType.Add);
+                CmnDelegate.ESetChangePluginGroup(newgroup, ActionType.Add);
             }
         }
 
@@ -348,7 +348,7 @@ namespace Galrarix.B
                     type = PartsLibraryOpenType.default_localjclbj;
                     break;
             }
-            CommonDeleteEvent.ExOpenPartsLibraryEx(type);
+            CmnDelegate.ExOpenPartsLibraryEx(type);
         }
 
         private void OpenProWrite(object sender, RoutedEventArgs e)

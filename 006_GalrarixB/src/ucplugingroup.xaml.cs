@@ -193,8 +193,8 @@ namespace Galrarix.B
             // them.
             scroll = panelold.Parent as ScrollViewer;
             listbox_plugin.PreviewMouseWheel += new MouseWheelEventHandler(Listbox_plugin_PreviewMouseWheel);
-            CommonDeleteEvent.EventSetPluginIconSize += new CommonDeleteEvent.SetPluginIconSize(CommonDeleteEvent_EventSetPluginIconSize);
-            CommonDeleteEvent.SetChangePlugin += new CommonDeleteEvent.ChangePlugin(CommonDeleteEvent_SetChangePlugin);
+            CmnDelegate.EventSetPluginIconSize += new CmnDelegate.SetPluginIconSize(CommonDeleteEvent_EventSetPluginIconSize);
+            CmnDelegate.SetChangePlugin += new CmnDelegate.ChangePlugin(CommonDeleteEvent_SetChangePlugin);
             
             MenuItem itemup = new MenuItem(){ Header = "上移", Name = "itemup" };
             itemup.Click += new RoutedEventHandler(GroupMove);
@@ -381,7 +381,7 @@ namespace Galrarix.B
                     {
                         Plugin.SaveLoactionChangeByGroup(objdesti.SortID, objsource.GUID, objdesti.PGroupID);
                         SetGroupReBindData(objdesti.PGroupID);
-                        CommonDeleteEvent.ESetChangePlugin(objsource, ActionType.ActionEdit);
+                        CmnDelegate.ESetChangePlugin(objsource, ActionType.ActionEdit);
                     }
                     else
                     {
@@ -406,8 +406,8 @@ namespace Galrarix.B
                         Plugin.UpdatePlugin(objsource);
                         SetGroupReBindData(pluginsourcepre.PGroupID);
                         SetGroupReBindData(objsource.PGroupID);
-                        CommonDeleteEvent.ESetChangePlugin(pluginsourcepre, ActionType.ActionEdit);
-                        CommonDeleteEvent.ESetChangePlugin(objdesti, ActionType.ActionEdit);
+                        CmnDelegate.ESetChangePlugin(pluginsourcepre, ActionType.ActionEdit);
+                        CmnDelegate.ESetChangePlugin(objdesti, ActionType.ActionEdit);
                     }
                     else
                     {
@@ -452,8 +452,8 @@ namespace Galrarix.B
                         Plugin.UpdatePlugin(objsource);
                         SetGroupReBindData(pluginsourcepre.PGroupID);
                         SetGroupReBindData(objsource.PGroupID);
-                        CommonDeleteEvent.ESetChangePlugin(pluginsourcepre, ActionType.ActionEdit);
-                        CommonDeleteEvent.ESetChangePlugin(objsource, ActionType.ActionEdit);
+                        CmnDelegate.ESetChangePlugin(pluginsourcepre, ActionType.ActionEdit);
+                        CmnDelegate.ESetChangePlugin(objsource, ActionType.ActionEdit);
                     }
                 }
                 else
@@ -473,8 +473,8 @@ namespace Galrarix.B
                         Plugin.UpdatePlugin(objsource);
                         SetGroupReBindData(pluginsourcepre.PGroupID);
                         SetGroupReBindData(objsource.PGroupID);
-                        CommonDeleteEvent.ESetChangePlugin(pluginsourcepre, ActionType.ActionEdit);
-                        CommonDeleteEvent.ESetChangePlugin(objsource, ActionType.ActionEdit);
+                        CmnDelegate.ESetChangePlugin(pluginsourcepre, ActionType.ActionEdit);
+                        CmnDelegate.ESetChangePlugin(objsource, ActionType.ActionEdit);
                     }
                 }
             }
@@ -499,7 +499,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        CommonDeleteEvent.ESetQuickDropPlugin(source, desti, GroupID, DestiGroupID);
+                        CmnDelegate.ESetQuickDropPlugin(source, desti, GroupID, DestiGroupID);
                     }));
                 });
 
@@ -729,7 +729,7 @@ namespace Galrarix.B
                 });
             }
             // An empty payload with ActionEdit tells listeners the group order changed.
-            CommonDeleteEvent.ESetChangePluginGroup("", ActionType.ActionEdit);
+            CmnDelegate.ESetChangePluginGroup("", ActionType.ActionEdit);
         }
 
         /// <summary>
@@ -1034,7 +1034,7 @@ namespace Galrarix.B
                         Plugin.GetServerAllPlugin(true);
                     });
             }
-            CommonDeleteEvent.ESetChangePlugin(obj, ActionType.ActionDelete);
+            CmnDelegate.ESetChangePlugin(obj, ActionType.ActionDelete);
             PluginDown.DeleteDownLog(obj.GUID);
         }
         
@@ -1061,7 +1061,7 @@ namespace Galrarix.B
             }
             // Both stop and uninstall report ActionDelete, so the button disappears from its
             // group.
-            CommonDeleteEvent.ESetChangePlugin(obj, ActionType.ActionDelete);
+            CmnDelegate.ESetChangePlugin(obj, ActionType.ActionDelete);
         }
         
         /// <summary>
@@ -1142,8 +1142,8 @@ namespace Galrarix.B
                         // ucPluginButton. That nesting has to match ucPluginButton's layout.
                         ucPluginButton pluginButton = (imgTemp.Parent as Grid).Parent as ucPluginButton;
                         movesource.pluginlist.Remove(pluginButton);
-                        CommonDeleteEvent.ESetChangePluginGroup(PluginGroup.GetGroupByID(movesource.PluginGroupID), ActionType.ActionReName);
-                        CommonDeleteEvent.ESetChangePluginGroup(PluginGroup.GetGroupByID(movedesti.PluginGroupID), ActionType.ActionReName);
+                        CmnDelegate.ESetChangePluginGroup(PluginGroup.GetGroupByID(movesource.PluginGroupID), ActionType.ActionReName);
+                        CmnDelegate.ESetChangePluginGroup(PluginGroup.GetGroupByID(movedesti.PluginGroupID), ActionType.ActionReName);
                         imgTemp.Tag = obj;
                         // Count - 1 places the moved button just before the trailing add button of
                         // the target group.
@@ -1164,8 +1164,8 @@ namespace Galrarix.B
                         });
                         ucPluginButton pluginButton = (imgTemp.Parent as Grid).Parent as ucPluginButton;
                         movesource.pluginlist.Remove(pluginButton);
-                        CommonDeleteEvent.ESetChangePluginGroup(movesource.Tag as PluginGroupObj, ActionType.ActionReName);
-                        CommonDeleteEvent.ESetChangePluginGroup(movedesti.Tag as PluginGroupObj, ActionType.ActionReName);
+                        CmnDelegate.ESetChangePluginGroup(movesource.Tag as PluginGroupObj, ActionType.ActionReName);
+                        CmnDelegate.ESetChangePluginGroup(movedesti.Tag as PluginGroupObj, ActionType.ActionReName);
                         imgTemp.Tag = obj;
                         movedesti.pluginlist.Insert(movedesti.pluginlist.Count - 1, pluginButton);
                         // ItemsSource is rebound when the list holds only one item, so an unbound
@@ -1431,7 +1431,7 @@ namespace Galrarix.B
                                     pluginlist.Remove(pluginlist[0]);
                             }
                             defaultgroup.listbox_plugin.ItemsSource = defaultgroup.pluginlist;
-                            CommonDeleteEvent.ESetChangePluginGroup(this.Tag, ActionType.ActionDelete);
+                            CmnDelegate.ESetChangePluginGroup(this.Tag, ActionType.ActionDelete);
                             panel.Children.Remove(this);
                         }
                     }
@@ -1467,7 +1467,7 @@ namespace Galrarix.B
                                     this.Dispatcher.Invoke(new Action(() =>
                                     {
                                         defaultgroup.listbox_plugin.ItemsSource = defaultgroup.pluginlist;
-                                        CommonDeleteEvent.ESetChangePluginGroup(this.Tag, ActionType.ActionDelete);
+                                        CmnDelegate.ESetChangePluginGroup(this.Tag, ActionType.ActionDelete);
                                         panel.Children.Remove(this);
                                     }));
                                 }
@@ -1493,7 +1493,7 @@ namespace Galrarix.B
                             MessageBoxEx.Show(Window.GetWindow(this), "删除分组失败！", "删除分组");
                             return;
                         }        
-                        CommonDeleteEvent.ESetChangePluginGroup(this.Tag, ActionType.ActionDelete);
+                        CmnDelegate.ESetChangePluginGroup(this.Tag, ActionType.ActionDelete);
                         panel.Children.Remove(this);
                     }
                     else
@@ -1505,7 +1505,7 @@ namespace Galrarix.B
                                     Plugin.GetServerGroup(true);
                                     this.Dispatcher.Invoke(new Action(() =>
                                     {
-                                        CommonDeleteEvent.ESetChangePluginGroup(this.Tag, ActionType.ActionDelete);
+                                        CmnDelegate.ESetChangePluginGroup(this.Tag, ActionType.ActionDelete);
                                         panel.Children.Remove(this);
                                     }));
                                 }
@@ -1572,8 +1572,8 @@ namespace Galrarix.B
                     infoobj.SortID = begin;
                     PluginGroup.UpdateGroupSort(infoobj);
                     PluginGroup.UpdateGroupSort(oldinfoobj);
-                    CommonDeleteEvent.ESetChangePluginGroup("", ActionType.ActionEdit); //需要进行重绑数据
-                    CommonDeleteEvent.ESetChangeReBindPluginGroup();
+                    CmnDelegate.ESetChangePluginGroup("", ActionType.ActionEdit); //需要进行重绑数据
+                    CmnDelegate.ESetChangeReBindPluginGroup();
                 }
             }
             else
@@ -1624,8 +1624,8 @@ namespace Galrarix.B
                             Plugin.GetServerGroup(true);
                             this.Dispatcher.Invoke(new Action(() =>
                             {
-                                CommonDeleteEvent.ESetChangePluginGroup("", ActionType.ActionEdit);
-                                CommonDeleteEvent.ESetChangeReBindPluginGroup();
+                                CmnDelegate.ESetChangePluginGroup("", ActionType.ActionEdit);
+                                CmnDelegate.ESetChangeReBindPluginGroup();
                             }));
                         });
                     }
@@ -1691,7 +1691,7 @@ namespace Galrarix.B
                 // The new group object is stored on this control's Tag, and ActionAdd is raised so
                 // listeners can add the group.
                 this.Tag = pluginGroup;
-                CommonDeleteEvent.ESetChangePluginGroup(pluginGroup, ActionType.ActionAdd);                
+                CmnDelegate.ESetChangePluginGroup(pluginGroup, ActionType.ActionAdd);                
             }            
         }
 
@@ -1736,7 +1736,7 @@ namespace Galrarix.B
 
                 // The change event is raised before PluginGroupName is updated. Listeners get the
                 // new name in PGroupInfo.
-                CommonDeleteEvent.ESetChangePluginGroup(PGroupInfo, ActionType.ActionEdit);
+                CmnDelegate.ESetChangePluginGroup(PGroupInfo, ActionType.ActionEdit);
                 PluginGroupName = PGroupInfo.GroupName;
                 exp_plugingroup.Header = PluginGroupName;
                 this.Tag = PGroupInfo;
@@ -1846,7 +1846,7 @@ namespace Galrarix.B
             if (isNeedSave == true)
             {
                 UserSysConfig.SetPluginSize(IconSize);
-                CommonDeleteEvent.ESetPluginIconSize(IconSize);
+                CmnDelegate.ESetPluginIconSize(IconSize);
             }
         }
     }

@@ -19,7 +19,7 @@ namespace Galrarix.B
             InitializeComponent();
             // Subscribed to a static event and never removed, so this window stays referenced
             // after it closes.
-            CommonDeleteEvent.SetChangeUserLogo += new CommonDeleteEvent.ChangeUserLogo(CommonDeleteEvent_SetChangeUserLogo);
+            CmnDelegate.SetChangeUserLogo += new CmnDelegate.ChangeUserLogo(CommonDeleteEvent_SetChangeUserLogo);
             this.edituserid = userid;
             this.Tag = userid;
             CardEdit.SetChange += new ucPersonBigCardEdit.ChangeUserInfo(CardEdit_SetChange);

@@ -25,7 +25,7 @@ namespace Galrarix.B
             timerhide.Elapsed += new System.Timers.ElapsedEventHandler(Timerhide_Elapsed);
             // Static event subscription held for the life of the process; the card is hidden
             // rather than closed, so one instance is meant to be reused.
-            CommonDeleteEvent.SetChangeUserLogo += new CommonDeleteEvent.ChangeUserLogo(CommonDeleteEvent_SetChangeUserLogo);
+            CmnDelegate.SetChangeUserLogo += new CmnDelegate.ChangeUserLogo(CommonDeleteEvent_SetChangeUserLogo);
         }
         public void SetHide()
         {

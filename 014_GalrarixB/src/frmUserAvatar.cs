@@ -78,7 +78,7 @@ namespace Galrarix.B
                     return;
                 }
                 ImageUtility.GetUserLogoPath(UserConfig.LoginUserID, UserConfig.LoginCompanyID, true, dealer.logotempfilepath);
-                CommonDeleteEvent.ESetChangeUserLogo();
+                CmnDelegate.ESetChangeUserLogo();
                 DialogResult = true;
                 Close();
             }

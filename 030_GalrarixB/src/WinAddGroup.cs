@@ -42,7 +42,7 @@ namespace Galrarix.B
             string msg;
             if (CompanyGroup.AddOrg(name, parentId, out newgrp, out msg))
             {
-                CommonDeleteEvent.ESetChangeCompGroup(newgrp, ActionType.ADD);
+                CmnDelegate.ESetChangeCompGroup(newgrp, ActionType.ADD);
                 MessageBoxEx.Show(msg, Title, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 DialogResult = true;
                 Close();

@@ -227,7 +227,7 @@ namespace Galrarix.B
                 {                   
                     // Other views are notified of the new member before the dialog closes or
                     // clears.
-                    CommonDeleteEvent.ESetChangeCompMember(member, ActionType.Add);
+                    CmnDelegate.ESetChangeCompMember(member, ActionType.Add);
                     // On success the server's message is shown as information; on failure the same
                     // out parameter is shown as an error.
                     MessageBoxEx.Show(errorMessage, "组织架构-添加成员", MessageBoxButton.OK, MessageBoxImage.Information);
@@ -258,7 +258,7 @@ namespace Galrarix.B
                     {
                         // A failure while notifying is swallowed so the save still reports success
                         // and the dialog closes.
-                        CommonDeleteEvent.ESetChangeCompMember(member, ActionType.EditCompOrgMember);
+                        CmnDelegate.ESetChangeCompMember(member, ActionType.EditCompOrgMember);
                     }
                     catch (Exception ex)
                     {

@@ -23,8 +23,8 @@ namespace Galrarix.B
             // Both handlers subscribe to static events, so every open instance of this control
             // receives changes raised by any instance, and each must apply them to its own tree
             // and list. The handlers run on whichever thread raises the event.
-            CommonDeleteEvent.SetChangeCompGroup += new CommonDeleteEvent.ChangeCompGroup(CommonDeleteEvent_SetChangeCompGroup);
-            CommonDeleteEvent.SetChangeCompMember += new CommonDeleteEvent.ChangeCompMember(CommonDeleteEvent_SetChangeCompMember);
+            CmnDelegate.SetChangeCompGroup += new CmnDelegate.ChangeCompGroup(CommonDeleteEvent_SetChangeCompGroup);
+            CmnDelegate.SetChangeCompMember += new CmnDelegate.ChangeCompMember(CommonDeleteEvent_SetChangeCompMember);
         }
 
 
@@ -210,7 +210,7 @@ namespace Galrarix.B
                     {
                         // The change is raised as an event so that every open view inserts the
                         // node, not only this one.
-                        CommonDeleteEvent.ESetChangeCompGroup(newgrp, ActionType.ADD);
+                        CmnDelegate.ESetChangeCompGroup(newgrp, ActionType.ADD);
 
                         MessageBoxEx.Show(msg, "添加顶级部门", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                     }
@@ -288,7 +288,7 @@ namespace Galrarix.B
 
                     // The selected object itself is passed so the DELETE handler can remove it by
                     // reference.
-                    CommonDeleteEvent.ESetChangeCompMember(listView.SelectedItem, ActionType.DELETE);
+                    CmnDelegate.ESetChangeCompMember(listView.SelectedItem, ActionType.DELETE);
                     MessageBoxEx.Show(msg, null, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 }
                 else
@@ -327,7 +327,7 @@ namespace Galrarix.B
                 {
                     // The member is fetched again after the move so that its OrgGroupID holds the
                     // new group, which the MOVE handler compares against the selected node.
-                    CommonDeleteEvent.ESetChangeCompMember(User.GetUserInfoByID((listView.SelectedItem as UserObj).ID), ActionType.MOVE);
+                    CmnDelegate.ESetChangeCompMember(User.GetUserInfoByID((listView.SelectedItem as UserObj).ID), ActionType.MOVE);
                     MessageBoxEx.Show(msg, null, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 }
                 else
@@ -491,7 +491,7 @@ namespace Galrarix.B
                 {
                     // The event object carries only the ID and the new ParentID. The MOVE handler
                     // reads the old parent from the existing tree node.
-                    CommonDeleteEvent.ESetChangeCompGroup(new CompanyGroupObj { ID = (treeOrg.SelectedItem as TreeViewGroup).ID, ParentID = frm.selectid }, ActionType.MOVE);
+                    CmnDelegate.ESetChangeCompGroup(new CompanyGroupObj { ID = (treeOrg.SelectedItem as TreeViewGroup).ID, ParentID = frm.selectid }, ActionType.MOVE);
                     MessageBoxEx.Show(msg, frm.Title, MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 }
                 else
@@ -527,7 +527,7 @@ namespace Galrarix.B
                 int parid = (treeOrg.SelectedItem as TreeViewGroup).ParentID;
                 if (CompanyGroup.DeleteOrg((treeOrg.SelectedItem as TreeViewGroup).ID, out msg))
                 {
-                    CommonDeleteEvent.ESetChangeCompGroup(new CompanyGroupObj { ID = id, ParentID = parid }, ActionType.DELETE);
+                    CmnDelegate.ESetChangeCompGroup(new CompanyGroupObj { ID = id, ParentID = parid }, ActionType.DELETE);
                     MessageBoxEx.Show(msg, "删除部门", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 }
                 else
@@ -559,7 +559,7 @@ namespace Galrarix.B
                 {
                     
                     // Only the name is used by the MODIFY handler. The node is found by ID.
-                    CommonDeleteEvent.ESetChangeCompGroup(new CompanyGroupObj { ID = id, ParentID = parid, Name = returnname }, ActionType.MODIFY);
+                    CmnDelegate.ESetChangeCompGroup(new CompanyGroupObj { ID = id, ParentID = parid, Name = returnname }, ActionType.MODIFY);
                     MessageBoxEx.Show(msg, "修改部门", MessageBoxButton.OK, MessageBoxImage.Asterisk);
                 }
                 else

@@ -20,8 +20,8 @@ namespace Galrarix.B
            
             // Handlers subscribe to static events, so every constructed instance receives every
             // change, and the static events keep those instances alive.
-            CommonDeleteEvent.SetChangeResGroup += new CommonDeleteEvent.ChangeResGroup(this.CommonDeleteEvent_SetChangeResGroup);
-            CommonDeleteEvent.SetChangeResComp += new CommonDeleteEvent.ChangeResComp(this.CommonDeleteEvent_SetChangeResComp);
+            CmnDelegate.SetChangeResGroup += new CmnDelegate.ChangeResGroup(this.CommonDeleteEvent_SetChangeResGroup);
+            CmnDelegate.SetChangeResComp += new CmnDelegate.ChangeResComp(this.CommonDeleteEvent_SetChangeResComp);
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace Galrarix.B
                     GroupName, out newgroup,out result))
                 {                    
                     // The static event updates this tree and any other subscribed instance.
-                    CommonDeleteEvent.ESetChangeResGroup(newgroup, ActionType.ADD);
+                    CmnDelegate.ESetChangeResGroup(newgroup, ActionType.ADD);
                     MessageBoxEx.Show(result, "添加资源分组", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
                 else
@@ -232,7 +232,7 @@ namespace Galrarix.B
                     // GroupID is updated before the event is raised, so the MOVE2 handler compares
                     // the new group against the selected node.
                     LC.GroupID = groupid;
-                    CommonDeleteEvent.ESetChangeResComp(LC, ActionType.MOVE2);                    
+                    CmnDelegate.ESetChangeResComp(LC, ActionType.MOVE2);                    
                     MessageBoxEx.Show(result, "移动资源", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
                 else
@@ -262,7 +262,7 @@ namespace Galrarix.B
                 // (GroupID, target, CreateUser, ID).
                 if (MyResource.DeleteResComp(LC.ID,LC.CreateUser, LC.GroupID, out result))
                 {                    
-                    CommonDeleteEvent.ESetChangeResComp(LC,  ActionType.DELETE);                    
+                    CmnDelegate.ESetChangeResComp(LC,  ActionType.DELETE);                    
                     MessageBoxEx.Show(result, "删除资源企业", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
                 else
@@ -365,7 +365,7 @@ namespace Galrarix.B
                 BaseGroup editgroup = null;
                 if (MyResource.ChangeResGroupName(newname, obj.ParentID, obj.ID,out editgroup, out result))
                 {
-                    CommonDeleteEvent.ESetChangeResGroup(editgroup, ActionType.MODIFY);                    
+                    CmnDelegate.ESetChangeResGroup(editgroup, ActionType.MODIFY);                    
                     MessageBoxEx.Show(result);
                 }
                 else
@@ -398,7 +398,7 @@ namespace Galrarix.B
                 movegroup.ParentID = groupid;
                 if (MyResource.ChangeResGroupParent(obj.ID, groupid, out result))
                 {                    
-                    CommonDeleteEvent.ESetChangeResGroup(movegroup, ActionType.MOVE2);                    
+                    CmnDelegate.ESetChangeResGroup(movegroup, ActionType.MOVE2);                    
                     MessageBoxEx.Show(result, "移动分组", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
                 else
@@ -430,7 +430,7 @@ namespace Galrarix.B
                 string result = "";
                 if (MyResource.DeleteResGroup(obj.ID, out result))
                 {
-                    CommonDeleteEvent.ESetChangeResGroup(deletegroup,  ActionType.DELETE);
+                    CmnDelegate.ESetChangeResGroup(deletegroup,  ActionType.DELETE);
                     MessageBoxEx.Show(result, "删除分组", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
                 else

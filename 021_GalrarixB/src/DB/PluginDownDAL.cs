@@ -30,7 +30,7 @@ namespace Galrarix.B.DB
             if (!IsInitializeEvent)
             {
                 IsInitializeEvent = true;
-                CommonDeleteEvent.Changedb += new CommonDeleteEvent.ChangeDB(CommonDeleteEvent_Changedb);
+                CmnDelegate.Changedb += new CmnDelegate.ChangeDB(CommonDeleteEvent_Changedb);
             }
         }
 

@@ -567,7 +567,7 @@ namespace Galrarix.B
 						catch (Exception ex)
 						{ }
 					});
-					CommonDeleteEvent.ModelSelectionEvent += new CommonDeleteEvent.ModelSelectionEventHandler(this.CreateModelNotice);
+					CmnDelegate.ModelSelectionEvent += new CmnDelegate.ModelSelectionEventHandler(this.CreateModelNotice);
 				}
 				this.SetTipAddMember();
 				AppConfig.manWindow = this;
@@ -587,8 +587,8 @@ namespace Galrarix.B
 				CommonDeleteEvent.SetChangeLineState += new CommonDeleteEvent.ChangeLineState(this.CommonDeleteEvent_SetChangeLineState);
 				if (UserConfig.LoginUserID > 0)
 				{
-					CommonDeleteEvent.SetChangeUserInfo += new CommonDeleteEvent.ChangeUserInfo(this.CommonDeleteEvent_SetChangeUserInfo);
-					CommonDeleteEvent.SetChangeUserLogo += new CommonDeleteEvent.ChangeUserLogo(this.CommonDeleteEvent_SetChangeUserLogo);
+					CmnDelegate.SetChangeUserInfo += new CmnDelegate.ChangeUserInfo(this.CommonDeleteEvent_SetChangeUserInfo);
+					CmnDelegate.SetChangeUserLogo += new CmnDelegate.ChangeUserLogo(this.CommonDeleteEvent_SetChangeUserLogo);
 
 					if (fromargs != "" && fromtype != "")
 					{
@@ -613,16 +613,16 @@ namespace Galrarix.B
 				this.initSupportHelper();//技术客服
 				this.autologintimer.Interval = 30000;
 				this.autologintimer.Elapsed += new System.Timers.ElapsedEventHandler(this.IsAutoLogin);
-				CommonDeleteEvent.OpenSupport += new CommonDeleteEvent.OpenModelSupport(this.OpenSupport);
-				CommonDeleteEvent.OpenAsk += new CommonDeleteEvent.OpenOnLineAsk(this.OpenAskComp);
-				CommonDeleteEvent.OpenChat += new CommonDeleteEvent.OpenChatWin(this.OpenChatWin);
-				CommonDeleteEvent.OpenParts += new CommonDeleteEvent.OpenPartsLibrary(this.OpenPartsLibrary);
-				CommonDeleteEvent.OpenPartsEx += new CommonDeleteEvent.OpenPartsLibraryEx(this.OpenPartsLibraryEx);
-				CommonDeleteEvent.OpenSyncModels += new CommonDeleteEvent.OpenSyncModel(this.OpenSyncModel);
-				CommonDeleteEvent.SetChangeMsgNotice += new CommonDeleteEvent.ChangeMsgNotice(this.CommonDeleteEvent_SetChangeMsgNotice);
-				CommonDeleteEvent.ChatMerges += new CommonDeleteEvent.ChatMerge(this.ChatMerge);
-				CommonDeleteEvent.OpenAllPluginEvent += new CommonDeleteEvent.OpenAllPluginEventHandler(this.OpenPluginLibrary);
-				CommonDeleteEvent.OpenChatOrderEvent += new CommonDeleteEvent.OpenChatOrderEventHandler(this.OpenChatOrder);
+				CmnDelegate.OpenSupport += new CmnDelegate.OpenModelSupport(this.OpenSupport);
+				CmnDelegate.OpenAsk += new CmnDelegate.OpenOnLineAsk(this.OpenAskComp);
+				CmnDelegate.OpenChat += new CmnDelegate.OpenChatWin(this.OpenChatWin);
+				CmnDelegate.OpenParts += new CmnDelegate.OpenPartsLibrary(this.OpenPartsLibrary);
+				CmnDelegate.OpenPartsEx += new CmnDelegate.OpenPartsLibraryEx(this.OpenPartsLibraryEx);
+				CmnDelegate.OpenSyncModels += new CmnDelegate.OpenSyncModel(this.OpenSyncModel);
+				CmnDelegate.SetChangeMsgNotice += new CmnDelegate.ChangeMsgNotice(this.CommonDeleteEvent_SetChangeMsgNotice);
+				CmnDelegate.ChatMerges += new CmnDelegate.ChatMerge(this.ChatMerge);
+				CmnDelegate.OpenAllPluginEvent += new CmnDelegate.OpenAllPluginEventHandler(this.OpenPluginLibrary);
+				CmnDelegate.OpenChatOrderEvent += new CmnDelegate.OpenChatOrderEventHandler(this.OpenChatOrder);
 				//登录
 				this.RecordLogged();
 

@@ -147,7 +147,7 @@ namespace Galrarix.B
         {
             try
             {
-                CommonDeleteEvent.ExOpenSyncModel();
+                CmnDelegate.ExOpenSyncModel();
             }
             catch (Exception)
             { }
@@ -204,7 +204,7 @@ namespace Galrarix.B
                         // The shared change event is raised only after the server confirms. Other
                         // views then drop the company from their trees; this handler does not
                         // touch the tree itself.
-                        CommonDeleteEvent.ESetChangeResComp(obj, ActionType.Delete);
+                        CmnDelegate.ESetChangeResComp(obj, ActionType.Delete);
                         MessageBoxEx.Show(strmsg, "删除资源企业", MessageBoxButton.OK, MessageBoxImage.Asterisk);                   
                      }
                     else
@@ -280,7 +280,7 @@ namespace Galrarix.B
                     obj.GroupID = guid;
                     // The event is raised as Create with the new GroupID, so listeners can place
                     // the company under its new group.
-                    CommonDeleteEvent.ESetChangeResComp(obj, ActionType.Create);
+                    CmnDelegate.ESetChangeResComp(obj, ActionType.Create);
                     MessageBoxEx.Show(strmsg, "移动资源", MessageBoxButton.OK, MessageBoxImage.Asterisk);                    
                  }
                 else
@@ -1038,7 +1038,7 @@ namespace Galrarix.B
                     LanUserObj lan = SourceSelectItem.DataContext as LanUserObj;
                     if (lan.LanID == -2)
                     {
-                        CommonDeleteEvent.ExOpenSyncModel();
+                        CmnDelegate.ExOpenSyncModel();
                     }
                     else
                     {
@@ -1085,11 +1085,11 @@ namespace Galrarix.B
                         // views holding the same friend or company can drop it too.
                         if (group.LeafType == 0)
                         {
-                            CommonDeleteEvent.ESetChangeResFriend(group.DataContext, ActionType.Delete);
+                            CmnDelegate.ESetChangeResFriend(group.DataContext, ActionType.Delete);
                         }
                         else if (group.LeafType == 1)
                         {
-                            CommonDeleteEvent.ESetChangeResComp(group.DataContext, ActionType.Delete);
+                            CmnDelegate.ESetChangeResComp(group.DataContext, ActionType.Delete);
                         }
                         return true;
                     }

@@ -92,7 +92,7 @@ namespace Galrarix.B
             AppDomain.CurrentDomain.UnhandledException += new UnhandledExceptionEventHandler(CurrentDomain_UnhandledException);
 
             AppConfig.InitAppConfig(Galrarix.B.SystemConfig.GetConfigInfo());
-            Galrarix.B.CommonDeleteEvent.SetChangeBackground += new CommonDeleteEvent.ChangeBackground(ChangeColor);
+            Galrarix.B.CmnDelegate.SetChangeBackground += new CmnDelegate.ChangeBackground(ChangeColor);
 
             LoadConfigInfo();//加载配置
 

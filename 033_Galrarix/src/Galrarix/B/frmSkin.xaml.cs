@@ -14,6 +14,7 @@ namespace Galrarix.B
         public frmSkin()
         {
             InitializeComponent();
+            this.Tag = "frmSkin";
         }
 
         private void ApplySkin(string key)

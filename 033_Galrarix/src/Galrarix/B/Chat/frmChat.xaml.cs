@@ -62,7 +62,7 @@ namespace Galrarix.B
                 AddLine(record);
             }
             MsgEvents.ReceiveMessageEvent += MsgEvents_ReceiveMessageEvent;
-            CommonDeleteEvent.EventReadRecord += CommonDeleteEvent_EventReadRecord;
+            CmnDelegate.EventReadRecord += CommonDeleteEvent_EventReadRecord;
             foreach (MsgPacket file in TempMessage.TakeFiles(TargetUserID))
             {
                 ReceiveFile(file);
@@ -72,7 +72,7 @@ namespace Galrarix.B
         private void BaseWindow_Closed(object sender, EventArgs e)
         {
             MsgEvents.ReceiveMessageEvent -= MsgEvents_ReceiveMessageEvent;
-            CommonDeleteEvent.EventReadRecord -= CommonDeleteEvent_EventReadRecord;
+            CmnDelegate.EventReadRecord -= CommonDeleteEvent_EventReadRecord;
         }
 
         /// <summary>

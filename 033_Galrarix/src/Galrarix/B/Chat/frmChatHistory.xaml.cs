@@ -20,11 +20,12 @@ namespace Galrarix.B
         public frmChatHistory()
         {
             InitializeComponent();
+            this.Tag = "frmChatHistory";
         }
 
         private void BaseWindow_Loaded(object sender, RoutedEventArgs e)
         {
-            List<BaseLeaf> records = ChatHistory.GetAllChatRecord();
+            List<BaseLeaf> records = ChatHistory.GetAllChatRecord() ?? new List<BaseLeaf>();
             lstContact.ItemsSource = records.GroupBy(r => r.ID).Select(g => g.First()).ToList();
             if (lstContact.Items.Count > 0)
             {

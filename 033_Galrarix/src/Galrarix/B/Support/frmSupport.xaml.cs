@@ -500,7 +500,7 @@ namespace Galrarix.B.Support
                     {
                         if (ChatUtility.IsOpenedChatForm(UserID))
                         {
-                            CommonDeleteEvent.EReadRecord(model);
+                            CmnDelegate.EReadRecord(model);
                         }
                         else
                         {

@@ -26,8 +26,8 @@ namespace Galrarix.B.controls
         public ucAttentionComp()
         {
             this.ScrolToBottomEvent += this.UcRecentViewComp_ScrolToBottomEvent;
-            CommonDeleteEvent.SetChangeCurrUser += CommonDeleteEvent_SetChangeCurrUser;
-            CommonDeleteEvent.SetChangeViewComp += CommonDeleteEvent_SetChangeViewComp;
+            CmnDelegate.SetChangeCurrUser += CommonDeleteEvent_SetChangeCurrUser;
+            CmnDelegate.SetChangeViewComp += CommonDeleteEvent_SetChangeViewComp;
         }
 
         private void CommonDeleteEvent_SetChangeViewComp()

@@ -28,9 +28,9 @@ namespace Galrarix.B.controls
             if (!IsBound)
             {
                 this.NodeExpanded += new NodeExpandedHandler(UcCompanyGroup2_NodeExpanded);
-                CommonDeleteEvent.SetChangeCompGroup += new CommonDeleteEvent.ChangeCompGroup(CommonDeleteEvent_SetChangeCompGroup);
-                CommonDeleteEvent.SetChangeCompMember += new CommonDeleteEvent.ChangeCompMember(CommonDeleteEvent_SetChangeCompMember);
-                CommonDeleteEvent.SetChangeCurrUser += new CommonDeleteEvent.ChangeCurrUser(CommonDeleteEvent_SetChangeCurrUser);
+                CmnDelegate.SetChangeCompGroup += new CmnDelegate.ChangeCompGroup(CommonDeleteEvent_SetChangeCompGroup);
+                CmnDelegate.SetChangeCompMember += new CmnDelegate.ChangeCompMember(CommonDeleteEvent_SetChangeCompMember);
+                CmnDelegate.SetChangeCurrUser += new CmnDelegate.ChangeCurrUser(CommonDeleteEvent_SetChangeCurrUser);
                 IsBound = true;
                 if (UserConfig.LoginUserID > 0)
                 {

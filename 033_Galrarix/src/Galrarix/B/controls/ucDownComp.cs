@@ -28,8 +28,8 @@ namespace Galrarix.B.controls
         public ucDownComp()
         {
             this.ScrolToBottomEvent += new RoutedEventHandler(UcRecentViewComp_ScrolToBottomEvent);
-            CommonDeleteEvent.SetChangeCurrUser += new CommonDeleteEvent.ChangeCurrUser(CommonDeleteEvent_SetChangeCurrUser);
-            CommonDeleteEvent.SetChangeViewComp += new CommonDeleteEvent.ReBindViewComp(CommonDeleteEvent_SetChangeViewComp);
+            CmnDelegate.SetChangeCurrUser += new CmnDelegate.ChangeCurrUser(CommonDeleteEvent_SetChangeCurrUser);
+            CmnDelegate.SetChangeViewComp += new CmnDelegate.ReBindViewComp(CommonDeleteEvent_SetChangeViewComp);
         }
 
         void CommonDeleteEvent_SetChangeViewComp()

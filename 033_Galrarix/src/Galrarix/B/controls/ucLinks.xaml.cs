@@ -20,7 +20,7 @@ namespace Galrarix.B.controls
             (myLinks.Children[1] as ucCompanyGroup2).ParentLinks = this;
             (myLinks.Children[2] as ucAttentionComp).ParentLinks = this;
 
-            CommonDeleteEvent.SetChangeCurrUser += new CommonDeleteEvent.ChangeCurrUser(CommonDeleteEvent_SetChangeCurrUser); 
+            CmnDelegate.SetChangeCurrUser += new CmnDelegate.ChangeCurrUser(CommonDeleteEvent_SetChangeCurrUser); 
             // Called once here so the tab layout fits the user who is already logged in.
             this.CommonDeleteEvent_SetChangeCurrUser();
         }

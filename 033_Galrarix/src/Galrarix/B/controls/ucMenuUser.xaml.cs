@@ -20,7 +20,7 @@ namespace Galrarix.B.controls
 
             // The handler is attached for the life of the control and never detached, so every
             // constructed entry keeps reacting to picture changes.
-            CommonDeleteEvent.SetChangeUserLogo += new CommonDeleteEvent.ChangeUserLogo(CommonDeleteEvent_SetChangeUserLogo);
+            CmnDelegate.SetChangeUserLogo += new CmnDelegate.ChangeUserLogo(CommonDeleteEvent_SetChangeUserLogo);
         }
 
         /// <summary>

@@ -34,10 +34,10 @@ namespace Galrarix.B.controls
             if (UserConfig.LoginUserID > 0 && !IsBound)
             {
                 IsBound = true;
-                CommonDeleteEvent.SetChangeResGroup += CommonDeleteEvent_SetChangeResGroup;
-                CommonDeleteEvent.SetChangeResComp += CommonDeleteEvent_SetChangeResComp;
-                CommonDeleteEvent.SetChangeResFriend += CommonDeleteEvent_SetChangeResFriend;
-                CommonDeleteEvent.SetChangeCurrUser += CommonDeleteEvent_SetChangeCurrUser;
+                CmnDelegate.SetChangeResGroup += CommonDeleteEvent_SetChangeResGroup;
+                CmnDelegate.SetChangeResComp += CommonDeleteEvent_SetChangeResComp;
+                CmnDelegate.SetChangeResFriend += CommonDeleteEvent_SetChangeResFriend;
+                CmnDelegate.SetChangeCurrUser += CommonDeleteEvent_SetChangeCurrUser;
                 Task.Factory.StartNew(delegate { AsyBindData(false); });
                 this.NodeExpanded += new Galrarix.Wpf.Controls.NodeExpandedHandler(UcMyResource_NodeExpanded);
             }

@@ -13,7 +13,7 @@ namespace Galrarix.B.controls
 {
     /// <summary>
     /// Sidebar list of recent contacts. It loads lazily on the first ScrollToView after login, then
-    /// keeps itself in step through CommonDeleteEvent notifications.
+    /// keeps itself in step through CmnDelegate notifications.
     /// </summary>
     class ucRecentLinkman : TreeViewEx, IScrollPanelItem
     {
@@ -34,8 +34,8 @@ namespace Galrarix.B.controls
             if (UserConfig.LoginUserID > 0 && !IsBound)//可多次判断，避免在线登录加载数据之前有选值的情况
             {
                 IsBound = true;
-                CommonDeleteEvent.SetChangeRecentLinkman += new CommonDeleteEvent.ChangeRecentLinkman(CommonDeleteEvent_SetChangeRecentLinkman);
-                CommonDeleteEvent.SetChangeCurrUser += new CommonDeleteEvent.ChangeCurrUser(CommonDeleteEvent_SetChangeCurrUser);
+                CmnDelegate.SetChangeRecentLinkman += new CmnDelegate.ChangeRecentLinkman(CommonDeleteEvent_SetChangeRecentLinkman);
+                CmnDelegate.SetChangeCurrUser += new CmnDelegate.ChangeCurrUser(CommonDeleteEvent_SetChangeCurrUser);
                 BindRecentLinkMan(false);
             }
         }

@@ -20,8 +20,8 @@ namespace Galrarix.B.controls
         public ucRecentViewComp()
         {
             base.ScrolToBottomEvent += new RoutedEventHandler(UcRecentViewComp_ScrolToBottomEvent);
-            CommonDeleteEvent.SetChangeCurrUser += new CommonDeleteEvent.ChangeCurrUser(CommonDeleteEvent_SetChangeCurrUser);
-            CommonDeleteEvent.SetChangeViewComp += new CommonDeleteEvent.ReBindViewComp(CommonDeleteEvent_SetChangeViewComp);
+            CmnDelegate.SetChangeCurrUser += new CmnDelegate.ChangeCurrUser(CommonDeleteEvent_SetChangeCurrUser);
+            CmnDelegate.SetChangeViewComp += new CmnDelegate.ReBindViewComp(CommonDeleteEvent_SetChangeViewComp);
         }
 
         private void CommonDeleteEvent_SetChangeViewComp()

@@ -24,7 +24,7 @@ namespace Galrarix.B.controls
             InitializeComponent();
             // These handlers are subscribed on a static event source and never removed, so each
             // instance stays reachable and keeps reacting for the life of the process.
-            CommonDeleteEvent.SetChangeMsgNotice += CommonDeleteEvent_SetChangeMsgNotice;
+            CmnDelegate.SetChangeMsgNotice += CommonDeleteEvent_SetChangeMsgNotice;
             CommonDeleteEvent.SetChangeLineState += CommonDeleteEvent_SetChangeLineState;
 
             // Detaching the menu from the button stops a right click from opening it; it opens
@@ -102,7 +102,7 @@ namespace Galrarix.B.controls
             MainWindow win = Window.GetWindow(this) as MainWindow;
             // Raised on the UI thread before any check, so it fires even when the chosen account
             // is the current one.
-            CommonDeleteEvent.DoChangeDB();
+            CmnDelegate.DoChangeDB();
             System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
                 try
@@ -195,7 +195,7 @@ namespace Galrarix.B.controls
                     // Raised whether or not the login returned any users.
                     Dispatcher.Invoke(new Action(() =>
                         {
-                            CommonDeleteEvent.ESetChangeCurrUser();
+                            CmnDelegate.ESetChangeCurrUser();
                         }));
                 }
                 catch (Exception ex)
