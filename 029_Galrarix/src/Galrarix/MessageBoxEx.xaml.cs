@@ -335,7 +335,7 @@ namespace Galrarix
             // no icon the image collapses, so its 32px width and 12px margin don't indent the
             // text.
             if (iconFile != null)
-                frm.imgIcon.Source = new BitmapImage(new Uri("pack://application:,,,/迈迪设计宝2016;component/images/msg/" + iconFile, UriKind.RelativeOrAbsolute));
+                frm.imgIcon.Source = new BitmapImage(new Uri("pack://application:,,,/evtafen;component/images/msg/" + iconFile, UriKind.RelativeOrAbsolute));
             else
                 frm.imgIcon.Visibility = Visibility.Collapsed;
 
