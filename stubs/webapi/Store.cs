@@ -82,6 +82,27 @@ namespace WebApiStub
         public string StepFile { get; set; }
     }
 
+    /// <summary>A resource group of "my resources" (GroupType 1: a system group every user has).</summary>
+    public class StoreResGroup
+    {
+        public int ID { get; set; }
+        public int ParentID { get; set; }
+        public string GroupName { get; set; }
+        public int GroupType { get; set; }
+        public int ItemType { get; set; }
+        public int OrderID { get; set; }
+        /// <summary>The user whose group it is (0 for a system group)</summary>
+        public int CreateUser { get; set; }
+    }
+
+    /// <summary>A contact (UserID) that a user (CreateUser) keeps in one of his resource groups.</summary>
+    public class StoreContact
+    {
+        public int CreateUser { get; set; }
+        public int UserID { get; set; }
+        public int GroupID { get; set; }
+    }
+
     public class Store
     {
         public List<StoreUser> Users { get; set; } = new List<StoreUser>();
@@ -89,6 +110,10 @@ namespace WebApiStub
         public List<StoreTool> Tools { get; set; } = new List<StoreTool>();
         public List<StoreUpdateInfo> UpdateInfo { get; set; } = new List<StoreUpdateInfo>();
         public List<StoreModel> Models { get; set; } = new List<StoreModel>();
+        public List<StoreResGroup> ResGroups { get; set; } = new List<StoreResGroup>();
+        public List<StoreContact> Contacts { get; set; } = new List<StoreContact>();
+        /// <summary>The WPF client's version on the update site (update/mdbplus/version.txt)</summary>
+        public string MdbPlusVersion { get; set; }
 
         public static Store Load(string file)
         {

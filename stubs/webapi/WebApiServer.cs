@@ -130,6 +130,10 @@ namespace WebApiStub
                     SendFile(ctx, file == null ? null : Path.Combine(FilesDir, file));
                     return;
                 }
+                if (SendWpfClientText(route, ctx))
+                {
+                    return;
+                }
                 string toolFile = ToolFile(route);
                 if (toolFile != null)
                 {

@@ -1,7 +1,9 @@
 /*
  * Calls of the client's web API: GET and POST that answer JSON (parsed into JsonObj), and the
  * HttpProc.WebClient for downloads. The login token (ValidateHead) is sent as a "Token" header when
- * a call asks for validation; InitialWebAPI sets the proxy every later call goes through.
+ * a call asks for validation; InitialWebAPI sets the proxy every later call goes through. When the setting
+ * "WebApiBase" (appSettings, or the environment variable WEBAPI_BASE) names an address, every absolute URL of these
+ * calls and of HttpProc.WebClient is sent there instead, keeping its path and query.
  */
 using System;
 using System.Collections.Generic;
@@ -22,6 +24,37 @@ namespace Galrarix.Net
         }
 
         private const int DefaultTimeout = 30000;
+
+        /// <summary>
+        /// The address that replaces scheme, host and port of every URL; null or empty keeps URLs as written.
+        /// </summary>
+        public static string BaseAddress { get; set; } = ReadBaseAddress();
+
+        private static string ReadBaseAddress()
+        {
+            string value = null;
+            try
+            {
+                value = System.Configuration.ConfigurationManager.AppSettings["WebApiBase"];
+            }
+            catch (Exception)
+            {
+            }
+            return string.IsNullOrWhiteSpace(value) ? Environment.GetEnvironmentVariable("WEBAPI_BASE") : value;
+        }
+
+        /// <summary>
+        /// The URL the request really goes to.
+        /// </summary>
+        public static string MapUrl(string url)
+        {
+            Uri uri;
+            if (string.IsNullOrWhiteSpace(BaseAddress) || !Uri.TryCreate(url, UriKind.Absolute, out uri))
+            {
+                return url;
+            }
+            return BaseAddress.TrimEnd('/') + uri.PathAndQuery;
+        }
 
         /// <summary>
         /// The login token; sent with the calls that validate.
@@ -93,7 +126,7 @@ namespace Galrarix.Net
 
         private static string Send(string url, string method, string body, string contentType, bool isValidate)
         {
-            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+            HttpWebRequest request = (HttpWebRequest)WebRequest.Create(MapUrl(url));
             request.Method = method;
             request.Timeout = DefaultTimeout;
             request.ReadWriteTimeout = DefaultTimeout;

@@ -1,6 +1,6 @@
 /*
  * The client's HTTP transfer class: downloads to a stream or a file, reporting progress through an event, and uploads
- * files; both stop on Cancel.
+ * files; both stop on Cancel. URLs go through WebAPI.MapUrl.
  */
 using System;
 using System.IO;
@@ -61,7 +61,7 @@ namespace Galrarix.Net.HttpProc
         private HttpWebRequest CreateRequest(string url, string method)
         {
             cancelled = false;
-            var request = (HttpWebRequest)WebRequest.Create(url);
+            var request = (HttpWebRequest)WebRequest.Create(WebAPI.MapUrl(url));
             request.Method = method;
             request.Timeout = Timeout;
             request.ReadWriteTimeout = Timeout;
