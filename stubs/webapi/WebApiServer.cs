@@ -1,5 +1,5 @@
 // Stand-in for the BaseUI client's web API server (api/v1/...). Answers the endpoints the client calls, in the JSON
-// shapes it parses ({"State":1,"Data":...} or {"State":0,"ErrorMessage":...}), from its Store; serves files/ (and the
+// shapes it parses ({"State":1,"Data":...} or {"State":0,"ErrorMessage":...,"Message":...}: the WPF client reads Message), from its Store; serves files/ (and the
 // tools' plug-in packages and icons that the store names there) and keeps uploads there; an unknown route gets 404.
 // Listens on 127.0.0.1 only. Sign-in gives a token that later calls send in the "Token" header.
 using System;
@@ -99,7 +99,7 @@ namespace WebApiStub
 
         private static object Fail(string message)
         {
-            return new Dictionary<string, object> { { "State", 0 }, { "Data", null }, { "ErrorMessage", message } };
+            return new Dictionary<string, object> { { "State", 0 }, { "Data", null }, { "ErrorMessage", message }, { "Message", message } };
         }
 
         private void Handle(HttpListenerContext ctx)
@@ -128,6 +128,10 @@ namespace WebApiStub
                     var model = FindModel(ctx);
                     string file = model == null ? null : route.EndsWith("Feature", StringComparison.OrdinalIgnoreCase) ? model.FeatureFile : model.StepFile;
                     SendFile(ctx, file == null ? null : Path.Combine(FilesDir, file));
+                    return;
+                }
+                if (SendWpfClientText(route, ctx))
+                {
                     return;
                 }
                 string toolFile = ToolFile(route);
