@@ -3,6 +3,7 @@
 // second login of one user sends BeQuit to the first connection and closes it; any other packet of a logged-in
 // connection is passed on to the connection logged in as its receiver (text, file offers and pieces alike), and one
 // from a connection not logged in is answered with NotOnLine. Nothing is kept for a user who is not online.
+// The program also runs the LAN model server (LanModelServer.cs) on it: MsgServer.exe port [library-folder].
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -232,6 +233,10 @@ namespace MsgStandIn
             {
                 server.Start();
                 Console.WriteLine("Message server stand-in on 127.0.0.1:" + server.Port);
+                Environment.SetEnvironmentVariable("MSG_SERVER", "127.0.0.1:" + server.Port);
+                string library = Path.GetFullPath(args.Length > 1 ? args[1] : AppDomain.CurrentDomain.BaseDirectory + "library");
+                new LanModelServer().Start(library.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar);
+                Console.WriteLine("LAN model server (user " + LanModelServer.UserID + ") on it, library " + library);
                 if (Console.ReadLine() == null)
                 {
                     Thread.Sleep(Timeout.Infinite);   // no console: serve until killed

@@ -31,6 +31,9 @@ namespace Galrarix.B
             {
                 try
                 {
+                    // The request reads the newest version from the local library and the package is imported into
+                    // it: opened here, as the settings window opens it (nothing else does at start).
+                    Galrarix.B.DB.InitializeDatabase.InitializePartsLibrary();
                     request = new LanFileShareRequest(LanServerID);
                     request.GetChangeProgressEvent += Request_GetChangeProgressEvent;
                 }
