@@ -122,14 +122,17 @@ namespace Galrarix.CAD
             return 1;
         }
 
-        /// <summary>Saves the part beside the STEP file as newFileName.prt.</summary>
+        /// <summary>Saves the part beside the STEP file as newFileName.prt; without a name the part keeps the STEP file's (OpenStep made it stepname.prt).</summary>
         public int SaveAs(string newFileName)
         {
             if (part == null)
             {
                 return -1;
             }
-            part.SaveAs(Path.Combine(Path.GetDirectoryName(stepFile), newFileName + ".prt")).Dispose();
+            if (!string.IsNullOrEmpty(newFileName))
+            {
+                part.SaveAs(Path.Combine(Path.GetDirectoryName(stepFile), newFileName + ".prt")).Dispose();
+            }
             return 1;
         }
 

@@ -237,7 +237,7 @@ namespace NXOpen.Tests
             // the system; without it each fails, and none succeeds by default.
             Assert.Throws<DllNotFoundException>(() => Session.GetSession());
             Assert.Throws<DllNotFoundException>(() => NXOpen.UF.UFSession.GetUFSession());
-            JAM.StartCall("solid_modeling");
+            Assert.Throws<DllNotFoundException>(() => JAM.StartCall("solid_modeling"));
             Assert.Throws<DllNotFoundException>(() => JAM.SetLicenseContext());
             Assert.Throws<DllNotFoundException>(() => BaseSession.InitLicense());
             Assert.Throws<DllNotFoundException>(() => new NXOpen.UF.UF().Reserve("solid_modeling", "test"));

@@ -7,8 +7,8 @@ namespace NXOpen.Tests
 {
     /// <summary>
     /// Wrappers the object manager builds for the tags the system hands back: the part wrapper
-    /// that every caller reaches first (Parts.Work, Parts.Display, an opened part), and a
-    /// feature's call, which asks for the licence before it reaches its own library.
+    /// that every caller reaches first (Parts.Work, Parts.Display, an opened part), and
+    /// members' calls, which ask for the licence before they reach their own library.
     /// </summary>
     public class WrapperTests
     {
@@ -31,6 +31,16 @@ namespace NXOpen.Tests
 
             // The licence request goes to libjadex; without it the call would reach libjacombinebodies first.
             DllNotFoundException e = Assert.Throws<DllNotFoundException>(() => feature.Target);
+            Assert.Contains("libjadex", e.Message);
+        }
+
+        [Fact]
+        public void A_member_that_names_products_only_in_StartCall_asks_for_the_licence_before_its_own_library()
+        {
+            var arc = (Arc)NXObjectManager.Get((Tag)0x7100_0003u, "NXOpen::Arc");
+
+            // SetRadius has no SetLicenseContext line: StartCall's names go to libjadex, before libgeom.
+            DllNotFoundException e = Assert.Throws<DllNotFoundException>(() => arc.SetRadius(5.0));
             Assert.Contains("libjadex", e.Message);
         }
     }

@@ -1,8 +1,9 @@
 /*
  * Core runtime: the bridge every wrapper calls around a call into the CAD system. It starts a
- * call and sets its licence context (the system decides, nothing here grants), maps tags to the
- * system's object pointers and back, converts strings and arrays to and from native memory,
- * and carries an exception thrown in a callback back to the caller of the native call.
+ * call and asks the system for the call's licence (at the start of a call that names products,
+ * and in SetLicenseContext; the system decides, nothing here grants), maps tags to the system's
+ * object pointers and back, converts strings and arrays to and from native memory, and carries
+ * an exception thrown in a callback back to the caller of the native call.
  *
  * Memory rules: buffers made here for a call (To...String, ToText, To...Array) are freed here
  * (Free..., TextFree) after the call. Buffers the system returns are read and then released
@@ -23,6 +24,11 @@ namespace NXOpen.Utilities
         [ThreadStatic]
         private static string t_product;
 
+        // StartCall had the system's grant for the started call's products; the call's
+        // SetLicenseContext takes it instead of asking the same again.
+        [ThreadStatic]
+        private static bool t_granted;
+
         [ThreadStatic]
         private static Exception t_callbackException;
 
@@ -31,17 +37,26 @@ namespace NXOpen.Utilities
 
         // ---- calls -------------------------------------------------------------------------
 
-        /// <summary>Starts a call of the common API; the result is 0.</summary>
+        /// <summary>Starts a call of the common API; it asks for no licence. The result is 0.</summary>
         public static int StartCall()
         {
             t_product = null;
+            t_granted = false;
             return 0;
         }
 
-        /// <summary>Starts a call that needs the named products' licence (any one of them); the result is 0.</summary>
+        /// <summary>
+        /// Starts a call that needs the named products' licence (any one of them): asks the system for it
+        /// and throws when it refuses. The result is 0.
+        /// </summary>
         public static int StartCall(params string[] products)
         {
-            t_product = products == null || products.Length == 0 ? null : string.Join(",", products);
+            if (products == null || products.Length == 0)
+                return StartCall();
+            t_product = string.Join(",", products);
+            t_granted = false;
+            SetLicenseContext();
+            t_granted = true;
             return 0;
         }
 
@@ -55,9 +70,17 @@ namespace NXOpen.Utilities
             return StartCall(all);
         }
 
-        /// <summary>Asks the system for the licence of the started call; throws when it refuses.</summary>
+        /// <summary>
+        /// Asks the system for the licence of the started call; throws when it refuses. Right after a
+        /// StartCall that had the grant for its products, it doesn't ask the same again.
+        /// </summary>
         public static void SetLicenseContext()
         {
+            if (t_granted)
+            {
+                t_granted = false;
+                return;
+            }
             IntPtr product = ToLocaleString(t_product);
             try
             {
@@ -85,6 +108,7 @@ namespace NXOpen.Utilities
         public static void StartUFCall()
         {
             t_product = null;
+            t_granted = false;
         }
 
         /// <summary>Ends a call of the user-function API; an exception from a callback is thrown here.</summary>
