@@ -43,8 +43,8 @@ namespace NXOpen
         /// <returns> Array of faces</returns>
         public NXOpen.SubdivisionMeshFace[] GetFaces()
         {
-            // StartCall runs before any native call so the call is recorded against the
-            // "studio_free_form" license context.
+            // StartCall runs before any native call and asks for the "studio_free_form" license;
+            // without it the call stops there.
             JAM.StartCall("studio_free_form");
 
             int numFaces;

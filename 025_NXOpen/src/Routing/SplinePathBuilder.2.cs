@@ -190,7 +190,7 @@ namespace NXOpen.Routing
         ///  </param>
         public int AddDefiningPointToSpline(NXOpen.Point point, bool createNewPoint)
         {
-            // Every call names the component that JAM.StartCall records before the native call.
+            // Every call names the component whose licence JAM.StartCall asks for before the native call.
             // Methods in this class use either "routing_base" or "routing_advanced", and each
             // method keeps the name it was given.
             const string component_name = "routing_base";
