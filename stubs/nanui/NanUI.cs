@@ -1,8 +1,9 @@
 // Stand-in for NetDimension.NanUI: Formium (the Chromium-hosting form) as a plain WinForms Form with the splash panel,
 // handler objects and JS global object the client uses, and Bootstrap (CEF start-up) that loads no browser.
-// Formium loads its initial URL when shown, as a browser would: from the embedded resources of an assembly registered
-// for the URL's host, or over HTTP; it runs the page's scripts (PageScript), then raises the load events. It renders
-// no HTML. ExecuteJavascript records the script and runs it in the loaded page, later, on the window's thread.
+// Formium begins loading its initial URL when it is made, as a browser would (a window shown at once loads when shown):
+// from the embedded resources of an assembly registered for the URL's host, or over HTTP; it runs the page's scripts
+// (PageScript), then raises the load events. It renders no HTML. ExecuteJavascript records the script and runs it in
+// the page, later, on the window's thread; a script handed in before the page has loaded runs once it has.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -106,8 +107,16 @@ namespace NetDimension.NanUI
     public class Formium : Form
     {
         private readonly List<string> scripts = new List<string>();
+        private readonly List<string> waiting = new List<string>();
         private readonly string initialUrl;
         private PageScript page;
+        private bool loadStarted;
+
+        /// <summary>A window handle on the thread that made the window: its page's work is posted there.</summary>
+        [ThreadStatic]
+        private static Control threadControl;
+
+        private readonly Control windowThread;
 
         public Formium()
             : this(null, false)
@@ -121,24 +130,69 @@ namespace NetDimension.NanUI
             Chromium.Browser.Reloading += LoadPage;
             SplashPanel = new Panel { Dock = DockStyle.Fill, BackColor = Color.White };
             Controls.Add(SplashPanel);
+            if (threadControl == null)
+            {
+                threadControl = new Control();
+                threadControl.CreateControl();
+                IntPtr handle = threadControl.Handle;
+            }
+            windowThread = threadControl;
+            // Once the code that makes the window has run: a window not shown by then loads its page at once.
+            Post(() =>
+            {
+                if (!loadStarted && !Visible)
+                {
+                    LoadPage();
+                }
+            });
         }
 
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            LoadPage();
+            if (!loadStarted)
+            {
+                LoadPage();
+            }
+        }
+
+        /// <summary>Runs the action later on the window's thread, unless the window is closed by then.</summary>
+        private void Post(Action action)
+        {
+            try
+            {
+                windowThread.BeginInvoke(new Action(() =>
+                {
+                    if (!IsDisposed)
+                    {
+                        action();
+                    }
+                }));
+            }
+            catch (InvalidOperationException)
+            {
+                // the window's thread has no message loop any more
+            }
+        }
+
+        /// <summary>Runs the call on the window's thread, where its page's scripts run, and gives back its result.</summary>
+        internal T OnWindowThread<T>(Func<T> call)
+        {
+            return windowThread.InvokeRequired ? (T)windowThread.Invoke(call) : call();
         }
 
         /// <summary>
-        /// Loads the initial URL: load start at once, then the page is fetched off the UI thread and, when found, its
-        /// HTML becomes the main frame's source, its scripts run and load end is raised on the UI thread.
+        /// Loads the initial URL: load start at once, then the page is fetched off the window's thread and, when found,
+        /// its HTML becomes the main frame's source, its scripts run, then the scripts handed in meanwhile, and load
+        /// end is raised on the window's thread.
         /// </summary>
         private void LoadPage()
         {
-            if (IsDisposed || !IsHandleCreated)
+            if (IsDisposed)
             {
                 return;
             }
+            loadStarted = true;
             Chromium.LoadHandler.RaiseLoadStart(this, new CfxOnLoadStartEventArgs { Frame = Chromium.Browser.MainFrame });
             Task.Run(() =>
             {
@@ -147,23 +201,23 @@ namespace NetDimension.NanUI
                 {
                     return;
                 }
-                try
+                Post(() =>
                 {
-                    BeginInvoke(new Action(() =>
+                    Chromium.Browser.MainFrame.Source = html;
+                    var loaded = new PageScript(this, initialUrl, html);
+                    List<string> held;
+                    lock (scripts)
                     {
-                        if (IsDisposed)
-                        {
-                            return;
-                        }
-                        Chromium.Browser.MainFrame.Source = html;
-                        page = new PageScript(this, initialUrl, html);
-                        Chromium.LoadHandler.RaiseLoadEnd(this, new CfxOnLoadEndEventArgs { Frame = Chromium.Browser.MainFrame });
-                    }));
-                }
-                catch (InvalidOperationException)
-                {
-                    // the window closed while the page was fetched
-                }
+                        page = loaded;
+                        held = new List<string>(waiting);
+                        waiting.Clear();
+                    }
+                    foreach (string code in held)
+                    {
+                        loaded.Run(code);
+                    }
+                    Chromium.LoadHandler.RaiseLoadEnd(this, new CfxOnLoadEndEventArgs { Frame = Chromium.Browser.MainFrame });
+                });
             });
         }
 
@@ -212,18 +266,13 @@ namespace NetDimension.NanUI
             lock (scripts)
             {
                 scripts.Add(code);
-            }
-            if (IsHandleCreated && !IsDisposed)
-            {
-                try
+                if (page == null)
                 {
-                    BeginInvoke(new Action(() => page?.Run(code)));
-                }
-                catch (InvalidOperationException)
-                {
-                    // the window closed meanwhile
+                    waiting.Add(code);
+                    return;
                 }
             }
+            Post(() => page.Run(code));
         }
 
         public void RequireUIThread(Action action)

@@ -99,7 +99,7 @@ var document = {
             {
                 return JsValue.Undefined;
             }
-            return window.IsHandleCreated && window.InvokeRequired ? (JsValue)window.Invoke(call) : call();
+            return window.OnWindowThread(call);
         }
 
         private CfrV8Value ToV8(JsValue value)
