@@ -1,9 +1,10 @@
 // Stand-in for the browser's script engine of a loaded page: the page's <script> blocks run in Jint (the served
 // JavaScript interpreter), whose globals are the window's registered .NET functions (Formium.GlobalObject), the window
 // (the global object) and the smallest document the pages need: an element is a plain object found by its id that
-// keeps what a script sets on it, and nothing is laid out or drawn. Values cross as CfrV8Value both ways; a function
-// value handed to .NET still calls into the page. An error in a script is written to the standard error, as a
-// browser's console would show it, and goes no further.
+// keeps what a script sets on it (setting innerHTML empties it; markup is not parsed), and nothing is laid out or
+// drawn. Values cross as CfrV8Value both ways; a function value handed to .NET still calls into the page, on the
+// window's thread. An error in a script is written to the standard error, as a browser's console would show it, and
+// goes no further.
 using System;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -26,6 +27,7 @@ Element.prototype.appendChild = function (child) { this.children.push(child); re
 Element.prototype.add = Element.prototype.appendChild;
 Element.prototype.remove = function (index) { this.children.splice(index, 1); };
 Element.prototype.insertRow = Element.prototype.insertCell = function () { return this.appendChild(new Element()); };
+Object.defineProperty(Element.prototype, 'innerHTML', { get: function () { return this.html || ''; }, set: function (html) { this.children.length = 0; this.html = html; } });
 function Option(text, value) { Element.call(this); this.textContent = text; this.value = value; }
 Option.prototype = Object.create(Element.prototype);
 var document = {
