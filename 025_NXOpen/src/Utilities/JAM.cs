@@ -24,11 +24,6 @@ namespace NXOpen.Utilities
         [ThreadStatic]
         private static string t_product;
 
-        // StartCall had the system's grant for the started call's products; the call's
-        // SetLicenseContext takes it instead of asking the same again.
-        [ThreadStatic]
-        private static bool t_granted;
-
         [ThreadStatic]
         private static Exception t_callbackException;
 
@@ -41,7 +36,6 @@ namespace NXOpen.Utilities
         public static int StartCall()
         {
             t_product = null;
-            t_granted = false;
             return 0;
         }
 
@@ -54,9 +48,7 @@ namespace NXOpen.Utilities
             if (products == null || products.Length == 0)
                 return StartCall();
             t_product = string.Join(",", products);
-            t_granted = false;
             SetLicenseContext();
-            t_granted = true;
             return 0;
         }
 
@@ -70,17 +62,9 @@ namespace NXOpen.Utilities
             return StartCall(all);
         }
 
-        /// <summary>
-        /// Asks the system for the licence of the started call; throws when it refuses. Right after a
-        /// StartCall that had the grant for its products, it doesn't ask the same again.
-        /// </summary>
+        /// <summary>Asks the system for the licence of the started call; throws when it refuses.</summary>
         public static void SetLicenseContext()
         {
-            if (t_granted)
-            {
-                t_granted = false;
-                return;
-            }
             IntPtr product = ToLocaleString(t_product);
             try
             {
@@ -108,7 +92,6 @@ namespace NXOpen.Utilities
         public static void StartUFCall()
         {
             t_product = null;
-            t_granted = false;
         }
 
         /// <summary>Ends a call of the user-function API; an exception from a callback is thrown here.</summary>
