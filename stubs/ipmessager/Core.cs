@@ -85,7 +85,7 @@ namespace FSLib.IPMessager.Core
         private UdpClient broadcastSocket;   // shared port, receives the broadcasts of all hosts
         private UdpClient socket;            // own port, sends everything and receives direct packets
         private TcpListener listener;        // file data
-        private long packageSeed = DateTime.Now.Ticks;
+        private long packageSeed = DateTime.Now.Ticks / TimeSpan.TicksPerMillisecond;   // about 6.4e13: a page's JSON number (double) keeps it exactly
 
         public Commander(Config config)
         {

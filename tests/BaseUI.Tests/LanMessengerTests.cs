@@ -40,13 +40,18 @@ namespace BaseUI.Tests
             }
             if (mainUI == null)
             {
-                // LanMessageHelper keeps the first main window it is given.
-                mainUI = new FrmNoResize("http://mdbox.web/Web/main.html", 800, 600);
+                // LanMessageHelper keeps the first main window it is given; it shows the program's main page.
+                mainUI = new FrmNoResize(WebAddress.ReleaseSite, 800, 600);
                 IntPtr handle = mainUI.Handle;
             }
             SingleForm.MainFrom = mainUI;
             lan = LanMessageHelper.Instance();
             lan.InitializeMain();
+            if (!mainUI.Visible)
+            {
+                mainUI.Show();
+                Assert.True(ClientFixture.WaitFor(() => !mainUI.IsLoading), "the main page did not load");
+            }
             lan.InitializeLanConfig(true);
 
             peerId = (nextPeerId++).ToString();
@@ -120,18 +125,20 @@ namespace BaseUI.Tests
         {
             Host client = PeerSeesClient();
             string source = Path.Combine(fx.Dir, "bolt-" + Guid.NewGuid().ToString("N") + ".txt");
-            File.WriteAllText(source, "bolt table");
+            byte[] content = Enumerable.Range(0, 70000).Select(i => (byte)(i * 7)).ToArray();
+            File.WriteAllBytes(source, content);
             var build = new IPMessagerNet.LanChatFileBuild { FileList = new[] { source } };
             build.BuildExtendMessage();
 
-            FileTaskInfo task = peer.PerformSendFile(build.TaskItems, "同事", false, false, client);
+            peer.PerformSendFile(build.TaskItems, "同事", false, false, client);
             Assert.True(ClientFixture.WaitFor(() => Scripts().Contains("onReceiveLanFileRequest")), "no offer reached the page");
 
-            lan.MainUI.GlobalObject["ReceiveLanFile"].Invoke(CfrV8Value.CreateInt(1), CfrV8Value.CreateString(task.PackageID.ToString()));
+            // The page's accept button, with the package id the page read from the offer.
+            lan.MainUI.ExecuteJavascript("document.getElementById('lanAccept').onclick()");
 
             Assert.True(ClientFixture.WaitFor(() => Scripts().Contains("onReceiveLanFileComplete")), "the receive did not complete");
             string saved = Directory.GetFiles(GlobalUser.logUserModel.DataPath).Single();
-            Assert.Equal("bolt table", File.ReadAllText(saved));
+            Assert.Equal(content, File.ReadAllBytes(saved));
             Assert.Equal(".txt", Path.GetExtension(saved));
         }
 
