@@ -1,8 +1,9 @@
 // Stand-in for the LAN model server (LAN user -2), a program that isn't in the code base. It is a client of the
 // message server logged in as -2 and answers a LanFileRequest as that server does, through the client's own
-// LanFileShareResponse (033's LanFileShareKey.cs, built in): the request's content (the requester's newest package
-// version) is its request file, and the response builds the package with BroadSendPack from the stand-in's model
-// library and offers it to the requester as *.mdresponse. The library is a local library folder as the client keeps
+// LanFileShareResponse (033's LanFileShareKey.cs, built in). The request carries only the requester's newest package
+// version as text, while the response reads a request file listing the products the requester holds: its request file
+// is left empty (no products listed), so the response builds the package of the whole library with BroadSendPack and
+// offers it to the requester as *.mdresponse. The library is a local library folder as the client keeps
 // it (config.db, mdpartslibrary.db and data\offline\); an empty folder gets a small one at start: one company and one
 // product with its model file.
 using System;
@@ -74,10 +75,10 @@ namespace MsgStandIn
             }
             LanFileShareResponse response = new LanFileShareResponse(msg.SendID, msg.ID);
             response.receFilePath = BroadSendPack.GetBordPackTempPath() + msg.ID + ".mdrequest";
-            File.WriteAllBytes(response.receFilePath, msg.Content);
+            File.WriteAllBytes(response.receFilePath, new byte[0]);
             LanFileShareKey.Response[msg.ID] = response;
             // The request file is complete as it stands: the response builds and offers the package now.
-            response.FileResponseProgressEvent(msg.ID, 0, msg.Content.Length, msg.Content.Length, null);
+            response.FileResponseProgressEvent(msg.ID, 0, 0, 0, null);
         }
     }
 }
