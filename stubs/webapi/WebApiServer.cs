@@ -1,6 +1,7 @@
 // Stand-in for the BaseUI client's web API server (api/v1/...). Answers the endpoints the client calls, in the JSON
-// shapes it parses ({"State":1,"Data":...} or {"State":0,"ErrorMessage":...,"Message":...}: the WPF client reads Message), from its Store; serves files/ (and the
-// tools' plug-in packages and icons that the store names there) and keeps uploads there; an unknown route gets 404.
+// shapes it parses ({"State":1,"Data":...} or {"State":0,"ErrorMessage":...,"Message":...}: the WPF client reads
+// Message), from its Store; serves files/ (and the tools' plug-in packages and icons that the store names there) and
+// keeps uploads there; an unknown route gets 404.
 // Listens on 127.0.0.1 only. Sign-in gives a token that later calls send in the "Token" header.
 using System;
 using System.Collections.Concurrent;
