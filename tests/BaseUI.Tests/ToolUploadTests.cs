@@ -34,6 +34,8 @@ namespace BaseUI.Tests
             File.WriteAllText(exe, "my tool");
             File.WriteAllText(Path.Combine(folder, "mytool.cfg"), "speed=2");
             WebAPI.ValidateHead = ApiHelper.Login("guest", "guest123").Token;
+            // Mono's file dialog opens in the desktop folder and refuses every name while that folder is missing.
+            Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop, System.Environment.SpecialFolderOption.DoNotVerify));
 
             // The main page's 上传工具 button opens the window with this page.
             ToolsUpload.ShowInstance("http://mdbox.web/Web/uploadtools.html", 500, 420, true);
