@@ -77,6 +77,8 @@ namespace BaseControl
             mouseEnter = false;
             buttonPressed = false;
             buttonClicked = false;
+            NormalBackColor = OverBackColor = PressedBackColor = Color.CornflowerBlue;
+            NormalForeColor = OverForeColor = PressedForeColor = Color.CornflowerBlue;
             InitializeComponent();
         }
 
@@ -92,6 +94,8 @@ namespace BaseControl
             g.SmoothingMode = SmoothingMode.AntiAlias;
             SolidBrush brush = new SolidBrush(Color.White);
             SolidBrush fb = new SolidBrush((Color)new ColorConverter().ConvertFromString("#999999"));
+            brush.Dispose();
+            fb.Dispose();
             if (mouseEnter == true)
             {
                 brush = new SolidBrush(OverBackColor);
@@ -107,6 +111,8 @@ namespace BaseControl
             // hover and the normal colours.
             if (buttonPressed == true)
             {
+                brush.Dispose();
+                fb.Dispose();
                 brush = new SolidBrush(PressedBackColor);
                 fb = new SolidBrush(PressedForeColor);
             }
@@ -116,6 +122,8 @@ namespace BaseControl
             // Text is centred, then moved down one pixel. For example, Width 80 and a text width
             // of 40 give x = 20.
             g.DrawString(this.Text, this.Font, fb, rect.X + (rect.Width - size.Width) / 2, (rect.Height - size.Height) / 2 + 1);
+            brush.Dispose();
+            fb.Dispose();
         }
 
         protected override void OnMouseClick(MouseEventArgs e)
