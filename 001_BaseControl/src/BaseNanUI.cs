@@ -527,8 +527,9 @@ namespace BaseControl
                             AppUtility.OpenSelFile(initialDir);
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        this.BeginInvoke(new Action(() => ShowInfo("文件下载失败：" + ex.Message, InfoState.Error)));
                     }
                 });
             }
