@@ -23,19 +23,29 @@ namespace BaseControl
         /// <summary>
         /// Builds the font from the embedded msyh resource through a private collection, so it
         /// works whether or not the font is installed. Memory handed to AddMemoryFont must stay
-        /// valid while the font is in use, so it is not released here. Each call creates a new
-        /// collection and buffer.
+        /// valid while the font is in use, so it is not released here. The collection and buffer
+        /// are created once and shared by every call.
         /// </summary>
         public static Font GetFont(float fontsize = 12f, FontStyle fontstyle = FontStyle.Regular)
         {
-            byte[] buffer = Resources.msyh;
-            PrivateFontCollection pfc = new PrivateFontCollection();
-            IntPtr pointer = Marshal.AllocHGlobal(buffer.Length);
-            Marshal.Copy(buffer, 0, pointer, buffer.Length);
-            pfc.AddMemoryFont(pointer, buffer.Length);
-            Font serifFont = new Font(pfc.Families[0], fontsize, fontstyle);
+            lock (msyhLock)
+            {
+                if (msyhCollection == null)
+                {
+                    byte[] buffer = Resources.msyh;
+                    PrivateFontCollection pfc = new PrivateFontCollection();
+                    IntPtr pointer = Marshal.AllocHGlobal(buffer.Length);
+                    Marshal.Copy(buffer, 0, pointer, buffer.Length);
+                    pfc.AddMemoryFont(pointer, buffer.Length);
+                    msyhCollection = pfc;
+                }
+            }
+            Font serifFont = new Font(msyhCollection.Families[0], fontsize, fontstyle);
             return serifFont;
         }
+
+        private static readonly object msyhLock = new object();
+        private static PrivateFontCollection msyhCollection;
 
         /// <summary>
         /// Returns true at once if msyh.ttf is already in the Windows fonts folder. Otherwise it
@@ -88,7 +98,7 @@ namespace BaseControl
                     File.Copy(fontSourePath, fontpath);
                     AddFontResource(fontpath);
                     SendMessage(0xffff, 0x001D, 0, 0);
-                    WriteProfileString("fonts", Path.GetFileName(fontSourePath) + "(TrueType)", Path.GetFileNameWithoutExtension(fontSourePath));
+                    WriteProfileString("fonts", Path.GetFileName(fontSourePath) + "(TrueType)", Path.GetFileName(fontSourePath));
                 }
             }
             catch (Exception)
