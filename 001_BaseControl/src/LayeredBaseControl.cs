@@ -71,7 +71,10 @@ namespace BaseControl
 		/// </summary>
 		public void LayeredPaint()
 		{
-			LayeredPaint(new Region(new Rectangle(0, 0, Width, Height)));
+			using (var fullRegion = new Region(new Rectangle(0, 0, Width, Height)))
+			{
+				LayeredPaint(fullRegion);
+			}
 		}
 		/// <summary>
 		/// 强制将控件绘图重新绘制到内存画布
@@ -102,8 +105,11 @@ namespace BaseControl
                             }
                             // The handler draws with a full-control clip but gets its own copy of
                             // the update region to decide what to redraw.
-                            g.Clip = new Region(new Rectangle(0, 0, Width, Height));
-                            OnLayeredPaint(new LayeredEventArgs(g, region.Clone()));
+                            g.SetClip(new Rectangle(0, 0, Width, Height));
+                            using (var updateRegion = region.Clone())
+                            {
+                                OnLayeredPaint(new LayeredEventArgs(g, updateRegion));
+                            }
                         }
                     }
                 }
@@ -157,7 +163,7 @@ namespace BaseControl
 				var g = e.Graphics;
 				g.SmoothingMode = SmoothingMode.HighSpeed;
 				g.CompositingQuality = CompositingQuality.HighSpeed;
-				g.Clip = new Region(e.ClipRectangle);
+				g.SetClip(e.ClipRectangle);
                 // Reading Canvas repaints it first if it is marked invalid.
                 g.DrawImage(Canvas, 0, 0);
 			}
