@@ -33,6 +33,16 @@ namespace BaseControl
 				if (this._NormalImage != value)
 				{
 					this._NormalImage = value;
+					if (this.hoverImageGenerated)
+					{
+						this._HoverImage = null;
+						this.hoverImageGenerated = false;
+					}
+					if (this.pressedImageGenerated)
+					{
+						this._PressedImage = null;
+						this.pressedImageGenerated = false;
+					}
 					// Resizing here raises OnSizeChanged, which rebuilds the outline path and the
 					// caption bitmap before the repaint.
 					this.SetControlSize();
@@ -51,6 +61,7 @@ namespace BaseControl
 			set
 			{
 				this._HoverImage = value;
+				this.hoverImageGenerated = false;
 			}
 		}
 
@@ -64,6 +75,7 @@ namespace BaseControl
 			set
 			{
 				this._PressedImage = value;
+				this.pressedImageGenerated = false;
 			}
 		}
 
@@ -302,9 +314,10 @@ namespace BaseControl
 					else
 					{
 						// With no HoverImage set, a copy of NormalImage brightened by 20 is made.
-						// It is kept in the field, reused on later hovers and returned by
-						// HoverImage.
+						// It is kept in the field, reused on later hovers until NormalImage changes,
+						// and returned by HoverImage.
 						this._HoverImage = ImageEffects.BrightnessChange(20, this._NormalImage);
+						this.hoverImageGenerated = true;
 						graphics.DrawImage(this._HoverImage, new Rectangle(default(Point), base.Size));
 					}
 					break;
@@ -317,6 +330,7 @@ namespace BaseControl
 					{
 						// Same as hover, but darkened by 20. It is kept as PressedImage.
 						this._PressedImage = ImageEffects.BrightnessChange(-20, this._NormalImage);
+						this.pressedImageGenerated = true;
 						graphics.DrawImage(this._PressedImage, new Rectangle(default(Point), base.Size));
 					}
 					break;
@@ -368,7 +382,10 @@ namespace BaseControl
 						using (Graphics graphics = Graphics.FromImage(this.textImage))
 						{
 							graphics.TextRenderingHint = this.TextRenderingHint;
-							graphics.DrawString(this.Text, this.Font, new SolidBrush(this.ForeColor), new Rectangle(0, 0, base.Width, base.Height), this.stringFormat);
+							using (SolidBrush textBrush = new SolidBrush(this.ForeColor))
+							{
+								graphics.DrawString(this.Text, this.Font, textBrush, new Rectangle(0, 0, base.Width, base.Height), this.stringFormat);
+							}
 						}
 						break;
 					}
@@ -462,6 +479,10 @@ namespace BaseControl
 		private Image _HoverImage;
 
 		private Image _PressedImage;
+
+		private bool hoverImageGenerated;
+
+		private bool pressedImageGenerated;
 
 		private ControlStates controlStates;
 
