@@ -18,8 +18,8 @@ namespace BaseControl
         {
             int hRgn = 0;
             hRgn = Win32.CreateRoundRectRgn(0, 0, form.Width, form.Height, rgnRadius, rgnRadius);
-            Win32.SetWindowRgn(form.Handle, hRgn, true);
-            Win32.DeleteObject(hRgn);
+            if (Win32.SetWindowRgn(form.Handle, hRgn, true) == 0)
+                Win32.DeleteObject(hRgn);
         }
         /// <summary>
         /// Clips the form to a fixed stepped outline with 5-pixel staircase corners. Points are
@@ -72,9 +72,13 @@ namespace BaseControl
             PointList.Add(new Point(0, formHeight - 5));
             Point[] p = PointList.ToArray();
 
-            GraphicsPath g = new GraphicsPath();
-            g.AddPolygon(p);
-            form.Region = new Region(g);
+            Region oldRegion = form.Region;
+            using (GraphicsPath g = new GraphicsPath())
+            {
+                g.AddPolygon(p);
+                form.Region = new Region(g);
+            }
+            if (oldRegion != null) oldRegion.Dispose();
         }
 
         /// <summary>
@@ -85,8 +89,12 @@ namespace BaseControl
         {
             System.Drawing.Drawing2D.GraphicsPath FormPath;
             FormPath = new System.Drawing.Drawing2D.GraphicsPath();
+            FormPath.Dispose();
             FormPath = GetRoundedRectPath(new Rectangle(0, 0, form.Width, form.Height), Radius);
+            Region oldRegion = form.Region;
             form.Region = new Region(FormPath);
+            FormPath.Dispose();
+            if (oldRegion != null) oldRegion.Dispose();
         }
 
 
