@@ -59,8 +59,8 @@ namespace BaseData
 			if (!IsAuthLogin)
 			{
 				jsonObj = WebAPI.Get("http://api.service.example/api/v1/User/Login"
-				+ "?userId=" + username
-				+ "&password=" + password
+				+ "?userId=" + Uri.EscapeDataString(username ?? "")
+				+ "&password=" + password // URL-encoded by the caller (the login form)
 				+ "&loginType=9", true);
 			}
 			else
@@ -180,7 +180,7 @@ namespace BaseData
 
 		public static ModelExist CheckModelExist(string prodId,string skuName)
 		{
-			JsonObj jsonObj = WebAPI.Get(string.Format("http://api.service.example/api/v1/ModelDownload/ModelFileExist?prodId={0}&skuName={1}", prodId,skuName), true);
+			JsonObj jsonObj = WebAPI.Get(string.Format("http://api.service.example/api/v1/ModelDownload/ModelFileExist?prodId={0}&skuName={1}", prodId, Uri.EscapeDataString(skuName ?? "")), true);
 			if (jsonObj.Get("State") == "1")
 			{
 				jsonObj = jsonObj.GetSon("Data");
