@@ -179,7 +179,7 @@ namespace BaseData
 
             ips2 = ips2.Distinct().Select(x => x.ToString()+":"+WorkStationPort).ToList();
 
-            if (config.LocalServerAddress != ips2[0])
+            if (ips2.Count > 0 && config.LocalServerAddress != ips2[0])
             {
                 config.LocalServerAddress = ips2[0];
                 SysConfig.SaveSysConfig(config);
@@ -221,7 +221,9 @@ namespace BaseData
 
                     if (arr[1].EndsWith(string.Format(":{0}", port)))
                     {
-                        return Process.GetProcessById(int.Parse(arr[4]));
+                        int pid = int.Parse(arr[4]);
+                        p.Close();
+                        return Process.GetProcessById(pid);
                     }
                 }
             }
