@@ -109,12 +109,12 @@ namespace BaseData
             return new SysPluginModel()
             {
                 SoftId = MdConvert.ToInt32(NanUIHelper.GetCfrV8Val(plugin, "ID")),
-                SoftKey = NanUIHelper.GetCfrV8Val(plugin, "SoftKey").ToString(),
+                SoftKey = MdConvert.ToString(NanUIHelper.GetCfrV8Val(plugin, "SoftKey")),
                 SavePath = "Plugin\\",
-                BaseFile = NanUIHelper.GetCfrV8Val(plugin, "BaseFile").ToString(),
-                Name = NanUIHelper.GetCfrV8Val(plugin, "SoftName").ToString(),
+                BaseFile = MdConvert.ToString(NanUIHelper.GetCfrV8Val(plugin, "BaseFile")),
+                Name = MdConvert.ToString(NanUIHelper.GetCfrV8Val(plugin, "SoftName")),
                 SoftSize = Math.Round(MdConvert.ToDouble(NanUIHelper.GetCfrV8Val(plugin, "SoftSize")), 2).ToString(),
-                Version = NanUIHelper.GetCfrV8Val(plugin, "Version").ToString(),
+                Version = MdConvert.ToString(NanUIHelper.GetCfrV8Val(plugin, "Version")),
             };
         }
     }
