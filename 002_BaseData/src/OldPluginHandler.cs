@@ -28,12 +28,14 @@ namespace BaseData
                     string[] subKeyNames = key.GetSubKeyNames();
                     foreach (var item in subKeyNames)
                     {
-                        RegistryKey subkey = key.OpenSubKey(item);
-                        object displayName = subkey.GetValue("DisplayName");
-                        if (displayName != null && displayName.ToString().Contains("迈迪设计宝"))
+                        using (RegistryKey subkey = key.OpenSubKey(item))
                         {
-                            icon = subkey.GetValue("DisplayIcon").ToString();
-                            break;
+                            object displayName = subkey.GetValue("DisplayName");
+                            if (displayName != null && displayName.ToString().Contains("迈迪设计宝"))
+                            {
+                                icon = subkey.GetValue("DisplayIcon").ToString();
+                                break;
+                            }
                         }
                     }
                 }
