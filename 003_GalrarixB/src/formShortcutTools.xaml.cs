@@ -33,6 +33,11 @@ namespace Galrarix.B
             // Model-ready notices are only received when a user is logged in at construction time.
             if (UserConfig.LoginUserID > 0)
                 Galrarix.Net.MsgEvents.ReceiveMessageEvent += MsgEvents_ReceiveMessageEvent;
+            this.Closed += (s, e) =>
+            {
+                CmnDelegate.SetChangeCurrUser -= CommonDeleteEvent_SetChangeCurrUser;
+                Galrarix.Net.MsgEvents.ReceiveMessageEvent -= MsgEvents_ReceiveMessageEvent;
+            };
         }
         private void MsgEvents_ReceiveMessageEvent(Galrarix.Net.MsgPacket msg)
         {
