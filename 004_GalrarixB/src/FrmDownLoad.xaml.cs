@@ -187,7 +187,10 @@ namespace Galrarix.B
                             }
                             else
                             {
-                                Dicparamlist.Add(MdConvert.ToString(remark.Split(':')[0], ""), MdConvert.ToString(remark.Split(':')[1], ""));
+                                if (!Dicparamlist.ContainsKey(MdConvert.ToString(remark.Split(':')[0], "")))
+                                {
+                                    Dicparamlist.Add(MdConvert.ToString(remark.Split(':')[0], ""), MdConvert.ToString(remark.Split(':')[1], ""));
+                                }
                                 if (!AppUtility.IsChinese(remark.Split(':')[0]))
                                 {
                                     SizeParam += MdConvert.ToString(remark.Split(':')[1], "");
@@ -270,7 +273,9 @@ namespace Galrarix.B
                 {
                     MessageBoxEx.Show("参数有误,请重试！", "模型", System.Windows.MessageBoxButton.OK, MessageBoxImage.Hand);
                     this.Hide();
+                    IsNeedDownLoad = false;
                     Exit();
+                    return;
                 }
                 User.AddDownLoadModelLog(userid, ProductID, IsCreate, prodname, skuname, skuid);
             }
@@ -297,10 +302,6 @@ namespace Galrarix.B
         /// </summary>
         private void Exit()
         {
-            if (IsNeedExit)
-            {
-                System.Environment.Exit(0);
-            }
             try
             {
                 if (CurrCreateModelType != CreateModelType.SW_PART_ASSEMly)
@@ -313,6 +314,10 @@ namespace Galrarix.B
             }
             catch (Exception)
             {
+            }
+            if (IsNeedExit)
+            {
+                System.Environment.Exit(0);
             }
 
         }
@@ -353,8 +358,9 @@ namespace Galrarix.B
 
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        MessageBoxEx.Show(ex.Message, "生成模型", System.Windows.MessageBoxButton.OK, MessageBoxImage.Warning);
                     }
                     finally
                     {
@@ -401,6 +407,7 @@ namespace Galrarix.B
                         }
                         finally
                         {
+                            ImportFactory.Port.ImportProcessEvent -= Port_ImportProcessEvent;
                             this.Dispatcher.Invoke(new Action(() =>
                             {
                                 this.Hide();
@@ -471,6 +478,7 @@ namespace Galrarix.B
                 }
                 finally
                 {
+                    Port.ImportProcessEvent -= Port_ImportProcessEvent;
                     this.Dispatcher.Invoke(new Action(() =>
                     {
                         this.Hide();
@@ -592,12 +600,17 @@ namespace Galrarix.B
                 {
                     case CreateModelType.SAVE_STEP_PART_ASSEMly://保存至
                         DirectoryInfo info = new DirectoryInfo(ModelSavePath);
-                        if (info.GetFiles().Length > 0)
+                        FileInfo[] stepfiles = info.GetFiles(SpecID + ".step");
+                        if (stepfiles.Length > 0)
                         {
-                            info.GetFiles()[0].MoveTo(SaveOtherPath);
+                            if (File.Exists(SaveOtherPath))
+                            {
+                                File.Delete(SaveOtherPath);
+                            }
+                            stepfiles[0].MoveTo(SaveOtherPath);
                             Process.Start("explorer", "/select," + SaveOtherPath);
                         }
-                        this.Close();
+                        this.Hide();
                         Exit();
                         return;
                     case CreateModelType.SW_STEP_PART_ASSEMly:
@@ -672,7 +685,7 @@ namespace Galrarix.B
         private string GetSaveOtherPath()
         {
             SaveFileDialog sfd = new SaveFileDialog();
-            sfd.InitialDirectory = SaveOtherPath;
+            sfd.InitialDirectory = SaveOtherPath == "" ? "" : System.IO.Path.GetDirectoryName(SaveOtherPath);
             sfd.Filter = "中间模型（*.step）|*.step";
             sfd.Title = "请选择中间格式文件存放的位置";
             sfd.FileName = GetModelCreateName();
@@ -895,6 +908,7 @@ namespace Galrarix.B
                 IsCanClose = false;
                 client.DownloadProgressChanged += Client_DownloadProgressChanged;
                 client.DownloadFile(DownLoadUrl, localurl);
+                isdownfull = true;
             }
             catch (System.IO.IOException)
             {
@@ -928,7 +942,6 @@ namespace Galrarix.B
             {
                 this.Dispatcher.Invoke(new Action(() =>
                 {
-                    isdownfull = true;
                     IsCanClose = true;
                     progressbar.Value = 100;
                     txtPercent.Text = "100/100";
@@ -958,6 +971,7 @@ namespace Galrarix.B
                 else
                 {
                     e.Cancel = true;
+                    return;
                 }
             }
             Exit();
