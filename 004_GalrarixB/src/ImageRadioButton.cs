@@ -64,11 +64,11 @@ namespace Galrarix.B
 
         /// <summary>
         /// Shared change callback for both image properties. It writes the new value back to the
-        /// property that changed, as a local value on the same object.
+        /// property that changed as its current value, keeping any binding, style or trigger source.
         /// </summary>
         protected static void OnPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            d.SetValue(e.Property, e.NewValue);
+            d.SetCurrentValue(e.Property, e.NewValue);
         }
     }
 
