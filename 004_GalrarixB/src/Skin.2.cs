@@ -90,7 +90,7 @@ namespace Galrarix.B
                                 IsDeep = true;
                             }
 
-                            System.Drawing.Color secondColor = Statistics.IntToColor(colors[1].Color);
+                            System.Drawing.Color secondColor = Statistics.IntToColor(colors[colors.Count > 1 ? 1 : 0].Color);
                             double count = secondColor.R * 0.299 + secondColor.G * 0.587 + secondColor.B * 0.114;
                             System.Drawing.Color deepcolor = secondColor;
                             // Darkens by 10 per channel, clamped at 0, until luma falls below 192,
