@@ -87,13 +87,13 @@ namespace Galrarix.B
                                 IsDeep = true;
                             }
 
-                            Color ccc = Galrarix.Statistics.IntToColor(mainColor[1].Color);
+                            Color ccc = Galrarix.Statistics.IntToColor(mainColor[mainColor.Count > 1 ? 1 : 0].Color);
                             double tmpColor = ccc.R * 0.299 + ccc.G * 0.587 + ccc.B * 0.114;
                             Color commBottomColor = ccc;
                             // Darkens the second colour by 10 per channel until its brightness
                             // drops below 192. For example, (230,230,230) steps through 220, 210
                             // and 200 and stops at 190 after four passes.
-                            while (tmpColor >= 192) { commBottomColor = Color.FromArgb(255, commBottomColor.R - 10, commBottomColor.G - 10, commBottomColor.B - 10); tmpColor = commBottomColor.R * 0.299 + commBottomColor.G * 0.587 + commBottomColor.B * 0.114; }
+                            while (tmpColor >= 192) { commBottomColor = Color.FromArgb(255, Math.Max(0, commBottomColor.R - 10), Math.Max(0, commBottomColor.G - 10), Math.Max(0, commBottomColor.B - 10)); tmpColor = commBottomColor.R * 0.299 + commBottomColor.G * 0.587 + commBottomColor.B * 0.114; }
                             // Both colours are converted from System.Drawing to WPF brushes
                             // channel by channel, keeping alpha.
                             Galrarix.WinConfig.DeepBackgroundColor = new System.Windows.Media.SolidColorBrush(System.Windows.Media.Color.FromArgb(commBottomColor.A, commBottomColor.R, commBottomColor.G, commBottomColor.B));
