@@ -374,8 +374,10 @@ namespace Galrarix.B
                 string saveurl = Plugin.GetNewSoftIDBySoftKey(pluginObj.GUID);
                 try
                 {
+                    client.DownloadProgressChanged -= new WebClientDownloadEvent(client_DownloadProgressChanged);
                     client.DownloadProgressChanged += new WebClientDownloadEvent(client_DownloadProgressChanged);
                     client.DownloadFile(saveurl, DownLocalPath);
+                    IsDownFull = true;
                 }
                 catch (Exception)
                 {
@@ -402,7 +404,6 @@ namespace Galrarix.B
                 if (e.bytesReceived == e.totalBytes)
                     {
                         SetTip("下载完成");
-                        IsDownFull = true;
                         Pbar.Value = 0;
                     }
                     else
