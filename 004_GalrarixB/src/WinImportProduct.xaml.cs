@@ -72,9 +72,9 @@ namespace Galrarix.B
                                     }));
 
 
-                                    // A new handler is added for every file and never removed, so
-                                    // later files raise the progress callback once for each
-                                    // earlier subscription.
+                                    // The handler is removed before it is added, so each file
+                                    // raises the progress callback only once.
+                                    ImportFactory.Port.ImportProcessEvent -= new ImportProecessEventHandle(Port_ImportProcessEvent);
                                     ImportFactory.Port.ImportProcessEvent += new ImportProecessEventHandle(Port_ImportProcessEvent);
                                     ImportFactory.Port.ExectImport(ListPath[i], Galrarix.Data.ConnectionManager.Get("partslibrary"), 0);
                                     paneldata.Dispatcher.Invoke(new Action(() =>
@@ -104,6 +104,7 @@ namespace Galrarix.B
                     {
                         // Runs even after a failure, so the overlay is never left covering the
                         // window.
+                        ImportFactory.Port.ImportProcessEvent -= new ImportProecessEventHandle(Port_ImportProcessEvent);
                         wait.Dispatcher.Invoke(new Action(() =>
                         {
                             this.wait.Visibility = Visibility.Collapsed;
