@@ -61,7 +61,7 @@ namespace Galrarix.B
         /// </summary>
         DispatcherTimer chkTimer = new DispatcherTimer();
         /// <summary>
-        /// Set from the download progress handler when received bytes equal total bytes, and read
+        /// Set once the blocking download call has returned and the file is written, and read
         /// by the timer tick; this is the only completion signal the timer sees.
         /// </summary>
         private bool IsDown = false;
@@ -158,10 +158,10 @@ namespace Galrarix.B
                 Task.Factory.StartNew(() =>
                 {
                     ModelObj.Product = PartsLibraryInterfaceData.GetProductInfo(ModelObj.ConfigObj.ProdID, true);
-                    ModelObj.ProdParams = ProdLib.GetBuyParams(ModelObj.Product.ID, false);
+                    ModelObj.ProdParams = ModelObj.Product == null ? null : ProdLib.GetBuyParams(ModelObj.Product.ID, false);
                     // An empty Domain means no supplier company is fetched, and PartsCompany stays
                     // as it was; AddModelLog branches on whether it is null.
-                    if (ModelObj.Product.Domain != "")
+                    if (ModelObj.Product != null && ModelObj.Product.Domain != "")
                     {
                         ModelObj.PartsCompany = PartsLibraryInterfaceData.GetCompanyInfo(ModelObj.Product.Domain, true);
                     }
@@ -305,11 +305,10 @@ namespace Galrarix.B
             {
                 client.DownloadProgressChanged += (s, e) =>
                 {
-                    // Completion is detected only when received bytes equal total bytes; that sets
-                    // IsDown and pins the bar at 100.
+                    // Received bytes equal to total bytes pin the bar at 100; IsDown is set only
+                    // after the download call returns.
                     if (e.bytesReceived == e.totalBytes)
                     {
-                        IsDown = true;
                         this.Dispatcher.Invoke(new Action(() =>
                         {
                             probar.Value = 100;
@@ -329,6 +328,7 @@ namespace Galrarix.B
                     }
                 };
                 client.DownloadFile(DownUrl, modelZipPath);
+                IsDown = true;
             }
             catch (Exception)
             {
