@@ -110,8 +110,8 @@ namespace Galrarix.B
 
 
                 RecordTxt(string.Format("正在导入{0}...", pluginObj.Name));
-                // When logged in, the server must know this GUID and version; otherwise pluginObj
-                // becomes null and the import fails further down.
+                // When logged in, the server must know this GUID and version; otherwise the
+                // import fails here.
                 if (UserConfig.LoginUserID > 0)
                 {
                     PluginObj child = Plugin.GetNewPluginInfoBySoftKeyVer(pluginObj.GUID, pluginObj.Version);
@@ -128,6 +128,7 @@ namespace Galrarix.B
                     else
                     {
                         pluginObj = null;
+                        throw new Exception("导入失败...");
                     }
                 }
                 else
@@ -165,7 +166,7 @@ namespace Galrarix.B
                 pluginObj.Size = (finfo.Length / 1024.0 / 1024.0).ToString("0.#");
                 PluginDown.AddDownLog(pluginObj);
                 bool flag = false;
-                if (UserConfig.LoginUserID < 0)
+                if (UserConfig.LoginUserID <= 0)
                 {
                     Plugin.StartPlugin(pluginObj);
                     flag = true;
@@ -225,7 +226,16 @@ new Action(() =>
                 // Cleanup always runs: remove the scratch folder, hide the window, check for
                 // updates, then exit if requested.
                 DirectoryInfo info = new DirectoryInfo(TempPlugin);
-                info.Delete(true);
+                try
+                {
+                    info.Delete(true);
+                }
+                catch (System.IO.IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
                 this.Dispatcher.Invoke(new Action(() => { this.Hide(); }));
                 Plugin.CheckPluginUpdate();
                 Exit();
