@@ -71,9 +71,9 @@ namespace Galrarix.B
                 {
                     string extStr = System.IO.Path.GetFileNameWithoutExtension(fileName);
 
-                    // Skips files already in the list, comparing full paths without regard to
-                    // case.
-                    if (IsExistPlugIn(fileName))
+                    // Skips files already in the list, comparing plug-in names without regard
+                    // to case.
+                    if (IsExistPlugIn(extStr))
                         continue;
                     ucImportToolItem item = new ucImportToolItem();
                     item.SetPlugInPath(fileName);
@@ -189,6 +189,7 @@ namespace Galrarix.B
                     }
                     catch (System.IO.IOException)
                     {
+                        throw;
                     }
                     catch (Exception ex)
                     {
