@@ -103,6 +103,7 @@ namespace Galrarix.B
         {
             loadtype = LoadType.Path;
             ListImagePath.Clear();
+            CurrIndex = 0;
             this.ImagePath = path;
             FileInfo fi = new FileInfo(this.ImagePath);
             FileInfo[] fis = fi.Directory.GetFiles();
@@ -167,13 +168,13 @@ namespace Galrarix.B
             System.Drawing.Rectangle WindowWorkingArea = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea;
             if (loadtype == LoadType.Path)
             {
-                this.Width = ListImagePath[CurrIndex].Width > WindowWorkingArea.Width ? WindowWorkingArea.Width : ListImagePath[CurrIndex].Width + 20;
-                this.Height = ListImagePath[CurrIndex].Height > WindowWorkingArea.Height ? WindowWorkingArea.Height : ListImagePath[CurrIndex].Height + 20;
+                this.Width = ListImagePath[CurrIndex].Width + 20 > WindowWorkingArea.Width ? WindowWorkingArea.Width : ListImagePath[CurrIndex].Width + 20;
+                this.Height = ListImagePath[CurrIndex].Height + 20 > WindowWorkingArea.Height ? WindowWorkingArea.Height : ListImagePath[CurrIndex].Height + 20;
             }
             else
             {
-                this.Width = Source.PixelWidth > WindowWorkingArea.Width ? WindowWorkingArea.Width : Source.PixelWidth + 20;
-                this.Height = Source.PixelHeight > WindowWorkingArea.Height ? WindowWorkingArea.Height : Source.PixelHeight + 20;
+                this.Width = Source.PixelWidth + 20 > WindowWorkingArea.Width ? WindowWorkingArea.Width : Source.PixelWidth + 20;
+                this.Height = Source.PixelHeight + 20 > WindowWorkingArea.Height ? WindowWorkingArea.Height : Source.PixelHeight + 20;
             }
             BackFirstStatus();
         }
@@ -387,9 +388,10 @@ namespace Galrarix.B
                 string pngPath = sfd.FileName;
                 if (loadtype == LoadType.Path)
                 {
-                    System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(ImagePath);
-                    bitmap.Save(pngPath);
-                    bitmap.Dispose();
+                    using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(ImagePath))
+                    {
+                        bitmap.Save(pngPath);
+                    }
                 }
                 else
                 {
