@@ -83,14 +83,8 @@ namespace Galrarix.B
         public void IntializeListImagePath()
         {
             GetAllImg();
-            if (imgindex == listImg.Count - 1)
-            {
-                NextOne.Visibility = System.Windows.Visibility.Hidden;
-            }
-            if (imgindex == 0)
-            {
-                LastOne.Visibility = System.Windows.Visibility.Hidden;
-            }
+            NextOne.Visibility = imgindex == listImg.Count - 1 ? System.Windows.Visibility.Hidden : System.Windows.Visibility.Visible;
+            LastOne.Visibility = imgindex == 0 ? System.Windows.Visibility.Hidden : System.Windows.Visibility.Visible;
             SetCenter();
         }
 
@@ -166,6 +160,10 @@ namespace Galrarix.B
                 {
                     // FileInfo.CopyTo(string) throws when the target exists, so an existing file
                     // the user chose to replace is deleted first.
+                    if (string.Equals(Path.GetFullPath(f), listfile[imgindex].FullName, StringComparison.OrdinalIgnoreCase))
+                    {
+                        return;
+                    }
                     if (File.Exists(f))
                     {
                         File.Delete(f);
