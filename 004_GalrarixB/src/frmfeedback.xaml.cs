@@ -60,7 +60,7 @@ namespace Galrarix.B
             string userID = "-1";
             // The same value goes into the posted Contact field and into the notice text built on
             // the background task below.
-            string strContact = UserConfig.LoginMdt;
+            string strContact = txtContact.Text.Trim();
             string tel = txtTel.Text.Trim();
             // Sent untrimmed, although CheckInput judged the trimmed text, so leading or trailing
             // blank lines reach the server as typed.
@@ -194,7 +194,7 @@ namespace Galrarix.B
                 txtContact.Focus();
                 return false;
             }
-            if (strContact.Length > 25)
+            if (strContact.Length > 20)
             {
                 Galrarix.MessageBoxEx.Show("联系人名最多为20个字符。");
                 txtContact.Focus();
