@@ -82,7 +82,7 @@ namespace Galrarix.B
                 {
                     string plugInName = System.IO.Path.GetFileNameWithoutExtension(plugPath); //获取插件名称
 
-                    if (!IsExistPlugIn(plugPath))
+                    if (!IsExistPlugIn(plugInName))
                     {
                         ucImportToolItem item = new ucImportToolItem();
                         item.SetPlugInPath(plugPath);
@@ -199,13 +199,16 @@ namespace Galrarix.B
                     }
                     try
                     {
-                        // An IOException here is swallowed and the import carries on. Any other
+                        // An IOException here is reported as the plugin being in use. Any
                         // extraction error marks the item failed and returns, which also releases
                         // the lock.
                         fz.ExtractZip(importPath, defaultpath, "");
                     }
                     catch (System.IO.IOException)
                     {
+                        item.SetInfoToolTips("插件正在使用中, 请关闭插件");
+                        item.SetPlugInfo("导入失败");
+                        return;
                     }
                     catch (System.Exception ex)
                     {
