@@ -308,8 +308,10 @@ namespace Galrarix.B
                 //1,开始下载文件
                 try
                 {
+                    client.DownloadProgressChanged -= Client_DownloadProgressChanged;
                     client.DownloadProgressChanged += Client_DownloadProgressChanged;
                     client.DownloadFile(downServer, DownLocalPath);
+                    IsDownFull = true;
 
                 }
                 catch (Exception ec)
@@ -334,7 +336,6 @@ namespace Galrarix.B
                     if (e.bytesReceived == e.totalBytes)
                     {
                         SetTip("下载完成");
-                        IsDownFull = true;
                         Pbar.Value = 0;
                     }
                     else
