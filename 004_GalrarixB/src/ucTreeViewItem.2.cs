@@ -31,7 +31,7 @@ namespace Galrarix.B
 
         protected static void OnPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            d.SetValue(e.Property, e.NewValue);
+            d.SetCurrentValue(e.Property, e.NewValue);
         }
 
         public int IconWidth
@@ -63,7 +63,7 @@ namespace Galrarix.B
         {
             get
             {
-                if (IconUrl == string.Empty)
+                if (string.IsNullOrEmpty(IconUrl))
                     return Visibility.Collapsed;
                 return (Visibility)GetValue(IconVisibilityProperty);
             }
