@@ -43,7 +43,7 @@ namespace Galrarix.B
 
         protected static void OnPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            d.SetValue(e.Property, e.NewValue);
+            d.SetCurrentValue(e.Property, e.NewValue);
         }
 
         private int m_IconWidth = 16;
@@ -84,7 +84,7 @@ namespace Galrarix.B
         {
             get
             {
-                if (this.IconUrl == string.Empty)
+                if (string.IsNullOrEmpty(this.IconUrl))
                 {
                     return Visibility.Collapsed;
                 }
