@@ -37,7 +37,7 @@ namespace Galrarix.B
         {
             if (ChangeData != null)
             {
-                ChangeData.Invoke(false);
+                ChangeData.Invoke(isOnline);
             }
         }
 
@@ -192,13 +192,13 @@ namespace Galrarix.B
             }
 
             // Find returns the matching string or null, so an exact, case-sensitive match returns
-            // false and everything else returns true. Example: "材料" gives false, but "材料 " with a
-            // trailing space, an empty string, or null gives true.
+            // true and everything else returns false. Example: "材料" gives true, but "材料 " with a
+            // trailing space, an empty string, or null gives false.
             if (_listSpecParam.Find(x => x == str) != null)
             {
-                return false;
+                return true;
             }
-            return true;
+            return false;
         }
         #endregion
     }
