@@ -36,7 +36,7 @@ namespace Galrarix.B
         {
             if (ChangeData != null)
             {
-                ChangeData.Invoke(false);
+                ChangeData.Invoke(isOnline);
             }
         }
 
@@ -188,13 +188,13 @@ namespace Galrarix.B
                 _listSpecParam.Add("焊环材料牌号");
             }
 
-            // An exact match returns false and a miss returns true, so null or unknown names
-            // always give true.
+            // An exact match returns true and a miss returns false, so null or unknown names
+            // always give false.
             if (_listSpecParam.Find(x => x == str) != null)
             {
-                return false;
+                return true;
             }
-            return true;
+            return false;
         }
         #endregion
         #endregion
