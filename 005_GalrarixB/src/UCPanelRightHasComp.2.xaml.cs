@@ -298,15 +298,17 @@ namespace Galrarix.B
         /// <param name="pro"></param>
         private void DeleteProduct(PartsProductObj pro)
         {
-            // The tab is looked up by product ID and then removed from the strip and the view
-            // cache. Its entry in dicOpenProNav and its view in griditem are left in place.
+            // The tab is looked up by product ID and then removed from the strip, the view
+            // cache, griditem and dicOpenProNav.
             if (dicOpenProNav.ContainsKey(pro.ID))
             {
                 if (DicOpenList.ContainsKey(dicOpenProNav[pro.ID]))
                 {
+                    this.griditem.Children.Remove(DicOpenList[dicOpenProNav[pro.ID]]);
                     DicOpenList.Remove(dicOpenProNav[pro.ID]);
                 }
                 this.panelNav.Children.Remove(dicOpenProNav[pro.ID]);
+                dicOpenProNav.Remove(pro.ID);
             }
         }
 
@@ -316,14 +318,20 @@ namespace Galrarix.B
         /// <param name="comp"></param>
         private void DeleteCompany(PartsCompanyObj comp)
         {
-            // Company tabs are keyed by Mdt, the same key that ViewCompany uses.
-            if (dicOpenCompNav.ContainsKey(comp.Mdt))
+            // Company tabs are keyed by Mdt (ViewCompany) or, when opened from a product, by
+            // Domain (ViewCompinfo), so both keys are looked up.
+            foreach (string key in new string[] { comp.Mdt, comp.Domain })
             {
-                if (DicOpenList.ContainsKey(dicOpenCompNav[comp.Mdt]))
+                if (!string.IsNullOrEmpty(key) && dicOpenCompNav.ContainsKey(key))
                 {
-                    DicOpenList.Remove(dicOpenCompNav[comp.Mdt]);
+                    if (DicOpenList.ContainsKey(dicOpenCompNav[key]))
+                    {
+                        this.griditem.Children.Remove(DicOpenList[dicOpenCompNav[key]]);
+                        DicOpenList.Remove(dicOpenCompNav[key]);
+                    }
+                    this.panelNav.Children.Remove(dicOpenCompNav[key]);
+                    dicOpenCompNav.Remove(key);
                 }
-                this.panelNav.Children.Remove(dicOpenCompNav[comp.Mdt]);
             }
         }
         #endregion
@@ -508,7 +516,10 @@ namespace Galrarix.B
                 }
                 catch (Exception)
                 {
-
+                    this.Dispatcher.Invoke((Action)(() =>
+                    {
+                        Galrarix.MessageBoxEx.Show("加载分类失败", "加载分类", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }));
                 }
                 finally
                 {
@@ -1068,6 +1079,7 @@ namespace Galrarix.B
                             i--;
                         }
                     }
+                    DicOpenList.Clear();
                     break;
             }
 
@@ -1224,7 +1236,7 @@ namespace Galrarix.B
         private void SetLeftTreeVisible(bool visible)
         {
             //避免左侧树设置宽度时发生窗口大小变化影响窗口大小
-            isCanChanged = false;
+            isCanChanged = grid.ColumnDefinitions[0].Width == new GridLength(visible ? PartsLibraryClass.LeftTreeWidth : 13);
             if (visible)
             {
                 this.split.Visibility = Visibility.Visible;
@@ -1464,6 +1476,10 @@ namespace Galrarix.B
                 }
                 catch (Exception)
                 {
+                    this.Dispatcher.Invoke((Action)(() =>
+                    {
+                        Galrarix.MessageBoxEx.Show("搜索失败", "搜索", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }));
                 }
                 finally
                 {
