@@ -29,7 +29,7 @@ namespace Galrarix.B
 
         /// <summary>
         /// Called by the page bar with a one-based page number; the fetch runs on a background
-        /// thread and any exception is swallowed, but the busy indicator is always hidden in
+        /// thread and any exception is shown to the user, and the busy indicator is always hidden in
         /// finally.
         /// </summary>
         private void Pagedata_GoNextPage(int Pageindex)
@@ -42,8 +42,10 @@ namespace Galrarix.B
                 {
                     BindProductList();
                 }
-                catch (Exception)
-                { }
+                catch (Exception ex)
+                {
+                    this.Dispatcher.Invoke(new Action(() => MessageBox.Show(ex.Message)));
+                }
                 finally
                 {
                     this.Dispatcher.Invoke(new Action(() =>
@@ -64,6 +66,7 @@ namespace Galrarix.B
         public void InitilizeListModel(string dirtype)
         {
             dirType = dirtype;
+            PageIndex = 1;
             listItem.Children.Clear();
             // Runs the first fetch off the UI thread; the page bar is rebuilt only after
             // TotalCount has been filled by the fetch, so a failed fetch leaves the old page bar
@@ -76,15 +79,17 @@ namespace Galrarix.B
                     BindProductList();
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        // PageIndex is reset only after BindProductList has already used it, so a
-                        // re-initialise while on a later page fetches that later page first.
+                        // PageIndex was already reset before the fetch, so the first page is the
+                        // one fetched and shown.
                         PageIndex = 1;
                         pagedata.TotalCount = TotalCount;
                         pagedata.ReSetPage(PageCount, TotalCount);
                     }));
                 }
-                catch (Exception)
-                { }
+                catch (Exception ex)
+                {
+                    this.Dispatcher.Invoke(new Action(() => MessageBox.Show(ex.Message)));
+                }
                 finally
                 {
                     this.Dispatcher.Invoke(new Action(() =>
@@ -173,9 +178,9 @@ namespace Galrarix.B
 
         private void StartReplaceImg(object sender, ScrollChangedEventArgs e)
         {
-            // Only downward scrolling can bring unloaded items into view; items above were already
-            // checked when they were shown.
-            if (e.VerticalChange > 0)
+            // Scrolling in either direction can bring unloaded items into view, since a drag of the
+            // scrollbar may skip items that were never shown.
+            if (e.VerticalChange != 0)
             {
                 SetReplaceImg();
             }
