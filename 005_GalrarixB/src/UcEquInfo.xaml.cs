@@ -201,10 +201,9 @@ namespace Galrarix.B
             {
                 try
                 {
-                    // The search for '>' starts at the beginning of the text, not at the '<'. When
-                    // '>' is missing or comes first, Substring or Replace throws, and the catch
-                    // keeps the text as it is, which also ends the recursion.
-                    var index2 = content.IndexOf(">");
+                    // The search for '>' starts at the '<'. When no '>' follows it, Substring
+                    // throws, and the catch keeps the text as it is, which also ends the recursion.
+                    var index2 = content.IndexOf(">", index);
                     string result = content.Substring(index, index2 - index + 1);
                     content = content.Replace(result, "。");
                     content = GetIntro(content);
@@ -398,7 +397,10 @@ namespace Galrarix.B
                 }
                 catch (Exception)
                 {
-                    //do nothing
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        MessageBoxEx.Show("图片加载错误，请重试！", "查看原图", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }));
                 }
                 finally
                 {
