@@ -167,8 +167,8 @@ namespace Galrarix.B
                     // The service call runs on a worker thread, and every control and list change
                     // is sent back with Dispatcher.Invoke. Invoke blocks the worker until the UI
                     // work finishes, so the finally block hides the overlay only after the tab
-                    // exists. Exceptions are swallowed, which leaves no new tab and only clears
-                    // the overlay.
+                    // exists. An exception leaves no new tab, shows a message and clears the
+                    // overlay.
                     Task.Factory.StartNew(() =>
                     {
                         try
@@ -218,6 +218,7 @@ namespace Galrarix.B
                         }
                         catch (Exception ex)
                         {
+                            Dispatcher.Invoke(new Action(() => MessageBox.Show("获取厂商信息失败")));
                         }
                         finally
                         {
@@ -578,7 +579,7 @@ namespace Galrarix.B
                                 break;
                             }
                             ucNavItem moveitem = panelNav.Children[0] as ucNavItem;
-                            if (moveitem.DataContext is PartsCompanyObj)
+                            if (moveitem.DataContext is PartsCompanyObj || ListCompList.Exists(x => x.Item == moveitem))
                             {
                                 itemcomp = ListCompList.Find(x => x.Item.DataContext == moveitem.DataContext);
                                 panelNav.Children.Remove(itemcomp.Item);
@@ -608,7 +609,7 @@ namespace Galrarix.B
                                 break;
                             }
                             ucNavItem moveitem = panelNav.Children[index + 1] as ucNavItem;
-                            if (moveitem.DataContext is PartsCompanyObj)
+                            if (moveitem.DataContext is PartsCompanyObj || ListCompList.Exists(x => x.Item == moveitem))
                             {
                                 itemcomp = ListCompList.Find(x => x.Item.DataContext == moveitem.DataContext);
                                 panelNav.Children.Remove(itemcomp.Item);
