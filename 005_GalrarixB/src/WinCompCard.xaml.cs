@@ -63,9 +63,15 @@ namespace Galrarix.B
             Point endPoint = new Point(this.Left + this.Width, this.Top + this.Height);
             PointStruct.Point p = new PointStruct.Point();
             PointStruct.GetCursorPos(ref p);
+            Point cursor = new Point(p.X, p.Y);
+            PresentationSource source = PresentationSource.FromVisual(this);
+            if (source != null && source.CompositionTarget != null)
+            {
+                cursor = source.CompositionTarget.TransformFromDevice.Transform(cursor);
+            }
 
             // While the cursor is inside, polling simply continues.
-            if (p.X >= beginPoint.X && p.Y >= beginPoint.Y && p.X <= endPoint.X && p.Y <= endPoint.Y)
+            if (cursor.X >= beginPoint.X && cursor.Y >= beginPoint.Y && cursor.X <= endPoint.X && cursor.Y <= endPoint.Y)
             {
 
             }
@@ -117,7 +123,14 @@ namespace Galrarix.B
                             {
                                 // hasModel is kept for DownModel. Until this returns, it holds the
                                 // enum's default value.
-                                hasModel = PartsLibraryInterfaceData.GetCompanyHasModel(CurrComp.ID);
+                                try
+                                {
+                                    hasModel = PartsLibraryInterfaceData.GetCompanyHasModel(CurrComp.ID);
+                                }
+                                catch (Exception ex)
+                                {
+                                    System.Diagnostics.Trace.WriteLine(ex);
+                                }
                                 if (hasModel == HasModelType.NoLibrary)
                                 {
                                     this.Dispatcher.Invoke(new Action(() =>
@@ -141,8 +154,15 @@ namespace Galrarix.B
                         string logopath = ImageUtility.GetCompLogoPathEx(CurrComp.ID, false);
                         if (!File.Exists(logopath) && PartsLibraryClass.IsOnLineData)
                         {
-                            Galrarix.Net.HttpProc.WebClient wc = Galrarix.Net.WebAPI.GetClient(5000, false);
-                            wc.DownloadFile(InterfaceUrl.ILogo + InterfaceUrl.compformat + "_" + this.CurrComp.ID + "_110x110.png", logopath);
+                            try
+                            {
+                                Galrarix.Net.HttpProc.WebClient wc = Galrarix.Net.WebAPI.GetClient(5000, false);
+                                wc.DownloadFile(InterfaceUrl.ILogo + InterfaceUrl.compformat + "_" + this.CurrComp.ID + "_110x110.png", logopath);
+                            }
+                            catch (Exception ex)
+                            {
+                                System.Diagnostics.Trace.WriteLine(ex);
+                            }
                         }
                         this.Dispatcher.Invoke(new Action(() =>
                         {
