@@ -184,7 +184,7 @@ namespace Galrarix.B
                        
 
                            // An exception here or inside the invoked delegate ends in the catch
-                           // below, which discards it, so the caller gets no tab and no error.
+                           // below, which shows its message, so the caller gets no tab but an error.
                            var compobj = PartsLibraryInterfaceData.GetCompanyInfo(mdt, true);
 
 
@@ -222,8 +222,12 @@ namespace Galrarix.B
                        }
                        catch (Exception ee)
                        {
-                           // The failure is dropped, but the finally still runs and clears the
+                           // The failure is reported, and the finally still runs and clears the
                            // wait overlay.
+                           this.Dispatcher.Invoke(new Action(() =>
+                           {
+                               System.Windows.MessageBox.Show(this, ee.Message);
+                           }));
                            return;
                        }
                        finally
@@ -586,7 +590,7 @@ namespace Galrarix.B
                         // The entry is found by the header's DataContext, so the page and the list
                         // entry go along with the header.
                         ucNavItem moveitem = panelNav.Children[0] as ucNavItem;
-                        if (moveitem.DataContext is PartsCompanyObj)
+                        if (moveitem.DataContext is PartsCompanyObj || (moveitem.DataContext == null && this.ListCompList.Exists(x => x.Item.DataContext == null)))
                         {
                             OpenItemCompObj left = this.ListCompList.Find(x => x.Item.DataContext == moveitem.DataContext);
                             this.panelNav.Children.Remove(left.Item);
@@ -610,7 +614,7 @@ namespace Galrarix.B
                     while (index != panelNav.Children.Count - 1)
                     {
                         ucNavItem moveitem = panelNav.Children[index+1] as ucNavItem;
-                        if (moveitem.DataContext is PartsCompanyObj)
+                        if (moveitem.DataContext is PartsCompanyObj || (moveitem.DataContext == null && this.ListCompList.Exists(x => x.Item.DataContext == null)))
                         {
                             OpenItemCompObj left = this.ListCompList.Find(x => x.Item.DataContext == moveitem.DataContext);
                             this.panelNav.Children.Remove(left.Item);
