@@ -370,7 +370,7 @@ namespace Galrarix.B
             // and places it 10 px under the button's bottom edge. It assumes the template contains
             // a BaseWindowButton named btnSkin.
             this.skin.Left = (pt.X - panel.ActualWidth / 2) - (skin.Width / 2);
-            this.skin.Top = (pt.Y + panel.ActualHeight)-10;
+            this.skin.Top = (pt.Y + panel.ActualHeight)+10;
             this.skin.Show();
         }
 
