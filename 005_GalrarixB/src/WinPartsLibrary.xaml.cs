@@ -30,7 +30,7 @@ namespace Galrarix.B
         /// <summary>
         /// Last data-source radio button whose choice was accepted; ChangeDataSource compares
         /// against it to detect a repeated choice and re-checks it when a LAN choice is cancelled.
-        /// It is null until the user first changes the data source.
+        /// WinLoaded sets it to the radio button it checks last.
         /// </summary>
         RadioButton rdotemp;
         public string OpenCompMdt { get; set; }
@@ -106,7 +106,7 @@ namespace Galrarix.B
             {
                 // Stored as "width,height" using the rendered size at close time; GetActualWidth
                 // splits it on the comma to read it back.
-                UserSysConfig.PjkSize = ActualWidth + "," + ActualHeight;
+                UserSysConfig.PjkSize = (int)Math.Round(ActualWidth) + "," + (int)Math.Round(ActualHeight);
             }
         }
 
@@ -269,12 +269,14 @@ namespace Galrarix.B
                 {
                     PartsLibraryClass.DataType = PartsDataType.Online;
                     btnOnline.IsChecked = true;
+                    rdotemp = btnOnline;
                     btnDataSource.Style = Resources["styleOnline"] as Style;
                 }
                 else
                 {
                     PartsLibraryClass.DataType = PartsDataType.Offline;
                     btnOffline.IsChecked = true;
+                    rdotemp = btnOffline;
                     btnDataSource.Style = Resources["styleOffline"] as Style;
                 }
                
