@@ -193,11 +193,12 @@ namespace Galrarix.B
                         }
                         catch (Exception)
                         {
+                            Dispatcher.Invoke(new Action(() => MessageBox.Show("获取厂商信息失败")));
                             
                         }
                         finally
                         {
-                            // Runs after any exception has been swallowed by the empty catch, so
+                            // Runs after any exception has been handled by the catch, so
                             // the overlay never stays up after a failed load.
                             Dispatcher.Invoke(new Action(() =>
                             {
@@ -508,7 +509,7 @@ namespace Galrarix.B
                     while (panelNav.Children[0] != Item)
                     {
                         var _tag = panelNav.Children[0] as ucNavItem;
-                        if (_tag.DataContext is PartsCompanyObj)
+                        if (_tag.DataContext is PartsCompanyObj || ListCompList.Exists(x => x.Item == _tag))
                         {
                             var comp = ListCompList.Find(x => x.Item.DataContext == _tag.DataContext);
                             panelNav.Children.Remove(comp.Item);
@@ -534,7 +535,7 @@ namespace Galrarix.B
                     while (itemindex != panelNav.Children.Count - 1)
                     {
                         var _tag = panelNav.Children[itemindex + 1] as ucNavItem;
-                        if (_tag.DataContext is PartsCompanyObj)
+                        if (_tag.DataContext is PartsCompanyObj || ListCompList.Exists(x => x.Item == _tag))
                         {
                             var comp = ListCompList.Find(x => x.Item.DataContext == _tag.DataContext);
                             panelNav.Children.Remove(comp.Item);
