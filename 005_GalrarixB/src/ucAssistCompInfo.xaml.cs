@@ -64,8 +64,8 @@ namespace Galrarix.B
 
         private void BindData()
         {
-            // Any exception, including a failed download, skips all of the UI setup below, but the
-            // finally block still hides the loading overlay.
+            // A failed logo download only leaves the logo empty. Any other exception skips all of
+            // the UI setup below, but the finally block still hides the loading overlay.
             try
             {
                 //判断当前厂商LOGO文件是否存在并加载
@@ -78,7 +78,13 @@ namespace Galrarix.B
                 {
                     var client = WebAPI.GetClient(5000, false);
                     string url = InterfaceUrl.ILogo + InterfaceUrl.compformat + "_" + CurrComp.ID + "_110x110.png";
-                    client.DownloadFile(url, logopath);
+                    try
+                    {
+                        client.DownloadFile(url, logopath);
+                    }
+                    catch (Exception)
+                    {
+                    }
                 }
 
                 var listCompClass = EqusLibraryInterfaceData.GetCompsProClass(CurrComp.ID);
