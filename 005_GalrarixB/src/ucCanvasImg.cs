@@ -26,6 +26,7 @@ namespace Galrarix.B
         {
             InitializeComponent();
             this.MouseWheel += UcCanvasImg_MouseWheel;
+            this.PreviewMouseLeftButtonUp += (s, args) => IsMoving = false;
             // Size changes made through the scale control go through the same handler as wheel
             // zoom.
             scale.HandlerChangeSize += new ucSetScale.ChangeSizeDelegate(Scale_HandlerChangeSize1);
@@ -90,6 +91,10 @@ namespace Galrarix.B
                 // event.
                 this.mousePoint = p;                  
             }       
+            else if (e.LeftButton != MouseButtonState.Pressed)
+            {
+                this.IsMoving = false;
+            }
         }
 
         private void Image_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
