@@ -293,6 +293,10 @@ namespace Galrarix.B
             {
                 this.ToolTip = name + "：" + val;
             }
+            else
+            {
+                this.ToolTip = null;
+            }
         }
 
         private void pop_Closed(object sender, EventArgs e)
