@@ -83,9 +83,14 @@ namespace Galrarix.B
                 {
                     Galrarix.Net.HttpProc.WebClient client = Galrarix.Net.WebAPI.GetClient(5000, false);
                     string surl = InterfaceUrl.ILogo + InterfaceUrl.compformat + "_" + this.Comp.ID + "_110x110.png";
-                    // A failed download here is not caught and ends the task before the logo and
-                    // badge are set.
-                    client.DownloadFile(surl, logopath);
+                    // A failed download leaves the logo empty; the badge is still set below.
+                    try
+                    {
+                        client.DownloadFile(surl, logopath);
+                    }
+                    catch (Exception ex)
+                    {
+                    }
                 }
 
                 this.Dispatcher.Invoke(new Action(() =>
