@@ -27,9 +27,11 @@ namespace Galrarix.B
         public ucCompListItem()
         {
             InitializeComponent();            
-            // Subscribes to a static event, so every created item stays referenced by
-            // PartsLibraryClass.
+            // Subscribes to a static event while loaded, so the item is referenced by
+            // PartsLibraryClass only until it is unloaded.
             PartsLibraryClass.DeleteComp += new PartsLibraryClass.DeleteCompany(DeleteCompany);
+            this.Loaded += (s, e) => { PartsLibraryClass.DeleteComp -= DeleteCompany; PartsLibraryClass.DeleteComp += DeleteCompany; };
+            this.Unloaded += (s, e) => PartsLibraryClass.DeleteComp -= DeleteCompany;
         }
 
         private void DeleteCompany(PartsCompanyObj comp)
