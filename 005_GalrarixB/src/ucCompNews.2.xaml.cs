@@ -71,9 +71,8 @@ namespace Galrarix.B
 
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        // A null list throws here, inside the Dispatcher call, and is swallowed by
-                        // the catch below, leaving only the no-data text.
-                        foreach (PartsCompNewsObj temp in listnew)
+                        // A null list is treated as empty, leaving only the no-data text.
+                        foreach (PartsCompNewsObj temp in listnew ?? new List<PartsCompNewsObj>())
                         {
                             LinkLabel lklb = new LinkLabel();
                             lklb.MouseLeftButtonDown += new MouseButtonEventHandler(ViewNews);
@@ -97,6 +96,10 @@ namespace Galrarix.B
                 }
                 catch(Exception ex)
                 {
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        MessageBox.Show(ex.Message);
+                    }));
                 }
                 finally
                 {
