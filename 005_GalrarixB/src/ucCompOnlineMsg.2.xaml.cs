@@ -116,8 +116,9 @@ namespace Galrarix.B
                     // A user with no company sends an empty company name.
                     string comname = this.LoginComp == null ? "" : this.LoginComp.Name;
                     // Hand-built JSON, for example {"CompName":"","Name":"Li","Date":"2020-01-02
-                    // 03:04:05"}; values are not escaped.
-                    string msgcontent = "{\"CompName\":\"" + comname + "\",\"Name\":\"" + LoginUser.RealName + "\",\"Date\":\"" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\"}";
+                    // 03:04:05"}; quotes and backslashes in values are escaped.
+                    string realname = this.LoginUser == null ? username : this.LoginUser.RealName;
+                    string msgcontent = "{\"CompName\":\"" + JsonEscape(comname) + "\",\"Name\":\"" + JsonEscape(realname) + "\",\"Date\":\"" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\"}";
                     Galrarix.Net.MsgSrv.SendMessage(Net.MsgType.CompMsg, this.CurrComp.ID, msgcontent);
                     #endregion
 
@@ -137,6 +138,15 @@ namespace Galrarix.B
                     }));
                 }
             });
+        }
+
+        private static string JsonEscape(string value)
+        {
+            if (value == null)
+            {
+                return "";
+            }
+            return value.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
     }
 }
