@@ -69,8 +69,12 @@ namespace Galrarix.B
                 {
                     BindProductList();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    this.Dispatcher.Invoke(new Action(delegate
+                    {
+                        MessageBox.Show(ex.Message);
+                    }));
                 }
                 finally
                 {
@@ -124,8 +128,12 @@ namespace Galrarix.B
                         pagedata.ReSetPage(this.PageCount, TotalCount);
                     }));
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    this.Dispatcher.Invoke(new Action(delegate
+                    {
+                        MessageBox.Show(ex.Message);
+                    }));
                 }
                 finally
                 {
