@@ -94,6 +94,10 @@ namespace Galrarix.B
                 }
                 catch(Exception ex)
                 {
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        MessageBoxEx.Show("图片加载错误，请重试！", "查看原图", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }));
                     
                 }
                 finally
