@@ -107,19 +107,26 @@ namespace Galrarix.B
         }
 
         /// <summary>
-        /// Loaded handler. It subscribes to the static EqusLibraryClass.DeletePro event, and that
-        /// static event then holds a reference to this tile.
+        /// Loaded handler. It subscribes to the static EqusLibraryClass.DeletePro event, which
+        /// holds a reference to this tile until UnloadData unsubscribes it.
         /// </summary>
         private void LoadData(object sender, RoutedEventArgs e)
         {
             product = DataContext as EquipObj;
+            EqusLibraryClass.DeletePro -= DeletePro;
             EqusLibraryClass.DeletePro += DeletePro;
+            Unloaded -= UnloadData;
+            Unloaded += UnloadData;
             // A company name that MdConvert turns into an empty string collapses the company
             // TextBlock, so no blank line is left under the product name.
             if (MdConvert.ToString(product.CompName, "") == "")
             {
                 this.txtCompName.Visibility = Visibility.Collapsed;
             }
+        }
+        private void UnloadData(object sender, RoutedEventArgs e)
+        {
+            EqusLibraryClass.DeletePro -= DeletePro;
         }
         #endregion
 
