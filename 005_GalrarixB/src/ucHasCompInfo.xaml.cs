@@ -61,7 +61,7 @@ namespace Galrarix.B
 
         /// <summary>
         /// Stays null until the worker task in BindCompInfo has fetched it. SetTreeWidth and
-        /// borderright_SizeChanged read its ID, so they depend on that fetch having succeeded.
+        /// borderright_SizeChanged read its ID only once that fetch has succeeded.
         /// </summary>
         public PartsCompanyObj CurrComp { get; set; }
 
@@ -114,7 +114,7 @@ namespace Galrarix.B
         /// </summary>
         private void SetTreeWidth(double width, int compid)
         {
-            if (compid != CurrComp.ID)
+            if (CurrComp == null || compid != CurrComp.ID)
             {
                 isCanChanged = false;
                 grid.ColumnDefinitions[0].Width = new GridLength(PartsLibraryClass.RightTreeWidth);
@@ -481,7 +481,7 @@ namespace Galrarix.B
         /// <summary>
         /// User changes to the tree width change the host window by the same amount: going from 250
         /// to 300 widens a normal-state window by 50. The new width is then broadcast with this
-        /// company's ID. The first layout (previous width 0) is ignored.
+        /// company's ID once a company is loaded. The first layout (previous width 0) is ignored.
         /// </summary>
         private void borderright_SizeChanged(object sender, SizeChangedEventArgs e)
         {
@@ -511,7 +511,8 @@ namespace Galrarix.B
                     }
                 }
 
-                PartsLibraryClass.ExSetRightTreeWidth(width, CurrComp.ID);
+                if (CurrComp != null)
+                    PartsLibraryClass.ExSetRightTreeWidth(width, CurrComp.ID);
             }
 
         }
