@@ -174,8 +174,9 @@ namespace Galrarix.B
                     }
                 }));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                System.Diagnostics.Trace.TraceError(ex.ToString());
             }
             finally
             {
