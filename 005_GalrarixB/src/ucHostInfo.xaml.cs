@@ -47,7 +47,11 @@ namespace Galrarix.B
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
             // Reads DataContext before BindProductInfo replaces it with the product record, so
-            // this cast sees the original equipment object.
+            // this cast sees the original equipment object; a later load after that swap keeps it.
+            if (EquipInfo != null && !(this.DataContext is EquipObj))
+            {
+                return;
+            }
             EquipInfo = this.DataContext as EquipObj;            
             BindProductInfo();            
         }
@@ -150,13 +154,17 @@ namespace Galrarix.B
             ce.SealdaNias.Add(cek);
 
 
-            // Each check starts its own task, so after quick successive clicks the list shows
-            // whichever task finishes last.
+            // Each check starts its own task; a result arriving after its button was unchecked
+            // is dropped.
             Task.Factory.StartNew(() =>
             {
                 FilterBuyParams filter = ProdLib.FilterBuyParams(ce, false);
                 this.Dispatcher.Invoke(new Action(() =>
                 {
+                    if ((sender as RadioButton).IsChecked != true)
+                    {
+                        return;
+                    }
                     // Cleared on the UI thread so the new variant's rows replace the old ones
                     // instead of being appended.
                     property.Children.Clear();
@@ -196,8 +204,8 @@ namespace Galrarix.B
             {
                 try
                 {
-                    int e = content.IndexOf(">");
-                    // If a '>' comes before the first '<', the length is negative and Substring
+                    int e = content.IndexOf(">", f);
+                    // If no '>' follows the first '<', the length is negative and Substring
                     // throws; the catch then keeps the text as cleaned so far.
                     string strhtml = content.Substring(f, e - f + 1);
                     // Replace removes every copy of that exact tag text in one go, not just the
@@ -314,7 +322,7 @@ namespace Galrarix.B
         private void OpenBigImg(object sender, RoutedEventArgs e)
         {
             // Only a PartsProductObj after BindProductInfo has swapped it in; before that the
-            // worker's null access lands in the empty catch and the overlay simply closes.
+            // worker's null access lands in the catch and the overlay simply closes.
             PartsProductObj product = this.DataContext as PartsProductObj;
 
             // Shown before the worker starts and hidden in finally, so it clears whether the image
@@ -384,7 +392,15 @@ namespace Galrarix.B
                     }
                 }
                 catch (Exception)
-                { }
+                {
+                    if (product != null)
+                    {
+                        this.Dispatcher.Invoke(new Action(() =>
+                        {
+                            MessageBoxEx.Show("图片加载错误，请重试！", "查看原图", MessageBoxButton.OK, MessageBoxImage.Error);
+                        }));
+                    }
+                }
                 finally
                 {
                     this.Dispatcher.Invoke(new Action(() =>
