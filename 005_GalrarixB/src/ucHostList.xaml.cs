@@ -34,21 +34,24 @@ namespace Galrarix.B
         {
             PageIndex = Pageindex;
             this.wait.Visibility = Visibility.Visible;
-            // thrdmain keeps only the latest thread; an earlier load is not stopped and may still
-            // write to the list.
+            // thrdmain keeps only the latest thread; an earlier load is not stopped, but only the
+            // latest one writes to the list.
             thrdmain = new System.Threading.Thread(() =>
             {
+                System.Threading.Thread self = System.Threading.Thread.CurrentThread;
                 try
                 {
                     BindProductList();
                 }
                 catch (Exception ex)
                 {
+                    ShowLoadError(self, ex);
                 }
                 finally
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (thrdmain != self) return;
                         this.scroll.ScrollToHome();
                         this.wait.Visibility = Visibility.Collapsed;
                     }));
@@ -71,7 +74,7 @@ namespace Galrarix.B
         private int PageCount = 50;
         private int PageIndex = 1;
         /// <summary>
-        /// Written through ref on the worker thread and read on the UI thread only after
+        /// Written on the UI thread by the latest BindProductList and read there only after
         /// BindProductList has returned.
         /// </summary>
         private int TotalCount = 0;
@@ -88,11 +91,13 @@ namespace Galrarix.B
             PageIndex = 1;
             thrdmain = new System.Threading.Thread(() =>
             {
+                System.Threading.Thread self = System.Threading.Thread.CurrentThread;
                 try
                 {
                     BindProductList();
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (thrdmain != self) return;
                         this.pagedata.TotalCount = TotalCount;
                         // The pager is reset only here, after page 1 has supplied TotalCount;
                         // paging through GoNextPage keeps it.
@@ -101,11 +106,19 @@ namespace Galrarix.B
                 }
                 catch (Exception ex)
                 {
+                    ShowLoadError(self, ex);
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        if (thrdmain != self) return;
+                        this.pagedata.TotalCount = 0;
+                        this.pagedata.ReSetPage(PageCount, 0);
+                    }));
                 }
                 finally
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (thrdmain != self) return;
                         this.scroll.ScrollToHome();
                         this.wait.Visibility = Visibility.Collapsed;
                     }));
@@ -115,17 +128,32 @@ namespace Galrarix.B
             thrdmain.Start();
         }
 
+        private void ShowLoadError(System.Threading.Thread self, Exception ex)
+        {
+            System.Diagnostics.Trace.WriteLine(ex);
+            this.Dispatcher.Invoke(new Action(() =>
+            {
+                if (thrdmain != self) return;
+                this.txtNoHas.Visibility = Visibility.Visible;
+                MessageBox.Show(ex.Message);
+            }));
+        }
+
         private void BindProductList()
         {
+            System.Threading.Thread self = System.Threading.Thread.CurrentThread;
             List<EquipObj> listproduct = new List<EquipObj>();
+            int total = TotalCount;
 
             if (this.Company != null)
             {
-                listproduct = EqusLibraryInterfaceData.GetCompProList(PageIndex, PageCount, this.Company.ID, this.gid, ref TotalCount);
+                listproduct = EqusLibraryInterfaceData.GetCompProList(PageIndex, PageCount, this.Company.ID, this.gid, ref total);
 
             }
             this.Dispatcher.Invoke(new Action(() =>
             {
+                if (thrdmain != self) return;
+                TotalCount = total;
                 this.listItem.Children.Clear();
             }));
 
@@ -134,6 +162,7 @@ namespace Galrarix.B
             {
                 this.Dispatcher.Invoke(new Action(() =>
                 {
+                    if (thrdmain != self) return;
                     this.txtNoHas.Visibility = Visibility.Collapsed;
                     foreach (var item in listproduct)
                     {
@@ -154,6 +183,7 @@ namespace Galrarix.B
             {
                 this.Dispatcher.Invoke(new Action(() =>
                 {
+                    if (thrdmain != self) return;
                     this.txtNoHas.Visibility = Visibility.Visible;
                 }));
             }
