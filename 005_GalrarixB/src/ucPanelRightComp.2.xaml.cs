@@ -50,12 +50,12 @@ namespace Galrarix.B
         public void OpenComp(string mdt, string Dirsource = "")
         {
             DirSource = Dirsource;
-            // The lock only covers the check and the start of the task. The background work adds
-            // to and removes from dicOpening outside the lock.
+            // The lock covers the check, the in-flight entry and the start of the task. The
+            // background work removes the entry from dicOpening under the same lock.
             lock (lockopen)
             {
-                // openType is shared state that ChooseRightModel reads to decide which view to
-                // build. Opening a product and a company close together can leave it set to the
+                // openType is shared state recording the kind of view last requested. Opening a
+                // product and a company close together can leave it set to the
                 // other kind.
                 openType = ucType.Company;
                 if (dicOpenCompNav.ContainsKey(mdt))
@@ -71,12 +71,12 @@ namespace Galrarix.B
                     {
                         return;
                     }
+                    dicOpening.Add(mdt, mdt);
                     wait.Visibility = Visibility.Visible;
                     System.Threading.Tasks.Task.Factory.StartNew(() =>
                     {
                         try
                         {
-                            dicOpening.Add(mdt, mdt);
                             PartsCompanyObj comp = PartsLibraryInterfaceData.GetCompanyInfo(mdt);
                             // The tab and its view are WPF elements, so they have to be created on
                             // the UI thread. Only the data fetch runs on the worker.
@@ -104,14 +104,15 @@ namespace Galrarix.B
                                 SetNavActiveWidth();
                             }));
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
+                            this.Dispatcher.Invoke(new Action(() => MessageBox.Show(ex.Message)));
                         }
                         finally
                         {
                             // The wait overlay is hidden even when the fetch or the UI step
-                            // throws. The exception itself is swallowed, so a failed load leaves
-                            // no tab and no message.
+                            // throws. The exception is reported to the user before the overlay
+                            // is hidden.
                             wait.Dispatcher.Invoke(new Action(() =>
                             {
                                 wait.Visibility = Visibility.Collapsed;
@@ -119,7 +120,10 @@ namespace Galrarix.B
                         }
                         // This runs after the finally block, so the mdt can be requested again
                         // once the attempt ends, whether or not it succeeded.
-                        dicOpening.Remove(mdt);
+                        lock (lockopen)
+                        {
+                            dicOpening.Remove(mdt);
+                        }
                     });
 
                 }
@@ -136,8 +140,7 @@ namespace Galrarix.B
             HasEntity = entity;
             openType = ucType.Product;
             // Unlike OpenComp there is no in-flight guard here. Two quick requests for the same
-            // ProdID can both reach dicOpenProNav.Add, and the second one throws inside the
-            // swallowed catch.
+            // ProdID can both fetch, and the second one just selects the tab the first one added.
             if (dicOpenProNav.ContainsKey(entity.ProdID))
             {
                 SetChkVisible(DicOpenList[dicOpenProNav[entity.ProdID]]);
@@ -153,6 +156,11 @@ namespace Galrarix.B
                         PartsProductObj Prod = PartsLibraryInterfaceData.GetProductInfo(entity.ProdID);
                         this.Dispatcher.Invoke(new Action(() =>
                         {
+                            if (dicOpenProNav.ContainsKey(entity.ProdID))
+                            {
+                                ChooseItem(dicOpenProNav[entity.ProdID]);
+                                return;
+                            }
                             ucNavItem item = new ucNavItem();
                             NavItemObj navitem = new NavItemObj()
                             {
@@ -176,8 +184,9 @@ namespace Galrarix.B
                             SetNavActiveWidth();
                         }));
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        this.Dispatcher.Invoke(new Action(() => MessageBox.Show(ex.Message)));
                     }
                     finally
                     {
@@ -224,9 +233,9 @@ namespace Galrarix.B
                 }
                 else
                 {
-                    // The view type comes from openType, not from the tab's Tag. The Tag is then
-                    // cast, so it must match the kind last opened.
-                    switch (openType)
+                    // The view type comes from the tab's Tag, so the cast below always matches
+                    // the kind of tab.
+                    switch (item.Tag is PartsProductObj ? ucType.Product : ucType.Company)
                     {
                         case ucType.Product:
                             PartsProductObj Pro = item.Tag as PartsProductObj;
@@ -264,7 +273,7 @@ namespace Galrarix.B
             }
             else
             {
-                switch (openType)
+                switch (item.Tag is PartsProductObj ? ucType.Product : ucType.Company)
                 {
                     case ucType.Product:
                         PartsProductObj Pro = item.Tag as PartsProductObj;
@@ -406,9 +415,8 @@ namespace Galrarix.B
             switch (delstate)
             {
                 case NavChangeState.Single:
-                    // A single close removes only this tab's entries. Its view stays in
-                    // borderRight, hidden, unless this was the last tab, in which case all views
-                    // are cleared.
+                    // A single close removes only this tab's entries and its view. If this was
+                    // the last tab, all views are cleared.
                     panelNav.Children.Remove(Item);
                     if (panelNav.Children.Count == 0)
                     {
@@ -422,6 +430,10 @@ namespace Galrarix.B
                     else
                     {
                         dicOpenCompNav.Remove(MdConvert.ToString(Item.Tag,""));
+                    }
+                    if (DicOpenList.ContainsKey(Item))
+                    {
+                        borderRight.Children.Remove(DicOpenList[Item]);
                     }
                     DicOpenList.Remove(Item);
                     break;
@@ -467,8 +479,7 @@ namespace Galrarix.B
                     }
                     break;
                 case NavChangeState.ALL:
-                    // Close-all clears both key maps and all views but leaves DicOpenList holding
-                    // the removed tabs.
+                    // Close-all clears both key maps, all views and DicOpenList.
                     while (panelNav.Children.Count > 0)
                     {
                         ucNavItem navItem = panelNav.Children[0] as ucNavItem;
@@ -483,6 +494,7 @@ namespace Galrarix.B
                         panelNav.Children.RemoveAt(0);
                     }
                     borderRight.Children.Clear();
+                    DicOpenList.Clear();
                     break;
                 default:
                     break;
