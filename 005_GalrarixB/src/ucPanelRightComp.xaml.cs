@@ -3,7 +3,7 @@
  * view of the selected tab. OpenComp and OpenChooesedProduct reselect the tab if its key is
  * already open. Otherwise they fetch the record on a task, build a ucNavItem on the UI thread,
  * record it by key and select it. Selecting a tab builds its detail view on first use, choosing
- * the kind by openType, caches it in DicOpenList and hides every other view. Closing tabs clears
+ * the kind by the tab's Tag, caches it in DicOpenList and hides every other view. Closing tabs clears
  * the key maps and reselects a tab, and SetNavActiveWidth shares the control's width among the
  * tabs, between 28 and 100 units each.
  */
@@ -25,8 +25,8 @@ namespace Galrarix.B
     public partial class ucPanelRightComp : UserControl
     {
         /// <summary>
-        /// Kind of the last open request; ChooseRightModel reads it to decide which kind of view to
-        /// build for a tab that has none yet.
+        /// Kind of the last open request; ChooseRightModel decides the kind of view to build from
+        /// the tab's Tag instead.
         /// </summary>
         private ucType openType;
         /// <summary>
@@ -93,14 +93,14 @@ namespace Galrarix.B
                     {
                         return;
                     }
+                    // Marks the mdt as in flight; it is removed after the finally block,
+                    // so a failed fetch can be tried again.
+                    dicOpening.Add(mdt, mdt);
                     wait.Visibility = System.Windows.Visibility.Visible;
                     Task.Factory.StartNew(() =>
                     {
                         try
                         {
-                            // Marks the mdt as in flight; it is removed after the finally block,
-                            // so a failed fetch can be tried again.
-                            dicOpening.Add(mdt, mdt);
                             // Runs off the UI thread; only the tab creation below goes back
                             // through the dispatcher.
                             PartsCompanyObj comp = PartsLibraryInterfaceData.GetCompanyInfo(mdt, true);
@@ -132,7 +132,7 @@ namespace Galrarix.B
                         }
                         catch (Exception ex)
                         {
-
+                            this.Dispatcher.Invoke(new Action(() => System.Windows.MessageBox.Show(ex.Message)));
                         }
                         finally
                         {
@@ -142,7 +142,10 @@ namespace Galrarix.B
                                 wait.Visibility = System.Windows.Visibility.Hidden;
                             }));
                         }
-                        dicOpening.Remove(mdt);
+                        lock (lockopen)
+                        {
+                            dicOpening.Remove(mdt);
+                        }
                     });
                 }
             }
@@ -171,6 +174,11 @@ namespace Galrarix.B
                         PartsProductObj Prod = PartsLibraryInterfaceData.GetProductInfo(entity.ProdID, true);
                         this.Dispatcher.Invoke(new Action(() =>
                         {
+                            if (dicOpenProNav.ContainsKey(entity.ProdID))
+                            {
+                                ChooseItem(dicOpenProNav[entity.ProdID]);
+                                return;
+                            }
                             ucNavItem item = new ucNavItem();
                             NavItemObj navitem = new NavItemObj()
                             {
@@ -193,7 +201,7 @@ namespace Galrarix.B
                     }
                     catch (Exception ex)
                     {
-
+                        this.Dispatcher.Invoke(new Action(() => System.Windows.MessageBox.Show(ex.Message)));
                     }
                     finally
                     {
@@ -227,7 +235,7 @@ namespace Galrarix.B
         }
 
         /// <summary>
-        /// Reuses the tab's cached view if it has one. Otherwise it builds one by openType, and for
+        /// Reuses the tab's cached view if it has one. Otherwise it builds one by the type of the tab's Tag, and for
         /// products also by Prodtype, adds it to borderRight as the only visible child and caches
         /// it. A Prodtype outside the three cases builds nothing, so the other views keep their
         /// visibility.
@@ -240,7 +248,7 @@ namespace Galrarix.B
             }
             else
             {
-                switch (openType)
+                switch (item.Tag is PartsProductObj ? ucType.Product : ucType.Company)
                 {
                     case ucType.Product:
                         PartsProductObj prodobj = (item.Tag as PartsProductObj);
@@ -415,10 +423,11 @@ namespace Galrarix.B
                         panelNav.Children.RemoveAt(0);
                     }
                     borderRight.Children.Clear();
+                    DicOpenList.Clear();
                     break;
                 case NavChangeState.Single:
-                    // Single: the tab's cached view leaves DicOpenList, and borderRight is cleared
-                    // only once no tab is left.
+                    // Single: the tab's cached view leaves DicOpenList and borderRight, and
+                    // borderRight is cleared once no tab is left.
                     panelNav.Children.Remove(Item);
                     if (panelNav.Children.Count == 0)
                     {
@@ -431,6 +440,11 @@ namespace Galrarix.B
                     else
                     {
                         dicOpenCompNav.Remove(MdConvert.ToString(Item.Tag, ""));
+                    }
+                    UIElement view;
+                    if (DicOpenList.TryGetValue(Item, out view))
+                    {
+                        borderRight.Children.Remove(view);
                     }
                     DicOpenList.Remove(Item);
                     break;
