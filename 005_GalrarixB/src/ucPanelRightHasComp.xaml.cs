@@ -304,7 +304,7 @@ namespace Galrarix.B
                 {
                     // Example: at offset 0 a node at 300 scrolls to 290, again leaving a 10 pixel
                     // margin.
-                    scrollviewer.ScrollToVerticalOffset(yposition - 10);
+                    scrollviewer.ScrollToVerticalOffset(scrollviewer.VerticalOffset + yposition - 10);
                 }
             }
             else
@@ -404,6 +404,10 @@ namespace Galrarix.B
                         (treeitem.Parent as TreeViewItem).Items.Remove(treeitem);
                     }
                 }
+                else
+                {
+                    return;
+                }
             }
             else
             {
@@ -468,14 +472,16 @@ namespace Galrarix.B
         private void DeleteProduct(PartsProductObj pro)
         {
             // Finds the tab by product ID, drops its cached detail control from DicOpenList and
-            // removes the tab from the bar.
+            // griditem and removes the tab from the bar.
             if (dicOpenProNav.ContainsKey(pro.ID))
             {
                 if (DicOpenList.ContainsKey(dicOpenProNav[pro.ID]))
                 {
+                    griditem.Children.Remove(DicOpenList[dicOpenProNav[pro.ID]]);
                     DicOpenList.Remove(dicOpenProNav[pro.ID]);
                 }
                 panelNav.Children.Remove(dicOpenProNav[pro.ID]);
+                dicOpenProNav.Remove(pro.ID);
             }
         }
 
@@ -485,14 +491,20 @@ namespace Galrarix.B
         /// <param name="comp"></param>
         private void DeleteCompany(PartsCompanyObj comp)
         {
-            // Same as DeleteProduct, with the company's Mdt as the key.
-            if (dicOpenCompNav.ContainsKey(comp.Mdt))
+            // Same as DeleteProduct, with the company's Mdt as the key, or its Domain for a tab
+            // opened from a product.
+            foreach (string key in new string[] { comp.Mdt, comp.Domain })
             {
-                if (DicOpenList.ContainsKey(dicOpenCompNav[comp.Mdt]))
+                if (!string.IsNullOrEmpty(key) && dicOpenCompNav.ContainsKey(key))
                 {
-                    DicOpenList.Remove(dicOpenCompNav[comp.Mdt]);
+                    if (DicOpenList.ContainsKey(dicOpenCompNav[key]))
+                    {
+                        griditem.Children.Remove(DicOpenList[dicOpenCompNav[key]]);
+                        DicOpenList.Remove(dicOpenCompNav[key]);
+                    }
+                    panelNav.Children.Remove(dicOpenCompNav[key]);
+                    dicOpenCompNav.Remove(key);
                 }
-                panelNav.Children.Remove(dicOpenCompNav[comp.Mdt]);
             }
         }
 
@@ -631,7 +643,7 @@ namespace Galrarix.B
                         listAllClass = PartsLibraryLanData.GetMDClass(PartsLibraryInterfaceData.JCLBJCID);
                     }
 
-                    // An empty or null result leaves the tree empty; exceptions are swallowed, and
+                    // An empty or null result leaves the tree empty; an exception shows a message, and
                     // the finally block always hides the wait overlay.
                     if (listAllClass != null && listAllClass.Count > 0)
                     {
@@ -678,7 +690,10 @@ namespace Galrarix.B
                 }
                 catch (Exception)
                 {
-
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        MessageBoxEx.Show("加载分类失败", "加载分类", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }));
                 }
                 finally
                 {
@@ -1302,6 +1317,7 @@ namespace Galrarix.B
                             griditem.Children.RemoveAt(i);
                         }
                     }
+                    DicOpenList.Clear();
                     break;
                 default:
                     break;
@@ -1483,9 +1499,9 @@ namespace Galrarix.B
         /// <param name="visible"></param>
         private void SetLeftTreeVisible(bool visible)
         {
-            // The column width set below triggers borderleft's SizeChanged; this flag makes that
-            // handler skip the event, so it is not passed on as a user drag.
-            isCanChanged = false;
+            // A column width that changes below triggers borderleft's SizeChanged; this flag makes
+            // that handler skip the event, so it is not passed on as a user drag.
+            isCanChanged = grid.ColumnDefinitions[0].Width == new GridLength(visible ? PartsLibraryClass.LeftTreeWidth : 13);
             if (visible)
             {
                 split.Visibility = Visibility.Visible;
@@ -1733,7 +1749,10 @@ namespace Galrarix.B
                 }
                 catch (Exception)
                 {
-
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        MessageBoxEx.Show("搜索失败", "搜索", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }));
                 }
                 finally
                 {
