@@ -78,15 +78,23 @@ namespace Galrarix.B
                 }
             }
 
-            // Only the tab and the cached detail view are dropped; the dicOpenNav entry and the
-            // view in griditem stay.
+            // The tab, its dicOpenNav entry, the cached detail view and that view in griditem are
+            // all dropped.
             if (temppro != null)
             {
-                if (DicOpenList.ContainsKey(dicOpenNav[temppro]))
+                ucNavItem navitem = dicOpenNav[temppro];
+                bool wasChecked = navitem.IsChecked;
+                if (DicOpenList.ContainsKey(navitem))
                 {
-                    DicOpenList.Remove(dicOpenNav[temppro]);
+                    griditem.Children.Remove(DicOpenList[navitem]);
+                    DicOpenList.Remove(navitem);
                 }
-                panelNav.Children.Remove(dicOpenNav[temppro]);
+                panelNav.Children.Remove(navitem);
+                dicOpenNav.Remove(temppro);
+                if (wasChecked)
+                {
+                    SetLastCheck();
+                }
             }
         }
 
@@ -174,13 +182,17 @@ namespace Galrarix.B
             var item = ((sender as MenuItem).Parent as ContextMenu).PlacementTarget as TreeViewItem;
             var classobj = item.DataContext as LocalPkgClassObj;
 
-            // A class without children is deleted without asking. After a "No" answer the node is
-            // still removed from the tree below, even though it was not deleted.
+            // A class without children is deleted without asking. After a "No" answer the tree is
+            // left as it is.
             if (LocalPkgClass.ClassIsHasChild(classobj.ID))
             {
                 if (MessageBoxEx.Show("该分类包含多个子分类，是否要删除？", "删除常用分类", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
                 {
                     LocalPkgClass.Delete(classobj.ID);
+                }
+                else
+                {
+                    return;
                 }
             }
             else
@@ -307,8 +319,14 @@ namespace Galrarix.B
                 {
                     BindProductList();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        TempProdList = null;
+                        listItem.Children.Clear();
+                        MessageBoxEx.Show(ex.Message, "加载零件", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }));
                 }
                 finally
                 {
@@ -427,8 +445,8 @@ namespace Galrarix.B
             {
                 try
                 {
-                    // IsLoadClass is set before the fetch, so a failed fetch is not retried until
-                    // ReFresh or a change of data source clears it.
+                    // IsLoadClass is set before the fetch and cleared again if loading fails, so a
+                    // failed fetch is retried on the next load.
                     if (!IsLoadClass)
                     {
                         IsLoadClass = true;
@@ -535,20 +553,23 @@ namespace Galrarix.B
 
                     // The products of the current cidpath are loaded after the tree on the same
                     // thread, so the wait indicator covers both.
+                    PageIndex = 1;
                     BindProductList();
 
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        // The pager is reset to page 1 only after loading. The load itself uses
-                        // whatever PageIndex was before, and that is page 1 after a category
-                        // change.
-                        PageIndex = 1;
+                        // The pager is reset to page 1, the page that was just loaded.
                         pagedata.TotalCount = TotalCount;
                         pagedata.ReSetPage(PageCount, TotalCount);
                     }));
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    IsLoadClass = false;
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        MessageBoxEx.Show(ex.Message, "加载数据", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }));
                 }
                 finally
                 {
@@ -566,33 +587,43 @@ namespace Galrarix.B
         private void BindProductList()
         {
             List<PartsProductObj> listproduct = new List<PartsProductObj>();
+            // The page is fetched for the category and page current at the start; a result that
+            // is no longer current when it arrives is dropped.
+            string loadcid = cidpath;
+            int loadpage = PageIndex;
+            int loadcount = 0;
 
             if (PartsLibraryClass.IsOnLineData)
             {
                 // Online standard parts are filtered with the material category "6"; the other
                 // categories pass an empty filter.
                 string matgory = LoadType == LoadDataType.BZJ ? "6" : "";
-                // TotalCount is filled by reference with the total number of records, which the
+                // The count is filled by reference with the total number of records, which the
                 // pager needs; PageCount records are fetched per page.
-                listproduct = PartsLibraryInterfaceData.GetProductList(PageIndex, PageCount, cidpath, "", "", "", matgory, ref TotalCount);
+                listproduct = PartsLibraryInterfaceData.GetProductList(loadpage, PageCount, loadcid, "", "", "", matgory, ref loadcount);
             }
             else
             {
                 if (PartsLibraryClass.DataType == PartsDataType.Local)
                 {//加载本地数据
-                    listproduct = PartsLibraryLocalData.GetProductList(cidpath, "", PageIndex, PageCount, ref TotalCount);
+                    listproduct = PartsLibraryLocalData.GetProductList(loadcid, "", loadpage, PageCount, ref loadcount);
                 }
                 else
                 {
-                    listproduct = PartsLibraryLanData.GetProductList(cidpath, "", PageIndex, PageCount, ref TotalCount);
+                    listproduct = PartsLibraryLanData.GetProductList(loadcid, "", loadpage, PageCount, ref loadcount);
                 }
             }
 
-            // The last page fetched is kept so that switching between tiles and list can redraw it
-            // without fetching again.
-            TempProdList = listproduct;
             this.Dispatcher.Invoke(new Action(() =>
             {
+                if (loadcid != cidpath || loadpage != PageIndex)
+                {
+                    return;
+                }
+                TotalCount = loadcount;
+                // The last page fetched is kept so that switching between tiles and list can redraw it
+                // without fetching again.
+                TempProdList = listproduct;
                 listItem.Children.Clear();
 
                 // null means the source could not be read: online that is a network problem,
@@ -1160,6 +1191,7 @@ namespace Galrarix.B
                             griditem.Children.RemoveAt(m);
                         }
                     }
+                    DicOpenList.Clear();
                     break;
             }
 
@@ -1450,12 +1482,12 @@ namespace Galrarix.B
         #region 列表替换图片
 
         /// <summary>
-        /// Only scrolling down can bring new tiles into view; tiles that were already visible have
-        /// started their image load.
+        /// Scrolling either way can bring new tiles into view, since a drag of the scrollbar may
+        /// skip tiles that were never shown.
         /// </summary>
         private void StartReplaceImg(object sender, ScrollChangedEventArgs e)
         {
-            if (e.VerticalChange > 0)
+            if (e.VerticalChange != 0)
             {
                 SetReplaceImg();
             }
@@ -1464,7 +1496,7 @@ namespace Galrarix.B
         private void SetReplaceImg()
         {
             // In text-list mode listItem holds buttons, and the cast below would give null.
-            if (UserSysConfig.BZJListStyle != 0)//文本列表模式下不加载图片
+            if (LoadType == LoadDataType.BZJ && UserSysConfig.BZJListStyle != 0)//文本列表模式下不加载图片
             {
                 return;
             }
