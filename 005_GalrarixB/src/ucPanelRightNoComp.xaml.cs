@@ -223,15 +223,16 @@ namespace Galrarix.B
         /// </summary>
         private void StopThread()
         {
-            // Suspends, rather than ends, the running worker so that a new load can take over;
-            // callers then overwrite thrdmain with the new thread. Exceptions from Suspend, for
-            // example a ThreadStateException when the thread has ended after the IsAlive check,
-            // are swallowed.
+            // Ends the running worker so that a new load can take over; callers then overwrite
+            // thrdmain with the new thread. Abort runs on a pool thread, because it waits while
+            // the worker is in a finally block, and those blocks wait for this UI thread through
+            // Dispatcher.Invoke. Exceptions from Abort are swallowed.
             try
             {
                 if (this.thrdmain != null && this.thrdmain.IsAlive)
                 {
-                    this.thrdmain.Suspend();
+                    Thread old = this.thrdmain;
+                    ThreadPool.QueueUserWorkItem(s => { try { old.Abort(); } catch (Exception) { } });
                 }
             }
             catch (Exception)
@@ -266,9 +267,11 @@ namespace Galrarix.B
             {
                 if (this.DicOpenList.ContainsKey(this.dicOpenNav[removepro]))
                 {
+                    this.griditem.Children.Remove(this.DicOpenList[this.dicOpenNav[removepro]]);
                     this.DicOpenList.Remove(this.dicOpenNav[removepro]);
                 }
                 this.panelNav.Children.Remove(this.dicOpenNav[removepro]);
+                this.dicOpenNav.Remove(removepro);
             }
         }
         /// <summary>
@@ -378,6 +381,10 @@ namespace Galrarix.B
                     {
                         (item.Parent as TreeViewItem).Items.Remove(item);
                     }
+                }
+                else
+                {
+                    return;
                 }
             }
             else
@@ -666,6 +673,7 @@ namespace Galrarix.B
             // early when nothing is selected.
             this.tipempty.SetTip(DataState.Normal);
             this.StopThread();
+            this.PageIndex = 1;
             this.obcClass.Clear();
             this.wait.Visibility = Visibility.Visible;
             this.treeMulu.Items.Clear();
@@ -1613,6 +1621,7 @@ namespace Galrarix.B
                         this.dicOpenNav.Remove((this.panelNav.Children[0] as ucNavItem).Tag as PartsProductObj);
                         this.panelNav.Children.RemoveAt(0);
                     }
+                    this.DicOpenList.Clear();
                     for (int i = this.griditem.Children.Count - 1; i >= 0; i--)
                     {
                         if (!(this.griditem.Children[i] is ScrollViewer))
@@ -2126,9 +2135,9 @@ namespace Galrarix.B
                 }
                 else
                 {
-                    // Otherwise this scrolls to offsety − 10. For example, offset 0 and an item at
-                    // 250 px scrolls to 240.
-                    scroll.ScrollToVerticalOffset(offsety - 10);
+                    // Otherwise this also scrolls to the offset plus offsety − 10. For example,
+                    // offset 0 and an item at 250 px scrolls to 240.
+                    scroll.ScrollToVerticalOffset(scroll.VerticalOffset + offsety - 10);
                 }
             }
             else
