@@ -180,6 +180,8 @@ namespace Galrarix.B
         /// <param name="e"></param>
         private void LoadData(object sender, RoutedEventArgs e)
         {
+            PartsLibraryClass.RefreshPro -= PartsLibraryClass_RefreshPro;
+            PartsLibraryClass.RefreshPro += PartsLibraryClass_RefreshPro;
             // Loaded fires every time the control re-enters the visual tree; this flag limits
             // layout setup and the first bind to one run. The reload button calls BindProductInfo
             // directly instead.
@@ -237,7 +239,7 @@ namespace Galrarix.B
                         ShowCreateType("5", itemProE.Name, true);
                         break;
                     case CreateModelType.STEP:
-                        ShowCreateType("6", itemProE.Name, true);
+                        ShowCreateType("6", menuitemSaveStep.Name, true);
                         break;
                     default:
                         break;
@@ -821,7 +823,10 @@ namespace Galrarix.B
                      }
                      catch (Exception ex)
                      {
-
+                         this.Dispatcher.Invoke(new Action(() =>
+                         {
+                             MessageBoxEx.Show(ex.Message + " 加载参数异常！", "加载数据", MessageBoxButton.OK, MessageBoxImage.Error);
+                         }));
                      }
                      finally
                      {
@@ -1172,10 +1177,14 @@ namespace Galrarix.B
                 else if (createType == CreateModelType.STEP)
                 {
                     // For STEP the target file is chosen before anything is downloaded; cancelling
-                    // returns "" and skips the download, but the log task below still runs.
+                    // returns "" and skips the download and the log task below.
                     if (GetSaveOtherPath() != "")
                     {
                         DownLoadNormalModel(ProductID, ProductName, skuname);
+                    }
+                    else
+                    {
+                        return;
                     }
                 }
                 else
@@ -1192,7 +1201,7 @@ namespace Galrarix.B
             }
             catch (Exception ex)
             {
-
+                MessageBoxEx.Show(ex.Message, "生成模型", MessageBoxButton.OK, MessageBoxImage.Error);
             }
         }
         /// <summary>
@@ -1203,7 +1212,7 @@ namespace Galrarix.B
         private string GetSaveOtherPath()
         {
             SaveFileDialog sfd = new SaveFileDialog();
-            sfd.InitialDirectory = SaveOtherPath;
+            sfd.InitialDirectory = SaveOtherPath == "" ? "" : Path.GetDirectoryName(SaveOtherPath);
             sfd.Filter = "中间模型（*.step）|*.step";
             sfd.Title = "请选择中间格式文件存放的位置";
             // The proposed file name is the same generated name used when saving CAD models, so
@@ -1296,20 +1305,22 @@ namespace Galrarix.B
                     try
                     {
                         // DownloadFile runs synchronously on this pool thread with a 5-second
-                        // client timeout; completion is reported only through the progress
-                        // handler.
+                        // client timeout; completion is set once it returns with the file closed.
                         WebClient client = WebAPI.GetClient(5000, false);
                         client.DownloadProgressChanged += client_DownloadProgressChanged;
                         client.DownloadFile(downurl, LocalFile);
+                        IsDownFull = true;
                     }
                     catch (Exception ex)
                     {
-                        // On failure only the overlays are hidden; IsDownFull stays false, so the
-                        // timer never renames or opens anything.
+                        // On failure the overlays are hidden, the timer is stopped and the error
+                        // is shown; IsDownFull stays false, so nothing is renamed or opened.
                         this.Dispatcher.Invoke(new Action(() =>
                         {
+                            timerChkfull.Stop();
                             wait.Visibility = Visibility.Hidden;
                             Pbar.Visibility = Visibility.Collapsed;
+                            MessageBoxEx.Show(ex.Message + " 下载错误！", "生成中间格式模型", MessageBoxButton.OK, MessageBoxImage.Error);
                         }));
                     }
                 });
@@ -1393,6 +1404,7 @@ namespace Galrarix.B
                             WebClient client = WebAPI.GetClient(5000, false);
                             client.DownloadProgressChanged += client_DownloadProgressChanged;
                             client.DownloadFile(downurl, LocalFile);
+                            IsDownFull = true;
                         }
                         catch (Exception)
                         {
@@ -1416,7 +1428,7 @@ namespace Galrarix.B
         //定时器，判断下载的模型文件是否接受完成
         private void ChkModelIsFull(object sender, EventArgs e)
         {
-            // Does nothing until the progress handler sets IsDownFull. The timer is then stopped
+            // Does nothing until the download thread sets IsDownFull. The timer is then stopped
             // first so the rename and model creation happen only once per download.
             if (IsDownFull)
             {
@@ -1466,8 +1478,12 @@ namespace Galrarix.B
         /// <param name="NewFileName"></param>
         private void CreateSWModel(string NewFileName)
         {
-            // May open a folder dialog; cancelling gives "", which then becomes just "\" below.
+            // May open a folder dialog; cancelling gives "", which stops the generation.
             string strSavePath = GetSavePath();
+            if (strSavePath == "")
+            {
+                return;
+            }
             try
             {
                 if (!strSavePath.EndsWith("\\"))
@@ -1567,6 +1583,10 @@ namespace Galrarix.B
         {
             string savepath = "";
             savepath = GetSavePath();
+            if (savepath == "")
+            {
+                return;
+            }
 
             try
             {
@@ -1614,18 +1634,21 @@ namespace Galrarix.B
                         strSearchErroInfo = "系统未检测到ProE，请打开ProE软件！";
                         break;
                     case CreateModelType.STEP:
-                        // STEP mode moves the first file found in savepath to the path chosen in
+                        // STEP mode moves the unpacked "<Size>.step" in savepath to the path chosen in
                         // GetSaveOtherPath, replacing any existing file there. It then opens
                         // Explorer with that file selected and returns without connecting to a CAD
                         // program.
-                        DirectoryInfo di = new DirectoryInfo(savepath);
-                        if (di.GetFiles().Length > 0)
+                        FileInfo stepfile = new FileInfo(savepath + panelProperty.Tag.ToString() + ".step");
+                        if (stepfile.Exists)
                         {
-                            if (File.Exists(SaveOtherPath))
+                            if (!string.Equals(stepfile.FullName, Path.GetFullPath(SaveOtherPath), StringComparison.OrdinalIgnoreCase))
                             {
-                                File.Delete(SaveOtherPath);
+                                if (File.Exists(SaveOtherPath))
+                                {
+                                    File.Delete(SaveOtherPath);
+                                }
+                                stepfile.MoveTo(SaveOtherPath);
                             }
-                            di.GetFiles()[0].MoveTo(SaveOtherPath);
                             Process.Start("explorer", "/select,\"" + SaveOtherPath + "\"");
                         }
                         return;
@@ -1945,14 +1968,14 @@ namespace Galrarix.B
         #endregion
 
         /// <summary>
-        /// A download counts as finished only when bytesReceived equals totalBytes. The flag is
-        /// then picked up by the one-second timer, which finishes the work on the UI thread.
+        /// bytesReceived equal to totalBytes hides the progress overlay. IsDownFull, set once
+        /// DownloadFile returns, is picked up by the one-second timer, which finishes the work on
+        /// the UI thread.
         /// </summary>
         void client_DownloadProgressChanged(object sender, DownloadEventArgs e)
         {
             if (e.bytesReceived == e.totalBytes)
             {
-                IsDownFull = true;
                 this.Dispatcher.Invoke(new Action(() =>
                 {
                     wait.Visibility = Visibility.Hidden;
@@ -2344,7 +2367,7 @@ namespace Galrarix.B
                     // The dialog is created on the worker but shown through Invoke on the UI
                     // thread. It starts in the same static folder as the STEP dialog.
                     SaveFileDialog sfd = new SaveFileDialog();
-                    sfd.InitialDirectory = SaveOtherPath;
+                    sfd.InitialDirectory = SaveOtherPath == "" ? "" : Path.GetDirectoryName(SaveOtherPath);
                     sfd.Filter = "二维图纸（*.dwg）|*.dwg";
                     sfd.Title = "请选择二维图纸存放的位置";
                     sfd.FileName = ProdName;
