@@ -84,6 +84,8 @@ namespace Galrarix.B
         /// BindParam applying HasEntity, sets it, and every BindParam call first clears it.
         /// </summary>
         private bool IsCanResetParams = false;
+        // Set while the parameter filter is being retried after a parse error.
+        private bool IsReConnParams = false;
         /// <summary>
         /// Earlier selection. When it is not null, BindParam re-filters with it so the panel opens
         /// with those choices applied.
@@ -552,6 +554,10 @@ namespace Galrarix.B
                 }
                 // Copies the extracted files into the save folder and returns the path of the
                 // renamed main file, or "" when no main file was found.
+                if (CurrDimensionVal == null)
+                {
+                    CurrDimensionVal = new DimensionValue();
+                }
                 string swfilename = GetModelFileName(tempPath);
                 if (swfilename != "")
                 {
@@ -703,12 +709,13 @@ namespace Galrarix.B
                     path = Dir + CreateSize + lf[0].Extension;
                     try
                     {
-                        // Copy errors are swallowed and the source is deleted anyway. The returned
-                        // path is set before the copy, so it is returned even if the copy failed.
+                        // A copy error is passed on to the caller, and the source is deleted only
+                        // after a successful copy.
                         lf[0].CopyTo(path, true);
                     }
                     catch (Exception e)
                     {
+                        throw;
                     }
                     lf[0].Delete();
                 }
@@ -1150,10 +1157,10 @@ namespace Galrarix.B
                     {
                         gridcreateBtn.IsEnabled = false;
                         // A JSON parse error whose message contains "unexpected character
-                        // encountered while parsing value" is retried silently by calling this
-                        // handler again from finally with the same ID and Value. The wait overlay
-                        // stays up until a call ends without that error.
-                        if (ex.Message.ToLower().Contains("unexpected character encountered while parsing value"))
+                        // encountered while parsing value" is retried silently once by calling this
+                        // handler again from finally with the same ID and Value. If the retry fails
+                        // the same way, the error is shown and the wait overlay closes.
+                        if (ex.Message.ToLower().Contains("unexpected character encountered while parsing value") && !IsReConnParams)
                         {
                             IsNeedReConn = true;
                         }
@@ -1169,10 +1176,12 @@ namespace Galrarix.B
                     {
                         if (IsNeedReConn)
                         {
+                            IsReConnParams = true;
                             Tmp_EventCheckd(ID, Value);
                         }
                         else
                         {
+                            IsReConnParams = false;
                             wait.Visibility = Visibility.Collapsed;
                         }
                     }));
@@ -1863,7 +1872,7 @@ namespace Galrarix.B
             string mxPath = "";
             string DownModelUrl = "";
             // A feature model caches as "mx.mdprt" in the version folder. A STEP model caches as
-            // "<cleaned txtCreateSize>.mdstp", so size "M6x20" becomes mxver_dir + "M6x20.mdstp".
+            // "<cleaned size>.mdstp", so size "M6x20" becomes mxver_dir + "M6x20.mdstp".
             if (createType == CreateModelType.Sw)
             {
                 mxPath = mxver_dir + "mx.mdprt";
@@ -1878,7 +1887,7 @@ namespace Galrarix.B
             }
             else
             {
-                mxPath = mxver_dir + GetCreateSize + ".mdstp";
+                mxPath = mxver_dir + AppUtility.ReplaceSpecChar(CreateSize) + ".mdstp";
                 DownModelUrl = string.Format(PartsLibraryInterfaceData.IGetNewStepModelDownUrl, GetPro.ID, CreateSize, CreateSize);
             }
             // Set before either branch, because the open methods and the timer path read it.
@@ -1908,10 +1917,11 @@ namespace Galrarix.B
                     WebClient client = WebAPI.GetClient(15000, false);
                     try
                     {
-                        // DownLoadedProgress sets IsDownFull at the end of the transfer, and the
-                        // timer then opens the file.
+                        // IsDownFull is set once the transfer has ended and the file is closed,
+                        // and the timer then opens the file.
                         client.DownloadProgressChanged += DownLoadedProgress;
                         client.DownloadFile(DownModelUrl, mxPath);
+                        IsDownFull = true;
                     }
                     catch (Exception ex)
                     {
@@ -1957,12 +1967,11 @@ namespace Galrarix.B
         /// <param name="e"></param>
         private void DownLoadedProgress(object sender, DownloadEventArgs e)
         {
-            // Equal received and total byte counts mark completion: the flag for ChkModelIsFull is
-            // raised and the progress UI hidden. Otherwise the bar, whose range is 0 to 1, is set
+            // Equal received and total byte counts hide the progress UI (the flag for
+            // ChkModelIsFull is raised once DownloadFile returns). Otherwise the bar, whose range is 0 to 1, is set
             // to 1 - ReceiveProgress.
             if (e.bytesReceived == e.totalBytes)
             {
-                IsDownFull = true;
                 Dispatcher.Invoke((Action)(() =>
                 {
                     wait.Visibility = Visibility.Collapsed;
@@ -1986,7 +1995,7 @@ namespace Galrarix.B
         private string GetSaveOtherPath()
         {
             SaveFileDialog sfd = new SaveFileDialog();
-            sfd.InitialDirectory = SaveOtherPath == "" ? GetUserSavePath() : SaveOtherPath;
+            sfd.InitialDirectory = SaveOtherPath == "" ? GetUserSavePath() : Path.GetDirectoryName(SaveOtherPath);
             sfd.Filter = "中间模型（*.step）|*.step";
             sfd.Title = "请选择中间格式文件存放的位置";
             Dispatcher.Invoke((Action)(() =>
@@ -2150,7 +2159,7 @@ namespace Galrarix.B
             string dwgfilename = AppUtility.ReplaceSpecChar(GetPro.Name);
             string prodid = GetPro.ID;
             SaveFileDialog sfd = new SaveFileDialog();
-            sfd.InitialDirectory = SaveOtherPath;
+            sfd.InitialDirectory = SaveOtherPath == "" ? "" : Path.GetDirectoryName(SaveOtherPath);
             sfd.Filter = "二维图纸（*.dwg）|*.dwg";
             sfd.Title = "请选择二维图纸存放的位置";
             sfd.FileName = dwgfilename;
@@ -2350,6 +2359,7 @@ namespace Galrarix.B
             // The row's "MD-ModelName" becomes the size in the download URL.
             DataRow dr = (datagrid.SelectedItem as DataRowView).Row;
             string filename = MdConvert.ToString(dr["MD-ModelName"], "");
+            CurrDimensionVal = null;
             wait.Visibility = Visibility.Visible;
             timerChkfull.Start();
             Task.Factory.StartNew(() =>
