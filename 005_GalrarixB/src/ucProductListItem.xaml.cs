@@ -91,8 +91,9 @@ namespace Galrarix.B
             // The product is read from DataContext on Loaded, so DataContext must be set before
             // the tile is loaded.
             this.product = (this.DataContext as PartsProductObj);
-            // The handler is attached to a static event, so it runs on every delete broadcast and
-            // again each time Loaded fires.
+            // The handler is attached to a static event while the tile is loaded, so it runs on
+            // every delete broadcast.
+            PartsLibraryClass.DeletePro -= new PartsLibraryClass.DeleteProduct(DeletePro);
             PartsLibraryClass.DeletePro += new PartsLibraryClass.DeleteProduct(DeletePro);
             // A null or empty CompName hides the company text. This covers online lists that load
             // only IDs.
@@ -174,6 +175,8 @@ namespace Galrarix.B
                                     {
                                         // The cached file is moved, not copied, so it no longer
                                         // exists at the logo path afterwards.
+                                        if (File.Exists(product.IconUrl))
+                                        { File.Delete(product.IconUrl); }
                                         File.Move(tempLocalPicPath, product.IconUrl);
                                     }
                                     else
@@ -323,6 +326,7 @@ namespace Galrarix.B
 
         private void btnproduct_Unloaded(object sender, RoutedEventArgs e)
         {
+            PartsLibraryClass.DeletePro -= new PartsLibraryClass.DeleteProduct(DeletePro);
         }
 
 
