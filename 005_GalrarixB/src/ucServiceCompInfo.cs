@@ -167,8 +167,12 @@ namespace Galrarix.B
                     }
                 }));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                this.Dispatcher.Invoke(new Action(() =>
+                {
+                    MessageBox.Show(ex.Message);
+                }));
             }
             finally
             {
