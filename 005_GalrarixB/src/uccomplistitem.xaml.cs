@@ -31,6 +31,11 @@ namespace Galrarix.B
             InitializeComponent();
             // The subscription is made once per tile in the constructor, before Comp is assigned.
             PartsLibraryClass.DeleteComp += new PartsLibraryClass.DeleteCompany(this.DeleteCompany);
+            this.Loaded += (s, e) =>
+            {
+                PartsLibraryClass.DeleteComp -= new PartsLibraryClass.DeleteCompany(this.DeleteCompany);
+                PartsLibraryClass.DeleteComp += new PartsLibraryClass.DeleteCompany(this.DeleteCompany);
+            };
         }
 
         /// <summary>
@@ -189,6 +194,7 @@ namespace Galrarix.B
 
         private void UserControl_Unloaded(object sender, RoutedEventArgs e)
         {
+            PartsLibraryClass.DeleteComp -= new PartsLibraryClass.DeleteCompany(this.DeleteCompany);
         }
 
     }
