@@ -107,6 +107,10 @@ namespace Galrarix.B
             }
             catch (Exception)
             {
+                this.Dispatcher.Invoke(new Action(() =>
+                {
+                    txtNoHas.Visibility = Visibility.Visible;
+                }));
             }
             finally
             {
