@@ -51,8 +51,9 @@ namespace Galrarix.B
 
         /// <summary>
         /// The new index is stored before the thread starts because BindProductList reads PageIndex
-        /// on the worker. Errors are discarded, but the finally block still scrolls to the top and
-        /// hides the wait overlay, so the overlay is always cleared.
+        /// on the worker. On an error the rows are cleared and the no-data notice is shown, and the
+        /// finally block still scrolls to the top and hides the wait overlay, so the overlay is
+        /// always cleared.
         /// </summary>
         private void Pagedata_GoNextPage(int Pageindex)
         {
@@ -66,6 +67,11 @@ namespace Galrarix.B
                 }
                 catch (Exception)
                 {
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        this.listItem.Children.Clear();
+                        txtNoHas.Visibility = Visibility.Visible;
+                    }));
                 }
                 finally
                 {
@@ -80,12 +86,13 @@ namespace Galrarix.B
         }
 
         /// <summary>
-        /// Clears the rows, then fetches with the current PageIndex. Afterwards PageIndex is set to
-        /// 1 and the pager is reset with the TotalCount that this fetch just returned.
+        /// Clears the rows, sets PageIndex to 1 and fetches that page. Afterwards the pager is reset
+        /// with the TotalCount that this fetch just returned.
         /// </summary>
         public void InitilizeListModel()
         {
             this.listItem.Children.Clear();
+            this.PageIndex = 1;
             wait.Visibility = Visibility.Visible;
             thrdmain = new Thread(() =>
             {
@@ -94,13 +101,18 @@ namespace Galrarix.B
                     this.BindProductList();
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        this.PageIndex = 1;
                         this.pagedata.TotalCount = TotalCount;
                         this.pagedata.ReSetPage(PageCount, TotalCount);
                     }));
                 }
                 catch (Exception)
                 {
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        txtNoHas.Visibility = Visibility.Visible;
+                        this.pagedata.TotalCount = 0;
+                        this.pagedata.ReSetPage(PageCount, 0);
+                    }));
                 }
                 finally
                 {
