@@ -114,9 +114,10 @@ namespace Galrarix.B
         /// </summary>
         private void EndThread()
         {
-            // Suspends the previous standard-parts worker if it is still running, before the field
-            // is overwritten by a new thread.
-            if (thread != null && thread.IsAlive) { thread.Suspend(); }
+            // Ends the previous standard-parts worker if it is still running, before the field
+            // is overwritten by a new thread. Abort runs on a pool thread, because it waits while
+            // the worker is in a catch or finally block, and those wait for this UI thread.
+            if (thread != null && thread.IsAlive) { Thread old = thread; ThreadPool.QueueUserWorkItem(s => old.Abort()); }
         }
 
         /// <summary>
@@ -124,7 +125,7 @@ namespace Galrarix.B
         /// </summary>
         private void EndThread1()
         {
-            if (thread1 != null && thread1.IsAlive) { thread1.Suspend(); }
+            if (thread1 != null && thread1.IsAlive) { Thread old = thread1; ThreadPool.QueueUserWorkItem(s => old.Abort()); }
         }
 
         /// <summary>
@@ -222,8 +223,18 @@ namespace Galrarix.B
                         this.pagedata.ReSetPage(PageCount, TotalCount);//初始化分页
                     }), new object[] { });//通过代理将刷新界面与分页放置在UI线程
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    if (!(ex is ThreadAbortException))
+                    {
+                        this.Dispatcher.Invoke(new Action(() =>
+                        {
+                            this.listequ.Children.Clear();
+                            this.pagedata.TotalCount = 0;
+                            this.pagedata.ReSetPage(PageCount, 0);
+                            MessageBox.Show(ex.Message);
+                        }), new object[] { });
+                    }
                     
                 }
                 finally
@@ -315,8 +326,18 @@ namespace Galrarix.B
                     this.pagedata1.ReSetPage(PageCount1, TotalCount1);//初始化分页
                     }),new object[]{ });//通过代理将刷新界面与分页放置在UI线程
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    if (!(ex is ThreadAbortException))
+                    {
+                        this.Dispatcher.Invoke(new Action(() =>
+                        {
+                            this.listcomp.Children.Clear();
+                            this.pagedata1.TotalCount = 0;
+                            this.pagedata1.ReSetPage(PageCount1, 0);
+                            MessageBox.Show(ex.Message);
+                        }), new object[] { });
+                    }
                     
                 }
                 finally
