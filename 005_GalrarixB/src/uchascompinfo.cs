@@ -49,6 +49,7 @@ namespace Galrarix.B
             grid.ColumnDefinitions[0].Width = new GridLength(PartsLibraryClass.RightTreeWidth);
             treeParts.PreviewMouseWheel += new System.Windows.Input.MouseWheelEventHandler(TreeMulu_PreviewMouseWheel);
             this.compProduct.ExOpenProduct += new ucCompProductList.OpenProduct(CompProduct_ExOpenProduct);
+            this.Unloaded += (s, args) => PartsLibraryClass.SetRightTreeWidth -= SetTreeWidth;
         }
 
         /// <summary>
@@ -71,6 +72,7 @@ namespace Galrarix.B
                 // On a reload the next SizeChanged of the border is ignored, so re-layout does not
                 // resize the parent window or push a new tree width.
                 isCanChanged = false;
+                PartsLibraryClass.SetRightTreeWidth += SetTreeWidth;
             }
         }
 
@@ -83,7 +85,7 @@ namespace Galrarix.B
         {
             // Only other company views react to a width broadcast; the sender itself already has
             // that width, and the flag stops the resulting SizeChanged from broadcasting again.
-            if (compid != this.CurrComp.ID)
+            if (this.CurrComp == null || compid != this.CurrComp.ID)
             {
                 isCanChanged = false;
                 grid.ColumnDefinitions[0].Width = new GridLength(PartsLibraryClass.RightTreeWidth);
@@ -152,7 +154,13 @@ namespace Galrarix.B
                             // the 110x110 imgLogo size in the XAML; for company ID 42 it ends in
                             // "_42_110x110.png".
                             string imgpath = InterfaceUrl.ILogo + InterfaceUrl.compformat + "_" + CurrComp.ID + "_110x110.png";
-                            client.DownloadFile(imgpath, logopath);
+                            try
+                            {
+                                client.DownloadFile(imgpath, logopath);
+                            }
+                            catch (Exception)
+                            {
+                            }
                         }
 
                         this.Dispatcher.Invoke(new Action(() =>
@@ -663,6 +671,7 @@ namespace Galrarix.B
             MouseWheelEventArgs eventArg = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
             eventArg.RoutedEvent = UIElement.MouseWheelEvent;
             eventArg.Source = sender;
+            e.Handled = true;
             this.treeParts.RaiseEvent(eventArg);
         }
 
@@ -704,7 +713,10 @@ namespace Galrarix.B
                     }
                     // Broadcasts the new width with this company's ID, so every other company view
                     // adopts it while this one ignores it.
-                    PartsLibraryClass.ExSetRightTreeWidth(newWidth, CurrComp.ID);
+                    if (CurrComp != null)
+                    {
+                        PartsLibraryClass.ExSetRightTreeWidth(newWidth, CurrComp.ID);
+                    }
                 }
             }
         }
