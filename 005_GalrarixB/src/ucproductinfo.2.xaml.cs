@@ -194,6 +194,8 @@ namespace Galrarix.B
             // Loaded fires again whenever the control is re-attached to the tree, for example
             // after returning from a sub-page. The flag keeps data from loading twice. RefreshInfo
             // is the explicit reload.
+            PartsLibraryClass.RefreshPro -= new PartsLibraryClass.RefreshProValue(RefreshPro);
+            PartsLibraryClass.RefreshPro += new PartsLibraryClass.RefreshProValue(RefreshPro);
             if (!IsLoadFisrt)
             {
                 IsLoadFisrt = true;
@@ -1035,14 +1037,17 @@ namespace Galrarix.B
                     {
                         DownLoadNormalModel(ProductID, ProductName, skuname);
                     }
+                    else
+                    {
+                        return;
+                    }
                 }
                 else
                 {
                     DownLoadNormalModel(ProductID, ProductName, skuname);
                 }
 
-                // The log entry is written even when the STEP dialog was cancelled or the download
-                // has only just started.
+                // The log entry is written even when the download has only just started.
                 User.AddDownLoadModelLog(UserConfig.LoginUserID, ProductID, true, ProductName, skuname, CurrSkuID);
             }
             catch (Exception)
@@ -1056,7 +1061,7 @@ namespace Galrarix.B
         string GetSaveOtherPath()
         {
             SaveFileDialog sfd = new SaveFileDialog();
-            sfd.InitialDirectory = SaveOtherPath;
+            sfd.InitialDirectory = SaveOtherPath == "" ? "" : Path.GetDirectoryName(SaveOtherPath);
             sfd.Filter = "中间模型（*.step）|*.step";
             sfd.Title = "请选择中间格式文件存放的位置";
             sfd.FileName = GetNewBZJModelName();
@@ -1377,7 +1382,7 @@ namespace Galrarix.B
             else
             {
                 WinModelSavePath win = new WinModelSavePath();
-                // Cancelling the dialog leaves savepath empty, and the callers turn it into "\\".
+                // Cancelling the dialog leaves savepath empty, and CreateSWModel turns it into "\\".
                 if (win.ShowDialog() == true)
                 {
                     savepath = win.SavePath;
@@ -1396,6 +1401,10 @@ namespace Galrarix.B
         {
             string savepath = "";
             savepath = GetSavePath();
+            if (savepath == "")
+            {
+                return;
+            }
             try
             {
                 if (!savepath.EndsWith("\\"))
@@ -1408,8 +1417,7 @@ namespace Galrarix.B
 
 
                 // The ".md" package is unpacked into savepath. The CAD branches below expect
-                // "<Size>.step" there, and the STEP branch expects it to be the first file in the
-                // folder.
+                // "<Size>.step" there, and the STEP branch moves that file.
                 Galrarix.MDFile.MdFile.Decryption(NewFileName, savepath);//解压保存的文件
 
                 #region//各种cad修改文件属性
@@ -1449,12 +1457,20 @@ namespace Galrarix.B
                         break;
                     case CreateModelType.STEP:
                         DirectoryInfo di = new DirectoryInfo(savepath);
-                        if (di.GetFiles().Length > 0)
+                        FileInfo stepfile = new FileInfo(Path.Combine(di.FullName, panelProperty.Tag.ToString() + ".step"));
+                        if (stepfile.Exists)
                         {
-                            // The first file in the save folder is moved to the path chosen in
-                            // GetSaveOtherPath, and Explorer opens with it selected. Other files
-                            // in that folder can be picked first.
-                            di.GetFiles()[0].MoveTo(SaveOtherPath);
+                            // The unpacked "<Size>.step" file is moved to the path chosen in
+                            // GetSaveOtherPath, replacing any existing file there, and Explorer
+                            // opens with it selected.
+                            if (!string.Equals(stepfile.FullName, Path.GetFullPath(SaveOtherPath), StringComparison.OrdinalIgnoreCase))
+                            {
+                                if (File.Exists(SaveOtherPath))
+                                {
+                                    File.Delete(SaveOtherPath);
+                                }
+                                stepfile.MoveTo(SaveOtherPath);
+                            }
                             Process.Start("explorer", "/select," + SaveOtherPath);
                         }
                         return;
@@ -2110,7 +2126,7 @@ namespace Galrarix.B
                     // The dialog object is created on the worker thread but shown on the UI
                     // thread. The worker waits for Invoke to return before reading SaveDWGPath.
                     SaveFileDialog sfd = new SaveFileDialog();
-                    sfd.InitialDirectory = SaveOtherPath;
+                    sfd.InitialDirectory = SaveOtherPath == "" ? "" : Path.GetDirectoryName(SaveOtherPath);
                     sfd.Filter = "二维图纸（*.dwg）|*.dwg";
                     sfd.Title = "请选择二维图纸存放的位置";
                     sfd.FileName = ProdName;
