@@ -167,8 +167,10 @@ namespace Galrarix.B
                                 string stepfilename = GetSaveStepDirName(filename, dir);
                                 if (stepfilename != "")
                                 {
-                                    // File.Move does not overwrite. An existing target raises an
-                                    // IOException, which is reported by the outer catch.
+                                    // File.Move does not overwrite, so an existing target that the
+                                    // user confirmed in the dialog is removed first.
+                                    if (File.Exists(stepfilename) && !string.Equals(Path.GetFullPath(stepfilename), fio.FullName, StringComparison.OrdinalIgnoreCase))
+                                        File.Delete(stepfilename);
                                     File.Move(fio.FullName, stepfilename);
                                     // "/select," opens Explorer with the file highlighted. The
                                     // path is quoted so that spaces survive.
@@ -446,11 +448,13 @@ namespace Galrarix.B
             else
             {
                 WinModelSavePath wsp = new WinModelSavePath();
-                // The path chosen in the dialog is returned unchanged, without the trailing
-                // backslash added in the branch above.
+                // The path chosen in the dialog is given the same trailing backslash as in the
+                // branch above.
                 if (wsp.ShowDialog() == true)
                 {
                     dir = wsp.SavePath;
+                    if (!string.IsNullOrEmpty(dir) && !dir.EndsWith("\\"))
+                        dir += "\\";
                 }
             }
             return dir;
@@ -492,7 +496,7 @@ namespace Galrarix.B
                     ShowCreateType("5", itemProE.Name);
                     break;
                 case CreateModelType.ModelSTEP:
-                    ShowCreateType("6", itemProE.Name); 
+                    ShowCreateType("6", menuitemSaveStep.Name); 
                     break;
             }
             BindProductInfo();
@@ -855,7 +859,7 @@ namespace Galrarix.B
                         {
                             ucChooseSize uci = ListParam.Children[i] as ucChooseSize;
                             ItemValue oldvalue = uci.DataContext as ItemValue;
-                            ItemValue newvalue = ListResult.Find(x => x.ID == oldvalue.ID);
+                            ItemValue newvalue = ListResult == null ? null : ListResult.Find(x => x.ID == oldvalue.ID);
                             if (newvalue != null)
                             {
                                 // Label-type items are collapsed, and GetChooseParam only sends
@@ -1030,6 +1034,7 @@ namespace Galrarix.B
         {
             wait.Visibility = Visibility.Visible;
             Pbar.Visibility = Visibility.Visible;
+            string sizeText = this.txtCreateSize.Text;
             Task.Factory.StartNew(() =>
             {
                 string ModelPath = "";
@@ -1043,7 +1048,7 @@ namespace Galrarix.B
                 }
                 else
                 {
-                     filename = ModelPath + this.txtCreateSize.Text + ".mdstp";
+                     filename = ModelPath + sizeText + ".mdstp";
                 }
                 // A file left from an earlier run is removed so it cannot be extracted in place of
                 // the new one.
