@@ -55,7 +55,12 @@ namespace Galrarix.B
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
             // The as-cast gives null for any other DataContext type; the first task then throws on
-            // EquipInfo.ProdID and adds nothing, and BindImg swallows the same exception.
+            // EquipInfo.ProdID and adds nothing, and BindImg swallows the same exception. A later
+            // load after BindProductInfo has swapped in the product record keeps what it bound.
+            if (EquipInfo != null && !(this.DataContext is EquipObj))
+            {
+                return;
+            }
             EquipInfo = this.DataContext as EquipObj;
             BindProductInfo();
         }
@@ -206,8 +211,7 @@ namespace Galrarix.B
         }
         /// <summary>
         /// Before BindProductInfo swaps the DataContext, the cast gives null; the task then throws
-        /// on product.ID, the empty catch takes it, and finally only hides the overlay, so the
-        /// click shows nothing.
+        /// on product.ID, the catch reports the load error, and finally hides the overlay.
         /// </summary>
         private void OpenBigImg(object sender, RoutedEventArgs e)
         {
@@ -278,6 +282,10 @@ namespace Galrarix.B
                 }
                 catch (Exception)
                 {
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        MessageBoxEx.Show("图片加载错误，请重试！", "查看原图", MessageBoxButton.OK, MessageBoxImage.Error);
+                    }));
                 }
                 finally
                 {
