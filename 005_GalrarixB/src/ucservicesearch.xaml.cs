@@ -38,7 +38,7 @@ namespace Galrarix.B
         public delegate void OpenCompInfoEventHandler(string mdt);
         public event OpenCompInfoEventHandler OpenCompInfoEvent;
         /// <summary>
-        /// Holds the most recent load thread, so EndThread can pause it before the next load
+        /// Holds the most recent load thread, so EndThread can end it before the next load
         /// starts.
         /// </summary>
         private Thread thread = null;
@@ -47,7 +47,7 @@ namespace Galrarix.B
         //分页加载
         private void Pagedata_GoNextPage(int Pageindex)
         {
-            // Pauses any load that is still running, so that it cannot rebuild the list after this
+            // Ends any load that is still running, so that it cannot rebuild the list after this
             // page's load.
             EndThread();
             PageIndex = Pageindex;
@@ -58,8 +58,16 @@ namespace Galrarix.B
                 {
                     BindCompList();
                 }
+                catch (ThreadAbortException)
+                {
+                }
                 catch (Exception)
                 {
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        listcomp.Children.Clear();
+                        txtNoHas.Visibility = System.Windows.Visibility.Visible;
+                    }));
                 }
                 finally
                 {
@@ -79,7 +87,7 @@ namespace Galrarix.B
         /// </summary>
         public void InitializeSearchComp()
         {
-            // The same pause as on a page turn, so that a new search does not race an older one.
+            // The same end as on a page turn, so that a new search does not race an older one.
             EndThread();
             PageIndex = 1;
             this.wait.Visibility = System.Windows.Visibility.Visible;
@@ -197,9 +205,11 @@ namespace Galrarix.B
             // Null before the first load; a thread that has already finished is left alone.
             if (thread != null && thread.IsAlive)
             {
-                // Suspend pauses the thread without ending it, so that thread's finally never
-                // runs; the new load's finally hides the overlay instead.
-                thread.Suspend();
+                // Abort ends the thread; its finally still runs and may hide the overlay before
+                // the new load's finally does. Abort runs on a pool thread, because it waits while
+                // the worker is in its finally block, which waits for this UI thread.
+                Thread old = thread;
+                ThreadPool.QueueUserWorkItem(s => old.Abort());
             }
         }
         private void StartReplaceImg(object sender, ScrollChangedEventArgs e)
