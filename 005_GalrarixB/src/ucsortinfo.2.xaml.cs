@@ -160,7 +160,7 @@ namespace Galrarix.B
         {
             // PageIndex is written on the UI thread and read by the worker through the Bind
             // methods. Each new load replaces thrdmain without stopping the previous thread, so
-            // two loads can overlap, and whichever calls Dispatcher.Invoke last decides what is
+            // two loads can overlap; only the thread still held in thrdmain may change what is
             // shown.
             PageIndex = Pageindex;
             wait.Visibility = Visibility.Visible;
@@ -170,6 +170,7 @@ namespace Galrarix.B
             // touched on the thread that created them.
             thrdmain = new System.Threading.Thread(() =>
             {
+                System.Threading.Thread worker = System.Threading.Thread.CurrentThread;
                 try
                 {
                     //搜索
@@ -208,13 +209,15 @@ namespace Galrarix.B
                 }
                 catch (Exception ex)
                 {
+                    ShowLoadError(ex, worker);
                 }
                 finally
                 {
-                    // This runs whether the load succeeded or threw, so the wait overlay is always
-                    // hidden.
+                    // This runs whether the load succeeded or threw, so the wait overlay is hidden
+                    // once the current load ends.
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (worker != thrdmain) return;
                         scroll.ScrollToHome();
                         wait.Visibility = Visibility.Collapsed;
                     }));
@@ -251,11 +254,13 @@ namespace Galrarix.B
             EndMultiThread();
             thrdmain = new System.Threading.Thread(() =>
             {
+                System.Threading.Thread worker = System.Threading.Thread.CurrentThread;
                 try
                 {
                     BindCompData();
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (worker != thrdmain) return;
                         // The sort bar is only shown for online data. For local or shared-store
                         // data, row 0 collapses to zero height and the separator line is removed.
                         if (!PartsLibraryClass.IsOnLineData)
@@ -268,18 +273,20 @@ namespace Galrarix.B
                             grid.RowDefinitions[0].Height = new GridLength(28);
                             border.BorderThickness = new Thickness(0, 1, 0, 0);
                         }
-                        // ReSetPage runs after Bind has filled TotalCount through its out
-                        // parameter, so the page bar matches the data just fetched.
+                        // ReSetPage runs after Bind has set TotalCount from the fetched count, so
+                        // the page bar matches the data just fetched.
                         pagedata.ReSetPage(PageCount, TotalCount);
                     }));
                 }
                 catch (Exception ex)
                 {
+                    ShowLoadError(ex, worker);
                 }
                 finally
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (worker != thrdmain) return;
                         scroll.ScrollToHome();
                         wait.Visibility = Visibility.Collapsed;
                     }));
@@ -310,11 +317,13 @@ namespace Galrarix.B
             EndMultiThread();
             thrdmain = new System.Threading.Thread(() =>
             {
+                System.Threading.Thread worker = System.Threading.Thread.CurrentThread;
                 try
                 {
                     BindProductData();
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (worker != thrdmain) return;
                         if (!PartsLibraryClass.IsOnLineData)
                         {
                             grid.RowDefinitions[0].Height = new GridLength(0);
@@ -330,11 +339,13 @@ namespace Galrarix.B
                 }
                 catch (Exception ex)
                 {
+                    ShowLoadError(ex, worker);
                 }
                 finally
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (worker != thrdmain) return;
                         scroll.ScrollToHome();
                         wait.Visibility = Visibility.Collapsed;
                     }));
@@ -342,6 +353,33 @@ namespace Galrarix.B
             });
             thrdmain.IsBackground = true;
             thrdmain.Start();
+        }
+
+        /// <summary>
+        /// 加载失败时记录错误并显示提示
+        /// </summary>
+        private void ShowLoadError(Exception ex, System.Threading.Thread worker)
+        {
+            try
+            {
+                DealWithException(ex.ToString());
+            }
+            catch (Exception)
+            {
+            }
+            this.Dispatcher.Invoke(new Action(() =>
+            {
+                if (worker != thrdmain) return;
+                listItem.Children.Clear();
+                if (PartsLibraryClass.IsOnLineData)
+                {
+                    tipempty.SetTip(DataState.NetWork);
+                }
+                else
+                {
+                    tipempty.SetTip(CurrType == ucType.Company ? DataState.ImportCompany : DataState.ImportProduct);
+                }
+            }));
         }
 
         /// <summary>
@@ -359,33 +397,38 @@ namespace Galrarix.B
         /// </summary>
         private void BindProductData()
         {
+            System.Threading.Thread worker = System.Threading.Thread.CurrentThread;
+            int count = TotalCount;
             //具体一级分类下的产品
             List<PartsProductObj> listproduct = new List<PartsProductObj>();
             if (PartsLibraryClass.IsOnLineData)
             {
-                // TotalCount is assigned by the data call on the worker thread and read later on
-                // the UI thread by ReSetPage.
-                listproduct = PartsLibraryInterfaceData.GetProductList(PageIndex, PageCount, CIDPath, "", "", "", SortType, out TotalCount);
+                // The data call fills a local count on the worker thread; TotalCount is set from
+                // it on the UI thread before ReSetPage reads it.
+                listproduct = PartsLibraryInterfaceData.GetProductList(PageIndex, PageCount, CIDPath, "", "", "", SortType, out count);
             }
             else
             {
                 if (PartsLibraryClass.DataType == PartsDataType.Local) //本地
                 {
-                    listproduct = PartsLibraryLocalData.GetProductList(CIDPath, "", PageIndex, PageCount, out TotalCount);
+                    listproduct = PartsLibraryLocalData.GetProductList(CIDPath, "", PageIndex, PageCount, out count);
                 }
                 else //局域网
                 {
-                    listproduct = PartsLibraryLanData.GetProductList(CIDPath, "", PageIndex, PageCount, out TotalCount);
+                    listproduct = PartsLibraryLanData.GetProductList(CIDPath, "", PageIndex, PageCount, out count);
                 }
             }
             //清除之前产品
             this.Dispatcher.Invoke(new Action(() =>
             {
+                if (worker != thrdmain) return;
                 listItem.Children.Clear();
             }));
             //绑定数据
             this.Dispatcher.Invoke(new Action(() =>
             {
+                if (worker != thrdmain) return;
+                TotalCount = count;
                 // A null list means the fetch failed. Online this shows the network tip, offline
                 // it prompts an import. An empty list means the node simply has no entries.
                 if (listproduct == null)
@@ -436,25 +479,29 @@ namespace Galrarix.B
         /// </summary>
         private void BindCompData()
         {
+            System.Threading.Thread worker = System.Threading.Thread.CurrentThread;
+            int count = TotalCount;
             List<PartsCompanyObj> listcomp = new List<PartsCompanyObj>();
             if (PartsLibraryClass.IsOnLineData)
             {
-                listcomp = PartsLibraryInterfaceData.GetCompList(PageIndex, PageCount, CIDPath, "", "", "", SortType, out TotalCount);
+                listcomp = PartsLibraryInterfaceData.GetCompList(PageIndex, PageCount, CIDPath, "", "", "", SortType, out count);
             }
             else
             {
                 if (PartsLibraryClass.DataType == PartsDataType.Local) //本地
                 {
-                    listcomp = PartsLibraryLocalData.GetCompList(CIDPath, "", PageIndex, PageCount, out TotalCount);
+                    listcomp = PartsLibraryLocalData.GetCompList(CIDPath, "", PageIndex, PageCount, out count);
                 }
                 else
                 {
-                    listcomp = PartsLibraryLanData.GetCompList(CIDPath, "", PageIndex, PageCount, out TotalCount);
+                    listcomp = PartsLibraryLanData.GetCompList(CIDPath, "", PageIndex, PageCount, out count);
                 }
             }
             //绑定数据
             this.Dispatcher.Invoke(new Action(() =>
             {
+                if (worker != thrdmain) return;
+                TotalCount = count;
                 listItem.Children.Clear();
                 if (listcomp == null)
                 {
@@ -515,6 +562,7 @@ namespace Galrarix.B
             EndMultiThread();
             thrdmain = new System.Threading.Thread(() =>
             {
+                System.Threading.Thread worker = System.Threading.Thread.CurrentThread;
                 try
                 {
                     // If listpro is given, the caller's list is shown as is and no query is made.
@@ -522,6 +570,7 @@ namespace Galrarix.B
                     BindSearchProduct(listpro);
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (worker != thrdmain) return;
                         if (!PartsLibraryClass.IsOnLineData)
                         {
                             grid.RowDefinitions[0].Height = new GridLength(0);
@@ -537,11 +586,13 @@ namespace Galrarix.B
                 }
                 catch (Exception ex)
                 {
+                    ShowLoadError(ex, worker);
                 }
                 finally
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (worker != thrdmain) return;
                         scroll.ScrollToHome();
                         wait.Visibility = Visibility.Collapsed;
                     }));  
@@ -553,6 +604,8 @@ namespace Galrarix.B
 
         private void BindSearchProduct(List<PartsProductObj> listpro = null)
         {
+            System.Threading.Thread worker = System.Threading.Thread.CurrentThread;
+            int count = TotalCount;
             List<PartsProductObj> listproduct = new List<PartsProductObj>();
             if (listpro != null)
             {
@@ -565,23 +618,25 @@ namespace Galrarix.B
                 {
                     // The online service receives the search text URL-encoded. The local and
                     // shared stores receive it raw.
-                    listproduct = PartsLibraryInterfaceData.GetSearchProdList(PageIndex, PageCount, AppUtility.UrlEncoder(SearchTxt), CIDPath, out TotalCount, out listpkg, SortType);
+                    listproduct = PartsLibraryInterfaceData.GetSearchProdList(PageIndex, PageCount, AppUtility.UrlEncoder(SearchTxt), CIDPath, out count, out listpkg, SortType);
                 }
                 else
                 {
                     if (PartsLibraryClass.DataType == PartsDataType.Local) //检索本地
                     {
-                        listproduct = PartsLibraryLocalData.GetSearchProdList(PageIndex, PageCount, SearchTxt, CIDPath, out TotalCount, out listpkg);
+                        listproduct = PartsLibraryLocalData.GetSearchProdList(PageIndex, PageCount, SearchTxt, CIDPath, out count, out listpkg);
                     }
                     else //局域网
                     {
-                        listproduct = PartsLibraryLanData.GetSearchProdList(PageIndex, PageCount, SearchTxt, CIDPath, out TotalCount, out listpkg);
+                        listproduct = PartsLibraryLanData.GetSearchProdList(PageIndex, PageCount, SearchTxt, CIDPath, out count, out listpkg);
                     }
                 }
             }
             //绑定数据
             this.Dispatcher.Invoke(new Action(() =>
             {
+                if (worker != thrdmain) return;
+                TotalCount = count;
                 listItem.Children.Clear();
                 if (listproduct == null)
                 {
@@ -636,11 +691,13 @@ namespace Galrarix.B
             EndMultiThread();
             thrdmain = new System.Threading.Thread(() =>
             {
+                System.Threading.Thread worker = System.Threading.Thread.CurrentThread;
                 try
                 {
                     BindSearchComp(listcomp);
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (worker != thrdmain) return;
                         if (!PartsLibraryClass.IsOnLineData)
                         {
                             grid.RowDefinitions[0].Height = new GridLength(0);
@@ -656,11 +713,13 @@ namespace Galrarix.B
                 }
                 catch (Exception ex)
                 {
+                    ShowLoadError(ex, worker);
                 }
                 finally
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
+                        if (worker != thrdmain) return;
                         scroll.ScrollToHome();
                         wait.Visibility = Visibility.Collapsed;
                     }));
@@ -672,6 +731,8 @@ namespace Galrarix.B
 
         private void BindSearchComp(List<PartsCompanyObj> listcompt = null)
         {
+            System.Threading.Thread worker = System.Threading.Thread.CurrentThread;
+            int count = TotalCount;
             List<PartsCompanyObj> listcomp = new List<PartsCompanyObj>();
             if (listcompt != null)
             {
@@ -682,19 +743,19 @@ namespace Galrarix.B
                 List<PartsPkgClassObj> listpkg = new List<PartsPkgClassObj>();
                 if (PartsLibraryClass.IsOnLineData)
                 {
-                    listcomp = PartsLibraryInterfaceData.GetSearchCompList(PageIndex, PageCount, AppUtility.UrlEncoder(SearchTxt), CIDPath, out TotalCount, out listpkg, SortType);
+                    listcomp = PartsLibraryInterfaceData.GetSearchCompList(PageIndex, PageCount, AppUtility.UrlEncoder(SearchTxt), CIDPath, out count, out listpkg, SortType);
                 }
                 else
                 {
                     if (PartsLibraryClass.DataType == PartsDataType.Local)
                     {
-                        listcomp = PartsLibraryLocalData.GetSearchCompList(PageIndex, PageCount, SearchTxt, CIDPath, out TotalCount, out listpkg);
+                        listcomp = PartsLibraryLocalData.GetSearchCompList(PageIndex, PageCount, SearchTxt, CIDPath, out count, out listpkg);
                     }
                     else
                     {
                         // The shared-store company search is always passed an empty node instead
                         // of CIDPath.
-                        listcomp = PartsLibraryLanData.GetSearchCompList(PageIndex, PageCount, SearchTxt, "", out TotalCount, out listpkg);
+                        listcomp = PartsLibraryLanData.GetSearchCompList(PageIndex, PageCount, SearchTxt, "", out count, out listpkg);
                     }
                 }
             }
@@ -702,6 +763,8 @@ namespace Galrarix.B
             //绑定数据
             this.Dispatcher.Invoke(new Action(() =>
             {
+                if (worker != thrdmain) return;
+                TotalCount = count;
                 listItem.Children.Clear();
                 if (listcomp == null)
                 {
@@ -853,10 +916,10 @@ namespace Galrarix.B
         /// <param name="e"></param>
         private void StartReplaceImg(object sender, ScrollChangedEventArgs e)
         {
-            // Only downward scrolling triggers loading. Scrolling up passes over items that were
-            // already checked on the way down. Extent or viewport changes that leave
-            // VerticalChange at zero also trigger nothing here.
-            if (e.VerticalChange > 0)
+            // Scrolling either way triggers loading, since a drag of the scrollbar may skip items
+            // that were never shown. Extent or viewport changes that leave VerticalChange at zero
+            // trigger nothing here.
+            if (e.VerticalChange != 0)
             {
                 SetReplaceImg();
             }
