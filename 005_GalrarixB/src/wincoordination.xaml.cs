@@ -104,7 +104,7 @@ namespace Galrarix.B
             }
             else
             {
-                UserSysConfig.PjkSize = this.ActualWidth + "," + this.ActualHeight;
+                UserSysConfig.PjkSize = (int)Math.Round(this.ActualWidth) + "," + (int)Math.Round(this.ActualHeight);
             }
         }
 
@@ -191,9 +191,9 @@ namespace Galrarix.B
         {
 
 
-            // Online data is set first; the block at the end of this method sets it again only
-            // when IsOnLineData is true.
-            PartsLibraryClass.DataType = PartsDataType.OnlineData;
+            // Online data is set first when the user is online, offline data otherwise; the block
+            // at the end of this method sets online data again only when IsOnLineData is true.
+            PartsLibraryClass.DataType = UserConfig.IsOnLine ? PartsDataType.OnlineData : PartsDataType.OfflineData;
 
             if (!PartsLibraryClass.IsOnLineData)
             {
@@ -417,9 +417,8 @@ namespace Galrarix.B
                 panelSearch.IsSearchParts = true;
                 SearchData();
 
-                // Re-selects the resource tab with the current OpenCompMdt after the search tab
-                // has been set up.
-                this.OpenZYK(OpenCompMdt);
+                // Starts the search with the typed text after the search tab has been set up.
+                panelSearch.InitializeSearchData(txtSearch.Text);
             }
         }
         /// <summary>
