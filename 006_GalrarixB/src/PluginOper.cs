@@ -68,28 +68,35 @@ namespace Galrarix.B
                     guid = plugin.GUID;
                     fileName = Galrarix.MdUtility.StartupPath + "plugin" + "\\" + plugin.GUID + "\\" + plugin.Version + "\\pgrun.exe";
                 }
+                else if (guid == "")
+                {
+                    guid = plugin.GUID;
+                }
 
                 // A tracked process whose window can't be restored is removed and killed, then
                 // started again.
-                bool isNeedReOpen = false;
-                if (dicTools.ContainsKey(guid))
+                lock (dicTools)
                 {
-                    MakePluginTop(dicTools[guid], ref isNeedReOpen);
-                }
-                else
-                {
-                    isNeedReOpen = true;
-                }
+                    bool isNeedReOpen = false;
+                    if (dicTools.ContainsKey(guid))
+                    {
+                        MakePluginTop(dicTools[guid], ref isNeedReOpen);
+                    }
+                    else
+                    {
+                        isNeedReOpen = true;
+                    }
 
-                if (isNeedReOpen)
-                {
-                    var pro = System.Diagnostics.Process.Start(fileName);
-                    pro.EnableRaisingEvents = true;
-                    pro.Exited += proc_Exited;
+                    if (isNeedReOpen)
+                    {
+                        var pro = System.Diagnostics.Process.Start(fileName);
+                        pro.EnableRaisingEvents = true;
+                        pro.Exited += proc_Exited;
 
-                    // Add throws on a duplicate key; the entry is removed first when a restart is
-                    // needed.
-                    dicTools.Add(guid, pro);
+                        // Add throws on a duplicate key; the entry is removed first when a restart is
+                        // needed.
+                        dicTools.Add(guid, pro);
+                    }
                 }
 
                 return true;
@@ -154,16 +161,19 @@ namespace Galrarix.B
             {
                 // Breaking right after Remove keeps the enumeration from going on over a changed
                 // dictionary.
-                foreach (var item in dicTools)
+                lock (dicTools)
                 {
-                    if (item.Value == sender)
+                    foreach (var item in dicTools)
                     {
-                        dicTools.Remove(item.Key);
-                        if (isNeedKill)
+                        if (item.Value == sender)
                         {
-                            item.Value.Kill();
+                            dicTools.Remove(item.Key);
+                            if (isNeedKill)
+                            {
+                                item.Value.Kill();
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
