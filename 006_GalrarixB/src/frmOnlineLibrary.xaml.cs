@@ -421,18 +421,24 @@ namespace Galrarix.B
             g.Dispose();
 
             // The default name is time-stamped down to ten-thousandths of a second, for example
-            // "md202401021304051234.jpg". The filter offers jpg and png, but Bitmap.Save(string)
-            // writes PNG data whatever the extension.
+            // "md202401021304051234.jpg". The filter offers jpg and png, and the image is written
+            // as PNG for a .png name and as JPEG otherwise.
             string imgname = "md" + DateTime.Now.ToString("yyyyMMddHHmmssffff") + ".jpg";
             System.Windows.Forms.SaveFileDialog savefile = new System.Windows.Forms.SaveFileDialog();
             savefile.FileName = imgname;
             savefile.Title = "保存简图";
             savefile.Filter = "(图片文件)*.jpg;*.png|*.jpg;*.png";
-            if (savefile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            try
             {
-                string sfilename = savefile.FileName;
-                TransparencyKey.Save(sfilename);
-                ShowPic(sfilename);
+                if (savefile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                {
+                    string sfilename = savefile.FileName;
+                    TransparencyKey.Save(sfilename, System.IO.Path.GetExtension(sfilename).ToLower() == ".png" ? System.Drawing.Imaging.ImageFormat.Png : System.Drawing.Imaging.ImageFormat.Jpeg);
+                    ShowPic(sfilename);
+                }
+            }
+            finally
+            {
                 TransparencyKey.Dispose();
             }
         }
@@ -488,9 +494,9 @@ namespace Galrarix.B
                         }
                         else
                         {
-                            // The search text is appended without URL encoding. Characters such as
-                            // '&' or '#' in it will split or cut off the query.
-                            url = AppUtility.MdHttpServer() + "search/?qt=601:" + nodestruct.ID + "&qin=" + txtSearch.Text.Trim() + "&from=sjb.webbrowser";
+                            // The search text is URL-encoded before it is appended, so characters
+                            // such as '&' or '#' stay part of the qin value.
+                            url = AppUtility.MdHttpServer() + "search/?qt=601:" + nodestruct.ID + "&qin=" + Uri.EscapeDataString(txtSearch.Text.Trim()) + "&from=sjb.webbrowser";
                         }
                     }
                     else
@@ -501,7 +507,7 @@ namespace Galrarix.B
                         }
                         else
                         {
-                            url = AppUtility.MdHttpServer() + "search/?qt=700:" + nodestruct.Type + "&q=" + txtSearch.Text.Trim() + "&from=sjb.webbrowser";
+                            url = AppUtility.MdHttpServer() + "search/?qt=700:" + nodestruct.Type + "&q=" + Uri.EscapeDataString(txtSearch.Text.Trim()) + "&from=sjb.webbrowser";
                         }
                     }
 
@@ -520,12 +526,12 @@ namespace Galrarix.B
                         }
                         else
                         {
-                            url = AppUtility.MdHttpServer() + "search/?qt=701:" + nodestruct.ID + "&qin=" + txtSearch.Text.Trim() + "&from=sjb.webbrowser";
+                            url = AppUtility.MdHttpServer() + "search/?qt=701:" + nodestruct.ID + "&qin=" + Uri.EscapeDataString(txtSearch.Text.Trim()) + "&from=sjb.webbrowser";
                         }
                     }
                     else
                     {
-                        url = AppUtility.MdHttpServer() + "search/?qt=700:4&q=" + txtSearch.Text.Trim() + "&from=sjb.webbrowser";
+                        url = AppUtility.MdHttpServer() + "search/?qt=700:4&q=" + Uri.EscapeDataString(txtSearch.Text.Trim()) + "&from=sjb.webbrowser";
                     }
 
                     if (DestinationUrlType == 1)
@@ -602,16 +608,16 @@ namespace Galrarix.B
                 {
                     if (nodestruct.ID != "")
                     {
-                        url = AppUtility.MdHttpServer() + "search/?qt=601:" + nodestruct.ID + "&qin=" + txtSearch.Text.Trim() + "&from=sjb.webbrowser";
+                        url = AppUtility.MdHttpServer() + "search/?qt=601:" + nodestruct.ID + "&qin=" + Uri.EscapeDataString(txtSearch.Text.Trim()) + "&from=sjb.webbrowser";
                     }
                     else
                     {
-                        url = AppUtility.MdHttpServer() + "search/?qt=700:" + type + "&q=" + txtSearch.Text.Trim() + "&from=sjb.webbrowser";
+                        url = AppUtility.MdHttpServer() + "search/?qt=700:" + type + "&q=" + Uri.EscapeDataString(txtSearch.Text.Trim()) + "&from=sjb.webbrowser";
                     }
                 }
                 else
                 {
-                    url = AppUtility.MdHttpServer() + "search/?qt=700:" + type + "&q=" + txtSearch.Text.Trim() + "&from=sjb.webbrowser";
+                    url = AppUtility.MdHttpServer() + "search/?qt=700:" + type + "&q=" + Uri.EscapeDataString(txtSearch.Text.Trim()) + "&from=sjb.webbrowser";
                 }
 
                 if (DestinationUrlType == 1)
@@ -625,16 +631,16 @@ namespace Galrarix.B
                 {
                     if (nodestruct.ID != "")
                     {
-                        url = AppUtility.MdHttpServer() + "search/?qt=701:" + nodestruct.ID + "&qin=" + txtSearch.Text.Trim() + "&from=sjb.webbrowser";
+                        url = AppUtility.MdHttpServer() + "search/?qt=701:" + nodestruct.ID + "&qin=" + Uri.EscapeDataString(txtSearch.Text.Trim()) + "&from=sjb.webbrowser";
                     }
                     else
                     {
-                        url = AppUtility.MdHttpServer() + "search/?qt=700:4&q=" + txtSearch.Text.Trim() + "&from=sjb.webbrowser";
+                        url = AppUtility.MdHttpServer() + "search/?qt=700:4&q=" + Uri.EscapeDataString(txtSearch.Text.Trim()) + "&from=sjb.webbrowser";
                     }
                 }
                 else
                 {
-                    url = AppUtility.MdHttpServer() + "search/?qt=700:4&q=" + txtSearch.Text.Trim() + "&from=sjb.webbrowser";
+                    url = AppUtility.MdHttpServer() + "search/?qt=700:4&q=" + Uri.EscapeDataString(txtSearch.Text.Trim()) + "&from=sjb.webbrowser";
                 }
 
                 if (DestinationUrlType == 1)
