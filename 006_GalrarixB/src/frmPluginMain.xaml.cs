@@ -144,8 +144,12 @@ namespace Galrarix.B
                         }));
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        MessageBoxEx.Show(ex.Message, "插件");
+                    }));
                 }
                 finally
                 {
@@ -279,6 +283,7 @@ namespace Galrarix.B
         private void BaseWindow_Closing(object sender, System.ComponentModel.CancelEventArgs e)
         {
             PluginOper.listBusy.Clear();
+            this.frmdown.Close();
         }
     }
 }
