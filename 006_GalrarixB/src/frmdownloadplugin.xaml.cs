@@ -39,6 +39,7 @@ namespace Galrarix.B
         /// </summary>
         bool IsComplete = false;
         bool IsExtract = false;
+        int checkStarted = 0;
         public bool IsNeedExit = false;
         public string SoftID = "";
         Net.HttpProc.WebClient client = Net.WebAPI.GetClient(15 * 1000, false);
@@ -69,7 +70,7 @@ namespace Galrarix.B
 
         void CheckIsComplete(object sender, ElapsedEventArgs e)
         {
-            if (IsComplete)
+            if (IsComplete && System.Threading.Interlocked.Exchange(ref checkStarted, 1) == 0)
             {
                 KillMD3DToolsDataExe();
 
@@ -223,6 +224,7 @@ namespace Galrarix.B
             if (dg == MessageBoxResult.OK)
             {
                 client.Cancel();
+                timer.Dispose();
                 try
                 {
                     DeleteTemp();//线程取消时还没有结束，所以再处理一次
@@ -251,7 +253,7 @@ namespace Galrarix.B
                 try
                 {
                     FileInfo info = new FileInfo(this.SavePath);
-                    info.Directory.Delete(true);
+                    info.Delete();
                 }
                 catch (Exception)
                 { }
