@@ -35,7 +35,7 @@ namespace Galrarix.B
 
         protected static void OnPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            d.SetValue(e.Property, e.NewValue);
+            d.SetCurrentValue(e.Property, e.NewValue);
         }
 
         public string DownLoadType
@@ -388,9 +388,19 @@ namespace Galrarix.B
                 {
                     client.DownloadFile(obj.surl, LocalDownPath);
                 }
+                isdownfull = true;
             }
             catch (IOException)
             {
+                this.Dispatcher.Invoke(new Action(() =>
+                {
+                    if (isdownfull || this.Parent == null)
+                        return;
+                    timer.Stop();
+                    StackPanel panel = (StackPanel)this.Parent;
+                    panel.Children.Remove(this);
+                    MessageBoxEx.Show(MainWin, obj.Name + "下载出错,请重新下载!", "插件下载", MessageBoxButton.OK, MessageBoxImage.Error);
+                }));
             }
             catch (Exception)
             {
@@ -421,7 +431,6 @@ namespace Galrarix.B
                 {
                     client.Cancel();
                     pbar.Value = 100;
-                    isdownfull = true;
                     return;
                 }
                 var d = (int)(e.ReceiveProgress * 100);
