@@ -19,6 +19,10 @@ namespace Galrarix.B
         /// 判断右侧是否加载完成
         /// </summary>
         private bool isLoadRight;
+        /// <summary>
+        /// 当前加载是否为失败后的重试
+        /// </summary>
+        private bool isRetry;
         public ucPluginMain()
         {
             InitializeComponent();
@@ -122,8 +126,15 @@ namespace Galrarix.B
                         InitializeGroup(true);
                         isLoadRight = true;
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
+                        if (isRetry)
+                        {
+                            this.Dispatcher.Invoke(new Action(() =>
+                            {
+                                MessageBoxEx.Show(ex.Message, "加载工具");
+                            }));
+                        }
                     }
                     finally
                     {
@@ -133,11 +144,15 @@ namespace Galrarix.B
                         }));
                     }
                     // Any exception leaves isLoadRight false, so the whole load is started again
-                    // as a new task. A failure that keeps recurring retries without a limit or
-                    // delay.
-                    if (!isLoadRight)
+                    // once as a new task. A failure on that retry is reported and not retried.
+                    if (!isLoadRight && !isRetry)
                     {
+                        isRetry = true;
                         InitData();
+                    }
+                    else
+                    {
+                        isRetry = false;
                     }
                 });
         }
