@@ -49,6 +49,8 @@ namespace Galrarix.B
 
         private bool IsLoadPluginContextMenu = false;    //右键菜单
 
+        private bool IsLoadPluginList = false;
+
         private ObservableCollection<ucPluginButton> pluginlist = new ObservableCollection<ucPluginButton>();
 
         //默认图标与插件显示大小
@@ -208,6 +210,16 @@ namespace Galrarix.B
             listbox_plugin.PreviewMouseMove += new System.Windows.Input.MouseEventHandler(Listbox_plugin_PreviewMouseMove);
             listbox_plugin.PreviewMouseLeftButtonUp += new MouseButtonEventHandler(Listbox_plugin_PreviewMouseLeftButtonUp);
             listbox_plugin.QueryContinueDrag += new QueryContinueDragEventHandler(Listbox_plugin_QueryContinueDrag);
+            this.Unloaded += new RoutedEventHandler(PluginGroup_Unloaded);
+        }
+
+        private void PluginGroup_Unloaded(object sender, RoutedEventArgs e)
+        {
+            if (this.Parent == null)
+            {
+                CmnDelegate.EventSetPluginIconSize -= new CmnDelegate.SetPluginIconSize(CommonDeleteEvent_EventSetPluginIconSize);
+                CmnDelegate.SetChangePlugin -= new CmnDelegate.ChangePlugin(CommonDeleteEvent_SetChangePlugin);
+            }
         }
                       
         /// <summary>
@@ -342,7 +354,7 @@ namespace Galrarix.B
             // The drag payload is the ListBoxItem passed to DoDragDrop, whichever group it came
             // from.
             ListBoxItem listItem = e.Data.GetData(typeof(ListBoxItem)) as ListBoxItem; //来源
-            if (!(listItem.Content is ucPluginButton)) return;
+            if (listItem == null || !(listItem.Content is ucPluginButton)) return;
             ucPluginButton pluginCtl = listItem.Content as ucPluginButton;
 
             ucPluginButton pluginDesti = null; //目标
@@ -739,6 +751,10 @@ namespace Galrarix.B
         /// <param name="e"></param>
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
+            CmnDelegate.EventSetPluginIconSize -= new CmnDelegate.SetPluginIconSize(CommonDeleteEvent_EventSetPluginIconSize);
+            CmnDelegate.EventSetPluginIconSize += new CmnDelegate.SetPluginIconSize(CommonDeleteEvent_EventSetPluginIconSize);
+            CmnDelegate.SetChangePlugin -= new CmnDelegate.ChangePlugin(CommonDeleteEvent_SetChangePlugin);
+            CmnDelegate.SetChangePlugin += new CmnDelegate.ChangePlugin(CommonDeleteEvent_SetChangePlugin);
             InitializePluginMenu();
             switch (IconSize)
             {
@@ -754,10 +770,16 @@ namespace Galrarix.B
             }
             // The ListBox Tag holds the group ID.
             listbox_plugin.Tag = PluginGroupID;
+            pluginmenu.Opened -= new RoutedEventHandler(Pluginmenu_Opened);
             pluginmenu.Opened += new RoutedEventHandler(Pluginmenu_Opened);
             exp_plugingroup.Header = PluginGroupName;
             // The default group's tooltip says that newly enabled plugins are placed in it.
             exp_plugingroup.ToolTip = IsDefaultGroup ? PluginGroupName + "(启用的插件将会在默认分组)" : PluginGroupName;
+            if (IsLoadPluginList)
+            {
+                return;
+            }
+            IsLoadPluginList = true;
             List<PluginObj> listplugin = new List<PluginObj>();
             // Plugins are loaded off the UI thread. The list and its binding are created on the
             // dispatcher.
@@ -1020,7 +1042,10 @@ namespace Galrarix.B
                 return;
             }
             catch (Exception)
-            { }
+            {
+                MessageBoxEx.Show("卸载插件失败,请稍候重试", "卸载插件");
+                return;
+            }
 
             if (UserConfig.LoginUserID < 0)
             {
@@ -1279,6 +1304,7 @@ namespace Galrarix.B
         {
             PluginOper pluginOper = new PluginOper();
             // Open runs the plugin when the button raises runPlugin, for example after a download.
+            runParent.runPlugin -= Open;
             runParent.runPlugin += Open;
             // Only real plugins carry a PluginObj tag. Any other tag is the add button, which
             // opens the plugin library window.
@@ -1368,9 +1394,10 @@ namespace Galrarix.B
                     {
                         listplugin = Plugin.GetGroupPlugin(groupid);
                     }
-                    // An empty or missing result leaves the group's list empty.
+                    // An empty or missing result leaves only the add button in the group's list.
                     if (listplugin == null || listplugin.Count == 0)
                     {
+                        itemchild.pluginlist.Add(itemchild.GetAddBtn());
                         return;
                     }
                     foreach (PluginObj item in listplugin)
@@ -1383,6 +1410,7 @@ namespace Galrarix.B
                             itemchild.listbox_plugin.ItemsSource = itemchild.pluginlist;
                         }
                     }
+                    itemchild.pluginlist.Add(itemchild.GetAddBtn());
                 }
             }
         }
@@ -1419,15 +1447,15 @@ namespace Galrarix.B
                             int count = 0;
                             // count is never incremented. The loop ends only because each pass
                             // moves element 0 into the default group and removes it, so the list
-                            // shrinks until it is empty.
-                            while(count < pluginlist.Count)
+                            // shrinks until only the add button is left.
+                            while(count < pluginlist.Count && pluginlist[0].PluginButton.Tag is PluginObj)
                             {                                
                                     PluginObj obj = pluginlist[0].PluginButton.Tag as PluginObj;
                                     obj.PGroupID = defaultgroup.PluginGroupID;
                                     obj.SortID = Plugin.GetGroupMaxSortID(obj.PGroupID);
                                     Plugin.UpdatePlugin(obj);
                                     pluginlist[0].PluginButton.Tag = obj;                                    
-                                    defaultgroup.pluginlist.Add(pluginlist[0]);
+                                    defaultgroup.pluginlist.Insert(Math.Max(defaultgroup.pluginlist.Count - 1, 0), pluginlist[0]);
                                     pluginlist.Remove(pluginlist[0]);
                             }
                             defaultgroup.listbox_plugin.ItemsSource = defaultgroup.pluginlist;
@@ -1449,15 +1477,15 @@ namespace Galrarix.B
                                         int count = 0;
                                         // This has the same shape as the local loop above: count
                                         // stays 0 and pluginlist[0] is consumed each pass until
-                                        // the list is empty.
-                                        while (count < pluginlist.Count)
+                                        // only the add button is left.
+                                        while (count < pluginlist.Count && pluginlist[0].PluginButton.Tag is PluginObj)
                                         {
                                             PluginObj obj = pluginlist[0].PluginButton.Tag as PluginObj;
                                             obj.PGroupID = defaultgroup.PluginGroupID;
                                             obj.SortID = Plugin.GetMaxGroupPluginSortID(obj.PGroupID);
                                             Plugin.UpdateServerPlugin(obj);
                                             pluginlist[0].PluginButton.Tag = obj;
-                                            defaultgroup.pluginlist.Add(pluginlist[0]);
+                                            defaultgroup.pluginlist.Insert(Math.Max(defaultgroup.pluginlist.Count - 1, 0), pluginlist[0]);
                                             pluginlist.Remove(pluginlist[0]);
                                         }
                                     }));
@@ -1688,9 +1716,7 @@ namespace Galrarix.B
                             return;
                         } 
                 }
-                // The new group object is stored on this control's Tag, and ActionAdd is raised so
-                // listeners can add the group.
-                this.Tag = pluginGroup;
+                // ActionAdd is raised with the new group object so listeners can add the group.
                 CmnDelegate.ESetChangePluginGroup(pluginGroup, ActionType.ActionAdd);                
             }            
         }
