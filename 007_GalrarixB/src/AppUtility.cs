@@ -604,13 +604,15 @@ namespace Galrarix.B
             try
             {
                 Stream stream = client.DownloadData(url);
-                img = System.Drawing.Image.FromStream(stream);
+                using (System.Drawing.Image src = System.Drawing.Image.FromStream(stream))
+                    img = new System.Drawing.Bitmap(src);
                 stream.Close();
             }
             catch (Exception )
             {
                 Stream stream = client.DownloadData(url);
-                img = System.Drawing.Image.FromStream(stream);
+                using (System.Drawing.Image src = System.Drawing.Image.FromStream(stream))
+                    img = new System.Drawing.Bitmap(src);
                 stream.Close();
             }
             return img;
@@ -627,7 +629,6 @@ namespace Galrarix.B
             try
             {
                 stream = client.DownloadData(url);
-                stream.Close();
             }
             catch (Exception)
             {
@@ -664,7 +665,7 @@ namespace Galrarix.B
         {
             long len = 0;
 
-            if (!File.Exists(filePath))
+            if (Directory.Exists(filePath))
             {
                 string[] fileOrDirectoryArray = Directory.GetFileSystemEntries(filePath);
                 foreach (string fileOrDirectory in fileOrDirectoryArray)
@@ -672,7 +673,7 @@ namespace Galrarix.B
                     len += FileSize(fileOrDirectory);
                 }
             }
-            else
+            else if (File.Exists(filePath))
             {
                 FileInfo file = new FileInfo(filePath);
                 return file.Length;
@@ -884,6 +885,7 @@ namespace Galrarix.B
                 FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
                 if (fs.Length == 0)
                 {
+                    fs.Close();
                     return FileExtension.TXT;
                 }
                 BinaryReader r = new BinaryReader(fs);
