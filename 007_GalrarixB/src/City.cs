@@ -117,10 +117,12 @@ namespace Galrarix.B
         public static void InitialAllCity()
         {
             string str = "";
-            Stream info = Application.GetResourceStream(new Uri(@"pack://application:,,,/butility;component/images/PCS.txt")).Stream;
-            byte[] input = new byte[info.Length];
-            info.Read(input, 0, (int)info.Length);
-            str = Encoding.GetEncoding("gb2312").GetString(input);
+            using (Stream info = Application.GetResourceStream(new Uri(@"pack://application:,,,/butility;component/images/PCS.txt")).Stream)
+            {
+                byte[] input = new byte[info.Length];
+                info.Read(input, 0, (int)info.Length);
+                str = Encoding.GetEncoding("gb2312").GetString(input);
+            }
             JavaScriptSerializer js = new JavaScriptSerializer();
             if (listall.Count == 0)
             {
