@@ -139,16 +139,16 @@ namespace Galrarix.B
         //同步该事件
         public static object LockInlineFlag = new object();
         /// <summary>
-        /// The null check and the call both happen inside the lock. They are only consistent with
-        /// subscribe and unsubscribe if those also lock LockInlineFlag, and the event accessors
-        /// here do not.
+        /// The null check and the call both happen inside the lock, on a local copy of the field,
+        /// so a handler removed on another thread cannot make the call see null.
         /// </summary>
         public static void ESetChangeLineState(bool isonline)
         {
             lock (LockInlineFlag)
             {
-                if (SetChangeLineState == null) return;
-                SetChangeLineState(isonline);
+                ChangeLineState handler = SetChangeLineState;
+                if (handler == null) return;
+                handler(isonline);
             }
         }
 
