@@ -64,8 +64,8 @@ namespace Galrarix.B
                 {
                     System.Xml.XmlNode xsrc = xnode.Attributes.GetNamedItem("src");
                     // src must be present: otherwise GetNamedItem returns null and reading
-                    // InnerXml throws.
-                    listobj.Add(new DataObj() { dataType = DataType.IMG, dataContent = xsrc.InnerXml });
+                    // Value throws.
+                    listobj.Add(new DataObj() { dataType = DataType.IMG, dataContent = xsrc.Value });
                     if (xnode.ChildNodes.Count > 0)
                     {
                         GetChild(xnode);
