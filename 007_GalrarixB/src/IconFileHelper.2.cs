@@ -37,7 +37,10 @@ namespace Galrarix.B
 		//将图标信息内容写至文件
 		private static void WriteDirEntry(System.Drawing.Icon icon, BinaryWriter bw)
 		{
-            WriteDirEntry(icon.ToBitmap(), bw);
+            using (System.Drawing.Bitmap bmp = icon.ToBitmap())
+            {
+                WriteDirEntry(bmp, bw);
+            }
 		}
         /// <summary>
         /// Builds the 16-byte ICONDIRENTRY for a 24-bit image with a 1-bit AND mask.
