@@ -60,7 +60,10 @@ namespace Galrarix.B
         {
             // Converts the icon to a Bitmap and reuses the bitmap path, so an icon is saved as one
             // 24-bit image the size of that bitmap.
-            WriteDirEntry(icon.ToBitmap(), bw);
+            using (Bitmap bmp = icon.ToBitmap())
+            {
+                WriteDirEntry(bmp, bw);
+            }
         }
 
         /// <summary>
