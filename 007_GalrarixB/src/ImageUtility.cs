@@ -59,7 +59,8 @@ namespace Galrarix.B
             string icon = AppUtility.GetOfflineCompFolder(compid, false) + compid.ToString() + ".ico";
             if (!File.Exists(icon))
             {
-                using (System.Drawing.Bitmap bitmap1 = new Bitmap(folder))
+                using (Stream logoStream = folder.StartsWith("pack://") ? System.Windows.Application.GetResourceStream(new Uri(folder)).Stream : null)
+                using (System.Drawing.Bitmap bitmap1 = logoStream != null ? new Bitmap(logoStream) : new Bitmap(folder))
                 {
 					IconFileHelper.Save(bitmap1, icon);
                 }
@@ -89,7 +90,7 @@ namespace Galrarix.B
                 FileInfo fileInfo = new FileInfo(folder);
                 // A cached file of exactly 1009 bytes, or an empty file, is treated as invalid and
                 // downloaded again. This check is repeated after the download.
-                if (File.Exists(folder) && fileInfo.Length != 1009 && fileInfo.Length > 0)
+                if (ischange || (File.Exists(folder) && fileInfo.Length != 1009 && fileInfo.Length > 0))
                 {
                     // When ischange is set, temppath must point to an existing file. It is copied
                     // over the cached logo and then deleted once the copy is present.
@@ -159,7 +160,8 @@ namespace Galrarix.B
             if (File.Exists(filepath))
                 return filepath;
             StreamResourceInfo aa = System.Windows.Application.GetResourceStream(new Uri("pack://application:,,,/butility;component/images/app.ico"));
-            StreamToFile(aa.Stream, filepath);
+            using (aa.Stream)
+                StreamToFile(aa.Stream, filepath);
             }
             catch (Exception)
             { }
