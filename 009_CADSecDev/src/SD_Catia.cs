@@ -90,9 +90,9 @@ namespace CADSecDev
             }
             finally
             {
-                // Runs on success and on failure, so the source exchange file is removed even when
-                // the export threw.
-                File.Delete(filePath);
+                // The source exchange file is removed only after the export and close succeeded.
+                if (result == 1)
+                    File.Delete(filePath);
             }
             return result;
         }
