@@ -158,8 +158,8 @@ namespace CADSecDev
                 // The working directory is set to the source folder so that references are
                 // resolved next to the source file while it opens.
                 swApp.SetCurrentWorkingDirectory(path1);
-                // Opens silently. A failed open leaves swModel null, and only the error codes
-                // checked below are turned into messages.
+                // Opens silently. A failed open leaves swModel null, and that is reported as a
+                // message below.
                 swModel = swApp.OpenDoc6(fileInfo.FullName, type, 1, "", ref err, ref warn); 
 
 
@@ -179,6 +179,10 @@ namespace CADSecDev
                 if (err == 8192 || err == 2)
                 {
                     throw new Exception("该模型为未来版本的模型，请用更高版本SolidWorks打开！");
+                }
+                if (swModel == null)
+                {
+                    throw new Exception("模型打开失败，错误代码：" + err.ToString() + "，" + fileInfo.FullName);
                 }
 
                 //1:切换模型的配置到指定的名称
@@ -258,7 +262,7 @@ namespace CADSecDev
                                         // A value from dic takes precedence over the table value
                                         // only when the pattern matches it, so values such as
                                         // "abc" or "-5" leave the table value in place.
-                                        if (dic.ContainsKey(afterspilt) && !string.IsNullOrWhiteSpace(dic[afterspilt]) && Regex.IsMatch(dic[afterspilt], @"^\d+(.\d+)?$"))
+                                        if (dic.ContainsKey(afterspilt) && !string.IsNullOrWhiteSpace(dic[afterspilt]) && Regex.IsMatch(dic[afterspilt], @"^\d+(\.\d+)?$"))
                                         {
                                             paraValue = dic[afterspilt];
                                             removeKey.Add(afterspilt);
@@ -299,24 +303,16 @@ namespace CADSecDev
                                         {
                                             if (paratype == (int)swDimensionParamType_e.swDimensionParamTypeDoubleAngular)
                                             {
-                                                // Values below 1 are multiplied by 1000 and values
-                                                // of 1000 or more are divided by 1000. For example,
-                                                // 0.5 becomes 500, and 1500 becomes 1.5.
-                                                if (value < 1.0)
-                                                {
-                                                    value *= 1000;
-                                                }
-                                                if (value >= 1000)
-                                                {
-                                                    value /= 1000;
-                                                }
+                                                // Table angles are in degrees and SetSystemValue2
+                                                // takes radians.
+                                                value = value * Math.PI / 180.0;
 
                                             }
                                             else
                                             {
                                                 if (paratype == (int)swDimensionParamType_e.swDimensionParamTypeDoubleLinear)
                                                 {
-                                                    value = value * Math.PI / 180.0;
+                                                    value /= 1000;
                                                 }
                                                 else
                                                 {
@@ -499,8 +495,8 @@ namespace CADSecDev
                                 cusPropValue = dataRow["ParaValue"];
                                 if (cusPropName.StartsWith("."))
                                 {
-                                    // A '0' is appended to the end of the name here.
-                                    cusPropName += "0";
+                                    // A leading '0' is added to the name here.
+                                    cusPropName = "0" + cusPropName;
                                 }
                                 SetCusProp(cusPropName, cusPropValue, swCusPropMgr);
                             }
@@ -605,7 +601,7 @@ namespace CADSecDev
                 var path2 = Path.GetDirectoryName(DestDocFullName);
                 swApp.SetCurrentWorkingDirectory(path2);
                 // err and warn are reused from the first open. Only the same-title code is checked
-                // on this reopen.
+                // on this reopen, and a null model where the assembly pass below needs it.
                 swModel = swApp.OpenDoc6(DestDocFullName, type, 1, "", ref err, ref warn);
                 if (err == (int)swFileLoadError_e.swFileWithSameTitleAlreadyOpen)
                 {
@@ -618,9 +614,13 @@ namespace CADSecDev
                 // final.
                 if (type != (int)swDocumentTypes_e.swDocPART)
                 {
-                    // Writes to the configuration named "默认", so the configuration manager must
-                    // contain that name for the properties to apply there.
-                    CustomPropertyManager swDefaultPropMgr = swModel.Extension.CustomPropertyManager["默认"];
+                    if (swModel == null)
+                    {
+                        throw new Exception("模型打开失败，错误代码：" + err.ToString() + "，" + DestDocFullName);
+                    }
+                    // Writes to the SKU configuration, which is the name the active configuration
+                    // was given before saving.
+                    CustomPropertyManager swDefaultPropMgr = swModel.Extension.CustomPropertyManager[customConfigName];
                     #region 处理通用属性
                     /*
                     1、先遍历模型所有节点属性，删除；
@@ -649,8 +649,8 @@ namespace CADSecDev
         /// <summary>
         /// Same flow as OpenSeriesTableModel, with these differences. Part rows come from
         /// dataTable1. A null proCompress is tolerated. Both documents are closed before the
-        /// reopen. The assembly pass after the save writes to the SKU configuration instead of
-        /// "默认". Every exception is replaced by one that carries only the failing method.
+        /// reopen. Every exception is replaced by one that carries the failing method and the
+        /// original message.
         /// </summary>
         public static void OpenSeriesTableModel0(string fullname,
         string DestDocFullName,
@@ -759,6 +759,10 @@ namespace CADSecDev
                     {
                         throw new Exception("该模型为未来版本的模型，请用更高版本SolidWorks打开！");
                     }
+                    if (swModel == null)
+                    {
+                        throw new Exception("模型打开失败，错误代码：" + err.ToString() + "，" + fullname);
+                    }
 
                     //1:切换模型的配置到指定的名称
                     string defaultConfigName = swModel.ConfigurationManager.ActiveConfiguration.Name;
@@ -820,7 +824,7 @@ namespace CADSecDev
                                         //--添加参数化配置正则表规则------20240419-----
                                         if (dic != null && dic.Count > 0)
                                         {
-                                            if (dic.ContainsKey(afterspilt) && !string.IsNullOrWhiteSpace(dic[afterspilt]) && Regex.IsMatch(dic[afterspilt], @"^\d+(.\d+)?$"))
+                                            if (dic.ContainsKey(afterspilt) && !string.IsNullOrWhiteSpace(dic[afterspilt]) && Regex.IsMatch(dic[afterspilt], @"^\d+(\.\d+)?$"))
                                             {
                                                 paraValue = dic[afterspilt];
                                                 removeKey.Add(afterspilt);
@@ -854,18 +858,11 @@ namespace CADSecDev
                                                     break;
 
                                                 case (int)swDimensionParamType_e.swDimensionParamTypeDoubleAngular:
-                                                    if (value < 1.0)
-                                                    {
-                                                        value *= 1000;
-                                                    }
-                                                    if (value >= 1000)
-                                                    {
-                                                        value /= 1000;
-                                                    }
+                                                    value = value * Math.PI / 180.0;
                                                     break;
 
                                                 case (int)swDimensionParamType_e.swDimensionParamTypeDoubleLinear:
-                                                    value = value * Math.PI / 180.0;
+                                                    value /= 1000;
                                                     break;
 
                                                 default:
@@ -910,9 +907,8 @@ namespace CADSecDev
                         }
                         catch (Exception ex)  //处理标注尺寸和压缩特征可能引起的异常
                         {
-                            // Only the stack trace text is kept, and the original message is
-                            // dropped.
-                            throw new Exception("---错误---" + ex.StackTrace);
+                            // The original message and the stack trace text are kept.
+                            throw new Exception("---错误---" + ex.Message + " " + ex.StackTrace, ex);
                         }
                         #endregion
                         #region 处理通用属性
@@ -1015,7 +1011,7 @@ namespace CADSecDev
                                     cusPropValue = dataRow["ParaValue"];
                                     if (cusPropName.StartsWith("."))
                                     {
-                                        cusPropName += "0";
+                                        cusPropName = "0" + cusPropName;
                                     }
                                     SetCusProp(cusPropName, cusPropValue, swCusPropMgr);
                                 }
@@ -1117,6 +1113,10 @@ namespace CADSecDev
 
                     if (type != (int)swDocumentTypes_e.swDocPART)
                     {
+                        if (swModel == null)
+                        {
+                            throw new Exception("模型打开失败，错误代码：" + err.ToString() + "，" + DestDocFullName);
+                        }
                         // Points at the SKU configuration of the reopened file, not at "默认".
                         swCusPropMgr = swModel.Extension.CustomPropertyManager[customConfigName];
                         #region 处理通用属性
@@ -1144,9 +1144,9 @@ namespace CADSecDev
             }
             catch (Exception ex)
             {
-                // Every failure in this method is reported only by the method that threw, so
-                // messages such as the same-title notice never reach the caller.
-                throw new Exception("错误:" + ex.TargetSite);
+                // Every failure in this method is reported with the method that threw and the
+                // original message, which also stays available as the inner exception.
+                throw new Exception("错误:" + ex.TargetSite + " " + ex.Message, ex);
 
             }
         }
@@ -1275,7 +1275,7 @@ namespace CADSecDev
             }
             catch (Exception ex)
             {
-                throw new Exception("---错误----------" + ex.StackTrace);
+                throw new Exception("---错误----------" + ex.Message + " " + ex.StackTrace, ex);
             }
 
         }
