@@ -27,7 +27,9 @@ namespace CYDEVEX
 		public void readConfigFile(){ 
 			if (File.Exists(configFileName)) {  
 				FileStream fs = new FileStream(configFileName, FileMode.Open); 
-				StreamReader sr = new StreamReader(fs); 
+				StreamReader sr = null;
+				try {
+				sr = new StreamReader(fs); 
 				sr.BaseStream.Seek(0, SeekOrigin.Begin); 
 				String line = sr.ReadLine(); 
 				while (line != null) { 
@@ -67,6 +69,12 @@ namespace CYDEVEX
 				sr.Dispose(); 
 				fs.Close(); 
 				fs.Dispose();
+				} finally {
+					if (sr != null) {
+						sr.Dispose();
+					}
+					fs.Dispose();
+				}
 			} 
 		} 
 
