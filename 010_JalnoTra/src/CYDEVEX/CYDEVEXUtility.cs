@@ -31,16 +31,18 @@ namespace CYDEVEX
                 for (int j = 0; j < infoByte.Length; j++)
                 {
                     string name = infoByte[j].Name;
-                    // A null property value makes ToString throw, so every public property must be
-                    // set before calling this.
+                    // A null property value is written as an empty string.
                     object obj = infoByte[j].GetValue(list[i], null);
                     // Both key and value are wrapped by GetJsonEx, so a property Age = 3 gives
                     // \"Age\":\"3\", with every value written as a string.
-                    strJson += string.Format("{0}:{1},", GetJsonEx(name), GetJsonEx(obj.ToString()));
+                    strJson += string.Format("{0}:{1},", GetJsonEx(name), GetJsonEx(obj == null ? "" : obj.ToString()));
                 }
-                // Drops the trailing comma after the last property; with no public properties this
-                // removes the opening brace instead and unbalances the output.
-                strJson = strJson.Substring(0, strJson.Length - 1);
+                // Drops the trailing comma after the last property; with no public properties there
+                // is no comma and nothing is removed.
+                if (infoByte.Length > 0)
+                {
+                    strJson = strJson.Substring(0, strJson.Length - 1);
+                }
                 strJson += "}";
                 // Items are separated by commas with none after the last, so an empty list yields
                 // "[]".
