@@ -149,7 +149,7 @@ namespace JalnoTra
         public String Id;
 
         /**参加会议成员账号或手机号*/
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 65)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 65)]
         public byte[] member;
 
         /** 成员权限*/
@@ -161,7 +161,7 @@ namespace JalnoTra
         public bool isVoIP;
 
         /**访问状态 0，允许访问 1，禁止访问*/
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 65)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 65)]
         public byte[] state;
     };
 
@@ -204,7 +204,7 @@ namespace JalnoTra
         public String Id;
 
         /**参加会议成员账号或手机号*/
-        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 65)]
+        [MarshalAs(UnmanagedType.ByValArray, SizeConst = 65)]
         public byte[] member;
 
         /**说话听话状态  MMS_ForbidData 禁止发言，0 允许发言  MMS_ForbidRecvData 禁止听，0 允许听*/
