@@ -224,7 +224,7 @@ namespace CYDEVEX
         /// <summary>
         /// Serializes each item's public instance properties into an object of escaped-quote
         /// key/value strings. Every value goes through ToString, so numbers and booleans end up
-        /// quoted. An empty list yields "[]". Property order follows whatever GetProperties
+        /// quoted; a null value is written as an empty string. An empty list yields "[]". Property order follows whatever GetProperties
         /// returns.
         /// </summary>
         private static string GetObjJson<T>(List<T> list)
@@ -241,7 +241,7 @@ namespace CYDEVEX
                 {
                     string key = ps[j].Name;
                     var value = ps[j].GetValue(list[i], null);
-                    json += string.Format("{0}:{1},",GetJsonEx(key), GetJsonEx(value.ToString()));
+                    json += string.Format("{0}:{1},",GetJsonEx(key), GetJsonEx(value == null ? "" : value.ToString()));
                 }
                 //去除切割字符串号
                 json = json.Substring(0, json.Length - 1);
@@ -261,11 +261,11 @@ namespace CYDEVEX
         /// <summary>
         /// Wraps intro in backslash-escaped quotes, so GetJsonEx("Name") returns backslash, quote,
         /// Name, backslash, quote. Inside the outer CT string these decode back to plain quotes.
-        /// intro itself is copied unchanged.
+        /// Quotes and backslashes inside intro are escaped for both the inner and the outer level.
         /// </summary>
         public static string GetJsonEx(string intro)
         {
-            return string.Format("\\\"{0}\\\"", intro);
+            return string.Format("\\\"{0}\\\"", intro.Replace("\\", "\\\\\\\\").Replace("\"", "\\\\\\\""));
         }
     }
 }
