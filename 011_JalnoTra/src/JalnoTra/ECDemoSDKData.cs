@@ -118,7 +118,7 @@ namespace JalnoTra
 		public int meetingType;
 		[MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
 		public string Id;
-		[MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
 		public byte[] member;
 		public int speaklisen;
 		/// <summary>
@@ -134,11 +134,11 @@ namespace JalnoTra
 		public int meetingType;
 		[MarshalAs(UnmanagedType.ByValTStr, SizeConst = 128)]
 		public string Id;
-		[MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
 		public byte[] member;
 		public int authority;
 		public bool isVoIP;
-		[MarshalAs(UnmanagedType.ByValTStr, SizeConst = 64)]
+		[MarshalAs(UnmanagedType.ByValArray, SizeConst = 64)]
 		public byte[] state;
 	}
 
