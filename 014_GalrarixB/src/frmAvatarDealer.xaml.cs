@@ -62,9 +62,11 @@ namespace Galrarix.B
                 //转换成图片文件
                 JpegBitmapEncoder jbe = new JpegBitmapEncoder();
                 jbe.Frames.Add(BitmapFrame.Create(CurBitMap));
-                FileStream fs = new FileStream(path, FileMode.Create, FileAccess.ReadWrite);
-                jbe.Save(fs);
-                fs.Close();
+                using (FileStream fs = new FileStream(path, FileMode.Create, FileAccess.ReadWrite))
+                {
+                    jbe.Save(fs);
+                    fs.Close();
+                }
                 logotempfilepath = path;
                 // Setting DialogResult on a window shown with ShowDialog already closes it; the
                 // Close in finally then runs on a closing window.
