@@ -29,6 +29,16 @@ namespace BaseData.Tests
         }
 
         [Fact]
+        public void Login_WithPlusInUserNameAndAmpersandInPassword_AsTheLoginFormSendsThem()
+        {
+            fx.Server.Store.Users.Add(new WebApiStub.StoreUser { UserID = 1077, UserName = "li+cad", PasswordHash = WebApiStub.Store.Hash("a&b c+1") });
+
+            UserModel user = ApiHelper.Login("li+cad", System.Web.HttpUtility.UrlEncode("a&b c+1"));
+
+            Assert.Equal(1077, user.UserID);
+        }
+
+        [Fact]
         public void Login_WhenServerUnreachable_ThrowsNetworkError()
         {
             string saved = WebAPI.BaseAddress;
@@ -69,6 +79,10 @@ namespace BaseData.Tests
             Assert.Equal(ModelExist.All, ApiHelper.CheckModelExist("1001", "M8x20"));
             Assert.Equal(ModelExist.Step, ApiHelper.CheckModelExist("1002", "6204"));
             Assert.Equal(ModelExist.None, ApiHelper.CheckModelExist("9999", "x"));
+
+            fx.Server.Store.Models.Add(new WebApiStub.StoreModel { ProdId = "1003", SkuName = "M8 x 20", StepFile = "s.zip" });
+            fx.Server.Store.Models.Add(new WebApiStub.StoreModel { ProdId = "1003", SkuName = "M8 x 20#A&B", FeatureFile = "f.zip", StepFile = "s.zip" });
+            Assert.Equal(ModelExist.All, ApiHelper.CheckModelExist("1003", "M8 x 20#A&B"));
         }
     }
 }
