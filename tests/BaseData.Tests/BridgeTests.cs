@@ -34,5 +34,32 @@ namespace BaseData.Tests
                 Assert.True(UserConfig.GetConfig().TopMost);
             }
         }
+
+        [Fact]
+        public void PageWindow_DownloadPlugin_WithoutVersion_HandsThePlugInOn()
+        {
+            SysPluginModel got = null;
+            GlobalDelegate.DownloadPluginEventHanlder handler = m => got = m;
+            GlobalDelegate.Instance.DownloadPluginEvent += handler;
+            try
+            {
+                using (var frm = new FrmNoResize("http://mdbox.web/Web/confirm.html", 300, 116))
+                {
+                    var plugin = CfrV8Value.CreateObject(new CfrV8Accessor());
+                    plugin.SetValue("ID", CfrV8Value.CreateInt(301), CfxV8PropertyAttribute.None);
+                    plugin.SetValue("SoftKey", CfrV8Value.CreateString("GEAR"), CfxV8PropertyAttribute.None);
+                    plugin.SetValue("SoftName", CfrV8Value.CreateString("齿轮"), CfxV8PropertyAttribute.None);
+                    plugin.SetValue("BaseFile", CfrV8Value.CreateString("gear.exe"), CfxV8PropertyAttribute.None);
+                    frm.GlobalObject["downloadPlugin"].Invoke(plugin);
+                }
+            }
+            finally
+            {
+                GlobalDelegate.Instance.DownloadPluginEvent -= handler;
+            }
+
+            Assert.Equal("GEAR", got.SoftKey);
+            Assert.Equal("", got.Version);
+        }
     }
 }
