@@ -262,6 +262,7 @@ namespace Galrarix.B
                     {
                         client.DownloadProgressChanged += new WebClientDownloadEvent(DownLoadedProgress);
                         client.DownloadFile(DownUrl, mxpath);
+                        this.IsDownFull = true;
                     }
                     catch (Exception ex)
                     {
@@ -289,7 +290,6 @@ namespace Galrarix.B
         {
             if (e.bytesReceived == e.totalBytes)
             {
-                this.IsDownFull = true;
                 this.Dispatcher.Invoke(new Action(() =>
                 {
                     this.Pbar.Value = 100;
