@@ -85,6 +85,7 @@ namespace Galrarix.B
             {
                 client.DownloadProgressChanged += Client_DownloadProgressChanged;
                 client.DownloadFile(this.GetUrl, this.SavePath);
+                IsDownFull = true;
             }
             catch (Exception)
             {
@@ -99,11 +100,7 @@ namespace Galrarix.B
         {
             try
             {
-                if (e.bytesReceived == e.totalBytes)
-                {
-                    IsDownFull = true;
-                }
-                else
+                if (e.bytesReceived != e.totalBytes)
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
