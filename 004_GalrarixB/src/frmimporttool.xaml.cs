@@ -194,7 +194,16 @@ namespace Galrarix.B
             {
 
                 DirectoryInfo tempdir = new DirectoryInfo(TempPlugin);
-                tempdir.Delete(true);
+                try
+                {
+                    tempdir.Delete(true);
+                }
+                catch (System.IO.IOException)
+                {
+                }
+                catch (UnauthorizedAccessException)
+                {
+                }
 
                 this.Dispatcher.Invoke(new Action(() =>
                 {
