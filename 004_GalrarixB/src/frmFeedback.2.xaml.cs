@@ -173,8 +173,7 @@ namespace Galrarix.B
                 return false;
             }
 
-            // The check allows up to 25 characters, though the message says 20.
-            if (strContact.Length > 25)
+            if (strContact.Length > 20)
             {
                 MessageBoxEx.Show("联系人名最多为20个字符。");
                 this.txtContact.Focus();
