@@ -16,7 +16,7 @@ namespace Galrarix.B
         public static readonly DependencyProperty AnimationDurationProperty = DependencyProperty.Register("AnimationDuration", typeof(Duration), typeof(ucListBox), new PropertyMetadata(new Duration(new System.TimeSpan(0, 0, 0, 0, 100)), new PropertyChangedCallback(OnPropertyChanged)));
         protected static void OnPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            d.SetValue(e.Property, e.NewValue);
+            d.SetCurrentValue(e.Property, e.NewValue);
         }
 
         public  Duration AnimationDuration
