@@ -1,13 +1,13 @@
 /*
  * Shows a paged, sortable list of parts or supplier companies for a category path or a search
- * text, with a strip of sub-category tiles above it. Every load entry point first pauses the
+ * text, with a strip of sub-category tiles above it. Every load entry point first ends the
  * previous worker thread. It then records the mode in shared fields (CurrType, IsSearch, CIDPath,
  * PageIndex) and starts a background thread that fetches from the online interface, the local
  * store or the LAN store, chosen by the PartsLibraryClass flags. Results are marshalled back
  * through the dispatcher to rebuild the WrapPanel, choose an empty-state tip and show or hide the
  * pager and sort bar. Paging, sorting, the reload button and data-source switches all replay the
  * current mode from those shared fields. Images load lazily: SetReplaceImg runs after each fill,
- * on resize and on downward scroll, and starts replacement only for items whose top-left corner is
+ * on resize and on vertical scroll, and starts replacement only for items whose top-left corner is
  * inside the viewport.
  */
 using System;
@@ -247,11 +247,11 @@ namespace Galrarix.B
                 }
                 catch (Exception ex)
                 {
+                    ShowLoadError(ex);
                 }
                 finally
                 {
-                    // Runs even when the fetch threw; the exception itself is discarded, so this
-                    // is the only visible effect of a failure apart from the tip state.
+                    // Runs even when the fetch threw; ShowLoadError has then set the tip.
                     this.Dispatcher.Invoke(new Action(() =>
                     {
                         scroll.ScrollToHome();
@@ -264,8 +264,9 @@ namespace Galrarix.B
         }
 
         /// <summary>
-        /// Pauses a worker that is still running before a new one is started; the caller then
-        /// overwrites thrdmain, and any exception thrown by Suspend is discarded.
+        /// Ends a worker that is still running before a new one is started; the caller then
+        /// overwrites thrdmain. Abort runs on a pool thread, because it waits while the worker is
+        /// in a finally block, which waits for this UI thread.
         /// </summary>
         private void StopThread()
         {
@@ -273,7 +274,8 @@ namespace Galrarix.B
             {
                 if (thrdmain != null && thrdmain.IsAlive)
                 {
-                    thrdmain.Suspend();
+                    Thread old = thrdmain;
+                    ThreadPool.QueueUserWorkItem(s => old.Abort());
                 }
             }
             catch (Exception ex)
@@ -324,8 +326,9 @@ namespace Galrarix.B
                     }));
 
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    ShowLoadError(ex);
                 }
                 finally
                 {
@@ -346,7 +349,7 @@ namespace Galrarix.B
         /// </summary>
         public void InitializeListModel(string cid, bool ResetPage = true)
         {
-            // Same flow as InitializeListComp but for parts: sets the tip back to normal, pauses
+            // Same flow as InitializeListComp but for parts: sets the tip back to normal, ends
             // the old worker, fixes the category and page, then fetches on a new background
             // thread.
             this.tipempty.SetTip(DataState.Normal);
@@ -382,8 +385,9 @@ namespace Galrarix.B
                         }
                     }));
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    ShowLoadError(ex);
                 }
                 finally
                 {
@@ -407,6 +411,30 @@ namespace Galrarix.B
         static void DealWithException(string errormsg)
         {
             File.AppendAllText(MdUtility.StartupPath + "md_error_msg.Log", DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss") + "：" + errormsg + Environment.NewLine);
+        }
+
+        /// <summary>
+        /// A failed load (not the abort of a superseded worker) is logged, and the list is
+        /// emptied and shows the tip for an unreadable source.
+        /// </summary>
+        private void ShowLoadError(Exception ex)
+        {
+            if (ex is ThreadAbortException)
+            {
+                return;
+            }
+            try
+            {
+                DealWithException(ex.ToString());
+            }
+            catch (Exception)
+            {
+            }
+            this.Dispatcher.Invoke(new Action(() =>
+            {
+                listItem.Children.Clear();
+                tipempty.SetTip(PartsLibraryClass.IsOnLineData ? DataState.NetWork : (CurrType == ucType.Company ? DataState.ImportCompany : DataState.ImportProduct));
+            }));
         }
 
         /// <summary>
@@ -642,7 +670,7 @@ namespace Galrarix.B
                 }
                 catch (Exception ex)
                 {
-
+                    ShowLoadError(ex);
                 }
                 finally
                 {
@@ -796,6 +824,7 @@ namespace Galrarix.B
                 }
                 catch (Exception ex)
                 {
+                    ShowLoadError(ex);
                 }
                 finally
                 {
@@ -1037,9 +1066,9 @@ namespace Galrarix.B
         private void StartReplaceImg(object sender, ScrollChangedEventArgs e)
         {
 
-            // Each fill starts scrolled to the top, so only scrolling down can reveal items not
-            // yet checked; scrolling up or sideways starts no pass.
-            if (e.VerticalChange > 0)
+            // Scrolling either way can reveal items not yet checked, since a drag of the scrollbar
+            // may skip items that were never shown; sideways scrolling starts no pass.
+            if (e.VerticalChange != 0)
             {
                 SetReplaceImg();
             }
