@@ -36,7 +36,7 @@ namespace Galrarix.B
         int PageIndex1 = 1;
         bool IsSearchEqu;
         /// <summary>
-        /// Worker that loads the equipment page; each load replaces it, after EndThread has paused
+        /// Worker that loads the equipment page; each load replaces it, after EndThread has ended
         /// the previous one.
         /// </summary>
         Thread thread;
@@ -104,14 +104,16 @@ namespace Galrarix.B
         }
 
         /// <summary>
-        /// Pauses the previous equipment worker if it is still running, so it does not carry on
-        /// filling the list once a newer load starts.
+        /// Ends the previous equipment worker if it is still running, so it does not carry on
+        /// filling the list once a newer load starts. Abort runs on a pool thread, because it
+        /// waits while the worker is in a finally block, which waits for this UI thread.
         /// </summary>
         void EndThread()
         {
             if (thread != null && thread.IsAlive)
             {
-                thread.Suspend();
+                Thread old = thread;
+                ThreadPool.QueueUserWorkItem(s => old.Abort());
             }
         }
 
@@ -119,7 +121,8 @@ namespace Galrarix.B
         {
             if (thread1 != null && thread1.IsAlive)
             {
-                thread1.Suspend();
+                Thread old = thread1;
+                ThreadPool.QueueUserWorkItem(s => old.Abort());
             }
         }
 
