@@ -65,14 +65,14 @@ namespace Galrarix.B
         /// </summary>
         bool isExistsStepModel = false;
         /// <summary>
-        /// Polls IsDownFull once a second on the UI thread. DownLoadedProgress sets that flag from
-        /// the download's progress callback, so opening a freshly downloaded package happens on the
+        /// Polls IsDownFull once a second on the UI thread. The download task sets that flag once
+        /// DownloadFile returns, so opening a freshly downloaded package happens on the
         /// dispatcher thread. It is started in btnCreateModel_Click before any background work
         /// begins.
         /// </summary>
         DispatcherTimer timerChkfull = new DispatcherTimer();
         /// <summary>
-        /// Set when received bytes equal total bytes. ChkModelIsFull clears it before opening, so
+        /// Set when the download call has returned. ChkModelIsFull clears it before opening, so
         /// one completed download is opened once. btnCreateModel_Click also clears it at the start
         /// of every build.
         /// </summary>
@@ -105,6 +105,8 @@ namespace Galrarix.B
         /// at the start of each click.
         /// </summary>
         DimensionValue CurrDimensionVal = null;
+        // Set while the parameter filter is being retried after a parse error.
+        private bool IsReConnParams = false;
         /// <summary>
         /// Selection parameters and model flags for GetPro. Its Version chooses the cache folder
         /// and the download URL in DownLoadModel, so it must be loaded before a model can be
@@ -1528,9 +1530,10 @@ namespace Galrarix.B
                     {
                         gridcreateBtn.IsEnabled = false;
                         // A parse-error message is treated as transient: no message is shown, and
-                        // the finally block runs this handler again with the same ID and Value
-                        // while the overlay stays up. This repeats each time that error returns.
-                        if (ex.Message.ToLower().Contains("unexpected character encountered while parsing value"))
+                        // the finally block runs this handler again once with the same ID and Value
+                        // while the overlay stays up. If the retry fails the same way, the error is
+                        // shown.
+                        if (ex.Message.ToLower().Contains("unexpected character encountered while parsing value") && !IsReConnParams)
                         {
                             IsNeedReConn = true;
                         }
@@ -1546,10 +1549,12 @@ namespace Galrarix.B
                     {
                         if (IsNeedReConn)
                         {
+                            IsReConnParams = true;
                             Tmp_EventCheckd(ID, Value);
                         }
                         else
                         {
+                            IsReConnParams = false;
                             wait.Visibility = Visibility.Collapsed;
                         }
                     }));
@@ -1872,7 +1877,7 @@ namespace Galrarix.B
             // cancel, is stored in the static SaveOtherPath, shared by all instances of this
             // control.
             System.Windows.Forms.SaveFileDialog sfd = new System.Windows.Forms.SaveFileDialog();
-            sfd.InitialDirectory = SaveOtherPath == "" ? GetUserSavePath() : SaveOtherPath;
+            sfd.InitialDirectory = SaveOtherPath == "" ? GetUserSavePath() : Path.GetDirectoryName(SaveOtherPath);
             sfd.Filter = "中间模型（*.step）|*.step";
             sfd.Title = "请选择中间格式文件存放的位置";
             Dispatcher.Invoke(new Action(() =>
@@ -1957,13 +1962,14 @@ namespace Galrarix.B
                            Pbar.Visibility = Visibility.Visible;
                        }));
 
-                    // DownloadFile blocks this task until the transfer ends. Opening is triggered
-                    // through DownLoadedProgress and IsDownFull, not by this call returning.
+                    // DownloadFile blocks this task until the transfer ends; IsDownFull is set once
+                    // it returns with the file closed, and the timer then opens it.
                     WebClient myWebClient = WebAPI.GetClient(15000, false);
                     try
                     {
                         myWebClient.DownloadProgressChanged += new WebClientDownloadEvent(DownLoadedProgress);
                         myWebClient.DownloadFile(downpath, mxpath);
+                        IsDownFull = true;
                     }
                     catch (Exception)
                     {
@@ -1997,12 +2003,11 @@ namespace Galrarix.B
 
         private void DownLoadedProgress(object sender, DownloadEventArgs e)
         {
-            // Completion is detected as received bytes equal to total bytes, and only then is
-            // IsDownFull set. Otherwise the bar shows 1 - ReceiveProgress on its 0 to 1 range: a
+            // Received bytes equal to total bytes hide the progress UI; IsDownFull is set by the
+            // download task. Otherwise the bar shows 1 - ReceiveProgress on its 0 to 1 range: a
             // ReceiveProgress of 0.25 gives a Value of 0.75.
             if (e.bytesReceived == e.totalBytes)
             {
-                IsDownFull = true;
                 Dispatcher.Invoke(new Action(() =>
                 {
                     wait.Visibility = Visibility.Collapsed;
@@ -2192,7 +2197,7 @@ namespace Galrarix.B
             string prodID = GetPro.ID;
 
             System.Windows.Forms.SaveFileDialog sfd = new System.Windows.Forms.SaveFileDialog();
-            sfd.InitialDirectory = SaveOtherPath;
+            sfd.InitialDirectory = SaveOtherPath == "" ? "" : Path.GetDirectoryName(SaveOtherPath);
             sfd.Filter = "二维图纸（*.dwg）|*.dwg";
             sfd.Title = "请选择二维图纸存放的位置";
             sfd.FileName = showname;
