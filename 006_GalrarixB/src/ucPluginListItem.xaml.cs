@@ -338,8 +338,8 @@ namespace Galrarix.B
             btnTemp.IsEnabled = false;
             btnTemp.Content = "卸载中...";
             // This is the install folder: StartupPath, then Plugin, then the GUID, then the
-            // version. Any error while deleting it is swallowed, and the uninstall of the record
-            // goes ahead anyway.
+            // version. An I/O error while deleting it is swallowed, and the uninstall of the
+            // record goes ahead anyway; any other error stops the uninstall.
             string file = MdUtility.StartupPath + "Plugin\\" + DataSource.Plugin.GUID + "\\" + DataSource.Plugin.Version;//目录
             try
             {
@@ -353,6 +353,12 @@ namespace Galrarix.B
             }
             catch (Exception)
             {
+                MessageBoxEx.Show("卸载插件失败,请稍候重试", "卸载插件");
+                DataSource.PluginBtnStyle = btnviewstyle;
+                this.UpdateSource(this.DataSource);
+                PluginOper.listBusy.Remove(this);
+                CmnDelegate.ESetChangePluginOpertion(this, null);
+                return;
             }
             {
                 // On the local path, success is set no matter what DeletePluginByGuid returns. On
