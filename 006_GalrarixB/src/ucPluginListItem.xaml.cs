@@ -323,7 +323,12 @@ namespace Galrarix.B
             if (Plugin.IsFixed(DataSource.Plugin.GUID)) return;
             // A tool that is still running, meaning it is present in dicTools, cannot be
             // uninstalled.
-            if (PluginOper.dicTools.ContainsKey(DataSource.Plugin.GUID))
+            bool isRunning;
+            lock (PluginOper.dicTools)
+            {
+                isRunning = PluginOper.dicTools.ContainsKey(DataSource.Plugin.GUID);
+            }
+            if (isRunning)
             {
                 MessageBoxEx.Show("请停止该插件的使用,再进行卸载!",
                    "卸载插件", MessageBoxButton.OK, MessageBoxImage.Asterisk);
