@@ -1472,10 +1472,9 @@ namespace CADSecDev
             }
 
 
-            // The dimension type code chooses the conversion into system units. Type 0 is divided
-            // by 1000, for example 250 becomes 0.25, which treats the stored value as millimetres
-            // when the system length unit is metres. Type 1 is converted from degrees to radians,
-            // for example 90 becomes about 1.5708.
+            // The dimension type code chooses the conversion into system units. Lengths (type 1,
+            // and any other type) are divided by 1000, for example 250 mm becomes 0.25 m. Angles
+            // (type 2) are converted from degrees to radians, for example 90 becomes about 1.5708.
             int unitType = ((IDimension)dim).GetType();
 
             double doubleValue = ToDouble(value, 0d);
@@ -1488,21 +1487,11 @@ namespace CADSecDev
             }
             else if (unitType == 2) //度分秒
             {
-                // For type 2, a value below 1 is multiplied by 1000 and a value of 1000 or more is
-                // divided by 1000. Example: 0.5 becomes 500, and 2500 becomes 2.5. A value between
-                // 1 and 999 is passed through unchanged.
-                if (doubleValue < 1)
-                {
-                    doubleValue = doubleValue * 1000;
-                }
-                if (doubleValue >= 1000)
-                {
-                    doubleValue = doubleValue / 1000;
-                }
+                doubleValue = doubleValue * Math.PI / 180;
             }
             else if (unitType == 1)
             {
-                doubleValue = doubleValue * Math.PI / 180;
+                doubleValue = doubleValue / 1000;
             }
             else
             {
