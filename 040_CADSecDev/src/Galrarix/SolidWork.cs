@@ -1171,14 +1171,11 @@ namespace Galrarix
             }
             else if (type == 2)
             {
-                // Type 2 values below 1 are multiplied by 1000 and values of 1000 or more divided
-                // by 1000, so 0.5 becomes 500 and 2000 becomes 2.
-                if (dValue < 1) dValue = dValue * 1000;
-                if (dValue >= 1000) dValue = dValue / 1000;
+                dValue = dValue * Math.PI / 180.0;
             }
             else if (type == 1)
             {
-                dValue = dValue * Math.PI / 180.0;
+                dValue = dValue / 1000.0;
             }
             else
             {
