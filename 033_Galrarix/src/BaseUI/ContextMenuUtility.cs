@@ -150,16 +150,19 @@ namespace BaseUI
                 // Removing while enumerating is allowed here only because the loop breaks right
                 // after the removal; continuing would throw on the next step. Any error, including
                 // a failed Kill, is ignored.
-                foreach (var obj in dicTools)
+                lock (dicTools)
                 {
-                    if (obj.Value == pro)
+                    foreach (var obj in dicTools)
                     {
-                        dicTools.Remove(obj.Key);
-                        if (isNeedKill)
+                        if (obj.Value == pro)
                         {
-                            obj.Value.Kill();
+                            dicTools.Remove(obj.Key);
+                            if (isNeedKill)
+                            {
+                                obj.Value.Kill();
+                            }
+                            break;
                         }
-                        break;
                     }
                 }
             }
@@ -179,31 +182,34 @@ namespace BaseUI
             string dirPath = fileName;
             try
             {
-                bool IsNeedReOpen = false;
-                // One process per softKey: a second call for a running key only brings its window
-                // forward unless that fails.
-                if (!dicTools.ContainsKey(softKey))
+                lock (dicTools)
                 {
-                    IsNeedReOpen = true;
-                }
-                else
-                {
-                    MakePluginTop(dicTools[softKey], ref IsNeedReOpen);
-                }
-                if (IsNeedReOpen)
-                {
-                    // Process.Start can return null when an existing process is reused; the
-                    // property set would then throw and Run returns false without recording the
-                    // key.
-                    Process p = Process.Start(dirPath);
-                    p.EnableRaisingEvents = true;
-                    // On exit the entry is removed without killing, so the dictionary only holds
-                    // live processes. This handler runs on a thread-pool thread while other code
-                    // reads the same dictionary.
-                    p.Exited += proc_Exited;
-                    // Add throws if the key is still present, which also lands in the catch and
-                    // returns false.
-                    dicTools.Add(softKey, p);
+                    bool IsNeedReOpen = false;
+                    // One process per softKey: a second call for a running key only brings its window
+                    // forward unless that fails.
+                    if (!dicTools.ContainsKey(softKey))
+                    {
+                        IsNeedReOpen = true;
+                    }
+                    else
+                    {
+                        MakePluginTop(dicTools[softKey], ref IsNeedReOpen);
+                    }
+                    if (IsNeedReOpen)
+                    {
+                        // Process.Start can return null when an existing process is reused; the
+                        // property set would then throw and Run returns false without recording the
+                        // key.
+                        Process p = Process.Start(dirPath);
+                        p.EnableRaisingEvents = true;
+                        // On exit the entry is removed without killing, so the dictionary only holds
+                        // live processes. The handler runs on a thread-pool thread and takes the same
+                        // lock on dicTools.
+                        p.Exited += proc_Exited;
+                        // Add throws if the key is still present, which also lands in the catch and
+                        // returns false.
+                        dicTools.Add(softKey, p);
+                    }
                 }
 
                 return true;
@@ -221,15 +227,18 @@ namespace BaseUI
         {
             // Killing does not remove entries here; each Exited handler removes its own entry
             // afterwards.
-            foreach (var dic in dicTools)
+            lock (dicTools)
             {
-                try
+                foreach (var dic in dicTools)
                 {
-                    dic.Value.Kill();
-                }
-                catch (Exception)
-                {
-                    continue;
+                    try
+                    {
+                        dic.Value.Kill();
+                    }
+                    catch (Exception)
+                    {
+                        continue;
+                    }
                 }
             }
         }
