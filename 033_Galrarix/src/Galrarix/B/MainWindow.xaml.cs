@@ -1515,7 +1515,7 @@ namespace Galrarix.B
 			{
 				if (this.txtSearch.Text != "")
 				{
-					AppUtility.OpenUrl(InterfaceUrl.IMainSearch + this.txtSearch.Text + "&app=shop");
+					AppUtility.OpenUrl(InterfaceUrl.IMainSearch + Uri.EscapeDataString(this.txtSearch.Text) + "&app=shop");
 				}
 			}
 		}
@@ -1985,14 +1985,17 @@ namespace Galrarix.B
 
 		private void ClosePlugin()
 		{
-			foreach (var e in PluginOper.dicTools)
+			lock (PluginOper.dicTools)
 			{
-				try
+				foreach (var e in PluginOper.dicTools)
 				{
-					e.Value.Kill();
+					try
+					{
+						e.Value.Kill();
+					}
+					catch (Exception ex)
+					{ }
 				}
-				catch (Exception ex)
-				{ }
 			}
 		}
 
