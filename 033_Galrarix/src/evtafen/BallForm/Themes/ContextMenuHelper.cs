@@ -125,9 +125,11 @@ namespace evtafen.BallForm.Themes
                         {
                             stream = WebAPI.GetClient(30000, true).DownloadData(string.Format("http://pic.vendor.example/c29mdC9sb2dv_{0}_16x16.jpg?r=", menuModel.ID) + System.Guid.NewGuid().ToString()); //利用随机数字防止浏览器缓存
                         }
-                        Image icon = Image.FromStream(stream);
-                        // Disposing the stream before the Image is used can break later drawing,
-                        // since GDI+ may read the stream lazily.
+                        // The icon is copied into a Bitmap of its own, so disposing the stream
+                        // doesn't break later drawing (GDI+ may read the stream lazily).
+                        Image icon;
+                        using (Image src = Image.FromStream(stream))
+                            icon = new Bitmap(src);
                         stream.Dispose();
                         // The Image must be set on the UI thread; Invoke waits for it and throws
                         // if the main form's handle is gone, which the catch swallows.
