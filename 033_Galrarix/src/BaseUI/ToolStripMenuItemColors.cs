@@ -49,7 +49,10 @@ namespace BaseUI
             g.Clear(Color.White);
             g.SmoothingMode = SmoothingMode.AntiAlias;
             Rectangle rectangle = GetItemRect(e.Item);
-            g.FillRectangle(((e.Item.Selected && e.Item.Enabled)) == true ? new SolidBrush(this.SelectedItemBrush) : new SolidBrush(Color.White), rectangle);
+            using (SolidBrush brush = new SolidBrush(((e.Item.Selected && e.Item.Enabled)) == true ? this.SelectedItemBrush : Color.White))
+            {
+                g.FillRectangle(brush, rectangle);
+            }
         }
 
         protected override void OnRenderItemImage(ToolStripItemImageRenderEventArgs e)
@@ -63,9 +66,12 @@ namespace BaseUI
         {
             Graphics g = e.Graphics;
             g.SmoothingMode = SmoothingMode.AntiAlias;
-            g.FillRectangle(new SolidBrush(Color.White), new Rectangle(0, 0, e.Item.Width, e.Item.Height));
-            g.DrawLine(new Pen(SeparatorColor), new Point(e.Item.Bounds.Left, e.Item.Bounds.Height / 2),
-                new Point(e.Item.Bounds.Right, e.Item.Bounds.Height / 2));//线长度设为与Item一样宽不进行边缘填充（就是两边都是紧挨着边框）
+            g.FillRectangle(Brushes.White, new Rectangle(0, 0, e.Item.Width, e.Item.Height));
+            using (Pen pen = new Pen(SeparatorColor))
+            {
+                g.DrawLine(pen, new Point(e.Item.Bounds.Left, e.Item.Bounds.Height / 2),
+                    new Point(e.Item.Bounds.Right, e.Item.Bounds.Height / 2));//线长度设为与Item一样宽不进行边缘填充（就是两边都是紧挨着边框）
+            }
         }
 
         protected override void OnRenderToolStripBorder(ToolStripRenderEventArgs e)
@@ -74,12 +80,18 @@ namespace BaseUI
             g.SmoothingMode = SmoothingMode.AntiAlias;
             if (e.ToolStrip is MenuStrip)
             {
-                g.DrawRectangle(new Pen(Color.FromArgb(0xff, 0xff, 0xFF)),
-                    new Rectangle(e.AffectedBounds.X, e.AffectedBounds.Y, e.AffectedBounds.Width - 1, e.AffectedBounds.Height - 1));
+                using (Pen pen = new Pen(Color.FromArgb(0xff, 0xff, 0xFF)))
+                {
+                    g.DrawRectangle(pen,
+                        new Rectangle(e.AffectedBounds.X, e.AffectedBounds.Y, e.AffectedBounds.Width - 1, e.AffectedBounds.Height - 1));
+                }
                 return;
             }
-            g.DrawRectangle(new Pen(Color.FromArgb(0xff, 0xF0, 0xF2, 0xF7)),
+            using (Pen pen = new Pen(Color.FromArgb(0xff, 0xF0, 0xF2, 0xF7)))
+            {
+                g.DrawRectangle(pen,
                     new Rectangle(e.AffectedBounds.X, e.AffectedBounds.Y, e.AffectedBounds.Width - 1, e.AffectedBounds.Height - 1));//DropDown的边框
+            }
         }
 
         protected override void OnRenderToolStripBackground(ToolStripRenderEventArgs e)
@@ -97,6 +109,7 @@ namespace BaseUI
             Graphics g = e.Graphics;
             Point arrowPoint = new Point((e.Item.Width) - 20, e.ArrowRectangle.Y + (e.ArrowRectangle.Height / 2));
             SolidBrush sb = e.Item.Enabled ? new SolidBrush((Color)new ColorConverter().ConvertFromString("#999999")) : new SolidBrush((Color)new ColorConverter().ConvertFromString("#999999"));
+            using (sb)
             using (GraphicsPath arrowPath = new GraphicsPath())
             {
                 arrowPath.AddLines(new Point[]{
