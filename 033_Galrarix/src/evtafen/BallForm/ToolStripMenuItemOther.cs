@@ -21,7 +21,8 @@ namespace evtafen.BallForm
             // of the item, painting over whatever the base draw put there.
             RectangleF bgRect = new RectangleF(this.ContentRectangle.Width - 39, 0, e.ClipRectangle.Width, e.ClipRectangle.Height);
             RectangleF textRect = new RectangleF(10, 0, e.ClipRectangle.Width, e.ClipRectangle.Height);
-            g.FillRectangle(new SolidBrush(Color.FromArgb(255, 255, 255)), bgRect);
+            using (SolidBrush brush = new SolidBrush(Color.FromArgb(255, 255, 255)))
+                g.FillRectangle(brush, bgRect);
             g.DrawString("其它账号", this.Font, Brushes.Black, textRect, new StringFormat() { LineAlignment = StringAlignment.Center });
         }
     }
