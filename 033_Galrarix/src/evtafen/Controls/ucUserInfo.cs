@@ -69,7 +69,8 @@ namespace evtafen.Controls
                 }
                 else
                 {
-                    g.FillRectangle(new SolidBrush(Color.FromArgb(242, 242, 242)), ClientRectangle);
+                    using (SolidBrush brush = new SolidBrush(Color.FromArgb(242, 242, 242)))
+                        g.FillRectangle(brush, ClientRectangle);
                 }
             }
             else
@@ -81,6 +82,7 @@ namespace evtafen.Controls
             // Text starts at x=50, just right of the 40-pixel photo drawn at x=5 (ending at 45).
             g.DrawString(UserModel.RealName, Font, Brushes.Black, new PointF(50, 8));
             g.DrawString(UserModel.Mdt, realFont, Brushes.Gray, new PointF(50, 28));
+            realFont.Dispose();
             // The divider sits at y=49, the last pixel row of the default 50-pixel height.
             g.DrawLine(Pens.LightGray, new Point(0, 49), new Point(Width, 49));
 
