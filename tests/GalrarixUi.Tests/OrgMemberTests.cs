@@ -177,5 +177,14 @@ namespace GalrarixUi.Tests
             Assert.Equal("3", notice["MsgType"]);
             Assert.Contains("李四", notice["MsgContent"]);
         }
+
+        [Fact]
+        public void NoticeKeepsAQuoteAndABackslashInTheCompanyName()
+        {
+            string sent = CYDEVEX.CYDEVEXUtility.GetSendNoticeMsgCT("A\"B\\C", "李四", CYDEVEX.MsgTypeEx.MsgNoticeReply);
+            JsonObj content = JsonObj.Parse(JsonObj.Parse(sent).Get("CT"));
+            Assert.Equal("A\"B\\C", content.Get("CompName"));
+            Assert.Equal("李四", content.Get("Name"));
+        }
     }
 }
