@@ -23,7 +23,7 @@ namespace Galrarix.B
         {
             List<UserObj> list = new List<UserObj>();
             {
-                JsonObj Result = Galrarix.Net.WebAPI.Get(string.Format("http://api45.example/api/v1.0/User/Login?userId={0}&password={1}&LoginType=1", username, password));
+                JsonObj Result = Galrarix.Net.WebAPI.Get(string.Format("http://api45.example/api/v1.0/User/Login?userId={0}&password={1}&LoginType=1", Uri.EscapeDataString(username), Uri.EscapeDataString(password)));
                 if (Result == null)
                 {
                     throw new ExceptionNet("访问网络失败！");
@@ -313,7 +313,7 @@ namespace Galrarix.B
         /// </summary>
         public static void SetApi4Token()
         {
-            JsonObj uuidResult = WebAPI.Get(string.Format("http://api4.service.example/api/user/login?userId={0}&password={1}&loginType=1", UserConfig.LoginMdt, UserConfig.PassWord), false);
+            JsonObj uuidResult = WebAPI.Get(string.Format("http://api4.service.example/api/user/login?userId={0}&password={1}&loginType=1", Uri.EscapeDataString(UserConfig.LoginMdt ?? ""), Uri.EscapeDataString(UserConfig.PassWord ?? "")), false);
             if (uuidResult.Get("State") == "1")
             {
                 JsonObj[] dataObj = uuidResult.GetList("Data");
