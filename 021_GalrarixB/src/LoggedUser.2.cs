@@ -115,7 +115,7 @@ namespace Galrarix.B
         /// </summary>
         public static void SetApi4Token()
         {
-            JsonObj uuidResult = WebAPI.Get(string.Format("http://api4.service.example/api/user/login?userId={0}&password={1}&loginType=1", UserConfig.LoginMdt, UserConfig.PassWord), false);
+            JsonObj uuidResult = WebAPI.Get(string.Format("http://api4.service.example/api/user/login?userId={0}&password={1}&loginType=1", Uri.EscapeDataString(UserConfig.LoginMdt ?? ""), Uri.EscapeDataString(UserConfig.PassWord ?? "")), false);
             if (uuidResult.Get("State") == "1")
             {
                 JsonObj[] dataObj = uuidResult.GetList("Data");
