@@ -72,7 +72,7 @@ namespace BaseUI
             else
             {
                 downFileUrl = isFlag ? $"http://api.cadparts.example/api/v1/ModelDownload/ModelDown_Feature?prodId={prodId}" :
-                    $"http://api.cadparts.example/api/v1/ModelDownload/ModelDown_Step?prodId={prodId}&skuName={SpecChar.ReplaceSpecChar(mxModel.DimenValue.SkuName)}";
+                    $"http://api.cadparts.example/api/v1/ModelDownload/ModelDown_Step?prodId={prodId}&skuName={Uri.EscapeDataString(SpecChar.ReplaceSpecChar(mxModel.DimenValue.SkuName))}";
             }
             bool isSuccess = true;
             if (mxModel.IsNeedDown)
