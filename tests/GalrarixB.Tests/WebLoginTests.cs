@@ -43,6 +43,9 @@ namespace GalrarixB.Tests
             Assert.Equal("Tools,Models", user.UserAuth);
             Assert.NotEmpty(user.TOKEN);
             Assert.Throws<ExceptionUser>(() => LoggedUser.DoLogin("demo", "wrong"));
+
+            server.Store.Users.Add(new StoreUser { UserID = 1077, UserName = "li+cad", PasswordHash = Store.Hash("a&b c+1") });
+            Assert.Equal(1077, Assert.Single(LoggedUser.DoLogin("li+cad", "a&b c+1")).ID);
         }
 
         [Fact]
