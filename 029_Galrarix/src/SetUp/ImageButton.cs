@@ -81,7 +81,7 @@ namespace Galrarix.Wpf.Controls
         /// </summary>
         protected static void OnPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e)
         {
-            d.SetValue(e.Property, e.NewValue);
+            d.SetCurrentValue(e.Property, e.NewValue);
         }
         public Brush OverBackground
         {
