@@ -267,13 +267,10 @@ namespace BaseUI
 
         public void KillMD3DToolsData()
         {
-            Process[] p = Process.GetProcesses();
+            Process[] p = Process.GetProcessesByName("MD3DToolsData");
             for (int i = 0; i < p.Length; i++)
             {
-                if (p[i].ProcessName.ToString() == "MD3DToolsData")
-                {
-                    p[i].Kill();
-                }
+                p[i].Kill();
             }
         }
     }
