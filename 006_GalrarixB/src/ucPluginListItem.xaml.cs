@@ -323,7 +323,12 @@ namespace Galrarix.B
             if (Plugin.IsFixed(DataSource.Plugin.GUID)) return;
             // A tool that is still running, meaning it is present in dicTools, cannot be
             // uninstalled.
-            if (PluginOper.dicTools.ContainsKey(DataSource.Plugin.GUID))
+            bool isRunning;
+            lock (PluginOper.dicTools)
+            {
+                isRunning = PluginOper.dicTools.ContainsKey(DataSource.Plugin.GUID);
+            }
+            if (isRunning)
             {
                 MessageBoxEx.Show("请停止该插件的使用,再进行卸载!",
                    "卸载插件", MessageBoxButton.OK, MessageBoxImage.Asterisk);
@@ -338,8 +343,8 @@ namespace Galrarix.B
             btnTemp.IsEnabled = false;
             btnTemp.Content = "卸载中...";
             // This is the install folder: StartupPath, then Plugin, then the GUID, then the
-            // version. Any error while deleting it is swallowed, and the uninstall of the record
-            // goes ahead anyway.
+            // version. An I/O error while deleting it is swallowed, and the uninstall of the
+            // record goes ahead anyway; any other error stops the uninstall.
             string file = MdUtility.StartupPath + "Plugin\\" + DataSource.Plugin.GUID + "\\" + DataSource.Plugin.Version;//目录
             try
             {
@@ -353,6 +358,12 @@ namespace Galrarix.B
             }
             catch (Exception)
             {
+                MessageBoxEx.Show("卸载插件失败,请稍候重试", "卸载插件");
+                DataSource.PluginBtnStyle = btnviewstyle;
+                this.UpdateSource(this.DataSource);
+                PluginOper.listBusy.Remove(this);
+                CmnDelegate.ESetChangePluginOpertion(this, null);
+                return;
             }
             {
                 // On the local path, success is set no matter what DeletePluginByGuid returns. On
