@@ -44,7 +44,7 @@ namespace Galrarix.B
                 }
                 catch (Exception ex)
                 {
-                    this.Dispatcher.Invoke(new Action(() => MessageBox.Show(ex.Message)));
+                    this.Dispatcher.Invoke(new Action(() => MessageBoxEx.Show(ex.Message)));
                 }
                 finally
                 {
@@ -88,7 +88,7 @@ namespace Galrarix.B
                 }
                 catch (Exception ex)
                 {
-                    this.Dispatcher.Invoke(new Action(() => MessageBox.Show(ex.Message)));
+                    this.Dispatcher.Invoke(new Action(() => MessageBoxEx.Show(ex.Message)));
                 }
                 finally
                 {

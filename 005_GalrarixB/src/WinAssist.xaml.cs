@@ -218,7 +218,7 @@ namespace Galrarix.B
                         }
                         catch (Exception ex)
                         {
-                            Dispatcher.Invoke(new Action(() => MessageBox.Show("获取厂商信息失败")));
+                            Dispatcher.Invoke(new Action(() => MessageBoxEx.Show("获取厂商信息失败")));
                         }
                         finally
                         {

@@ -226,7 +226,7 @@ namespace Galrarix.B
                            // wait overlay.
                            this.Dispatcher.Invoke(new Action(() =>
                            {
-                               System.Windows.MessageBox.Show(this, ee.Message);
+                               MessageBoxEx.Show(this, ee.Message);
                            }));
                            return;
                        }

@@ -98,7 +98,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(() =>
                     {
-                        MessageBox.Show(ex.Message);
+                        MessageBoxEx.Show(ex.Message);
                     }));
                 }
                 finally

@@ -63,8 +63,8 @@ namespace Galrarix.B
             wait.Visibility = Visibility.Visible;
             thrdmain = new Thread(() =>
             {
-                // Exceptions are swallowed, and the finally block still restores the scroll
-                // position and hides the wait overlay.
+                // An exception is shown to the user, and the finally block still restores the
+                // scroll position and hides the wait overlay.
                 try
                 {
                     BindProductList();
@@ -73,7 +73,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(delegate
                     {
-                        MessageBox.Show(ex.Message);
+                        MessageBoxEx.Show(ex.Message);
                     }));
                 }
                 finally
@@ -132,7 +132,7 @@ namespace Galrarix.B
                 {
                     this.Dispatcher.Invoke(new Action(delegate
                     {
-                        MessageBox.Show(ex.Message);
+                        MessageBoxEx.Show(ex.Message);
                     }));
                 }
                 finally

@@ -135,7 +135,7 @@ namespace Galrarix.B
             {
                 if (thrdmain != self) return;
                 this.txtNoHas.Visibility = Visibility.Visible;
-                MessageBox.Show(ex.Message);
+                MessageBoxEx.Show(ex.Message);
             }));
         }
 

@@ -106,7 +106,7 @@ namespace Galrarix.B
                         }
                         catch (Exception ex)
                         {
-                            this.Dispatcher.Invoke(new Action(() => MessageBox.Show(ex.Message)));
+                            this.Dispatcher.Invoke(new Action(() => MessageBoxEx.Show(ex.Message)));
                         }
                         finally
                         {
@@ -186,7 +186,7 @@ namespace Galrarix.B
                     }
                     catch (Exception ex)
                     {
-                        this.Dispatcher.Invoke(new Action(() => MessageBox.Show(ex.Message)));
+                        this.Dispatcher.Invoke(new Action(() => MessageBoxEx.Show(ex.Message)));
                     }
                     finally
                     {

@@ -132,7 +132,7 @@ namespace Galrarix.B
                         }
                         catch (Exception ex)
                         {
-                            this.Dispatcher.Invoke(new Action(() => System.Windows.MessageBox.Show(ex.Message)));
+                            this.Dispatcher.Invoke(new Action(() => MessageBoxEx.Show(ex.Message)));
                         }
                         finally
                         {
@@ -201,7 +201,7 @@ namespace Galrarix.B
                     }
                     catch (Exception ex)
                     {
-                        this.Dispatcher.Invoke(new Action(() => System.Windows.MessageBox.Show(ex.Message)));
+                        this.Dispatcher.Invoke(new Action(() => MessageBoxEx.Show(ex.Message)));
                     }
                     finally
                     {

@@ -232,7 +232,7 @@ namespace Galrarix.B
                             this.listequ.Children.Clear();
                             this.pagedata.TotalCount = 0;
                             this.pagedata.ReSetPage(PageCount, 0);
-                            MessageBox.Show(ex.Message);
+                            MessageBoxEx.Show(ex.Message);
                         }), new object[] { });
                     }
                     
@@ -335,7 +335,7 @@ namespace Galrarix.B
                             this.listcomp.Children.Clear();
                             this.pagedata1.TotalCount = 0;
                             this.pagedata1.ReSetPage(PageCount1, 0);
-                            MessageBox.Show(ex.Message);
+                            MessageBoxEx.Show(ex.Message);
                         }), new object[] { });
                     }
                     

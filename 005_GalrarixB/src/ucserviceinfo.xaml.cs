@@ -289,7 +289,7 @@ namespace Galrarix.B
                 }
                 finally
                 {
-                    // Runs on every path, including exceptions swallowed above, so the wait
+                    // Runs on every path, including exceptions caught above, so the wait
                     // overlay never stays up.
                     this.Dispatcher.Invoke(new Action(() =>
                     {
