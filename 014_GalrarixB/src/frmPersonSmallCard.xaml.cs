@@ -41,10 +41,16 @@ namespace Galrarix.B
             {
                 POINT p = new POINT();
                 // GetCursorPos returns physical screen pixels while Left, Top, Width and Height
-                // are device-independent units; they match only at 96 DPI, e.g. at 144 DPI a
-                // window at Left 100 sits at pixel 150.
+                // are device-independent units, so the cursor is converted to device-independent
+                // units first (at 144 DPI pixel 150 is unit 100).
                 GetCursorPos(out p);
-                System.Drawing.Point current = new System.Drawing.Point(p.X, p.Y);
+                System.Windows.Point dip = new System.Windows.Point(p.X, p.Y);
+                PresentationSource source = PresentationSource.FromVisual(this);
+                if (source != null && source.CompositionTarget != null)
+                {
+                    dip = source.CompositionTarget.TransformFromDevice.Transform(dip);
+                }
+                System.Drawing.Point current = new System.Drawing.Point(MdConvert.ToInt32(dip.X), MdConvert.ToInt32(dip.Y));
                 System.Drawing.Point topleft = new System.Drawing.Point(MdConvert.ToInt32(this.Left), MdConvert.ToInt32(this.Top));
                 // Width and Height are the set values; with SizeToContent these are NaN until
                 // sized, and the bounds test then never hides the card.
@@ -134,12 +140,12 @@ namespace Galrarix.B
                     txtTel.Text = user.Tel;
                     txtPhone.Text = user.Phone;
                     txtEmail.Text = user.Email;
+                    txtDuties.Text = user.Duty;
+                    txtMdt.Text = user.MdtNumber;
                     if (cardCompany != null)
                     {
                         txtCompName.Content = cardCompany.Name; //公司名
                         txtCompName.Tag = cardCompany.MdtNumber;
-                        txtDuties.Text = user.Duty;
-                        txtMdt.Text = user.MdtNumber;
                         if (cardCompany.Domain != null && cardCompany.Domain != "")
                         {
                             // Same rule as the company card: domain first, else the MDT number,
