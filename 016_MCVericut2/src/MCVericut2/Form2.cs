@@ -104,7 +104,7 @@ namespace MCVericut2
 		private System.Windows.Forms.ListBox listDefProjTemp;
 		private System.Windows.Forms.Button buttonRemProjTemp;
 		/// <summary>
-		/// Stored subgroup setting as read when the dialog opened. apply_values compares the
+		/// Stored subgroup setting as last read or written by this dialog. apply_values compares the
 		/// checkbox with it and writes the setting and calls form1.load_operations only when the
 		/// two differ.
 		/// </summary>
@@ -1236,6 +1236,9 @@ namespace MCVericut2
 			// Each combo box is cleared before it is refilled, so repeated calls after a language
 			// change don't duplicate entries. The order must stay name then number, because the
 			// stored level choice is an index into this list.
+			int stkSel = comboBoxStkLevel.SelectedIndex;
+			int fxtSel = comboBoxFxtLevel.SelectedIndex;
+			int prtSel = comboBoxPrtLevel.SelectedIndex;
 			comboBoxStkLevel.Items.Clear();
 			comboBoxStkLevel.Items.Add(opsLevelName);
 			comboBoxStkLevel.Items.Add(opsLevelNumber);
@@ -1245,6 +1248,9 @@ namespace MCVericut2
 			comboBoxPrtLevel.Items.Clear();
 			comboBoxPrtLevel.Items.Add(opsLevelName);
 			comboBoxPrtLevel.Items.Add(opsLevelNumber);
+			comboBoxStkLevel.SelectedIndex = stkSel;
+			comboBoxFxtLevel.SelectedIndex = fxtSel;
+			comboBoxPrtLevel.SelectedIndex = prtSel;
 
 			classVcHookDll.vcGetNativeText("mcOpsFxtLevelName:Fixture Level", sb);
 			labelFxtLevelName.Text = sb.ToString();
@@ -1372,15 +1378,18 @@ namespace MCVericut2
 			if (checkBoxListSubgroups.Checked != list_subgroups)
 			{
 				classVcHookDll.vcSetListSubgroups(this.checkBoxListSubgroups.Checked ? 1 : 0);
+				list_subgroups = this.checkBoxListSubgroups.Checked;
+				labelTpSubChanged.Visible = false;
 				form1.load_operations();
 			}
 
 			classVcHookDll.vcSetIgnoreNotes(this.checkBoxIgnoreNotes.Checked ? 1 : 0);
 			// The notes level box is disabled while Ignore Notes is checked, and the stored level
-			// is then left as it was. The box text must parse as an integer, because Int32.Parse
-			// throws otherwise.
-			if (textBoxNoteLevel.Enabled)
-				classVcHookDll.vcSetNotesLevel(Int32.Parse(textBoxNoteLevel.Text));
+			// is then left as it was. Text that does not parse as an integer also leaves the
+			// stored level as it was.
+			int note_level;
+			if (textBoxNoteLevel.Enabled && Int32.TryParse(textBoxNoteLevel.Text, out note_level))
+				classVcHookDll.vcSetNotesLevel(note_level);
 
 			classVcHookDll.vcSetAutoCreate(this.checkBoxAutoCreate.Checked ? 1 : 0);
 			// With Auto Create on, the box is disabled and the stored directory keeps its value.
@@ -1485,7 +1494,7 @@ namespace MCVericut2
 		}
 
 		/// <summary>
-		/// Shows the hint label while the checkbox differs from the value read at open, and hides
+		/// Shows the hint label while the checkbox differs from the stored value, and hides
 		/// it again when the user sets it back.
 		/// </summary>
 		private void checkBoxListSubgroups_CheckedChanged(object sender, EventArgs e)
