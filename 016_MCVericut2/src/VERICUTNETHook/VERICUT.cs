@@ -85,6 +85,7 @@ public class VERICUT : Mastercam.App.NetHook3App {
     if (SptFunc==IntPtr.Zero) {
       errCode=Marshal.GetLastWin32Error();
       System.Windows.Forms.MessageBox.Show(String.Format("GetProcAddress fails to locate {0} in {1}, ErrorCode {2}\n",vc_init,vericut_support_fname,errCode), "Vericut Interface");
+      FreeLibrary(SptHandle);
       return MCamReturn.NotHandled;
       }
     // The probe handle is released here, and the extern calls below rely on their DllImport
