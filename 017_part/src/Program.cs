@@ -118,11 +118,11 @@ public class Program
             }
             catch (NXOpen.NXException ex)
             {
-                DoLog(session, "NX_Connect Client: NX Exception is: {0} " + ex.Message);
+                DoLog(session, "NX_Connect Client: NX Exception is: " + ex.Message);
             }
             catch (Exception ex)
                 {
-                DoLog(session, "NX_Connect Client: Exception is: {0} " + ex.Message);
+                DoLog(session, "NX_Connect Client: Exception is: " + ex.Message);
             }
             finally
             {
