@@ -53,9 +53,9 @@ namespace QuaviLor.Cad
                     return;
                 }
                 var picked = DxfDimensionReader.FilterByHandles(all, result.FailedDimensionHandles);
-                // If no exported handle matches a failed one, every dimension in the drawing is
-                // imported instead.
-                if (picked.Count == 0) picked = all;                       // 句柄对不上就整张图的标注都捞上
+                // If no exported handle matches a failed one, nothing is imported, so dimensions
+                // already read through automation are not added twice.
+                if (picked.Count == 0) { result.DxfFallbackError = "DXF 里的标注句柄都对不上"; return; }   // 句柄对不上就不导入
 
                 int added = 0, skipped = 0;
                 foreach (var info in picked)
