@@ -33,9 +33,9 @@ namespace QuaviLor.Cad
             Exception attempt = null;
             try
             {
-                // The third argument requests leader type 1; the annotation slot is passed as
+                // The third argument requests leader type 2; the annotation slot is passed as
                 // null.
-                leader = _ms.AddLeader((double[])pts, null, 1);
+                leader = _ms.AddLeader((double[])pts, null, 2);
             }
             catch (Exception ex) { attempt = ex; }
 
@@ -65,7 +65,7 @@ namespace QuaviLor.Cad
             }
             // 比例因子与引线类型
             try { leader.ScaleFactor = 1.0; } catch { }
-            try { leader.Type = 1; } catch { }
+            try { leader.Type = 2; } catch { }
 
             // If the leader type did not stick, remove it and let the caller use
             // an exploded polyline + shoulder line so the output stays native geometry.
@@ -74,7 +74,7 @@ namespace QuaviLor.Cad
                 // Reading Type back shows whether AutoCAD kept the request; if the read itself
                 // throws, the leader is returned unchanged.
                 object type = leader.Type;
-                if (type != null && Convert.ToInt32(type) != 1)
+                if (type != null && Convert.ToInt32(type) != 2)
                 {
                     try { leader.Delete(); } catch { }
                     if (mtxt != null)
