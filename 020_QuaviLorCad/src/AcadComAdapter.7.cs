@@ -44,7 +44,7 @@ namespace QuaviLor.Cad
 
             // Cache key includes height so we don't re-walk the doc.DimStyles
             // collection every dim call.
-            string cacheKey = resolved + "|" + textHeight.ToString("0.####", CultureInfo.InvariantCulture);
+            string cacheKey = resolved + "|" + textHeight.ToString("0.##", CultureInfo.InvariantCulture);
             // A cache hit skips both the collection walk and all the property writes.
             if (_dimStyles.Contains(cacheKey)) return resolved;
             dynamic style = null;
