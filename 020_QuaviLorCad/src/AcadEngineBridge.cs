@@ -187,7 +187,7 @@ namespace QuaviLor.Cad
                 // Each script line answers one console prompt in turn. NETLOAD takes the DLL path,
                 // quoted so spaces survive. The job path follows the command name as its input.
                 // The final Y answers the confirmation QUIT may ask for.
-                File.WriteAllText(scrPath, script, Encoding.ASCII);
+                File.WriteAllText(scrPath, script, Encoding.Default);
 
                 // UseShellExecute must be false for the output redirection below to work.
                 var psi = new ProcessStartInfo(accore, "/s \"" + scrPath + "\"")
@@ -203,8 +203,8 @@ namespace QuaviLor.Cad
                 JobResult r;
                 using (var proc = Process.Start(psi))
                 {
-                    proc.OutputDataReceived += (s, e) => { if (e.Data != null) output.AppendLine(e.Data); };
-                    proc.ErrorDataReceived += (s, e) => { if (e.Data != null) output.AppendLine(e.Data); };
+                    proc.OutputDataReceived += (s, e) => { if (e.Data != null) lock (output) output.AppendLine(e.Data); };
+                    proc.ErrorDataReceived += (s, e) => { if (e.Data != null) lock (output) output.AppendLine(e.Data); };
                     // Both streams are read asynchronously before waiting, which keeps the child
                     // from blocking on a full pipe buffer while WaitForExit runs.
                     proc.BeginOutputReadLine();
@@ -219,6 +219,7 @@ namespace QuaviLor.Cad
                         WriteLog(logPath, output);
                         return false;
                     }
+                    proc.WaitForExit();
                 }
 
                 // The log is written before the result is inspected, so it exists for every
