@@ -388,7 +388,9 @@ namespace QuaviLor.Cad
                     using (var apps = OpenApplicationsKey(product, true))
                     {
                         if (apps == null) { continue; }
-                        if (apps.OpenSubKey(RegistryAppName) == null) { continue; }
+                        RegistryKey existing = apps.OpenSubKey(RegistryAppName);
+                        if (existing == null) { continue; }
+                        existing.Dispose();
                         apps.DeleteSubKeyTree(RegistryAppName, false);
                         ok++;
                     }
@@ -445,7 +447,7 @@ namespace QuaviLor.Cad
                 try { return apps.CreateSubKey(RegistryAppName); }
                 finally { apps.Dispose(); }
             }
-            return apps.OpenSubKey(RegistryAppName);
+            using (apps) { return apps.OpenSubKey(RegistryAppName); }
         }
     }
 }
