@@ -88,8 +88,8 @@ namespace QuaviLor.Cad
         {
             try
             {
-                // 覆盖写入（不追加），按 ASCII 编码写出。
-                _writer = new System.IO.StreamWriter(_path, false, Encoding.ASCII);
+                // 覆盖写入（不追加），按代码页 936 编码写出，与 HEADER 里的 $DWGCODEPAGE 一致。
+                _writer = new System.IO.StreamWriter(_path, false, Encoding.GetEncoding(936));
                 return true;
             }
             catch (Exception exception)
@@ -233,10 +233,15 @@ namespace QuaviLor.Cad
             // DIMSTYLE：每个实际用到的字高登记一条，名字和每根 DIMENSION 实体上记的码 3 一一对应。
             WriteDimStyleTable();
 
-            // BLOCK_RECORD：模型空间/图纸空间的名册。
-            W("0", "TABLE"); W("2", "BLOCK_RECORD"); W("100", "AcDbSymbolTable"); W("100", "AcDbBlockTable"); W("70", "2");
+            // BLOCK_RECORD：模型空间/图纸空间以及各匿名尺寸块的名册。
+            Dictionary<CadEntity, string> anonymousBlocks = DimBlockNames();
+            W("0", "TABLE"); W("2", "BLOCK_RECORD"); W("100", "AcDbSymbolTable"); W("100", "AcDbBlockTable"); W("70", (2 + anonymousBlocks.Count).ToString(CultureInfo.InvariantCulture));
             W("0", "BLOCK_RECORD"); W("100", "AcDbSymbolTableRecord"); W("100", "AcDbBlockTableRecord"); W("2", "*Model_Space"); W("70", "0");
             W("0", "BLOCK_RECORD"); W("100", "AcDbSymbolTableRecord"); W("100", "AcDbBlockTableRecord"); W("2", "*Paper_Space"); W("70", "0");
+            foreach (string blockName in anonymousBlocks.Values)
+            {
+                W("0", "BLOCK_RECORD"); W("100", "AcDbSymbolTableRecord"); W("100", "AcDbBlockTableRecord"); W("2", blockName); W("70", "0");
+            }
             W("0", "ENDTAB");
 
             W("0", "ENDSEC");
@@ -473,7 +478,7 @@ namespace QuaviLor.Cad
             W("100", "AcDbEntity"); W("100", "AcDbDimension");
             W("2", blockName);
             W("11", N(textPoint.X)); W("21", N(textPoint.Y)); W("31", "0.0");
-            W("10", N(entity.P3.X)); W("70", isAligned ? "33" : "32");
+            W("10", N(entity.P3.X)); W("20", N(entity.P3.Y)); W("30", "0.0"); W("70", isAligned ? "33" : "32");
             W("1", TextOf(entity));
             W("3", StyleNameFor(entity.TextHeight));
             W("100", "AcDbAlignedDimension");
@@ -690,10 +695,10 @@ namespace QuaviLor.Cad
 
         private string StyleNameFor(double textHeight)
         {
-            // The first registered height maps to the base name, and any other height is suffixed
-            // with its value to two decimals. Example: heights 3.5 then 2.5 give "CF-DIM" and
-            // "CF-DIM-2.5".
-            if (_dimHeights.Count == 0) return _styleBase;
+            // The first registered height and any height of zero or less map to the base name, and
+            // any other height is suffixed with its value to two decimals. Example: heights 3.5 then
+            // 2.5 give "CF-DIM" and "CF-DIM-2.5".
+            if (_dimHeights.Count == 0 || textHeight <= 0.0) return _styleBase;
             if (Math.Abs(textHeight - _dimHeights[0]) < 1e-9) return _styleBase;
             return _styleBase + "-" + textHeight.ToString("0.##", CultureInfo.InvariantCulture);
         }
