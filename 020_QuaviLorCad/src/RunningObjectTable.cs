@@ -139,7 +139,8 @@ namespace QuaviLor.Cad
         {
             // Null or empty input returns null instead of matching every entry.
             if (namePart == null || namePart.Length == 0) return null;
-            foreach (Entry entry in List(namePart))
+            List<Entry> all = List(namePart);
+            foreach (Entry entry in all)
             {
                 if (entry.Object == null) continue;
                 object app = AsApplication(entry.Object);
@@ -151,6 +152,8 @@ namespace QuaviLor.Cad
                 // When the application was reached through the Application property, the original
                 // object is no longer needed and is released.
                 if (!object.ReferenceEquals(app, entry.Object)) ReleaseCom(entry.Object);
+                // Objects of the entries not yet visited are released as well.
+                for (int i = all.IndexOf(entry) + 1; i < all.Count; i++) ReleaseCom(all[i].Object);
                 return app;
             }
             return null;
