@@ -27,11 +27,14 @@ namespace Galrarix.B.Cache
         public static void AddProductObjObj(String key, ProductObj value)
         {
             //如果映射中没有该映射对
-            if (!productObjQueue.ContainsKey(key))
+            lock (productObjQueue.SyncRoot)
             {
-                // Hashtable.Add throws on a duplicate key, so two threads adding the same key at
-                // once can make one of them throw. The ContainsKey test only narrows that window.
-                productObjQueue.Add(key, value);
+                if (!productObjQueue.ContainsKey(key))
+                {
+                    // Hashtable.Add throws on a duplicate key, so the test and the add are made
+                    // under one lock to keep them together.
+                    productObjQueue.Add(key, value);
+                }
             }
         }
 
