@@ -159,8 +159,8 @@ namespace Galrarix.B
                 // Keeps messages after 23:59:59 of the previous day and before 00:00 of the next
                 // day, which is in effect the whole of msgtime's date. Because the comparison is
                 // on text, CreateTime must be stored in the same "yyyy-MM-dd HH:mm:ss" form.
-                sps.Add(new SearchParameter("CreateTime", tag.AddDays(-1).ToString("yyyy-MM-dd 23:59:59"), OperateChar.小于, LogicChar.并且));
-                sps.Add(new SearchParameter("CreateTime", tag.AddDays(1).ToString("yyyy-MM-dd 00:00:00"), OperateChar.大于));
+                sps.Add(new SearchParameter("CreateTime", tag.AddDays(-1).ToString("yyyy-MM-dd 23:59:59"), OperateChar.大于, LogicChar.并且));
+                sps.Add(new SearchParameter("CreateTime", tag.AddDays(1).ToString("yyyy-MM-dd 00:00:00"), OperateChar.小于));
             }
             // Newest first, ordered by ID.
             DataSet ds = dal.GetList("*", "ID desc", sps);
@@ -309,10 +309,9 @@ namespace Galrarix.B
             if (msgtime != null)
             {
                 DateTime tag = MdConvert.ToDateTime(msgtime);
-                // This date format has two spaces before the time, unlike GetChatList, so the text
-                // comparison does not match the single-space form.
-                sps.Add(new SearchParameter("CreateTime", tag.AddDays(-1).ToString("yyyy-MM-dd  23:59:59"), OperateChar.小于, LogicChar.并且));
-                sps.Add(new SearchParameter("CreateTime", tag.AddDays(1).ToString("yyyy-MM-dd 00:00:00"), OperateChar.大于));
+                // Same whole-day range as GetChatList, using the single-space date form.
+                sps.Add(new SearchParameter("CreateTime", tag.AddDays(-1).ToString("yyyy-MM-dd 23:59:59"), OperateChar.大于, LogicChar.并且));
+                sps.Add(new SearchParameter("CreateTime", tag.AddDays(1).ToString("yyyy-MM-dd 00:00:00"), OperateChar.小于));
 
             }
             if (string.IsNullOrEmpty(orderby))
@@ -499,8 +498,7 @@ namespace Galrarix.B
                         // which returns TargetUserId.
                         if (list.Find(x => (int)x.ID == MdConvert.ToInt32(dt.Rows[i]["FriendID"].ToString(), 0)) == null)
                         {
-                            // Code 4 (support model) is not mapped in this method, so those rows
-                            // keep the default type and no content.
+                            // Maps the same MsgType codes as ConvertToList.
                             switch (dt.Rows[i]["MsgType"].ToString())
                             {
                                 case "0":
@@ -517,6 +515,10 @@ namespace Galrarix.B
                                 case "3":
                                     chatHistory.MessageType = MessageType.FileCancel;
                                     chatHistory.FilePath = dt.Rows[i]["FilePath"].ToString();
+                                    break;
+                                case "4":
+                                    chatHistory.MessageType = MessageType.SupportModel;
+                                    chatHistory.Content = dt.Rows[i]["Content"].ToString();
                                     break;
                             }
                             chatHistory.MessageDirect = (MessageDirect)MdConvert.ToInt32(dt.Rows[i]["MsgDirect"].ToString(), 0);
