@@ -271,8 +271,8 @@ namespace Galrarix.B
                     cs.Add(new Col("Content", obj.Content));
                     cs.Add(new Col("FilePath", obj.FilePath));
                     break;
-                // Voice messages are stored as type 31 with Content only. No FilePath column is
-                // written here for either table. A MessageType not listed adds no MsgType or
+                // Voice messages are stored as type 31 with Content. FilePath is written only to
+                // the message row. A MessageType not listed adds no MsgType or
                 // Content column and leaves recent.MsgType unset.
                 case MessageType.Voice:
                     recentupdate.Add(new Col("MsgType", 31));
@@ -283,6 +283,7 @@ namespace Galrarix.B
 
                     cs.Add(new Col("MsgType", 31));
                     cs.Add(new Col("Content", obj.Content));
+                    cs.Add(new Col("FilePath", obj.FilePath));
                     break;
             }
             // Listeners are notified first, then the recent-contacts row is written, and only then
