@@ -36,7 +36,7 @@ namespace Galrarix.B
 
             // Only a State of "1" counts as success. Any other value, or a missing "comps" list,
             // yields an empty list rather than null.
-            if (MdConvert.ToString(dic["State"], "") == "1")
+            if (dic.ContainsKey("State") && MdConvert.ToString(dic["State"], "") == "1")
             {
                 ArrayList dicList = (ArrayList)dic["comps"];
                 for (int i = 0; i < dicList.Count; i++)
@@ -530,10 +530,9 @@ namespace Galrarix.B
                 companyObj.Address = MdConvert.ToString(dicCompany["Address"], "");
             else
                 companyObj.Address = "";
-            // Fax alone uses ToString() instead of MdConvert, so a present but null Fax value
-            // throws NullReferenceException.
+            // A present but null Fax value becomes an empty string.
             if (dicCompany.ContainsKey("Fax"))
-                companyObj.Fax = dicCompany["Fax"].ToString();
+                companyObj.Fax = MdConvert.ToString(dicCompany["Fax"], "");
             else
                 companyObj.Fax = "";
             if (dicCompany.ContainsKey("EMail"))
