@@ -75,6 +75,7 @@ namespace Galrarix.B.db.BLL
             }
             catch (Exception)
             {
+                throw;
             }
         }
         
