@@ -153,7 +153,7 @@ namespace Galrarix.B.db.BLL
         }
         /// <summary>
         /// Same upsert rule as PkgClass.ImportData: one transaction per list, update when the Id
-        /// exists and insert otherwise. Any failure rolls back the whole list without rethrowing.
+        /// exists and insert otherwise. Any failure rolls back the whole list and is rethrown.
         /// </summary>
         public static void ImportData(List<Galrarix.B.model.PkgClassExt> lstPkgClass)
         {
@@ -179,6 +179,7 @@ namespace Galrarix.B.db.BLL
             catch
             {
                 dal.RollbackCommand();
+                throw;
             }
         }
 	}
