@@ -162,6 +162,9 @@ namespace Galrarix.B.db.BLL
                                 by new { ProdID = item.ProdID } into m
                                 select new { ProdID = m.Key.ProdID };
 
+            dal.BeginCommand();
+            try
+            {
             if (titStyles.Count() > 0)
             {
                 List<SearchParameter> lstParameter = new List<SearchParameter>();
@@ -172,13 +175,10 @@ namespace Galrarix.B.db.BLL
                     SearchParameter s = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.OR);
                     lstParameter.Add(s);
                 });
-                // The delete runs before BeginCommand, so it is not part of the transaction: if
-                // the import later fails and rolls back, the old rows are already gone.
+                // The delete runs after BeginCommand, so it is part of the transaction: if
+                // the import later fails and rolls back, the old rows are restored.
                 dal.Delete(lstParameter.ToArray());
             }
-            dal.BeginCommand();
-            try
-            {
                 foreach (var item in lstPkgClass)
                 {
                     List<Col> lstCol = MakeListCol(item);
@@ -198,6 +198,7 @@ namespace Galrarix.B.db.BLL
             catch
             {
                 dal.RollbackCommand();
+                throw;
             }
         }
     }
