@@ -154,22 +154,22 @@ namespace Galrarix.B.db.BLL
                                 by new { ProdID = item.ProdID } into m
                                 select new { ProdID = m.Key.ProdID };
 
-            if (titStyles.Count() > 0)
-            {
-                List<SearchParameter> lstParameter = new List<SearchParameter>();
-                titStyles.ToList().ForEach(q =>
-                {
-                    // OR-joined conditions delete every picture row of each imported package.
-                    SearchParameter s = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.OR);
-                    lstParameter.Add(s);
-                });
-                // This delete runs outside the command begun below, so a rollback restores no
-                // pictures.
-                dal.Delete(lstParameter.ToArray());
-            }
             dal.BeginCommand();
             try
             {
+                if (titStyles.Count() > 0)
+                {
+                    List<SearchParameter> lstParameter = new List<SearchParameter>();
+                    titStyles.ToList().ForEach(q =>
+                    {
+                        // OR-joined conditions delete every picture row of each imported package.
+                        SearchParameter s = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.OR);
+                        lstParameter.Add(s);
+                    });
+                    // This delete runs inside the command begun above, so a rollback restores the
+                    // pictures.
+                    dal.Delete(lstParameter.ToArray());
+                }
                 foreach (var item in lstPkgClass)
                 {
                     List<Col> lstCol = MakeListCol(item);
@@ -190,6 +190,7 @@ namespace Galrarix.B.db.BLL
             catch
             {
                 dal.RollbackCommand();
+                throw;
             }
         }
     }
