@@ -155,9 +155,9 @@ namespace Galrarix.B.db.BLL
                                 by new { ProdID = item.ProdID } into m
                                 select new { ProdID = m.Key.ProdID };
 
+            List<SearchParameter> lstParameter = new List<SearchParameter>();
             if (titStyles.Count() > 0)
             {
-                List<SearchParameter> lstParameter = new List<SearchParameter>();
                 titStyles.ToList().ForEach(q =>
                 {
                     // Conditions are OR-joined, so all property rows of every listed package are
@@ -165,13 +165,15 @@ namespace Galrarix.B.db.BLL
                     SearchParameter s = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.OR);
                     lstParameter.Add(s);
                 });
-                // This delete is committed on its own before the transaction starts; a failed
-                // import leaves these packages with no properties.
-                dal.Delete(lstParameter.ToArray());
             }
             dal.BeginCommand();
             try
             {
+                // This delete runs inside the transaction; a failed import rolls it back.
+                if (lstParameter.Count > 0)
+                {
+                    dal.Delete(lstParameter.ToArray());
+                }
                 foreach (var item in lstPkgClass)
                 {
                     List<Col> lstCol = MakeListCol(item);
@@ -191,6 +193,7 @@ namespace Galrarix.B.db.BLL
             catch
             {
                 dal.RollbackCommand();
+                throw;
             }
         }
     }
