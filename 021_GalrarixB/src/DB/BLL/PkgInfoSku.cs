@@ -140,23 +140,23 @@ namespace Galrarix.B.db.BLL
             // One entry per distinct product code in the input. For example, three variants across
             // products A and B give two entries, A and B.
             var lstSear = lstPkgClass.GroupBy(item => new { item.ProdID }).Select(m => new { m.Key.ProdID });
-            // An empty input list removes nothing.
-            if (lstSear.Count() > 0)
-            {
-                List<SearchParameter> lstParameter = new List<SearchParameter>();
-                lstSear.ToList().ForEach(q =>
-                {
-                    // Each distinct product code becomes one Equal parameter joined with And.
-                    SearchParameter searchPar = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.And);
-                    lstParameter.Add(searchPar);
-                });
-                // Existing rows for the imported products are removed before the insert loop. This
-                // deletion runs before BeginCommand.
-                dal.Delete(lstParameter.ToArray());
-            }
             dal.BeginCommand();
             try
             {
+                // An empty input list removes nothing.
+                if (lstSear.Count() > 0)
+                {
+                    List<SearchParameter> lstParameter = new List<SearchParameter>();
+                    lstSear.ToList().ForEach(q =>
+                    {
+                        // Each distinct product code becomes one Equal parameter joined with Or.
+                        SearchParameter searchPar = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.OR);
+                        lstParameter.Add(searchPar);
+                    });
+                    // Existing rows for the imported products are removed before the insert loop. This
+                    // deletion runs inside the command.
+                    dal.Delete(lstParameter.ToArray());
+                }
                 foreach (var item in lstPkgClass)
                 {
                     List<Col> columns = MakeListCol(item);
@@ -179,9 +179,9 @@ namespace Galrarix.B.db.BLL
             }
             catch
             {
-                // Any exception rolls back the written rows and is not rethrown, so the caller
-                // receives no error.
+                // Any exception rolls back the written rows and is rethrown to the caller.
                 dal.RollbackCommand();
+                throw;
             }
         }
         #endregion
