@@ -134,21 +134,21 @@ namespace Galrarix.B.db.BLL
             // Collects each distinct product code once. For example, specification rows for
             // products A, A and C give A and C.
             var lstSear = lstPkgClass.GroupBy(item => new { item.ProdID }).Select(m => new { m.Key.ProdID });
-            if (lstSear.Count() > 0)
-            {
-                List<SearchParameter> lstParameter = new List<SearchParameter>();
-                lstSear.ToList().ForEach(q =>
-                {
-                    SearchParameter searchPar = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.And);
-                    lstParameter.Add(searchPar);
-                });
-                // All rows of those products are removed before the write loop. The removal is not
-                // part of the command begun below.
-                dal.Delete(lstParameter.ToArray());
-            }
             dal.BeginCommand();
             try
             {
+                if (lstSear.Count() > 0)
+                {
+                    List<SearchParameter> lstParameter = new List<SearchParameter>();
+                    lstSear.ToList().ForEach(q =>
+                    {
+                        SearchParameter searchPar = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.OR);
+                        lstParameter.Add(searchPar);
+                    });
+                    // All rows of those products are removed before the write loop, within the
+                    // same command as the writes.
+                    dal.Delete(lstParameter.ToArray());
+                }
                 foreach (var item in lstPkgClass)
                 {
                     List<Col> columns = MakeListCol(item);
@@ -170,9 +170,9 @@ namespace Galrarix.B.db.BLL
             }
             catch
             {
-                // The exception is swallowed after the rollback, and the earlier delete is not
-                // undone by it.
+                // The exception is passed on after the rollback, which also undoes the earlier delete.
                 dal.RollbackCommand();
+                throw;
             }
         }
         #endregion
