@@ -183,22 +183,22 @@ namespace Galrarix.B.db.BLL
             // One entry per distinct ProdID in the input. For example, samples for X, X and Y give
             // X and Y.
             var lstSear = lstPkgClass.GroupBy(item => new { item.ProdID }).Select(m => new { m.Key.ProdID });
-            // With an empty input no rows are deleted and the loop below writes nothing.
-            if (lstSear.Count() > 0)
-            {
-                List<SearchParameter> lstParameter = new List<SearchParameter>();
-                lstSear.ToList().ForEach(q =>
-                {
-                    SearchParameter searchPar = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.And);
-                    lstParameter.Add(searchPar);
-                });
-                // Removes all existing samples of those products before the write loop begins,
-                // outside the command.
-                dal.Delete(lstParameter.ToArray());
-            }
             dal.BeginCommand();
             try
             {
+                // With an empty input no rows are deleted and the loop below writes nothing.
+                if (lstSear.Count() > 0)
+                {
+                    List<SearchParameter> lstParameter = new List<SearchParameter>();
+                    lstSear.ToList().ForEach(q =>
+                    {
+                        SearchParameter searchPar = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.OR);
+                        lstParameter.Add(searchPar);
+                    });
+                    // Removes all existing samples of those products before the write loop begins,
+                    // inside the command.
+                    dal.Delete(lstParameter.ToArray());
+                }
                 foreach (var item in lstPkgClass)
                 {
                     List<Col> columns = MakeListCol(item);
@@ -219,8 +219,9 @@ namespace Galrarix.B.db.BLL
             }
             catch
             {
-                // The rollback covers the adds and updates only. The exception is not passed on.
+                // The rollback covers the delete, adds and updates. The exception is passed on.
                 dal.RollbackCommand();
+                throw;
             }
         }
         #endregion
