@@ -140,21 +140,22 @@ namespace Galrarix.B.db.BLL
         {
             // Each distinct ProdID once. For example, parameters for P, P and Q give P and Q.
             var lstSear = lstPkgClass.GroupBy(item => new { item.ProdID }).Select(m => new { m.Key.ProdID });
-            if (lstSear.Count() > 0)
-            {
-                List<SearchParameter> lstParameter = new List<SearchParameter>();
-                lstSear.ToList().ForEach(q =>
-                {
-                    SearchParameter searchPar = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.And);
-                    lstParameter.Add(searchPar);
-                });
-                // The existing descriptions of those products are deleted first, before the
-                // command is started.
-                dal.Delete(lstParameter.ToArray());
-            }
             dal.BeginCommand();
             try
             {
+                if (lstSear.Count() > 0)
+                {
+                    List<SearchParameter> lstParameter = new List<SearchParameter>();
+                    lstSear.ToList().ForEach(q =>
+                    {
+                        lstParameter.Clear();
+                        SearchParameter searchPar = new SearchParameter("ProdID", q.ProdID, OperateChar.Equal, LogicChar.And);
+                        lstParameter.Add(searchPar);
+                        // The existing descriptions of each product are deleted first, within
+                        // the command.
+                        dal.Delete(lstParameter.ToArray());
+                    });
+                }
                 foreach (var item in lstPkgClass)
                 {
                     List<Col> columns = MakeListCol(item);
@@ -175,8 +176,9 @@ namespace Galrarix.B.db.BLL
             }
             catch
             {
-                // The rollback undoes this loop's writes. The error goes no further.
+                // The rollback undoes the deletes and this loop's writes. The error is passed on.
                 dal.RollbackCommand();
+                throw;
             }
         }
         #endregion
