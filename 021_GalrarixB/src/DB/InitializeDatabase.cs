@@ -14,8 +14,8 @@ namespace Galrarix.B.DB
     public static class InitializeDatabase
     {
         /// <summary>
-        /// Shared by all three initialisers; each overwrites it with its own database's connection
-        /// string before calling ExecuteTable.
+        /// Not used by the initialisers; each keeps its own database's connection string in a
+        /// local before calling ExecuteTable.
         /// </summary>
         private static string connStr = "";
         private static bool ConfigIsCompared = false;
@@ -41,7 +41,7 @@ namespace Galrarix.B.DB
                 if (string.IsNullOrEmpty(mdt)) return false;
 
                 string path = DataConn.GetDBPath(DbType.data);
-                connStr = DataConn.GetSingle(DbType.data);
+                string connStr = DataConn.GetSingle(DbType.data);
                 // Registered before the file check so the data-access classes can resolve the
                 // "data" key whether the file is new or existing.
                 Data.ConnectionManager.Add("data", connStr);
@@ -89,7 +89,7 @@ namespace Galrarix.B.DB
             lock (objlockconfig)
             {
                 string path = DataConn.GetDBPath(DbType.config);
-                connStr = DataConn.GetSingle(DbType.config);
+                string connStr = DataConn.GetSingle(DbType.config);
                 Data.ConnectionManager.Add("config", connStr);
                 if (!File.Exists(path))
                 {
@@ -125,7 +125,7 @@ namespace Galrarix.B.DB
             lock (objlockparts)
             {
                 string path = DataConn.GetDBPath(DbType.partslibrary);
-                connStr = DataConn.GetSingle(DbType.partslibrary);
+                string connStr = DataConn.GetSingle(DbType.partslibrary);
                 Data.ConnectionManager.Add("partslibrary", connStr);
                 if (!File.Exists(path))
                 {
@@ -145,10 +145,10 @@ namespace Galrarix.B.DB
                 {
                     if (PartsIsCompared == false)
                     {
-                        // Set before the check runs, so if ExecuteTable stops early the parts
-                        // schema is still not checked again in this process.
-                        PartsIsCompared = true;
+                        // Set after the check runs, so if ExecuteTable stops early the parts
+                        // schema is checked again on the next call.
                         ExecuteTable(DbType.partslibrary, connStr);
+                        PartsIsCompared = true;
                     }
                 }
                 return true;
@@ -210,7 +210,7 @@ namespace Galrarix.B.DB
                 }
                 catch (Exception)
                 {
-
+                    throw;
                 }
             }
         }
