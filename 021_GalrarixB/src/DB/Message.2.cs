@@ -169,7 +169,7 @@ namespace Galrarix.B.DB
                     ChatHistoryObj his = new ChatHistoryObj();
                     
                     ////消息类型相关
-                    switch (dt.Rows[i]["MstType"].ToString())
+                    switch (dt.Rows[i]["MsgType"].ToString())
                     {
                         case "0":////文本
                             his.MessageType = MessageType.Text;
@@ -226,15 +226,15 @@ namespace Galrarix.B.DB
             list.Add(new Col("CreateTime", obj.RecordTime,false));
             list.Add(new Col("Status", obj.Status,false));
 
-            // This adds a "MsgType" column based on direction, and the switch below adds a second
-            // "MsgType" column based on message type, so the list holds that column twice.
+            // This adds a "MsgDirect" column based on direction, and the switch below adds the
+            // "MsgType" column based on message type.
             switch (obj.MessageDirect)
             {
                 case MessageDirect.Send:
-                    list.Add(new Col("MsgType", 0,false));
+                    list.Add(new Col("MsgDirect", 0,false));
                     break;
                 case MessageDirect.Come:
-                    list.Add(new Col("MsgType", 1,false));
+                    list.Add(new Col("MsgDirect", 1,false));
                     break;
             }
             // Type codes match the ones read back in ConvertToList: 0 text, 1 file, 2 shake. Only
