@@ -279,7 +279,7 @@ namespace Galrarix.B.DB
                     // The stored type code picks the payload. Codes 0, 1, 20 and 30 are read as
                     // text with Content, and 32 as a file with FilePath. Any other code leaves
                     // MessageType at its default with neither field filled.
-                    switch (dt.Rows[i]["MstType"].ToString())
+                    switch (dt.Rows[i]["MsgType"].ToString())
                     {
                         case "0":
                         case "1":
@@ -334,14 +334,14 @@ namespace Galrarix.B.DB
             dataCols.Add(new Col("FriendCompName", obj.UserCompName));
             dataCols.Add(new Col("CreateTime", obj.MsgTime));
             dataCols.Add(new Col("Status", obj.Status));
-            // Send adds a MsgType of 0 and Come adds 1; any other direction adds nothing here.
+            // Send adds a MsgDirect of 0 and Come adds 1; any other direction adds nothing here.
             switch (obj.MessageDirect)
             {
                 case MsgDir.Send:
-                    dataCols.Add(new Col("MsgType", 0));
+                    dataCols.Add(new Col("MsgDirect", 0));
                     break;
                 case MsgDir.Come:
-                    dataCols.Add(new Col("MsgType", 1));
+                    dataCols.Add(new Col("MsgDirect", 1));
                     break;
             }
             // Text, ImgTxt and Img each add MsgType 1 and the Content text; File adds MsgType 32
