@@ -282,7 +282,8 @@ namespace Galrarix.B.DB
                         try
                         {
                             MemoryStream ms = new MemoryStream(dt.Rows[i]["icon"] as byte[]);
-                            obj.Icon = System.Drawing.Image.FromStream(ms);
+                            using (System.Drawing.Image img = System.Drawing.Image.FromStream(ms))
+                                obj.Icon = new System.Drawing.Bitmap(img);
                             ms.Close();
                         }
                         catch (Exception)
