@@ -334,14 +334,17 @@ namespace Galrarix.B.DB
                             string iconPath = UserSysConfig.PluginSavePath + obj.GUID + "\\" +obj.Version+ "\\app.png";
                                 if (File.Exists(iconPath))
                                 {
-                                    using (FileStream fs = new FileStream(iconPath, FileMode.Open))
+                                    using (FileStream fs = new FileStream(iconPath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                                     {
                                         // The whole file is copied into memory, so the file handle
                                         // is released when the using block ends.
                                         byte[] imgBuffer = new byte[fs.Length];
                                         fs.Read(imgBuffer, 0, imgBuffer.Length);
                                         MemoryStream stream = new MemoryStream(imgBuffer);
-                                        obj.Icon = System.Drawing.Image.FromStream(stream);
+                                        using (System.Drawing.Image img = System.Drawing.Image.FromStream(stream))
+                                        {
+                                            obj.Icon = new System.Drawing.Bitmap(img);
+                                        }
                                         stream.Close();
                                     }
                                 }
