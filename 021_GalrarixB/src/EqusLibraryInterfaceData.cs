@@ -463,14 +463,14 @@ namespace Galrarix.B
         {
             // The body is a JSON array built by string concatenation, one object per current value
             // with ProName, ProValue and Spec, for example
-            // [{"ProName":"d","ProValue":"10","Spec":""}]; the values are inserted as they are.
+            // [{"ProName":"d","ProValue":"10","Spec":""}]; the values are escaped as JSON strings.
             string strjson = "[";
 
             if (listNowValue.Count > 0)
             {
                 foreach (ParamNewValues item in listNowValue)
                 {
-                    strjson += "{\"ProName\":\"" + item.ProName + "\",\"ProValue\":\"" + item.ProValue + "\",\"Spec\":\"" + item.Spec + "\"},";
+                    strjson += "{\"ProName\":\"" + HttpUtility.JavaScriptStringEncode(item.ProName) + "\",\"ProValue\":\"" + HttpUtility.JavaScriptStringEncode(item.ProValue) + "\",\"Spec\":\"" + HttpUtility.JavaScriptStringEncode(item.Spec) + "\"},";
                 }
 
                 // The trailing comma after the last object is dropped before the array is closed;
@@ -519,7 +519,7 @@ namespace Galrarix.B
 
             foreach (ParamNewValues item in listNowValue)
             {
-                strjson += "{\"ProName\":\"" + item.ProName + "\",\"ProValue\":\"" + item.ProValue + "\",\"Spec\":\"" + item.Spec + "\"},";
+                strjson += "{\"ProName\":\"" + HttpUtility.JavaScriptStringEncode(item.ProName) + "\",\"ProValue\":\"" + HttpUtility.JavaScriptStringEncode(item.ProValue) + "\",\"Spec\":\"" + HttpUtility.JavaScriptStringEncode(item.Spec) + "\"},";
             }
 
             if (listNowValue.Count > 0)
@@ -1065,7 +1065,7 @@ namespace Galrarix.B
             // caller's list comes back empty rather than unchanged.
             listClass = new List<PartsPkgClassObj>();
 
-            string strUrl = string.Format("http://api4.partscloud.example/api/prod/SearchSjbByKey?page={0}&count={1}&type=1&key={2}&psort={3}", page, pagecount, search,psort);
+            string strUrl = string.Format("http://api4.partscloud.example/api/prod/SearchSjbByKey?page={0}&count={1}&type=1&key={2}&psort={3}", page, pagecount, HttpUtility.UrlEncode(search),psort);
 
             JsonObj json = WebAPI.Get(strUrl, true);
 
@@ -1279,8 +1279,8 @@ namespace Galrarix.B
 
         public static List<EquipObj> GetSearchEqu(int page, int pagecount, string q, ref int total)
         {
-            // The query fixes iscanoem=1 and from=1; q and the paging values are placed as given.
-            string url = string.Format("http://api.partscloud.example/pkg/PkgSearchAbility?count={0}&iscanoem=1&from=1&q={1}&page={2}", pagecount, q, page);
+            // The query fixes iscanoem=1 and from=1; q is URL-encoded and the paging values are placed as given.
+            string url = string.Format("http://api.partscloud.example/pkg/PkgSearchAbility?count={0}&iscanoem=1&from=1&q={1}&page={2}", pagecount, HttpUtility.UrlEncode(q), page);
 
             JsonObj json = Net.WebAPI.Get(url,true);
 
@@ -1331,7 +1331,7 @@ namespace Galrarix.B
             // These company searches read TotalCount and DataRows inside Data, not the Count and
             // Rows used elsewhere, and take the id from CompID.
             string strUrl = string.Format("http://api43.partscloud.example/api/Comp/GetProcessComp?search={0}&page={1}&count={2}",
-                search,page,pagecount);
+                HttpUtility.UrlEncode(search),page,pagecount);
 
             JsonObj json = WebAPI.Get(strUrl,true);
 
