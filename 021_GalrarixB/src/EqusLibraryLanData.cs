@@ -156,7 +156,7 @@ namespace Galrarix.B
         {
             // The query order is category, search text, then paging; the ints go in as decimal
             // text, so page 2 with 20 rows per page adds "&pageindex=2&pagecount=20".
-            string urlproduct = LanUrl + "GetProductList/?cid="+ cid+"&search="+search+"&pageindex="+pageindex+"&pagecount="+pagecount;
+            string urlproduct = LanUrl + "GetProductList/?cid="+ cid+"&search="+Uri.EscapeDataString(search ?? "")+"&pageindex="+pageindex+"&pagecount="+pagecount;
             Galrarix.JsonObj json = WebAPI.Get(urlproduct,false); //获取元件列表（分页）
             // totalcount is written only on a successful reply; on any other state the caller's
             // value is left unchanged and null is returned.
@@ -214,7 +214,7 @@ namespace Galrarix.B
         {
             // Uses the same paging contract as GetProductList: totalcount is set only when State
             // is "1", and null comes back on a failed reply or an empty CompList.
-            string urlproduct = LanUrl + "GetCompList/?cid=" + cid + "&search=" + search + "&pageindex=" + pageindex + "&pagecount=" + pagecount;
+            string urlproduct = LanUrl + "GetCompList/?cid=" + cid + "&search=" + Uri.EscapeDataString(search ?? "") + "&pageindex=" + pageindex + "&pagecount=" + pagecount;
             Galrarix.JsonObj json = WebAPI.Get(urlproduct, false); //获取企业列表（分页）
             if (json.Get("State") == "1")
             {
@@ -265,7 +265,7 @@ namespace Galrarix.B
             listClass = new List<PartsPkgClassObj>();
             // Here paging comes first, then search and cidpath, unlike GetProductList, which leads
             // with the category id.
-            string urlproduct = LanUrl + "GetSearchProdList/?pageindex=" + pageindex + "&pagecount=" + pagecount + "&search=" + search + "&cidpath=" + cidpath;
+            string urlproduct = LanUrl + "GetSearchProdList/?pageindex=" + pageindex + "&pagecount=" + pagecount + "&search=" + Uri.EscapeDataString(search ?? "") + "&cidpath=" + cidpath;
             Galrarix.JsonObj json = WebAPI.Get(urlproduct, false); //搜索元器件（分页）
             if (json.Get("State") == "1")
             {
@@ -592,7 +592,7 @@ namespace Galrarix.B
         {
             // prodname is sent alongside prodid. listSpec is not cleared first, so it must be
             // non-null, and the server's values are appended to whatever it already holds.
-            Galrarix.JsonObj json = WebAPI.Get(LanUrl + "GetProdctHasModel/?prodid=" + prodid + "&prodname=" + prodname, false);
+            Galrarix.JsonObj json = WebAPI.Get(LanUrl + "GetProdctHasModel/?prodid=" + prodid + "&prodname=" + Uri.EscapeDataString(prodname ?? ""), false);
             if (json.Get("State") == "1")
             {
                 var dict = json.GetList();
@@ -751,7 +751,7 @@ namespace Galrarix.B
             {
                 foreach (ParamNewValues item in listNowValue)
                 {
-                    parjson = parjson + "{\"ProName\":\"" + item.ProName + "\",\"ProValue\":\"" + item.ProValue + "\",\"Spec\":\"" + item.Spec + "\"},";
+                    parjson = parjson + "{\"ProName\":\"" + JsonEsc(item.ProName) + "\",\"ProValue\":\"" + JsonEsc(item.ProValue) + "\",\"Spec\":\"" + JsonEsc(item.Spec) + "\"},";
                 }
                 // Substring drops exactly one character, the comma after the final object; the
                 // Count check guarantees the loop ran at least once, so that character is always a
@@ -801,7 +801,7 @@ namespace Galrarix.B
             {
                 foreach (ParamNewValues item in listNowValue)
                 {
-                    parjson = parjson + "{\"ProName\":\"" + item.ProName + "\",\"ProValue\":\"" + item.ProValue + "\",\"Spec\":\"" + item.Spec + "\"},";
+                    parjson = parjson + "{\"ProName\":\"" + JsonEsc(item.ProName) + "\",\"ProValue\":\"" + JsonEsc(item.ProValue) + "\",\"Spec\":\"" + JsonEsc(item.Spec) + "\"},";
                 }
                 parjson = parjson.Substring(0, parjson.Length - 1);
                 parjson = parjson + "]";
@@ -831,6 +831,19 @@ namespace Galrarix.B
                 return list;
             }
             return null;
+        }
+
+        private static string JsonEsc(string s)
+        {
+            if (s == null) return "";
+            var sb = new System.Text.StringBuilder();
+            foreach (char c in s)
+            {
+                if (c == '"' || c == '\\') sb.Append('\\').Append(c);
+                else if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         /// <summary>
