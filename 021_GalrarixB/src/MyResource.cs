@@ -47,8 +47,8 @@ namespace Galrarix.B
                 return new List<BaseGroup>();
 
             var groupList = result.GetList("Data");
-            // groupList.Length is read before the null check below, so a null list throws here.
-            GroupList = new List<BaseGroup>(groupList.Length);
+            // A null list gives an empty cache with no initial capacity.
+            GroupList = new List<BaseGroup>(groupList == null ? 0 : groupList.Length);
 
             if (groupList == null || groupList.Length == 0)
                 return GroupList;
@@ -96,7 +96,7 @@ namespace Galrarix.B
 
             // One request fills both the company and the contact list.
             InitCompanyAndFriendList();
-            // Can still be null when the request fails or returns no companies.
+            // Can still be null when the request fails.
             return CompLeafList;
         }
 
@@ -311,10 +311,12 @@ namespace Galrarix.B
 
         private static void GetCompanyList(JsonObj[] compArray)
         {
-            // Null or empty input leaves the previous list in place, so removing the last company
-            // does not clear the cache.
+            // Null or empty input clears the cache to an empty list.
             if (compArray == null || compArray.Length == 0)
+            {
+                CompLeafList = new List<BaseLeaf>();
                 return;
+            }
 
             CompLeafList = new List<BaseLeaf>(compArray.Length);
             CompanyObj company;
@@ -339,9 +341,12 @@ namespace Galrarix.B
 
         private static void GetUserList(JsonObj[] userArray)
         {
-            // Same rule as for companies: empty input keeps the old list.
+            // Same rule as for companies: empty input gives an empty list.
             if (userArray == null || userArray.Length == 0)
+            {
+                UserLeafList = new List<BaseLeaf>();
                 return;
+            }
 
             UserLeafList = new List<BaseLeaf>(userArray.Length);
             UserObj user;
