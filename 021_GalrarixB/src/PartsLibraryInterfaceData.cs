@@ -506,7 +506,7 @@ namespace Galrarix.B
                 foreach (ParamNewValues json in listNowValue)
                 {
                     jsons += "{" + string.Format("\"ProName\":\"{0}\",\"ProValue\":\"{1}\",\"Spec\":\"{2}\"",
-    json.ProName, json.ProValue, json.Spec) + "},";
+    JsonText(json.ProName), JsonText(json.ProValue), JsonText(json.Spec)) + "},";
                 }
                 // Removes the comma after the last object before the closing bracket is added.
                 jsons = jsons.Substring(0, jsons.Length - 1);
@@ -544,7 +544,7 @@ namespace Galrarix.B
             foreach (ParamNewValues json in listNowValue)
             {
                 jsons += "{" + string.Format("\"ProName\":\"{0}\",\"ProValue\":\"{1}\",\"Spec\":\"{2}\"",
-json.ProName, json.ProValue, json.Spec) + "},";
+JsonText(json.ProName), JsonText(json.ProValue), JsonText(json.Spec)) + "},";
             }
             // The trim runs only when at least one object was written. With an empty list the body
             // is still just "[", and trimming would remove the bracket.
@@ -863,6 +863,11 @@ json.ProName, json.ProValue, json.Spec) + "},";
             }
             return API4ImageUtility.GetPkgClassLogo(MdConvert.ToInt32(cid, 0), logoname, isonline);
         }
+        private static string JsonText(object value)
+        {
+            string s = Convert.ToString(value) ?? "";
+            return s.Replace("\\", "\\\\").Replace("\"", "\\\"");
+        }
         #region 2016-11-7edit
         /// <summary>
         /// Fetches the category tree under cpath, with top-level entries from Data and nested
@@ -1040,7 +1045,7 @@ json.ProName, json.ProValue, json.Spec) + "},";
         public static List<PartsProductObj> GetSearchProdList(int page, int pagecount, string search, ref int total, ref List<PartsPkgClassObj> listClass,int psort=1)
         {
             listClass = new List<PartsPkgClassObj>();
-            JsonObj json = WebAPI.Get(string.Format("http://api4.caldalio.com/api/prod/SearchSjbByKey?page={0}&count={1}&type=1&key={2}&psort={3}", page, pagecount, search,psort),true);
+            JsonObj json = WebAPI.Get(string.Format("http://api4.caldalio.com/api/prod/SearchSjbByKey?page={0}&count={1}&type=1&key={2}&psort={3}", page, pagecount, HttpUtility.UrlEncode(search),psort),true);
             if (json.Get("State") == "1")
             {
                 json = json.GetSon("Data");
