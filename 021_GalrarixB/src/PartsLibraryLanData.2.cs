@@ -123,9 +123,8 @@ namespace Galrarix.B
         /// </summary>
         public static List<PartsProductObj> GetProductList(string cid, string search, int pageindex, int pagecount, ref int totalcount)
         {
-            // Query values are appended without URL encoding, so a search term containing & or #
-            // changes what the server receives.
-            string url = LanUrl + "GetProductList/?cid=" + cid + "&search=" + search
+            // The search term is URL-encoded; the other query values are appended as given.
+            string url = LanUrl + "GetProductList/?cid=" + cid + "&search=" + Uri.EscapeDataString(search ?? "")
                 + "&pageindex=" + pageindex + "&pagecount=" + pagecount;
             JsonObj json = WebAPI.Get(url, false);
             if (json.Get("State") == "1")
@@ -174,7 +173,7 @@ namespace Galrarix.B
         /// </summary>
         public static List<PartsCompanyObj> GetCompList(string cid, string search, int pageindex, int pagecount, ref int totalcount)
         {
-            string url = LanUrl + "GetCompList/?cid=" + cid + "&search=" + search
+            string url = LanUrl + "GetCompList/?cid=" + cid + "&search=" + Uri.EscapeDataString(search ?? "")
                 + "&pageindex=" + pageindex + "&pagecount=" + pagecount;
             JsonObj json = WebAPI.Get(url, false);
             if (json.Get("State") == "1")
@@ -213,7 +212,7 @@ namespace Galrarix.B
         public static List<PartsProductObj> GetSearchProdList(int pageindex, int pagecount, string search, string cidpath, ref int totalcount, ref List<PartsPkgClassObj> listClass)
         {
             string url = LanUrl + "GetSearchProdList/?pageindex=" + pageindex + "&pagecount=" + pagecount
-                + "&search=" + search + "&cidpath=" + cidpath + "";
+                + "&search=" + Uri.EscapeDataString(search ?? "") + "&cidpath=" + cidpath + "";
             JsonObj json = WebAPI.Get(url, false);
             if (json.Get("State") == "1")
             {
@@ -653,7 +652,7 @@ namespace Galrarix.B
             {
                 foreach (ParamNewValues mymodel in listNowValue)
                 {
-                    paramstr += "{\"ProName\":\"" + mymodel.ProName + "\",\"ProValue\":\"" + mymodel.ProValue + "\",\"Spec\":\"" + mymodel.Spec + "\"},";
+                    paramstr += "{\"ProName\":\"" + JsonText(mymodel.ProName) + "\",\"ProValue\":\"" + JsonText(mymodel.ProValue) + "\",\"Spec\":\"" + JsonText(mymodel.Spec) + "\"},";
                 }
                 // Drops the trailing comma left by the last object. This only runs when at least
                 // one object was written, so the opening bracket is never removed.
@@ -695,7 +694,7 @@ namespace Galrarix.B
             {
                 foreach (ParamNewValues mymodel in listNowValue)
                 {
-                    paramstr += "{\"ProName\":\"" + mymodel.ProName + "\",\"ProValue\":\"" + mymodel.ProValue + "\",\"Spec\":\"" + mymodel.Spec + "\"},";
+                    paramstr += "{\"ProName\":\"" + JsonText(mymodel.ProName) + "\",\"ProValue\":\"" + JsonText(mymodel.ProValue) + "\",\"Spec\":\"" + JsonText(mymodel.Spec) + "\"},";
                 }
                 // Removes only the final comma; the check above guarantees there is one to remove.
                 paramstr = paramstr.Substring(0, (paramstr.Length - 1));
@@ -722,6 +721,22 @@ namespace Galrarix.B
                 return listnormal;
             }
             return null;
+        }
+
+        /// <summary>
+        /// Returns the value's text escaped for use inside a JSON string; null gives "".
+        /// </summary>
+        private static string JsonText(object value)
+        {
+            string s = value == null ? "" : value.ToString();
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            foreach (char c in s)
+            {
+                if (c == '"' || c == '\\') sb.Append('\\').Append(c);
+                else if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else sb.Append(c);
+            }
+            return sb.ToString();
         }
 
         /// <summary>
