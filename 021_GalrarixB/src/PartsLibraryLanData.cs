@@ -48,6 +48,11 @@ namespace Galrarix.B
         /// </summary>
         private static object objlock = new object();
 
+        private static string JsonEsc(string s)
+        {
+            return s == null ? s : s.Replace("\\", "\\\\").Replace("\"", "\\\"");
+        }
+
         #region 内网接口数据处理
         /// <summary>
         /// Fetches the category tree under cid. Entries in MdClassList become the top-level nodes,
@@ -143,7 +148,7 @@ namespace Galrarix.B
         /// </summary>
         public static List<PartsProductObj> GetProductList( string cid, string search, int pageindex, int pagecount, ref int totalcount)
         {
-            string url = LanUrl + "GetProductList/?" + "cid=" + cid + "&search=" + search + "&pageindex=" + pageindex + "&pagecount=" + pagecount;
+            string url = LanUrl + "GetProductList/?" + "cid=" + cid + "&search=" + Uri.EscapeDataString(search ?? "") + "&pageindex=" + pageindex + "&pagecount=" + pagecount;
             JsonObj json = WebAPI.Get(url);
             if (json.Get("State") == "1")
             {
@@ -234,7 +239,7 @@ namespace Galrarix.B
             // kept. It stays empty when the request fails or the reply has no ClassList.
             listClass = new List<PartsPkgClassObj>();
 
-            string url = LanUrl + "GetSearchProdList/?" + "pageindex=" + pageindex + "&pagecount=" + pagecount + "&search=" + search + "&cidpath=" + cidpath;
+            string url = LanUrl + "GetSearchProdList/?" + "pageindex=" + pageindex + "&pagecount=" + pagecount + "&search=" + Uri.EscapeDataString(search ?? "") + "&cidpath=" + cidpath;
             JsonObj json = WebAPI.Get(url);
             if (json.Get("State") == "1")
             {
@@ -529,7 +534,7 @@ namespace Galrarix.B
         /// </summary>
         public static void GetProdctHasModel( string prodid,string prodname, ref List<int> listSpec, ref bool IsHasSwModel)
         {
-            string url = LanUrl + "GetProdctHasModel/?" + "prodid=" + prodid + "&prodname=" + prodname;
+            string url = LanUrl + "GetProdctHasModel/?" + "prodid=" + prodid + "&prodname=" + Uri.EscapeDataString(prodname ?? "");
             JsonObj json = WebAPI.Get(url);
             if (json.Get("State") == "1")
             {
@@ -675,7 +680,7 @@ namespace Galrarix.B
             {
                 foreach (ParamNewValues item in listNowValue)
                 {
-                    postdata += "{\"ProName\":\"" + item.ProName + "\",\"ProValue\":\"" + item.ProValue + "\",\"Spec\":\"" + item.Spec + "\"},";
+                    postdata += "{\"ProName\":\"" + JsonEsc(item.ProName) + "\",\"ProValue\":\"" + JsonEsc(item.ProValue) + "\",\"Spec\":\"" + JsonEsc(item.Spec) + "\"},";
                 }
                 postdata = postdata.Substring(0, postdata.Length - 1);
                 postdata += "]";
@@ -716,7 +721,7 @@ namespace Galrarix.B
             {
                 foreach (ParamNewValues item in listNowValue)
                 {
-                    postdata += "{\"ProName\":\"" + item.ProName + "\",\"ProValue\":\"" + item.ProValue + "\",\"Spec\":\"" + item.Spec + "\"},";
+                    postdata += "{\"ProName\":\"" + JsonEsc(item.ProName) + "\",\"ProValue\":\"" + JsonEsc(item.ProValue) + "\",\"Spec\":\"" + JsonEsc(item.Spec) + "\"},";
                 }
                 postdata = postdata.Substring(0, postdata.Length - 1);
                 postdata += "]";
