@@ -499,7 +499,7 @@ namespace Galrarix.B
                     dtnew = dt1;
                 }
             }
-            catch (Exception) { }
+            catch (Exception) { throw; }
         }
         /// <summary>
         /// 去除DataTable中指定列的重复行    ,剔除重复行
