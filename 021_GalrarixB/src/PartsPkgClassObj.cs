@@ -119,10 +119,11 @@ namespace Galrarix.B
             get;
             set;
         }
+        private string _logoPath;
         public string LogoPath
         {
             get { return PartsLibraryInterfaceData.GetPkgClassDefaultLogo(this.ID); }
-            set { LogoPath = value; }
+            set { _logoPath = value; }
         }
     }
 }
