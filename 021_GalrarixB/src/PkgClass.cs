@@ -32,7 +32,7 @@ namespace Galrarix.B
                     if (Cache.PkgClassObjCache.IsExistKey(cid))
                     {
                         var obj = Cache.PkgClassObjCache.GetPkgClassObj(cid);
-                        InitializationObj(dic1);
+                        InitializationObj(dic1, obj);
                         returnlist.Add(obj);
                     }
                     else
