@@ -102,22 +102,22 @@ namespace Galrarix.B
         /// <param name="groupid"></param>
         public static void SaveLoactionChangeByGroup(int location, string guid, int groupid)
         {
-            // Moves a tool inside group `groupid` by shifting only the rows strictly between its
-            // old and new SortID, then writing the new SortID onto the tool.
+            // Moves a tool inside group `groupid` by shifting the rows from its new SortID up to
+            // (but not including) its old SortID, then writing the new SortID onto the tool.
             PluginDAL pdal = new PluginDAL();
             int sortid = DB.Plugin.GetPluginSortId(guid);
             //从前往后
             if (location < sortid)
             {
                 List<SearchParameter> soparams = new List<SearchParameter>();
-                soparams.Add(new SearchParameter("SortID", location, OperateChar.Great));
+                soparams.Add(new SearchParameter("SortID", location - 1, OperateChar.Great));
                 soparams.Add(new SearchParameter("SortID", sortid, OperateChar.Little));
                 soparams.Add(new SearchParameter("GroupID", groupid));
 
                 DataTable dt = pdal.GetList("SortID", "", soparams).Tables[0];
 
                 //向后请求集合加1
-                if (DB.Plugin.Update(new Col[] { new Col("SortID", "SortID+1", true) }, soparams.ToArray()) > 0)
+                if (DB.Plugin.Update(new Col[] { new Col("SortID", "SortID+1", true) }, soparams.ToArray()) >= 0)
                 {
                     Col[] cols = new Col[] { new Col("SortID", location) };
                     SearchParameter[] sos = new SearchParameter[] { new SearchParameter("GUID", guid) };
@@ -129,13 +129,13 @@ namespace Galrarix.B
             {
                 List<SearchParameter> soparams = new List<SearchParameter>();
                 soparams.Add(new SearchParameter("SortID", sortid, OperateChar.Great));
-                soparams.Add(new SearchParameter("SortID", location, OperateChar.Little));
+                soparams.Add(new SearchParameter("SortID", location + 1, OperateChar.Little));
                 soparams.Add(new SearchParameter("GroupID", groupid));
 
                 DataTable dt = DB.Plugin.Query("SortID", "", soparams).Tables[0];
 
                 //向前请求集合减1
-                if (DB.Plugin.Update(new Col[] { new Col("SortID", "SortID-1", true) }, soparams.ToArray()) > 0)
+                if (DB.Plugin.Update(new Col[] { new Col("SortID", "SortID-1", true) }, soparams.ToArray()) >= 0)
                 {
                     Col[] cols = new Col[] { new Col("SortID", location) };
                     SearchParameter[] sos = new SearchParameter[] { new SearchParameter("GUID", guid) };
@@ -1009,7 +1009,7 @@ namespace Galrarix.B
                 }
                 //组数据
                 string json = "[{"
-                    + "'GroupName':'" + group.GroupName + "',"
+                    + "'GroupName':'" + MdConvert.ToString(group.GroupName, "").Replace("\\", "\\\\").Replace("'", "\\'").Replace("\"", "\\\"") + "',"
                     + "'ParentID':'0',"
                     + "'IsDefault':'" + (group.IsDefaultGroup ? 1 : 0) + "',"
                     + "'SortID':'" + group.SortID + "',"
