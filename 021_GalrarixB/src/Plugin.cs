@@ -65,8 +65,8 @@ namespace Galrarix.B
         /// Moves a plugin to position location inside one group by shifting the plugins between its
         /// old and new SortID by one. Example: moving from 5 to 2 selects rows with 2 &lt;= SortID
         /// &lt; 5 in the group and adds 1 to each (2→3, 3→4, 4→5), then sets this plugin to 2.
-        /// Moving from 2 to 5 selects 2 &lt;= SortID &lt; 5, which includes the plugin itself,
-        /// subtracts 1 from each, then sets the plugin to 5.
+        /// Moving from 2 to 5 selects rows with 2 &lt; SortID &lt;= 5 in the group, subtracts 1
+        /// from each (3→2, 4→3, 5→4), then sets the plugin to 5.
         /// </summary>
         public static void SaveLoactionChangeByGroup(int location, string guid, int groupid)
         {
@@ -95,8 +95,8 @@ namespace Galrarix.B
             else if (location > oldsortid)      //后移
             {
                 List<Galrarix.Data.SearchParameter> sps = new List<Data.SearchParameter>();
-                sps.Add(new Data.SearchParameter("SortID", oldsortid, Data.OperateChar.Gequal));
-                sps.Add(new Data.SearchParameter("SortID", location, Data.OperateChar.Less));
+                sps.Add(new Data.SearchParameter("SortID", oldsortid, Data.OperateChar.Greater));
+                sps.Add(new Data.SearchParameter("SortID", location + 1, Data.OperateChar.Less));
                 sps.Add(new Data.SearchParameter("GroupID", groupid));
 
                 DataTable dt = Galrarix.B.DB.Plugin.Query("SortID", "", sps).Tables[0];
@@ -697,7 +697,7 @@ namespace Galrarix.B
                 }
                 if (lstver.Count > 0)
                 {
-                    lstver = lstver.OrderByDescending(x => x.Name).ToList();
+                    lstver = lstver.OrderByDescending(x => { System.Version v; return System.Version.TryParse(x.Name, out v) ? v : new System.Version(0, 0); }).ThenByDescending(x => x.Name).ToList();
                     var currentVer = lstver.FirstOrDefault();
                     // Only that newest folder is read. If it lacks Plugin.xml, the plugin is
                     // skipped even when an older version folder has one.
@@ -840,12 +840,15 @@ namespace Galrarix.B
             {
                 lsttoolfinalposttoserver.Add(p);
             }
+            int nextsortid = 0;
             foreach (PluginObj p in lstlocaltools)
             {
                 if (lsttoolfinalposttoserver.Find(x => x.GUID == p.GUID) == null)
                 {
                     p.GroupID = defgroup.GroupID;
-                    p.SortID = GetGroupMaxSortID(defgroup.GroupID);
+                    if (nextsortid == 0)
+                        nextsortid = GetGroupMaxSortID(defgroup.GroupID);
+                    p.SortID = nextsortid++;
                     lsttoolfinalposttoserver.Add(p);
                 }
             }
@@ -863,12 +866,12 @@ namespace Galrarix.B
                         // Each tool becomes an object such as
                         // {"ToolID":12,"SortID":3,"SoftKey":"abc"}, followed by a comma that the
                         // next line strips from the last one.
-                        tools = tools + "{\"ToolID\":" + p1.SoftID + ",\"SortID\":" + p1.SortID + ",\"SoftKey\":\"" + p1.GUID + "\"},";
+                        tools = tools + "{\"ToolID\":" + p1.SoftID + ",\"SortID\":" + p1.SortID + ",\"SoftKey\":\"" + JsonEscape(p1.GUID) + "\"},";
                     }
                     tools = tools.Substring(0, tools.Length - 1);
                 }
                 // ParentID is always sent as 0, and IsDefault as 1 or 0.
-                posttring = posttring + "{\"GroupName\":\"" + group.GroupName + "\",\"ParentID\":0,\"IsDefault\":" + ((group.IsDefaultGroup == true) ? 1 : 0) + ",\"SortID\":" + group.SortID + ",\"Tools\":[" + tools + "]},";
+                posttring = posttring + "{\"GroupName\":\"" + JsonEscape(group.GroupName) + "\",\"ParentID\":0,\"IsDefault\":" + ((group.IsDefaultGroup == true) ? 1 : 0) + ",\"SortID\":" + group.SortID + ",\"Tools\":[" + tools + "]},";
             }
             // A length of 1 means no groups were written, giving "[]". Otherwise the trailing
             // comma is removed before closing the array.
@@ -888,6 +891,23 @@ namespace Galrarix.B
                 return true;
             else
                 return false;
+        }
+
+        private static string JsonEscape(string s)
+        {
+            if (s == null)
+                return "";
+            StringBuilder sb = new StringBuilder();
+            foreach (char c in s)
+            {
+                if (c == '"' || c == '\\')
+                    sb.Append('\\').Append(c);
+                else if (c < ' ')
+                    sb.Append("\\u").Append(((int)c).ToString("x4"));
+                else
+                    sb.Append(c);
+            }
+            return sb.ToString();
         }
         #endregion
     }
