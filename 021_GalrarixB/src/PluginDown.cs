@@ -275,13 +275,14 @@ namespace Galrarix.B
                     // row.
                     try
                     {
-                        // The image is drawn from a stream that is closed when this block ends, so
-                        // later use of Icon relies on the data already being loaded.
+                        // The image is copied into a new bitmap before the stream is closed when
+                        // this block ends, so later use of Icon does not depend on the stream.
                         using (MemoryStream mss = new MemoryStream(dt.Rows[i]["icon"] as byte[]))
                         {
                             if (mss != null)
                             {
-                                rObj.Icon = System.Drawing.Image.FromStream(mss);
+                                using (System.Drawing.Image img = System.Drawing.Image.FromStream(mss))
+                                    rObj.Icon = new Bitmap(img);
                             }
                         }
                     }
