@@ -58,9 +58,14 @@ namespace Galrarix.B
                 new SearchParameter("ID", obj.ID)
             };
 
-            // The name check also matches the group's own current name, so saving a group without
-            // renaming it returns false.
-            if (IsExists(obj.GroupName))
+            // The name check ignores the group's own row, so only a name taken by another group
+            // returns false.
+            SearchParameter[] n = 
+            {
+                new SearchParameter("GroupName", obj.GroupName),
+                new SearchParameter("ID", obj.ID, OperateChar.NoEqual)
+            };
+            if (dal.GetList("", n).Tables[0].Rows.Count > 0)
             {
                 return false;
             }
