@@ -131,7 +131,11 @@ namespace Galrarix.B
         {
             get
             {
-                MessageType msgtype = (MessageType)Enum.Parse(typeof(MessageType), MsgType);
+                MessageType msgtype;
+                if (!Enum.TryParse(MsgType, out msgtype))
+                {
+                    msgtype = MessageType.Text;
+                }
                 switch (msgtype)
                 {
                     case MessageType.Rorder:
