@@ -140,7 +140,7 @@ namespace Galrarix.B
 				sbList.Append("}");
 			}
             if (sbList.Length > 1) sbList.Append("]");
-            else return false;
+            else { error = ""; return false; }
 			JsonObj obj = JsonObj.Parse(Net.WebAPI.sPost(ur2, sbList.ToString(), false));
 			if (MdConvert.ToString(obj.Get("State"), "") == "1")
 			{
