@@ -255,7 +255,7 @@ namespace Galrarix.B
         [Obsolete]
         public static string GetDownNewBg(string type)
         {
-            BgDir = BgDir + type + "\\";
+            BgDir = MdUtility.StartupPath + "LoginBg\\" + type + "\\";
             if (!System.IO.Directory.Exists(BgDir))
             {
                 return GetNewLoginBackgroudImg(type);
@@ -340,6 +340,7 @@ namespace Galrarix.B
 			{
 				jtmp = jtmp.GetSon("Data");
 
+				ListAds.Clear();
 				foreach (Dictionary<string, object> item in jtmp.GetArrayList("Ads"))
 				{
 					dynamic dTmp = new System.Dynamic.ExpandoObject();
@@ -349,7 +350,7 @@ namespace Galrarix.B
 				}
 
 				if (MdConvert.ToInt32(jtmp.Get("ID"), 0) == 0) return "";
-				BgDir = BgDir + type + "\\";
+				BgDir = MdUtility.StartupPath + "LoginBg\\" + type + "\\";
 				if (!System.IO.Directory.Exists(BgDir))
 				{
 					System.IO.Directory.CreateDirectory(BgDir);
