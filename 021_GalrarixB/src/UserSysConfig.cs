@@ -701,7 +701,7 @@ namespace Galrarix.B
                 UserConfigDAL udal = new UserConfigDAL();
                 new SearchParameter("ID", 0);
                 List<Col> list = new List<Col>();
-                list.Add(new Col("PJKImgOpTip", 1, false));
+                list.Add(new Col("PJKImgOpTip", value ? 0 : 1, false));
                 if (udal.Update(list) <= 0)
                     udal.Add(list);
             }
@@ -757,7 +757,7 @@ namespace Galrarix.B
                 UserConfigDAL udal = new UserConfigDAL();
                 new SearchParameter("ID", 0);
                 List<Col> list = new List<Col>();
-                list.Add(new Col("AsyncPlugin", 1, false));
+                list.Add(new Col("AsyncPlugin", value ? 0 : 1, false));
                 if (udal.Update(list) <= 0)
                     udal.Add(list);
             }
