@@ -27,7 +27,8 @@ namespace Galrarix.B
                 var stream = Galrarix.Net.WebAPI.GetClient(500).DownloadData(strUrl);
                 if (stream == null)
                     return null;
-                strResult = new System.IO.StreamReader(stream).ReadToEnd();
+                using (var reader = new System.IO.StreamReader(stream))
+                    strResult = reader.ReadToEnd();
                 VersionObject updObj = new VersionObject();
                 updObj.MainVersion = strResult;
                 return updObj;
@@ -57,14 +58,14 @@ namespace Galrarix.B
             string[] arrOldVer = strOldVer.Split(new char[] { '.' });
             string[] arrNewVer = strNewVerson.Split(new char[] { '.' });
 
-            // Walks only the segments of the old version. A missing new segment counts as "0", and
+            // Walks the segments of the longer version. A missing segment on either side counts as "0", and
             // any non-numeric segment on either side parses as 0. For example, old "1.2.3" against
             // new "1.3" gives true at the second segment (3 > 2). Old "1.2" against new "1.2.1"
-            // gives false because the extra new segment is never reached.
-            for (int i = 0; i < arrOldVer.Length; i++)
+            // gives true at the third segment (1 > 0).
+            for (int i = 0; i < Math.Max(arrOldVer.Length, arrNewVer.Length); i++)
             {
                 int oldVerItemValue = 0;
-                int.TryParse(arrOldVer[i], out oldVerItemValue);
+                int.TryParse(i < arrOldVer.Length ? arrOldVer[i] : "0", out oldVerItemValue);
                 int newVerItemValue = 0;
                 int.TryParse(i < arrNewVer.Length ? arrNewVer[i] : "0", out newVerItemValue);
                 if (newVerItemValue > oldVerItemValue)
