@@ -242,12 +242,12 @@ namespace QuaviLor.Ai.Agent
             {
                 Protocol.LlmResponse resp = _client.Chat(BuildMessages(), _tools.JsonSchema());
                 // On the first step, the message removed is the user's own, so retrying the same
-                // text does not add it twice. On a later step, it is the last tool result from the
-                // previous step.
+                // text does not add it twice. On a later step, history is kept so each tool call
+                // still has its tool reply.
                 if (!resp.Ok)
                 {
-                    // 退掉历史里最后一条消息，再把错误交给调用方。
-                    _history.RemoveAt(_history.Count - 1);
+                    // 第一步时退掉历史里最后一条消息，再把错误交给调用方。
+                    if (step == 0) _history.RemoveAt(_history.Count - 1);
                     turn.Error = resp.Error;
                     return turn;
                 }
