@@ -489,6 +489,7 @@ namespace QuaviLor.Ai.Agent
             lay["drawCenterLine"] = spec.Layout.DrawCenterLine;
             lay["drawEndView"] = spec.Layout.DrawEndView;
             lay["wireframeFrontView"] = spec.Layout.WireframeFrontView;
+            lay["drawLabels"] = spec.Layout.DrawLabels;
             lay["endViewOffsetY"] = spec.Layout.EndViewOffsetY;
             // Writes the first of each accepted spelling, which ReadLayout maps straight back.
             lay["mode"] = spec.Layout.Mode == ArrangeMode.ConcentricStack ? "stack" : "chain";
@@ -540,6 +541,10 @@ namespace QuaviLor.Ai.Agent
                 n["relX"] = s.RelX;
                 n["relY"] = s.RelY;
             }
+            // The layer a nested shape draws on is written so ReadShape can restore it; the default
+            // CF-INNER, which ReadShape leaves in place, needs no key.
+            if (!string.IsNullOrEmpty(s.StyleLayer) && !string.Equals(s.StyleLayer, "CF-INNER", StringComparison.Ordinal))
+                n["innerLayer"] = s.StyleLayer;
             // Default is subtract, so only an explicit "drawn but not cut away" needs a key.
             if (!s.SubtractVolume)
                 n["subtract"] = false;
