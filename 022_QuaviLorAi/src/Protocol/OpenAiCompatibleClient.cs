@@ -164,7 +164,7 @@ namespace QuaviLor.Ai.Protocol
             {
                 if (we.Response != null)
                 {
-                    using (var rsp = (HttpWebResponse)we.Response)
+                    var rsp = (HttpWebResponse)we.Response;
                     using (var sr = new StreamReader(rsp.GetResponseStream(), new UTF8Encoding(false)))
                         detail = ExtractMessage(sr.ReadToEnd());
                 }
