@@ -192,6 +192,7 @@ namespace QuaviLor.Ai.Skills
 				// A blank or whitespace-only material means no override, and each shape keeps its
 				// own material.
 				var key = MiniJson.GetString(args, "material", string.Empty).Trim();
+				var saved = new List<KeyValuePair<ShapeInstance, string>>();
 				if (key.Length > 0)
 				{
 					// The key is normalized before use, so the material reported in the reply is
@@ -201,7 +202,9 @@ namespace QuaviLor.Ai.Skills
 					foreach (var item in CadTemplate.FlattenShapes(shapes))
 					{
 						// The key is set on the shapes themselves; without a shapes argument,
-						// these are the current part's shapes.
+						// these are the current part's shapes, so each shape's own key is put
+						// back once the totals are taken.
+						saved.Add(new KeyValuePair<ShapeInstance, string>(item, item.MaterialKey));
 						item.MaterialKey = key;
 					}
 				}
@@ -222,6 +225,13 @@ namespace QuaviLor.Ai.Skills
 				{
 					return ToolResult.Fail("体积计算失败：" + ex.Message,
 						"请检查尺寸是否有效。");
+				}
+				finally
+				{
+					foreach (var p in saved)
+					{
+						p.Key.MaterialKey = p.Value;
+					}
 				}
 
 				var data = new Dictionary<string, object>(StringComparer.Ordinal);
