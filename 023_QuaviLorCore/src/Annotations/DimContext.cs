@@ -221,7 +221,7 @@ namespace QuaviLor.Core.Annotations
             int side = RadialSide != 0 ? RadialSide * (Mirror ? -1 : 1) : sign;
             // Base offset scales with the radial span through OffsetFor. Non-hugging dims add
             // RadialRank lane steps so ranked radials stand apart.
-            double outOff = OffsetFor(y1 - y0) + (hugSegment ? 0 : RadialRank * Style.LaneStep);
+            double outOff = OffsetFor(y1 - y0) + (hugSegment ? 0 : RadialRank * LaneStep());
             // A hugging dim keeps at least 1.6 text heights of clearance past the body edge.
             if (hugSegment && Style != null && outOff < Style.TextHeight * 1.6)
                 outOff = Style.TextHeight * 1.6;
@@ -657,6 +657,7 @@ namespace QuaviLor.Core.Annotations
         {
             // Short measures get a smaller offset: a third of the measure, but at least 1.2 text
             // heights. Example: Offset 10, measure 12 < 30 → max(4, 4.2)=4.2 with TextHeight 3.5.
+            if (Style == null) return 0;
             double off = Style.Offset;
             double m = Math.Abs(measure);
             if (m < off * 3.0) off = Math.Max(m / 3.0, Style.TextHeight * 1.2);
@@ -775,7 +776,7 @@ namespace QuaviLor.Core.Annotations
                         if (arcRadius + switchShift + shrunk >= arcRadius + minClear)
                             aboveU = shrunk;
                         else
-                            aboveU = Ln + minClear - (arcRadius + switchShift);  // floor case
+                            aboveU = arcRadius + minClear - (arcRadius + switchShift);  // floor case
                     }
                     else if (arcRadius + switchShift + aboveU < arcRadius + minClear)
                     {
