@@ -62,7 +62,7 @@ namespace QuaviLor.Core.Annotations
         public static DimText Angle(double value, int decimals)
         {
             string n = Format(value, decimals);
-            return new DimText(n + "°", "%%d" + n);
+            return new DimText(n + "°", n + "%%d");
         }
 
         /// <summary>
