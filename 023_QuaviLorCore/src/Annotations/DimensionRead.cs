@@ -159,7 +159,7 @@ namespace QuaviLor.Core.Annotations
             bool gotCenter = PickProp(pts, "Center", null, out center);
             // The chord point prefers a key containing both Chord and Far; only when none exists
             // does any Chord key qualify. Both centre and chord must be found for a true result.
-            bool gotChord = PickProp(pts, "Chord", "Far", out chord)   // 直径标注的弦点叫 FarChordLocation
+            bool gotChord = PickPropWithBoth(pts, "Chord", "Far", out chord)   // 直径标注的弦点叫 FarChordLocation
                          || PickProp(pts, "Chord", null, out chord);
             return gotCenter && gotChord;
         }
@@ -173,6 +173,19 @@ namespace QuaviLor.Core.Annotations
                 // Case-insensitive containment; the first match in list order wins.
                 if (!Has(e.Key, must)) continue;
                 if (!string.IsNullOrEmpty(mustNot) && Has(e.Key, mustNot)) continue;
+                p = e.Value;
+                return true;
+            }
+            return false;
+        }
+
+        private static bool PickPropWithBoth(IList<KeyValuePair<string, Point2>> pts, string must, string alsoMust,
+                                             out Point2 p)
+        {
+            p = default(Point2);
+            foreach (KeyValuePair<string, Point2> e in pts)
+            {
+                if (!Has(e.Key, must) || !Has(e.Key, alsoMust)) continue;
                 p = e.Value;
                 return true;
             }
