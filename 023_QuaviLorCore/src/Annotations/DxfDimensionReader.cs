@@ -353,7 +353,7 @@ namespace QuaviLor.Core.Annotations
             spec.TextPosition = d.TextMid;
 
             // Only the low three bits select the subtype, and higher bits do not change the
-            // choice; for example, flags 35 (32 + 3) give 3, radial.
+            // choice; for example, flags 35 (32 + 3) give 3, diametric.
             int dimType = d.DimType & 7;
 
             if (dimType == 3 || dimType == 4)
@@ -407,7 +407,7 @@ namespace QuaviLor.Core.Annotations
                     spec.P2 = rimSide;
                 }
 
-                spec.Kind = dimType == 4 ? DimKind.Diametric : DimKind.Radial;
+                spec.Kind = dimType == 3 ? DimKind.Diametric : DimKind.Radial;
                 spec.Measurement = measure;
                 return spec;
             }
