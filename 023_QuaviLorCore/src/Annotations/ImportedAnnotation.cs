@@ -162,13 +162,13 @@ namespace QuaviLor.Core.Annotations
             string over = spec.TextOverride;
             if (string.IsNullOrEmpty(over))
                 return null;
-            // Every <> is replaced by the plain measured text, whatever the kind, so "<> TYP"
-            // becomes the plain measurement followed by " TYP". An override without <> is used as
-            // it stands.
+            // Every <> is replaced by the kind's default measured text, so "<> TYP"
+            // becomes the default measured text followed by " TYP"; a kind without a CAD form
+            // uses its screen text there. An override without <> is used as it stands.
             if (over.IndexOf("<>", StringComparison.Ordinal) >= 0)
             {
-                DimText m = DimText.Plain(spec.Measurement, spec.Decimals);
-                over = over.Replace("<>", forCad ? m.CadText : m.Text);
+                DimText m = BaseText(spec);
+                over = over.Replace("<>", forCad ? (m.CadText ?? m.Text) : m.Text);
             }
             return over;
         }
