@@ -85,7 +85,6 @@ namespace QuaviLor.Core.Drafting
             // neighbouring pieces don't repeat the split point they share.
             sink.Add(control[0]);
             FlattenRecursive(control, tolerance, sink, 0);
-            sink.Add(control[control.Count - 1]);
             return sink;
         }
 
@@ -187,11 +186,11 @@ namespace QuaviLor.Core.Drafting
                 double b1 = 3.0 * (1 - ui) * (1 - ui) * ui;
                 double b2 = 3.0 * (1 - ui) * ui * ui;
                 double b3 = ui * ui * ui;
-                Point2 p1 = new Point2(p0.X + t0.X * b1, p0.Y + t0.Y * b1);
-                Point2 p2 = new Point2(p3.X + t1.X * b2, p3.Y + t1.Y * b2);
+                Point2 p1 = new Point2(t0.X * b1, t0.Y * b1);
+                Point2 p2 = new Point2(t1.X * b2, t1.Y * b2);
                 Point2 rem = new Point2(
-                    samples[i].X - (p0.X * b0 + p1.X + p2.X + p3.X * b3),
-                    samples[i].Y - (p0.Y * b0 + p1.Y + p2.Y + p3.Y * b3));
+                    samples[i].X - (p0.X * (b0 + b1) + p3.X * (b2 + b3)),
+                    samples[i].Y - (p0.Y * (b0 + b1) + p3.Y * (b2 + b3)));
                 c00 += DraftGeometry.Dot(p1, p1);
                 c01 += DraftGeometry.Dot(p1, p2);
                 c11 += DraftGeometry.Dot(p2, p2);
