@@ -58,8 +58,8 @@ namespace QuaviLor.Core.Drafting
             // the history.
             command.Do(_doc);
             _undo.Add(command);
-            // At most one oldest entry is dropped per call, which keeps the list at the limit.
-            if (_undo.Count > _limit) _undo.RemoveAt(0);
+            // Oldest entries are dropped until the list is within the limit.
+            while (_undo.Count > _limit) _undo.RemoveAt(0);
             // A new edit discards the redo steps, because they were made against a state that no
             // longer exists.
             _redo.Clear();
