@@ -132,11 +132,11 @@ namespace QuaviLor.Core.Drafting
     }
 
     /// <summary>变换图元（任意仿射变换）。
-    /// 构造时克隆原状与变换后两份副本，Do / Undo 时用对应副本替换文档中的当前实例。</summary>
+    /// 构造时克隆变换后的副本，Do 时用副本、Undo 时用原实例替换文档中的当前实例。</summary>
     public sealed class TransformEntitiesCommand : IDraftCommand
     {
         private readonly string _name;
-        private readonly List<DraftEntity> _before = new List<DraftEntity>();   // 原实例的克隆（Undo 用）
+        private readonly List<DraftEntity> _before = new List<DraftEntity>();   // 原实例（Undo 用）
         private readonly List<DraftEntity> _after = new List<DraftEntity>();    // 变换后的克隆（Do 用）
         private readonly List<DraftEntity> _current = new List<DraftEntity>();  // 当前在文档里的实例（用于定位替换）
 
@@ -149,7 +149,7 @@ namespace QuaviLor.Core.Drafting
             foreach (DraftEntity e in entities)
             {
                 if (e == null) continue;
-                DraftEntity b = e.Clone();      // 原状
+                DraftEntity b = e;              // 原状
                 DraftEntity a = e.Clone();      // 变换后
                 a.Transform(matrix);
                 _before.Add(b);
@@ -176,7 +176,7 @@ namespace QuaviLor.Core.Drafting
         {
             for (int i = 0; i < _current.Count; i++)
             {
-                // Undo inserts the before-clone, not the caller's original instance.
+                // Undo puts back the caller's original instance, so later commands that hold it still apply.
                 doc.ReplaceEntity(_current[i], _before[i]);
                 _current[i] = _before[i];
             }
