@@ -145,6 +145,8 @@ namespace QuaviLor.Core.Drafting
         public void Clear()
         {
             _entities.Clear();
+            for (int i = 0; i < _selection.Count; i++)
+                _selection[i].Selected = false;
             _selection.Clear();
             RaiseSelectionChanged();
             RaiseChanged();
@@ -154,6 +156,8 @@ namespace QuaviLor.Core.Drafting
         public void Load(IEnumerable<DraftEntity> entities)
         {
             _entities.Clear();
+            for (int i = 0; i < _selection.Count; i++)
+                _selection[i].Selected = false;
             _selection.Clear();
             if (entities != null)
             {
