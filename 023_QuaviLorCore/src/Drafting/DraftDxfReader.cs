@@ -21,13 +21,15 @@ namespace QuaviLor.Core.Drafting
     {
         public static DraftDxfReadResult Read(string path)
         {
-            // The file is decoded as ASCII. Any exception, including a missing file, is caught
+            // The file is decoded as UTF-8 (a byte order mark is honoured), falling back to the
+            // system's default code page when the bytes are not valid UTF-8. Any exception,
+            // including a missing file, is caught
             // into Error with Success set to false, and shapes added before the failure stay in
             // the result.
             DraftDxfReadResult result = new DraftDxfReadResult();
             try
             {
-                using (StreamReader reader = new StreamReader(path, Encoding.ASCII))
+                using (StringReader reader = new StringReader(DecodeText(File.ReadAllBytes(path))))
                 {
                     Parse(reader, result);
                 }
@@ -39,6 +41,21 @@ namespace QuaviLor.Core.Drafting
                 result.Success = false;
             }
             return result;
+        }
+
+        private static string DecodeText(byte[] bytes)
+        {
+            try
+            {
+                using (StreamReader sr = new StreamReader(new MemoryStream(bytes), new UTF8Encoding(false, true), true))
+                {
+                    return sr.ReadToEnd();
+                }
+            }
+            catch (DecoderFallbackException)
+            {
+                return Encoding.Default.GetString(bytes);
+            }
         }
 
         public static DraftDxfReadResult ReadText(string text)
