@@ -237,6 +237,7 @@ namespace QuaviLor.Core.Drafting
             // The version line must be the first non-blank line. After it, each line is matched by
             // prefix and lines with unrecognised prefixes are skipped silently.
             bool sawMagic = false;
+            string currentLayer = null;
 
             using (var r = new StringReader(text))
             {
@@ -260,10 +261,9 @@ namespace QuaviLor.Core.Drafting
                         doc.Title = line.Substring(6);
                     else if (line.StartsWith("CurrentLayer=", StringComparison.Ordinal))
                     {
-                        string v = line.Substring(13);
-                        // The name is applied only if the document already holds a layer of that
-                        // name at this point in the read; otherwise the line has no effect.
-                        if (doc.Layers.Contains(v)) doc.CurrentLayer = v;
+                        // The name is applied after all lines are read, and only if the document
+                        // then holds a layer of that name; otherwise the line has no effect.
+                        currentLayer = line.Substring(13);
                     }
                     else if (line.StartsWith("Color=", StringComparison.Ordinal))
                     {
@@ -302,6 +302,7 @@ namespace QuaviLor.Core.Drafting
                 error = "不是 QuaviLor 自由绘图文件";
                 return null;
             }
+            if (currentLayer != null && doc.Layers.Contains(currentLayer)) doc.CurrentLayer = currentLayer;
             // Entities are handed over in one call after all lines are read, in the order they
             // appeared in the file.
             doc.Load(entities);
