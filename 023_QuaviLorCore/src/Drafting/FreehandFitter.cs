@@ -36,8 +36,7 @@ namespace QuaviLor.Core.Drafting
                     sink.Add(raw[i]);
             }
             Point2 last = raw[raw.Count - 1];
-            if (sink.Count > 0 && !DraftGeometry.SamePoint(sink[sink.Count - 1], last, 1e-9)
-                && DraftGeometry.Distance(sink[sink.Count - 1], last) >= minDistance)
+            if (sink.Count > 0 && !DraftGeometry.SamePoint(sink[sink.Count - 1], last, 1e-9))
                 sink.Add(last);
             return sink;
         }
