@@ -78,7 +78,7 @@ namespace QuaviLor.Core.Geometry
 
     // 直角坐标仿射变换（镜像翻转）：
     // x' = ax·x + bx, y' = ay·y + by，a ∈ {1,-1}。a=-1 当且仅当该轴翻转，
-    // 故 IsIdentity ⟺ 两轴均未翻（两轴同翻 = 绕中心 180°）。
+    // 故 IsIdentity ⟺ 两轴均未翻且无平移（两轴同翻 = 绕中心 180°）。
     public struct Mirror2
     {
         public readonly double Ax;
@@ -98,9 +98,9 @@ namespace QuaviLor.Core.Geometry
 
         public bool IsIdentity
         {
-            // Only the signs are tested. Bx and By are ignored, because on an axis that is not
-            // flipped the factories leave them at 0.
-            get { return Ax > 0 && Ay > 0; }
+            // Both signs must be positive and both offsets 0, since a chain of flips can leave an
+            // unflipped axis with a nonzero offset.
+            get { return Ax > 0 && Ay > 0 && Bx == 0.0 && By == 0.0; }
         }
 
         public bool FlipsX
@@ -136,13 +136,13 @@ namespace QuaviLor.Core.Geometry
 
         public double X(double x)
         {
-            // An axis that is not flipped returns x unchanged without adding Bx.
-            return Ax > 0 ? x : Ax * x + Bx;
+            // An axis that is not flipped still adds Bx, which may be nonzero after Then.
+            return Ax * x + Bx;
         }
 
         public double Y(double y)
         {
-            return Ay > 0 ? y : Ay * y + By;
+            return Ay * y + By;
         }
 
         public Point2 Apply(Point2 p)
@@ -171,7 +171,7 @@ namespace QuaviLor.Core.Geometry
         // 圆弧角度镜像：单轴翻转时起止角互换以保持逆时针方向
         public void MirrorAngles(ref double startAngle, ref double endAngle)
         {
-            if (IsIdentity) return;
+            if (!FlipsX && !FlipsY) return;
             double s = startAngle, e = endAngle;
             // Flipping both axes is a 180° turn, so both angles move by π and keep their order.
             if (FlipsX && FlipsY)
