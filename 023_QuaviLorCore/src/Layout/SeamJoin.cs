@@ -92,10 +92,15 @@ namespace QuaviLor.Core.Layout
 
                 // TakeEndFace only records what to remove; the sets themselves change when Rebuild
                 // runs below.
-                bool secA = TakeEndFace(parts2[i], x, drop, follow);
-                bool secB = TakeEndFace(parts2[i + 1], x, drop, follow);
+                var dropPair = new HashSet<CadEntity>();
+                var followPair = new Dictionary<CadEntity, List<CadEntity>>();
+                bool secA = TakeEndFace(parts2[i], x, dropPair, followPair);
+                bool secB = TakeEndFace(parts2[i + 1], x, dropPair, followPair);
                 if (!secA || !secB)
                     continue;
+                drop.UnionWith(dropPair);
+                foreach (var kv in followPair)
+                    follow[kv.Key] = kv.Value;
 
                 double rw = Math.Max(rwA, rwB);
                 double cap = Math.Min(rwA, rwB);
@@ -190,7 +195,7 @@ namespace QuaviLor.Core.Layout
                     for (int j = 0; j < pieces.Count; j++)
                     {
                         if (pieces[j] != null)
-                            nextEntities.Add(pieces[j]);
+                            AppendFinal(pieces[j], drop, follow, nextEntities);
                     }
                 }
                 else
@@ -481,6 +486,25 @@ namespace QuaviLor.Core.Layout
                 }
             }
             return nextSet;
+        }
+
+        private static void AppendFinal(
+            CadEntity e,
+            HashSet<CadEntity> drop,
+            Dictionary<CadEntity, List<CadEntity>> replace,
+            List<CadEntity> output)
+        {
+            if (e == null || drop.Contains(e))
+                return;
+            if (replace.TryGetValue(e, out var pieces))
+            {
+                for (int k = 0; k < pieces.Count; k++)
+                    AppendFinal(pieces[k], drop, replace, output);
+            }
+            else
+            {
+                output.Add(e);
+            }
         }
     }
 }
