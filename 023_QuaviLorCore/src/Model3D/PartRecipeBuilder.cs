@@ -273,8 +273,8 @@ namespace QuaviLor.Core.Model3D
             if (b - a <= 1e-9) { why = "它的轴向长度是 0"; harmless = false; return false; }
             bool revolve = st.Kind == PartStepKind.RevolveCut;
             // Revolve cuts use the half-profile's outer radius as the hole radius. Other cuts use
-            // a fixed 1.0 in the overlap tests below.
-            double hole = revolve ? OuterRadiusOf(st.Profile) : 1.0;
+            // the section's farthest point from its origin in the overlap tests below.
+            double hole = revolve ? OuterRadiusOf(st.Profile) : MaxPointRadius(st.Profile);
             if (revolve && hole <= 1e-9) { why = "它的轮廓贴在轴线上（半径 0）"; harmless = false; return false; }
             // The tolerance scales with the cut's length, with 1e-6 as the floor. Example: a 50 mm
             // cut gives 5e-5, so 1e-6 applies.
@@ -902,7 +902,7 @@ namespace QuaviLor.Core.Model3D
             st.Name = "旋转-" + FillLabel(fill);
             st.Source = "接缝 " + seam.ToString("0.###") + " 台阶根部填料（小径 ⌀" + (2.0 * hMin).ToString("0.###") + "）";
             st.Profile = sec;
-            st.X0 = seam; st.X1 = seam + fill.Axial;
+            st.X0 = seam; st.X1 = seam + dir * fill.Axial;
             st.RadialOffset = dy;
             recipe.Steps.Add(st);
         }
@@ -1134,7 +1134,7 @@ namespace QuaviLor.Core.Model3D
                 // Shapes whose section varies along the axis are still cut as one straight
                 // extrusion. ApproxPercent records by how much the straight extrusion's volume
                 // differs from the shape's volume.
-                if (!HasConstantSection(def, s, x1 - x0, 0.0, out over))
+                if (!HasConstantSection(def, s, x1 - x0, out over))
                 {
                     e.ApproxPercent = (over - 1.0) * 100.0;
                     recipe.Warnings.Add(rng + "：内形沿轴向变截面（强束类），这一刀切除只能按「最大截面 × 长度」直拉，切掉的料与它自报的体积差约 " +
@@ -1292,6 +1292,7 @@ namespace QuaviLor.Core.Model3D
                 + (radius ? "R" + R.ToString("0.###") : "C" + A.ToString("0.###") + "×" + StartCorner.AngleOf(s, shapeAtStart).ToString("0.###") + "°");
             st.X0 = x0; st.X1 = depth; st.AtStartFace = atStartFace;
             st.Profile = ring;
+            st.RadialOffset = dy;
             // The cut goes straight into Steps. It therefore skips the cut filtering and the
             // cut-volume accounting in Build, though CutCount still counts it.
             recipe.Steps.Add(st);
