@@ -207,9 +207,9 @@ namespace QuaviLor.Core.Model3D
             // Endpoints are checked for every kind; for a line they are its lowest points, so
             // nothing more is needed.
             if (A.Y < yMin - tol || B.Y < yMin - tol) return false;
-            if (Kind == ProfileSegKind.Arc || Kind == ProfileSegKind.Circle)
+            if (Kind == ProfileSegKind.Arc || Kind == ProfileSegKind.Circle || Kind == ProfileSegKind.Ellipse)
             {
-                // 弧/圆再取 16 个均分点检查
+                // 弧/圆/椭圆再取 16 个均分点检查
                 const int N = 16;
                 // Seventeen parameter points are checked, from 0 to 1 inclusive.
                 for (int i = 0; i <= N; i++)
