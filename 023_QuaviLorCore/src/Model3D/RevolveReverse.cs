@@ -1487,7 +1487,7 @@ namespace QuaviLor.Core.Model3D
         {
             if (mesh == null || mesh.IsEmpty || report.Spans.Count == 0) return;
             // The absolute value makes the comparison independent of triangle winding.
-            double target = Math.Abs(mesh.SignedVolume());
+            double target = Math.Abs(mesh.SignedVolume()) * report.Scale * report.Scale * report.Scale;
             if (target < 1e-9) return;
             // 网格体积不含孔，加回孔体积后再与外形体积比较
             for (int i = 0; i < report.Holes.Count; i++)
@@ -1629,7 +1629,7 @@ namespace QuaviLor.Core.Model3D
                 // max(2, 0.6) = 2, so a hole from 10 to 20 becomes a 14 long cylinder starting at
                 // 8.
                 double pad = Math.Max(lengthRaw * 0.05, h.Diameter * 0.10);
-                double left = h.Start - pad;
+                double left = h.Start - report.Spans[0].X0 - pad;
                 double holeLen = (h.End - h.Start) + pad * 2;
                 if (holeLen <= 1e-6) continue;
 
@@ -1639,11 +1639,10 @@ namespace QuaviLor.Core.Model3D
                 hole.SubtractVolume = true;
                 hole.AutoChainInner = false;
                 hole.RelY = 0.5;
-                // 相对轴向位置 = 孔左端 / (总长 - 孔长)，限制在 [-2, 2]
-                double xs = lengthRaw - holeLen;
-                // For that example rel = 8/(40-14) ≈ 0.308. A through bore whose padded cut is
-                // longer than the part gives a non-positive denominator and rel 0.5.
-                double rel = xs > 1e-9 ? (left / xs) : 0.5;
+                // 相对轴向位置 = 孔中心 / 总长（与 RelX 的中心约定一致），限制在 [-2, 2]
+                // For that example rel = (8 + 7)/40 = 0.375, the hole's own centre at 15. A part
+                // of no length gives rel 0.5.
+                double rel = lengthRaw > 1e-9 ? ((left + holeLen / 2.0) / lengthRaw) : 0.5;
                 // The relative position is clamped to [-2, 2].
                 if (rel < -2) rel = -2; if (rel > 2) rel = 2;
                 hole.RelX = rel;
