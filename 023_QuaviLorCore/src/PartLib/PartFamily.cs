@@ -23,8 +23,8 @@ namespace QuaviLor.Core.PartLib
     public sealed class SpecColumn
     {
         /// <summary>
-        /// Bounds stay 0 when unset; ToTemplate treats a non-positive Min or Max as unbounded and
-        /// substitutes 0.0001 or 1000000.
+        /// Bounds stay 0 when unset; ToTemplate treats a zero Min or Max as unbounded and
+        /// substitutes 0.0001 or 1000000, widened to include the current value.
         /// </summary>
         public double Min;
         public double Max;
@@ -317,8 +317,8 @@ namespace QuaviLor.Core.PartLib
                 p.Value = v;
                 // Example: a column with Min 0 and Max 0 emits the range 0.0001 to 1000000, while
                 // Min 2.5 and Max 40 pass through unchanged.
-                p.Min = col.Min > 0.0 ? col.Min : 0.0001;
-                p.Max = col.Max > 0.0 ? col.Max : 1000000.0;
+                p.Min = col.Min != 0.0 ? col.Min : Math.Min(0.0001, v);
+                p.Max = col.Max != 0.0 ? col.Max : Math.Max(1000000.0, v);
                 p.Enabled = true;
                 t.Parameters.Add(p);
             }
