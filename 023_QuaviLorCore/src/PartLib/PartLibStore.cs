@@ -274,7 +274,7 @@ namespace QuaviLor.Core.PartLib
                 {
                     // Columns gather in a local list and join f.Columns only after the loop, so a
                     // row line reads values only for columns whose lines came earlier.
-                    string[] s = L.Split('|');
+                    string[] s = SplitEsc(L);
                     SpecColumn c = new SpecColumn();
                     if (s.Length > 2) c.ParamKey = Unesc(s[2]);
                     if (s.Length > 3) c.Label    = Unesc(s[3]);
@@ -285,7 +285,7 @@ namespace QuaviLor.Core.PartLib
                 }
                 if (L.StartsWith("R|", StringComparison.Ordinal))
                 {
-                    string[] s = L.Split('|');
+                    string[] s = SplitEsc(L);
                     SpecRow row = new SpecRow();
                     if (s.Length > 2)
                     {
@@ -350,6 +350,32 @@ namespace QuaviLor.Core.PartLib
                 }
                 Walk(x.Children, depth + 1, target, ref last);
             }
+        }
+
+        private static string[] SplitEsc(string s)
+        {
+            // Splits on pipes not preceded by a backslash; escape pairs are kept for Unesc.
+            List<string> parts = new List<string>();
+            StringBuilder cur = new StringBuilder();
+            for (int i = 0; i < s.Length; i++)
+            {
+                char c = s[i];
+                if (c == '\\' && i + 1 < s.Length)
+                {
+                    cur.Append(c).Append(s[i + 1]);
+                    i++;
+                    continue;
+                }
+                if (c == '|')
+                {
+                    parts.Add(cur.ToString());
+                    cur.Length = 0;
+                    continue;
+                }
+                cur.Append(c);
+            }
+            parts.Add(cur.ToString());
+            return parts.ToArray();
         }
 
         private static string Num(double v)
