@@ -1128,7 +1128,7 @@ namespace QuaviLor.Core.Recognition
                              "Kd", 1, "Cb", taperUpper);
                 else if (Math.Abs(taperUpper) <= tol &&
                          Math.Abs(taperLower - spans[0].Length) <= tol &&
-                         taperLower > tol && spans[0].R1 > tol)
+                         taperLower > tol && spans[0].R0 > tol)
                     SetMatch(report, "Cylinder", "Top",
                              "D", 2 * spans[1].R0,
                              "L", spans[0].Length + spans[1].Length,
