@@ -544,9 +544,10 @@ namespace QuaviLor.Core.Shapes
             if (area <= 1e-12) return false;
 
             EndCorner.Corner corner = ResolveEndCorner(s, length, out double cornerRef, out _);
+            double target = targetVolume + StartCorner.CutVolume(s, cornerRef, length);
             value = corner.Active
-                ? EndCorner.LengthFor(area, cornerRef, corner.Height, corner.Inset, corner.RadiusMode, targetVolume)
-                : targetVolume / area;
+                ? EndCorner.LengthFor(area, cornerRef, corner.Height, corner.Inset, corner.RadiusMode, target)
+                : target / area;
             return value > 0.0;
         }
 
