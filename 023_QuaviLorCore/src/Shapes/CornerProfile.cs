@@ -37,8 +37,8 @@ namespace QuaviLor.Core.Shapes
         internal static double ChamferContribution(double r, double height, double angleDeg)
         {
             if (height <= 0) return 0.0;
-            // At 45°, b equals height, so the two-argument form gives the same result.
-            if (Math.Abs(angleDeg - 45.0) <= 1e-9) return ChamferContribution(r, height);
+            // At 45° with height up to r, b equals height, so the two-argument form gives the same result.
+            if (Math.Abs(angleDeg - 45.0) <= 1e-9 && height <= r) return ChamferContribution(r, height);
             double t = Math.Tan(angleDeg * Math.PI / 180.0);
             if (t <= 0) return 0.0;                       // 径向投影非正无意义，归零
             double b = height * t;
