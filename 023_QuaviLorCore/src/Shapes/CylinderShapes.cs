@@ -619,7 +619,7 @@ namespace QuaviLor.Core.Shapes
             }
             // The other end's height is also subtracted from L. For example L = 12 with 8 used at
             // the other end caps this end at 4. An inactive other end contributes 0.
-            double L; if (s.TryGet("L", out L)) { double other = top ? BottomSize(s) : TopSize(s); max = Math.Min(max, Math.Max(0, L - other)); }
+            double L; if (s.TryGet("L", out L)) { double other = RawGeo(s, !top).Height; max = Math.Min(max, Math.Max(0, L - other)); }
         }
 
         /// <summary>解析反解体积：求 L 时扣除两端角体积；无角时可直接由 V = π/4·D²·L 反解 D。</summary>
