@@ -213,6 +213,10 @@ namespace QuaviLor.Core.Shapes
             double A = s.Get("A"), B = s.Get("B"), L = s.Get("L");
             EndCorner.Corner c = ResolveEndCorner(s, L, out double kappa, out double prof);
             bool end = c.Active;
+            // 起始角切去端部体积时，体积与各参数无简单反比关系，不做解析反解
+            if (TryAxialEndHalf(s, atStart: true, out double v0) && v0 > 0.0
+                && StartCorner.CutVolume(s, v0, L) > 0.0)
+                return false;
 
             if (string.Equals(paramKey, "L", StringComparison.Ordinal))
             {
