@@ -405,6 +405,7 @@ namespace QuaviLor.Core.Shapes
 				// C mode keeps the clamped inset and rebuilds the height from it: an inset of 12
 				// clamped to a half of 10 at 45° gives height 10.
 				c.Height = tan > 1e-12 ? c.Inset / tan : 0;
+				if (length > 1e-9 && c.Height > length) { c.Height = length; c.Inset = c.Height * tan; }
 			}
 			else
 			{
