@@ -183,9 +183,7 @@ namespace QuaviLor.Core.Shapes
                 // is pinned the Wk formula uses that K. Typing the value this method would itself
                 // write back therefore unpins the key.
                 double storedPitch = ((mask & BitPitchD) != 0) ? Math.Abs(ReadOr(s, KeyPitchD, m * z)) : m * z;
-                int storedK = ((mask & BitSpanK) != 0)
-                              ? (int)Math.Round(ReadOr(s, KeySpanK, 2.0), MidpointRounding.AwayFromZero)
-                              : SpanTeethOf(z, alphaDeg);
+                int storedK = SpanTeeth(s);
                 double drivenVal;
                 int decimals;
                 if (string.Equals(driverKey, KeyPitchD, StringComparison.Ordinal))
@@ -250,9 +248,7 @@ namespace QuaviLor.Core.Shapes
             {
                 // K is chosen exactly as in the driver branch, so the Wk written here is the value
                 // that branch treats as "back to formula".
-                int k = ((mask & BitSpanK) != 0)
-                        ? (int)Math.Round(ReadOr(s, KeySpanK, 2.0), MidpointRounding.AwayFromZero)
-                        : SpanTeethOf(z, alphaDeg);
+                int k = SpanTeeth(s);
                 s.Set(KeySpanW, SpanLengthOf(z, m, alphaRad, x, k));          // α 或 K 变了 Wk 就跟着变
             }
 
@@ -1060,7 +1056,7 @@ namespace QuaviLor.Core.Shapes
             // Despite its name, this variable holds 2m·sinα, the slope of Wk with respect to x.
             double sinAlpha = 2.0 * g.M * Math.Sin(g.Alpha);   // = 2m·sinα
             if (Math.Abs(sinAlpha) <= 1e-12) return false;       // α = 0 或 m = 0：Wk 与 x 无关
-            double constPart = g.M * Math.Cos(g.Alpha) * (Math.PI * (k - 0.5) + g.Z * g.InvAlpha);
+            double constPart = g.M * Math.Cos(g.Alpha) * (Math.PI * (k - 0.5) + g.Z * Involute(g.Alpha));
             // Example with the defaults (K = 2, constant part ≈ 3.416): a measured Wk of 3.74
             // gives x ≈ (3.74 − 3.416) / (1.5·0.342) ≈ 0.632.
             x = (spanLength - constPart) / sinAlpha;
