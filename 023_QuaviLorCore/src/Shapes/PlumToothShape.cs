@@ -507,9 +507,10 @@ namespace QuaviLor.Core.Shapes
             // Without an active corner, L = V / A, so V = 1000 and A = 250 give L = 4. With an
             // active corner, the length comes from EndCorner.LengthFor, using the same corner
             // values that Volume uses.
+            double withCut = targetVolume + StartCorner.CutVolume(s, ec, l);
             value = corner.Active
-                ? EndCorner.LengthFor(area, ec, corner.Height, corner.Inset, corner.RadiusMode, targetVolume)
-                : targetVolume / area;
+                ? EndCorner.LengthFor(area, ec, corner.Height, corner.Inset, corner.RadiusMode, withCut)
+                : withCut / area;
             // A non-positive result is reported as failure.
             return value > 0;
         }
