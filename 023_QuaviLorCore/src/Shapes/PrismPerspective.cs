@@ -242,7 +242,7 @@ namespace QuaviLor.Core.Shapes
                 else
                 {
                     // C is the radius of a circle whose sagitta over half-chord baseInset is
-                    // baseModifier, and lift is that circle's sagitta at offset y. With baseInset
+                    // baseModifier, and lift is that circle's sagitta at offset baseInset − y. With baseInset
                     // = baseModifier = 10, C = 10; sample 4 has y = 5, lift ≈ 1.34 and scale 1 −
                     // 1.34/yBase.
                     double C = (baseInset * baseInset + baseModifier * baseModifier) / (2.0 * baseModifier);
@@ -251,7 +251,8 @@ namespace QuaviLor.Core.Shapes
                     for (int sample = 1; sample < ArcLoftSamples; sample++)
                     {
                         double y = baseInset * sample / ArcLoftSamples;
-                        double lift = C - Math.Sqrt(Math.Max(C * C - y * y, 0.0));
+                        double d = baseInset - y;
+                        double lift = C - Math.Sqrt(Math.Max(C * C - d * d, 0.0));
                         sweepCuts.Add(-xHalf + y);
                         sweepScales.Add(1.0 - lift / yBase);
                         sweepElected.Add(false);
