@@ -204,12 +204,13 @@ namespace QuaviLor.Core.Shapes
             public double UnitRingVolume()
             {
                 // Integrates 2π·r·w over the tooth height, where the axial width w changes
-                // linearly from Wb at radius R1 to Wt at R2. In the usual case Wb = P/2, which
-                // equals the tooth's own base width Wt + 2·Sx. Defaults: Δ ≈ −0.704, bracket ≈
+                // linearly from the base width Wt + 2·Sx at radius R1 to Wt at R2. In the usual
+                // case Wb = P/2 equals that base width. Defaults: Δ ≈ −0.704, bracket ≈
                 // 1.79·0.448 + 0.61·0.165 ≈ 0.902, so V ≈ 2π·0.61·0.902 ≈ 3.46 mm³ per pitch.
                 if (H <= 1e-12 || Pitch <= 1e-12) { return 0.0; }
-                double d = Wt - Wb;
-                double acc = R1 * (Wb + 0.5 * d) + H * (0.5 * Wb + d / 3.0);
+                double b = Wt + 2.0 * Sx;
+                double d = Wt - b;
+                double acc = R1 * (b + 0.5 * d) + H * (0.5 * b + d / 3.0);
                 return 2.0 * Math.PI * H * acc;
             }
         }
