@@ -297,11 +297,11 @@ namespace QuaviLor.Core.Shapes
             double start;
             if (child.AutoChainInner)
             {
-                // The chain start is the sum of the lengths of all earlier non-null children.
+                // The chain start is the sum of the lengths of all earlier auto-chained children.
                 start = 0;
                 for (int i = 0; i < childIndex; ++i)
                 {
-                    if (parent.Children[i] != null) start += LengthOf(parent.Children[i]);
+                    if (parent.Children[i] != null && parent.Children[i].AutoChainInner) start += LengthOf(parent.Children[i]);
                 }
             }
             else if (child.AnchorKind == InnerAnchorKind.Start)
