@@ -270,8 +270,8 @@ namespace QuaviLor.Core.Shapes
             {
                 double r, h, a;
                 CutGeometry(s, out r, out h, out a);
-                // The end view of a cut shows the base circle a, even when MaxRadius is larger.
-                maxR = a;
+                // The end view of a cut shows the widest section, the same radius MaxRadius reports.
+                maxR = h >= r ? r : a;
             }
             else
             {
