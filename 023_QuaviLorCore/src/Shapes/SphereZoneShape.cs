@@ -841,10 +841,10 @@ namespace QuaviLor.Core.Shapes
                 return;
             }
             rEnd = EndRadius(s);
-            // When H reaches D the face radius is 0, and the stored d is left as it is.
+            // When H reaches D the face radius is 0, and the stored d is rewritten to 0.
             if (rEnd <= 1e-9)
             {
-                return;
+                rEnd = 0.0;
             }
             dIdeal = 2.0 * rEnd;
             if (Math.Abs(d - dIdeal) > 1e-9)
