@@ -397,7 +397,7 @@ namespace QuaviLor.Core.Shapes
             {
                 // Sharp mode: S = E / √2, with no corner term.
                 if (!UsesCorner(s.ModeKey)) { value = diag / Sqrt2; return true; }
-                if (!TrySideFromDiagonal(corner, diag, s.ModeKey, out value))
+                if (!TrySideFromDiagonal(Math.Max(0.0, CornerSize(s)), diag, s.ModeKey, out value))
                 {
                     message = "这个对角比倒角后的最小对角还小，对边无解（把对角填大一些）";
                     return false;
@@ -923,11 +923,13 @@ namespace QuaviLor.Core.Shapes
                 double area = CrossSectionArea(s);
                 if (area <= 1e-12) return false;
                 double endHalf, endStem; EndCorner.Corner ec = ResolveEndCorner(s, length, out endHalf, out endStem);
-                // Solving for L keeps S and the corner fixed. Without an end corner it is V / A,
-                // for example 1840 / 92 = 20.
+                // Solving for L keeps S and the corner fixed. The start-corner cut is added back to
+                // the target first. Without an end corner it is V / A, for example 1840 / 92 = 20.
+                double s1; double axFlat = (TryAxialEndHalf(s, true, out s1) && s1 > 0.0) ? s1 : side / 2.0;
+                double target = targetVolume + StartCorner.CutVolume(s, axFlat, length);
                 value = ec.Active
-                    ? EndCorner.LengthFor(area, endHalf, ec.Height, ec.Inset, ec.RadiusMode, targetVolume)
-                    : targetVolume / area;
+                    ? EndCorner.LengthFor(area, endHalf, ec.Height, ec.Inset, ec.RadiusMode, target)
+                    : target / area;
                 return value > 0.0;
             }
             if (length <= 1e-12) return false;
