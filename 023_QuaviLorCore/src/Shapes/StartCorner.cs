@@ -291,20 +291,22 @@ namespace QuaviLor.Core.Shapes
                     Point2 bLow = new Point2(x0, cy - half + radial);
                     List<Point2> np = new List<Point2>(n + 2);
                     int hits = 0;
-                    // Every vertex at a face corner is replaced by two points. The order (pHigh
-                    // then bHigh at the top, bLow then pLow at the bottom) fits an outline that
-                    // reaches the top corner along the top edge and leaves the bottom corner along
-                    // the bottom edge.
+                    // Every vertex at a face corner is replaced by two points. The order follows
+                    // the direction of the face edge: pHigh then bHigh at the top and bLow then
+                    // pLow at the bottom when the edge runs downward, reversed when it runs upward.
+                    bool down = p1.Y > p2.Y;
                     for (int k = 0; k < n; k++)
                     {
                         Point2 p = pts[k];
                         if (Math.Abs(p.X - x0) <= eps && Math.Abs(p.Y - (cy + half)) <= eps)
                         {
-                            np.Add(pHigh); np.Add(bHigh); hits++;
+                            if (down) { np.Add(pHigh); np.Add(bHigh); } else { np.Add(bHigh); np.Add(pHigh); }
+                            hits++;
                         }
                         else if (Math.Abs(p.X - x0) <= eps && Math.Abs(p.Y - (cy - half)) <= eps)
                         {
-                            np.Add(bLow); np.Add(pLow); hits++;
+                            if (down) { np.Add(bLow); np.Add(pLow); } else { np.Add(pLow); np.Add(bLow); }
+                            hits++;
                         }
                         else
                         {
