@@ -136,7 +136,7 @@ namespace QuaviLor.Core.Shapes
             // This quietly shrinks oversized corners rather than throwing, so geometry never gets
             // a negative length. For example, Ct=5 with the defaults gives ke = min(5, 4) = 4.
             ke = Math.Min(EndCorner(s), MaxEndCorner(r1, r2, l1, l2));
-            kj = Math.Min(JointCorner(s), MaxJointCorner(r1, r2, l2));
+            kj = Math.Min(JointCorner(s), Math.Min(MaxJointCorner(r1, r2, l2), Math.Max(0.0, l2 - ke)));
         }
 
         public override double AxialLength(ShapeInstance s)
