@@ -200,7 +200,7 @@ namespace QuaviLor.Core.Shapes
             // the second Simp call covers an empty range and returns 0.
             if (tooth.Rb > ri && tooth.Rb < ro)
             {
-                double c = 1.0 - (tooth.Rb - ri) / rp;
+                double c = 1.0 - (ro - tooth.Rb) / rp;
                 if (c > 1.0) c = 1.0; if (c < -1.0) c = -1.0;
                 phiMid = System.Math.Acos(c);
             }
