@@ -169,7 +169,8 @@ namespace QuaviLor.Core.Solve
                 // For example, two top-level outers that each hold a first cavity of type N both
                 // get the caption "N 内形1". Path [1,0] becomes "N 外形2 的内形1", made from
                 // ParentAddress "外形2" plus RolePart(1, −1, 0).
-                t.SetCaption(ShapeNameOf(t.Shape) + " " + ParentAddress(t.Path) + " 的" + RolePart(t.Depth, t.Sign, t.Path[t.Path.Length - 1]));
+                t.SetCaption(ShapeNameOf(t.Shape) + " " + ParentAddress(t.Path) + " 的" + RolePart(t.Depth, t.Sign, t.Path[t.Path.Length - 1])
+                    + (t.Depth > 1 ? (t.Path[t.Path.Length - 1] + 1).ToString(CultureInfo.InvariantCulture) : string.Empty));
             }
         }
 
