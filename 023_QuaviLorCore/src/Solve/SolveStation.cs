@@ -463,13 +463,17 @@ namespace QuaviLor.Core.Solve
         public bool SetPart(IList<ShapeInstance> shapes, IList<ShapeInstance> sources)
         {
             // Shapes are cloned so later edits to the caller's shapes don't reach the station;
-            // sources are kept as given, with nulls dropped.
+            // sources are kept as given, one per kept shape (null where it has none), so they
+            // stay index-aligned.
             Shapes = new List<ShapeInstance>();
-            if (shapes != null)
-                foreach (var s in shapes)
-                    if (s != null) Shapes.Add(s.Clone());
             Sources = new List<ShapeInstance>();
-            if (sources != null) foreach (var s in sources) if (s != null) Sources.Add(s);
+            if (shapes != null)
+                for (int i = 0; i < shapes.Count; i++)
+                {
+                    if (shapes[i] == null) continue;
+                    Shapes.Add(shapes[i].Clone());
+                    if (sources != null) Sources.Add(i < sources.Count ? sources[i] : null);
+                }
             // Results and VolumeBefore are cleared before pruning, so they are reset even when the
             // method returns false.
             ClearResult();
@@ -530,10 +534,10 @@ namespace QuaviLor.Core.Solve
         public void BindSources(IList<ShapeInstance> sources)
         {
             // Replaces the source list only; Shapes, selections and results are untouched, and
-            // null entries are skipped.
+            // null entries are kept as placeholders.
             Sources = new List<ShapeInstance>();
             if (sources == null) return;
-            foreach (var s in sources) if (s != null) Sources.Add(s);
+            foreach (var s in sources) Sources.Add(s);
         }
 
         /// <summary>Make <paramref name="termKey"/> the primary unknown term and list it among the unknowns.</summary>
