@@ -266,7 +266,7 @@ namespace QuaviLor.Core.Templates
             double kA = 1.0;                     // axial stretch
             TemplateParameter lenP = FirstOfKind(TemplateParamKind.OverallLength);
             if (lenP != null && lenP.Enabled && baseLenAxis > 1e-9)
-                kA = lenP.Value / lenP.BaseValue;
+                kA = SafeRatio(lenP);
 
             // Radial transform: derived from OuterDiameter/InnerDiameter relative to the
             // pipe axis (rAxis), so the outer and inner surfaces track OD and ID together.
@@ -306,7 +306,9 @@ namespace QuaviLor.Core.Templates
                     if (bandR > 1e-9 && targetBandR > 1e-9)
                     {
                         kR = targetBandR / bandR;
-                        axialShiftR = rAxis + targetId / 2.0 - minRad * kR;
+                        axialShiftR = minRad >= rAxis
+                            ? rAxis + targetId / 2.0 - minRad * kR
+                            : rAxis - targetId / 2.0 - maxRad * kR;
                         radialOk = true;
                     }
                 }
@@ -653,6 +655,9 @@ namespace QuaviLor.Core.Templates
             if (DimAdjustments != null)
                 foreach (DimAdjustment a in DimAdjustments)
                     if (a != null) t.DimAdjustments.Add(a.Clone());
+            if (Annotations != null)
+                foreach (CadEntity an in Annotations)
+                    if (an != null) t.Annotations.Add(TemplateTransform.Clone(an));
             return t;
         }
     }
