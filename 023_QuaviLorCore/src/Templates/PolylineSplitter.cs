@@ -119,6 +119,8 @@ namespace QuaviLor.Core.Templates
 
             double start = Math.Atan2(p1.Y - cy, p1.X - cx);
             double end = Math.Atan2(p2.Y - cy, p2.X - cx);
+            // A negative bulge runs clockwise p1->p2, i.e. counterclockwise p2->p1.
+            if (bulge < 0) { double t = start; start = end; end = t; }
             // The arc sweeps counterclockwise start->end.
             while (end < start) end += 2.0 * Math.PI;
 
