@@ -527,20 +527,20 @@ namespace QuaviLor.Core.Templates
                 // when both are free and whole otherwise, with a and b moving in opposite senses.
                 if (aFree && bFree)
                 {
-                    a.P1 = new Point2(a.P1.X - ux * err * 0.5, a.P1.Y - uy * err * 0.5);
-                    b.P1 = new Point2(b.P1.X + ux * err * 0.5, b.P1.Y + uy * err * 0.5);
+                    a.P1 = new Point2(a.P1.X + ux * err * 0.5, a.P1.Y + uy * err * 0.5);
+                    b.P1 = new Point2(b.P1.X - ux * err * 0.5, b.P1.Y - uy * err * 0.5);
                     continue;
                 }
 
                 if (bFree)
                 {
-                    b.P1 = new Point2(b.P1.X + ux * err, b.P1.Y + uy * err);
+                    b.P1 = new Point2(b.P1.X - ux * err, b.P1.Y - uy * err);
                     continue;
                 }
 
                 if (aFree)
                 {
-                    a.P1 = new Point2(a.P1.X - ux * err, a.P1.Y - uy * err);
+                    a.P1 = new Point2(a.P1.X + ux * err, a.P1.Y + uy * err);
                     continue;
                 }
 
