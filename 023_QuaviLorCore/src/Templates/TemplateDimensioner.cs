@@ -123,15 +123,16 @@ namespace QuaviLor.Core.Templates
                     // The diameter is measured across a horizontal line through the centre P1.
                     Point2 c1 = new Point2(e.P1.X - e.Radius, e.P1.Y);
                     Point2 c2 = new Point2(e.P1.X + e.Radius, e.P1.Y);
-                    dims.Add(MakeDiametricDim(c1, c2, DimText.Diameter(2.0 * e.Radius, p.Decimals), p.Key, st));
+                    dims.Add(MakeDiametricDim(c1, c2, DimText.Diameter(2.0 * e.Radius, p.Decimals), p.Key, StyleFor(t, st, p.Key)));
                 }
                 else if (p.Kind == TemplateParamKind.ArcRadius && e.Kind == CadEntityKind.Arc && e.Radius > 1e-9)
                 {
                     // The radius leader points along the mean of the start and end angles, which
                     // Math.Cos and Math.Sin take as radians.
-                    double a = 0.5 * (e.StartAngle + e.EndAngle);
+                    double end = e.EndAngle < e.StartAngle ? e.EndAngle + 2.0 * Math.PI : e.EndAngle;
+                    double a = 0.5 * (e.StartAngle + end);
                     Point2 chord = new Point2(e.P1.X + e.Radius * Math.Cos(a), e.P1.Y + e.Radius * Math.Sin(a));
-                    dims.Add(MakeRadialDim(e.P1, chord, DimText.Radius(e.Radius, p.Decimals), p.Key, st));
+                    dims.Add(MakeRadialDim(e.P1, chord, DimText.Radius(e.Radius, p.Decimals), p.Key, StyleFor(t, st, p.Key)));
                 }
                 else if (p.Kind == TemplateParamKind.SegmentLength && e.Kind == CadEntityKind.Line)
                 {
@@ -269,9 +270,10 @@ namespace QuaviLor.Core.Templates
             if (Dist(a, A) > 1e-6 || Dist(b, B) > 1e-6)
             {
                 // Each extension line runs from the measured point to just past the dimension
-                // line, extended by ExtOver along the left normal of A to B.
-                g.Add(Line(a, new Point2(A.X + n.X * st.ExtOver, A.Y + n.Y * st.ExtOver), st));
-                g.Add(Line(b, new Point2(B.X + n.X * st.ExtOver, B.Y + n.Y * st.ExtOver), st));
+                // line, extended by ExtOver along the normal of A to B that points away from a.
+                double s = ((A.X - a.X) * n.X + (A.Y - a.Y) * n.Y) < 0 ? -1.0 : 1.0;
+                g.Add(Line(a, new Point2(A.X + n.X * s * st.ExtOver, A.Y + n.Y * s * st.ExtOver), st));
+                g.Add(Line(b, new Point2(B.X + n.X * s * st.ExtOver, B.Y + n.Y * s * st.ExtOver), st));
             }
 
             // The text goes beside the line when it is forced or when the line is too short. For a
