@@ -183,8 +183,8 @@ namespace QuaviLor.Core.Upset
                         double R = (g.D * g.D / 4.0 + g.H * g.H) / (2.0 * g.H);
                         r.SphereRadius = R;
                         r.Volume = Math.PI * g.H * g.H * (R - g.H / 3.0);
-                        r.ProjectedArea = Math.PI * g.D * g.D / 4.0;
-                        r.MaxDiameter = g.D;
+                        r.ProjectedArea = g.H > g.D / 2.0 ? Math.PI * R * R : Math.PI * g.D * g.D / 4.0;
+                        r.MaxDiameter = g.H > g.D / 2.0 ? 2.0 * R : g.D;
                         r.Height = g.H;
                         r.Ok = true;
                         return Finish(r);
@@ -266,8 +266,8 @@ namespace QuaviLor.Core.Upset
                         // volume is π·4·(5 − 2/3) = 54.45.
                         double cd = 2.0 * Math.Sqrt(Math.Max(0.0, 2.0 * g.R * g.H - g.H * g.H));
                         r.Volume = Math.PI * g.H * g.H * (g.R - g.H / 3.0);
-                        r.ProjectedArea = Math.PI * cd * cd / 4.0;
-                        r.MaxDiameter = cd;
+                        r.ProjectedArea = g.H > g.R ? Math.PI * g.R * g.R : Math.PI * cd * cd / 4.0;
+                        r.MaxDiameter = g.H > g.R ? 2.0 * g.R : cd;
                         r.Height = g.H;
                         r.SphereRadius = g.R;
                         r.Ok = true;
