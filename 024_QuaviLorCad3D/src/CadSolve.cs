@@ -36,7 +36,7 @@ namespace QuaviLor.Cad3D
         ///     fullDimName     完整尺寸名
         ///     targetVolumeMm3 目标实体体积（mm³）
         ///     initialMm       起点（调用方传当前实际值）
-        ///     out converged   false=找不到异号区间，已恢复初值
+        ///     out converged   false=找不到异号区间（已恢复初值）或迭代用尽未达容差
         ///   返回：
         ///     命中目标的尺寸值；迭代用尽时为最后一次割线点；
         ///     找不到异号区间时为 initialMm
@@ -136,7 +136,7 @@ namespace QuaviLor.Cad3D
                 }
             }
 
-            converged = true;
+            converged = false;
             return c;
 
             // 内嵌辅助：交换两元组
