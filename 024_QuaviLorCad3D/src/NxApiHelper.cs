@@ -71,6 +71,7 @@ namespace QuaviLor.Cad3D
         /// clears it.
         /// </summary>
         private static bool _nxStuck; // NX 挂起标记：某次 NX 调用无响应后置位，后续快速失败
+        private static readonly object _nxThreadLock = new object();
         /// <summary>
         /// Starts the NX worker lazily on first use, and again if the previous thread is no longer
         /// alive. Marking it background lets the process exit while the loop still waits for work.
@@ -78,11 +79,14 @@ namespace QuaviLor.Cad3D
         /// </summary>
         private static void EnsureNxThread()
         {
+            lock (_nxThreadLock)
+            {
             if (_nxThread != null && _nxThread.IsAlive) return;
             _nxQueue = new System.Collections.Concurrent.BlockingCollection<_NxWorkItem>();
             _nxThread = new System.Threading.Thread(NxLoop) { IsBackground = true, Name = "NxApiThread" };
             _nxThread.SetApartmentState(System.Threading.ApartmentState.STA); // NX 管理器要求 STA 线程
             _nxThread.Start();
+            }
         }
         /// <summary>
         /// One queued call: the delegate, the event its caller waits on, and a slot for an
@@ -505,13 +509,14 @@ namespace QuaviLor.Cad3D
                     // A failing Open does not end the call by itself; the catch first looks for
                     // the part in memory.
                     bp = _session.Parts.Open(filePath, out var loadStatus);
+                    if (loadStatus != null) ((NXOpen.TransientObject)loadStatus).Dispose();
                 }
                 catch (Exception ex)
                 {
                     // After a failed Open, the exact-path search runs again before the name-only
-                    // search, which can accept a loaded part with the same file name from a
-                    // different folder.
+                    // search; a name-only match from a different folder is discarded.
                     NXOpen.BasePart existing = FindOpenPart(filePath) ?? FindOpenPartByLeaf(filePath);
+                    if (existing != null && NormalizePath(existing.FullPath) != NormalizePath(filePath)) existing = null;
                     if (existing != null)
                     {
                         bp = existing;
@@ -561,9 +566,8 @@ namespace QuaviLor.Cad3D
             }
 
             RefreshWorkPart();
-            // Prefers the session's work part over bp. bp is used only when there is no work part,
-            // and the result is then null if bp is not a Part.
-            _workPart = _session.Parts.Work ?? bp as NXOpen.Part;
+            // Prefers bp over the session's work part, which is used only when bp is not a Part.
+            _workPart = bp as NXOpen.Part ?? _session.Parts.Work;
             return (object)_workPart;
             });
         }
@@ -683,10 +687,9 @@ namespace QuaviLor.Cad3D
                 string xpText = valueMm.ToString("F6", CultureInfo.InvariantCulture);
                 var undo = _session.SetUndoMark(Session.MarkVisibility.Visible, "SetDimension");
                 _workPart.Expressions.Edit(expr, xpText);
-                // A nonzero update code throws; the method does not roll back to the undo mark
-                // itself.
+                // A nonzero update code rolls back to the undo mark and throws.
                 int rc = _session.UpdateManager.DoUpdate(undo);
-                if (rc != 0) throw new Exception($"更新模型失败，错误码 {rc}");
+                if (rc != 0) { _session.UndoToMark(undo, null); throw new Exception($"更新模型失败，错误码 {rc}"); }
 
                 // 校验：重新定位表达式后再读回，确认落实为预期值
                 var chk = FindExpr(fullDimName);
@@ -854,8 +857,8 @@ namespace QuaviLor.Cad3D
             // MeasureGeometry makes the builder give the dimension an expression from its measured
             // value (there is none to keep); the builder is destroyed right after commit.
             b.ExpressionOption = NXOpen.SketchDimensionBuilder.ExpOption.MeasureGeometry;
-            b.Commit();
-            b.Destroy();
+            try { b.Commit(); }
+            finally { b.Destroy(); }
             int rc = _session.UpdateManager.DoUpdate(undo);
             if (rc != 0)
                 throw new Exception("为 NX 自动尺寸创建表达式失败（模型更新错误码 " + rc + "）。");
@@ -1258,6 +1261,7 @@ namespace QuaviLor.Cad3D
                 try
                 {
                     _session.Parts.SaveAll(out bool saveComponents, out NXOpen.PartSaveStatus status);
+                    if (status != null) ((NXOpen.TransientObject)status).Dispose();
                     return true;
                 }
                 catch { return false; }
@@ -1425,8 +1429,9 @@ namespace QuaviLor.Cad3D
                         }
 
                         // Success is judged only by Commit returning a non-null object.
-                        var obj = creator.Commit();
-                        creator.Destroy();   // 及时释放本次 DXF 导出的一次性 COM/句柄，避免批量导出后句柄池枯竭
+                        object obj;
+                        try { obj = creator.Commit(); }
+                        finally { creator.Destroy(); }   // 及时释放本次 DXF 导出的一次性 COM/句柄，避免批量导出后句柄池枯竭
                         return obj != null ? null : "NX DXF 导出返回空对象";
                     }
                     catch (Exception ex)
