@@ -178,14 +178,18 @@ namespace QuaviLor.Cad3D
 
             // ② 统计扫描结果里各 DimShortName 出现次数（用于判断短名匹配是否安全）
             var scanCount = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
-            // These counts use the raw short name. "D1" and "D1@2" each count once here even
-            // though both normalize to "D1".
+            var scanNormCount = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+            // scanCount uses the raw short name and scanNormCount the normalized one: "D1" and
+            // "D1@2" count once each in the first and twice as "D1" in the second.
             foreach (var r in scan)
             {
                 if (r != null && !string.IsNullOrEmpty(r.DimShortName))
                 {
                     scanCount.TryGetValue(r.DimShortName, out int c);
                     scanCount[r.DimShortName] = c + 1;
+                    string nk = NormalizeDimShortName(r.DimShortName);
+                    scanNormCount.TryGetValue(nk, out int nc);
+                    scanNormCount[nk] = nc + 1;
                 }
             }
 
@@ -217,7 +221,7 @@ namespace QuaviLor.Cad3D
                 // 解决扫描缩写 "D1" ↔ saved 缩写 "D1@4.SLDPRT"(剥离后也为 "D1") 不一致问题
                 if (match == null
                     && !string.IsNullOrEmpty(result.DimShortName)
-                    && scanCount.TryGetValue(result.DimShortName, out int normScanC)
+                    && scanNormCount.TryGetValue(NormalizeDimShortName(result.DimShortName), out int normScanC)
                     && normScanC == 1)
                 {
                     string scanNorm = NormalizeDimShortName(result.DimShortName);
