@@ -431,8 +431,8 @@ namespace QuaviLor.Cad3D
 
                 // 插入视图：优先用请求的方向，失败则依次回退到常用方向
                 string orient = (orientationToken ?? "").Trim();
-                // A leading asterisk is stripped, so "*Front" becomes "Front", because model-view
-                // names are given here without it. An empty token falls back to "Front".
+                // A leading asterisk is stripped, so "*Front" becomes "Front"; it is added back
+                // once when each view is created. An empty token falls back to "Front".
                 if (orient.StartsWith("*")) orient = orient.Substring(1);
                 if (string.IsNullOrEmpty(orient)) orient = "Front"; // 默认前视（零件平铺在 XY 平面，前视始终是平面）
                 IView view = null;
@@ -446,7 +446,7 @@ namespace QuaviLor.Cad3D
                 {
                     try
                     {
-                        view = dwg.CreateDrawViewFromModelView3(partPath, fb, 0.05, 0.05, 0);
+                        view = dwg.CreateDrawViewFromModelView3(partPath, "*" + fb, 0.05, 0.05, 0);
                         if (view != null) break;
                     }
                     catch (Exception eInner)
@@ -1235,9 +1235,9 @@ namespace QuaviLor.Cad3D
                             // scaled to mm; the direction components stay unitless.
                             if (cp != null && cp.Length >= 7)
                             {
-                                info.RadiusMm = cp[0] * 1000.0;
-                                info.CenterX = cp[1] * 1000.0; info.CenterY = cp[2] * 1000.0; info.CenterZ = cp[3] * 1000.0;
-                                info.AxisX = cp[4]; info.AxisY = cp[5]; info.AxisZ = cp[6];
+                                info.RadiusMm = cp[6] * 1000.0;
+                                info.CenterX = cp[0] * 1000.0; info.CenterY = cp[1] * 1000.0; info.CenterZ = cp[2] * 1000.0;
+                                info.AxisX = cp[3]; info.AxisY = cp[4]; info.AxisZ = cp[5];
                             }
                         }
                         catch { }
@@ -1252,8 +1252,8 @@ namespace QuaviLor.Cad3D
                             // direction values are left as they are.
                             if (pp != null && pp.Length >= 6)
                             {
-                                info.RootX = pp[0] * 1000.0; info.RootY = pp[1] * 1000.0; info.RootZ = pp[2] * 1000.0;
-                                info.NormalX = pp[3]; info.NormalY = pp[4]; info.NormalZ = pp[5];
+                                info.RootX = pp[3] * 1000.0; info.RootY = pp[4] * 1000.0; info.RootZ = pp[5] * 1000.0;
+                                info.NormalX = pp[0]; info.NormalY = pp[1]; info.NormalZ = pp[2];
                             }
                         }
                         catch { }
@@ -1477,7 +1477,7 @@ namespace QuaviLor.Cad3D
                     HasRevolve = true;
                     if (string.IsNullOrEmpty(LastFeatureType)) LastFeatureType = "旋转凸台(Revolve)";
                 }
-                else if (tn == "BossExtrude" || tn == "Extrude")
+                else if (tn == "BossExtrude" || tn == "Extrude" || tn == "Extrusion")
                 {
                     HasExtrude = true;
                     if (string.IsNullOrEmpty(LastFeatureType)) LastFeatureType = "拉伸凸台(Extrude)";
@@ -1502,7 +1502,7 @@ namespace QuaviLor.Cad3D
             for (IFeature feat = doc.IFirstFeature(); feat != null; feat = feat.IGetNextFeature())
             {
                 string tn = feat.GetTypeName2();
-                if (tn == "BossExtrude" || tn == "Extrude" || tn == "CutExtrude")
+                if (tn == "BossExtrude" || tn == "Extrude" || tn == "Extrusion" || tn == "CutExtrude")
                 {
                     try
                     {
