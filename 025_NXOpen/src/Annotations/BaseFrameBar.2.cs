@@ -28,7 +28,11 @@ namespace NXOpen.Annotations
             {
                 throw NXException.Create(errorCode);
             }
-            // Each call wraps the returned handle in a new FrameBarPreferences object.
+            // Each call wraps a nonzero returned handle in a new FrameBarPreferences object.
+            if (handle == IntPtr.Zero)
+            {
+                return null;
+            }
             return new FrameBarPreferences(handle);
         }
 
