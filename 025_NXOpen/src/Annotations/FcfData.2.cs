@@ -74,7 +74,7 @@ namespace NXOpen.Annotations
             if (returnValue != 0) { throw NXException.Create(returnValue); }
             // The frame data pointer is wrapped as a new FcfFrameData object, which is assumed to
             // manage that handle on its own.
-            return new FcfFrameData(frameData);
+            return frameData == System.IntPtr.Zero ? null : new FcfFrameData(frameData);
         }
 
 
@@ -99,8 +99,8 @@ namespace NXOpen.Annotations
             System.IntPtr preferences;
             int returnValue = FcfData.JA_FCF_get_simple_drafting_aid_preferences(Handle, out preferences);
             if (returnValue != 0) { throw NXException.Create(returnValue); }
-            // The handle returned by native code is wrapped without a zero check.
-            return new SimpleDraftingAidPreferences(preferences);
+            // A zero handle returned by native code is reported as null.
+            return preferences == System.IntPtr.Zero ? null : new SimpleDraftingAidPreferences(preferences);
         }
 
 
