@@ -1,6 +1,6 @@
 namespace NXOpen.Annotations
 {
-    public class GeneralNote : PmiAttribute
+    public partial class GeneralNote : PmiAttribute
     {
 
         protected internal GeneralNote()
