@@ -6,7 +6,7 @@ namespace NXOpen.Annotations
 {
     using NXOpen;
 
-    public class PmiAngularDimension : BaseAngularDimension
+    public partial class PmiAngularDimension : BaseAngularDimension
     {
         protected internal PmiAngularDimension()
         {
