@@ -9,7 +9,7 @@ namespace NXOpen.Annotations
     /// A null object reference indicates that an error occurred while initializing the object.   
     ///  </remarks>
     /// <par>  Created in v19.0.0  </par>
-    public class PmiMajorAngularDimensionBuilder : PmiAngularDimensionBuilder
+    public partial class PmiMajorAngularDimensionBuilder : PmiAngularDimensionBuilder
     {
         /// <summary>
         /// No members of its own; all behaviour comes from PmiAngularDimensionBuilder, and
