@@ -167,7 +167,7 @@ namespace NXOpen.Annotations
 			NXOpen.Annotations.UserSymbolPreferences ret_temp;
 			// Each call wraps a new native handle in its own object. Edits to it do not reach the
 			// drafting aid until SetUserSymbolPreferences is called.
-			ret_temp = new NXOpen.Annotations.UserSymbolPreferences(_usymPrefs);
+			ret_temp = (_usymPrefs == System.IntPtr.Zero) ? null : new NXOpen.Annotations.UserSymbolPreferences(_usymPrefs);
 			return ret_temp;
 		}
 	}
