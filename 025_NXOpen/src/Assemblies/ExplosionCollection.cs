@@ -79,7 +79,7 @@ namespace NXOpen.Assemblies
         /// </summary>
         public Tag Tag
         {
-            get { return m_owner.Tag; }
+            get { return m_owner == null ? default(Tag) : m_owner.Tag; }
         }
 
         internal void initialize ()
