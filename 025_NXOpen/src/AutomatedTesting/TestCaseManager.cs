@@ -112,8 +112,9 @@ namespace NXOpen.AutomatedTesting
             IntPtr[] ptr2 = NXOpen.Utilities.JAM.ToTextArray(subTestIds);
             // Native code receives the adapter's Execute method, not the user's delegate, so user
             // exceptions are caught on the managed side. Execute is bound to a new adapter that
-            // holds the user delegate.
-            _SetupHandler _cb_setUp = new _TestCaseManagerSetupHandlerAdapter(setUp).Execute;
+            // holds the user delegate. A null setUp or tearDown is passed on as null, so the
+            // framework uses its default method.
+            _SetupHandler _cb_setUp = setUp == null ? null : (_SetupHandler)new _TestCaseManagerSetupHandlerAdapter(setUp).Execute;
             // A normal GCHandle roots the delegate so the collector cannot reclaim it while native
             // code holds its function pointer. The handle is not stored, so the delegate stays
             // rooted from then on and can be called after this method returns.
@@ -122,7 +123,7 @@ namespace NXOpen.AutomatedTesting
             _RunTestHandler _cb_runTest = new _TestCaseManagerRunTestHandlerAdapter(runTest).Execute;
             GCHandle.Alloc(_cb_runTest);
 
-            _TeardownHandler _cb_tearDown = new _TestCaseManagerTeardownHandlerAdapter(tearDown).Execute;
+            _TeardownHandler _cb_tearDown = tearDown == null ? null : (_TeardownHandler)new _TestCaseManagerTeardownHandlerAdapter(tearDown).Execute;
             GCHandle.Alloc(_cb_tearDown);
 
             // Lengths are passed alongside the pointer arrays because the native side receives
