@@ -55,7 +55,7 @@ namespace NXOpen.CAE.AeroStructures
             {
                 throw NXException.Create(error);
             }
-            return new MarginResultTableRow(row);
+            return row == IntPtr.Zero ? null : new MarginResultTableRow(row);
         }
     }
 }
