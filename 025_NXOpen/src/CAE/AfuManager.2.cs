@@ -75,12 +75,12 @@ namespace NXOpen.CAE
         private static extern int JA_AFU_MANAGER_create_record(global::NXOpen.XyFunctionMacroType macroType, global::NXOpen.XyFunctionGeneralType dataType, IntPtr afuData, out IntPtr createTime);
 
         /// <summary>
-        /// SizeParamIndex 2 tells the marshaller that numberOfFunctions, the third argument, holds
+        /// SizeParamIndex 3 tells the marshaller that numberOfFunctions, the fourth argument, holds
         /// the length of requestedFunctions.
         /// </summary>
         [DllImport("libftkutil", EntryPoint = "XJA_AFU_MANAGER_create_records_from_punch_file", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int JA_AFU_MANAGER_create_records_from_punch_file(IntPtr sourcePchFileNames, IntPtr destinationAfuFileName, [In][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] NXOpen.CAE.AfuManager.RequestedMeasureType[] requestedFunctions, int numberOfFunctions);
+        private static extern int JA_AFU_MANAGER_create_records_from_punch_file(IntPtr sourcePchFileNames, IntPtr destinationAfuFileName, [In][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 3)] NXOpen.CAE.AfuManager.RequestedMeasureType[] requestedFunctions, int numberOfFunctions);
 
         [DllImport("libftkutil", EntryPoint = "X2JA_AFU_MANAGER_edit_record", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
@@ -95,12 +95,12 @@ namespace NXOpen.CAE
         private static extern int JA_AFU_MANAGER_copy_records(IntPtr[] sourceAfuFileNames, [In][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] int[] recordIndexes, int numRecords, IntPtr destinationAfuFileName);
 
         /// <summary>
-        /// SizeParamIndex 1 makes numRecords, the second argument, the element count for
+        /// SizeParamIndex 2 makes numRecords, the third argument, the element count for
         /// afuRecordIndexes.
         /// </summary>
         [DllImport("libftkutil", EntryPoint = "XJA_AFU_MANAGER_delete_records", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
-        private static extern int JA_AFU_MANAGER_delete_records(IntPtr afuFileName, [In][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 1)] int[] afuRecordIndexes, int numRecords);
+        private static extern int JA_AFU_MANAGER_delete_records(IntPtr afuFileName, [In][MarshalAs(UnmanagedType.LPArray, SizeParamIndex = 2)] int[] afuRecordIndexes, int numRecords);
 
         [DllImport("libftkutil", EntryPoint = "XJA_AFU_MANAGER_get_afu_data", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi)]
         [SuppressUnmanagedCodeSecurity]
