@@ -30,9 +30,9 @@ namespace NXOpen.CAE
         }
 
         /// <summary>
-        /// These imports load "libfemg", not "libfemgjac" as the other builders do.
+        /// These imports load "libfemgjac", as the other builders do.
         /// </summary>
-        [DllImport("libfemg", EntryPoint = "XJA_AUTOMATIC_MORPH_BUILDER_get_association_tolerance",
+        [DllImport("libfemgjac", EntryPoint = "XJA_AUTOMATIC_MORPH_BUILDER_get_association_tolerance",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -58,13 +58,13 @@ namespace NXOpen.CAE
             }
         }
 
-        [DllImport("libfemg", EntryPoint = "XJA_AUTOMATIC_MORPH_BUILDER_get_orphan_node_movement_option",
+        [DllImport("libfemgjac", EntryPoint = "XJA_AUTOMATIC_MORPH_BUILDER_get_orphan_node_movement_option",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
         private static extern int JA_AUTOMATIC_MORPH_BUILDER_get_orphan_node_movement_option(IntPtr builder, out int orphanNodeMovementOption);
 
-        [DllImport("libfemg", EntryPoint = "XJA_AUTOMATIC_MORPH_BUILDER_set_orphan_node_movement_option",
+        [DllImport("libfemgjac", EntryPoint = "XJA_AUTOMATIC_MORPH_BUILDER_set_orphan_node_movement_option",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
@@ -97,7 +97,7 @@ namespace NXOpen.CAE
             }
         }
 
-        [DllImport("libfemg", EntryPoint = "XJA_AUTOMATIC_MORPH_BUILDER_get_select_mesh",
+        [DllImport("libfemgjac", EntryPoint = "XJA_AUTOMATIC_MORPH_BUILDER_get_select_mesh",
             CallingConvention = CallingConvention.Cdecl,
             CharSet = CharSet.Ansi)]
         [System.Security.SuppressUnmanagedCodeSecurity]
