@@ -88,6 +88,7 @@ namespace NXOpen.CAE
             IntPtr meshDisplayDefaults;
             int err = JA_CAE_IMESHCOLLECTOR_GetMeshDisplayDefaults(this.Tag, out meshDisplayDefaults);
             if (err != 0) throw NXException.Create(err);
+            if (meshDisplayDefaults == IntPtr.Zero) return null;
             // The object is constructed by name rather than fetched by tag, because the defaults
             // come back as a raw pointer with no tag.
             return (NXOpen.CAE.MeshCollectorDisplayDefaults)NXObjectManager.Construct(JAX_CAE_MESH_COLLECTOR_DISPLAY_DEFAULTS_get_subclass_name(meshDisplayDefaults), meshDisplayDefaults);
