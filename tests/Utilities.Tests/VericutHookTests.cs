@@ -65,6 +65,9 @@ namespace Utilities.Tests
                 Find<RadioButton>(dlg, "radioButtonInteractive").Checked = true;
                 Find<TextBox>(dlg, "textProducts").Text = products + "2";
                 Find<TextBox>(dlg, "textBoxFxtLevelName").Text = "Clamp";
+                // A language change refills the level combos; an empty notes level is left as stored.
+                Find<ComboBox>(dlg, "comboBoxLanguage").SelectedIndex = 1;
+                Find<TextBox>(dlg, "textBoxNoteLevel").Text = "";
                 Find<Button>(dlg, "buttonOK").PerformClick();
             });
             new MCVericut2.Form2(form1);
@@ -77,6 +80,7 @@ namespace Utilities.Tests
             Assert.Equal(0, classVcHookDll.vcGetRunType());
             Assert.Equal(products + "2", form1.vcGetProducts1());
             Assert.Equal("Clamp", form1.vcGetFxtLevelName1());
+            Assert.Equal(1, classVcHookDll.vcGetStkLevelChoice());
             form1.Dispose();
         }
     }
