@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using AcadStandIn;
 using QuaviLor.Cad;
@@ -108,6 +109,29 @@ namespace QuaviLor.Cad.Tests
             Assert.Equal(geometry, read.Entities.Count);
             Assert.Equal(dims, read.Annotations.Count);
             Assert.All(read.Annotations, a => Assert.Equal(CadEntityKind.Dimension, a.Kind));
+        }
+
+        [Fact]
+        public void DxfExport_WritesTextInTheHeadersCodePage()
+        {
+            string path = Path.Combine(_dir, "text.dxf");
+            WriteDxf(path, new[] { CadEntity.TextEntity(new Point2(0, 0), "技术要求", 3.5) });
+
+            string text = File.ReadAllText(path, Encoding.GetEncoding(936));
+            Assert.Contains("ANSI_936", text);
+            Assert.Contains("技术要求", text);
+        }
+
+        [Fact]
+        public void DxfExport_LinearDimensionKeepsItsDimensionLinePoint()
+        {
+            string path = Path.Combine(_dir, "dim.dxf");
+            WriteDxf(path, new[] { CadEntity.LinearDimension(new Point2(0, 0), new Point2(20, 0), new Point2(10, 8),
+                DimKind.Horizontal, "20", "20", null, 2.5, "CF-DIM") });
+
+            DxfDimensionInfo dim = Assert.Single(DxfDimensionReader.ReadFile(path));
+            Assert.Equal(10, dim.DefPoint.X, 9);
+            Assert.Equal(8, dim.DefPoint.Y, 9);
         }
     
         /// <summary>The Draw page's Generate: MainForm lays the shapes out and sends them through the plug-in bridge.</summary>
