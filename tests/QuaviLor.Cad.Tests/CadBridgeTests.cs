@@ -133,6 +133,36 @@ namespace QuaviLor.Cad.Tests
             Assert.Equal(10, dim.DefPoint.X, 9);
             Assert.Equal(8, dim.DefPoint.Y, 9);
         }
+
+        /// <summary>A document whose DXF export is the given file, as the COM read's fallback sees it.</summary>
+        public sealed class ExportingDocument
+        {
+            public string Source;
+
+            public void Export(string path, string format, object selection)
+            {
+                File.Copy(Source, path + ".dxf");
+            }
+        }
+
+        [Fact]
+        public void ComReadDxfFallback_WithNoMatchingHandle_ImportsNoDimension()
+        {
+            string dxf = Path.Combine(_dir, "drawing.dxf");
+            WriteDxf(dxf, CylinderLayout().Entities);
+            var result = new CadReadResult();
+            result.FailedDimensionHandles.Add("2F");
+            const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (var cad = new AcadComAdapter())
+            {
+                typeof(AcadComAdapter).GetField("_doc", Inst).SetValue(cad, new ExportingDocument { Source = dxf });
+                typeof(AcadComAdapter).GetMethod("TryFillDimensionsViaDxf", Inst).Invoke(cad, new object[] { result });
+            }
+
+            Assert.Empty(result.Annotations);
+            Assert.False(result.UsedDxfFallback);
+            Assert.NotEmpty(result.DxfFallbackError);
+        }
     
         /// <summary>The Draw page's Generate: MainForm lays the shapes out and sends them through the plug-in bridge.</summary>
         [Fact]
