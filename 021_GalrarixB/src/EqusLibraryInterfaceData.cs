@@ -1208,9 +1208,8 @@ namespace Galrarix.B
 
         public static List<EquipObj> GetCompEquList(int page, int pagecount, int compid, string spath, string q, ref int total)
         {
-            // cid is always sent empty and psort as 0; spath fills sid, and q is inserted without
-            // URL encoding.
-            string url = string.Format("http://api.partscloud.example/pkg/searchAbility?page={0}&count={1}&compid={2}&cid=&sid={3}&psort=0&q={4}", page, pagecount, compid, spath, q);
+            // cid is always sent empty and psort as 0; spath fills sid, and q is URL-encoded.
+            string url = string.Format("http://api.partscloud.example/pkg/searchAbility?page={0}&count={1}&compid={2}&cid=&sid={3}&psort=0&q={4}", page, pagecount, compid, spath, HttpUtility.UrlEncode(q));
 
             JsonObj json = Net.WebAPI.Get(url,true);
 
@@ -1363,7 +1362,7 @@ namespace Galrarix.B
             // type=0 on this endpoint is parsed as companies; GetSearchHostPro calls it with
             // type=1 and parses products.
             string strUrl = string.Format("http://api43.partscloud.example/api/Comp/GetHostProdOrComp?search={0}&page={1}&count={2}&type=0",
-                search, page, pagecount);
+                HttpUtility.UrlEncode(search), page, pagecount);
 
             JsonObj json = WebAPI.Get(strUrl, true);
 
@@ -1394,7 +1393,7 @@ namespace Galrarix.B
         {
             // Same parsing as the other company searches, against a different endpoint.
             string strUrl = string.Format("http://api43.partscloud.example/api/Comp/GetIndSComp?search={0}&page={1}&count={2}",
-                search, page, pagecount);
+                HttpUtility.UrlEncode(search), page, pagecount);
 
             JsonObj json = WebAPI.Get(strUrl, true);
 
@@ -1426,7 +1425,7 @@ namespace Galrarix.B
             // The placeholder order differs from GetSearchHostComp, with page and count first, but
             // the same query parameters are filled.
             string strUrl = string.Format("http://api43.partscloud.example/api/Comp/GetHostProdOrComp?page={0}&count={1}&search={2}&type=1",
-                page, pagecount, search);
+                page, pagecount, HttpUtility.UrlEncode(search));
 
             JsonObj json = WebAPI.Get(strUrl, true);
 
