@@ -341,7 +341,7 @@ namespace Galrarix.B
             // Follows the same flow as GetSearchProdList, with CompList in place of ProdList;
             // listClass is reset first and stays filled even when null is returned.
             listClass = new List<PartsPkgClassObj>();
-            string urlproduct = LanUrl + "GetSearchCompList/?pageindex=" + pageindex + "&pagecount=" + pagecount + "&search=" + search + "&cidpath=" + cidpath;
+            string urlproduct = LanUrl + "GetSearchCompList/?pageindex=" + pageindex + "&pagecount=" + pagecount + "&search=" + Uri.EscapeDataString(search ?? "") + "&cidpath=" + cidpath;
             Galrarix.JsonObj json = WebAPI.Get(urlproduct, false); //搜索企业（分页）
             if (json.Get("State") == "1")
             {
