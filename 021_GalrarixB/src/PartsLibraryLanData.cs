@@ -196,7 +196,7 @@ namespace Galrarix.B
         /// </summary>
         public static List<PartsCompanyObj> GetCompList( string cid, string search, int pageindex, int pagecount, ref int totalcount)
         {
-            string url = LanUrl + "GetCompList/?" + "cid=" + cid + "&search=" + search + "&pageindex=" + pageindex + "&pagecount=" + pagecount;
+            string url = LanUrl + "GetCompList/?" + "cid=" + cid + "&search=" + Uri.EscapeDataString(search ?? "") + "&pageindex=" + pageindex + "&pagecount=" + pagecount;
             JsonObj json = WebAPI.Get(url);
             if (json.Get("State") == "1")
             {
@@ -307,7 +307,7 @@ namespace Galrarix.B
         {
             listClass = new List<PartsPkgClassObj>();
 
-            string url = LanUrl + "GetSearchCompList/?" + "pageindex=" + pageindex + "&pagecount=" + pagecount + "&search=" + search + "&cidpath=" + cidpath;
+            string url = LanUrl + "GetSearchCompList/?" + "pageindex=" + pageindex + "&pagecount=" + pagecount + "&search=" + Uri.EscapeDataString(search ?? "") + "&cidpath=" + cidpath;
             JsonObj json = WebAPI.Get(url);
             if (json.Get("State") == "1")
             {
