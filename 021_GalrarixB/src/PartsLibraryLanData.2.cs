@@ -283,7 +283,7 @@ namespace Galrarix.B
         public static List<PartsCompanyObj> GetSearchCompList(int pageindex, int pagecount, string search, string cidpath, ref int totalcount, ref List<PartsPkgClassObj> listClass)
         {
             string url = LanUrl + "GetSearchCompList/?pageindex=" + pageindex + "&pagecount=" + pagecount
-                + "&search=" + search + "&cidpath=" + cidpath + "";
+                + "&search=" + Uri.EscapeDataString(search ?? "") + "&cidpath=" + cidpath + "";
             JsonObj json = WebAPI.Get(url, false);
             if (json.Get("State") == "1")
             {
@@ -512,7 +512,7 @@ namespace Galrarix.B
         /// </summary>
         public static void GetProdctHasModel(string prodid, string prodname, ref List<int> listSpec, ref bool IsHasSwModel)
         {
-            string url = LanUrl + "GetProdctHasModel/?prodid=" + prodid + "&prodname=" + prodname;
+            string url = LanUrl + "GetProdctHasModel/?prodid=" + prodid + "&prodname=" + Uri.EscapeDataString(prodname ?? "");
             JsonObj json = WebAPI.Get(url, false);
             if (json.Get("State") == "1")
             {
