@@ -916,7 +916,7 @@ namespace Galrarix.B
             {
                 foreach (ParamNewValues newvalue in listNowValue)
                 {
-                    post += "{\"ProName\":\"" + newvalue.ProName + "\",\"ProValue\":\"" + newvalue.ProValue + "\",\"Spec\":\"" + newvalue.Spec + "\"},";
+                    post += "{\"ProName\":\"" + HttpUtility.JavaScriptStringEncode(newvalue.ProName) + "\",\"ProValue\":\"" + HttpUtility.JavaScriptStringEncode(newvalue.ProValue) + "\",\"Spec\":\"" + HttpUtility.JavaScriptStringEncode(newvalue.Spec) + "\"},";
                 }
                 // The trailing comma after the last object is removed before closing the array.
                 post = post.Substring(0, post.Length - 1);
@@ -965,7 +965,7 @@ namespace Galrarix.B
             string post = "[";
             foreach (ParamNewValues newvalue in listNowValue)
             {
-                post += "{\"ProName\":\"" + newvalue.ProName + "\",\"ProValue\":\"" + newvalue.ProValue + "\",\"Spec\":\"" + newvalue.Spec + "\"},";
+                post += "{\"ProName\":\"" + HttpUtility.JavaScriptStringEncode(newvalue.ProName) + "\",\"ProValue\":\"" + HttpUtility.JavaScriptStringEncode(newvalue.ProValue) + "\",\"Spec\":\"" + HttpUtility.JavaScriptStringEncode(newvalue.Spec) + "\"},";
             }
             if (listNowValue.Count > 0)
             {
