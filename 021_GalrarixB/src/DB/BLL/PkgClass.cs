@@ -155,8 +155,7 @@ namespace Galrarix.B.db.BLL
         }
         /// <summary>
         /// Upserts the whole list in one transaction, updating rows whose Id exists and inserting
-        /// the rest. Any failure rolls back the whole list and nothing is rethrown, so the caller
-        /// goes on to the next list.
+        /// the rest. Any failure rolls back the whole list and is rethrown.
         /// </summary>
         public static void ImportData(List<Galrarix.B.model.PkgClass> lstPkgClass)
         {
@@ -182,6 +181,7 @@ namespace Galrarix.B.db.BLL
             catch
             {
                 dal.RollbackCommand();
+                throw;
             }
         }
 	}
