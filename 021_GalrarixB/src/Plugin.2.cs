@@ -1810,7 +1810,7 @@ namespace Galrarix.B
                 }
                 if (lstver.Count > 0)
                 {
-                    lstver = lstver.OrderByDescending(x => x.Name).ToList();
+                    lstver = lstver.OrderByDescending(x => { System.Version v; return System.Version.TryParse(x.Name, out v) ? v : new System.Version(0, 0); }).ThenByDescending(x => x.Name).ToList();
                     var currentVer = lstver.FirstOrDefault();
                     // Only that newest folder is read. If it lacks Plugin.xml, the plugin is
                     // skipped even when an older version folder has one.
