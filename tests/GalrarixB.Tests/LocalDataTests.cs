@@ -60,6 +60,34 @@ namespace GalrarixB.Tests
         }
 
         [Fact]
+        public void PluginGroups_AreSavedUnderTheirOwnName()
+        {
+            int id = PluginGroup.AddGroup(new PluginGroupObj { GroupName = "设计", SortID = 1 });
+            PluginGroupObj group = PluginGroup.GetGroupByID(id);
+            group.SortID = 4;
+
+            Assert.True(PluginGroup.UpdateGroup(group));
+            Assert.Equal(4, PluginGroup.GetGroupByID(id).SortID);
+        }
+
+        [Fact]
+        public void Plugins_MoveWithinTheirGroup()
+        {
+            string[] guids = { "mv1", "mv2", "mv3" };
+            for (int i = 0; i < guids.Length; i++)
+            {
+                Galrarix.B.DB.Plugin.Add(new PluginObj { GUID = guids[i], Name = guids[i], GroupID = 2101, SortID = i + 1 });
+            }
+            Func<int[]> sortIds = () => guids.Select(Galrarix.B.DB.Plugin.GetPluginSortId).ToArray();
+
+            Galrarix.B.Plugin.SaveLoactionChangeByGroup(3, "mv1", 2101);
+            Assert.Equal(new[] { 3, 1, 2 }, sortIds());
+
+            Galrarix.B.Plugin.SaveLoactionChangeByGroup(1, "mv1", 2101);
+            Assert.Equal(new[] { 1, 2, 3 }, sortIds());
+        }
+
+        [Fact]
         public void ModelLog_CountsTodaysModelsAgainstTheLimit()
         {
             Assert.True(ModelLog.IsCanCreateModel(1));
