@@ -120,6 +120,46 @@ namespace GalrarixB.Tests
         }
 
         [Fact]
+        public void OfflineLibrary_ImportReplacesTheRowsOfEveryImportedProduct()
+        {
+            Galrarix.B.DB.InitializeDatabase.InitializePartsLibrary();
+            var skus = new System.Collections.Generic.List<Galrarix.B.model.PkgInfoSku>
+            {
+                new Galrarix.B.model.PkgInfoSku { ProdID = "RA", SkuID = "0001", SkuName = "M6" },
+                new Galrarix.B.model.PkgInfoSku { ProdID = "RA", SkuID = "0002", SkuName = "M8" },
+                new Galrarix.B.model.PkgInfoSku { ProdID = "RB", SkuID = "0001", SkuName = "M10" }
+            };
+            var specs = new System.Collections.Generic.List<Galrarix.B.model.PkgInfoSpec>
+            {
+                new Galrarix.B.model.PkgInfoSpec { ID = 1, ProdID = "RA", SkuID = "0001", V1 = "6" },
+                new Galrarix.B.model.PkgInfoSpec { ID = 2, ProdID = "RA", SkuID = "0002", V1 = "8" },
+                new Galrarix.B.model.PkgInfoSpec { ID = 3, ProdID = "RB", SkuID = "0001", V1 = "10" }
+            };
+            var samples = new System.Collections.Generic.List<Galrarix.B.model.PkgInfoYB>
+            {
+                new Galrarix.B.model.PkgInfoYB { ID = 1, ProdID = "RA", YbName = "a1" },
+                new Galrarix.B.model.PkgInfoYB { ID = 2, ProdID = "RA", YbName = "a2" },
+                new Galrarix.B.model.PkgInfoYB { ID = 3, ProdID = "RB", YbName = "b1" }
+            };
+            Galrarix.B.db.BLL.PkgInfoSku.ImportData(skus);
+            Galrarix.B.db.BLL.PkgInfoSpec.ImportData(specs);
+            Galrarix.B.db.BLL.PkgInfoyb.ImportData(samples);
+
+            // The next package of both products no longer lists the second size of RA.
+            skus.RemoveAt(1);
+            specs.RemoveAt(1);
+            samples.RemoveAt(1);
+            Galrarix.B.db.BLL.PkgInfoSku.ImportData(skus);
+            Galrarix.B.db.BLL.PkgInfoSpec.ImportData(specs);
+            Galrarix.B.db.BLL.PkgInfoyb.ImportData(samples);
+
+            Assert.Equal("0001", Assert.Single(Galrarix.B.db.BLL.PkgInfoSku.GetList("RA")).SkuID);
+            Assert.Equal(1, Assert.Single(Galrarix.B.db.BLL.PkgInfoSpec.GetList("RA")).ID);
+            Assert.Equal("a1", Assert.Single(Galrarix.B.db.BLL.PkgInfoyb.GetModelListByPkgId("RA")).YbName);
+            Assert.Single(Galrarix.B.db.BLL.PkgInfoSku.GetList("RB"));
+        }
+
+        [Fact]
         public void ChatHistory_KeepsMessagesPerContactNewestFirst()
         {
             ChatHistory.AddMsgRecord(new ChatHistoryObj { UserID = 42, UserName = "李", MsgID = "m1", Content = "你好 hello", MessageType = MessageType.Text, MessageDirect = MsgDir.Send, MsgTime = DateTime.Now });
