@@ -176,6 +176,16 @@ namespace GalrarixB.Tests
         }
 
         [Fact]
+        public void ChatHistory_KeepsTheFileOfAVoiceMessage()
+        {
+            ChatHistory.AddMsgRecord(new ChatHistoryObj { UserID = 44, UserName = "赵", MsgID = "v1", Content = "3", FilePath = "voice\\v1.amr", MessageType = MessageType.Voice, MessageDirect = MsgDir.Come, MsgTime = DateTime.Now });
+
+            ChatHistoryObj voice = Assert.Single(ChatHistory.GetChatList(44));
+            Assert.Equal(MessageType.Voice, voice.MessageType);
+            Assert.Equal("voice\\v1.amr", voice.FilePath);
+        }
+
+        [Fact]
         public void SystemConfig_LanIP_IsSavedInTheConfigDatabase()
         {
             SystemConfig.LanIP = "127.0.0.1";
