@@ -98,6 +98,30 @@ namespace QuaviLor.Ai.Tests
         }
 
         [Fact]
+        public void AFailedLaterStepKeepsEachToolCallWithItsReply()
+        {
+            var settings = new AiSettings { Endpoint = _server.Endpoint, Model = "stub", ApiKey = "k" };
+            var client = new RecordingClient(settings);
+            var agent = new DrawingAgent(settings, _host, client);
+            string endpoint = settings.Endpoint;
+            // The request after the tool has run fails.
+            AgentTurn turn = agent.Run("list_shapes", (name, note) => settings.Endpoint = endpoint.Replace("/chat/completions", "/nothing"));
+            Assert.False(turn.Ok);
+
+            settings.Endpoint = endpoint;
+            turn = agent.Run("你好", null);
+            Assert.True(turn.Ok, turn.Error);
+            int calls = 0, replies = 0;
+            foreach (Dictionary<string, object> m in client.LastMessages)
+            {
+                calls += MiniJson.GetList(m, "tool_calls").Count;
+                if (MiniJson.GetString(m, "role", string.Empty) == "tool") replies++;
+            }
+            Assert.Equal(1, calls);
+            Assert.Equal(calls, replies);
+        }
+
+        [Fact]
         public void PlainTextIsAnsweredWithoutTools()
         {
             AgentTurn turn = _agent.Run("画一个螺钉", null);
@@ -110,6 +134,22 @@ namespace QuaviLor.Ai.Tests
             Assert.Empty(_host.Questions);
             Assert.False(_agent.Session.HasContent());
             Assert.Equal(1, _agent.Session.TurnCount);
+        }
+
+        private sealed class RecordingClient : ILlmClient
+        {
+            private readonly OpenAiCompatibleClient _inner;
+            public List<Dictionary<string, object>> LastMessages;
+
+            public RecordingClient(AiSettings settings) { _inner = new OpenAiCompatibleClient(settings); }
+
+            public string Describe() { return _inner.Describe(); }
+
+            public LlmResponse Chat(List<Dictionary<string, object>> messages, string toolsJson)
+            {
+                LastMessages = messages;
+                return _inner.Chat(messages, toolsJson);
+            }
         }
 
         private sealed class RecordingHost : IAiHost
