@@ -122,6 +122,20 @@ namespace QuaviLor.Ai.Tests
         }
 
         [Fact]
+        public void CalcVolumeWithAMaterialLeavesTheCurrentPartsMaterial()
+        {
+            AgentTurn turn = _agent.Run("propose_part {\"name\":\"轴\",\"shapes\":[{\"type\":\"Cylinder\",\"mode\":\"Bottom\",\"params\":{\"D\":20,\"L\":12}}]}", null);
+            Assert.True(turn.Ok, turn.Error);
+            double weight = _agent.Session.Current.Weight();
+
+            turn = _agent.Run("calc_volume {\"material\":\"StainlessSteel\"}", null);
+            Assert.True(turn.Ok, turn.Error);
+            Assert.Contains("StainlessSteel", turn.Reply);
+            Assert.Equal("CarbonSteel", _agent.Session.Current.Shapes[0].MaterialKey);
+            Assert.Equal(weight, _agent.Session.Current.Weight());
+        }
+
+        [Fact]
         public void PlainTextIsAnsweredWithoutTools()
         {
             AgentTurn turn = _agent.Run("画一个螺钉", null);
