@@ -543,7 +543,8 @@ namespace QuaviLor.Cad3D
                 try
                 {
                     // Reopen 返回重载后的部件
-                    var reopened = bp.Reopen(BasePart.CloseWholeTree.False, BasePart.CloseModified.CloseModified, null, out var _);
+                    var reopened = bp.Reopen(BasePart.CloseWholeTree.False, BasePart.CloseModified.CloseModified, null, out var reopenReport);
+                    if (reopenReport != null) ((NXOpen.TransientObject)reopenReport).Dispose();
                     // Reopen may return a different part object, which replaces bp for the display
                     // and work-part steps below.
                     if (reopened != null) bp = reopened;
@@ -559,6 +560,7 @@ namespace QuaviLor.Cad3D
             {
                 // 设置为显示零件；无界面会话上 workPart 常为空，SetDisplay 仍便于后续扫描/读取体积（重载/TC 直开内存中的零件后）。
                 _session.Parts.SetDisplay(bp, true, true, out var dispStatus);
+                if (dispStatus != null) ((NXOpen.TransientObject)dispStatus).Dispose();
             }
             catch
             {
@@ -861,7 +863,10 @@ namespace QuaviLor.Cad3D
             finally { b.Destroy(); }
             int rc = _session.UpdateManager.DoUpdate(undo);
             if (rc != 0)
+            {
+                _session.UndoToMark(undo, null);
                 throw new Exception("为 NX 自动尺寸创建表达式失败（模型更新错误码 " + rc + "）。");
+            }
             // Can still be null if no expression got linked; SetDimension then reports the name as
             // not found.
             return dim.AssociatedExpression;
@@ -1279,6 +1284,7 @@ namespace QuaviLor.Cad3D
                 try
                 {
                     _session.Parts.SaveAll(out bool saveComponents, out NXOpen.PartSaveStatus status);
+                    if (status != null) ((NXOpen.TransientObject)status).Dispose();
                     return true;
                 }
                 catch { return false; }
@@ -1378,7 +1384,8 @@ namespace QuaviLor.Cad3D
                                 {
                                     // Reopening needs a readable FullPath on a BasePart model; any
                                     // failure leaves part null and yields the no-part message.
-                                    part = _session.Parts.Open(mp, out var _) as NXOpen.Part;
+                                    part = _session.Parts.Open(mp, out var mpStatus) as NXOpen.Part;
+                                    if (mpStatus != null) ((NXOpen.TransientObject)mpStatus).Dispose();
                                 }
                             }
                         }
