@@ -1502,7 +1502,7 @@ namespace QuaviLor.Cad3D
             for (IFeature feat = doc.IFirstFeature(); feat != null; feat = feat.IGetNextFeature())
             {
                 string tn = feat.GetTypeName2();
-                if (tn == "BossExtrude" || tn == "Extrude" || tn == "Extrusion" || tn == "CutExtrude")
+                if (tn == "BossExtrude" || tn == "Extrude" || tn == "Extrusion" || tn == "CutExtrude" || tn == "Cut")
                 {
                     try
                     {
