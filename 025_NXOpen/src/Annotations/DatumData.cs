@@ -33,8 +33,9 @@ namespace NXOpen.Annotations
         internal void initialize() { base.initialize(); }
         
         /// <summary>
-        /// Each call wraps the returned pointer in a new SimpleDraftingAidPreferences, so changes
-        /// made to it are not written back unless SetSimpleDraftingAidPreferences is called.
+        /// A zero pointer gives null. Otherwise each call wraps the returned pointer in a new
+        /// SimpleDraftingAidPreferences, so changes made to it are not written back unless
+        /// SetSimpleDraftingAidPreferences is called.
         /// </summary>
         public NXOpen.Annotations.SimpleDraftingAidPreferences GetSimpleDraftingAidPreferences()
         {
@@ -45,7 +46,7 @@ namespace NXOpen.Annotations
             int retCode_ = JA_DATUM_get_simple_drafting_aid_preferences(Handle, out preferences);
             if (retCode_ != 0) { throw NXException.Create(retCode_); }
             
-            returnValue_ = new NXOpen.Annotations.SimpleDraftingAidPreferences(preferences);
+            returnValue_ = preferences == IntPtr.Zero ? null : new NXOpen.Annotations.SimpleDraftingAidPreferences(preferences);
             
             return returnValue_;
         }
