@@ -98,7 +98,7 @@ namespace NXOpen.Annotations
             }
             // The returned preferences hold their own native handle, which the caller should
             // dispose.
-            return new SimpleDraftingAidPreferences(preferences);
+            return preferences == IntPtr.Zero ? null : new SimpleDraftingAidPreferences(preferences);
         }
 
         public void SetSimpleDraftingAidPreferences(SimpleDraftingAidPreferences preferences)
