@@ -380,7 +380,7 @@ namespace NXOpen.Annotations
             {
                 throw NXException.Create(t);
             }
-            return new SimpleDraftingAidPreferences(preferences);
+            return preferences == IntPtr.Zero ? null : new SimpleDraftingAidPreferences(preferences);
         }
 
         /// <summary>
