@@ -203,7 +203,7 @@ namespace NXOpen.Annotations
 				throw NXException.Create(result);
 			NXOpen.Annotations.UserSymbolPreferences ret_temp;
 			// Returns a separate wrapper each call. Two calls give two independent objects.
-			ret_temp = new NXOpen.Annotations.UserSymbolPreferences(_preferences);
+			ret_temp = (_preferences == System.IntPtr.Zero) ? null : new NXOpen.Annotations.UserSymbolPreferences(_preferences);
 			return ret_temp;
 		}
 		/// <summary>@copydoc NXOpen.Annotations::SetUserSymbolPreferences</summary>
