@@ -232,7 +232,7 @@ namespace Annotations
             IntPtr userSymbolPrefs;
             int err = JA_DIM_DATA_get_user_symbol_preferences(Handle, out userSymbolPrefs);
             if (err != 0) throw NXException.Create(err);
-            return new NXOpen.Annotations.UserSymbolPreferences(userSymbolPrefs);
+            return userSymbolPrefs == IntPtr.Zero ? null : new NXOpen.Annotations.UserSymbolPreferences(userSymbolPrefs);
         }
     
         public void SetUserSymbolPreferences(NXOpen.Annotations.UserSymbolPreferences userSymbolPrefs)
