@@ -1709,7 +1709,7 @@ namespace Galrarix.B
                         // Each call fetches page 1 and also fills listAllClass by ref with the
                         // categories that match the search.
                         listprod = PartsLibraryInterfaceData.GetSearchProdList(1, PageCount, tempsearch, ref prototalcount, ref listAllClass);
-                        listcomp = PartsLibraryInterfaceData.GetSearchCompList(1, PageCount, tempsearch, ref comtotalcount, ref listAllClass);
+                        listcomp = PartsLibraryInterfaceData.GetSearchCompList(1, PageCount, AppUtility.UrlEncoder(tempsearch), ref comtotalcount, ref listAllClass);
                     }
                     else if (PartsLibraryClass.DataType == PartsDataType.Local)
                     {
