@@ -645,7 +645,7 @@ namespace QuaviLor.Core.Shapes
 			if (Math.Abs(angleDeg - DefaultAngle) <= 1e-6) return DimText.Chamfer(height, decimals);
 			string a = DimText.Format(height, decimals);
 			string b = DimText.Format(angleDeg, 0);
-			return new DimText(a + "×" + b + "°", a + "x%%d" + b);
+			return new DimText(a + "×" + b + "°", a + "x" + b + "%%d");
 		}
 
 		/// <summary>确认：径向收进不超过一半、角度有效、两组参数只填一个；否则 ArgumentException。</summary>
