@@ -313,8 +313,11 @@ namespace QuaviLor.Core.Shapes
             Resolve(s, out r, out half, out len);
             double cornerL; double insetL;
             EndCorner.Corner ec = ResolveEndCorner(s, len, out cornerL, out insetL);
-            if (ec.Active) value = EndCorner.LengthFor(area, half, ec.Height, ec.Inset, ec.RadiusMode, targetVolume);
-            else value = targetVolume / area;          // V = area·L
+            // The start-corner cut that Volume subtracts is added back to the target first.
+            double target = targetVolume, half0;
+            if (TryAxialEndHalf(s, true, out half0)) target += StartCorner.CutVolume(s, half0, len);
+            if (ec.Active) value = EndCorner.LengthFor(area, half, ec.Height, ec.Inset, ec.RadiusMode, target);
+            else value = target / area;          // V = area·L
             // A zero or negative length, including one from LengthFor, is reported as no solution.
             return value > 0.0;
         }
