@@ -1041,7 +1041,10 @@ namespace QuaviLor.Core.Shapes
                 return false;  // 只解长度 L
             double area = CrossSectionArea(s);
             if (area <= 1e-12) return false;
-            value = targetVolume / area;
+            // The start-corner cut that Volume subtracts is added back to the target first.
+            Geo g;
+            Resolve(s, out g);
+            value = (targetVolume + StartCorner.CutVolume(s, g.Ra, g.Length)) / area;
             return value > 0;
         }
 
