@@ -758,10 +758,11 @@ namespace QuaviLor.Core.Shapes
                 var ec = ResolveEndCorner(s, length, out double corner, out _);
                 // Without an end corner L = V/A, e.g. V = 1500 and A = 100 give L = 15; with one,
                 // EndCorner.LengthFor inverts the corner volume using the corner resolved at the
-                // current length.
+                // current length. The start-corner cut that Volume subtracts is added back first.
+                double target = targetVolume + StartCorner.CutVolume(s, corner, length);
                 value = ec.Active
-                    ? EndCorner.LengthFor(a, corner, ec.Height, ec.Inset, ec.RadiusMode, targetVolume)
-                    : targetVolume / a;
+                    ? EndCorner.LengthFor(a, corner, ec.Height, ec.Inset, ec.RadiusMode, target)
+                    : target / a;
                 return value > 0;
             }
             // Every other key, including β, D and d, returns false here.
