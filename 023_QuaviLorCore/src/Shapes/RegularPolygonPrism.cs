@@ -1035,8 +1035,11 @@ namespace QuaviLor.Core.Shapes
                 {
                     return false;
                 }
-                // Hexagon S = 10, V = 1732 mm³: 1732 / 86.60 = 20 mm.
-                value = ecOn ? EndCorner.LengthFor(area, rh, eft.Height, eft.Inset, eft.RadiusMode, targetVolume) : targetVolume / area;
+                // Hexagon S = 10, V = 1732 mm³: 1732 / 86.60 = 20 mm. The start-corner cut that
+                // Volume subtracts is added back to the target first.
+                double target = targetVolume, half0;
+                if (TryAxialEndHalf(s, true, out half0)) target += StartCorner.CutVolume(s, half0, L);
+                value = ecOn ? EndCorner.LengthFor(area, rh, eft.Height, eft.Inset, eft.RadiusMode, target) : target / area;
                 return true;
             }
             // 主尺寸：r² = 2·(V/Leff + n·R²·cutCoef) / (n·sin(2π/n))。
