@@ -382,9 +382,12 @@ namespace QuaviLor.Core.Shapes
             double h = HalfHeight(r, half);
             double local, spare;
             EndCorner.Corner ec = ResolveEndCorner(s, length, out local, out spare);
+            // The start-corner cut that Volume subtracts is added back to the target first.
+            double target = targetVolume, regression;
+            if (TryAxialEndHalf(s, true, out regression)) target += StartCorner.CutVolume(s, regression, length);
             value = ec.Active
-                ? EndCorner.LengthFor(area, h, ec.Height, ec.Inset, ec.RadiusMode, targetVolume)
-                : targetVolume / area;
+                ? EndCorner.LengthFor(area, h, ec.Height, ec.Inset, ec.RadiusMode, target)
+                : target / area;
             return value > 0.0;
         }
 
