@@ -58,6 +58,48 @@ namespace QuaviLor.Core.Tests
         }
 
         [Fact]
+        public void FlushChainOfThreeKeepsNoSolidFaceOnEitherSeam()
+        {
+            var shapes = new List<ShapeInstance> { Cylinder(20, 30), Cylinder(20, 20), Cylinder(20, 10) };
+            LayoutResult r = ShapeLayout.Arrange(shapes, new LayoutOptions { Mode = ArrangeMode.AxialChain });
+
+            // The middle shape meets a neighbour at both ends; neither seam keeps a solid face.
+            foreach (CadEntity e in r.Entities)
+            {
+                if (e.Layer != "CF-OUTLINE" || e.IsDashed()) continue;
+                Point2[] pts = e.Kind == CadEntityKind.Polyline ? e.Points : new[] { e.P1, e.P2 };
+                int edges = e.Kind == CadEntityKind.Polyline && e.Closed ? pts.Length : pts.Length - 1;
+                for (int i = 0; i < edges; i++)
+                {
+                    Point2 a = pts[i], b = pts[(i + 1) % pts.Length];
+                    foreach (double seam in new[] { 30.0, 50.0 })
+                        Assert.False(Math.Abs(a.X - seam) < 1e-6 && Math.Abs(b.X - seam) < 1e-6, "solid face left at x = " + seam);
+                }
+            }
+        }
+
+        [Fact]
+        public void InnerShapeOfAFlippedPartLandsAtTheSamePlaceWhetherFlippedOrNot()
+        {
+            foreach (bool ownFlip in new[] { false, true })
+            {
+                ShapeInstance outer = Cylinder(40, 60);
+                outer.FlipAxial = true;
+                ShapeInstance bore = Cylinder(10, 10);
+                bore.SubtractVolume = true;
+                bore.AutoChainInner = false;
+                bore.RelX = 0.25;
+                bore.FlipAxial = ownFlip;
+                outer.Children.Add(bore);
+                LayoutResult r = ShapeLayout.Arrange(new List<ShapeInstance> { outer }, new LayoutOptions { Mode = ArrangeMode.AxialChain });
+
+                // RelX 0.25 of the unflipped part puts the bore at 10..20; the part's flip takes it to 40..50.
+                Assert.Single(r.Inners);
+                Assert.Equal(45.0, r.Inners[0].CenterX, 6);
+            }
+        }
+
+        [Fact]
         public void ConcentricStackCentresShapesOnStart()
         {
             var shapes = new List<ShapeInstance> { Cylinder(20, 40), Cylinder(10, 20) };
