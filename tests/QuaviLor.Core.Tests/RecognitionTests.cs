@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Text;
+using QuaviLor.Core.Annotations;
 using QuaviLor.Core.Drafting;
 using QuaviLor.Core.Geometry;
 using QuaviLor.Core.Recognition;
@@ -114,6 +115,28 @@ namespace QuaviLor.Core.Tests
                 finally { QuaviLor.Core.Shapes.ShapeRegistry.RemoveLearned(first.NewShape.TypeKey); }
             }
             finally { if (System.IO.Directory.Exists(dir)) System.IO.Directory.Delete(dir, true); }
+        }
+
+        [Fact]
+        public void DxfDiameterAndRadiusDimensionsKeepTheirKindAndSymbol()
+        {
+            // Type 35 (32 + 3) is a diameter across (-5,0)..(5,0), type 36 (32 + 4) a radius from (0,0).
+            string dxf = "0\nSECTION\n2\nENTITIES\n"
+                + "0\nDIMENSION\n8\n0\n1\n<> TYP\n70\n35\n42\n10\n10\n-5\n20\n0\n15\n5\n25\n0\n"
+                + "0\nDIMENSION\n8\n0\n1\n<> TYP\n70\n36\n42\n5\n10\n0\n20\n0\n15\n5\n25\n0\n"
+                + "0\nENDSEC\n0\nEOF\n";
+            List<DxfDimensionInfo> dims = DxfDimensionReader.ReadText(dxf);
+            Assert.Equal(2, dims.Count);
+
+            CadDimensionSpec dia = DxfDimensionReader.ToSpec(dims[0]);
+            Assert.Equal(DimKind.Diametric, dia.Kind);
+            Assert.Equal("Φ10 TYP", ImportedAnnotation.TextOf(dia));
+            Assert.Equal("%%c10 TYP", ImportedAnnotation.CadTextOf(dia));
+
+            CadDimensionSpec rad = DxfDimensionReader.ToSpec(dims[1]);
+            Assert.Equal(DimKind.Radial, rad.Kind);
+            Assert.Equal("R5 TYP", ImportedAnnotation.TextOf(rad));
+            Assert.Equal("R5 TYP", ImportedAnnotation.CadTextOf(rad));
         }
 
         [Fact]
