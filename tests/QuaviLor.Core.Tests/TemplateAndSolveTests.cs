@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using QuaviLor.Core.Geometry;
 using QuaviLor.Core.Layout;
 using QuaviLor.Core.Shapes;
 using QuaviLor.Core.Solve;
@@ -45,6 +46,17 @@ namespace QuaviLor.Core.Tests
                 Assert.Equal(t.Parameters.Count, back.Parameters.Count);
             }
             finally { Directory.Delete(dir, true); }
+        }
+
+        [Fact]
+        public void ArcArcTangencyPullsTwoCirclesToTouch()
+        {
+            // Radii 5 and 2 with centres 6 apart: the external tangency wants them 7 apart.
+            var list = new List<CadEntity> { CadEntity.Circle(new Point2(0, 0), 5), CadEntity.Circle(new Point2(6, 0), 2) };
+            var tangent = new TemplateConstraint { Kind = TemplateConstraintKind.ArcArcTangent, AIndex = 0, BIndex = 1 };
+            TemplateSolveReport report = TemplateConstraintSolver.SolveWithReport(list, new List<TemplateConstraint> { tangent }, null, null);
+            Assert.True(report.Converged);
+            Assert.Equal(7.0, list[1].P1.X - list[0].P1.X, 6);
         }
 
         [Fact]
