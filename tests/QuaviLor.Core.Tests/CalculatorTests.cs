@@ -72,6 +72,22 @@ namespace QuaviLor.Core.Tests
         }
 
         [Fact]
+        public void DomeHeadTallerThanAHemisphereTakesTheBallAsItsWidestSection()
+        {
+            // Base ⌀10, height 8: the ball radius is (25 + 64) / 16, wider than the base circle.
+            var input = new UpsetInput
+            {
+                Mode = UpsetMode.Die, Head = HeadShape.DomeHead, HeadD = 10, HeadH = 8,
+                Blank = BlankShape.Round, D0 = 6, Psi = 60, SigmaB = 500,
+            };
+            UpsetResult r = UpsetCalculator.Compute(input);
+            Assert.True(r.Success, r.Message);
+            double R = 89.0 / 16.0;
+            Assert.Equal(2 * R, r.HeadMaxDiameter, 9);
+            Assert.Equal(Math.PI * R * R, r.ProjectedArea, 9);
+        }
+
+        [Fact]
         public void HardnessEstimateDoublesRockwellIntoBrinell()
         {
             Assert.True(UpsetCalculator.TryEstimateFromHardness(HardnessScale.HB, 150, out double psiHb, out double sbHb));
