@@ -71,6 +71,7 @@ namespace QuaviLor.Cad3D
         /// clears it.
         /// </summary>
         private static bool _nxStuck; // NX 挂起标记：某次 NX 调用无响应后置位，后续快速失败
+        private static readonly object _nxThreadLock = new object();
         /// <summary>
         /// Starts the NX worker lazily on first use, and again if the previous thread is no longer
         /// alive. Marking it background lets the process exit while the loop still waits for work.
@@ -78,11 +79,14 @@ namespace QuaviLor.Cad3D
         /// </summary>
         private static void EnsureNxThread()
         {
+            lock (_nxThreadLock)
+            {
             if (_nxThread != null && _nxThread.IsAlive) return;
             _nxQueue = new System.Collections.Concurrent.BlockingCollection<_NxWorkItem>();
             _nxThread = new System.Threading.Thread(NxLoop) { IsBackground = true, Name = "NxApiThread" };
             _nxThread.SetApartmentState(System.Threading.ApartmentState.STA); // NX 管理器要求 STA 线程
             _nxThread.Start();
+            }
         }
         /// <summary>
         /// One queued call: the delegate, the event its caller waits on, and a slot for an
@@ -505,13 +509,14 @@ namespace QuaviLor.Cad3D
                     // A failing Open does not end the call by itself; the catch first looks for
                     // the part in memory.
                     bp = _session.Parts.Open(filePath, out var loadStatus);
+                    if (loadStatus != null) ((NXOpen.TransientObject)loadStatus).Dispose();
                 }
                 catch (Exception ex)
                 {
                     // After a failed Open, the exact-path search runs again before the name-only
-                    // search, which can accept a loaded part with the same file name from a
-                    // different folder.
+                    // search; a name-only match from a different folder is discarded.
                     NXOpen.BasePart existing = FindOpenPart(filePath) ?? FindOpenPartByLeaf(filePath);
+                    if (existing != null && NormalizePath(existing.FullPath) != NormalizePath(filePath)) existing = null;
                     if (existing != null)
                     {
                         bp = existing;
@@ -538,7 +543,8 @@ namespace QuaviLor.Cad3D
                 try
                 {
                     // Reopen 返回重载后的部件
-                    var reopened = bp.Reopen(BasePart.CloseWholeTree.False, BasePart.CloseModified.CloseModified, null, out var _);
+                    var reopened = bp.Reopen(BasePart.CloseWholeTree.False, BasePart.CloseModified.CloseModified, null, out var reopenReport);
+                    if (reopenReport != null) ((NXOpen.TransientObject)reopenReport).Dispose();
                     // Reopen may return a different part object, which replaces bp for the display
                     // and work-part steps below.
                     if (reopened != null) bp = reopened;
@@ -554,6 +560,7 @@ namespace QuaviLor.Cad3D
             {
                 // 设置为显示零件；无界面会话上 workPart 常为空，SetDisplay 仍便于后续扫描/读取体积（重载/TC 直开内存中的零件后）。
                 _session.Parts.SetDisplay(bp, true, true, out var dispStatus);
+                if (dispStatus != null) ((NXOpen.TransientObject)dispStatus).Dispose();
             }
             catch
             {
@@ -561,9 +568,8 @@ namespace QuaviLor.Cad3D
             }
 
             RefreshWorkPart();
-            // Prefers the session's work part over bp. bp is used only when there is no work part,
-            // and the result is then null if bp is not a Part.
-            _workPart = _session.Parts.Work ?? bp as NXOpen.Part;
+            // Prefers bp over the session's work part, which is used only when bp is not a Part.
+            _workPart = bp as NXOpen.Part ?? _session.Parts.Work;
             return (object)_workPart;
             });
         }
@@ -683,10 +689,9 @@ namespace QuaviLor.Cad3D
                 string xpText = valueMm.ToString("F6", CultureInfo.InvariantCulture);
                 var undo = _session.SetUndoMark(Session.MarkVisibility.Visible, "SetDimension");
                 _workPart.Expressions.Edit(expr, xpText);
-                // A nonzero update code throws; the method does not roll back to the undo mark
-                // itself.
+                // A nonzero update code rolls back to the undo mark and throws.
                 int rc = _session.UpdateManager.DoUpdate(undo);
-                if (rc != 0) throw new Exception($"更新模型失败，错误码 {rc}");
+                if (rc != 0) { _session.UndoToMark(undo, null); throw new Exception($"更新模型失败，错误码 {rc}"); }
 
                 // 校验：重新定位表达式后再读回，确认落实为预期值
                 var chk = FindExpr(fullDimName);
@@ -854,11 +859,14 @@ namespace QuaviLor.Cad3D
             // MeasureGeometry makes the builder give the dimension an expression from its measured
             // value (there is none to keep); the builder is destroyed right after commit.
             b.ExpressionOption = NXOpen.SketchDimensionBuilder.ExpOption.MeasureGeometry;
-            b.Commit();
-            b.Destroy();
+            try { b.Commit(); }
+            finally { b.Destroy(); }
             int rc = _session.UpdateManager.DoUpdate(undo);
             if (rc != 0)
+            {
+                _session.UndoToMark(undo, null);
                 throw new Exception("为 NX 自动尺寸创建表达式失败（模型更新错误码 " + rc + "）。");
+            }
             // Can still be null if no expression got linked; SetDimension then reports the name as
             // not found.
             return dim.AssociatedExpression;
@@ -1258,6 +1266,7 @@ namespace QuaviLor.Cad3D
                 try
                 {
                     _session.Parts.SaveAll(out bool saveComponents, out NXOpen.PartSaveStatus status);
+                    if (status != null) ((NXOpen.TransientObject)status).Dispose();
                     return true;
                 }
                 catch { return false; }
@@ -1275,6 +1284,7 @@ namespace QuaviLor.Cad3D
                 try
                 {
                     _session.Parts.SaveAll(out bool saveComponents, out NXOpen.PartSaveStatus status);
+                    if (status != null) ((NXOpen.TransientObject)status).Dispose();
                     return true;
                 }
                 catch { return false; }
@@ -1374,7 +1384,8 @@ namespace QuaviLor.Cad3D
                                 {
                                     // Reopening needs a readable FullPath on a BasePart model; any
                                     // failure leaves part null and yields the no-part message.
-                                    part = _session.Parts.Open(mp, out var _) as NXOpen.Part;
+                                    part = _session.Parts.Open(mp, out var mpStatus) as NXOpen.Part;
+                                    if (mpStatus != null) ((NXOpen.TransientObject)mpStatus).Dispose();
                                 }
                             }
                         }
@@ -1425,8 +1436,9 @@ namespace QuaviLor.Cad3D
                         }
 
                         // Success is judged only by Commit returning a non-null object.
-                        var obj = creator.Commit();
-                        creator.Destroy();   // 及时释放本次 DXF 导出的一次性 COM/句柄，避免批量导出后句柄池枯竭
+                        object obj;
+                        try { obj = creator.Commit(); }
+                        finally { creator.Destroy(); }   // 及时释放本次 DXF 导出的一次性 COM/句柄，避免批量导出后句柄池枯竭
                         return obj != null ? null : "NX DXF 导出返回空对象";
                     }
                     catch (Exception ex)

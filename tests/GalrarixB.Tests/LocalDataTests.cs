@@ -60,6 +60,34 @@ namespace GalrarixB.Tests
         }
 
         [Fact]
+        public void PluginGroups_AreSavedUnderTheirOwnName()
+        {
+            int id = PluginGroup.AddGroup(new PluginGroupObj { GroupName = "设计", SortID = 1 });
+            PluginGroupObj group = PluginGroup.GetGroupByID(id);
+            group.SortID = 4;
+
+            Assert.True(PluginGroup.UpdateGroup(group));
+            Assert.Equal(4, PluginGroup.GetGroupByID(id).SortID);
+        }
+
+        [Fact]
+        public void Plugins_MoveWithinTheirGroup()
+        {
+            string[] guids = { "mv1", "mv2", "mv3" };
+            for (int i = 0; i < guids.Length; i++)
+            {
+                Galrarix.B.DB.Plugin.Add(new PluginObj { GUID = guids[i], Name = guids[i], GroupID = 2101, SortID = i + 1 });
+            }
+            Func<int[]> sortIds = () => guids.Select(Galrarix.B.DB.Plugin.GetPluginSortId).ToArray();
+
+            Galrarix.B.Plugin.SaveLoactionChangeByGroup(3, "mv1", 2101);
+            Assert.Equal(new[] { 3, 1, 2 }, sortIds());
+
+            Galrarix.B.Plugin.SaveLoactionChangeByGroup(1, "mv1", 2101);
+            Assert.Equal(new[] { 1, 2, 3 }, sortIds());
+        }
+
+        [Fact]
         public void ModelLog_CountsTodaysModelsAgainstTheLimit()
         {
             Assert.True(ModelLog.IsCanCreateModel(1));
@@ -92,6 +120,46 @@ namespace GalrarixB.Tests
         }
 
         [Fact]
+        public void OfflineLibrary_ImportReplacesTheRowsOfEveryImportedProduct()
+        {
+            Galrarix.B.DB.InitializeDatabase.InitializePartsLibrary();
+            var skus = new System.Collections.Generic.List<Galrarix.B.model.PkgInfoSku>
+            {
+                new Galrarix.B.model.PkgInfoSku { ProdID = "RA", SkuID = "0001", SkuName = "M6" },
+                new Galrarix.B.model.PkgInfoSku { ProdID = "RA", SkuID = "0002", SkuName = "M8" },
+                new Galrarix.B.model.PkgInfoSku { ProdID = "RB", SkuID = "0001", SkuName = "M10" }
+            };
+            var specs = new System.Collections.Generic.List<Galrarix.B.model.PkgInfoSpec>
+            {
+                new Galrarix.B.model.PkgInfoSpec { ID = 1, ProdID = "RA", SkuID = "0001", V1 = "6" },
+                new Galrarix.B.model.PkgInfoSpec { ID = 2, ProdID = "RA", SkuID = "0002", V1 = "8" },
+                new Galrarix.B.model.PkgInfoSpec { ID = 3, ProdID = "RB", SkuID = "0001", V1 = "10" }
+            };
+            var samples = new System.Collections.Generic.List<Galrarix.B.model.PkgInfoYB>
+            {
+                new Galrarix.B.model.PkgInfoYB { ID = 1, ProdID = "RA", YbName = "a1" },
+                new Galrarix.B.model.PkgInfoYB { ID = 2, ProdID = "RA", YbName = "a2" },
+                new Galrarix.B.model.PkgInfoYB { ID = 3, ProdID = "RB", YbName = "b1" }
+            };
+            Galrarix.B.db.BLL.PkgInfoSku.ImportData(skus);
+            Galrarix.B.db.BLL.PkgInfoSpec.ImportData(specs);
+            Galrarix.B.db.BLL.PkgInfoyb.ImportData(samples);
+
+            // The next package of both products no longer lists the second size of RA.
+            skus.RemoveAt(1);
+            specs.RemoveAt(1);
+            samples.RemoveAt(1);
+            Galrarix.B.db.BLL.PkgInfoSku.ImportData(skus);
+            Galrarix.B.db.BLL.PkgInfoSpec.ImportData(specs);
+            Galrarix.B.db.BLL.PkgInfoyb.ImportData(samples);
+
+            Assert.Equal("0001", Assert.Single(Galrarix.B.db.BLL.PkgInfoSku.GetList("RA")).SkuID);
+            Assert.Equal(1, Assert.Single(Galrarix.B.db.BLL.PkgInfoSpec.GetList("RA")).ID);
+            Assert.Equal("a1", Assert.Single(Galrarix.B.db.BLL.PkgInfoyb.GetModelListByPkgId("RA")).YbName);
+            Assert.Single(Galrarix.B.db.BLL.PkgInfoSku.GetList("RB"));
+        }
+
+        [Fact]
         public void ChatHistory_KeepsMessagesPerContactNewestFirst()
         {
             ChatHistory.AddMsgRecord(new ChatHistoryObj { UserID = 42, UserName = "李", MsgID = "m1", Content = "你好 hello", MessageType = MessageType.Text, MessageDirect = MsgDir.Send, MsgTime = DateTime.Now });
@@ -105,6 +173,16 @@ namespace GalrarixB.Tests
 
             var found = ChatHistory.GetChatList(42, "hello");
             Assert.Equal("m1", Assert.Single(found).MsgID);
+        }
+
+        [Fact]
+        public void ChatHistory_KeepsTheFileOfAVoiceMessage()
+        {
+            ChatHistory.AddMsgRecord(new ChatHistoryObj { UserID = 44, UserName = "赵", MsgID = "v1", Content = "3", FilePath = "voice\\v1.amr", MessageType = MessageType.Voice, MessageDirect = MsgDir.Come, MsgTime = DateTime.Now });
+
+            ChatHistoryObj voice = Assert.Single(ChatHistory.GetChatList(44));
+            Assert.Equal(MessageType.Voice, voice.MessageType);
+            Assert.Equal("voice\\v1.amr", voice.FilePath);
         }
 
         [Fact]

@@ -98,6 +98,44 @@ namespace QuaviLor.Ai.Tests
         }
 
         [Fact]
+        public void AFailedLaterStepKeepsEachToolCallWithItsReply()
+        {
+            var settings = new AiSettings { Endpoint = _server.Endpoint, Model = "stub", ApiKey = "k" };
+            var client = new RecordingClient(settings);
+            var agent = new DrawingAgent(settings, _host, client);
+            string endpoint = settings.Endpoint;
+            // The request after the tool has run fails.
+            AgentTurn turn = agent.Run("list_shapes", (name, note) => settings.Endpoint = endpoint.Replace("/chat/completions", "/nothing"));
+            Assert.False(turn.Ok);
+
+            settings.Endpoint = endpoint;
+            turn = agent.Run("你好", null);
+            Assert.True(turn.Ok, turn.Error);
+            int calls = 0, replies = 0;
+            foreach (Dictionary<string, object> m in client.LastMessages)
+            {
+                calls += MiniJson.GetList(m, "tool_calls").Count;
+                if (MiniJson.GetString(m, "role", string.Empty) == "tool") replies++;
+            }
+            Assert.Equal(1, calls);
+            Assert.Equal(calls, replies);
+        }
+
+        [Fact]
+        public void CalcVolumeWithAMaterialLeavesTheCurrentPartsMaterial()
+        {
+            AgentTurn turn = _agent.Run("propose_part {\"name\":\"轴\",\"shapes\":[{\"type\":\"Cylinder\",\"mode\":\"Bottom\",\"params\":{\"D\":20,\"L\":12}}]}", null);
+            Assert.True(turn.Ok, turn.Error);
+            double weight = _agent.Session.Current.Weight();
+
+            turn = _agent.Run("calc_volume {\"material\":\"StainlessSteel\"}", null);
+            Assert.True(turn.Ok, turn.Error);
+            Assert.Contains("StainlessSteel", turn.Reply);
+            Assert.Equal("CarbonSteel", _agent.Session.Current.Shapes[0].MaterialKey);
+            Assert.Equal(weight, _agent.Session.Current.Weight());
+        }
+
+        [Fact]
         public void PlainTextIsAnsweredWithoutTools()
         {
             AgentTurn turn = _agent.Run("画一个螺钉", null);
@@ -110,6 +148,22 @@ namespace QuaviLor.Ai.Tests
             Assert.Empty(_host.Questions);
             Assert.False(_agent.Session.HasContent());
             Assert.Equal(1, _agent.Session.TurnCount);
+        }
+
+        private sealed class RecordingClient : ILlmClient
+        {
+            private readonly OpenAiCompatibleClient _inner;
+            public List<Dictionary<string, object>> LastMessages;
+
+            public RecordingClient(AiSettings settings) { _inner = new OpenAiCompatibleClient(settings); }
+
+            public string Describe() { return _inner.Describe(); }
+
+            public LlmResponse Chat(List<Dictionary<string, object>> messages, string toolsJson)
+            {
+                LastMessages = messages;
+                return _inner.Chat(messages, toolsJson);
+            }
         }
 
         private sealed class RecordingHost : IAiHost

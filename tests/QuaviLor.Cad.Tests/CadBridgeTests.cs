@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using AcadStandIn;
 using QuaviLor.Cad;
@@ -108,6 +109,59 @@ namespace QuaviLor.Cad.Tests
             Assert.Equal(geometry, read.Entities.Count);
             Assert.Equal(dims, read.Annotations.Count);
             Assert.All(read.Annotations, a => Assert.Equal(CadEntityKind.Dimension, a.Kind));
+        }
+
+        [Fact]
+        public void DxfExport_WritesTextInTheHeadersCodePage()
+        {
+            string path = Path.Combine(_dir, "text.dxf");
+            WriteDxf(path, new[] { CadEntity.TextEntity(new Point2(0, 0), "技术要求", 3.5) });
+
+            string text = File.ReadAllText(path, Encoding.GetEncoding(936));
+            Assert.Contains("ANSI_936", text);
+            Assert.Contains("技术要求", text);
+        }
+
+        [Fact]
+        public void DxfExport_LinearDimensionKeepsItsDimensionLinePoint()
+        {
+            string path = Path.Combine(_dir, "dim.dxf");
+            WriteDxf(path, new[] { CadEntity.LinearDimension(new Point2(0, 0), new Point2(20, 0), new Point2(10, 8),
+                DimKind.Horizontal, "20", "20", null, 2.5, "CF-DIM") });
+
+            DxfDimensionInfo dim = Assert.Single(DxfDimensionReader.ReadFile(path));
+            Assert.Equal(10, dim.DefPoint.X, 9);
+            Assert.Equal(8, dim.DefPoint.Y, 9);
+        }
+
+        /// <summary>A document whose DXF export is the given file, as the COM read's fallback sees it.</summary>
+        public sealed class ExportingDocument
+        {
+            public string Source;
+
+            public void Export(string path, string format, object selection)
+            {
+                File.Copy(Source, path + ".dxf");
+            }
+        }
+
+        [Fact]
+        public void ComReadDxfFallback_WithNoMatchingHandle_ImportsNoDimension()
+        {
+            string dxf = Path.Combine(_dir, "drawing.dxf");
+            WriteDxf(dxf, CylinderLayout().Entities);
+            var result = new CadReadResult();
+            result.FailedDimensionHandles.Add("2F");
+            const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic;
+            using (var cad = new AcadComAdapter())
+            {
+                typeof(AcadComAdapter).GetField("_doc", Inst).SetValue(cad, new ExportingDocument { Source = dxf });
+                typeof(AcadComAdapter).GetMethod("TryFillDimensionsViaDxf", Inst).Invoke(cad, new object[] { result });
+            }
+
+            Assert.Empty(result.Annotations);
+            Assert.False(result.UsedDxfFallback);
+            Assert.NotEmpty(result.DxfFallbackError);
         }
     
         /// <summary>The Draw page's Generate: MainForm lays the shapes out and sends them through the plug-in bridge.</summary>
