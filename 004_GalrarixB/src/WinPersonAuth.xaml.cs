@@ -157,14 +157,14 @@ namespace Galrarix.B
                 return;
             }
             else
-                postdata.Append(string.Format(@"""UserName"":""{0}"",", JsonEscape(txtUserName.Text)));
+                postdata.Append(string.Format(@"""UserName"":""{0}"",", System.Web.HttpUtility.JavaScriptStringEncode(txtUserName.Text)));
             if (string.IsNullOrEmpty(txtPhone.Text))
             {
                 SetTip("请填写您的手机号！", txtPhone);
                 return;
             }
             else
-                postdata.Append(string.Format(@"""Phone"":""{0}"",", JsonEscape(txtPhone.Text)));
+                postdata.Append(string.Format(@"""Phone"":""{0}"",", System.Web.HttpUtility.JavaScriptStringEncode(txtPhone.Text)));
             if (string.IsNullOrEmpty(txtCode.Text) || string.IsNullOrEmpty(code))
             {
                 SetTip("请发送验证码并填写！", txtCode);
@@ -203,14 +203,14 @@ namespace Galrarix.B
                 return;
             }
             else
-                postdata.Append(string.Format(@"""CompName"":""{0}"",", JsonEscape(txtCompName.Text)));
+                postdata.Append(string.Format(@"""CompName"":""{0}"",", System.Web.HttpUtility.JavaScriptStringEncode(txtCompName.Text)));
             if (string.IsNullOrEmpty(txtDetail.Text))
             {
                 SetTip("请填写您的公司详细地址！", txtDetail);
                 return;
             }
             else
-                postdata.Append(string.Format(@"""Address"":""{0}"",", JsonEscape(txtDetail.Text)));
+                postdata.Append(string.Format(@"""Address"":""{0}"",", System.Web.HttpUtility.JavaScriptStringEncode(txtDetail.Text)));
             if (string.IsNullOrEmpty(txtDep.Text))
             {
                 SetTip("请填写您的部门名称！", txtDep);
@@ -223,8 +223,8 @@ namespace Galrarix.B
             }
             else
             {
-                postdata.Append(string.Format(@"""OrgName"":""{0}"",", JsonEscape(txtDep.Text)));
-                postdata.Append(string.Format(@"""Duty"":""{0}"",", JsonEscape(txtPosition.Text)));
+                postdata.Append(string.Format(@"""OrgName"":""{0}"",", System.Web.HttpUtility.JavaScriptStringEncode(txtDep.Text)));
+                postdata.Append(string.Format(@"""Duty"":""{0}"",", System.Web.HttpUtility.JavaScriptStringEncode(txtPosition.Text)));
             }
             postdata.Append(string.Format(@"""Sex"":""{0}"",", rdoMale.IsChecked == true ? "1" : "2"));
             postdata.Append(string.Format(@"""Province"":""{0}"",", cbxPro.SelectedValue));
@@ -281,22 +281,6 @@ namespace Galrarix.B
             if (panelTip.Visibility == Visibility.Collapsed)
                 panelTip.Visibility = Visibility.Visible;
             txtTip.Text = tip;
-        }
-
-        // JSON字符串转义
-        private static string JsonEscape(string s)
-        {
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in s)
-            {
-                if (c == '"' || c == '\\')
-                    sb.Append('\\').Append(c);
-                else if (c < ' ')
-                    sb.AppendFormat("\\u{0:x4}", (int)c);
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
         }
 
         // 功能：点击键盘enter键 模拟点击按钮

@@ -118,7 +118,7 @@ namespace Galrarix.B
                     // Hand-built JSON, for example {"CompName":"","Name":"Li","Date":"2020-01-02
                     // 03:04:05"}; quotes and backslashes in values are escaped.
                     string realname = this.LoginUser == null ? username : this.LoginUser.RealName;
-                    string msgcontent = "{\"CompName\":\"" + JsonEscape(comname) + "\",\"Name\":\"" + JsonEscape(realname) + "\",\"Date\":\"" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\"}";
+                    string msgcontent = "{\"CompName\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(comname) + "\",\"Name\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(realname) + "\",\"Date\":\"" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "\"}";
                     Galrarix.Net.MsgSrv.SendMessage(Net.MsgType.CompMsg, this.CurrComp.ID, msgcontent);
                     #endregion
 
@@ -138,15 +138,6 @@ namespace Galrarix.B
                     }));
                 }
             });
-        }
-
-        private static string JsonEscape(string value)
-        {
-            if (value == null)
-            {
-                return "";
-            }
-            return value.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
     }
 }

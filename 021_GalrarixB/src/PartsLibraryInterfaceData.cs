@@ -506,7 +506,7 @@ namespace Galrarix.B
                 foreach (ParamNewValues json in listNowValue)
                 {
                     jsons += "{" + string.Format("\"ProName\":\"{0}\",\"ProValue\":\"{1}\",\"Spec\":\"{2}\"",
-    JsonText(json.ProName), JsonText(json.ProValue), JsonText(json.Spec)) + "},";
+    HttpUtility.JavaScriptStringEncode(json.ProName), HttpUtility.JavaScriptStringEncode(json.ProValue), HttpUtility.JavaScriptStringEncode(json.Spec)) + "},";
                 }
                 // Removes the comma after the last object before the closing bracket is added.
                 jsons = jsons.Substring(0, jsons.Length - 1);
@@ -544,7 +544,7 @@ namespace Galrarix.B
             foreach (ParamNewValues json in listNowValue)
             {
                 jsons += "{" + string.Format("\"ProName\":\"{0}\",\"ProValue\":\"{1}\",\"Spec\":\"{2}\"",
-JsonText(json.ProName), JsonText(json.ProValue), JsonText(json.Spec)) + "},";
+HttpUtility.JavaScriptStringEncode(json.ProName), HttpUtility.JavaScriptStringEncode(json.ProValue), HttpUtility.JavaScriptStringEncode(json.Spec)) + "},";
             }
             // The trim runs only when at least one object was written. With an empty list the body
             // is still just "[", and trimming would remove the bracket.
@@ -862,11 +862,6 @@ JsonText(json.ProName), JsonText(json.ProValue), JsonText(json.Spec)) + "},";
                 return "";
             }
             return API4ImageUtility.GetPkgClassLogo(MdConvert.ToInt32(cid, 0), logoname, isonline);
-        }
-        private static string JsonText(object value)
-        {
-            string s = Convert.ToString(value) ?? "";
-            return s.Replace("\\", "\\\\").Replace("\"", "\\\"");
         }
         #region 2016-11-7edit
         /// <summary>

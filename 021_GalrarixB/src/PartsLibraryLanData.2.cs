@@ -652,7 +652,7 @@ namespace Galrarix.B
             {
                 foreach (ParamNewValues mymodel in listNowValue)
                 {
-                    paramstr += "{\"ProName\":\"" + JsonText(mymodel.ProName) + "\",\"ProValue\":\"" + JsonText(mymodel.ProValue) + "\",\"Spec\":\"" + JsonText(mymodel.Spec) + "\"},";
+                    paramstr += "{\"ProName\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(mymodel.ProName) + "\",\"ProValue\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(mymodel.ProValue) + "\",\"Spec\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(mymodel.Spec) + "\"},";
                 }
                 // Drops the trailing comma left by the last object. This only runs when at least
                 // one object was written, so the opening bracket is never removed.
@@ -694,7 +694,7 @@ namespace Galrarix.B
             {
                 foreach (ParamNewValues mymodel in listNowValue)
                 {
-                    paramstr += "{\"ProName\":\"" + JsonText(mymodel.ProName) + "\",\"ProValue\":\"" + JsonText(mymodel.ProValue) + "\",\"Spec\":\"" + JsonText(mymodel.Spec) + "\"},";
+                    paramstr += "{\"ProName\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(mymodel.ProName) + "\",\"ProValue\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(mymodel.ProValue) + "\",\"Spec\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(mymodel.Spec) + "\"},";
                 }
                 // Removes only the final comma; the check above guarantees there is one to remove.
                 paramstr = paramstr.Substring(0, (paramstr.Length - 1));
@@ -721,22 +721,6 @@ namespace Galrarix.B
                 return listnormal;
             }
             return null;
-        }
-
-        /// <summary>
-        /// Returns the value's text escaped for use inside a JSON string; null gives "".
-        /// </summary>
-        private static string JsonText(object value)
-        {
-            string s = value == null ? "" : value.ToString();
-            System.Text.StringBuilder sb = new System.Text.StringBuilder();
-            foreach (char c in s)
-            {
-                if (c == '"' || c == '\\') sb.Append('\\').Append(c);
-                else if (c < ' ') sb.Append("\\u").Append(((int)c).ToString("x4"));
-                else sb.Append(c);
-            }
-            return sb.ToString();
         }
 
         /// <summary>

@@ -866,12 +866,12 @@ namespace Galrarix.B
                         // Each tool becomes an object such as
                         // {"ToolID":12,"SortID":3,"SoftKey":"abc"}, followed by a comma that the
                         // next line strips from the last one.
-                        tools = tools + "{\"ToolID\":" + p1.SoftID + ",\"SortID\":" + p1.SortID + ",\"SoftKey\":\"" + JsonEscape(p1.GUID) + "\"},";
+                        tools = tools + "{\"ToolID\":" + p1.SoftID + ",\"SortID\":" + p1.SortID + ",\"SoftKey\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(p1.GUID) + "\"},";
                     }
                     tools = tools.Substring(0, tools.Length - 1);
                 }
                 // ParentID is always sent as 0, and IsDefault as 1 or 0.
-                posttring = posttring + "{\"GroupName\":\"" + JsonEscape(group.GroupName) + "\",\"ParentID\":0,\"IsDefault\":" + ((group.IsDefaultGroup == true) ? 1 : 0) + ",\"SortID\":" + group.SortID + ",\"Tools\":[" + tools + "]},";
+                posttring = posttring + "{\"GroupName\":\"" + System.Web.HttpUtility.JavaScriptStringEncode(group.GroupName) + "\",\"ParentID\":0,\"IsDefault\":" + ((group.IsDefaultGroup == true) ? 1 : 0) + ",\"SortID\":" + group.SortID + ",\"Tools\":[" + tools + "]},";
             }
             // A length of 1 means no groups were written, giving "[]". Otherwise the trailing
             // comma is removed before closing the array.
@@ -891,23 +891,6 @@ namespace Galrarix.B
                 return true;
             else
                 return false;
-        }
-
-        private static string JsonEscape(string s)
-        {
-            if (s == null)
-                return "";
-            StringBuilder sb = new StringBuilder();
-            foreach (char c in s)
-            {
-                if (c == '"' || c == '\\')
-                    sb.Append('\\').Append(c);
-                else if (c < ' ')
-                    sb.Append("\\u").Append(((int)c).ToString("x4"));
-                else
-                    sb.Append(c);
-            }
-            return sb.ToString();
         }
         #endregion
     }
