@@ -299,6 +299,7 @@ namespace NXOpen.CAE
         private NXOpen.CAE.PenetrationCheck.Manager penetrationCheckManager;
         private NXOpen.CAE.ModelDependencyCheck.Manager modelDependencyCheckManager;
         private NXOpen.CAE.ContactPreview.ContactObjectCollection contactPreviewObjectCollection;
+        private System.Collections.Generic.Dictionary<int, GCHandle> partCreatedHandles = new System.Collections.Generic.Dictionary<int, GCHandle>();
         /// <summary>
         /// The native container comes back as a raw pointer; GetDataContainer wraps it or maps zero
         /// to null.
@@ -508,13 +509,15 @@ namespace NXOpen.CAE
             // Native code holds only a function pointer to handler2, so this GC handle keeps the
             // delegate reachable. Without it, the collector could reclaim the delegate while
             // native code can still invoke it.
-            GCHandle.Alloc(handler2);
+            GCHandle gch = GCHandle.Alloc(handler2);
             int id = new int();
             int errorCode = JA_CAE_SESSION_add_part_created_handler(handler2, out id);
             if (errorCode != 0)
             {
+                gch.Free();
                 throw NXException.Create(errorCode);
             }
+            this.partCreatedHandles[id] = gch;
             return id;
         }
 
@@ -529,6 +532,12 @@ namespace NXOpen.CAE
             if (errorCode != 0)
             {
                 throw NXException.Create(errorCode);
+            }
+            GCHandle gch;
+            if (this.partCreatedHandles.TryGetValue(id, out gch))
+            {
+                gch.Free();
+                this.partCreatedHandles.Remove(id);
             }
         }
 
