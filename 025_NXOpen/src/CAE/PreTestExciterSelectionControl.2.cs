@@ -4,7 +4,7 @@ using NXOpen.Utilities;
 namespace NXOpen.CAE
 {
     ///Represents the exciter selection control of a <see cref="NXOpen.CAE.PreTestSolution"/><br /> 
-    public  class PreTestExciterSelectionControl : NXOpen.Utilities.NXRemotableObject
+    public  partial class PreTestExciterSelectionControl : NXOpen.Utilities.NXRemotableObject
     {
         /// <summary>
         /// Control, config collection and DOF set collection all share the owning solution's Tag,
