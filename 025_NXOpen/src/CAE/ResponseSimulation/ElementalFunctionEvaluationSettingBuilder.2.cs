@@ -108,9 +108,9 @@ namespace NXOpen.CAE.ResponseSimulation
             {
                 NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
                 
-                    // BeamBottom only initializes the local; the out parameter overwrites it on
+                    // C only initializes the local; the out parameter overwrites it on
                     // every path that reaches the return.
-                    ElementalFunctionEvalBeamLocation beamLocation = ElementalFunctionEvalBeamLocation.BeamBottom;
+                    ElementalFunctionEvalBeamLocation beamLocation = ElementalFunctionEvalBeamLocation.C;
                     int __result = JA_RS_ELEM_FUNC_EVL_BUILDER_get_beam_data_location(this.Tag, out beamLocation);
                     
                     
@@ -208,9 +208,9 @@ namespace NXOpen.CAE.ResponseSimulation
             {
                 NXOpen.Utilities.JAM.StartCall("nx_response_anlys");
                 
-                    // Corner is only an initial value that the out argument replaces before it is
+                    // Corners is only an initial value that the out argument replaces before it is
                     // returned.
-                    ElementLocation elementLocation = ElementLocation.Corner;
+                    ElementLocation elementLocation = ElementLocation.Corners;
                     int __result = JA_RS_ELEM_FUNC_EVL_BUILDER_get_element_location(this.Tag, out elementLocation);
                     
                     
