@@ -17,7 +17,7 @@ namespace NXOpen.CAE.Xyplot
     /// License requirements: None.
     ///</para>
     /// </summary>
-    public class LegendTableGroupStyle : BaseDisplayStyleSetting, IVisibleDisplayStyle
+    public partial class LegendTableGroupStyle : BaseDisplayStyleSetting, IVisibleDisplayStyle
     {
         /// <summary>
         /// Instances are not built directly by callers; wrappers of this type are handed out by
