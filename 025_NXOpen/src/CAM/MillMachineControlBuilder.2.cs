@@ -11,7 +11,7 @@ namespace NXOpen.CAM
     /// 
     /// <br> Created in NX10.0.0.</br>
     ///</summary>
-    public class MillMachineControlBuilder : OperationBuilder
+    public partial class MillMachineControlBuilder : OperationBuilder
     {
         [DllImport("libcamsja", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "XJA_MILL_MACHINE_CONTROL_BUILDER_get_feeds_builder")]
         [System.Security.SuppressUnmanagedCodeSecurity]
