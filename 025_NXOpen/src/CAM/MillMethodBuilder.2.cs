@@ -7,7 +7,7 @@ namespace NXOpen.CAM
     ///<summary>
     /// Builder for editing a method in the operation navigator  
     ///</summary>
-    public class MillMethodBuilder : MethodBuilder
+    public partial class MillMethodBuilder : MethodBuilder
     {
         /// <summary>
         /// Same native signature as the operation builder's feeds getter, but a separate export
