@@ -88,7 +88,7 @@ namespace NXOpen.CAM
                     throw NXException.Create(__nxopen_result);
                 }
                 // A new wrapper is made on every read, even for the same marker.
-                return new NXOpen.CAM.PatternMarker(__nxopen_result0);
+                return __nxopen_result0 == IntPtr.Zero ? null : new NXOpen.CAM.PatternMarker(__nxopen_result0);
             }
         }
 
@@ -108,7 +108,7 @@ namespace NXOpen.CAM
                 {
                     throw NXException.Create(__nxopen_result);
                 }
-                return new NXOpen.CAM.RegionMarker(__nxopen_result0);
+                return __nxopen_result0 == IntPtr.Zero ? null : new NXOpen.CAM.RegionMarker(__nxopen_result0);
             }
         }
         /// <summary>
