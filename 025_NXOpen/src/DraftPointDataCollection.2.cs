@@ -12,7 +12,7 @@ namespace NXOpen
     /// Collection of draft point data for one part; enumeration is driven by the native enumerator
     /// through EnumerateMoveNext.
     /// </summary>
-    public class DraftPointDataCollection : TaggedObjectCollection
+    public partial class DraftPointDataCollection : TaggedObjectCollection
     {
         private NXOpen.Part m_owner;
 
