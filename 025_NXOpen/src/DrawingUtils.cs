@@ -8,6 +8,7 @@
  */
 using System;
 using System.Runtime.InteropServices;
+using System.Collections.Generic;
 using NXOpen;
 using NXOpen.Utilities;
 using NXOpen.Drafting;
@@ -19,6 +20,7 @@ using System.ComponentModel;namespace NXOpen
     public  class DrawingUtils : NXRemotableObject
     {
         private  Session m_owner;
+        private Dictionary<int, GCHandle> m_handlerHandles = new Dictionary<int, GCHandle>();
         /// <summary>
         /// This is the native shape of the callback: it receives a raw wizard pointer and returns
         /// an int to native code.
@@ -110,8 +112,10 @@ using System.ComponentModel;namespace NXOpen
             int errorCode = JA_DRAWING_UTILS_AddDrawingAutomationWizardHandler(_handler, out id);
             if (errorCode != 0)
             {
+                _handlerHandle.Free();
                 throw NXException.Create(errorCode);
             }
+            m_handlerHandles[id] = _handlerHandle;
             // This id comes from native code; pass it to RemoveDrawingAutomationWizardHandler to
             // unregister the handler.
             return id;
@@ -129,6 +133,12 @@ using System.ComponentModel;namespace NXOpen
             if (errorCode != 0)
             {
                 throw NXException.Create(errorCode);
+            }
+            GCHandle _handlerHandle;
+            if (m_handlerHandles.TryGetValue(id, out _handlerHandle))
+            {
+                m_handlerHandles.Remove(id);
+                _handlerHandle.Free();
             }
         }
 
