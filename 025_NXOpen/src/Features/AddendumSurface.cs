@@ -17,7 +17,7 @@ namespace NXOpen.Features
     /// Represents an addendum surface feature.
     /// </para> 
     /// </summary> 
-    public class AddendumSurface : NXOpen.Features.BodyFeature
+    public partial class AddendumSurface : NXOpen.Features.BodyFeature
     {
         protected internal AddendumSurface() { }
         internal void initialize()
