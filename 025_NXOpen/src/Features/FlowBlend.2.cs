@@ -3,7 +3,7 @@ namespace NXOpen.Features
     /// <summary>
     /// Body feature with no members of its own. All behaviour is inherited from BodyFeature.
     /// </summary>
-    public class FlowBlend : BodyFeature
+    public partial class FlowBlend : BodyFeature
     {
         protected internal FlowBlend() { }
         internal void initialize () => base.initialize();
