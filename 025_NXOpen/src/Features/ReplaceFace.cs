@@ -8,7 +8,7 @@ namespace NXOpen.Features
     using System.Diagnostics.CodeAnalysis;
     using System.Security;
 
-    public class ReplaceFace : BodyFeature
+    public partial class ReplaceFace : BodyFeature
     {
         protected internal ReplaceFace()
         {
