@@ -15,7 +15,7 @@ namespace NXOpen.Fields
     ///  <summary>
     ///  Represents a #NXOpen::Fields::Field collection
     ///  </summary>
-    public class FieldCollection : TaggedObjectCollection
+    public partial class FieldCollection : TaggedObjectCollection
     {
         /// <summary>
         /// Set only by the owner constructor; Tag reads it, so an instance built with the
