@@ -27,20 +27,21 @@ namespace NXOpen.Issue
         /// <summary>
         /// criteriaTitles.Length is sent as the count for both arrays, so criteriaValues must have
         /// at least as many entries; for example two titles need two values. A null criteriaTitles
-        /// throws NullReferenceException at the Length read, after the text buffers have already
-        /// been allocated.
+        /// throws NullReferenceException at the Length read, before any text buffers are
+        /// allocated.
         /// </summary>
         public IssueList CreateList(string listName, string queryName, string[] criteriaTitles, string[] criteriaValues)
         {
             IntPtr ptr;
             JAM.StartCall("nx_issue_mgmt");
+            int num3 = criteriaTitles.Length;
             IntPtr num = JAM.ToText(listName);
             IntPtr num2 = JAM.ToText(queryName);
             // Each array element is converted separately and must be released with FreeTextArray,
             // not TextFree.
             IntPtr[] textArray = JAM.ToTextArray(criteriaTitles);
             IntPtr[] ptrArray2 = JAM.ToTextArray(criteriaValues);
-            int num4 = JA_ISSUE_SITE_CreateList(JAM.Lookup(base.Tag), num, num2, criteriaTitles.Length, textArray, ptrArray2, out ptr);
+            int num4 = JA_ISSUE_SITE_CreateList(JAM.Lookup(base.Tag), num, num2, num3, textArray, ptrArray2, out ptr);
             // All four conversions are freed before the status check, so the buffers are released
             // even when list creation fails.
             JAM.TextFree(num);
