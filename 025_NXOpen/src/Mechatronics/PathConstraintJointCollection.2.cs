@@ -12,7 +12,7 @@ namespace NXOpen.Mechatronics
     ///To obtain an instance of this class, refer to NXOpen.PhysicsManager.PathConstraintJoints
     ///</remarks>
     ///
-    public class PathConstraintJointCollection : NXOpen.TaggedObjectCollection
+    public partial class PathConstraintJointCollection : NXOpen.TaggedObjectCollection
     {
         #region Internal And Private Constructors
         private NXOpen.Mechatronics.PhysicsManager m_owner;
