@@ -8,7 +8,7 @@ namespace NXOpen.Mechatronics
     ///<summary>
     ///Represents the Physics Constraint Builder <br/> 
     ///</summary>
-    public class PhysicsConstraintBuilder : NXOpen.Builder
+    public partial class PhysicsConstraintBuilder : NXOpen.Builder
     {
         #region Public Properties
         /// <summary>
