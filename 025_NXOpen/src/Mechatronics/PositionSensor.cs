@@ -5,7 +5,7 @@ namespace NXOpen.Mechatronics
 {
     using System.Security;
 
-    public class PositionSensor : DisplayableObject
+    public partial class PositionSensor : DisplayableObject
     {
         protected internal PositionSensor()
         {
