@@ -22,7 +22,7 @@ namespace NXOpen.Motion
         /// </summary>
         protected override int EnumerateMoveNext(ref NXOpen.Tag currentTag, byte[] state)
         {
-            return this.BeamForceCollectionEnumerate(this.Tag, ref currentTag, state);
+            return BeamForceCollectionEnumerate(this.Tag, ref currentTag, state);
         }
 
         /// <summary>
