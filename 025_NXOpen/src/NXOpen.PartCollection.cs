@@ -49,6 +49,7 @@ namespace NXOpen
         private SaveOptions saveOptions;
         private NXOpen.PDM.PartManager pDMPartManager;
         private NXOpen.ShapeSearch.SearchManager shapeSearchManager;
+        private Hashtable m_partCreatedHandles = new Hashtable();
 
         /// <summary>
         /// Every import returns an int status, and the wrappers treat any nonzero value as failure.
@@ -1271,7 +1272,11 @@ namespace NXOpen
             // arrives through result_tmp only when the status is zero.
             __execStat__ = JA_PART_add_part_created_handler(handler_shim, out result_tmp);
             if (__execStat__ != 0)
+            {
+                handle.Free();
                 throw NXException.Create(__execStat__);
+            }
+            m_partCreatedHandles[result_tmp] = handle;
             // This id is the only link between registration and removal; callers must keep it to
             // call RemovePartCreatedHandler later.
             int result = result_tmp;
@@ -1294,6 +1299,11 @@ namespace NXOpen
             __execStat__ = JA_PART_remove_part_created_handler(id);
             if (__execStat__ != 0)
                 throw NXException.Create(__execStat__);
+            if (m_partCreatedHandles.ContainsKey(id))
+            {
+                ((GCHandle)m_partCreatedHandles[id]).Free();
+                m_partCreatedHandles.Remove(id);
+            }
         }
 
         /// <summary>
