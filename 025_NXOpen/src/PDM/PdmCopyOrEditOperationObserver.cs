@@ -27,6 +27,30 @@ namespace NXOpen.PDM
         /// </summary>
         private PdmSession m_owner;
 
+        private static Hashtable s_handles = new Hashtable();
+
+        private static void KeepHandle(string stage, int id, GCHandle handle)
+        {
+            lock (s_handles)
+            {
+                s_handles[stage + ":" + id] = handle;
+            }
+        }
+
+        private static void FreeHandle(string stage, int id)
+        {
+            lock (s_handles)
+            {
+                string key = stage + ":" + id;
+                object handle = s_handles[key];
+                if (handle != null)
+                {
+                    s_handles.Remove(key);
+                    ((GCHandle) handle).Free();
+                }
+            }
+        }
+
         /// <summary>
         /// Each Add entry point receives a delegate marshalled as a native function pointer and
         /// writes back an id for later removal.
@@ -102,15 +126,17 @@ namespace NXOpen.PDM
             _InitializeCallback target = new _InitializeCallback(adapter.Execute);
             // Allocating a handle keeps the delegate reachable, so the garbage collector does not
             // reclaim it while native code still holds the function pointer.
-            GCHandle.Alloc(target);
+            GCHandle handle = GCHandle.Alloc(target);
             // id stays 0 only until the native call writes it. A failure throws before any id is
             // returned.
             int id = 0;
             int num2 = JA_PDM_PDM_COPY_OR_EDIT_OPERATION_OBSERVER_AddInitializeCallback(target, out id);
             if (num2 != 0)
             {
+                handle.Free();
                 throw NXException.Create(num2);
             }
+            KeepHandle("Initialize", id, handle);
             return id;
         }
 
@@ -124,13 +150,15 @@ namespace NXOpen.PDM
             NXOpen.Utilities.JAM.SetLicenseContext();
             _PdmCopyOrEditOperationObserverPostCommitCallbackAdapter adapter = new _PdmCopyOrEditOperationObserverPostCommitCallbackAdapter(postCommitCb);
             _PostCommitCallback target = new _PostCommitCallback(adapter.Execute);
-            GCHandle.Alloc(target);
+            GCHandle handle = GCHandle.Alloc(target);
             int id = 0;
             int num2 = JA_PDM_PDM_COPY_OR_EDIT_OPERATION_OBSERVER_AddPostCommitCallback(target, out id);
             if (num2 != 0)
             {
+                handle.Free();
                 throw NXException.Create(num2);
             }
+            KeepHandle("PostCommit", id, handle);
             return id;
         }
 
@@ -144,13 +172,15 @@ namespace NXOpen.PDM
             NXOpen.Utilities.JAM.SetLicenseContext();
             _PdmCopyOrEditOperationObserverPreAutoassignCallbackAdapter adapter = new _PdmCopyOrEditOperationObserverPreAutoassignCallbackAdapter(preAutoassignCb);
             _PreAutoassignCallback target = new _PreAutoassignCallback(adapter.Execute);
-            GCHandle.Alloc(target);
+            GCHandle handle = GCHandle.Alloc(target);
             int id = 0;
             int num2 = JA_PDM_PDM_COPY_OR_EDIT_OPERATION_OBSERVER_AddPreAutoassignCallback(target, out id);
             if (num2 != 0)
             {
+                handle.Free();
                 throw NXException.Create(num2);
             }
+            KeepHandle("PreAutoassign", id, handle);
             return id;
         }
 
@@ -163,13 +193,15 @@ namespace NXOpen.PDM
             NXOpen.Utilities.JAM.SetLicenseContext();
             _PdmCopyOrEditOperationObserverPreCommitCallbackAdapter adapter = new _PdmCopyOrEditOperationObserverPreCommitCallbackAdapter(preCommitCb);
             _PreCommitCallback target = new _PreCommitCallback(adapter.Execute);
-            GCHandle.Alloc(target);
+            GCHandle handle = GCHandle.Alloc(target);
             int id = 0;
             int num2 = JA_PDM_PDM_COPY_OR_EDIT_OPERATION_OBSERVER_AddPreCommitCallback(target, out id);
             if (num2 != 0)
             {
+                handle.Free();
                 throw NXException.Create(num2);
             }
+            KeepHandle("PreCommit", id, handle);
             return id;
         }
 
@@ -183,13 +215,15 @@ namespace NXOpen.PDM
             NXOpen.Utilities.JAM.SetLicenseContext();
             _PdmCopyOrEditOperationObserverPreValidateCallbackAdapter adapter = new _PdmCopyOrEditOperationObserverPreValidateCallbackAdapter(preValidateCb);
             _PreValidateCallback target = new _PreValidateCallback(adapter.Execute);
-            GCHandle.Alloc(target);
+            GCHandle handle = GCHandle.Alloc(target);
             int id = 0;
             int num2 = JA_PDM_PDM_COPY_OR_EDIT_OPERATION_OBSERVER_AddPreValidateCallback(target, out id);
             if (num2 != 0)
             {
+                handle.Free();
                 throw NXException.Create(num2);
             }
+            KeepHandle("PreValidate", id, handle);
             return id;
         }
 
@@ -202,13 +236,15 @@ namespace NXOpen.PDM
             NXOpen.Utilities.JAM.SetLicenseContext();
             _PdmCopyOrEditOperationObserverTerminateCallbackAdapter adapter = new _PdmCopyOrEditOperationObserverTerminateCallbackAdapter(terminateCb);
             _TerminateCallback target = new _TerminateCallback(adapter.Execute);
-            GCHandle.Alloc(target);
+            GCHandle handle = GCHandle.Alloc(target);
             int id = 0;
             int num2 = JA_PDM_PDM_COPY_OR_EDIT_OPERATION_OBSERVER_AddTerminateCallback(target, out id);
             if (num2 != 0)
             {
+                handle.Free();
                 throw NXException.Create(num2);
             }
+            KeepHandle("Terminate", id, handle);
             return id;
         }
 
@@ -255,6 +291,7 @@ namespace NXOpen.PDM
             {
                 throw NXException.Create(num);
             }
+            FreeHandle("Initialize", id);
         }
 
         /// <summary>
@@ -269,6 +306,7 @@ namespace NXOpen.PDM
             {
                 throw NXException.Create(num);
             }
+            FreeHandle("PostCommit", id);
         }
 
         /// <summary>
@@ -283,6 +321,7 @@ namespace NXOpen.PDM
             {
                 throw NXException.Create(num);
             }
+            FreeHandle("PreAutoassign", id);
         }
 
         /// <summary>
@@ -297,6 +336,7 @@ namespace NXOpen.PDM
             {
                 throw NXException.Create(num);
             }
+            FreeHandle("PreCommit", id);
         }
 
         /// <summary>
@@ -311,6 +351,7 @@ namespace NXOpen.PDM
             {
                 throw NXException.Create(num);
             }
+            FreeHandle("PreValidate", id);
         }
 
         /// <summary>
@@ -325,6 +366,7 @@ namespace NXOpen.PDM
             {
                 throw NXException.Create(num);
             }
+            FreeHandle("Terminate", id);
         }
 
         /// <summary>
