@@ -222,9 +222,9 @@ namespace NXOpen
             // call.
             IntPtr expressionStr = JAM.ToLocaleString(expression);
             Tag plane;
-            // geometry.Length is read before the call, so a null geometry array throws
-            // NullReferenceException here and the locale string from the line above is not freed.
-            int error = JA_PLANE_COLLECTION_create_plane(Tag, method, alternate, ref origin, ref normal, expressionStr, flip, percent, geometry.Length, JAM.ToTagArray(geometry), out plane);
+            // A null geometry array is passed as zero elements with a null array, so the locale
+            // string from the line above is still freed below.
+            int error = JA_PLANE_COLLECTION_create_plane(Tag, method, alternate, ref origin, ref normal, expressionStr, flip, percent, (geometry == null) ? 0 : geometry.Length, (geometry == null) ? null : JAM.ToTagArray(geometry), out plane);
             // Freed before the error check so the string is released on both the success and
             // failure paths.
             JAM.FreeLocaleString(expressionStr);
