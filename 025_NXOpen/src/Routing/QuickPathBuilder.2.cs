@@ -89,6 +89,8 @@ namespace NXOpen.Routing
                     throw NXException.Create(errorCode);
                 // The native call returns a raw pointer rather than a tag, so it is wrapped
                 // directly in an ErrorList instead of going through the object manager.
+                if (errorList == IntPtr.Zero)
+                    return null;
                 return new ErrorList(errorList);
                 }
             }
