@@ -7,7 +7,7 @@ namespace NXOpen
 {
     ///<summary> Selection object builder </summary>
     ///<para>This class extends <c>TaggedObject</c> and implements <c>IComponentBuilder</c></para>
-    public class SelectObject : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
+    public partial class SelectObject : TaggedObject, NXOpen.GeometricUtilities.IComponentBuilder
     {
 #pragma warning disable 1591
 
