@@ -83,13 +83,13 @@ namespace NXOpen
             geoms = new NXOpen.Sketch.ConstraintGeometry[numGeom];
             for (int i = 0; i < geoms.Length; i++)
             {
-                // Record size and field offsets are taken from Sketch.ConstraintGeometry and its
-                // fields Geometry, PointType and SplineDefiningPointIndex, so the native records
+                // Record size and field offsets are taken from Sketch._ConstraintGeometry and its
+                // fields geometry, point_type and spline_defining_point_index, so the native records
                 // are read with that struct's layout; each geometry is read as a 32-bit integer
                 // and resolved through NXObjectManager.
-                geoms[i].Geometry = (NXObject)NXObjectManager.Get((Tag)System.Runtime.InteropServices.Marshal.ReadInt32(tempgeoms, i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.Sketch.ConstraintGeometry)) + (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Sketch.ConstraintGeometry), "Geometry")));
-                geoms[i].PointType = (Sketch.ConstraintPointType)System.Runtime.InteropServices.Marshal.ReadInt32(tempgeoms, i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.Sketch.ConstraintGeometry)) + (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Sketch.ConstraintGeometry), "PointType"));
-                geoms[i].SplineDefiningPointIndex = System.Runtime.InteropServices.Marshal.ReadInt32(tempgeoms, i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.Sketch.ConstraintGeometry)) + (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Sketch.ConstraintGeometry), "SplineDefiningPointIndex"));
+                geoms[i].Geometry = (NXObject)NXObjectManager.Get((Tag)System.Runtime.InteropServices.Marshal.ReadInt32(tempgeoms, i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.Sketch._ConstraintGeometry)) + (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Sketch._ConstraintGeometry), "geometry")));
+                geoms[i].PointType = (Sketch.ConstraintPointType)System.Runtime.InteropServices.Marshal.ReadInt32(tempgeoms, i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.Sketch._ConstraintGeometry)) + (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Sketch._ConstraintGeometry), "point_type"));
+                geoms[i].SplineDefiningPointIndex = System.Runtime.InteropServices.Marshal.ReadInt32(tempgeoms, i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.Sketch._ConstraintGeometry)) + (int)System.Runtime.InteropServices.Marshal.OffsetOf(typeof(NXOpen.Sketch._ConstraintGeometry), "spline_defining_point_index"));
             }
             // Freed only after all elements are copied, so the returned array holds nothing that
             // points into the native block.
