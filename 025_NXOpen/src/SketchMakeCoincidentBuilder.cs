@@ -18,7 +18,7 @@ namespace NXOpen
     /// an endpoint of a curve and an inferred point.</para>
     /// 
     /// <para>License requirements : None</para>
-    public class SketchMakeCoincidentBuilder : SketchMakeRelationBuilder
+    public partial class SketchMakeCoincidentBuilder : SketchMakeRelationBuilder
     {
         protected internal SketchMakeCoincidentBuilder() {}
         internal void initialize() { base.initialize(); }
