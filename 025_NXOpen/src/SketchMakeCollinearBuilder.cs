@@ -29,7 +29,7 @@ namespace NXOpen
     /// </ul>
     /// <para>License requirements : None</para>
     /// </remarks>
-    public class SketchMakeCollinearBuilder : SketchMakeRelationBuilder
+    public partial class SketchMakeCollinearBuilder : SketchMakeRelationBuilder
     {
  
         /// <summary>
