@@ -11,7 +11,7 @@ namespace NXOpen
     /// <summary>
     /// Represents an spherical coordinate system.
     /// </summary>
-    public class SphericalCoordinateSystem : CoordinateSystem
+    public partial class SphericalCoordinateSystem : CoordinateSystem
     {
         #region Internal
         protected internal SphericalCoordinateSystem() { }
