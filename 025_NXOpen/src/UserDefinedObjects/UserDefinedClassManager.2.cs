@@ -113,6 +113,10 @@ namespace NXOpen.UserDefinedObjects
             }
             // This returns a new wrapper even when a wrapper for the same class already exists.
             // Each wrapper disposes only its own handle.
+            if (udoClass == IntPtr.Zero)
+            {
+                return null;
+            }
             return new UserDefinedClass(udoClass);
         }
     }
