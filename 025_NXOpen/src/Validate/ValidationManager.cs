@@ -884,11 +884,13 @@ namespace NXOpen.Validate
             out checkerDefinition_out_0
             );
             
-            // Only the three text buffers are released here. The callback handle stays allocated,
-            // so the registered delegate remains callable.
+            // The three text buffers are always released here. On success the callback handle
+            // stays allocated, so the registered delegate remains callable.
             JAM.TextFree(classID_in1);
             JAM.TextFree(displayName_in2);
             JAM.TextFree(category_in3);
+            if (error != 0)
+                doCheck_in13_gch.Free();
         
             if (error != 0)
                 throw NXException.Create(error);
