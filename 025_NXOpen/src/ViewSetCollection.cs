@@ -118,9 +118,8 @@ namespace NXOpen
             // A null baseView becomes Tag.Null.
             NXOpen.Tag par_base_view = (baseView == null) ? NXOpen.Tag.Null : baseView.Tag;
             NXOpen.ViewSet.ViewOrientation par_base_view_orientation = ((NXOpen.ViewSet.ViewOrientation)(baseViewOrientation));
-            // viewOrientations must be a non-null array, because its Length is read. An empty
-            // array sends count 0.
-            System.Int32 par_num_view_orientations = viewOrientations.Length;
+            // A null viewOrientations, like an empty array, sends count 0.
+            System.Int32 par_num_view_orientations = (viewOrientations == null) ? 0 : viewOrientations.Length;
             NXOpen.ViewSet.ViewOrientation[] par_view_orientations = viewOrientations;
             NXOpen.Tag par_viewSet = NXOpen.Tag.Null;
             int _funcRet;
