@@ -477,9 +477,9 @@ namespace QuaviLor.UI
         private void OnInnerDragChanged(object sender, EventArgs e)
         {
             var agent = _agent;
-            // Re-arranges and re-stores the session's current spec whenever the preview reports an
-            // inner drag; no log line is written.
-            if (agent == null || agent.Session.Current == null || _suppressPreviewEvent) return;
+            // Re-arranges and re-stores the session's current spec when the preview reports an
+            // inner drag outside a running turn; no log line is written.
+            if (agent == null || _running || agent.Session.Current == null || _suppressPreviewEvent) return;
             try
             {
                 // If arranging throws, nothing is stored and the preview keeps its last result.
