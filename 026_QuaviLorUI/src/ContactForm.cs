@@ -363,7 +363,8 @@ namespace QuaviLor.UI
                         // its first byte.
                         stream.CopyTo(ms);
                         ms.Position = 0;
-                        return new Bitmap(ms);
+                        using (var src = new Bitmap(ms))
+                            return new Bitmap(src);
                     }
                 }
             }
