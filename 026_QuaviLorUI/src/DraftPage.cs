@@ -741,12 +741,10 @@ namespace QuaviLor.UI
         {
             DraftLayer layer = SelectedLayer;
             if (layer == null) return;
-            // Three refusals guard deletion: layer "0", the current drawing layer, and any layer
-            // still holding entities.
+            // Two refusals guard deletion: layer "0" and any layer still holding entities. Deleting
+            // the current drawing layer moves drawing back to layer "0".
             if (string.Equals(layer.Name, "0", StringComparison.OrdinalIgnoreCase))
             { PostStatus("0 层不能删除"); return; }
-            if (string.Equals(layer.Name, _doc.CurrentLayer, StringComparison.OrdinalIgnoreCase))
-            { PostStatus("当前绘图图层不能删除，请先切换到其它图层"); return; }
 
             // Counts entities on the layer, so the message can tell the user how many must be
             // moved or removed first.
@@ -757,6 +755,7 @@ namespace QuaviLor.UI
             { PostStatus(string.Format("该图层上还有 {0} 个图元，不能删除", inUse)); return; }
 
             string name = layer.Name;
+            if (string.Equals(name, _doc.CurrentLayer, StringComparison.OrdinalIgnoreCase)) _doc.CurrentLayer = "0";
             // The list is refreshed and status posted only when Remove reports success.
             if (_doc.Layers.Remove(name)) { RefreshLayerList(); PostStatus("已删除图层 " + name); }
         }
