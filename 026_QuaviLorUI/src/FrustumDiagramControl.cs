@@ -279,14 +279,14 @@ namespace QuaviLor.UI
             using (var fillPen = new SolidBrush(pen.Color)) g.FillPolygon(fillPen, new[] { to, b1, b2 });
         }
 
-        private static void DrawTag(Graphics g, string s, PointF p, Font f, Color c)
+        private void DrawTag(Graphics g, string s, PointF p, Font f, Color c)
         {
             SizeF sz = g.MeasureString(s, f);
             // The label is kept at least 2 px from the left and top edges and its far side 4 px
             // inside the right and bottom edges; if it is wider than the area, the left clamp
             // wins.
-            float x = Math.Max(2f, Math.Min(p.X, g.VisibleClipBounds.Width - sz.Width - 4));
-            float y = Math.Max(2f, Math.Min(p.Y, g.VisibleClipBounds.Height - sz.Height - 4));
+            float x = Math.Max(2f, Math.Min(p.X, ClientSize.Width - sz.Width - 4));
+            float y = Math.Max(2f, Math.Min(p.Y, ClientSize.Height - sz.Height - 4));
             // A mostly opaque white backing keeps the text readable over the lines beneath it.
             using (var bg = new SolidBrush(Color.FromArgb(230, 255, 255, 255)))
                 g.FillRectangle(bg, x - 2, y - 1, sz.Width + 4, sz.Height + 2);
