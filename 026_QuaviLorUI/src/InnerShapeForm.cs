@@ -209,6 +209,7 @@ namespace QuaviLor.UI
             cmbLayer.SelectedIndexChanged += delegate { RefreshSketch(); };
             grpStyle.Controls.Add(cmbLayer);
             chkSubtract = new CheckBox { Text = "作为内腔，从父图形体积中扣除", Left = 12, Top = 60, AutoSize = true, Checked = true };
+            chkSubtract.CheckedChanged += delegate { RefreshSketch(); };
             grpStyle.Controls.Add(chkSubtract);
             Controls.Add(grpStyle);
 
@@ -403,9 +404,18 @@ namespace QuaviLor.UI
                 }
             }
 
-            // Without a parent the shape is drawn alone, and position and style controls do not
-            // affect the preview.
-            if (_parent == null)
+            // The parent chosen in the combo is drawn; the edited child index only applies to the
+            // original parent. Without a parent the shape is drawn alone, and position and style
+            // controls do not affect the preview.
+            ShapeInstance parent = _parent;
+            int childIndex = _editingChildIndex;
+            ParentChoice pc = cmbParent == null ? null : cmbParent.SelectedItem as ParentChoice;
+            if (pc != null && _parents != null && pc.Index >= 0 && pc.Index < _parents.Count && !ReferenceEquals(_parents[pc.Index], _parent))
+            {
+                parent = _parents[pc.Index];
+                childIndex = -1;
+            }
+            if (parent == null)
             {
                 // 没有父图形可示意（比如独立图元）：退回单独画这个形状。
                 sketch.ShowShape(inst);
@@ -418,7 +428,7 @@ namespace QuaviLor.UI
             LayerChoice layer = cmbLayer.SelectedItem as LayerChoice;
             inst.StyleLayer = layer == null ? "CF-INNER" : layer.Key;
             inst.SubtractVolume = chkSubtract.Checked;
-            sketch.ShowShapeInParent(_parent, inst, _editingChildIndex);
+            sketch.ShowShapeInParent(parent, inst, childIndex);
         }
 
         private ShapeInstance BuildInstance()
