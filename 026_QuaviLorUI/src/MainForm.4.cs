@@ -472,13 +472,14 @@ namespace QuaviLor.UI
             }
 
             row.Cells["Kind"].Value = isInner ? "内形" : "外形";
-            // Numbering and eccentricity are written with the invariant culture. Eccentricity
-            // shows up to three decimals and is empty on inner rows.
+            // Numbering is written with the invariant culture, eccentricity with the current
+            // culture it is parsed in. Eccentricity shows up to three decimals and is empty on
+            // inner rows.
             row.Cells["Index"].Value = (isInner ? InnerOrdinal(p, child) : p + 1).ToString(CultureInfo.InvariantCulture);
             row.Cells["Shape"].Value = def != null ? def.DisplayName : s.TypeKey + "（形状库里没有）";
             row.Cells["Params"].Value = s.ParamSummary();
             row.Cells["Position"].Value = isInner ? InnerPositionText(p, s) : string.Empty;
-            row.Cells["Ecc"].Value = isInner ? string.Empty : s.Eccentricity.ToString("0.###", CultureInfo.InvariantCulture);
+            row.Cells["Ecc"].Value = isInner ? string.Empty : s.Eccentricity.ToString("0.###", CultureInfo.CurrentCulture);
             row.Cells["Volume"].Value = double.IsNaN(net) ? "参数有误" : FormatVolume(net);
             row.Cells["Material"].Value = isInner ? string.Empty : Materials.Normalize(s.MaterialKey);
             row.Cells["Weight"].Value = isInner ? string.Empty
