@@ -617,7 +617,14 @@ namespace QuaviLor.UI
             }
             // Manual dimensions are merged before the emptiness check, so manual dimensions alone
             // are enough to produce output.
-            var result = ShapeLayout.Arrange(_shapes, BuildOptions());
+            LayoutResult result;
+            try { result = ShapeLayout.Arrange(_shapes, BuildOptions()); }
+            catch (Exception ex)
+            {
+                MessageBox.Show(this, "排版失败：" + ex.Message + "\n\n请检查图形尺寸。", "生成失败", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                SetStatus("排版失败：" + ex.Message);
+                return;
+            }
             if (_manualDims.Count > 0)
             {
                 // 自主标注并入直出的图元
