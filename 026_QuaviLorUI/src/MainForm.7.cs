@@ -331,7 +331,7 @@ namespace QuaviLor.UI
 
             bottomBar.Controls.AddRange(new Control[] {
                 lblTotalVolume, lblTotalWeight,
-                btnImport, btnTest, btnRecognize, btnToStations, btnImportDxf, btnBuildPart, buildBadge,
+                btnImport, btnTest, btnRecognize, btnToEditable, btnToStations, btnImportDxf, btnBuildPart, buildBadge,
                 outBar
             });
             // Sends the stats labels to the back, so any button overlapping them is drawn on top.
