@@ -411,7 +411,8 @@ namespace QuaviLor.UI
             var hit = HitTest(e.Location);
             var key = hit?.Key;
             // The footer counts as hovered only when no item is under the pointer.
-            bool hotFoot = hit == null && _footClickable && FootBounds.Contains(e.Location);
+            bool hotFoot = hit == null && _footClickable && !string.IsNullOrEmpty(_footText) &&
+                           FootBounds.Contains(e.Location);
             if (!string.Equals(key, _hotKey, StringComparison.Ordinal))
             {
                 _hotKey = key;
@@ -443,6 +444,7 @@ namespace QuaviLor.UI
             // Leaving the control clears both hover states so nothing stays highlighted.
             if (_hotKey != null) { _hotKey = null; Invalidate(); }
             if (_hotFoot) { _hotFoot = false; Invalidate(); }
+            _tip.SetToolTip(this, string.Empty);
         }
 
         protected override void OnMouseUp(MouseEventArgs e)
@@ -454,7 +456,7 @@ namespace QuaviLor.UI
             {
                 // A left click outside every item raises FootClick only when it lands on a
                 // clickable footer.
-                if (_footClickable && FootBounds.Contains(e.Location))
+                if (_footClickable && !string.IsNullOrEmpty(_footText) && FootBounds.Contains(e.Location))
                     FootClick?.Invoke(this, EventArgs.Empty);
                 return;
             }
