@@ -252,9 +252,10 @@ namespace QuaviLor.UI
                     RectangleF inner = new RectangleF(area.X + 6f, area.Y + 4f, Math.Max(10f, area.Width - 12f), area.Height);
 
                     using (SolidBrush titleBrush = new SolidBrush(HelpPalette.Title))
+                    using (StringFormat titleFormat = new StringFormat { Alignment = StringAlignment.Center })
                     {
                         // The title goes in an 18-pixel strip at the top, centred across.
-                        g.DrawString(zone.Title, titleFont, titleBrush, new RectangleF(inner.X, inner.Y, inner.Width, 18f), new StringFormat { Alignment = StringAlignment.Center });
+                        g.DrawString(zone.Title, titleFont, titleBrush, new RectangleF(inner.X, inner.Y, inner.Width, 18f), titleFormat);
                     }
 
                     // The note is drawn only when the zone is taller than 46 pixels. At h = 192, a
@@ -263,13 +264,14 @@ namespace QuaviLor.UI
                     if (!string.IsNullOrEmpty(zone.Note) && area.Height > 46f)
                     {
                         using (SolidBrush noteBrush = new SolidBrush(HelpPalette.Note))
+                        using (StringFormat noteFormat = new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Near })
                         {
                             g.DrawString(
                                 zone.Note,
                                 noteFont,
                                 noteBrush,
                                 new RectangleF(inner.X, inner.Y + 19f, inner.Width, Math.Max(12f, area.Height - 24f)),
-                                new StringFormat { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Near });
+                                noteFormat);
                         }
                     }
                 }
