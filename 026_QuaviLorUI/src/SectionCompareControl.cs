@@ -59,6 +59,17 @@ namespace QuaviLor.UI
             BackColor = Theme.Surface;
         }
 
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                _titleFont.Dispose();
+                _bodyFont.Dispose();
+                _miniFont.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         public void SetResult(ReductionResult r)
         {
             _result = r;
