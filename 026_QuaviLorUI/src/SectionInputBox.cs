@@ -117,13 +117,17 @@ namespace QuaviLor.UI
                 // the shape either way.
                 _shape.SelectedShape = src.Shape;
                 RebuildDims();
+                IReadOnlyList<SectionDim> dims = ReductionSection.DimsOf(CurrentShape);
                 for (int i = 0; i < _keys.Count; i++)
                 {
                     double v = src.GetDim(_keys[i]);
                     NumericUpDown box = _boxes[i];
-                    // Clamped to the box's current range first, because NumericUpDown rejects a
-                    // Value outside Minimum..Maximum. RetightenRanges then narrows the ranges to
-                    // the loaded section.
+                    // The box's range is first widened back to the dimension's static bounds,
+                    // then the value is clamped to it, because NumericUpDown rejects a Value
+                    // outside Minimum..Maximum. RetightenRanges then narrows the ranges to the
+                    // loaded section.
+                    box.Minimum = (decimal)dims[i].Min;
+                    box.Maximum = (decimal)dims[i].Max;
                     box.Value = Clamp((decimal)v, box.Minimum, box.Maximum);
                 }
                 RetightenRanges();
@@ -156,7 +160,11 @@ namespace QuaviLor.UI
                 keep[_keys[i]] = (double)_boxes[i].Value;
             }
 
+            for (int i = 0; i < _boxes.Count; i++) { _tip.SetToolTip(_boxes[i], null); }
+            Control[] old = new Control[_dims.Controls.Count];
+            _dims.Controls.CopyTo(old, 0);
             _dims.Controls.Clear();
+            foreach (Control c in old) { c.Dispose(); }
             _boxes.Clear();
             _keys.Clear();
 
