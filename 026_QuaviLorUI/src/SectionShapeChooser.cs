@@ -356,6 +356,18 @@ namespace QuaviLor.UI
 
         private void RaiseChanged() => SelectedShapeChanged?.Invoke(this, EventArgs.Empty);
 
+        protected override void OnGotFocus(EventArgs e)
+        {
+            base.OnGotFocus(e);
+            Invalidate();
+        }
+
+        protected override void OnLostFocus(EventArgs e)
+        {
+            base.OnLostFocus(e);
+            Invalidate();
+        }
+
         protected override void Dispose(bool disposing)
         {
             // The ToolTip belongs to this control, so it is released along with it.
