@@ -267,6 +267,7 @@ namespace QuaviLor.UI
             // current _columns.
             int chipW = ChipWidth();
             if (chipW < 24) return -1;
+            if (p.X < 0 || p.Y < 0) return -1;
             int x = p.X / (chipW + ChipGap);
             int y = p.Y / (ChipHeight + ChipGap);
             if (x < 0 || x >= _columns || y < 0) return -1;
@@ -285,9 +286,11 @@ namespace QuaviLor.UI
             if (h == _hover) return;
             _hover = h;
             Cursor = h >= 0 ? Cursors.Hand : Cursors.Default;
-            // The tooltip text is set only for chips that have a non-empty tip.
+            // The tooltip text is set only for chips that have a non-empty tip; otherwise it is cleared.
             if (h >= 0 && !string.IsNullOrEmpty(_chips[h].Tip))
                 _tip.SetToolTip(this, _chips[h].Caption + Environment.NewLine + _chips[h].Tip);
+            else
+                _tip.SetToolTip(this, null);
             Invalidate();
         }
 
