@@ -215,7 +215,11 @@ namespace QuaviLor.UI
             // Layout is suspended while every control and row style is rebuilt, then resumed once
             // at the end.
             _table.SuspendLayout();
+            _tip.RemoveAll();
+            var oldControls = new List<Control>();
+            foreach (Control oc in _table.Controls) oldControls.Add(oc);
             _table.Controls.Clear();
+            foreach (Control oc in oldControls) oc.Dispose();
             _table.RowStyles.Clear();
             _table.RowCount = 0;
             // The third column exists only when there is a solved group, because only then is the
