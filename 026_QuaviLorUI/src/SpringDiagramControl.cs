@@ -276,9 +276,9 @@ namespace QuaviLor.UI
             {
                 g.DrawRectangle(sp, x, top, w, availH);
             }
-            // The dashed line sits maxC/free of the bar height above its bottom edge; Pct prints
+            // The dashed line sits maxC/free of the bar height below its top edge; Pct prints
             // the same ratio, e.g. 16/40 prints "40%".
-            float lineY = top + (float)(availH * (1.0 - maxC / free));
+            float lineY = top + (float)(availH * (maxC / free));
             using (var dash = new Pen(Color.FromArgb(198, 54, 54), 1.4f) { DashStyle = DashStyle.Dash })
             {
                 g.DrawLine(dash, x - 6f, lineY, x + w + 6f, lineY);
