@@ -465,7 +465,7 @@ namespace QuaviLor.UI
                 }
                 else if (PickUnknownRequested != null)
                 {
-                    PickUnknownRequested(this, new PointEventArgs(PointToScreen(_subUnknown.AddButtonLocation)));
+                    PickUnknownRequested(this, new PointEventArgs(_subUnknown.PointToScreen(_subUnknown.AddButtonLocation)));
                 }
             };
             // The flag says which list the key is removed from: true means KnownTerms, false means
@@ -1474,12 +1474,14 @@ namespace QuaviLor.UI
                 {
                     // The note sits in the bottom 15 px, centred in both directions.
                     var rect = new RectangleF(2, Height - 15, Width - 4, 13);
-                    var sf = new StringFormat
+                    using (var sf = new StringFormat
                     {
                         Alignment = StringAlignment.Center,
                         LineAlignment = StringAlignment.Center
-                    };
-                    g.DrawString(text, f, brush, rect, sf);
+                    })
+                    {
+                        g.DrawString(text, f, brush, rect, sf);
+                    }
                 }
             }
             /// <summary>
