@@ -303,6 +303,7 @@ namespace QuaviLor.UI
             // ---------------- 右侧日志 ----------------
             _rtbSteps = new RichTextBox
             {
+                Dock = DockStyle.Right, Width = 360,
                 ReadOnly = true, WordWrap = false,
                 Font = new System.Drawing.Font("Consolas", 10f)
             };
@@ -311,6 +312,7 @@ namespace QuaviLor.UI
             // highest control index down, so the top and bottom panels claim their edges before
             // the group fills what is left.
             Controls.Add(_gbStations);
+            Controls.Add(_rtbSteps);
             Controls.Add(pnlBottom);
             Controls.Add(pnlSet);
 
@@ -694,14 +696,13 @@ namespace QuaviLor.UI
         }
 
         /// <summary>
-        /// e.X and e.Y arrive in screen coordinates. AutoScrollPosition is zero or negative, so
-        /// subtracting it adds the scroll offset. Example: scrolled down 300 px, client Y 50 →
-        /// AutoScrollPosition.Y = -300 → logical Y 350.
+        /// e.X and e.Y arrive in screen coordinates. Child bounds of the scrolled panel are
+        /// already client coordinates, so the point is returned in client space as well.
         /// </summary>
         private Point ToFlowLogical(int screenX, int screenY)
         {
             Point p = _flow.PointToClient(new Point(screenX, screenY));
-            return new Point(p.X - _flow.AutoScrollPosition.X, p.Y - _flow.AutoScrollPosition.Y);
+            return p;
         }
 
         /// <summary>
@@ -803,11 +804,8 @@ namespace QuaviLor.UI
             float x = _dropIndex < cards.Count ? ref_.Left - 2 : ref_.Right + 2;
             float top = ref_.Top;
             float bottom = ref_.Bottom;
-            // Card bounds are treated as content coordinates here, as in ComputeDropIndex. The
-            // scroll position is added back to draw in client space.
-            x += _flow.AutoScrollPosition.X;
-            top += _flow.AutoScrollPosition.Y;
-            bottom += _flow.AutoScrollPosition.Y;
+            // Card bounds are already client coordinates, as in ComputeDropIndex, so they are
+            // drawn as they are.
 
             using (Pen pen = new Pen(Color.FromArgb(0, 122, 204), 3f))
             {
@@ -866,6 +864,11 @@ namespace QuaviLor.UI
             // ContextMenuStrip.Show(Point) takes screen coordinates, so the card must report
             // e.Location as a screen point.
             ContextMenuStrip menu = BuildUnknownMenu(card);
+            menu.Closed += delegate
+            {
+                if (IsHandleCreated) BeginInvoke(new Action(menu.Dispose));
+                else menu.Dispose();
+            };
             menu.Show(e.Location);
         }
 
@@ -1299,6 +1302,7 @@ namespace QuaviLor.UI
             StationSolver.Execute(plan);
 
             PushUndo(undo);
+            MarkDirty();
             RenderSteps(plan);
 
             // Counts from the cards: solved stations are successes, and enabled, configured but
@@ -1981,6 +1985,11 @@ namespace QuaviLor.UI
 
             // The menu is placed just below the button that raised the click.
             Button btn = sender as Button;
+            menu.Closed += delegate
+            {
+                if (IsHandleCreated) BeginInvoke(new Action(menu.Dispose));
+                else menu.Dispose();
+            };
             menu.Show(btn, new Point(0, btn.Height));
         }
 
