@@ -299,7 +299,8 @@ namespace QuaviLor.UI
             if (checkedKeys.Count == 0) _target = null;
 
             // The list follows CurrentSegmentKey, which can differ from the target's segment; in
-            // that case FillParamList moves the target onto that segment's first dimension.
+            // that case FillParamList moves the target onto that segment's first dimension when that
+            // segment is ticked.
             FillParamList(CurrentSegmentKey());
             UpdateSummary(checkedKeys);
         }
@@ -352,10 +353,10 @@ namespace QuaviLor.UI
             }
             _paramList.Enabled = true;
 
-            // When the target is not in this segment, the segment's first dimension becomes the
-            // target. Because Clear reset the selection to -1, setting SelectedIndex then raises
-            // OnTargetIndexChanged.
-            if (selectIndex < 0)
+            // When the target is not in this segment and the segment is ticked, the segment's first
+            // dimension becomes the target. Because Clear reset the selection to -1, setting
+            // SelectedIndex then raises OnTargetIndexChanged.
+            if (selectIndex < 0 && CheckedKeys().IndexOf(termKey!) >= 0)
             {
                 var first = FirstParamOf(termKey);
                 if (first != null) { _target = first; selectIndex = 0; }
