@@ -280,17 +280,22 @@ namespace QuaviLor.UI
             // start value into its min–max range.
             numBeta = AddNumCol(card, "冷镦系数 β", 0, bottom, col, 0.55m, 2, 0m, 50m);
             numK = AddNumCol(card, "六角头系数 K", col + colGap, bottom, col, 0.22m, 2, 0m, 10m);
+            numBeta.ValueChanged += OnAnyInputChanged;
+            numK.ValueChanged += OnAnyInputChanged;
             bottom += 46;
             // The 350 and 525 start values are replaced by ApplyMaterialDefaults during
             // construction.
             numYield = AddNumCol(card, "屈服强度 σs (MPa)", 0, bottom, col, 350m, 0, 0m, 6000m);
             numTensile = AddNumCol(card, "抗拉强度 σt (MPa)", col + colGap, bottom, col, 525m, 0, 0m, 6000m);
+            numYield.ValueChanged += OnAnyInputChanged;
+            numTensile.ValueChanged += OnAnyInputChanged;
             bottom += 46;
 
             card.Controls.Add(MakeCaption("设备额定压力 (kN，0=不校核)", 0, bottom));
             // Each spinner step changes the value by 10 kN. Zero is the lower bound and the
             // default.
             numCapacity = MakeNum(0, bottom + 20, innerW, 0m, 100000m, 0, 0m, 10m);
+            numCapacity.ValueChanged += OnAnyInputChanged;
             card.Controls.Add(numCapacity);
             bottom += 48;
 
