@@ -901,7 +901,7 @@ namespace QuaviLor.UI
             // A dash at position 0 or a non-numeric tail such as "A-B" keeps the whole name as the
             // base.
             string baseName = name;
-            int n = 2;
+            int n = 1;
             int dash = name.LastIndexOf('-');
             int suffix;
             if (dash > 0 && int.TryParse(name.Substring(dash + 1), out suffix) && suffix > 1)
@@ -2014,10 +2014,11 @@ namespace QuaviLor.UI
                 return;
             }
 
-            // Loads the selected file into the page, then generates whatever _template holds, with
+            // Loads the selected file into the page, then generates the template just loaded, with
             // the insertion point that loading has just set.
+            var before = _template;
             OnLoadTemplate();
-            if (_template != null) OnGenerate();
+            if (_template != null && !ReferenceEquals(_template, before)) OnGenerate();
         }
 
         /// <summary>
