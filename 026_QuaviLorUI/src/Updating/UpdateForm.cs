@@ -218,7 +218,7 @@ namespace QuaviLor.UI.Updating
         private void ReportProgress(long done, long total)
         {
             int pct = total > 0 ? (int)(done * 100 / total) : -1;
-            if (pct == _lastPercent) return;     // 每 80KB 来一次，避免把界面刷成 1000/秒
+            if (pct >= 0 && pct == _lastPercent) return;     // 每 80KB 来一次，避免把界面刷成 1000/秒
             _lastPercent = pct;
             long d = done, t = total;
             Post(delegate
