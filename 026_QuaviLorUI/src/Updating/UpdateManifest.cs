@@ -41,7 +41,7 @@ namespace QuaviLor.UI.Updating
                 error = "更新信息里的版本号看不懂：" + (verText ?? "(空)");
                 return null;
             }
-            m.Version = v;
+            m.Version = v.Build < 0 ? new Version(v.Major, v.Minor, 0) : v;   // 「1.2」记作 1.2.0：界面和暂存目录都按三段写
 
             m.Url = ((string)o["url"] ?? string.Empty).Trim();
             if (m.Url.Length == 0) { error = "更新信息里没有下载地址"; return null; }
@@ -54,7 +54,8 @@ namespace QuaviLor.UI.Updating
                 return null;
             }
 
-            m.Size = o["size"] == null ? 0 : (long)o["size"];
+            try { m.Size = o["size"] == null ? 0 : ((long?)o["size"] ?? 0); }
+            catch (Exception) { error = "更新信息里的包大小看不懂：" + o["size"]; return null; }
             m.Published = (string)o["published"];
 
             string min = (string)o["minVersion"];
