@@ -525,7 +525,7 @@ namespace QuaviLor.UI
             DrawHead(g, rCx, baseY, fit);
 
             // 镦粗方向箭头：画在坯料与成型后头型之间
-            float arrowY = baseY - L((float)(Math.Max(bh, rh) * fit * 0.42));
+            float arrowY = baseY - (float)(Math.Max(bh, rh) * fit * 0.42);
             using (var p = new Pen(ArrowColor, 1.6f))
             {
                 float arrowStartX = lCx + (float)(bw * fit / 2.0) + 8;
