@@ -1104,6 +1104,7 @@ namespace QuaviLor.UI
                 lblBannerTitle.ForeColor = Theme.Danger;
                 lblBannerTitle.Text = "无法计算";
                 lblBannerDesc.Text = r.Message;
+                for (int i = _cards.Controls.Count - 1; i >= 0; i--) _cards.Controls[i].Dispose();
                 _cards.Controls.Clear();
                 _cards.Controls.Add(InfoCard("计算结果", r.Message));
                 _diagram.SetData(null, null);
@@ -1586,16 +1587,17 @@ namespace QuaviLor.UI
                     // The allowed-rate column always uses k = 0.8, matching its header, not the k
                     // box. It is formatted with one decimal in the invariant culture, so ψ 65
                     // shows as "52.0".
-                    grid.Rows.Add(m.Name, m.Psi, m.SigmaB,
+                    int row = grid.Rows.Add(m.Name, m.Psi, m.SigmaB,
                                   m.HrbMin + "-" + m.HrbMax, m.HbMin + "-" + m.HbMax,
                                   (m.Psi * 0.8).ToString("0.0", CultureInfo.InvariantCulture), m.Note);
+                    grid.Rows[row].Tag = i;
                 }
                 int picked = -1;
-                // Records the selected row's index if a row is selected, then closes with OK.
+                // Records the selected row's material index if a row is selected, then closes with OK.
                 // Double-click and the pick button share this handler.
                 EventHandler pick = delegate
                 {
-                    if (grid.SelectedRows.Count > 0) picked = grid.SelectedRows[0].Index;
+                    if (grid.SelectedRows.Count > 0) picked = (int)grid.SelectedRows[0].Tag;
                     f.DialogResult = DialogResult.OK;
                     f.Close();
                 };
