@@ -13,7 +13,7 @@ namespace ProeAdapter32
     {
         static int Main(string[] args)
         {
-            Int32 reslut = 0;
+            Int32 reslut = 1;
             try
             {
                 // The settings file is looked up beside the executable, so it is found whatever
@@ -71,6 +71,10 @@ namespace ProeAdapter32
                                 var decodedPairValue = HttpUtility.UrlDecode(pair.Value, Encoding.UTF8);
                                 // 设置参数
                                 createstatus = Creo.SetParam(decodedPairKey, decodedPairValue);
+                                if (createstatus != 0)
+                                {
+                                    return reslut;//报错返回
+                                }
                             }
                             // Saving happens once, after every property is set, into the source
                             // file's folder.
@@ -96,7 +100,7 @@ namespace ProeAdapter32
                 // are dropped.
                 throw new Exception(ex.Message);
             }
-            return reslut;
+            return 0;
         }
 
 
