@@ -121,10 +121,11 @@ namespace Interop.Office.Core
 
             // The first view of a drawing is the sheet, which references no model, so one step
             // forward reaches the first real drawing view.
-            if ( theView == null || theView.GetReferencedModelName()=="")
+            if ( theView != null && theView.GetReferencedModelName()=="")
             {
                 theView = (SolidWorks.Interop.sldworks.View)theView.GetNextView(); // Skip sheet views.
             }
+            if (theView == null) return;
             string refCfgName = theView.ReferencedConfiguration;
             SolidWorks.Interop.sldworks.ModelDoc2 objRef = theView.ReferencedDocument;
 
@@ -454,7 +455,7 @@ namespace Interop.Office.Core
                     }
                     else if (onePPt.DefaultVal.StartsWith("SW-"))
                     {
-                        if (onePPt.bGeneralPPT)
+                        if (onePPt.bGeneralPPT || activeCfg == null)
                         {
                             onePPt.AttValue = "\"" + onePPt.DefaultVal + "@" + partTitleName + "\"";
                         }
