@@ -130,7 +130,7 @@ namespace Interop.Office.Core
 
             // 还原当前显示行序号
             if (this.dataGridViewMain.Rows.Count > 0)
-                this.dataGridViewMain.FirstDisplayedScrollingRowIndex = currentindex;
+                this.dataGridViewMain.FirstDisplayedScrollingRowIndex = Math.Min(currentindex, this.dataGridViewMain.Rows.Count - 1);
         }
 
         // 插入
@@ -396,6 +396,8 @@ namespace Interop.Office.Core
             FileStream aFile = File.Open(saveDialog.FileName, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
 
             TextWriter writer = new StreamWriter(aFile, Encoding.UTF8);
+            try
+            {
 
             // Rows are ordered by 规格 so that rows with the same 规格 sit next to each other. Each 规格
             // then opens exactly one classification block.
@@ -435,7 +437,7 @@ namespace Interop.Office.Core
                     if (fieldname.Length == 0 || fieldname=="id") continue;
                     string value = row[fieldname].ToString().Trim();
 
-                    if (i >= 3)
+                    if (i >= 3 && value.Length > 0)
                     {
                         value = value.Replace("o", "0").Replace("l", "1").Replace("O", "0").Replace("D", "0").Replace(" ", "").Replace("F", "e").Replace("I", "1").Replace("]", "1");
                         value = value.TrimEnd('.');
@@ -456,10 +458,14 @@ namespace Interop.Office.Core
 
             // This closes the last open classification block.
             writer.WriteLine("           </classification>");
+            }
+            finally
+            {
             writer.Close();
             writer.Dispose();
             aFile.Close();
             aFile.Dispose();
+            }
             StringOperate.Alert("OK");
         }
 
