@@ -237,7 +237,17 @@ namespace Interop.Office.Core
             {
                 System.IO.FileInfo fi = new System.IO.FileInfo(op.FileName);
                 TreeNode tnfile = treeView1.Nodes.Add(fi.FullName, fi.Name, 0, 0);
-                LoadOneXml(tnfile, fi.FullName);
+                try
+                {
+                    LoadOneXml(tnfile, fi.FullName);
+                }
+                catch (Exception)
+                {
+                    treeView1.Nodes.Remove(tnfile);
+                    StringOperate.Alert("所选文件不是有效的材料库文件。", "提示", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    bAtOperating = false;
+                    return;
+                }
                 MDTV.TVS tvs = new MDTV.TVS();
                 // Adding a library saves at once. Deletes and moves are kept only after an
                 // explicit save.
