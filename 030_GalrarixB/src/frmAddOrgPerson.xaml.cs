@@ -137,6 +137,10 @@ namespace Galrarix.B
                     catch (Exception ex)
                     {
                         
+                        Dispatcher.Invoke(new Action(() =>
+                        {
+                            MessageBoxEx.Show("加载成员信息失败：" + ex.Message, "组织架构-修改成员", MessageBoxButton.OK, MessageBoxImage.Error);
+                        }));
                     }
                     finally
                     {
