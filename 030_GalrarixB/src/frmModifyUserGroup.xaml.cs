@@ -104,9 +104,9 @@ namespace Galrarix.B
         /// </summary>
         private void RemoveSourceNode()
         {
-            // A node whose parent is not a TreeViewItem, or that no longer has a parent, is left
+            // A node whose parent is not an ItemsControl, or that no longer has a parent, is left
             // in place.
-            var parent = SourceTreeNode.Parent as TreeViewItem;
+            var parent = SourceTreeNode.Parent as ItemsControl;
             if (parent != null) parent.Items.Remove(SourceTreeNode);
         }
 
@@ -185,12 +185,12 @@ namespace Galrarix.B
         /// <param name="targetObj">传入父对象，并将该传入节点对象搁在传入父对象上</param>
         private void AddGroupTreeNode(TreeViewGroup sourObj, TreeViewGroup targetObj)
         {
-            // The copy takes its Owner from the source's current parent, so a group that is not
-            // directly under another group is not copied.
+            // The copy takes its Owner from the source's current parent, or from the target when
+            // the group is not directly under another group.
             var parent = sourObj.Parent as TreeViewGroup;
-            if (parent == null) return;
+            var owner = parent != null ? parent.Owner : targetObj.Owner;
 
-            var tempTreeNode = new TreeViewGroup(parent.Owner);//新增目录树
+            var tempTreeNode = new TreeViewGroup(owner);//新增目录树
             tempTreeNode.Text = sourObj.Text;
             tempTreeNode.ParentID = targetObj.ID;
             tempTreeNode.ID = sourObj.ID;
