@@ -129,6 +129,7 @@ namespace Galrarix.B
                 SetPrebtnIsEnable(false);
                 SetNextBtnIsEnable(true);
                 PreObj = null;
+                preSelfObj.SetPrebtnIsEnable(true);
             }
             else
             {
@@ -140,6 +141,7 @@ namespace Galrarix.B
             {
                 preSelfObj.NextObj = null;
                 preSelfObj.SetNextBtnIsEnable(false);
+                SetNextBtnIsEnable(true);
             }
             else
             {
