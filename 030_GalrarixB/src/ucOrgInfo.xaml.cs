@@ -29,6 +29,8 @@ namespace Galrarix.B
         {
             Task.Factory.StartNew(() =>
                 {
+                  try
+                  {
                     int CompanyID = UserConfig.LoginCompanyID;
                     CompanyObj compObj = Company.GetInfo(CompanyID, DataLevel.Detail);
                     string logopath = ImageUtility.GetCompLogoPath(CompanyID,false);
@@ -40,6 +42,12 @@ namespace Galrarix.B
                         this.DataContext = compObj;
                         this.CompLogo.IconUrl = Galrarix.Wpf.Utility.ImageSourceHelper.GetImageSourceByFile(logopath);
                     }));
+                  }
+                  catch (Exception)
+                  {
+                    this.Dispatcher.BeginInvoke(new Action(() =>
+                        MessageBoxEx.Show("加载企业信息失败!", "企业信息", MessageBoxButton.OK, MessageBoxImage.Error)));
+                  }
                 });
            
         }
