@@ -253,8 +253,8 @@ namespace Galrarix.Utilities
         /// <returns>查询结果DataSet</returns>
         public static DataSet Query(string sql, int page, int count, out int total)
         {
-            // The connection only lives for this call. The count query ignores it and runs on
-            // ConnectionString anyway.
+            // The connection only lives for this call. The count query and the page query both
+            // run on it.
             using (MySqlConnection conn = new MySqlConnection(ConnectionString))
             {
                 return Query(conn, sql, page, count, out total, null);
@@ -347,7 +347,11 @@ namespace Galrarix.Utilities
             // order by ".
             string sqlCountStr = FormatSqlString(sql);
             //查询总计数
-            object objTotn = MySqlHelper.ExecuteScalar(ConnectionString, sqlCountStr, parameters);
+            bool wasClosed = conn.State == ConnectionState.Closed;
+            if (wasClosed) conn.Open();
+            object objTotn;
+            try { objTotn = MySqlHelper.ExecuteScalar(conn, sqlCountStr, parameters); }
+            finally { if (wasClosed) conn.Close(); }
             // Throws if the count comes back null.
             total = int.Parse(objTotn.ToString());
             return MySqlHelper.ExecuteDataset(conn, FormatSqlString(sql, page, count), parameters);
@@ -365,7 +369,7 @@ namespace Galrarix.Utilities
             // The connection is never disposed here; its lifetime is tied to the returned reader,
             // so the caller must dispose the reader.
             MySqlConnection conn = new MySqlConnection(ConnectionString);
-            return Reader(conn, sql, null);
+            return OwnedReader(conn, sql, null);
         }
 
         /// <summary>
@@ -377,7 +381,7 @@ namespace Galrarix.Utilities
         public static MySqlDataReader Reader(string sql, params MySqlParameter[] parameters)
         {
             MySqlConnection conn = new MySqlConnection(ConnectionString);
-            return Reader(conn, sql, parameters);
+            return OwnedReader(conn, sql, parameters);
         }
 
         /// <summary>
@@ -389,7 +393,7 @@ namespace Galrarix.Utilities
         public static MySqlDataReader Reader(string connectionString, string sql)
         {
             MySqlConnection conn = new MySqlConnection(connectionString);
-            return Reader(conn, sql, null);
+            return OwnedReader(conn, sql, null);
         }
 
         /// <summary>
@@ -402,7 +406,7 @@ namespace Galrarix.Utilities
         public static MySqlDataReader Reader(string connectionString, string sql, params MySqlParameter[] parameters)
         {
             MySqlConnection conn = new MySqlConnection(connectionString);
-            return Reader(conn, sql, parameters);
+            return OwnedReader(conn, sql, parameters);
         }
 
         /// <summary>
@@ -441,6 +445,7 @@ namespace Galrarix.Utilities
             // The connection is disposed as soon as the scalar value has been read.
             using (MySqlConnection conn = new MySqlConnection(ConnectionString))
             {
+                conn.Open();
                 return Single(conn, sql, null);
             }
         }
@@ -455,6 +460,7 @@ namespace Galrarix.Utilities
         {
             using (MySqlConnection conn = new MySqlConnection(ConnectionString))
             {
+                conn.Open();
                 return Single(conn, sql, parameters);
             }
         }
@@ -469,6 +475,7 @@ namespace Galrarix.Utilities
         {
             using (MySqlConnection conn = new MySqlConnection(connectionString))
             {
+                conn.Open();
                 return Single(conn, sql, null);
             }
         }
@@ -484,6 +491,7 @@ namespace Galrarix.Utilities
         {
             using (MySqlConnection conn = new MySqlConnection(connectionString))
             {
+                conn.Open();
                 return Single(conn, sql, parameters);
             }
         }
@@ -529,6 +537,10 @@ namespace Galrarix.Utilities
         {
             int iStart = sql.IndexOf(" from ", System.StringComparison.OrdinalIgnoreCase);
             int iEnd = sql.LastIndexOf(" order by ", System.StringComparison.OrdinalIgnoreCase);
+            if (sql.IndexOf(" group by ", System.StringComparison.OrdinalIgnoreCase) >= 0)
+            {
+                return "select count(*) from (" + sql + ") t_count";
+            }
             // The last ORDER BY is dropped because it adds nothing to a count. A query that only
             // has ORDER BY inside a subquery gets cut there.
             if (iEnd > 0)
@@ -536,6 +548,25 @@ namespace Galrarix.Utilities
                 return "select count(*)" + sql.Substring(iStart, iEnd - iStart);
             }
             return "select count(*)" + sql.Substring(iStart);
+        }
+
+        /// <summary>
+        /// Opens conn and returns a reader that closes conn when the reader is closed.
+        /// </summary>
+        private static MySqlDataReader OwnedReader(MySqlConnection conn, string sql, MySqlParameter[] parameters)
+        {
+            conn.Open();
+            try
+            {
+                MySqlCommand cmd = new MySqlCommand(sql, conn);
+                if (parameters != null) cmd.Parameters.AddRange(parameters);
+                return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+            }
+            catch
+            {
+                conn.Close();
+                throw;
+            }
         }
 
         #endregion
