@@ -55,6 +55,7 @@ namespace Galrarix.Utilities
             }
             catch
             {
+                throw;
             }
         }
         /// <summary>
@@ -76,12 +77,13 @@ namespace Galrarix.Utilities
             }
             catch
             {
+                throw;
             }
         }
 
         /// <summary>
         /// Returns the first match's string value. No match returns null through the catch. If
-        /// loading failed, xmlDoc is null and this throws NullReferenceException.
+        /// loading fails, the load error is thrown.
         /// </summary>
         public string Select(string strXpath)
         {
@@ -103,9 +105,8 @@ namespace Galrarix.Utilities
         }
 
         /// <summary>
-        /// Runs strXpath a second time, relative to the first match, so the count is only correct
-        /// for absolute paths. If there is no match, xPathNavigator is null and Select throws
-        /// before the try.
+        /// Returns the number of nodes that strXpath selects from the document root. No match
+        /// returns 0.
         /// </summary>
         public int SelectCount(string strXpath)
         {
@@ -114,7 +115,7 @@ namespace Galrarix.Utilities
                 Load(strPath);
             }
 
-            XPathNavigator xPathNavigator = xmlDoc.CreateNavigator().SelectSingleNode(strXpath);
+            XPathNavigator xPathNavigator = xmlDoc.CreateNavigator();
             XPathNodeIterator xPathNodeIterator = xPathNavigator.Select(strXpath);
 
             try
