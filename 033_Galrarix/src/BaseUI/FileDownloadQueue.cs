@@ -11,14 +11,19 @@ namespace BaseUI
 
         public static event EventHandler<DownProgressEventArgs> ProcessChanged;
 
+        private static readonly object listLock = new object();
+
         /// <summary>添加一个下载</summary>
         public static void AddDownload(MsgFileDownModel model)
         {
-            if (DownloadList.Find(x => x.Guid == model.Guid) != null)
+            lock (listLock)
             {
-                return;
+                if (DownloadList.Find(x => x.Guid == model.Guid) != null)
+                {
+                    return;
+                }
+                DownloadList.Add(model);
             }
-            DownloadList.Add(model);
 
             Task.Factory.StartNew(() =>
             {
@@ -29,7 +34,11 @@ namespace BaseUI
                 }
                 catch (Exception)
                 {
-                    DownloadList.RemoveAll(x => x.Guid == model.Guid);
+                    lock (listLock)
+                    {
+                        DownloadList.RemoveAll(x => x.Guid == model.Guid);
+                    }
+                    ProcessChanged?.Invoke(null, new DownProgressEventArgs(model, 0, "00:00:00", 0, DownloadStatus.Error, false));
                 }
             });
         }
@@ -37,7 +46,10 @@ namespace BaseUI
         /// <summary>移除一个下载</summary>
         public static void RemoveDownload(string guid)
         {
-            DownloadList.RemoveAll(x => x.Guid == guid);
+            lock (listLock)
+            {
+                DownloadList.RemoveAll(x => x.Guid == guid);
+            }
         }
 
         internal class DownLoadFile
@@ -78,19 +90,19 @@ namespace BaseUI
 
             public void InitDownLoad()
             {
-                timer.Start();
-
-                string saveFileName = Model.FileFullName;
-                string savePath = Path.GetDirectoryName(saveFileName);
-                if (!Directory.Exists(savePath))
-                {
-                    Directory.CreateDirectory(savePath);
-                }
-                string url = string.Format("http://api.cadparts.example/api/v1/File/DownLoadFile?filePath={0}&fileName={1}",
-                    Model.Guid, Path.GetFileName(saveFileName));
-
                 try
                 {
+                    timer.Start();
+
+                    string saveFileName = Model.FileFullName;
+                    string savePath = Path.GetDirectoryName(saveFileName);
+                    if (!Directory.Exists(savePath))
+                    {
+                        Directory.CreateDirectory(savePath);
+                    }
+                    string url = string.Format("http://api.cadparts.example/api/v1/File/DownLoadFile?filePath={0}&fileName={1}",
+                        Uri.EscapeDataString(Model.Guid), Uri.EscapeDataString(Path.GetFileName(saveFileName)));
+
                     Client.DownloadFile(url, saveFileName);
                     if (IsCancel)
                     {
@@ -117,7 +129,11 @@ namespace BaseUI
 
             void Client_DownloadProgressChanged(object sender, BaseData.HttpProc.DownloadEventArgs e)
             {
-                var mod = DownloadList.Find(x => x.Guid == this.Model.Guid);
+                MsgFileDownModel mod;
+                lock (listLock)
+                {
+                    mod = DownloadList.Find(x => x.Guid == this.Model.Guid);
+                }
                 if (mod == null)
                 {
                     Client.Cancel();
