@@ -15,6 +15,7 @@ namespace BaseUI
             try
             {
                 var client = BaseData.WebAPI.GetClient(600000, true);
+                lock (dicClient)
                 if (dicClient.ContainsKey(fileModel.TransGuid))
                 {
                     dicClient[fileModel.TransGuid] = client;
@@ -38,6 +39,7 @@ namespace BaseUI
 
                 string responseText = client.UploadFile("http://api.cadparts.example/api/v1/File/UploadFile", "file1=" + fileModel.FilePath);
 
+                lock (dicClient)
                 if (!dicClient.ContainsKey(fileModel.TransGuid))
                 {
                     return;
@@ -90,6 +92,7 @@ namespace BaseUI
 
         public static void CancleDownLoad(string transGuid)
         {
+            lock (dicClient)
             if (dicClient.ContainsKey(transGuid))
             {
                 listFileModel.RemoveAll(x => x.TransGuid == transGuid);
