@@ -65,9 +65,14 @@ namespace BaseUI.Forms
                 return;
             }
             //新增下载项
-            ExecuteJavascript("onAddDownloadItem('" + pluginModel.SoftId + "','" + pluginModel.SoftKey + "','" + pluginModel.Name + "','" + pluginModel.SoftSize + "')");
+            ExecuteJavascript("onAddDownloadItem('" + JsEscape(pluginModel.SoftId) + "','" + JsEscape(pluginModel.SoftKey) + "','" + JsEscape(pluginModel.Name) + "','" + JsEscape(pluginModel.SoftSize) + "')");
             //执行操作
             PluginOperator(pluginModel);
+        }
+
+        private static string JsEscape(object value)
+        {
+            return System.Web.HttpUtility.JavaScriptStringEncode(Convert.ToString(value));
         }
 
         /// <summary>
@@ -132,7 +137,7 @@ namespace BaseUI.Forms
             {
                 WindowState = FormWindowState.Normal;
             }
-            ExecuteJavascript("onShowMessage('" + message + "')");
+            ExecuteJavascript("onShowMessage('" + JsEscape(message) + "')");
         }
 
         /// <summary>
@@ -145,7 +150,7 @@ namespace BaseUI.Forms
             {
                 WindowState = FormWindowState.Normal;
             }
-            ExecuteJavascript($"onDownComplate('{softKey}')");
+            ExecuteJavascript($"onDownComplate('{JsEscape(softKey)}')");
         }
 
         /// <summary>
