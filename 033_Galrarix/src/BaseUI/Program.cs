@@ -84,7 +84,10 @@ namespace BaseUI
                     }
                     else
                     {
-                        if (new Login().ShowDialog() == DialogResult.OK)
+                        Login login = new Login();
+                        DialogResult loginResult = login.ShowDialog();
+                        login.Dispose();
+                        if (loginResult == DialogResult.OK)
                         {
                             UpdateHelper updateHelper = new UpdateHelper();
                             if (updateHelper.NewUpdateInfo != null && !updateHelper.CheckUpdate())

@@ -356,6 +356,10 @@ namespace BaseUI.Forms
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                LanMessageHelper.ReceiveLanMsg -= new EventHandler(Login_ReceiveLanMsg);
+            }
             base.Dispose(disposing);
         }
 
