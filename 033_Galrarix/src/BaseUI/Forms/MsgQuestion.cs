@@ -49,7 +49,9 @@ namespace BaseUI.Forms
                 msgQ.ExecuteJavascript("loadConfirm('" + HttpUtility.JavaScriptStringEncode(msg) + "','" + HttpUtility.JavaScriptStringEncode(title) + "','" + HttpUtility.JavaScriptStringEncode(cancle) + "','" + HttpUtility.JavaScriptStringEncode(sure) + "'," + (isQuestion ? "1" : "0") + "," + (showCloseImg ? "1" : "0") + ")");
             });
             // Blocks until the user chooses; closing by other means gives the default result.
-            return msgQ.ShowDialog() ;
+            DialogResult result = msgQ.ShowDialog();
+            msgQ.Dispose();
+            return result;
         }
 
         protected override void Dispose(bool disposing)
