@@ -42,24 +42,27 @@ namespace Pre5_64Adapter
                                 {
                                     // Keys and values are stored URL-encoded in the file and
                                     // decoded as UTF-8 before becoming model parameters.
-                                    Creo.SetParam(HttpUtility.UrlDecode(kvp.Key, Encoding.UTF8), HttpUtility.UrlDecode(kvp.Value, Encoding.UTF8));
+                                    if (Creo.SetParam(HttpUtility.UrlDecode(kvp.Key, Encoding.UTF8), HttpUtility.UrlDecode(kvp.Value, Encoding.UTF8)) != 0)
+                                    {
+                                        return 1;
+                                    }
                                 }
                             }
 
                             // Results are saved into the folder of the STEP file.
                             if (Creo.saveto(stepFile.DirectoryName) != 0)
                             {
-                                return 0;
+                                return 1;
                             }
                         }
                         else
                         {
-                            return 0;
+                            return 1;
                         }
                     }
                     else
                     {
-                        return 0;
+                        return 1;
                     }
                 }
                 else
