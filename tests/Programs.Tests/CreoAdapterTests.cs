@@ -48,6 +48,22 @@ namespace Programs.Tests
             Assert.Contains("SPEC=M8×20", saved);
         }
 
+        [Theory]
+        [InlineData("ProeAdapter32", "ProeAdapter32.Program")]
+        [InlineData("Pre5-64Adapter", "Pre5_64Adapter.Program")]
+        public void Adapter_reports_a_parameter_that_creo_refuses_and_saves_nothing(string assembly, string type)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "creo-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string step = Path.Combine(dir, "bolt.stp");
+            File.WriteAllText(step, "ISO-10303-21;");
+
+            int code = RunAdapter(assembly, type, new Dictionary<string, string> { { "STEP", step }, { "", "Q235" } });
+
+            Assert.NotEqual(0, code);
+            Assert.False(File.Exists(Path.Combine(dir, "bolt.prt.txt")));
+        }
+
         [Fact]
         public void Adapter_without_a_step_key_fails()
         {
