@@ -51,6 +51,8 @@ namespace Utilities.Tests
             config.LoadXml("<config><ftp><dir>pkg</dir></ftp><item/><item/></config>");
             Assert.Equal("pkg", config.Select("/config/ftp/dir"));
             Assert.Null(config.Select("/config/missing"));
+            Assert.Equal(2, config.SelectCount("/config/item"));
+            Assert.Equal(0, config.SelectCount("/config/missing"));
         }
 
         [Fact]
@@ -113,6 +115,15 @@ namespace Utilities.Tests
 
                 DataSet first = MySqlHelpr.Query("select id from " + table + " order by id", 0, 2);
                 Assert.Equal(1, Convert.ToInt32(first.Tables[0].Rows[0]["id"]));
+
+                MySqlHelpr.Query("select id % 2 from " + table + " group by id % 2", 1, 10, out total);
+                Assert.Equal(2, total);
+                Assert.Equal(7, Convert.ToInt32(MySqlHelpr.Single("select count(*) from " + table)));
+                using (MySqlDataReader reader = MySqlHelpr.Reader("select name from " + table + " where id = @id", new MySqlParameter("@id", 4)))
+                {
+                    Assert.True(reader.Read());
+                    Assert.Equal("p4", reader.GetString(0));
+                }
             }
             finally
             {
