@@ -305,10 +305,11 @@ namespace Interop.Office.Core
             SolidWorks.Interop.sldworks.View v = (SolidWorks.Interop.sldworks.View)pDrawingDoc.GetFirstView();
             // The first view returned is checked for a referenced model name; when it has none,
             // the next view is used in its place, one step only.
-            if (v == null || v.GetReferencedModelName() == "")
+            if (v != null && v.GetReferencedModelName() == "")
             {
                 v = (SolidWorks.Interop.sldworks.View)v.GetNextView();
             }
+            if (v == null) return;
 
             string cfgname = v.ReferencedConfiguration;
             ModelDoc2 pDocRef = v.ReferencedDocument;
