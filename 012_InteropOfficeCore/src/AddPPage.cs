@@ -617,7 +617,7 @@ namespace Interop.Office.Core
                     }
                     else if (onett.DefaultVal.StartsWith("SW-"))
                     {
-                        if (onett.bGeneralPPT)
+                        if (onett.bGeneralPPT || ac == null)
                         {
                             onett.AttValue = "\"" + onett.DefaultVal + "@" + prjName + "\"";
                         }
