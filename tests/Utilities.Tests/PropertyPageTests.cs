@@ -132,6 +132,41 @@ namespace Utilities.Tests
         }
 
         [Fact]
+        public void DrawingWithoutModelViewsOpensItsPageAndCopiesNothing()
+        {
+            FreshData();
+            var drawing = new FakeDoc("Sheet - Sheet1", Path.Combine(dir, "Sheet.SLDDRW"), SolidWorks.Interop.swconst.swDocumentTypes_e.swDocDRAWING);
+            drawing.FirstView = new FakeView();
+            var sw = new FakeSldWorks { Active = drawing };
+            var addin = new PropertyAddin();
+            addin.ConnectToSW(ComObject.Wrap<SolidWorks.Interop.sldworks.SldWorks>(sw), 1);
+            try
+            {
+                addin.ShowPropertyPage();
+                // a field of the drawing's own (not general) whose default links to a SolidWorks value
+                using (var conn = new System.Data.SQLite.SQLiteConnection("Data Source=" + Path.Combine(AddinDir, "Data", "property.db")))
+                using (var cmd = new System.Data.SQLite.SQLiteCommand("insert into [PPName]([属性名称],[默认值],[工程图属性],[排序号]) values('图幅','SW-Sheet Format Size',1,8)", conn))
+                {
+                    conn.Open();
+                    cmd.ExecuteNonQuery();
+                }
+                addin.ShowPropertyPage();
+                Control pane = GetSplit(addin);
+                Assert.NotNull(Page(pane).Controls["图幅"]);
+
+                // only the sheet, no model view: nothing to copy from
+                LinkLabel link = (LinkLabel)pane.Controls.Find("lblReadRefPPt", true).Single();
+                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                Assert.Null(drawing.General.GetNames());
+            }
+            finally
+            {
+                addin.DisconnectFromSW();
+            }
+        }
+
+        [Fact]
         public void CommonMaterialsReplaceTheMaterialTable()
         {
             FreshData();

@@ -99,7 +99,8 @@ namespace Utilities.Tests
         public bool SetTitle2(string t) { Title = t; return true; }
         public bool Save() { return true; }
         public ConfigurationManager get_ConfigurationManager() { return ComObject.Wrap<ConfigurationManager>(this); }
-        public Configuration get_ActiveConfiguration() { return ComObject.Wrap<Configuration>(this); }
+        // a drawing has no configurations, so SolidWorks gives it no active one
+        public Configuration get_ActiveConfiguration() { return Kind == swDocumentTypes_e.swDocDRAWING ? null : ComObject.Wrap<Configuration>(this); }
         public string get_Name() { return Config; }
         public ModelDocExtension get_Extension() { return ComObject.Wrap<ModelDocExtension>(this); }
         public CustomPropertyManager get_CustomPropertyManager(string cfg)
