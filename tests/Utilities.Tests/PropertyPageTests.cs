@@ -205,6 +205,32 @@ namespace Utilities.Tests
             }
         }
 
+        [Fact]
+        public void MaterialPickerRefusesAFileThatIsNoMaterialLibrary()
+        {
+            string notes = Path.Combine(dir, "notes.txt");
+            File.WriteAllText(notes, "not a material library");
+            ComboBox material = new ComboBox();
+            using (MaterialTree picker = new MaterialTree(ref material))
+            {
+                picker.Show();
+                TreeView tree = picker.Controls.OfType<TreeView>().Single();
+                int libraries = tree.Nodes.Count;
+                // the all-files filter lets any file be picked
+                WinFormsDriver.WhenShown(f => f.GetType().Name == "DialogForm", f =>
+                {
+                    object dialog = f.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                    Func<string, object> field = n => typeof(FileDialog).GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog);
+                    ((ComboBox)field("fileNameComboBox")).Text = notes;
+                    WinFormsDriver.WhenShown(m => m.Text == "提示", m => m.DialogResult = DialogResult.OK);
+                    ((Button)field("openSaveButton")).PerformClick();
+                });
+                tree.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "添加材料库").PerformClick();
+
+                Assert.Equal(libraries, tree.Nodes.Count);
+            }
+        }
+
         private static SplitContainer GetSplit(PropertyAddin addin)
         {
             return (SplitContainer)typeof(PropertyAddin).GetField("split", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(addin);
