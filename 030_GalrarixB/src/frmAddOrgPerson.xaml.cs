@@ -155,12 +155,22 @@ namespace Galrarix.B
                 #endregion               
                 // Fetched in both modes; the result becomes the "@company" suffix that adding
                 // later sends back without the '@'.
+              try
+              {
                 string mdtnumberCompany = Company.GetCompanyCard(UserConfig.LoginCompanyID).MdtNumber;
                 Dispatcher.Invoke(new Action(() =>
                 {
                     this.txtOrgName.Text = orgName;
                     this.txtCompMdt.Text = "@" + mdtnumberCompany;
                 }));
+              }
+              catch (Exception ex)
+              {
+                Dispatcher.Invoke(new Action(() =>
+                {
+                    MessageBoxEx.Show("加载企业信息失败：" + ex.Message, "组织架构", MessageBoxButton.OK, MessageBoxImage.Error);
+                }));
+              }
             });
         }
         /// <summary>
