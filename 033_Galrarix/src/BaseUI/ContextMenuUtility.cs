@@ -82,7 +82,14 @@ namespace BaseUI
             // name; a missing resource gives null rather than throwing.
             using (Stream resFilestream = assembly.GetManifestResourceStream(assembly.GetName().Name + path + fileName))
             {
-                return resFilestream == null ? null : (Bitmap)System.Drawing.Image.FromStream(resFilestream);
+                if (resFilestream == null)
+                {
+                    return null;
+                }
+                using (System.Drawing.Image img = System.Drawing.Image.FromStream(resFilestream))
+                {
+                    return new Bitmap(img);
+                }
             }
         }
 
@@ -299,6 +306,12 @@ namespace BaseUI
         {
             // A new strip replaces the old one on every load, so unsubscribe-then-subscribe is
             // only a guard for this single instance.
+            if (contextMenu != null)
+            {
+                System.Drawing.Font oldFont = contextMenu.Font;
+                contextMenu.Dispose();
+                oldFont.Dispose();
+            }
             contextMenu = new ContextMenuStrip
             {
                 AutoSize = false,
