@@ -47,5 +47,26 @@ namespace BaseUI.Tests
                 FileDownloadQueue.ProcessChanged -= handler;
             }
         }
+
+        [Fact]
+        public void DownloadToAFolderThatCannotBeMade_EndsInError()
+        {
+            string blocker = Path.Combine(fx.Dir, "blocker-" + Guid.NewGuid().ToString("N"));
+            File.WriteAllText(blocker, "a file, not a folder");
+            string guid = Guid.NewGuid().ToString("N");
+            FileDownloadQueue.DownProgressEventArgs end = null;
+            EventHandler<FileDownloadQueue.DownProgressEventArgs> handler = (s, e) => { if (e.MsgFileModel.Guid == guid) end = e; };
+            FileDownloadQueue.ProcessChanged += handler;
+            try
+            {
+                FileDownloadQueue.AddDownload(new FileDownloadQueue.MsgFileDownModel(guid, Path.Combine(blocker, "sub", "sketch.txt"), "t2", false));
+                Assert.True(ClientFixture.WaitFor(() => end != null, 10000), "the page was not told the download ended");
+                Assert.Equal(FileDownloadQueue.DownloadStatus.Error, end.Status);
+            }
+            finally
+            {
+                FileDownloadQueue.ProcessChanged -= handler;
+            }
+        }
     }
 }
