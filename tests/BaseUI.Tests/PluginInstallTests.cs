@@ -76,5 +76,30 @@ namespace BaseUI.Tests
                 PluginOperatorMethod.SavePluginBasePath = saveBase;
             }
         }
+
+        [Fact]
+        public void PluginNameWithAQuote_IsListedWhole()
+        {
+            // BOLT has no package in the files folder: its download fails, and the list still shows the item.
+            var bolt = new SysPluginModel { SoftId = 302, SoftKey = "BOLT", Name = "Bolt 'M8'", Version = "2.0.1", SoftSize = "0.02" };
+            string zipBase = PluginOperatorMethod.ZipPluginBasePath;
+            PluginOperatorMethod.ZipPluginBasePath = Path.Combine(fx.Dir, "plugin-temp") + Path.DirectorySeparatorChar;
+            try
+            {
+                using (var list = Forms.DownLoadList.CreateInstance("http://mdbox.web/Web/downtips.html", 500, 419, bolt))
+                {
+                    string shown = null;
+                    list.GlobalObject.AddFunction("probe").Execute += (s, e) => shown = e.Arguments[0].StringValue;
+                    Assert.True(ClientFixture.WaitFor(() => Ran(list, "onDownComplate('BOLT')")), "the download did not end");
+                    list.ExecuteJavascript("probe(document.getElementById('items').cells.length ? document.getElementById('items').cells[0].cells[0].textContent : '')");
+                    Assert.True(ClientFixture.WaitFor(() => shown != null));
+                    Assert.Equal("Bolt 'M8' (0.02)", shown);
+                }
+            }
+            finally
+            {
+                PluginOperatorMethod.ZipPluginBasePath = zipBase;
+            }
+        }
     }
 }
