@@ -39,6 +39,7 @@ namespace BaseUI.Forms
 
         private void DownLoadList_FormClosing(object sender, FormClosingEventArgs e)
         {
+            lock (DownloadList)
             if (DownloadList.Count > 0)
             {
                 CancelDwonList.AddRange(DownloadList);
@@ -55,10 +56,12 @@ namespace BaseUI.Forms
         
         public void AddDownItem(SysPluginModel pluginModel)
         {
+            lock (DownloadList)
             if (CancelDwonList.Contains(pluginModel.SoftKey))
             {
                 CancelDwonList.Remove(pluginModel.SoftKey);
             }
+            lock (DownloadList)
             if (DownloadList.Contains(pluginModel.SoftKey))
             {
                 ShowMessage("插件正在下载中，请稍后再试！");
@@ -82,6 +85,7 @@ namespace BaseUI.Forms
         private void PluginOperator(SysPluginModel pluginInfo)
         {
             //添加到下载队列
+            lock (DownloadList)
             DownloadList.Add(pluginInfo.SoftKey);
 
             Task.Factory.StartNew(() => {
@@ -118,8 +122,11 @@ namespace BaseUI.Forms
         private void cancelDwonItem(object sender, Chromium.Remote.Event.CfrV8HandlerExecuteEventArgs e)
         {
             string SoftKey = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[0]), "");
-            CancelDwonList.Add(SoftKey);
-            DownloadList.Remove(SoftKey);
+            lock (DownloadList)
+            {
+                CancelDwonList.Add(SoftKey);
+                DownloadList.Remove(SoftKey);
+            }
         }
 
         private void RegisterEvents()
