@@ -166,6 +166,7 @@ namespace BaseUI
             timer.Start();
             wclient.DownloadProgressChanged += new WebClientDownloadEvent((object s, DownloadEventArgs e) =>
             {
+                lock (Forms.DownLoadList.DownloadList)
                 if (Forms.DownLoadList.CancelDwonList.Contains(pluginModel.SoftKey))
                 {
                     wclient.Cancel();
@@ -247,6 +248,7 @@ namespace BaseUI
 
                 Forms.DownLoadList.Form().DownComplate(pluginModel.SoftKey);
 
+                lock (Forms.DownLoadList.DownloadList)
                 Forms.DownLoadList.DownloadList.Remove(pluginModel.SoftKey);
             }
         }
