@@ -559,11 +559,11 @@ namespace QuaviLor.UI
         /// Clamps the text box inside the visible area so labels stay on screen after panning, and
         /// draws it over a mostly opaque white backing.
         /// </summary>
-        private static void DrawTag(Graphics g, string s, PointF p, Font f, Color c)
+        private void DrawTag(Graphics g, string s, PointF p, Font f, Color c)
         {
             SizeF sz = g.MeasureString(s, f);
-            float x = Math.Max(2, Math.Min(p.X, g.VisibleClipBounds.Width - sz.Width - 4));
-            float y = Math.Max(2, Math.Min(p.Y, g.VisibleClipBounds.Height - sz.Height - 4));
+            float x = Math.Max(2, Math.Min(p.X, ClientSize.Width - sz.Width - 4));
+            float y = Math.Max(2, Math.Min(p.Y, ClientSize.Height - sz.Height - 4));
             using (SolidBrush b = new SolidBrush(Color.FromArgb(230, 255, 255, 255)))
             {
                 g.FillRectangle(b, x - 2, y - 1, sz.Width + 4, sz.Height + 2);
