@@ -472,9 +472,9 @@ namespace QuaviLor.UI
             }
 
             row.Cells["Kind"].Value = isInner ? "内形" : "外形";
-            // Numbering is written with the invariant culture, eccentricity with the current
-            // culture it is parsed in. Eccentricity shows up to three decimals and is empty on
-            // inner rows.
+            // Numbering is written with the invariant culture, eccentricity and weight with the
+            // current culture they are parsed in. Eccentricity shows up to three decimals and is
+            // empty on inner rows.
             row.Cells["Index"].Value = (isInner ? InnerOrdinal(p, child) : p + 1).ToString(CultureInfo.InvariantCulture);
             row.Cells["Shape"].Value = def != null ? def.DisplayName : s.TypeKey + "（形状库里没有）";
             row.Cells["Params"].Value = s.ParamSummary();
@@ -483,7 +483,7 @@ namespace QuaviLor.UI
             row.Cells["Volume"].Value = double.IsNaN(net) ? "参数有误" : FormatVolume(net);
             row.Cells["Material"].Value = isInner ? string.Empty : Materials.Normalize(s.MaterialKey);
             row.Cells["Weight"].Value = isInner ? string.Empty
-                : double.IsNaN(net) ? "参数有误" : FormatWeight(Materials.WeightOf(s, net));
+                : double.IsNaN(net) ? "参数有误" : Materials.WeightOf(s, net).ToString("0.00", CultureInfo.CurrentCulture);
 
             var innerText = s.SubtractVolume ? "扣除（内腔）" : "不扣除（实心）";
             // A subtracting inner shape that is less than 99.9% inside its parent is labelled as
