@@ -232,6 +232,7 @@ namespace QuaviLor.UI
         {
             int chipW = ChipWidth();
             if (chipW < 24) return -1;
+            if (p.X < 0 || p.Y < 0) return -1;
             int x = p.X / (chipW + ChipGap);
             int y = p.Y / (ChipHeight + ChipGap);
             if (x < 0 || x >= Columns || y < 0) return -1;
@@ -256,6 +257,8 @@ namespace QuaviLor.UI
             Cursor = h >= 0 ? Cursors.Hand : Cursors.Default;
             if (h >= 0)
                 _tip.SetToolTip(this, ReductionSection.MenuTextOf(_shapes[h]) + Environment.NewLine + HintOf(_shapes[h]));
+            else
+                _tip.SetToolTip(this, null);
             Invalidate();
         }
 
