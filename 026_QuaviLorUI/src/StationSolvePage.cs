@@ -610,20 +610,22 @@ namespace QuaviLor.UI
                 float cy = p.Height / 2f;
                 using (Font f = new Font("微软雅黑", 26f, FontStyle.Bold))
                 using (SolidBrush b = new SolidBrush(Color.FromArgb(90, 140, 190)))
+                using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center })
                 {
                     e.Graphics.DrawString("＋", f, b,
                         new RectangleF(0, cy - 56, p.Width, 48),
-                        new StringFormat { Alignment = StringAlignment.Center });
+                        sf);
                 }
                 using (Font f = new Font("微软雅黑", 10f))
                 using (SolidBrush b = new SolidBrush(Color.FromArgb(70, 110, 150)))
+                using (StringFormat sf = new StringFormat { Alignment = StringAlignment.Center })
                 {
                     e.Graphics.DrawString("从自动绘图添加", f, b,
                         new RectangleF(0, cy + 2, p.Width, 24),
-                        new StringFormat { Alignment = StringAlignment.Center });
+                        sf);
                     e.Graphics.DrawString("（整个零件一个工位）", f, b,
                         new RectangleF(0, cy + 28, p.Width, 24),
-                        new StringFormat { Alignment = StringAlignment.Center });
+                        sf);
                 }
             };
             p.Click += delegate { AddFromDrawing(); };
