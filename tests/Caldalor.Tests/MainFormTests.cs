@@ -83,6 +83,31 @@ namespace Caldalor.Tests
         }
 
         [Fact]
+        public void LeavingTheEccentricityAndWeightCellsUnchangedKeepsThemInACommaCulture()
+        {
+            var culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+            try
+            {
+                using (var form = new MainForm())
+                {
+                    Drop(form, "Cylinder", 0);
+                    var shape = Field<List<ShapeInstance>>(form, "_shapes")[0];
+                    shape.Eccentricity = 1.5;
+                    shape.WeightOverride = 5.5;
+                    Call(form, "RefreshGrid");
+                    var dgv = Field<DataGridView>(form, "dgv");
+                    foreach (string column in new[] { "Ecc", "Weight" })
+                        Call(form, "OnGridCellEndEdit", dgv, new DataGridViewCellEventArgs(dgv.Columns[column].Index, 0));
+                    Assert.Equal(1.5, shape.Eccentricity, 9);
+                    Assert.Equal(5.5, shape.WeightOverride, 9);
+                    Assert.DoesNotContain("偏心要填一个数字", Field<ToolStripStatusLabel>(form, "statusLabel").Text);
+                }
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
+        }
+
+        [Fact]
         public void AddDialogRunWithAFrustumAndAHexagonAddsThemToTheDrawPage()
         {
             using (var form = new MainForm())
