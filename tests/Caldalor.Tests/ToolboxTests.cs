@@ -72,6 +72,25 @@ namespace Caldalor.Tests
                 Assert.False(panel.CurrentResult.Success);
             }
         }
+
+        [Fact]
+        public void ChangingBetaYieldOrThePressRatingRecomputesTheForces()
+        {
+            using (var panel = new StrongReductionPanel())
+            {
+                Func<string, NumericUpDown> num = name => (NumericUpDown)typeof(StrongReductionPanel)
+                    .GetField(name, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(panel);
+                panel.SetSections(ReductionSection.Circle(20), ReductionSection.Circle(16));
+                double force = panel.CurrentResult.ForceBeta;
+                num("numBeta").Value *= 2;
+                Assert.Equal(2 * force, panel.CurrentResult.ForceBeta, 6);
+                num("numYield").Value = 400;
+                Assert.Equal(400, panel.CurrentResult.YieldStrength, 6);
+                num("numCapacity").Value = 1;
+                Assert.True(panel.CurrentResult.CapacityChecked);
+                Assert.False(panel.CurrentResult.ForceOk);
+            }
+        }
     }
 }
 
