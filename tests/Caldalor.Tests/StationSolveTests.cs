@@ -38,5 +38,50 @@ namespace Caldalor.Tests
                 Assert.Equal(10, st.Shapes[0].Get("D"), 6);
             }
         }
+
+        [Fact]
+        public void AFullRunOnASavedSetMarksItUnsaved()
+        {
+            const BindingFlags Inst = BindingFlags.Instance | BindingFlags.NonPublic;
+            var def = ShapeRegistry.Get("Cylinder");
+            var shape = def.CreateDefault(def.DefaultModeKey);
+            shape.Set("D", 10);
+            shape.Set("L", 20);
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "caldalor-test-" + Guid.NewGuid().ToString("N") + ".cfsta");
+            using (var page = new StationSolvePage())
+            {
+                try
+                {
+                    page.AddShapes(new[] { shape });
+                    var set = (StationSolveSet)typeof(StationSolvePage).GetField("_set", Inst).GetValue(page);
+                    set.Stations.Single().SetUnknown(StationSolver.OptionsOf(set.Stations.Single()).First(o => o.ParamKey == "L"));
+                    set.UseManualTarget = true;
+                    set.ManualTarget = Math.PI / 4 * 10 * 10 * 30;
+                    StationSetStore.Save(set, path);
+                    typeof(StationSolvePage).GetMethod("OpenFile", Inst).Invoke(page, new object[] { path });
+                    Assert.False((bool)typeof(StationSolvePage).GetField("_dirty", Inst).GetValue(page));
+
+                    // Confirms the plan dialog once it is up.
+                    EventHandler ok = null;
+                    ok = (s, e) =>
+                    {
+                        var dlg = Application.OpenForms.OfType<SolvePlanForm>().FirstOrDefault();
+                        if (dlg == null || !dlg.Visible) return;
+                        Application.Idle -= ok;
+                        ((Button)dlg.AcceptButton).PerformClick();
+                    };
+                    Application.Idle += ok;
+                    typeof(StationSolvePage).GetMethod("OnRun", Inst).Invoke(page, new object[] { page, EventArgs.Empty });
+
+                    set = (StationSolveSet)typeof(StationSolvePage).GetField("_set", Inst).GetValue(page);
+                    Assert.Equal(30, set.Stations.Single().Shapes[0].Get("L"), 3);
+                    Assert.True((bool)typeof(StationSolvePage).GetField("_dirty", Inst).GetValue(page));
+                }
+                finally
+                {
+                    if (System.IO.File.Exists(path)) System.IO.File.Delete(path);
+                }
+            }
+        }
     }
 }
