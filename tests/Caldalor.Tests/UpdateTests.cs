@@ -50,6 +50,22 @@ namespace Caldalor.Tests
         }
 
         [Fact]
+        public void AVersionOfTwoPartsIsShownAndStaged()
+        {
+            using (var site = new UpdateSite(_dir, "9.9", 0))
+            {
+                site.Start();
+                Environment.SetEnvironmentVariable("QUAVILOR_UPDATE_URL", site.ManifestUrl);
+
+                string error;
+                UpdateManifest m = UpdateService.Check(10000, out error);
+                Assert.True(m != null, error);
+                Assert.StartsWith("9.9", m.Describe());
+                Assert.True(UpdateService.Stage(m, null, null, out error) != null, error);
+            }
+        }
+
+        [Fact]
         public void CheckReportsNothingWhenTheSiteIsNotNewer()
         {
             using (var site = new UpdateSite(_dir, "0.0.0", 0))
