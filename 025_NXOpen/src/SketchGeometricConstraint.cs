@@ -50,21 +50,21 @@ namespace NXOpen
             else
             {
                 // Each record is read field by field at the offsets Marshal.OffsetOf gives for
-                // ConstraintGeometry, so the native record layout has to match that type's
+                // _ConstraintGeometry, so the native record layout has to match that type's
                 // declared layout.
                 handle = new NXOpen.Sketch.ConstraintGeometry[numGeom];
                 System.IntPtr tmp1 = geoms;
                 // Sets the record stride: if SizeOf gives 12 and numGeom is 3, records are read at
                 // geoms, geoms+12 and geoms+24.
-                long tmp2 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.Sketch.ConstraintGeometry));
+                long tmp2 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.Sketch._ConstraintGeometry));
                 for (int i = 0; i < handle.Length; i++) 
                 {
                    // The geometry tag is read as a 32-bit value and mapped to its managed object,
                    // while PointType and SplineDefiningPointIndex are copied as plain 32-bit
                    // values.
-                   handle[i].Geometry = (NXOpen.NXObject) NXOpen.Utilities.NXObjectManager.Get((Tag) System.Runtime.InteropServices.Marshal.ReadInt32(tmp1, System.Runtime.InteropServices.Marshal.OffsetOf (typeof (NXOpen.Sketch.ConstraintGeometry), "Geometry").ToInt32()));
-                   handle[i].PointType = (NXOpen.Sketch.ConstraintPointType) System.Runtime.InteropServices.Marshal.ReadInt32(tmp1, System.Runtime.InteropServices.Marshal.OffsetOf (typeof (NXOpen.Sketch.ConstraintGeometry), "PointType").ToInt32());
-                   handle[i].SplineDefiningPointIndex = (int) System.Runtime.InteropServices.Marshal.ReadInt32(tmp1, System.Runtime.InteropServices.Marshal.OffsetOf (typeof (NXOpen.Sketch.ConstraintGeometry), "SplineDefiningPointIndex").ToInt32());
+                   handle[i].Geometry = (NXOpen.NXObject) NXOpen.Utilities.NXObjectManager.Get((Tag) System.Runtime.InteropServices.Marshal.ReadInt32(tmp1, System.Runtime.InteropServices.Marshal.OffsetOf (typeof (NXOpen.Sketch._ConstraintGeometry), "geometry").ToInt32()));
+                   handle[i].PointType = (NXOpen.Sketch.ConstraintPointType) System.Runtime.InteropServices.Marshal.ReadInt32(tmp1, System.Runtime.InteropServices.Marshal.OffsetOf (typeof (NXOpen.Sketch._ConstraintGeometry), "point_type").ToInt32());
+                   handle[i].SplineDefiningPointIndex = (int) System.Runtime.InteropServices.Marshal.ReadInt32(tmp1, System.Runtime.InteropServices.Marshal.OffsetOf (typeof (NXOpen.Sketch._ConstraintGeometry), "spline_defining_point_index").ToInt32());
                    // The pointer arithmetic goes through long so that the address is not truncated
                    // in a 64-bit process.
                    tmp1 = (System.IntPtr)((long)tmp1 + tmp2);
