@@ -66,6 +66,7 @@ namespace NXOpen.Issue
 			Utilities.JAM.SetLicenseContext();
 			// Both names and both arrays are turned into native text before the call, and all four
 			// must be released afterwards.
+			int tmp4_count = criteriaTitles.Length;
 			System.IntPtr tmp0_listName = Utilities.JAM.ToText(listName);
 			System.IntPtr tmp1_queryName = Utilities.JAM.ToText(queryName);
 			System.IntPtr[] tmp2_criteriaTitles = Utilities.JAM.ToTextArray(criteriaTitles);
@@ -73,7 +74,7 @@ namespace NXOpen.Issue
 			System.IntPtr list = default(System.IntPtr);
 			// The count comes only from criteriaTitles.Length, so criteriaValues is read pairwise
 			// by index: titles {"Status","Owner"} send a count of 2 and the first two values.
-			int error = JA_ISSUE_SITE_CreateList(Utilities.JAM.Lookup(this.Tag), tmp0_listName, tmp1_queryName, criteriaTitles.Length, tmp2_criteriaTitles, tmp3_criteriaValues, out list);
+			int error = JA_ISSUE_SITE_CreateList(Utilities.JAM.Lookup(this.Tag), tmp0_listName, tmp1_queryName, tmp4_count, tmp2_criteriaTitles, tmp3_criteriaValues, out list);
 			// The text is freed before the error check, so it is released when the call fails as
 			// well as when it succeeds.
 			Utilities.JAM.TextFree(tmp0_listName); Utilities.JAM.TextFree(tmp1_queryName); Utilities.JAM.FreeTextArray(tmp2_criteriaTitles); Utilities.JAM.FreeTextArray(tmp3_criteriaValues);
