@@ -167,9 +167,9 @@ namespace NXOpen
             // it is released on success and on a nonzero return alike.
             System.IntPtr p_expression = NXOpen.Utilities.JAM.ToLocaleString(expression);
             NXOpen.Tag plane;
-            // geometry must not be null, since its Length is read for nGeom; an empty array sends
-            // a count of zero and an empty tag array.
-            int __result = JA_PLANE_COLLECTION_create_plane(this.Tag, method, alternate, ref origin, ref normal, p_expression, flip, percent, geometry.Length, NXOpen.Utilities.JAM.ToTagArray(geometry), out plane);
+            // A null geometry, like an empty array, sends a count of zero, so the string above is
+            // still freed.
+            int __result = JA_PLANE_COLLECTION_create_plane(this.Tag, method, alternate, ref origin, ref normal, p_expression, flip, percent, (geometry == null) ? 0 : geometry.Length, NXOpen.Utilities.JAM.ToTagArray(geometry), out plane);
             NXOpen.Utilities.JAM.FreeLocaleString(p_expression);
             if (__result != 0)
             {
