@@ -50,6 +50,17 @@ namespace NXOpen
         private NXOpen.PDM.PartManager pDMPartManager;
         private NXOpen.ShapeSearch.SearchManager shapeSearchManager;
         private Hashtable m_partCreatedHandles = new Hashtable();
+        private Hashtable m_handlerHandles = new Hashtable();
+
+        /// <summary>Frees the GC handle kept for a removed handler, by event and id.</summary>
+        private void FreeHandlerHandle(string key)
+        {
+            if (m_handlerHandles.ContainsKey(key))
+            {
+                ((GCHandle)m_handlerHandles[key]).Free();
+                m_handlerHandles.Remove(key);
+            }
+        }
 
         /// <summary>
         /// Every import returns an int status, and the wrappers treat any nonzero value as failure.
@@ -1381,7 +1392,11 @@ namespace NXOpen
             int __execStat__;
             __execStat__ = JA_PART_add_part_opened_handler(handler_shim, out result_tmp);
             if (__execStat__ != 0)
+            {
+                handle.Free();
                 throw NXException.Create(__execStat__);
+            }
+            m_handlerHandles["part_opened:" + result_tmp] = handle;
             // Pass this id to RemovePartOpenedHandler. Each remove method calls its own import, so
             // an id is only meaningful to the matching event's remove call.
             int result = result_tmp;
@@ -1404,6 +1419,7 @@ namespace NXOpen
             __execStat__ = JA_PART_remove_part_opened_handler(id);
             if (__execStat__ != 0)
                 throw NXException.Create(__execStat__);
+            FreeHandlerHandle("part_opened:" + id);
         }
 
         /// <summary>
@@ -1475,7 +1491,11 @@ namespace NXOpen
             // parameter type exactly.
             __execStat__ = JA_PART_add_part_saved_handler(handler_shim, out result_tmp);
             if (__execStat__ != 0)
+            {
+                handle.Free();
                 throw NXException.Create(__execStat__);
+            }
+            m_handlerHandles["part_saved:" + result_tmp] = handle;
             int result = result_tmp;
             return result;
         }
@@ -1496,6 +1516,7 @@ namespace NXOpen
             __execStat__ = JA_PART_remove_part_saved_handler(id);
             if (__execStat__ != 0)
                 throw NXException.Create(__execStat__);
+            FreeHandlerHandle("part_saved:" + id);
         }
 
         /// <summary>
@@ -1569,7 +1590,11 @@ namespace NXOpen
             int __execStat__;
             __execStat__ = JA_PART_add_part_saved_as_handler(handler_shim, out result_tmp);
             if (__execStat__ != 0)
+            {
+                handle.Free();
                 throw NXException.Create(__execStat__);
+            }
+            m_handlerHandles["part_saved_as:" + result_tmp] = handle;
             int result = result_tmp;
             return result;
         }
@@ -1590,6 +1615,7 @@ namespace NXOpen
             __execStat__ = JA_PART_remove_part_saved_as_handler(id);
             if (__execStat__ != 0)
                 throw NXException.Create(__execStat__);
+            FreeHandlerHandle("part_saved_as:" + id);
         }
 
         /// <summary>
@@ -1660,7 +1686,11 @@ namespace NXOpen
             int __execStat__;
             __execStat__ = JA_PART_add_part_closed_handler(handler_shim, out result_tmp);
             if (__execStat__ != 0)
+            {
+                handle.Free();
                 throw NXException.Create(__execStat__);
+            }
+            m_handlerHandles["part_closed:" + result_tmp] = handle;
             int result = result_tmp;
             return result;
         }
@@ -1680,6 +1710,7 @@ namespace NXOpen
             __execStat__ = JA_PART_remove_part_closed_handler(id);
             if (__execStat__ != 0)
                 throw NXException.Create(__execStat__);
+            FreeHandlerHandle("part_closed:" + id);
         }
 
         /// <summary>
@@ -1748,7 +1779,11 @@ namespace NXOpen
             int __execStat__;
             __execStat__ = JA_PART_add_part_modified_handler(handler_shim, out result_tmp);
             if (__execStat__ != 0)
+            {
+                handle.Free();
                 throw NXException.Create(__execStat__);
+            }
+            m_handlerHandles["part_modified:" + result_tmp] = handle;
             int result = result_tmp;
             return result;
         }
@@ -1768,6 +1803,7 @@ namespace NXOpen
             __execStat__ = JA_PART_remove_part_modified_handler(id);
             if (__execStat__ != 0)
                 throw NXException.Create(__execStat__);
+            FreeHandlerHandle("part_modified:" + id);
         }
 
         /// <summary>
@@ -1837,7 +1873,11 @@ namespace NXOpen
             int __execStat__;
             __execStat__ = JA_PART_add_part_renamed_handler(handler_shim, out result_tmp);
             if (__execStat__ != 0)
+            {
+                handle.Free();
                 throw NXException.Create(__execStat__);
+            }
+            m_handlerHandles["part_renamed:" + result_tmp] = handle;
             int result = result_tmp;
             return result;
         }
@@ -1857,6 +1897,7 @@ namespace NXOpen
             __execStat__ = JA_PART_remove_part_renamed_handler(id);
             if (__execStat__ != 0)
                 throw NXException.Create(__execStat__);
+            FreeHandlerHandle("part_renamed:" + id);
         }
 
         /// <summary>
@@ -1925,7 +1966,11 @@ namespace NXOpen
             int __execStat__;
             __execStat__ = JA_PART_add_work_part_changed_handler(handler_shim, out result_tmp);
             if (__execStat__ != 0)
+            {
+                handle.Free();
                 throw NXException.Create(__execStat__);
+            }
+            m_handlerHandles["work_part_changed:" + result_tmp] = handle;
             // The id from native code is returned unchanged, and RemoveWorkPartChangedHandler
             // takes it back.
             int result = result_tmp;
@@ -1948,6 +1993,7 @@ namespace NXOpen
             __execStat__ = JA_PART_remove_work_part_changed_handler(id);
             if (__execStat__ != 0)
                 throw NXException.Create(__execStat__);
+            FreeHandlerHandle("work_part_changed:" + id);
         }
 
         /// <summary>
