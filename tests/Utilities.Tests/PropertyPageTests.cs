@@ -132,6 +132,41 @@ namespace Utilities.Tests
         }
 
         [Fact]
+        public void DrawingWithoutModelViewsOpensItsPageAndCopiesNothing()
+        {
+            FreshData();
+            var drawing = new FakeDoc("Sheet - Sheet1", Path.Combine(dir, "Sheet.SLDDRW"), SolidWorks.Interop.swconst.swDocumentTypes_e.swDocDRAWING);
+            drawing.FirstView = new FakeView();
+            var sw = new FakeSldWorks { Active = drawing };
+            var addin = new PropertyAddin();
+            addin.ConnectToSW(ComObject.Wrap<SolidWorks.Interop.sldworks.SldWorks>(sw), 1);
+            try
+            {
+                addin.ShowPropertyPage();
+                // a field of the drawing's own (not general) whose default links to a SolidWorks value
+                using (var conn = new System.Data.SQLite.SQLiteConnection("Data Source=" + Path.Combine(AddinDir, "Data", "property.db")))
+                using (var cmd = new System.Data.SQLite.SQLiteCommand("insert into [PPName]([属性名称],[默认值],[工程图属性],[排序号]) values('图幅','SW-Sheet Format Size',1,8)", conn))
+                {
+                    conn.Open();
+                    cmd.ExecuteNonQuery();
+                }
+                addin.ShowPropertyPage();
+                Control pane = GetSplit(addin);
+                Assert.NotNull(Page(pane).Controls["图幅"]);
+
+                // only the sheet, no model view: nothing to copy from
+                LinkLabel link = (LinkLabel)pane.Controls.Find("lblReadRefPPt", true).Single();
+                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                Assert.Null(drawing.General.GetNames());
+            }
+            finally
+            {
+                addin.DisconnectFromSW();
+            }
+        }
+
+        [Fact]
         public void CommonMaterialsReplaceTheMaterialTable()
         {
             FreshData();
@@ -167,6 +202,32 @@ namespace Utilities.Tests
             finally
             {
                 addin.DisconnectFromSW();
+            }
+        }
+
+        [Fact]
+        public void MaterialPickerRefusesAFileThatIsNoMaterialLibrary()
+        {
+            string notes = Path.Combine(dir, "notes.txt");
+            File.WriteAllText(notes, "not a material library");
+            ComboBox material = new ComboBox();
+            using (MaterialTree picker = new MaterialTree(ref material))
+            {
+                picker.Show();
+                TreeView tree = picker.Controls.OfType<TreeView>().Single();
+                int libraries = tree.Nodes.Count;
+                // the all-files filter lets any file be picked
+                WinFormsDriver.WhenShown(f => f.GetType().Name == "DialogForm", f =>
+                {
+                    object dialog = f.GetType().GetField("owner", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                    Func<string, object> field = n => typeof(FileDialog).GetField(n, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(dialog);
+                    ((ComboBox)field("fileNameComboBox")).Text = notes;
+                    WinFormsDriver.WhenShown(m => m.Text == "提示", m => m.DialogResult = DialogResult.OK);
+                    ((Button)field("openSaveButton")).PerformClick();
+                });
+                tree.ContextMenuStrip.Items.Cast<ToolStripItem>().Single(i => i.Text == "添加材料库").PerformClick();
+
+                Assert.Equal(libraries, tree.Nodes.Count);
             }
         }
 

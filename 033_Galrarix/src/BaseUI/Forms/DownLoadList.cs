@@ -39,6 +39,7 @@ namespace BaseUI.Forms
 
         private void DownLoadList_FormClosing(object sender, FormClosingEventArgs e)
         {
+            lock (DownloadList)
             if (DownloadList.Count > 0)
             {
                 CancelDwonList.AddRange(DownloadList);
@@ -55,19 +56,26 @@ namespace BaseUI.Forms
         
         public void AddDownItem(SysPluginModel pluginModel)
         {
+            lock (DownloadList)
             if (CancelDwonList.Contains(pluginModel.SoftKey))
             {
                 CancelDwonList.Remove(pluginModel.SoftKey);
             }
+            lock (DownloadList)
             if (DownloadList.Contains(pluginModel.SoftKey))
             {
                 ShowMessage("插件正在下载中，请稍后再试！");
                 return;
             }
             //新增下载项
-            ExecuteJavascript("onAddDownloadItem('" + pluginModel.SoftId + "','" + pluginModel.SoftKey + "','" + pluginModel.Name + "','" + pluginModel.SoftSize + "')");
+            ExecuteJavascript("onAddDownloadItem('" + JsEscape(pluginModel.SoftId) + "','" + JsEscape(pluginModel.SoftKey) + "','" + JsEscape(pluginModel.Name) + "','" + JsEscape(pluginModel.SoftSize) + "')");
             //执行操作
             PluginOperator(pluginModel);
+        }
+
+        private static string JsEscape(object value)
+        {
+            return System.Web.HttpUtility.JavaScriptStringEncode(Convert.ToString(value));
         }
 
         /// <summary>
@@ -77,6 +85,7 @@ namespace BaseUI.Forms
         private void PluginOperator(SysPluginModel pluginInfo)
         {
             //添加到下载队列
+            lock (DownloadList)
             DownloadList.Add(pluginInfo.SoftKey);
 
             Task.Factory.StartNew(() => {
@@ -113,8 +122,11 @@ namespace BaseUI.Forms
         private void cancelDwonItem(object sender, Chromium.Remote.Event.CfrV8HandlerExecuteEventArgs e)
         {
             string SoftKey = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[0]), "");
-            CancelDwonList.Add(SoftKey);
-            DownloadList.Remove(SoftKey);
+            lock (DownloadList)
+            {
+                CancelDwonList.Add(SoftKey);
+                DownloadList.Remove(SoftKey);
+            }
         }
 
         private void RegisterEvents()
@@ -132,7 +144,7 @@ namespace BaseUI.Forms
             {
                 WindowState = FormWindowState.Normal;
             }
-            ExecuteJavascript("onShowMessage('" + message + "')");
+            ExecuteJavascript("onShowMessage('" + JsEscape(message) + "')");
         }
 
         /// <summary>
@@ -145,7 +157,7 @@ namespace BaseUI.Forms
             {
                 WindowState = FormWindowState.Normal;
             }
-            ExecuteJavascript($"onDownComplate('{softKey}')");
+            ExecuteJavascript($"onDownComplate('{JsEscape(softKey)}')");
         }
 
         /// <summary>
