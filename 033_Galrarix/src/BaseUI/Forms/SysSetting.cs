@@ -162,12 +162,12 @@ namespace BaseUI.Forms
                    _SysConfigModel.AutoLogin = BaseData.NanUIHelper.GetValue(e.Arguments[1]).ToString().ToLower() == "true";
                    if (_SysConfigModel.AutoLogin)
                    {
-                       // The result of UpdateLogUser is overwritten on the next line, so only the
-                       // system config save decides the return value.
+                       // The result of UpdateLogUser is combined with the system config save to
+                       // decide the return value.
                        BaseData.UserConfig.LoginPassword = BaseData.Encrypt.Encode(BaseData.GlobalUser.userConfig.LoginPassword);
                        flag = BaseData.LoginUser.UpdateLogUser(BaseData.GlobalUser.UserInfo.UserID, "RememberPassword", 1);
                    }
-                   flag = BaseData.SysConfig.SaveSysConfig(_SysConfigModel);
+                   flag = BaseData.SysConfig.SaveSysConfig(_SysConfigModel) && (flag || !_SysConfigModel.AutoLogin);
                    break;
                case "closeType":
                    // Enum.Parse throws on a name it does not know, and no catch surrounds this
