@@ -73,7 +73,7 @@ namespace BaseUI {
             this.Shown += Form_Shown;
 
             BaseData.GlobalDelegate.Instance.ExitSysEvent += new BaseData.GlobalDelegate.ExitSysEventHandler(ExitSys);
-            Process.GetCurrentProcess().Exited += SysExit;
+            AppDomain.CurrentDomain.ProcessExit += SysExit;
 
             this.VisibleChanged += Main_VisibleChanged;
             this.SizeChanged += Main_SizeChanged;
@@ -506,6 +506,9 @@ namespace BaseUI {
                 var frm_ = Forms.DownLoadList.CreateInstance(url, width, height, this.waitPluginList[0]);
                 frm_.IsCanClose = canclose;
                 BaseData.SingleForm.ShowActive(frm_);
+                for (int i = 1; i < this.waitPluginList.Count; i++) {
+                    frm_.AddDownItem(this.waitPluginList[i]);
+                }
                 waitPluginList.Clear();
             }
         }
@@ -1093,7 +1096,7 @@ namespace BaseUI {
                     var exp = Path.GetExtension(fileName);
                     string path = BaseData.SysDialog.SelectSaveFile(fileName, string.IsNullOrWhiteSpace(exp) ? "所有文件(*.*)|*.*" : "*" + exp + "|*" + exp);
                     if (!string.IsNullOrWhiteSpace(path)) {
-                        File.Copy(localUrl, path);
+                        File.Copy(localUrl, path, true);
                     }
                 }
                 else {
@@ -1117,6 +1120,7 @@ namespace BaseUI {
                         }
                     }
                     else {
+                        fileName = Path.GetFileName(fileName);
                         string path = BaseData.DirManage.Instance.ReceiveFileDir(BaseData.GlobalUser.logUserModel.Mdt) + fileName;
                         if (File.Exists(path)) {
                             path = BaseData.DirManage.Instance.ReceiveFileDir(BaseData.GlobalUser.logUserModel.Mdt) + DateTime.Now.ToString("yyyyMMddHHmmss") + fileName;
