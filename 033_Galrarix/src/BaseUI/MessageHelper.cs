@@ -268,7 +268,7 @@ namespace BaseUI
             // caller until it finishes or fails, and a failure throws before playback.
             if (!System.IO.File.Exists(filePath))
             {
-                BaseData.WebAPI.GetClient(30000, true).DownloadFile($"http://api.example/api/v1/File/DownLoadFile?filePath={file}", filePath);
+                BaseData.WebAPI.GetClient(30000, true).DownloadFile($"http://api.example/api/v1/File/DownLoadFile?filePath={Uri.EscapeDataString(file)}", filePath);
             }
             // Playback always uses the local path, never the remote one.
             CYDEVEXCall.instance.playVoiceMsg(filePath, msgid);
