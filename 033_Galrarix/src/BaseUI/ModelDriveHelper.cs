@@ -144,6 +144,10 @@ namespace BaseUI
                             if ((dirInfo).GetFiles().Length != 0)
                             {
                                 mxModel.MainFile = dirInfo.GetFiles()[0].FullName;
+                                if (File.Exists(mxModel.SaveFileName))
+                                {
+                                    File.Delete(mxModel.SaveFileName);
+                                }
                                 File.Move(mxModel.MainFile, mxModel.SaveFileName);
                                 mxModel.MainFile = mxModel.SaveFileName;
                                 driveModel = true;
@@ -387,6 +391,10 @@ namespace BaseUI
             if (totalSize == 0 || receSize == totalSize)
             {
                 return "00:00:00";
+            }
+            if (byteSpeed <= 0)
+            {
+                return "";
             }
             double time = MdConvert.ToDouble((totalSize - receSize) / byteSpeed);
             TimeSpan ts = new TimeSpan(0, 0, (int)time);
