@@ -172,10 +172,13 @@ namespace BaseUI
                 if (unblock.Contains(":"))
                 {
                     domain = unblock.Split(':')[0].Trim();
-                    var asuffix = domain.Substring(domain.LastIndexOf('.'));
-                    domain = domain.Substring(0, domain.LastIndexOf('.'));
-                    domain = domain.Substring(domain.LastIndexOf('.') + 1);
-                    domain += asuffix;
+                    if (domain.Contains('.'))
+                    {
+                        var asuffix = domain.Substring(domain.LastIndexOf('.'));
+                        domain = domain.Substring(0, domain.LastIndexOf('.'));
+                        domain = domain.Substring(domain.LastIndexOf('.') + 1);
+                        domain += asuffix;
+                    }
                     if ((listDirectDomain.Find(x => x == domain)) != null)
                     {
                         domain = "";
@@ -240,14 +243,16 @@ namespace BaseUI
         public static string Start(string cmdArg, bool isSecond = false)
         {
             IntPtr result = IntPtr.Zero;
+            IntPtr args = $"{cmdArg} --log proxy.log".ToIntPtr();
             if (!isSecond)
             {
-                result = Start(softKeyOne, $"{cmdArg} --log proxy.log".ToIntPtr());
+                result = Start(softKeyOne, args);
             }
             else
             {
-                result = Start(softKeyTwo, $"{cmdArg} --log proxy.log".ToIntPtr());
+                result = Start(softKeyTwo, args);
             }
+            Marshal.FreeHGlobal(args);
             return ToString(result);
         }
 
