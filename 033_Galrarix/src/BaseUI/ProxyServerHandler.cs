@@ -22,6 +22,7 @@ namespace BaseUI
             }
             catch (Exception ex)
             {
+                IsStartProxy = false;
                 return "工作站启用失败," + ex.Message;
             }
         }
@@ -30,6 +31,7 @@ namespace BaseUI
         {
        
             ProxySdk.Stop();
+            IsStartProxy = false;
         }
     }
 }
