@@ -90,7 +90,7 @@ namespace BaseUI
         {
             try
             {
-                TcpClient tcpClient = new TcpClient();
+                TcpClient tcpClient = null;
                 if (proxyType == ProxyType.SOCK)
                 {
                     Socks5ProxyClient socks5Proxy = new Socks5ProxyClient(ProxyAddress, ProxyPort);
@@ -100,6 +100,7 @@ namespace BaseUI
                         tcpClient.Close();
                         return true;
                     }
+                    tcpClient.Close();
                 }
                 else
                 {
@@ -110,6 +111,7 @@ namespace BaseUI
                         tcpClient.Close();
                         return true;
                     }
+                    tcpClient.Close();
                 }
             }
             catch (Exception)
