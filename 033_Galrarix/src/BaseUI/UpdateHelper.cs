@@ -126,7 +126,7 @@ namespace BaseUI
                 return false;
 
             //最新版本小于等于当前版本
-            if (MainVersion >= new Version(NewUpdateInfo.MainProgVersion))
+            if (MainVersion >= GetMainNewVersion())
                 return true;
 
             bool forceupdate = NewUpdateInfo.IsForceUpdate == 1 ? true : false;
@@ -208,8 +208,9 @@ namespace BaseUI
                     p.Start();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                AppUtility.WriteLog("mdbox_update", @"启动升级程序失败," + ex.Message);
                 CloseUpdateExe();
             }
         }
@@ -243,7 +244,11 @@ namespace BaseUI
         private bool IsStartUpgrade()
         {
             bool createdNew = true;
-            Mutex instance = new Mutex(true, "MdBoxUpdate", out createdNew);
+            using (Mutex instance = new Mutex(true, "MdBoxUpdate", out createdNew))
+            {
+                if (createdNew)
+                    instance.ReleaseMutex();
+            }
             return !createdNew;
         }
 
