@@ -243,10 +243,25 @@ namespace Galrarix.B
                         {
                             Directory.CreateDirectory(strBordSourcePath);
                         }
-                        CheckZipEntries(strBordTargetPath, strBordSourcePath);
-                        fz.ExtractZip(strBordTargetPath, strBordSourcePath, "");
+                        try
+                        {
+                            CheckZipEntries(strBordTargetPath, strBordSourcePath);
+                            fz.ExtractZip(strBordTargetPath, strBordSourcePath, "");
 
-                        Galrarix.B.db.BLL.ImportLocalData.ImportData(LoadLanImportDataObj(strBordSourcePath));
+                            Galrarix.B.db.BLL.ImportLocalData.ImportData(LoadLanImportDataObj(strBordSourcePath));
+                        }
+                        catch
+                        {
+                            LanNetPackArray.Remove();
+                            try
+                            {
+                                Directory.Delete(strBordSourcePath, true);
+                            }
+                            catch
+                            {
+                            }
+                            continue;
+                        }
                         DirectoryInfo dir = new DirectoryInfo(strBordSourcePath);
                         DirectoryInfo[] compdir = dir.GetDirectories();
                         string datapath = startpath + @"data\";
