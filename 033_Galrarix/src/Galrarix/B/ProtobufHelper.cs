@@ -51,7 +51,14 @@ namespace Galrarix.B
         {
             // The array is sized from Length, so the stream must support seeking.
             byte[] bytes = new byte[stream.Length];
-            stream.Read(bytes, 0, bytes.Length);
+            stream.Seek(0, SeekOrigin.Begin);
+            int offset = 0;
+            while (offset < bytes.Length)
+            {
+                int n = stream.Read(bytes, offset, bytes.Length - offset);
+                if (n == 0) break;
+                offset += n;
+            }
             // 设置当前流的位置为流的开始  
             stream.Seek(0, SeekOrigin.Begin);
             return bytes;
