@@ -98,7 +98,7 @@ namespace Galrarix.B.Support
             }
             catch (Exception ex)
             {
-
+                MessageBoxEx.Show(ex.Message, "截屏", MessageBoxButton.OK, MessageBoxImage.Warning);
             }
         }
 
@@ -131,7 +131,7 @@ namespace Galrarix.B.Support
                 // A GUID file name keeps repeated screenshots from overwriting each other in the
                 // temp folder.
                 var filePath = System.IO.Path.GetTempPath() + Guid.NewGuid().ToString("N") + ".jpg";
-                clone.Save(filePath);
+                clone.Save(filePath, System.Drawing.Imaging.ImageFormat.Jpeg);
                 clone.Dispose();
 
                 // isTemp = true marks the file for deletion in clearData.
@@ -315,8 +315,7 @@ namespace Galrarix.B.Support
                 this.wait.Visibility = Visibility.Visible;
                 Task.Factory.StartNew(() =>
                 {
-                    // Runs off the UI thread; the form stays open with the wait overlay showing
-                    // unless State is "1".
+                    // Runs off the UI thread; the form stays open unless State is "1".
                     json = WebAPI.Post(strUrl, strObj);
                     if (MdConvert.ToString(json.Get("State"), "") == "1")
                     {
@@ -340,7 +339,8 @@ namespace Galrarix.B.Support
                                     var obj = d["State"];
                                     if (obj.ToString() != "1")
                                     {
-                                        msg = MdConvert.ToString(json.Get("Message"), "");
+                                        object m;
+                                        msg = d.TryGetValue("Message", out m) ? MdConvert.ToString(m, "") : "";
                                         this.Dispatcher.Invoke(new Action(() =>
                                         {
                                             MessageBoxEx.Show(msg, "附件上传", MessageBoxButton.OK, MessageBoxImage.Warning);
@@ -369,7 +369,23 @@ namespace Galrarix.B.Support
 
                         }));
                     }
-                });
+                    else
+                    {
+                        msg = MdConvert.ToString(json.Get("Message"), "");
+                        this.Dispatcher.Invoke(new Action(() =>
+                        {
+                            this.wait.Visibility = Visibility.Hidden;
+                            MessageBoxEx.Show(msg, "", MessageBoxButton.OK, MessageBoxImage.Warning);
+                        }));
+                    }
+                }).ContinueWith(t =>
+                {
+                    this.Dispatcher.Invoke(new Action(() =>
+                    {
+                        this.wait.Visibility = Visibility.Hidden;
+                        MessageBoxEx.Show(t.Exception.GetBaseException().Message, "", MessageBoxButton.OK, MessageBoxImage.Warning);
+                    }));
+                }, TaskContinuationOptions.OnlyOnFaulted);
             }
             catch (Exception ex)
             {
