@@ -213,8 +213,9 @@ namespace Galrarix.B
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBoxEx.Show(ex.Message);
             }
         }
 
@@ -249,8 +250,10 @@ namespace Galrarix.B
                     }
                 }
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            {
+                MessageBoxEx.Show(ex.Message);
+            }
         }
 
         /// <summary>
@@ -265,8 +268,8 @@ namespace Galrarix.B
             var target = menu.PlacementTarget as TreeViewLeaf;
             // selectid from the dialog becomes the company's new group.
             var obj = target.DataContext as CompanyObj;
-            obj.IsIntilizeDefaultLogo = false;
             if (obj == null) return;
+            obj.IsIntilizeDefaultLogo = false;
             frmPersonMove win = new frmPersonMove(MoveType.ResCompany, 0);
             win.Title = "移动资源企业";
             if (win.ShowDialog() == true)
@@ -484,7 +487,7 @@ namespace Galrarix.B
                 // It also raises the friend-delete change event.
                 ReMoveItem(parantgroup, target.ID, false);
                 //尝试去改变 图表
-                var ts = target.Parent as TreeViewEx;
+                var ts = tree as TreeViewEx;
                 if (ts != null)
                     ts.UpdateLeafCount();
 
