@@ -111,11 +111,11 @@ namespace Galrarix.B
         }
         public bool IsStartUpgrade()
         {
-            // Exactly one running bupdate counts as started. None, or two or more, gives false.
+            // One or more running bupdate processes count as started. None gives false.
             System.Diagnostics.Process[] ps = System.Diagnostics.Process.GetProcessesByName("bupdate");
             if (ps != null)
             {
-                if (ps.Length == 1)
+                if (ps.Length >= 1)
                 {
                     return true;
                 }
@@ -128,13 +128,13 @@ namespace Galrarix.B
         /// </summary>
         public void CloseUpdateExe()
         {
-            // Kills only when exactly one bupdate process is running.
+            // Kills every running bupdate process.
             System.Diagnostics.Process[] ps = System.Diagnostics.Process.GetProcessesByName("bupdate");
             if (ps != null)
             {
-                if (ps.Length == 1)
+                foreach (System.Diagnostics.Process proc in ps)
                 {
-                    ps[0].Kill();
+                    proc.Kill();
                 }
             }
         }
