@@ -411,7 +411,7 @@ namespace Galrarix.B
                             break;
                         case "plugin":
                             d = false;
-                            frmDownLoadPlugin plugin = new frmDownLoadPlugin(ls_args.Find(x => { return x.Contains("id="); }).Split('=')[1])
+                            frmDownLoadPlugin plugin = new frmDownLoadPlugin(ls_args.Find(x => { return x.StartsWith("id=") || x.Contains("?id="); }).Split('=')[1])
                             {
                                 IsNeedExit = true
                             };
@@ -444,6 +444,12 @@ namespace Galrarix.B
             }
             catch (Exception ex)
             {
+                DealWithException(ex.ToString());
+                if (!d && Application.Current.Windows.Count == 0)
+                {
+                    MessageBoxEx.Show(null, "参数有误！", "提示", MessageBoxButton.OK, MessageBoxImage.Exclamation);
+                    Environment.Exit(0);
+                }
             }
             return d;
         }
