@@ -76,7 +76,7 @@ namespace Galrarix.B.controls
                     // Size in MiB, for example 2097152 bytes gives 2.0.
                     returnValue.SizeUnitM = fileInfo.Length / 1024.0 / 1024.0;
 
-                    if (bmpExtension.ToUpper().IndexOf(returnValue.Extension.ToUpper()) > -1)
+                    if (returnValue.Extension.Length > 0 && bmpExtension.ToUpper().IndexOf(returnValue.Extension.ToUpper()) > -1)
                     {
                         try
                         {
@@ -132,6 +132,7 @@ namespace Galrarix.B.controls
             {
                 stream = new MemoryStream();
                 image.Save(stream, ImageFormat.Png);
+                stream.Position = 0;
 
                 ImageSourceConverter converter = new ImageSourceConverter();
                 returnValue = (ImageSource)converter.ConvertFrom(stream);
