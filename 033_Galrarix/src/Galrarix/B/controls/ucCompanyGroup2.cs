@@ -211,7 +211,10 @@ namespace Galrarix.B.controls
 
                 // Members with no organisation group (OrgGroupID 0 or not a number) are dropped,
                 // since they have no node to hang under.
-                listleaf.RemoveAll(x => MdConvert.ToInt32((x as UserObj).OrgGroupID, 0) == 0);
+                if (listleaf != null)
+                {
+                    listleaf.RemoveAll(x => MdConvert.ToInt32((x as UserObj).OrgGroupID, 0) == 0);
+                }
 
                 if (listleaf != null)
                 {
@@ -250,7 +253,10 @@ namespace Galrarix.B.controls
                         LeafType = 0,
                         DataContext = user
                     };
-                    parentgroup.Items.Add(additemUser);
+                    if (parentgroup != null)
+                    {
+                        parentgroup.Items.Add(additemUser);
+                    }
                     break;
                 case ActionType.Delete:
                     TreeViewGroup delparentgroup = listgroup.Find(x => x.ID == user.OrgGroupID);
@@ -276,8 +282,19 @@ namespace Galrarix.B.controls
                         group.Items.Remove(leaf);
                     }
 
+                    if (leaf == null)
+                    {
+                        leaf = new TreeViewLeaf()
+                        {
+                            ID = user.ID,
+                            LeafType = 0
+                        };
+                    }
                     leaf.DataContext = user;
-                    targetparentgroup.Items.Add(leaf);
+                    if (targetparentgroup != null)
+                    {
+                        targetparentgroup.Items.Add(leaf);
+                    }
                     break;
             }
             // Recounts the members after any change so that the counts in the group headers stay
@@ -347,11 +364,25 @@ namespace Galrarix.B.controls
                     TreeViewGroup movegroup = listgroup.Find(x => x.ID == orggroup.ID);
                     TreeViewGroup oldparentgroup = listgroup.Find(x => x.ID == movegroup.ParentID);
                     TreeViewItem newparentgroup = listgroup.Find(x => x.ID == orggroup.ParentID);
-                    oldparentgroup.Items.Remove(movegroup);
+                    if (oldparentgroup != null)
+                    {
+                        oldparentgroup.Items.Remove(movegroup);
+                    }
+                    else
+                    {
+                        this.Items.Remove(movegroup);
+                    }
                     // ParentID is updated before the group is re-added, so later lookups by parent
                     // find the group's new parent.
                     movegroup.ParentID = orggroup.ParentID;
-                    newparentgroup.Items.Add(movegroup);
+                    if (newparentgroup != null)
+                    {
+                        newparentgroup.Items.Add(movegroup);
+                    }
+                    else
+                    {
+                        this.Items.Add(movegroup);
+                    }
                     break;
             }
             base.UpdateLeafCount();
