@@ -145,7 +145,8 @@ namespace Galrarix.B.controls
 
         private void ReBindLogo()
         {
-            System.Windows.Controls.ItemCollection coll = this.Items;
+            List<object> coll = null;
+            this.Dispatcher.Invoke(new Action(() => { coll = this.Items.Cast<object>().ToList(); }));
             // The short pause lets the new leaves create their templates before FindName looks
             // inside them.
             System.Threading.Thread.Sleep(50);
