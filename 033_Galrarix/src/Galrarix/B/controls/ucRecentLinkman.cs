@@ -125,8 +125,12 @@ namespace Galrarix.B.controls
                                 logopath = ImageUtility.GetUserLogoPath(leaf.ID, user.CompID, false);
                             else
                                 logopath = ImageUtility.GetUserLogoPath(leaf.ID, 0, false);
-                            ControlTemplate tpl = leaf.Template;
-                            var obj = tpl.FindName("logopath", leaf) as Border;
+                            Border obj = null;
+                            this.Dispatcher.Invoke(new Action(() =>
+                            {
+                                ControlTemplate tpl = leaf.Template;
+                                obj = tpl.FindName("logopath", leaf) as Border;
+                            }));
                             if (obj != null)
                                 this.Dispatcher.Invoke(new Action(() =>
                                 {
