@@ -304,15 +304,18 @@ namespace Galrarix.B.controls
         }
         private void menuOffline_Click(object sender, RoutedEventArgs e)
         {
+            var oldOfflineType = UserConfig.OfflineType;
             try
             {
                 // OfflineType 1 is set before the state change, so handlers can tell a manual
-                // offline; any exception is ignored.
+                // offline; any exception restores the previous type and is shown to the user.
                 UserConfig.OfflineType = 1;
                 CommonDeleteEvent.ESetChangeLineState(false);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                UserConfig.OfflineType = oldOfflineType;
+                MessageBoxEx.Show(ex.Message, "切换状态", MessageBoxButton.OK, MessageBoxImage.Error);
             }
         }
         private void menuCloseVoice_Click(object sender, RoutedEventArgs e)
