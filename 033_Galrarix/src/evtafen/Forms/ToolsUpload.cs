@@ -78,10 +78,10 @@ namespace evtafen.Forms
                 try
                 {
                     Int64 fileSize = 0;
-                    // Recurses into folders and adds each file's x1024_2 value from
-                    // ToFormatLength, cast to Int64, so the 600 limit is compared with that sum.
+                    // Recurses into folders and adds each file's length in bytes, so the 600 MB
+                    // limit is compared with that sum.
                     GetAllFileSzie(listZipInfo, ref fileSize);
-                    if (fileSize > 600)
+                    if (fileSize > 600L * 1024 * 1024)
                     {
                         errorStr = "压缩文件失败,文件大小不能超过600MB.";
                     }
@@ -182,7 +182,7 @@ namespace evtafen.Forms
                     }
                     else
                     {
-                        size += (Int64)MdConvert.ToFormatLength(item, MdConvert.FileSize.x1024_2);
+                        size += new FileInfo(item).Length;
                     }
                 }
             }
