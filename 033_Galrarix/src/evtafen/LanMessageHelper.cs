@@ -289,7 +289,7 @@ namespace evtafen
                         // Zero task items means none of the given paths gave anything to send.
                         if (fileBuild.TaskItems.Length == 0)
                         {
-                            MainUI.ShowInfo("请选择有效的文件进行传输!", BaseNanUI.InfoState.Warning);
+                            MainUI.Invoke(new Action(() => MainUI.ShowInfo("请选择有效的文件进行传输!", BaseNanUI.InfoState.Warning)));
                             return;
                         }
                         else
@@ -604,7 +604,10 @@ namespace evtafen
         {
             // The match needs both group name and IPv4, so the same user online from another
             // address is not removed.
-            listHost.RemoveAll(x => x.GroupName == e.Host.GroupName && x.HostSub.Ipv4Address == e.Host.HostSub.Ipv4Address);
+            lock (objHostOnline)
+            {
+                listHost.RemoveAll(x => x.GroupName == e.Host.GroupName && x.HostSub.Ipv4Address == e.Host.HostSub.Ipv4Address);
+            }
             if (this.MainUI != null && MainUI.IsLoading == false)
             {
                 this.MainUI.ExecuteJavascript("onHostState('" + EscapeJs(e.Host.GroupName) + "',0)");
