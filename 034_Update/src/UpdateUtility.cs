@@ -341,6 +341,7 @@ namespace Update
                 }
                 catch (Exception)
                 {
+                    throw;
                 }
             }
             DirectoryInfo[] directories = source.GetDirectories();
