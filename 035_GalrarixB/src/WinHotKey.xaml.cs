@@ -85,7 +85,7 @@ namespace Galrarix.B
             }
 
             //判断其他键
-            Key key = e.Key;
+            Key key = e.Key == Key.System ? e.SystemKey : e.Key;
             string key1 = key.ToString();
             // Only single-letter keys are kept as the main key. Key.S gives "S", while F12, D1,
             // Space or a modifier key itself have longer names and become empty.
