@@ -297,10 +297,8 @@ namespace Galrarix.B
             {
                 try
                 {
-                    // Reloads UserConfig from UserSysConfig.GetConfigInfo before any folder is
-                    // moved. The change notice is queued with BeginInvoke, so the task does not
-                    // wait for it to run.
-                    UserConfig.InitUserConfig(UserSysConfig.GetConfigInfo()); //初始化个性化信息
+                    // The change notice is queued with BeginInvoke, so the task does not wait for
+                    // it to run.
                     this.Dispatcher.BeginInvoke(new Action(() =>
                     {
                         CmnDelegate.ESetChangeMsgNotice();
@@ -354,6 +352,7 @@ namespace Galrarix.B
                     // stored by the Move methods stay as they are.
                     if (UserSysConfig.SaveConfig(usconfigobj))
                     {
+                        UserConfig.InitUserConfig(UserSysConfig.GetConfigInfo()); //初始化个性化信息
                         this.Dispatcher.Invoke(new Action(() =>
                         {
                             gridWait.Visibility = Visibility.Hidden;
@@ -379,6 +378,7 @@ namespace Galrarix.B
                 }
                 finally
                 {
+                    Galrarix.B.CmnDelegate.MoveFileProgressEvent -= new CmnDelegate.MoveFileProgressEventHandler(MoveFileProgress);
                     // The window closes after success, failure or an exception alike.
                     this.Dispatcher.Invoke(new Action(() =>
                     {
@@ -469,9 +469,9 @@ namespace Galrarix.B
                 }
                 if (dilist2.Count > 0)
                 {
-                    // Ordering is by string, not by number. Given "1.2.0" and "1.1.5", "1.2.0"
+                    // Ordering is by version number. Given "1.10.0" and "1.9.0", "1.10.0"
                     // comes first and its Plugin.xml is read.
-                    dilist2 = dilist2.OrderByDescending(x => x.Name).ToList();
+                    dilist2 = dilist2.OrderByDescending(x => { Version v; return Version.TryParse(x.Name, out v) ? v : new Version(); }).ToList();
                     DirectoryInfo newdi = dilist2.FirstOrDefault(); //最新目录
                     string newfilepath = newdi.FullName + "\\Plugin.xml";
                     if (File.Exists(newfilepath))
@@ -590,9 +590,10 @@ namespace Galrarix.B
                     oldpath = UserSysConfig.PluginSavePath;
                 }
 
-                // Only folders of locally known plugins, named by GUID, are moved. Each one is
-                // copied and then the old folder is deleted; a failure in either step is
-                // swallowed, so the remaining plugins still move. Example: with oldpath
+                // Only folders of locally known plugins, named by GUID, are moved. All are
+                // copied first and the old folders deleted afterwards; a failed copy of an
+                // existing folder stops the move before anything is deleted or stored, while a
+                // failed delete is swallowed. Example: with oldpath
                 // C:\App\Plugin\ and GUID g, C:\App\Plugin\g\ becomes path + g\.
                 List<PluginObj> listlocalplugin = Plugin.GetAllLocalPlugin();
                 foreach (PluginObj plugin in listlocalplugin)
@@ -600,6 +601,19 @@ namespace Galrarix.B
                     try
                     {
                         AppUtility.CopyDir(oldpath + plugin.GUID + "\\", path + plugin.GUID + "\\");
+                    }
+                    catch (Exception)
+                    {
+                        if (Directory.Exists(oldpath + plugin.GUID + "\\"))
+                        {
+                            throw;
+                        }
+                    }
+                }
+                foreach (PluginObj plugin in listlocalplugin)
+                {
+                    try
+                    {
                         try
                         {
                             System.IO.Directory.Delete(oldpath + plugin.GUID + "\\", true);
@@ -657,11 +671,14 @@ namespace Galrarix.B
                 }
                 catch (Exception)
                 {                   
+                    if (Directory.Exists(oldpath))
+                    {
+                        throw;
+                    }
                 }
-                finally
                 {
-                    // This finally block runs even when the copy throws, so the new path is always
-                    // stored and the parts library initialised again.
+                    // This block runs only when the copy succeeded or there was no old data
+                    // folder, so the new path is stored and the parts library initialised then.
                     this.Dispatcher.Invoke(new Action(() =>
                     {
                         txtTip.Text = "文件移动完成，正在初始化配件库...";
@@ -747,10 +764,14 @@ namespace Galrarix.B
                     catch (Exception)
                     {
 
+                        if (Directory.Exists(UserConfig.PrivatePath))
+                        {
+                            LoggedUser.SavePrivatePath(UserConfig.PrivatePath);
+                            throw;
+                        }
                     }
-                    finally
                     {
-                        // Set in finally, so the new folder takes effect even if the copy threw.
+                        // Set once the copy is done, so the new folder takes effect only then.
                         UserConfig.PrivatePath = path;
                         this.Dispatcher.Invoke(new Action(() =>
                         {
