@@ -46,8 +46,8 @@ namespace Galrarix.B
         private void InitializeJoinCompList()
         {
             // Set only when a non-null list came back. On an exception or a null list it stays
-            // false, and the finally block then waits 500 ms and calls this method again on the
-            // same background thread, repeating until a list arrives.
+            // false, and the finally block then waits 500 ms and calls this method again on a
+            // new background task, repeating until a list arrives.
             bool isok = false;
             try
             {
@@ -76,6 +76,7 @@ namespace Galrarix.B
             }
             catch (System.Exception ex)
             {
+                System.Diagnostics.Trace.WriteLine(ex.ToString());
             }
             finally
             {
@@ -89,7 +90,7 @@ namespace Galrarix.B
                 else
                 {
                     System.Threading.Thread.Sleep(500);
-                    InitializeJoinCompList();
+                    System.Threading.Tasks.Task.Factory.StartNew(() => { InitializeJoinCompList(); });
                 }
             }
 
