@@ -18,6 +18,7 @@ namespace Galrarix.B
         public ucChooseItem(UserObj obj)
         {
             InitializeComponent();
+            this.Tag = obj;
             System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
                 string logopath = ImageUtility.GetUserLogoPath(obj.ID, obj.CompID, false, "");
