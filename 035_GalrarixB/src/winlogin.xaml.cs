@@ -151,8 +151,10 @@ namespace Galrarix.B
                                                 imgHead.IconUrl = ImageSourceHelper.GetImageSourceByFile(ImageUtility.GetUserLogoPath(obj.ID, obj.CompID, false, ""));
                                             }));
                                             //本地临时添加按确定按钮进入系统，看到系统界面
+                                            bool isLogged = false;
                                             DoLogin(obj.MdtNumber, AppUtility.Decrypt(password), () =>
                                             {
+                                                isLogged = true;
                                                 // On success the dialog is only closed; unlike
                                                 // OnlineLogin, the stored password and auto-login
                                                 // settings are not written again.
@@ -162,6 +164,13 @@ namespace Galrarix.B
                                                     this.Close();
                                                 }));
                                             });
+                                            if (!isLogged)
+                                            {
+                                                Dispatcher.Invoke(new Action(() =>
+                                                {
+                                                    LoadLoggedUserList();
+                                                }));
+                                            }
                                         }
                                         else
                                         {
@@ -416,16 +425,17 @@ namespace Galrarix.B
 
             bool isCanExecute = true;
             UserObj userObj = null;
-            // With no match the error is shown, and isCanExecute blocks the final setup step.
+            // With no match the error is shown once and the login ends here.
             if (listuser.Count == 0)
             {
                 Dispatcher.Invoke(new Action(() =>
                 {
                     MessageBoxEx.Show("用户登录错误,该用户不存在!", "用户登录", MessageBoxButton.OK, MessageBoxImage.Error);
+                    ChangeControlEnable(true);
                 }));
 
-                ChangeControlEnable(true);
                 isCanExecute = false;
+                return;
             }
             // A single match is used directly; several matches go through the local history below.
             if (listuser.Count == 1)
@@ -457,9 +467,9 @@ namespace Galrarix.B
                     Dispatcher.Invoke(new Action(() =>
                     {
                         MessageBoxEx.Show("用户登录错误,该用户不存在!", "用户登录", MessageBoxButton.OK, MessageBoxImage.Error);
+                        ChangeControlEnable(true);
                     }));
 
-                    ChangeControlEnable(true);
                     isCanExecute = false;
                 }
 
@@ -617,6 +627,10 @@ namespace Galrarix.B
                 try
                 {
                     mutex.ReleaseMutex();
+                }
+                catch (Exception) { }
+                try
+                {
                     mutex.Dispose();
                 }
                 catch (Exception) { }
@@ -808,6 +822,7 @@ namespace Galrarix.B
                 if (!isahaveMutex)//已经登录
                 {
                     MessageBoxEx.Show("该帐号正在使用，请退出后再删除！", "删除记录", MessageBoxButton.OK, MessageBoxImage.Information);
+                    mutex.Dispose();
                     return;
                 }
                 mutex.ReleaseMutex();
@@ -844,10 +859,9 @@ namespace Galrarix.B
                             // which is then removed from the list.
                             ComboBoxItem comboboxItem2 = Utils.FindVisualParent<ComboBoxItem>(sender as DependencyObject);
                             cbListUser.Items.Remove(comboboxItem2);
-                            // Only a selection past the first item keeps UserConfig pointed at an
-                            // account; index 0 or no selection resets the ID, account and path to
-                            // 0 and empty.
-                            if (cbListUser.SelectedIndex > 0)
+                            // Any remaining selection keeps UserConfig pointed at that account;
+                            // no selection resets the ID, account and path to 0 and empty.
+                            if (cbListUser.SelectedIndex > -1)
                             {
                                 UserObj userframe = ((cbListUser.SelectedItem as ComboBoxItem)).Tag as UserObj;
 
