@@ -113,6 +113,7 @@ namespace NX_CS_Outputpdf
             {
                 theSession = NXOpen.Session.GetSession();
                 theUFSession = UFSession.GetUFSession();
+                theUI = NXOpen.UI.GetUI();
 
                 //--任意NX模型必须存有部件，如果找不到则创建一个-------------------------
 
@@ -141,6 +142,10 @@ namespace NX_CS_Outputpdf
 
                     // Get the display part.
                     NXOpen.Part displayPart1 = theSession.Parts.Display;
+                    theFilenew.Destroy();
+                }
+                else
+                {
                     theFilenew.Destroy();
                 }
 
@@ -548,10 +553,9 @@ namespace NX_CS_Outputpdf
                             //判断文件类型是否为工程图文件，不是则return
                             if (!IsDrawingType(strFile))
                             {
-                                // Returning here stops the whole selection at the first file
-                                // without drawings. Files after it in the same pick are not added.
-                                // The folder add below skips such files instead.
-                                return 0;
+                                // A file without drawings is skipped, and later files in the same
+                                // pick are still added, as in the folder add below.
+                                continue;
                             }
 
                             string strPath = System.IO.Path.GetDirectoryName(strFile);
@@ -851,6 +855,7 @@ namespace NX_CS_Outputpdf
             int errorCode = 0;
             bool bIsSucceeded = false;                      //用于控制是否输出成功
             ArrayList ChildDrawingSheet = new ArrayList();  //用于存储当前文件子部件中的工程图名称
+            PrintPDFBuilder pdfbuilder = null;
             try
             {
                 //文件路径
@@ -929,22 +934,21 @@ namespace NX_CS_Outputpdf
                         // Set at the start of each pass, so the listing is written once any export
                         // pass has begun.
                         bIsSucceeded = true;
-                        // Replaces every ".prt" in the name, not just the extension, for example
-                        // "a.prt" gives "a.pdf".
-                        outpdfname = strName.Replace(".prt", ".pdf");
+                        // Replaces the extension, whatever its case, for example "a.prt" gives
+                        // "a.pdf".
+                        outpdfname = System.IO.Path.ChangeExtension(strName, ".pdf");
 
                         string strTemp = String.Empty;
                         if (m_bIsAddTime)
                         {
-                            // The stamp uses "hh", the 12-hour clock, so a morning and an evening
-                            // run at the same minute give the same name. It is inserted at the
+                            // The stamp uses "HH", the 24-hour clock. It is inserted at the
                             // first dot, so "a.b.pdf" becomes "a_<stamp>.b.pdf".
-                            strTemp = "_" + System.DateTime.Now.ToString("yyyyMMddhhmm");
+                            strTemp = "_" + System.DateTime.Now.ToString("yyyyMMddHHmm");
                             nIndex = outpdfname.IndexOf(".");
                             outpdfname = outpdfname.Insert(nIndex, strTemp);
                         }
 
-                        PrintPDFBuilder pdfbuilder = workpart.PlotManager.CreatePrintPdfbuilder();
+                        pdfbuilder = workpart.PlotManager.CreatePrintPdfbuilder();
                         // Scale starts at 1 on every pass. Only the "比例因子" size option replaces
                         // it.
                         pdfbuilder.Scale = 1;
@@ -1256,6 +1260,7 @@ namespace NX_CS_Outputpdf
                         //输出
                         NXObject nXObject = pdfbuilder.Commit();
                         pdfbuilder.Destroy();
+                        pdfbuilder = null;
 
                         if (m_bIsCustomPdfPath)
                         {
@@ -1265,16 +1270,20 @@ namespace NX_CS_Outputpdf
                             // backslash, so later files see it as existing and move there too.
                             if (!System.IO.Directory.Exists(m_strCustomPdfPath))
                             {
-                                System.IO.Directory.CreateDirectory(strPath + m_strCustomPdfPath);
+                                if (!System.IO.Path.IsPathRooted(m_strCustomPdfPath))
+                                {
+                                    m_strCustomPdfPath = strPath + m_strCustomPdfPath;
+                                }
+                                System.IO.Directory.CreateDirectory(m_strCustomPdfPath);
 
-                                m_strCustomPdfPath = strPath + m_strCustomPdfPath + "\\";
+                                m_strCustomPdfPath = m_strCustomPdfPath + "\\";
                             }
 
                             // An existing PDF of the same name in the custom folder is not
                             // replaced. The new file then stays beside the part.
-                            if (!System.IO.File.Exists(m_strCustomPdfPath + outpdfname))
+                            if (!System.IO.File.Exists(System.IO.Path.Combine(m_strCustomPdfPath, outpdfname)))
                             {
-                                source.MoveTo(m_strCustomPdfPath + outpdfname);
+                                source.MoveTo(System.IO.Path.Combine(m_strCustomPdfPath, outpdfname));
                             }
 
                         }
@@ -1285,6 +1294,10 @@ namespace NX_CS_Outputpdf
             catch (Exception ex)
             {
                 errorCode = 1;
+                if (pdfbuilder != null)
+                {
+                    pdfbuilder.Destroy();
+                }
                 theUI.NXMessageBox.Show("Block Styler", NXMessageBox.DialogType.Error, ex.ToString());
             }
 
@@ -1410,8 +1423,8 @@ namespace NX_CS_Outputpdf
         }        
         /// <summary>
         /// Applies menu actions. A node whose text ends in ".prt" is a file. Any other node is a
-        /// folder whose children are files. Substring needs display text of at least four
-        /// characters.
+        /// folder whose children are files. The extension is read from the display text, so any
+        /// text length works.
         /// </summary>
         public void OnMenuSelectionCallback(NXOpen.BlockStyler.Tree tree, NXOpen.BlockStyler.Node node, int menuItemID)
         {
@@ -1425,7 +1438,7 @@ namespace NX_CS_Outputpdf
             if (menuItemID == 0)
             {
                 string sFileName = node.DisplayText;
-                string prtIdent = sFileName.Substring(sFileName.Length - 4);
+                string prtIdent = System.IO.Path.GetExtension(sFileName);
                 if (prtIdent == ".prt")
                 {
                     node.DisplayIcon = "check";
@@ -1449,7 +1462,7 @@ namespace NX_CS_Outputpdf
             else if (menuItemID == 1)
             {
                 string sFileName = node.DisplayText;
-                string prtIdent = sFileName.Substring(sFileName.Length - 4);
+                string prtIdent = System.IO.Path.GetExtension(sFileName);
                 if (prtIdent == ".prt")
                 {
                     node.DisplayIcon = "cancel";
@@ -1473,7 +1486,7 @@ namespace NX_CS_Outputpdf
                 // "Only print" on a file cancels its siblings and checks it. On a folder it checks
                 // that folder's files and cancels every other folder's files.
                 string sFileName = node.DisplayText;
-                string prtIdent = sFileName.Substring(sFileName.Length - 4);
+                string prtIdent = System.IO.Path.GetExtension(sFileName);
                 if (prtIdent == ".prt")
                 {
                     //父节点
@@ -1523,7 +1536,7 @@ namespace NX_CS_Outputpdf
                 // The reverse of item 2: the chosen file or folder is cancelled, and everything
                 // else in its scope is checked.
                 string sFileName = node.DisplayText;
-                string prtIdent = sFileName.Substring(sFileName.Length - 4);
+                string prtIdent = System.IO.Path.GetExtension(sFileName);
                 if (prtIdent == ".prt")
                 {
                     //父节点
@@ -1570,7 +1583,7 @@ namespace NX_CS_Outputpdf
             else if (menuItemID == 4)
             {
                 string sFileName = node.DisplayText;
-                string prtIdent = sFileName.Substring(sFileName.Length - 4);
+                string prtIdent = System.IO.Path.GetExtension(sFileName);
                 if (prtIdent == ".prt")
                 {
                     //父节点
