@@ -270,10 +270,12 @@ public partial class setdlg
             if (m_bIsChildPath)
             {
                 stringLower.Show = true;
+                stringLower.Value = m_strCustomPdfPath;
             }
             if (toggleAny.Value)
             {
                 nativeFolderBrowserAny.Show = true;
+                nativeFolderBrowserAny.Path = m_strCustomPdfPath;
             }
 
             // 默认的宽度显示
@@ -294,7 +296,8 @@ public partial class setdlg
 
                 // 默认勾选自定义宽度
                 toggleCustomWidth.Value = true;
-                enumSelectWidth.Show = true;
+                enumSelectWidth.Show = false;
+                stringCustomWidth.Show = true;
             }
 
             // 输出比例默认方式
@@ -310,9 +313,9 @@ public partial class setdlg
                 group.Show = true;
             }
 
-            // Only the metric toggle is set from the stored units. The inch toggle keeps its state
-            // from the dialog layout or the previous show.
+            // Both unit toggles are set from the stored units.
             toggleMetric.Value = !m_bIsEngUnits;
+            toggleInch.Value = m_bIsEngUnits;
             stringXSize.Value = m_strXSize;
             stringYSize.Value = m_strYSize;
             stringFactor.Value = m_strSizeFactor;
@@ -568,6 +571,7 @@ public partial class setdlg
             if (toggleLocal.Value)
             {
                 m_bIsCustomPdfPath = false;
+                m_bIsChildPath = false;
             }
             else
             {
