@@ -236,13 +236,14 @@ namespace NXOpen.UF
 			}
 			int count = num_callout_strings;
 			_CalloutString[] nativeStrings = new _CalloutString[count];
-			// Each element is read from the same calloutPtr, which never advances, so every entry
-			// is built from the first native record. The count comes from num_callout_strings;
+			// Each element is read from calloutPtr, which advances by one native record per entry.
+			// The count comes from num_callout_strings;
 			// zero yields an empty array.
 			callout_strings = new UFGdt.CalloutString[count];
 			for (int i = 0; i < count; i++)
 			{
 				nativeStrings[i] = (_CalloutString) System.Runtime.InteropServices.Marshal.PtrToStructure(calloutPtr, typeof(_CalloutString));
+				calloutPtr = (System.IntPtr) ((byte*) (void*) calloutPtr + System.Runtime.InteropServices.Marshal.SizeOf(typeof(_CalloutString)));
 				callout_strings[i].tolerance = nativeStrings[i].tolerance;
 				callout_strings[i].type = nativeStrings[i].type;
 				callout_strings[i]._string = Util.ArrayFromSM(nativeStrings[i]._string);
@@ -667,9 +668,9 @@ namespace NXOpen.UF
 						cursor += referenceSize;
 					}
 				}
-				// The reference block is released with FreeHGlobal right after copying, and the
+				// The reference block is released with SM_free right after copying, and the
 				// field is cleared so the local copy no longer holds the freed address.
-				System.Runtime.InteropServices.Marshal.FreeHGlobal(nativeData[i].primary);
+				Util.SM_free((void*) nativeData[i].primary);
 				nativeData[i].primary = System.IntPtr.Zero;
 				referenceCount = 1;
 				referenceSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(DrfReference));
@@ -686,7 +687,7 @@ namespace NXOpen.UF
 						cursor += referenceSize;
 					}
 				}
-				System.Runtime.InteropServices.Marshal.FreeHGlobal(nativeData[i].secondary);
+				Util.SM_free((void*) nativeData[i].secondary);
 				nativeData[i].secondary = System.IntPtr.Zero;
 				referenceCount = 1;
 				referenceSize = System.Runtime.InteropServices.Marshal.SizeOf(typeof(DrfReference));
@@ -703,7 +704,7 @@ namespace NXOpen.UF
 						cursor += referenceSize;
 					}
 				}
-				System.Runtime.InteropServices.Marshal.FreeHGlobal(nativeData[i].tertiary);
+				Util.SM_free((void*) nativeData[i].tertiary);
 				nativeData[i].tertiary = System.IntPtr.Zero;
 			}
 		}
