@@ -312,7 +312,7 @@ namespace NXOpen.UF
             family_data.subtype = __marshalled_family_data.subtype;
             family_data.attribute_count = __marshalled_family_data.attribute_count;
             family_data.member_count = __marshalled_family_data.member_count;
-            family_data.attributes = NXOpen.Utilities.Util.ArrayFromSM(__marshalled_family_data.attributes);
+            family_data.attributes = NXOpen.Utilities.Util.ArrayFromSM(__marshalled_family_data.attribute_count, __marshalled_family_data.attributes);
             family_data.name = NXOpen.Utilities.Util.ArrayFromSM(__marshalled_family_data.name);
         }
         public void AskInstanceData(Tag instance, out Tag family, out int member_index)
