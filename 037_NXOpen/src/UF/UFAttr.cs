@@ -597,6 +597,13 @@ namespace NXOpen.UF
             Util.FreePointer(__iter.title, true);
             if (__result != 0)
                 throw Util.CreateException(__result);
+            iter.check_category = __iter.check_category;
+            iter.type = __iter.type;
+            iter.index = __iter.index;
+            iter.include_also_unset = __iter.include_also_unset;
+            iter.include_only_unset = __iter.include_only_unset;
+            iter.include_only_pdm_based = __iter.include_only_pdm_based;
+            iter.__initialized = __iter.__initialized;
             // Native strings become managed strings through ArrayFromSM. Scalar fields are copied
             // as they are.
             info.type = __info.type;
