@@ -121,8 +121,8 @@ namespace NXOpen.UF
             length = Marshal.SizeOf(typeof(AppData));
             for (int i = 0; i < count; i++)
             {
-                // These blocks come from AllocHGlobal, and nothing in this method hands them to
-                // Marshal.FreeHGlobal.
+                // These blocks come from AllocHGlobal and are handed to Marshal.FreeHGlobal after
+                // the native call.
                 datas[i] = Marshal.AllocHGlobal(length);
                 Marshal.StructureToPtr(app_data[i], datas[i], false);
             }
@@ -130,6 +130,11 @@ namespace NXOpen.UF
             JAM.StartUFCall();
             num2 = _AppendBndFromCurve(object_tag, type, count, curves, ref boundary_data2, datas);
             JAM.EndUFCall();
+            for (int k = 0; k < count; k++)
+            {
+                Marshal.FreeHGlobal(datas[k]);
+            }
+            Marshal.FreeHGlobal(boundary_data2.app_data);
             // The exception is thrown only after EndUFCall, so the call bracket is closed even
             // when the native call fails.
             if (num2 != 0)
@@ -139,8 +144,8 @@ namespace NXOpen.UF
         }
 
         /// <summary>
-        /// Unlike the curve variant, this one has no null check on boundary_data.app_data. A null
-        /// array throws NullReferenceException before the native call.
+        /// Like the curve variant, a null boundary_data.app_data leaves the native pointer at its
+        /// default zero value.
         /// </summary>
         public unsafe void AppendBndFromFace(Tag object_tag, CamGeomType type, Tag face, ref BoundaryData boundary_data)
         {
@@ -155,20 +160,24 @@ namespace NXOpen.UF
             boundary_data2.ignore_holes = boundary_data.ignore_holes;
             boundary_data2.ignore_islands = boundary_data.ignore_islands;
             boundary_data2.ignore_chamfers = boundary_data.ignore_chamfers;
-            length = Marshal.SizeOf(typeof(AppData));
-            // The boundary-level AppData entries are packed into one contiguous unmanaged block,
-            // SizeOf(AppData) bytes per entry.
-            boundary_data2.app_data = Marshal.AllocHGlobal((int) (length * boundary_data.app_data.Length));
-            numPtr = (byte*) boundary_data2.app_data.ToPointer();
-            for (int i = 0; i < boundary_data.app_data.Length; i++)
+            if (boundary_data.app_data != null)
             {
-                Marshal.StructureToPtr(boundary_data.app_data[i], new IntPtr((void*) numPtr), false);
-                numPtr += length;
+                length = Marshal.SizeOf(typeof(AppData));
+                // The boundary-level AppData entries are packed into one contiguous unmanaged block,
+                // SizeOf(AppData) bytes per entry.
+                boundary_data2.app_data = Marshal.AllocHGlobal((int) (length * boundary_data.app_data.Length));
+                numPtr = (byte*) boundary_data2.app_data.ToPointer();
+                for (int i = 0; i < boundary_data.app_data.Length; i++)
+                {
+                    Marshal.StructureToPtr(boundary_data.app_data[i], new IntPtr((void*) numPtr), false);
+                    numPtr += length;
+                }
             }
             int num3 = 0;
             JAM.StartUFCall();
             num3 = _AppendBndFromFace(object_tag, type, face, ref boundary_data2);
             JAM.EndUFCall();
+            Marshal.FreeHGlobal(boundary_data2.app_data);
             if (num3 != 0)
             {
                 throw Util.CreateException(num3);
