@@ -14,7 +14,7 @@ namespace NXOpen.UF
         [DllImport("libufun.dll", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="UF_CAMBND_WEDM_append_item_ude")]
         internal static extern int _AppendItemUde(IntPtr item, int pass_num, CambndUdeSetType set_type, [MarshalAs(UnmanagedType.LPStr)] string ude_name, out IntPtr ude, [MarshalAs(UnmanagedType.U1)] out bool response);
         [DllImport("libufun.dll", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="UF_CAMBND_WEDM_ask_item_udes")]
-        internal static extern int _AskItemUdes(IntPtr item, CambndUdeSetType set_type, int pass_num, out int num_udes, out IntPtr[] udes);
+        internal static extern unsafe int _AskItemUdes(IntPtr item, CambndUdeSetType set_type, int pass_num, out int num_udes, out IntPtr* udes);
         /// <summary>
         /// This call takes no pass_num, so it acts on the whole set regardless of pass.
         /// </summary>
@@ -44,15 +44,17 @@ namespace NXOpen.UF
         /// Note the parameter order here: set_type comes before pass_num, while AppendItemUde and
         /// DeleteItemUde take pass_num first.
         /// </summary>
-        public void AskItemUdes(IntPtr item, CambndUdeSetType set_type, int pass_num, out int num_udes, out IntPtr[] udes)
+        public unsafe void AskItemUdes(IntPtr item, CambndUdeSetType set_type, int pass_num, out int num_udes, out IntPtr[] udes)
         {
             JAM.StartUFCall();
-            int num = _AskItemUdes(item, set_type, pass_num, out num_udes, out udes);
+            IntPtr* udesPtr;
+            int num = _AskItemUdes(item, set_type, pass_num, out num_udes, out udesPtr);
             JAM.EndUFCall();
             if (num != 0)
             {
                 throw Util.CreateException(num);
             }
+            udes = Util.ArrayFromSM(num_udes, udesPtr);
         }
 
         public void DeleteAllItemUdes(IntPtr item, CambndUdeSetType set_type)
