@@ -67,6 +67,8 @@ namespace NXOpen.UF
             // built above.
             __result = _AppendCustomPoints(object_tag, point_type, count, be_point_data);
             JAM.EndUFCall();
+            for(int ii = 0; ii < count; ii++)
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(be_point_data[ii]);
             // A nonzero return is a native error code. It becomes a managed exception, so callers
             // never see a status value.
             if (__result != 0) throw Util.CreateException(__result);
@@ -127,6 +129,8 @@ namespace NXOpen.UF
             // pointer array built above.
             __result = _AppendItems(object_tag, geometry_type, count, entity_list, be_app_data);
             JAM.EndUFCall();
+            for(int ii = 0; ii < count; ii++)
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(be_app_data[ii]);
             if (__result != 0) throw Util.CreateException(__result);
             return ;
         }
