@@ -222,6 +222,8 @@ namespace NXOpen.UF
             JAM.EndUFCall();
             if (num3 != 0)
             {
+                Marshal.FreeHGlobal(outcut_levels.cut_levels);
+                Marshal.FreeHGlobal(outcut_levels.top_off_levels);
                 throw Util.CreateException(num3);
             }
             // The native call hands back a pointer to exactly one level, so one entry is read into
@@ -235,6 +237,8 @@ namespace NXOpen.UF
                 level_data_ptr_addr[k] = (CutLevelSingle) Marshal.PtrToStructure((IntPtr) numPtr, typeof(CutLevelSingle));
                 numPtr += cb;
             }
+            Marshal.FreeHGlobal(outcut_levels.cut_levels);
+            Marshal.FreeHGlobal(outcut_levels.top_off_levels);
         }
 
         /// <summary>
@@ -269,6 +273,8 @@ namespace NXOpen.UF
             JAM.EndUFCall();
             if (num3 != 0)
             {
+                Marshal.FreeHGlobal(outcut_levels.cut_levels);
+                Marshal.FreeHGlobal(outcut_levels.top_off_levels);
                 throw Util.CreateException(num3);
             }
             // As in AskLevel, the native pointer refers to a single level, and it is copied into a
@@ -282,6 +288,8 @@ namespace NXOpen.UF
                 level_data_ptr_addr[k] = (CutLevelSingle) Marshal.PtrToStructure((IntPtr) numPtr, typeof(CutLevelSingle));
                 numPtr += cb;
             }
+            Marshal.FreeHGlobal(outcut_levels.cut_levels);
+            Marshal.FreeHGlobal(outcut_levels.top_off_levels);
         }
 
         /// <summary>
@@ -557,7 +565,7 @@ namespace NXOpen.UF
                         numPtr += num;
                     }
                 }
-                Marshal.FreeHGlobal(ptrArray[i].cut_levels);
+                Util.SM_free((void*) ptrArray[i].cut_levels);
                 ptrArray[i].cut_levels = IntPtr.Zero;
                 cut_levels_ptr_addr[i].num_top_off_levels = ptrArray[i].num_top_off_levels;
                 num2 = ptrArray[i].num_top_off_levels;
@@ -575,7 +583,7 @@ namespace NXOpen.UF
                         numPtr += num;
                     }
                 }
-                Marshal.FreeHGlobal(ptrArray[i].top_off_levels);
+                Util.SM_free((void*) ptrArray[i].top_off_levels);
                 ptrArray[i].top_off_levels = IntPtr.Zero;
             }
         }
