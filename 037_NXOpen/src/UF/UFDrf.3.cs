@@ -210,12 +210,13 @@ namespace NXOpen.UF
         {
             int ufCallResult;
             UFDrf._WeldSymbols weld_symbol_data1 = new UFDrf._WeldSymbols();
-            // The pointer made for reference_text is never passed to Util.FreePointer in this
-            // method.
+            // The pointer made for reference_text is passed to Util.FreePointer after the native
+            // call.
             weld_symbol_data1.sym_info_top = weld_symbol_data.sym_info_top; weld_symbol_data1.sym_info_bottom = weld_symbol_data.sym_info_bottom; weld_symbol_data1.extension = weld_symbol_data.extension; weld_symbol_data1.ident_line_type = weld_symbol_data.ident_line_type; weld_symbol_data1.peripheral_flag = weld_symbol_data.peripheral_flag; weld_symbol_data1.field_flag = weld_symbol_data.field_flag; weld_symbol_data1.staggered_flag = weld_symbol_data.staggered_flag; weld_symbol_data1.center_flag = weld_symbol_data.center_flag; weld_symbol_data1.num_lines = weld_symbol_data.num_lines; weld_symbol_data1.symbol_standard = weld_symbol_data.symbol_standard; weld_symbol_data1.reference_text = Util.ArrayToPointer(weld_symbol_data.reference_text); weld_symbol_data1.scale_factor = weld_symbol_data.scale_factor;
             // Changes the native call makes to weld_symbol_data1 are not copied back into the
             // caller's weld_symbol_data.
             JAM.StartUFCall(); ufCallResult = _CreateSideSeam(weld_symbol_tag, view_tag, _object, point, ref weld_symbol_data1); JAM.EndUFCall();
+            Util.FreePointer(weld_symbol_data1.reference_text, true);
             if (ufCallResult != 0) throw Util.CreateException(ufCallResult);
         }
         public void CreateSymCline(ref UFDrf.Object object1, ref UFDrf.Object object2, out Tag centerline_tag)
@@ -242,6 +243,7 @@ namespace NXOpen.UF
             UFDrf._WeldSymbols weld_symbol_data1 = new UFDrf._WeldSymbols();
             weld_symbol_data1.sym_info_top = weld_symbol_data.sym_info_top; weld_symbol_data1.sym_info_bottom = weld_symbol_data.sym_info_bottom; weld_symbol_data1.extension = weld_symbol_data.extension; weld_symbol_data1.ident_line_type = weld_symbol_data.ident_line_type; weld_symbol_data1.peripheral_flag = weld_symbol_data.peripheral_flag; weld_symbol_data1.field_flag = weld_symbol_data.field_flag; weld_symbol_data1.staggered_flag = weld_symbol_data.staggered_flag; weld_symbol_data1.center_flag = weld_symbol_data.center_flag; weld_symbol_data1.num_lines = weld_symbol_data.num_lines; weld_symbol_data1.symbol_standard = weld_symbol_data.symbol_standard; weld_symbol_data1.reference_text = Util.ArrayToPointer(weld_symbol_data.reference_text); weld_symbol_data1.scale_factor = weld_symbol_data.scale_factor;
             JAM.StartUFCall(); ufCallResult = _CreateTopSeam(weld_symbol_tag, view_tag, num_objects, objects, flip, ref weld_symbol_data1); JAM.EndUFCall();
+            Util.FreePointer(weld_symbol_data1.reference_text, true);
             if (ufCallResult != 0) throw Util.CreateException(ufCallResult);
         }
         /// <summary>
@@ -274,6 +276,7 @@ namespace NXOpen.UF
             UFDrf._WeldSymbols weld_symbol_data1 = new UFDrf._WeldSymbols();
             weld_symbol_data1.sym_info_top = weld_symbol_data.sym_info_top; weld_symbol_data1.sym_info_bottom = weld_symbol_data.sym_info_bottom; weld_symbol_data1.extension = weld_symbol_data.extension; weld_symbol_data1.ident_line_type = weld_symbol_data.ident_line_type; weld_symbol_data1.peripheral_flag = weld_symbol_data.peripheral_flag; weld_symbol_data1.field_flag = weld_symbol_data.field_flag; weld_symbol_data1.staggered_flag = weld_symbol_data.staggered_flag; weld_symbol_data1.center_flag = weld_symbol_data.center_flag; weld_symbol_data1.num_lines = weld_symbol_data.num_lines; weld_symbol_data1.symbol_standard = weld_symbol_data.symbol_standard; weld_symbol_data1.reference_text = Util.ArrayToPointer(weld_symbol_data.reference_text); weld_symbol_data1.scale_factor = weld_symbol_data.scale_factor;
             JAM.StartUFCall(); ufCallResult = _CreateWeldSymbol(origin_3d, leader_attach_type, ref _object, model_pos_3d, ref weld_symbol_data1, out weld_symbol_tag); JAM.EndUFCall();
+            Util.FreePointer(weld_symbol_data1.reference_text, true);
             if (ufCallResult != 0) throw Util.CreateException(ufCallResult);
         }
         /// <summary>
@@ -299,6 +302,7 @@ namespace NXOpen.UF
             UFDrf._WeldSymbols weld_symbol_data1 = new UFDrf._WeldSymbols();
             weld_symbol_data1.sym_info_top = weld_symbol_data.sym_info_top; weld_symbol_data1.sym_info_bottom = weld_symbol_data.sym_info_bottom; weld_symbol_data1.extension = weld_symbol_data.extension; weld_symbol_data1.ident_line_type = weld_symbol_data.ident_line_type; weld_symbol_data1.peripheral_flag = weld_symbol_data.peripheral_flag; weld_symbol_data1.field_flag = weld_symbol_data.field_flag; weld_symbol_data1.staggered_flag = weld_symbol_data.staggered_flag; weld_symbol_data1.center_flag = weld_symbol_data.center_flag; weld_symbol_data1.num_lines = weld_symbol_data.num_lines; weld_symbol_data1.symbol_standard = weld_symbol_data.symbol_standard; weld_symbol_data1.reference_text = Util.ArrayToPointer(weld_symbol_data.reference_text); weld_symbol_data1.scale_factor = weld_symbol_data.scale_factor;
             JAM.StartUFCall(); ufCallResult = _EditWeldSymbol(weld_symbol_tag, ref weld_symbol_data1); JAM.EndUFCall();
+            Util.FreePointer(weld_symbol_data1.reference_text, true);
             if (ufCallResult != 0) throw Util.CreateException(ufCallResult);
         }
         public void FlipImageAboutHeight(Tag image)
