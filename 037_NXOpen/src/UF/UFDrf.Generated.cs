@@ -424,13 +424,13 @@ public partial class UFDrf :  NXOpen.Utilities.NXRemotableObject
                             {
                                 for (int label_info_leader_info_leader_pnts_symbol_data_index = 0; label_info_leader_info_leader_pnts_symbol_data_index < (label_info[idx].leader_info[label_info_leader_info_index].leader_pnts[label_info_leader_info_leader_pnts_index].num_symbols); label_info_leader_info_leader_pnts_symbol_data_index++)
                                 {
-                                    Marshal.PtrToStructure((IntPtr)elsizePtrSymbolInstance, typeof(SymbolInstance));
+                                    label_info[idx].leader_info[label_info_leader_info_index].leader_pnts[label_info_leader_info_leader_pnts_index].symbol_data[label_info_leader_info_leader_pnts_symbol_data_index] = (SymbolInstance)Marshal.PtrToStructure((IntPtr)elsizePtrSymbolInstance, typeof(SymbolInstance));
                                     elsizePtrSymbolInstance += sizeOfSymbolInstance;
                                 }
                             }
                             label_info[idx].leader_info[label_info_leader_info_index].leader_pnts[label_info_leader_info_leader_pnts_index].num_segments =  _label_info_leader_info_leader_pnts[label_info_leader_info_leader_pnts_index].num_segments;
-                            label_info[idx].leader_info[label_info_leader_info_index].leader_pnts[label_info_leader_info_leader_pnts_index].segment_pnts = new double[(3)];
-                            for(int ii = 0; ii<(3); ii++)
+                            label_info[idx].leader_info[label_info_leader_info_index].leader_pnts[label_info_leader_info_leader_pnts_index].segment_pnts = new double[6 * _label_info_leader_info_leader_pnts[label_info_leader_info_leader_pnts_index].num_segments];
+                            for(int ii = 0; ii<(6 * _label_info_leader_info_leader_pnts[label_info_leader_info_leader_pnts_index].num_segments); ii++)
                             {
                                 label_info[idx].leader_info[label_info_leader_info_index].leader_pnts[label_info_leader_info_leader_pnts_index].segment_pnts[ii] = _label_info_leader_info_leader_pnts[label_info_leader_info_leader_pnts_index].segment_pnts[ii];
                             }
