@@ -336,6 +336,7 @@ namespace NXOpen.UF
                 data[jj] = (GeometricDefinition)Marshal.PtrToStructure((IntPtr)geom_def_data_ptr, typeof(GeometricDefinition));
                 geom_def_data_ptr += geom_def_data_size;
             }
+            Util.SM_free((void*)((IntPtr)geom_def_data_local));
         }
 
         /// <summary>
@@ -542,6 +543,7 @@ namespace NXOpen.UF
                 Marshal.FreeHGlobal(tmp[jj].plus_minus_data);
                 tmp[jj].plus_minus_data = (IntPtr.Zero);
             }
+            Util.SM_free((void*)((IntPtr)limits_and_fits_data_local));
         }
 
         /// <summary>
@@ -759,6 +761,7 @@ namespace NXOpen.UF
                 tmp[jj].modifier_data = (IntPtr.Zero);
                 size_data[jj].decimal_format = tmp[jj].decimal_format;
             }
+            Util.SM_free((void*)((IntPtr)size_tol_data_local));
         }
 
         /// <summary>
