@@ -583,6 +583,9 @@ namespace NXOpen.UF
             // before the error check, so a failing call does not skip the cleanup.
             Util.FreePointer(data.name, true);
             Util.FreePointer(data.description, true);
+            Marshal.FreeHGlobal(data.primary);
+            Marshal.FreeHGlobal(data.secondary);
+            Marshal.FreeHGlobal(data.tertiary);
             
             if (errCode != 0) throw Util.CreateException(errCode);
         }
