@@ -557,6 +557,7 @@ namespace NXOpen.UF
             NXOpen.Utilities.JAM.StartUFCall();
             int __funcReturn = _SetDirectedDimension(tolerance_feature, ref data_data);
             NXOpen.Utilities.JAM.EndUFCall();
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(data_data.origin_surfs);
             if (__funcReturn != 0) throw Util.CreateException(__funcReturn);
         }
 
@@ -621,10 +622,12 @@ namespace NXOpen.UF
             NXOpen.Utilities.JAM.StartUFCall();
             int __funcReturn = _SetDrf(drf, ref drf_data_data);
             NXOpen.Utilities.JAM.EndUFCall();
-            // Only the two string buffers are freed here. The tier blocks are not passed to
-            // FreePointer in this method.
+            // The two string buffers and the three tier blocks are freed here.
             Util.FreePointer(drf_data_data.name, true );
             Util.FreePointer(drf_data_data.description, true );
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(drf_data_data.primary);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(drf_data_data.secondary);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(drf_data_data.tertiary);
             if (__funcReturn != 0) throw Util.CreateException(__funcReturn);
         }
 
@@ -678,6 +681,7 @@ namespace NXOpen.UF
             NXOpen.Utilities.JAM.StartUFCall();
             int __funcReturn = _SetFcf(fcf, ref fcf_data_data);
             NXOpen.Utilities.JAM.EndUFCall();
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(fcf_data_data.data_frame);
             if (__funcReturn != 0) throw Util.CreateException(__funcReturn);
         }
 
@@ -913,9 +917,14 @@ namespace NXOpen.UF
             NXOpen.Utilities.JAM.StartUFCall();
             int __funcReturn = _SetSizeData(tolerance_feature, ref lim_fits_data);
             NXOpen.Utilities.JAM.EndUFCall();
-            // On a nonzero return the method throws here, so the copy-back and the frees below run
-            // only when the call succeeds.
-            if (__funcReturn != 0) throw Util.CreateException(__funcReturn);
+            // On a nonzero return both blocks are released and the method throws here, so the
+            // copy-back and the frees below run only when the call succeeds.
+            if (__funcReturn != 0)
+            {
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(lim_fits_data.limits_and_fits_data);
+                System.Runtime.InteropServices.Marshal.FreeHGlobal(lim_fits_data.plus_minus_data);
+                throw Util.CreateException(__funcReturn);
+            }
             // This count sets how many entries are read back into the caller's array. With 1, only
             // entry 0 is refreshed and any later entries keep the values the caller passed in.
             cleanup_lim_fits = 1;
@@ -996,6 +1005,7 @@ namespace NXOpen.UF
             NXOpen.Utilities.JAM.StartUFCall();
             int __funcReturn = _SetSizeToleranceParms(tolerance_feature, ref size_data_data);
             NXOpen.Utilities.JAM.EndUFCall();
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(size_data_data.modifier_data);
             if (__funcReturn != 0) throw Util.CreateException(__funcReturn);
         }
 
@@ -1057,6 +1067,8 @@ namespace NXOpen.UF
             NXOpen.Utilities.JAM.StartUFCall();
             int __funcReturn = _SetThreadToleranceParms(tolerance_feature, ref data_data);
             NXOpen.Utilities.JAM.EndUFCall();
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(data_data.thread_tol);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(data_data.modifier_data);
             if (__funcReturn != 0) throw Util.CreateException(__funcReturn);
         }
 
@@ -1158,6 +1170,12 @@ namespace NXOpen.UF
             // num_zones is passed as given alongside the zones array. The native call reads both.
             int __funcReturn = _SetToleranceZones(fcf, num_zones, zones, ref mod_data_data);
             NXOpen.Utilities.JAM.EndUFCall();
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(mod_data_data.proj_zone);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(mod_data_data.unit_length);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(mod_data_data.unit_area);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(mod_data_data.statistics);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(mod_data_data.bonus_tol);
+            System.Runtime.InteropServices.Marshal.FreeHGlobal(mod_data_data.keywords);
             if (__funcReturn != 0) throw Util.CreateException(__funcReturn);
         }
 
