@@ -66,6 +66,7 @@ namespace NXOpen.UF
             JAM.StartUFCall();
             int num2 = _SetWallThicknessParms(tolerance_feature, ref _tolerance);
             JAM.EndUFCall();
+            Marshal.FreeHGlobal(_tolerance.modifier_data);
             if (num2 != 0)
             {
                 throw Util.CreateException(num2);
