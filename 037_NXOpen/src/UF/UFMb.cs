@@ -352,6 +352,7 @@ namespace NXOpen.UF
 			app_dataAsNative.id = app_data.id;
 			// The name is copied into a native ANSI buffer for the call.
 			app_dataAsNative.name = Util.ArrayToPointer(app_data.name);
+			sbyte* _nameAsNative = app_dataAsNative.name;
 			app_dataAsNative.init_proc = app_data.init_proc;
 			app_dataAsNative.exit_proc = app_data.exit_proc;
 			app_dataAsNative.enter_proc = app_data.enter_proc;
@@ -364,11 +365,16 @@ namespace NXOpen.UF
 			JAM.EndUFCall();
 			// On failure the method throws before the copy-back, so the caller's struct is left as
 			// it was passed in.
-			if (_result != 0) throw Util.CreateException(_result);
+			if (_result != 0)
+			{
+				Util.FreePointer(_nameAsNative, true);
+				throw Util.CreateException(_result);
+			}
 			app_data.id = app_dataAsNative.id;
 			// The name is rebuilt from whatever pointer the native side left in the structure
-			// after the call.
-			app_data.name = Util.ArrayFromSM(app_dataAsNative.name);
+			// after the call; the buffer made above is read as it is and freed once, below.
+			app_data.name = app_dataAsNative.name == _nameAsNative ? Util.ArrayFromPointerString(_nameAsNative) : Util.ArrayFromSM(app_dataAsNative.name);
+			Util.FreePointer(_nameAsNative, true);
 			app_data.init_proc = app_dataAsNative.init_proc;
 			app_data.exit_proc = app_dataAsNative.exit_proc;
 			app_data.enter_proc = app_dataAsNative.enter_proc;
