@@ -593,9 +593,9 @@ namespace NXOpen.UF
                         zero = IntPtr.Add(zero, sizeOfFlangeData);
                     }
                 }
-                // The nested block is released with FreeHGlobal only after it has been copied, and
+                // The nested block is released with SM_free only after it has been copied, and
                 // the field is then cleared so the same pointer is not used again.
-                Marshal.FreeHGlobal(dataArray[i].flange_data);
+                Util.SM_free(dataArray[i].flange_data);
                 dataArray[i].flange_data = IntPtr.Zero;
                 parameters[i].inset_type = dataArray[i].inset_type;
                 parameters[i].lrelief_type = dataArray[i].lrelief_type;
