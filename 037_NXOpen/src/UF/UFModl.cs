@@ -1594,7 +1594,7 @@ public unsafe void AskCurvePoints(Tag curve_id, double ctol, double atol, double
     if (rc != 0) throw Util.CreateException(rc);
     // The point buffer is converted after the failure check. numpts is the count the native side
     // reports for that buffer.
-    pts = Util.ArrayFromSM(_pts);
+    pts = Util.ArrayFromSM(3 * numpts, _pts);
 }
 
 /// <summary>
