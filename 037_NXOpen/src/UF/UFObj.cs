@@ -433,6 +433,7 @@ namespace NXOpen.UF
 			}
 		}
 		[DllImport ("libufun.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, EntryPoint = "UF_OBJ_can_type_have_matrix")]
+		[return: MarshalAs(UnmanagedType.I1)]
 		internal static extern bool _CanTypeHaveMatrix(int object_type) ;
 		/// <summary>
 		/// This function returns true when the object type passed in has the
