@@ -66,10 +66,15 @@ namespace NXOpen.UF
             datum_point = Util.ArrayFromSM<Tag>(num_dat_points, tagPtr);
             datum_vector = Util.ArrayFromSM<Tag>(num_dat_vectors, tagPtr2);
             n_objects_in_each_set = Util.ArrayFromSM<int>(num_sets, numRef);
-            // This overload takes no count, so the length of objects comes from Util itself rather
-            // than from num_sets. Per-set counts are in n_objects_in_each_set. For example, counts
+            // The length of objects is the sum of the per-set counts rather than num_sets.
+            // Per-set counts are in n_objects_in_each_set. For example, counts
             // {2, 3} mean that objects holds five tags, with the first two in set 0.
-            objects = Util.ArrayFromSM<Tag>(tagPtr3);
+            int total = 0;
+            for (int i = 0; i < num_sets; i++)
+            {
+                total += n_objects_in_each_set[i];
+            }
+            objects = Util.ArrayFromSM<Tag>(total, tagPtr3);
         }
 
         public void AskDatumsInPart(Tag part_tag, Types feat_type, out Tag[] feature_sets)
