@@ -221,6 +221,7 @@ namespace NXOpen.UF
                 unexported_tags[i] = (Unexported) Marshal.PtrToStructure((IntPtr) numPtr, typeof(Unexported));
                 numPtr += num2;
             }
+            Util.SM_free(unexported_tags2);
         }
 
         public void ImportData(string file_name, out Tag[] body_list)
