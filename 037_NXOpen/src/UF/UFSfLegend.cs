@@ -67,9 +67,10 @@ namespace NXOpen.UF
             public uint attr_mask;
             public int width_percent;
             /// <summary>
-            /// Unlike the internal twin, smooth_sw here has no U1 attribute, so it marshals at the
-            /// default bool width.
+            /// Like the internal twin, smooth_sw here has a U1 attribute, so it marshals as one
+            /// byte.
             /// </summary>
+            [MarshalAs(UnmanagedType.U1)]
             public bool smooth_sw;
             /// <summary>
             /// num_values is the count that goes with values. Keep it equal to the array length.
@@ -278,10 +279,12 @@ namespace NXOpen.UF
             title_p_internal.num_strs = title_p.num_strs;
             title_p_internal.strs = Util.ArrayToPointer(title_p.strs);            NXOpen.Utilities.JAM.StartUFCall();
             // Only the internal copy is passed to native code. The native call may change its
-            // count and pointer, but none of that is copied back into title_p.
+            // count and pointer, and both are copied back into title_p.
             int __arg_error_code = _AddTitleLine( ref title_p_internal, line_str );
             NXOpen.Utilities.JAM.EndUFCall();
             if (__arg_error_code != 0) throw Util.CreateException( __arg_error_code );
+            title_p.num_strs = title_p_internal.num_strs;
+            title_p.strs = Util.ArrayFromSM(title_p_internal.num_strs, title_p_internal.strs);
             
             
             
