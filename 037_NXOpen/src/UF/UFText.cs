@@ -53,15 +53,15 @@ namespace NXOpen.UF
 			out String xstring)
 		{
 			// The result buffer is a fixed 1000 bytes on the stack, and it is read back using that
-			// same length. The caller's size is passed to the native call separately and does not
-			// resize this buffer.
+			// same length. The caller's size, capped at that length, is passed to the native call and
+			// does not resize this buffer.
 			int sizeXstring = 1000;
 			sbyte* __tmp3__ = stackalloc sbyte[sizeXstring];
 			JAM.StartUFCall();
 
 			int __execStat__ = _TranslateString(
 				source,		
-				size,
+				Math.Min(size, sizeXstring),
 				__tmp3__);
 
 			JAM.EndUFCall();
