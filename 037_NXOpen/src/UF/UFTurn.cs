@@ -111,7 +111,9 @@ namespace NXOpen.UF
             size = Marshal.SizeOf(typeof(UFCambnd.AppData));
             // One contiguous block holds every boundary-level AppData entry. For example, three
             // entries of a 40-byte marshalled AppData take 120 bytes, written at offsets 0, 40 and
-            // 80. The block is not freed anywhere in this method.
+            // 80. The block is freed once the native call returns.
+            try
+            {
             boundary_data_native.app_data = Marshal.AllocHGlobal(size * (boundary_data.app_data.Length));
             // The cursor walks this block in steps of one marshalled AppData.
             index = (byte*) (void *) boundary_data_native.app_data;
@@ -133,7 +135,7 @@ namespace NXOpen.UF
             for (int ii = 0; ii < count; ii++)
             {
                 // Every curve's AppData lives in its own unmanaged block; these blocks are also
-                // not freed in this method.
+                // freed once the native call returns.
                 app_data_tmp[ii] = Marshal.AllocHGlobal(size);
                 Marshal.StructureToPtr(app_data[ii], app_data_tmp[ii], false);
             }
@@ -146,6 +148,12 @@ namespace NXOpen.UF
             var __result = _CreateBlankFromBoundary(object_tag, count, curves, ref boundary_data_native, app_data_tmp, stock_equi, stock_face, stock_radial);
             JAM.EndUFCall();
             if (__result != 0) throw Util.CreateException(__result);
+            }
+            finally
+            {
+                Marshal.FreeHGlobal(boundary_data_native.app_data);
+                for (int ii = 0; ii < count; ii++) Marshal.FreeHGlobal(app_data_tmp[ii]);
+            }
         }
         /// <summary>Creates a blank from a set of input parameters.</summary> <param name="object_tag">             Tag of the turn workpiece.</param> <param name="workpiece_type">             Workpiece type.</param> <param name="direction">             Spin direction.</param> <param name="mounting_point">             The point on the x-axis that represents the left or  right edge of the       blank. Based on the spin direction chosen.</param> <param name="length">             Length of the blank.</param> <param name="outer_diameter">             Outer diameter of the blank.</param> <param name="inner_diameter">             Inner diameter of the blank, 0 if solid.</param> 
         public void CreateParametricBlank(NXOpen.Tag object_tag, ParamTurnWorkpieceType workpiece_type, ParamTurnWorkpieceDirection direction, NXOpen.Tag mounting_point, double length, double outer_diameter, double inner_diameter)
