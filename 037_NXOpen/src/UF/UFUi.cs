@@ -30,6 +30,11 @@ namespace NXOpen.UF
         /// </summary>
         private UFUi.SelFilterFnT local_filter_proc;
         /// <summary>
+        /// Holds the selection callback passed to SetSelProcs so the delegate stays reachable
+        /// after that call returns.
+        /// </summary>
+        private UFUi.SelCbFnT local_sel_cb;
+        /// <summary>
         /// Each import below maps one native entry point; strings go out as ANSI and every call
         /// uses the C calling convention, so signatures must match the native prototypes exactly or
         /// the stack is corrupted.
@@ -2602,10 +2607,11 @@ namespace NXOpen.UF
         public void SetSelProcs(IntPtr select_, UFUi.SelFilterFnT filter_proc, UFUi.SelCbFnT sel_cb, IntPtr user_data)
         {
             JAM.StartUFCall();
-            // Only the filter delegate is kept in a field; sel_cb is passed straight through and
-            // its lifetime is the caller's responsibility.
+            // Both delegates are kept in fields so they stay reachable while native code may
+            // call them.
             local_filter_proc = filter_proc;
-            int __funcValue = _SetSelProcs(select_, local_filter_proc, sel_cb, user_data);
+            local_sel_cb = sel_cb;
+            int __funcValue = _SetSelProcs(select_, local_filter_proc, local_sel_cb, user_data);
             JAM.EndUFCall();
             if (__funcValue != 0)
                 throw Util.CreateException(__funcValue);
