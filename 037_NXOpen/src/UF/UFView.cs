@@ -556,6 +556,9 @@ namespace NXOpen.UF
         [DllImport("libufun.dll", EntryPoint = "UF_VIEW_ask_rotation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
         internal static extern int _AskRotation(Tag tag, out double matrix);
 
+        [DllImport("libufun.dll", EntryPoint = "UF_VIEW_ask_rotation", CharSet = CharSet.Ansi, CallingConvention = CallingConvention.Cdecl)]
+        private static extern int _AskRotationArray(Tag tag, [Out] double[] matrix);
+
         /// <summary> Asks shaded edge options</summary>
         /// <param name="view_tag">Input, Tag of view</param>
         /// <param name="shaded_edge_options">Output, Shaded edge options</param>
@@ -1150,7 +1153,9 @@ namespace NXOpen.UF
         public void AskRotation(Tag tag, out double matrix)
         {
             NXOpen.Utilities.JAM.StartUFCall();
-            int __result = _AskRotation(tag, out matrix);
+            double[] matrix_native = new double[9];
+            int __result = _AskRotationArray(tag, matrix_native);
+            matrix = matrix_native[0];
             NXOpen.Utilities.JAM.EndUFCall();
             if (__result != 0) throw Util.CreateException(__result);
         }
@@ -1239,6 +1244,7 @@ namespace NXOpen.UF
                 vde_data[i] = (VdeData)Marshal.PtrToStructure((IntPtr)variable_ptr, typeof(VdeData));
                 variable_ptr += variable_element_size;
             }
+            Util.SM_free(vde_data_native);
         }
 
         /// <summary> Ask information about object's visible-display-edits that also returns the type of visible-display-edit</summary>
@@ -1272,6 +1278,7 @@ namespace NXOpen.UF
                 vde_data[i] = (VdeDataAndType)Marshal.PtrToStructure((IntPtr)variable_ptr, typeof(VdeDataAndType));
                 variable_ptr += variable_element_size;
             }
+            Util.SM_free(vde_data_native);
         }
 
         /// <summary> Ask the view dependency of an view (No longer used, use UF_MODL_ask_object_dependency)  Same as UF_MODL_ask_object_dependency</summary>
