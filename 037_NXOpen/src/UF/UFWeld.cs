@@ -272,7 +272,7 @@ namespace NXOpen.UF
             {
                 // The native record holds only a spot tag and a pointer to its face locations. The
                 // managed record is built field by field from it.
-                spot_localInfo[i] = (UFWeld._SpotInfo)System.Runtime.InteropServices.Marshal.PtrToStructure(spot_infoLocal, typeof(UFWeld._SpotInfo));
+                spot_localInfo[i] = (UFWeld._SpotInfo)System.Runtime.InteropServices.Marshal.PtrToStructure(new IntPtr(spot_infoLocal.ToInt64() + (long)i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(UFWeld._SpotInfo))), typeof(UFWeld._SpotInfo));
                 spot_info[i].spot_point = spot_localInfo[i].spot_point;
                 wt0 = 1;
                 // The step between native records comes from the marshalled size of
@@ -338,12 +338,12 @@ namespace NXOpen.UF
             spot_info = new SpotData[rec_count];
             for (int i = 0; i < rec_count; i++)
             {
-                spot_localInfo[i] = (UFWeld._SpotData)System.Runtime.InteropServices.Marshal.PtrToStructure(spot_infoLocal, typeof(UFWeld._SpotData));
+                spot_localInfo[i] = (UFWeld._SpotData)System.Runtime.InteropServices.Marshal.PtrToStructure(new IntPtr(spot_infoLocal.ToInt64() + (long)i * System.Runtime.InteropServices.Marshal.SizeOf(typeof(UFWeld._SpotData))), typeof(UFWeld._SpotData));
                 spot_info[i].spot_point = spot_localInfo[i].spot_point;
                 wt0 = 1;
-                // The step between native records is the marshalled size of SpotFaceLoc, so the
+                // The step between native records is the marshalled size of _SpotFaceLoc, so the
                 // layout attributes on that struct govern the pointer arithmetic.
-                rec_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(SpotFaceLoc));
+                rec_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(UFWeld._SpotFaceLoc));
                 rec_ptr = (byte*)spot_localInfo[i].face_loc;
                 if (wt0 > 0)
                     spot_info[i].face_loc = new SpotFaceLoc[wt0];
@@ -353,7 +353,11 @@ namespace NXOpen.UF
                 {
                     for (int j = 0; j < wt0; j++)
                     {
-                        spot_info[i].face_loc[j] = (SpotFaceLoc)System.Runtime.InteropServices.Marshal.PtrToStructure((IntPtr)rec_ptr, typeof(SpotFaceLoc));
+                        UFWeld._SpotFaceLoc loc = (UFWeld._SpotFaceLoc)System.Runtime.InteropServices.Marshal.PtrToStructure((IntPtr)rec_ptr, typeof(UFWeld._SpotFaceLoc));
+                        spot_info[i].face_loc[j].face_tag = loc.face_tag;
+                        spot_info[i].face_loc[j].point = loc.point;
+                        spot_info[i].face_loc[j].face_normal = loc.face_normal;
+                        spot_info[i].face_loc[j].face_handle = System.Runtime.InteropServices.Marshal.PtrToStringAnsi((IntPtr)loc.face_handle);
                         rec_ptr = rec_ptr + rec_size;                        
                     }
                 }
