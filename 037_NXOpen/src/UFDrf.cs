@@ -238,6 +238,7 @@ namespace NXOpen
                 // separately, exactly as the caller passed them.
                 __result = _RenderText(part, ann, num_lines, text, ref text_info_plist, ref render_table, client);
                 JAM.EndUFCall();
+                Marshal.FreeHGlobal(text_info_plist.text);
                 if (__result != 0) throw Util.CreateException(__result);
             }
         
@@ -578,6 +579,8 @@ namespace NXOpen
     
                 dimension_preferences_plist.narrow_dimension_arrowhead_type = dimension_preferences.narrow_dimension_arrowhead_type;
 
+                try
+                {
                 int chamfer_dim_size = 0;
                 // The chamfer stride comes from the ChamferDimensionData type. The entries are
                 // written with the same pack-and-advance scheme as the narrow data above.
@@ -606,6 +609,12 @@ namespace NXOpen
                 __result = _SetDimensionPreferences1(ref dimension_preferences_plist);
                 JAM.EndUFCall();
                 if (__result != 0) throw Util.CreateException(__result);
+                }
+                finally
+                {
+                    Marshal.FreeHGlobal(dimension_preferences_plist.narrow_dimension_data);
+                    Marshal.FreeHGlobal(dimension_preferences_plist.chamfer_dimension_data);
+                }
             }
         
             /// <summary>
