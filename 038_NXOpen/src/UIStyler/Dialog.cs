@@ -804,9 +804,9 @@ namespace NXOpen.UIStyler {
             if (result != 0) {
                 throw NXException.Create(result);
             }
-            // The result is always wrapped as a plain StylerItem, not resolved to its subclass as
-            // GetStylerItem does.
-            returnValue = new StylerItem(item);
+            // A found result is wrapped as a plain StylerItem, not resolved to its subclass as
+            // GetStylerItem does; a zero pointer yields null.
+            returnValue = item == System.IntPtr.Zero ? null : new StylerItem(item);
 			return returnValue;
         }
 
