@@ -117,10 +117,10 @@ namespace CADSecDev
 			//先存储为零件模板
 			doc.SaveAs2(ESPLPath + PrtdotName, 0, true, true);
 			//另存生标准件大图
-			string path0 = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Substring(0, 1) + @":\" + (DateTime.Now.Ticks).ToString() + ".jpg";
-			// The picture goes to a file named by the current ticks at the root of the assembly's
-			// drive, then is copied into place. File.Copy does not overwrite, so it throws if the
-			// preview already exists.
+			string path0 = Path.GetTempPath() + (DateTime.Now.Ticks).ToString() + ".jpg";
+			// The picture goes to a file named by the current ticks in the user's temporary
+			// folder, then is copied into place. File.Copy overwrites a preview that already
+			// exists.
 			doc.SaveAs2(path0, 0, true, true);
 			//存储标准件预览图
 			if (File.Exists(path0))
@@ -130,7 +130,7 @@ namespace CADSecDev
 				{
 					Directory.CreateDirectory(dirs);
 				}
-				File.Copy(path0, ESPLPath + SaveImgName);
+				File.Copy(path0, ESPLPath + SaveImgName, true);
 				File.Delete(path0);
 			}
 			if (File.Exists(ESPLPath + SaveImgName))
@@ -141,7 +141,7 @@ namespace CADSecDev
 			}
 
 			//另存为Excle改名存出尺寸数据
-			string path = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location).Substring(0, 1) + @":\" + (DateTime.Now.Ticks).ToString() + ExcelExtension;
+			string path = Path.GetTempPath() + (DateTime.Now.Ticks).ToString() + ExcelExtension;
 			try
 			{
 				DesignTable xlsTable = (DesignTable)doc.GetDesignTable();
@@ -366,33 +366,39 @@ namespace CADSecDev
 			string[] saa = new string[dt.Columns.Count + 2];
 			saa[0] = "@Style";
 			saa[1] = "@display";
+			List<int> usedCols = new List<int>();
 			for (int i = 1; i < dt.Columns.Count; i++)
 			{
 				string dimenName = dt.Rows[0][i].ToString();
+				bool found = false;
 				foreach (DataRow dr in Harr_Code.Rows)
 				{
 					if (dr[0].ToString() == dimenName)
 					{
-						// Replaces the raw header with its short name. Headers without a row keep
-						// the raw text.
+						// Replaces the raw header with its short name. Headers without a row are
+						// left out of the insert.
 						dimenName = dr[1].ToString();
+						found = true;
 						break;
 					}
 				}
+				if (!found) continue;
 				sql_Insertinto = sql_Insertinto + ",[" + dimenName + "]";
 				sql_Insertvalue = sql_Insertvalue + ",@" + dimenName;
-				saa[i + 1] = "@" + dimenName;
+				saa[usedCols.Count + 2] = "@" + dimenName;
+				usedCols.Add(i);
 			}
+			Array.Resize(ref saa, usedCols.Count + 2);
 			string sql1 = sql_Insertinto + ")" + sql_Insertvalue + ")";
 			for (int rowIndex = 1; rowIndex < dt.Rows.Count; rowIndex++)
 			{
-				object[] oaa = new object[dt.Columns.Count + 2];
+				object[] oaa = new object[saa.Length];
 				// Style text is cleaned so it can be used as a name.
 				oaa[0] = TrimSqlChar(dt.Rows[rowIndex][0].ToString());
 				oaa[1] = 1;
-				for (int i = 1; i < dt.Columns.Count; i++)
+				for (int k = 0; k < usedCols.Count; k++)
 				{
-					oaa[i + 1] = dt.Rows[rowIndex][i];
+					oaa[k + 2] = dt.Rows[rowIndex][usedCols[k]];
 				}
 
 				int sum1 = db.Excute(sql1, saa, oaa);
