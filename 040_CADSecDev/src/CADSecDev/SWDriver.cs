@@ -51,13 +51,15 @@ namespace CADSecDev
 
 
                     if (pszDisplayName.IndexOf("SolidWorks_PID_") < 0)
-                    { continue; }
+                    { Marshal.ReleaseComObject(pprgelt[0]); continue; }
                     else
                     {
                         object ppunk;
                         pprot.GetObject(pprgelt[0], out ppunk);
+                        Marshal.ReleaseComObject(pprgelt[0]);
                         ISldWorks ss = (ISldWorks)ppunk;
                         int pS = ss.GetLatestSupportedFileVersion();
+                        return ss;
 
                     }
                 }
