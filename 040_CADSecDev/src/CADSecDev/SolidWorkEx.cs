@@ -327,7 +327,7 @@ namespace CADSecDev
                         dbmpWidth += idWidth - tmpwidth;
                         idWidth = 0;
                     }
-                    if (dbmpWidth < tmpwidth / 2)
+                    else if (dbmpWidth < tmpwidth / 2)
                     {
                         idWidth += dbmpWidth - tmpwidth;
                         dbmpWidth = 0;
@@ -382,6 +382,8 @@ namespace CADSecDev
             // same path can be rewritten.
             ci.bmp.Dispose();
             bmpout.Save(fileName);
+            cimage.Dispose();
+            bmpout.Dispose();
             #endregion
 
         }
@@ -424,6 +426,7 @@ namespace CADSecDev
             }
 
 
+            if (swModel == null) throw new Exception("打开模型失败！");
             string filename = swModel.GetPathName();  //模型路径
             ModelDoc2 model = (ModelDoc2)swModel;
             // Only parts and assemblies continue. Anything else is closed and rejected.
@@ -598,6 +601,7 @@ namespace CADSecDev
                 ReNameTestPart(SourceDocFullName, DestDocFullName);
 
                 part = OpenModelDoc(SourceDocFullName);
+                if (part == null) throw new Exception("打开模型失败！");
                 //先进行"尺寸处理"：单模型节约时间
                 ReplyPart2(part, dimValue);
 
@@ -3044,13 +3048,13 @@ namespace CADSecDev
                             DimensionParamValue groupPrtItem = groupPrt.PartParams[j];
 
                             // luanma > 0 skips names with no '@' (-1) and names starting with '@'
-                            // (0). The substring includes the '@', so it only matches a suppress
-                            // parameter whose own name also begins with '@'.
+                            // (0). The substring starts after the '@', so it matches the name of
+                            // the feature the dimension belongs to.
                             int luanma = ((PropertyParamValue)(groupPrtItem)).Name.LastIndexOf("@");
 
                             if (luanma > 0)  //分隔符不存在返回-1
                             {
-                                if (((PropertyParamValue)group).Name == ((PropertyParamValue)(groupPrtItem)).Name.Substring(luanma))
+                                if (((PropertyParamValue)group).Name == ((PropertyParamValue)(groupPrtItem)).Name.Substring(luanma + 1))
                                 {
                                     if (groupPrtItem.Type != DimensionParamType.SuppressFeature && groupPrtItem.Type != DimensionParamType.UnSuppressFeature)
                                     {
