@@ -455,6 +455,8 @@ namespace CADSecDev.SolidWorksEx
             System.Drawing.Bitmap dstImage = new System.Drawing.Bitmap(srcImage.Width, srcImage.Height);
             System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(dstImage);
             g.DrawImage(srcImage, new System.Drawing.Rectangle(0, 0, srcImage.Width, srcImage.Height), 0, 0, srcImage.Width, srcImage.Height, System.Drawing.GraphicsUnit.Pixel, attributes);
+            g.Dispose();
+            attributes.Dispose();
 
             return dstImage;
         }
