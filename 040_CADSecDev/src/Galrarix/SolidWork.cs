@@ -115,9 +115,8 @@ namespace Galrarix
                     _iSldWorks = null;
                 }
 
-                // No running instance answered, so a new one is started. The loop does not break
-                // on success, so it keeps creating instances and keeps only the last one made,
-                // with 27 tried last.
+                // No running instance answered, so a new one is started. The loop stops at the
+                // first version that creates an instance.
                 if (_iSldWorks == null)
                 {
                     for (int i = 18; i < 28; i++)
@@ -126,6 +125,10 @@ namespace Galrarix
                         {
                             System.Type type = System.Type.GetTypeFromProgID("SldWorks.Application." + i);
                             _iSldWorks = System.Activator.CreateInstance(type) as global::SolidWorks.Interop.sldworks.ISldWorks;
+                            if (_iSldWorks != null)
+                            {
+                                break;
+                            }
                         }
                         catch
                         {
@@ -420,13 +423,22 @@ namespace Galrarix
             // Side length is the larger extent; Cut takes x, y, width and height, and a square
             // that still overruns the image is left to Cut.
             imgheight = RightRow - LeftRow > BottomRow - TopRow ? RightRow - LeftRow : BottomRow - TopRow;
-            bmp3 = picture.Cut(picture.bmp, LeftRow, TopRow, imgheight, imgheight);
-            bmp4 = picture.Resize(bmp3, 300, 300, 0);
-            // The source bitmap is disposed before saving, so the file it was loaded from can be
-            // overwritten.
-            picture.bmp.Dispose();
+            try
+            {
+                bmp3 = picture.Cut(picture.bmp, LeftRow, TopRow, imgheight, imgheight);
+                bmp4 = picture.Resize(bmp3, 300, 300, 0);
+                // The source bitmap is disposed before saving, so the file it was loaded from can be
+                // overwritten.
+                picture.bmp.Dispose();
 
-            bmp4.Save(fileName);
+                bmp4.Save(fileName);
+            }
+            finally
+            {
+                if (bmp3 != null) bmp3.Dispose();
+                if (bmp4 != null) bmp4.Dispose();
+                picture.bmp.Dispose();
+            }
         }
         #endregion
 
@@ -464,8 +476,11 @@ namespace Galrarix
 
 
 
-            // A failed silent open returns null without throwing, which makes this line throw
-            // NullReferenceException.
+            // A failed silent open returns null without throwing, so it is reported here.
+            if (part == null)
+            {
+                throw new Exception("---错误----------" + modelFilePath + " errors=" + options);
+            }
             string filePath = part.GetPathName();
 
             if (part.GetType() == (int)swDocumentTypes_e.swDocPART || part.GetType() == (int)swDocumentTypes_e.swDocASSEMBLY)
