@@ -88,9 +88,12 @@ namespace SolidWorks_AddIn
             Bitmap bmp = new Bitmap(width, height);
             Graphics g = Graphics.FromImage(bmp);
             g.DrawImage(i, 0, 0, new Rectangle(fromStartX, fromStartY, width, height), GraphicsUnit.Pixel);
+            i.Dispose();
             // FromHbitmap builds a separate image, so bmp and g can be disposed while the result
             // survives.
-            Image img = Image.FromHbitmap(bmp.GetHbitmap());
+            IntPtr hBmp = bmp.GetHbitmap();
+            Image img = Image.FromHbitmap(hBmp);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) DeleteObject(hBmp);
             img.Save(saveFilePath, ImageFormat.Jpeg);
             img.Dispose();
             bmp.Dispose();
@@ -138,7 +141,10 @@ namespace SolidWorks_AddIn
             Bitmap bmp = new Bitmap(width, height);
             Graphics g = Graphics.FromImage(bmp);
             g.DrawImage(i, 0, 0, new Rectangle(fromStartX, fromStartY, width, height), GraphicsUnit.Pixel);
-            Image img = Image.FromHbitmap(bmp.GetHbitmap());
+            i.Dispose();
+            IntPtr hBmp = bmp.GetHbitmap();
+            Image img = Image.FromHbitmap(hBmp);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) DeleteObject(hBmp);
             bmp.Dispose();
             g.Dispose();
 
@@ -183,7 +189,9 @@ namespace SolidWorks_AddIn
             Bitmap bmp = new Bitmap(width, height);
             Graphics g = Graphics.FromImage(bmp);
             g.DrawImage(fromImage, 0, 0, new Rectangle(fromStartX, fromStartY, width, height), GraphicsUnit.Pixel);
-            Image img = Image.FromHbitmap(bmp.GetHbitmap());
+            IntPtr hBmp = bmp.GetHbitmap();
+            Image img = Image.FromHbitmap(hBmp);
+            if (Environment.OSVersion.Platform == PlatformID.Win32NT) DeleteObject(hBmp);
             bmp.Dispose();
             g.Dispose();
 
@@ -202,24 +210,44 @@ namespace SolidWorks_AddIn
         {
             // The image is decoded from memory, so the file is not held open and can be deleted
             // and rewritten in place below.
-            Bitmap BMP = new Bitmap(ReadImageFromFile(strPic, null));
+            Image srcImg = ReadImageFromFile(strPic, null);
+            Bitmap BMP = new Bitmap(srcImg);
+            srcImg.Dispose();
             
             // Scales to exactly intWidth x intHeight; the aspect ratio is not kept.
             Bitmap NBMP = new Bitmap(BMP, intWidth, intHeight);
             BMP.Dispose();
-            if (File.Exists(strPic))
-                File.Delete(strPic);
+            string tmpPic = strPic + ".tmp";
+            bool saved = true;
 
-            // Only .jpg and .jpeg go through the quality setting; other paths use
-            // Bitmap.Save(string), which does not pick a format from the extension.
+            // Only .jpg and .jpeg go through the quality setting; .gif and .bmp are saved in their
+            // own format, and other paths use Bitmap.Save(string), which does not pick a format
+            // from the extension.
             if (strPic.ToLower().EndsWith(".jpg") || strPic.ToLower().EndsWith(".jpeg"))
             {
-                KiSaveAsJPEG(NBMP, strPic, PinZhi);
+                saved = KiSaveAsJPEG(NBMP, tmpPic, PinZhi);
+            }
+            else if (strPic.ToLower().EndsWith(".gif"))
+            {
+                NBMP.Save(tmpPic, ImageFormat.Gif);
+            }
+            else if (strPic.ToLower().EndsWith(".bmp"))
+            {
+                NBMP.Save(tmpPic, ImageFormat.Bmp);
             }
             else
             {
-                NBMP.Save(strPic);
+                NBMP.Save(tmpPic);
             }
+            NBMP.Dispose();
+            if (!saved)
+            {
+                File.Delete(tmpPic);
+                return;
+            }
+            if (File.Exists(strPic))
+                File.Delete(strPic);
+            File.Move(tmpPic, strPic);
         }
 
 
@@ -235,6 +263,7 @@ namespace SolidWorks_AddIn
         {
             Bitmap BMP = new Bitmap(strOldPic);
             Bitmap NBMP = new Bitmap(BMP, intWidth, intHeight);
+            BMP.Dispose();
             // strNewPic must contain a backslash; the folder part before the last one is created
             // if it does not exist.
             if (!Directory.Exists(strNewPic.Remove(strNewPic.LastIndexOf('\\'))))
@@ -250,6 +279,7 @@ namespace SolidWorks_AddIn
             {
                 NBMP.Save(strNewPic);
             }
+            NBMP.Dispose();
         }
 
         //表头number用于指示图像压缩的比率0~100，参数二用于指示压缩后图片的储存位置
@@ -301,6 +331,9 @@ namespace SolidWorks_AddIn
             return null;
         }
 
+        [System.Runtime.InteropServices.DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
 
         /// <summary>
         /// 在图片上增加文字水印
@@ -316,17 +349,23 @@ namespace SolidWorks_AddIn
 
             // The white fill shows wherever the source image does not cover the new size.
             Rectangle border = new Rectangle(0, 0, newFaxWidtht, newFaxHeight);
-            g.FillRectangle(new SolidBrush(Color.White), border);
+            g.FillRectangle(Brushes.White, border);
             Bitmap theEmployeeImage = new Bitmap(IconImg);
             // Drawn at the top-left without being scaled to fit newFaxWidtht x newFaxHeight.
             g.DrawImage(theEmployeeImage, 0, 0);
+            theEmployeeImage.Dispose();
             Font font = new Font("Arial", 10, FontStyle.Bold);
             Rectangle rect = new Rectangle(0, 0, 10, 20);
             System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Color.Red, Color.Blue, 10f, true);
             // Text starts 20 px above the bottom edge; the 10x20 gradient repeats across it.
             g.DrawString("imagetool.example", font, brush, 0f, newFaxHeight - 20.0f);
+            brush.Dispose();
+            font.Dispose();
+            g.Dispose();
             MemoryStream ms = new MemoryStream();
             newImage.Save(ms, ImageFormat.Jpeg);
+            ms.Dispose();
+            newImage.Dispose();
         }
 
         /// <summary>
