@@ -349,7 +349,7 @@ namespace CADSecDev
                         xbmpWidth += mwWidth - tmpwidth;
                         mwWidth = 0;
                     }
-                    if (xbmpWidth < tmpwidth / 2)
+                    else if (xbmpWidth < tmpwidth / 2)
                     {
                         mwWidth += xbmpWidth - tmpwidth;
                         xbmpWidth = 0;
