@@ -374,7 +374,7 @@ namespace Galrarix
                         bottom = bottom + TopRow - pad;
                         TopRow = 0;
                     }
-                    if (bottom < pad / 2)
+                    else if (bottom < pad / 2)
                     {
                         TopRow = TopRow + bottom - pad;
                         bottom = 0;
@@ -400,7 +400,7 @@ namespace Galrarix
                         right = LeftRow + right - pad;
                         LeftRow = 0;
                     }
-                    if (right < pad / 2)
+                    else if (right < pad / 2)
                     {
                         LeftRow = LeftRow + right - pad;
                         right = 0;
