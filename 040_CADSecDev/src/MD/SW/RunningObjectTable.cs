@@ -44,8 +44,10 @@ namespace MD.SW
                     {
                         object cad;
                         rot.GetObject(moniker[0], out cad);
+                        Marshal.ReleaseComObject(moniker[0]);
                         return cad;
                     }
+                    Marshal.ReleaseComObject(moniker[0]);
                 }
                 return null;
             }
