@@ -48,5 +48,19 @@ namespace CADSecDev.Tests
 
             Assert.Equal(new[] { "bracket" }, groups.Select(g => g.PartName));
         }
+
+        [Fact]
+        public void Dimensions_of_a_suppressed_feature_are_dropped()
+        {
+            var bracket = new PartGroup("bracket<1>");
+            bracket.PartParams.Add(P("D1@Sketch1", DimensionParamType.Dimension, "20"));
+            bracket.PartParams.Add(P("D1@Cut-Extrude1", DimensionParamType.Dimension, "6"));
+            bracket.PartParams.Add(P("Cut-Extrude1", DimensionParamType.SuppressFeature));
+            var groups = new List<PartGroup> { bracket };
+
+            SolidWorkEx.selectPartList2(ref groups, null);
+
+            Assert.Equal(new[] { "D1@Sketch1", "Cut-Extrude1" }, groups[0].PartParams.Select(p => p.Name));
+        }
     }
 }
