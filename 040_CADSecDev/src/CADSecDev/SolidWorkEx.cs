@@ -2195,7 +2195,7 @@ namespace CADSecDev
                 
 
                 part = OpenModelDoc(DestDocFullName);
-
+                if (part == null) throw new Exception("打开模型失败！");
                 ReplyAsm2(DestDocFullName, part, dimValue);   //装配体
             }
 
@@ -2365,6 +2365,7 @@ namespace CADSecDev
 
             //还原压缩模型
             part = OpenModelDoc(fileName);
+            if (part == null) throw new Exception("打开模型失败！");
             part.SetUserPreferenceToggle(198, true);
             if (listGroupAsm.Count > 0)
             {
@@ -2523,6 +2524,7 @@ namespace CADSecDev
                 iSldWorks.CloseDoc(item.PartName);
             }
             part = OpenModelDoc(SourceDocFullName);          
+            if (part == null) throw new Exception("打开模型失败！");
             //还原压缩模型
             part.SetUserPreferenceToggle(198, true);
             if (listGroupAsm.Count > 0)
@@ -3117,6 +3119,7 @@ namespace CADSecDev
         /// <param name="DPVList">参数包"换装"内容</param>
         public static void ReplyModelPart2(IModelDoc2 part, List<DimensionParamValue> DPVList)
         {
+            if (part == null) throw new Exception("打开模型失败！");
             // setview switches a fixed set of display toggles before editing. Any exception it
             // raises is ignored.
             setview(part);
