@@ -830,6 +830,7 @@ namespace Galrarix
                     {
                         throw new Exception("该模型为未来版本的模型，请用更高版本SolidWorks打开！");
                     }
+                    if (part == null) throw new Exception("---错误----------" + partModelFile + " errors=" + options);
 
                     // All dimensions are set first, then suppression changes, per the note above.
                     foreach (DimensionParamValue item in pg.PartParams)
@@ -887,6 +888,7 @@ namespace Galrarix
                 {
                     throw new Exception("该模型为未来版本的模型，请用更高版本SolidWorks打开！");
                 }
+                if (part == null) throw new Exception("---错误----------" + fileName + " errors=" + options);
 
 
 
