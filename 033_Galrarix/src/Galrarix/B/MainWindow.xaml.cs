@@ -592,17 +592,20 @@ namespace Galrarix.B
 
 					if (fromargs != "" && fromtype != "")
 					{
-						try
+						Task.Factory.StartNew(() =>
 						{
-							Task.Factory.StartNew(() =>
+							try
 							{
 								ShowMsg();
-							});
-						}
-						catch (Exception d)
-						{
-							MessageBoxEx.Show(d.Message.ToString(), null, MessageBoxButton.OK, MessageBoxImage.Hand);
-						}
+							}
+							catch (Exception d)
+							{
+								this.Dispatcher.Invoke(new Action(() =>
+								{
+									MessageBoxEx.Show(d.Message.ToString(), null, MessageBoxButton.OK, MessageBoxImage.Hand);
+								}));
+							}
+						});
 					}
 				}
 				else
@@ -645,6 +648,10 @@ namespace Galrarix.B
 			Task.Factory.StartNew(() =>
 			{
 				OrderObj orderObj = Order.GetOrderInfo(orderid);
+				if (orderObj == null)
+				{
+					return;
+				}
 				this.Dispatcher.Invoke(new Action(() =>
 				{
 					ChatUtility.StartChatWithOrder(orderObj.BuyUserID, orderObj);
@@ -1073,7 +1080,7 @@ namespace Galrarix.B
 								if (userOBj != null)
 								{
 									obj.LanName = userOBj.ViewName;
-									obj.LanIP = userOBj.ViewName;
+									obj.LanIP = remoteEP == null ? "" : remoteEP.Address.ToString();
 								}
 								else
 								{
@@ -1207,15 +1214,19 @@ namespace Galrarix.B
 		}
 		private void ReceveMsg(IAsyncResult iar)
 		{
+			UdpClient client = (iar.AsyncState as UdpState).udpClient;
 			try
 			{
-				UdpClient client = (iar.AsyncState as UdpState).udpClient;
 				byte[] recvBytes = client.EndReceive(iar, ref receiveState.ipEndPoint);
 				MsgPacket s = MsgPacket.ToPacket(recvBytes);
 				if (client.Send(recvBytes, recvBytes.Length, receiveState.ipEndPoint) == recvBytes.Length)
 				{
 					MsgEvents.RaiseReceiveMessageEvent(s);
 				}
+			}
+			catch (Exception) { }
+			try
+			{
 				client.BeginReceive(new AsyncCallback(ReceveMsg), receiveState);
 			}
 			catch (Exception) { }
@@ -1591,27 +1602,49 @@ namespace Galrarix.B
 					ps.SetAccessRule(new PipeAccessRule("Everyone", PipeAccessRights.ReadWrite, System.Security.AccessControl.AccessControlType.Allow));
 					NamedPipeServerStream pipeServer;
 					//管道名称、管道是单向还是双向、最大进程数量
-					pipeServer = new NamedPipeServerStream("MDUserDefinedProtocol" + UserConfig.LoginMdt, PipeDirection.InOut, 10);
+					pipeServer = new NamedPipeServerStream("MDUserDefinedProtocol" + UserConfig.LoginMdt, PipeDirection.InOut, 10, PipeTransmissionMode.Byte, PipeOptions.None, 0, 0, ps);
 					//等待客户端连接
 					pipeServer.WaitForConnection();
 					//声明一个读取的StreamReader
 					StreamReader reader = new StreamReader(pipeServer);
 					//读取管道中的数据
 					string protocol = reader.ReadLine();//管理员权限下命令行传过来的参数乱码
-					string temp = System.Text.Encoding.UTF8.GetString(System.Text.Encoding.UTF8.GetBytes(protocol));//处理乱码
-					this.TransferArgs = AppUtility.UrlDecoder(temp);
-					temp = temp.Substring(14);
-					string[] p = temp.Split('&');
-					this.fromtype = p[0].Split('=')[1];
-					this.fromargs = temp.Substring(temp.IndexOf("action=" + this.fromtype) + ("action=" + this.fromtype).Length + 1);
-					this.fromargs = AppUtility.UrlDecoder(this.fromargs);
+					bool parsed = true;
+					try
+					{
+						string temp = System.Text.Encoding.UTF8.GetString(System.Text.Encoding.UTF8.GetBytes(protocol));//处理乱码
+						this.TransferArgs = AppUtility.UrlDecoder(temp);
+						temp = temp.Substring(14);
+						string[] p = temp.Split('&');
+						this.fromtype = p[0].Split('=')[1];
+						this.fromargs = temp.Substring(temp.IndexOf("action=" + this.fromtype) + ("action=" + this.fromtype).Length + 1);
+						this.fromargs = AppUtility.UrlDecoder(this.fromargs);
+					}
+					catch (Exception)
+					{
+						parsed = false;
+					}
 					pipeServer.Disconnect();
 					pipeServer.Close();
 					pipeServer.Dispose();
 					reader.Close();
+					if (!parsed)
+					{
+						continue;
+					}
 					Task.Factory.StartNew(() =>
 					{
-						this.ShowMsg(); //调用数据处理窗口
+						try
+						{
+							this.ShowMsg(); //调用数据处理窗口
+						}
+						catch (Exception d)
+						{
+							this.Dispatcher.Invoke(new Action(() =>
+							{
+								MessageBoxEx.Show(d.Message.ToString(), null, MessageBoxButton.OK, MessageBoxImage.Hand);
+							}));
+						}
 						this.Dispatcher.Invoke(new Action(() =>
 						{
 							mutex = new Mutex(true, UserConfig.LoginMdt, out createnew);
