@@ -146,7 +146,8 @@ namespace Galrarix.B.controls
         /// </summary>
         private void ReBindLogo()
         {
-            ItemCollection coll = this.Items;
+            List<object> coll = null;
+            this.Dispatcher.Invoke(new Action(() => { coll = this.Items.Cast<object>().ToList(); }));
 
             // A short pause so the newly added items can build their templates before FindName is
             // used on them.
