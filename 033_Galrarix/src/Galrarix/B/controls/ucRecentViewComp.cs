@@ -148,7 +148,8 @@ namespace Galrarix.B.controls
         /// </summary>
         private void ReBindLogo()
         {
-            var coll = this.Items;
+            System.Collections.Generic.List<object> coll = null;
+            this.Dispatcher.Invoke(new Action(() => { coll = this.Items.Cast<object>().ToList(); }));
             System.Threading.Thread.Sleep(50);
             try
             {
