@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
@@ -94,11 +95,12 @@ namespace Galrarix.B.controls
 
         /// <summary>
         /// Expands each leaf so its template is applied before FindName looks up the "logopath"
-        /// Border. The Items collection is captured here and walked from a background task.
+        /// Border. A copy of the items is taken on the UI thread and walked from a background task.
         /// </summary>
         private void ReBindLogo()
         {
-            var coll = this.Items;
+            List<object> coll = null;
+            this.Dispatcher.Invoke(new Action(() => { coll = this.Items.Cast<object>().ToList(); }));
             Task.Factory.StartNew(() =>
             {
                 // This short pause gives the just-bound items time to be realized before their
