@@ -295,10 +295,25 @@ namespace Galrarix.B
                     {
                         Directory.CreateDirectory(strBordSourcePath);
                     }
-                    CheckZipEntries(strZipPath, strBordSourcePath);
-                    fz.ExtractZip(strZipPath, strBordSourcePath, "");
+                    try
+                    {
+                        CheckZipEntries(strZipPath, strBordSourcePath);
+                        fz.ExtractZip(strZipPath, strBordSourcePath, "");
 
-                    Galrarix.B.db.BLL.ImportLocalData.ImportData(LoadLanImportDataObj(strBordSourcePath));
+                        Galrarix.B.db.BLL.ImportLocalData.ImportData(LoadLanImportDataObj(strBordSourcePath));
+                    }
+                    catch
+                    {
+                        LanNetPackArray.Remove();
+                        try
+                        {
+                            Directory.Delete(strBordSourcePath, true);
+                        }
+                        catch
+                        {
+                        }
+                        throw;
+                    }
                     DirectoryInfo dir = new DirectoryInfo(strBordSourcePath);
                     DirectoryInfo[] compdir = dir.GetDirectories();
                     string datapath = startpath + @"data\";
