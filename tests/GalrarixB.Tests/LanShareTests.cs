@@ -107,6 +107,20 @@ namespace GalrarixB.Tests
             }
         }
 
+        [Fact]
+        public void LanShare_APackThatCannotBeImportedLeavesTheQueue()
+        {
+            // As WinLanShareModel after a transfer: the queued package is imported; this one is not a zip.
+            AppUtility.StartUpPath = SystemConfig.OfflineModelPath;
+            string pack = BroadSendPack.GetBordTargetPath() + Guid.NewGuid().ToString("N") + ".zip";
+            File.WriteAllText(pack, "not a zip");
+            LanNetPackArray.Add(pack);
+            Assert.ThrowsAny<Exception>(() => BroadSendPack.ImportDataEx(LanNetPackArray.GetModel()));
+
+            // The next share waits for a package of its own, not this one again.
+            Assert.Equal("", LanNetPackArray.GetModel());
+        }
+
         public void Dispose()
         {
             MsgSrv.CloseMessageService();
