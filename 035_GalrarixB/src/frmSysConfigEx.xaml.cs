@@ -724,8 +724,8 @@ namespace Galrarix.B
         private void MoveModelFileDir(string path)
         {
 
-            // Copies the old model folder into the new one. The old files stay, and copy failures
-            // are ignored.
+            // Copies the old model folder into the new one. The old files stay; a failed copy of
+            // an existing folder stops the save before the new path is stored.
             if (UserSysConfig.GetSaveModelPath() != path)
             {
                 this.Dispatcher.Invoke(new Action(() =>
@@ -739,7 +739,10 @@ namespace Galrarix.B
                 }
                 catch (Exception)
                 {
-
+                    if (Directory.Exists(UserSysConfig.GetSaveModelPath()))
+                    {
+                        throw;
+                    }
                 }
             }
         }
