@@ -1064,39 +1064,27 @@ namespace Galrarix.B
         /// <param name="aimPath"></param>
         public static void CopyDir(string srcPath, string aimPath)
         {
-            try
+            // 检查目标目录是否以目录分割字符结束如果不是则添加之
+            if (aimPath[aimPath.Length - 1] != Path.DirectorySeparatorChar)
+                aimPath += Path.DirectorySeparatorChar;
+            // 判断目标目录是否存在如果不存在则新建之
+            if (!Directory.Exists(aimPath))
+                Directory.CreateDirectory(aimPath);
+            // 得到源目录的文件列表，该里面是包含文件以及目录路径的一个数组
+            string[] fileList = Directory.GetFileSystemEntries(srcPath);
+            //遍历所有的文件和目录
+            foreach (string file in fileList)
             {
-                // 检查目标目录是否以目录分割字符结束如果不是则添加之
-                if (aimPath[aimPath.Length - 1] != Path.DirectorySeparatorChar)
-                    aimPath += Path.DirectorySeparatorChar;
-                // 判断目标目录是否存在如果不存在则新建之
-                if (!Directory.Exists(aimPath))
-                    Directory.CreateDirectory(aimPath);
-                // 得到源目录的文件列表，该里面是包含文件以及目录路径的一个数组
-                string[] fileList = Directory.GetFileSystemEntries(srcPath);
-                //遍历所有的文件和目录
-                foreach (string file in fileList)
-                {
-                    //先当作目录处理如果存在这个目录就递归Copy该目录下面的文件
+                //先当作目录处理如果存在这个目录就递归Copy该目录下面的文件
 
-                    if (Directory.Exists(file))
-                        CopyDir(file, aimPath + Path.GetFileName(file));
-                    //否则直接Copy文件
-                    else
-                    {
-                        CmnDelegate.MoveFileProgress(Path.GetFileName(file));
-                        try
-                        {
-                            File.Copy(file, aimPath + Path.GetFileName(file), true);
-                        }
-                        catch (Exception)
-                        {
-                        }
-                    }
+                if (Directory.Exists(file))
+                    CopyDir(file, aimPath + Path.GetFileName(file));
+                //否则直接Copy文件
+                else
+                {
+                    CmnDelegate.MoveFileProgress(Path.GetFileName(file));
+                    File.Copy(file, aimPath + Path.GetFileName(file), true);
                 }
-            }
-            catch (Exception)
-            {
             }
         }
 
