@@ -154,10 +154,12 @@ namespace evtafen.BallForm.Themes
                 // Text starts at x = 40 to clear the icon column, and NoWrap with word trimming
                 // keeps a long name on one line.
                 RectangleF textRect = new RectangleF(40, 2, item.ContentRectangle.Width - 39, item.ContentRectangle.Height);
-                var format = new StringFormat(StringFormatFlags.NoWrap);
-                format.LineAlignment = StringAlignment.Center;
-                format.Trimming = StringTrimming.Word;
-                g.DrawString(model.Name, item.Font, Brushes.Black, textRect, format);
+                using (var format = new StringFormat(StringFormatFlags.NoWrap))
+                {
+                    format.LineAlignment = StringAlignment.Center;
+                    format.Trimming = StringTrimming.Word;
+                    g.DrawString(model.Name, item.Font, Brushes.Black, textRect, format);
+                }
             }
 
             public object AddMenuStrip(MenuStrip menuStrip, string menu, Bitmap icon = null, bool IsToolStripSeparator = false, object tag = null)
