@@ -23,7 +23,8 @@ namespace evtafen.BallForm
             RectangleF textRect = new RectangleF(10, 0, e.ClipRectangle.Width, e.ClipRectangle.Height);
             using (SolidBrush brush = new SolidBrush(Color.FromArgb(255, 255, 255)))
                 g.FillRectangle(brush, bgRect);
-            g.DrawString("其它账号", this.Font, Brushes.Black, textRect, new StringFormat() { LineAlignment = StringAlignment.Center });
+            using (StringFormat format = new StringFormat() { LineAlignment = StringAlignment.Center })
+                g.DrawString("其它账号", this.Font, Brushes.Black, textRect, format);
         }
     }
 }
