@@ -38,7 +38,10 @@ namespace BaseUI
             var intPtr = Marshal.StringToHGlobalAnsi(proxy_name);
             //add to collection
             PROXY_GUID_LIST.Add(intPtr);
-            return Marshal.PtrToStringAnsi(Start(intPtr, Marshal.StringToHGlobalAnsi(cmd)));
+            var cmdPtr = Marshal.StringToHGlobalAnsi(cmd);
+            var result = Marshal.PtrToStringAnsi(Start(intPtr, cmdPtr));
+            Marshal.FreeHGlobal(cmdPtr);
+            return result;
         }
 
         /// <summary>
