@@ -17,5 +17,14 @@ namespace BaseUI.Tests
             // The updater is already at the offered version: nothing to fetch, the check passes.
             Assert.True(update.CheckUpdate());
         }
+
+        [Fact]
+        public void EmptyMainVersionFromTheService_PassesTheCheck()
+        {
+            var update = new UpdateHelper();
+            update.NewUpdateInfo.MainProgVersion = "";
+
+            Assert.True(update.CheckMainUpdate());
+        }
     }
 }
