@@ -78,6 +78,43 @@ namespace BaseUI.Tests
         }
 
         [Fact]
+        public void TwoPluginsQueuedBeforeTheListOpens_AreBothFetched()
+        {
+            // Neither has a package in the files folder: each download fails and ends.
+            var nut = new SysPluginModel { SoftId = 303, SoftKey = "NUT", Name = "Nut", Version = "1.0.0", SoftSize = "0.01" };
+            var pin = new SysPluginModel { SoftId = 304, SoftKey = "PIN", Name = "Pin", Version = "1.0.0", SoftSize = "0.01" };
+            string zipBase = PluginOperatorMethod.ZipPluginBasePath;
+            PluginOperatorMethod.ZipPluginBasePath = Path.Combine(fx.Dir, "plugin-temp") + Path.DirectorySeparatorChar;
+            UserModel user = ApiHelper.Login("guest", "guest123");
+            WebAPI.ValidateHead = user.Token;
+            GlobalUser.InitializeGlobalUser(user);
+            try
+            {
+                using (var main = new Main())
+                {
+                    main.Show();
+                    Assert.True(ClientFixture.WaitFor(() => !main.IsLoading), "the main page did not load");
+                    // Both wait for the list, which the main page's script opens.
+                    main.OpenDownLoadList(nut);
+                    main.OpenDownLoadList(pin);
+                    Forms.DownLoadList list = null;
+                    Assert.True(ClientFixture.WaitFor(() => (list = Forms.DownLoadList.Form()) != null), "the downloads list was not opened");
+                    using (list)
+                    {
+                        Assert.True(ClientFixture.WaitFor(() => Ran(list, "onDownComplate('NUT')")), "the first download did not end");
+                        Assert.True(ClientFixture.WaitFor(() => Ran(list, "onDownComplate('PIN')")), "the second download did not end");
+                    }
+                    main.Hide();
+                    BallForm.Instance.Hide();
+                }
+            }
+            finally
+            {
+                PluginOperatorMethod.ZipPluginBasePath = zipBase;
+            }
+        }
+
+        [Fact]
         public void PluginNameWithAQuote_IsListedWhole()
         {
             // BOLT has no package in the files folder: its download fails, and the list still shows the item.
