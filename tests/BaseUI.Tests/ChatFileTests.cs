@@ -49,6 +49,43 @@ namespace BaseUI.Tests
         }
 
         [Fact]
+        public void ChatFileOpenedFromThePage_IsFetchedIntoTheReceiveFolder()
+        {
+            UserModel user = ApiHelper.Login("guest", "guest123");
+            WebAPI.ValidateHead = user.Token;
+            GlobalUser.InitializeGlobalUser(user);
+            string guid = Guid.NewGuid().ToString("N");
+            Directory.CreateDirectory(Path.Combine(fx.Server.FilesDir, "uploads"));
+            File.WriteAllText(Path.Combine(fx.Server.FilesDir, "uploads", guid), "flange DN80");
+            FileDownloadQueue.DownProgressEventArgs done = null;
+            EventHandler<FileDownloadQueue.DownProgressEventArgs> handler = (s, e) => { if (e.MsgFileModel.Guid == guid && e.IsComplete) done = e; };
+            FileDownloadQueue.ProcessChanged += handler;
+            try
+            {
+                using (var main = new Main())
+                {
+                    main.Show();
+                    Assert.True(ClientFixture.WaitFor(() => !main.IsLoading), "the main page did not load");
+                    // The page names the file as the sender's message gave it, with its folder.
+                    main.ExecuteJavascript("OpenFile('" + guid + "', 0, 'drawings/flange-" + guid + ".txt', 't3')");
+                    Assert.True(ClientFixture.WaitFor(() => done != null), "the download did not end");
+                    main.Hide();
+                    BallForm.Instance.Hide();
+                }
+                Assert.Equal(FileDownloadQueue.DownloadStatus.Success, done.Status);
+                Assert.Equal(Path.Combine(DirManage.Instance.ReceiveFileDir(GlobalUser.logUserModel.Mdt), "flange-" + guid + ".txt"), done.MsgFileModel.FileFullName);
+            }
+            finally
+            {
+                FileDownloadQueue.ProcessChanged -= handler;
+                if (done != null)
+                {
+                    File.Delete(done.MsgFileModel.FileFullName);
+                }
+            }
+        }
+
+        [Fact]
         public void DownloadToAFolderThatCannotBeMade_EndsInError()
         {
             string blocker = Path.Combine(fx.Dir, "blocker-" + Guid.NewGuid().ToString("N"));
