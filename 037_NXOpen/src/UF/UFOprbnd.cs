@@ -26,11 +26,10 @@ namespace NXOpen.UF
         [DllImport("libufun.dll", EntryPoint="UF_OPRBND_ask_item_app_data", CallingConvention=CallingConvention.Cdecl)]
         internal static extern int _AskItemAppData(Tag object_tag, CamGeomType type, IntPtr boundary, IntPtr item, out AppData app_data);
         /// <summary>
-        /// The udes array comes back through an out IntPtr[] with num_udes giving its count.
-        /// Callers should use num_udes rather than assume the array length.
+        /// The udes array comes back as a native pointer; num_udes entries are copied from it.
         /// </summary>
         [DllImport("libufun.dll", EntryPoint="UF_OPRBND_ask_item_udes", CallingConvention=CallingConvention.Cdecl)]
-        internal static extern int _AskItemUdes(Tag object_tag, CamGeomType type, IntPtr boundary, IntPtr item, OprbndUdeSetType set_type, out int num_udes, out IntPtr[] udes);
+        internal static extern unsafe int _AskItemUdes(Tag object_tag, CamGeomType type, IntPtr boundary, IntPtr item, OprbndUdeSetType set_type, out int num_udes, out IntPtr* udes);
         [DllImport("libufun.dll", EntryPoint="UF_OPRBND_can_accept_item_ude", CallingConvention=CallingConvention.Cdecl)]
         internal static extern int _CanAcceptItemUde(Tag object_tag, CamGeomType type, IntPtr boundary, IntPtr item, OprbndUdeSetType set_type, [MarshalAs(UnmanagedType.LPStr)] string ude_name, [MarshalAs(UnmanagedType.U1)] out bool response);
         [DllImport("libufun.dll", EntryPoint="UF_OPRBND_delete_all_item_udes", CallingConvention=CallingConvention.Cdecl)]
@@ -80,15 +79,17 @@ namespace NXOpen.UF
             }
         }
 
-        public void AskItemUdes(Tag object_tag, CamGeomType type, IntPtr boundary, IntPtr item, OprbndUdeSetType set_type, out int num_udes, out IntPtr[] udes)
+        public unsafe void AskItemUdes(Tag object_tag, CamGeomType type, IntPtr boundary, IntPtr item, OprbndUdeSetType set_type, out int num_udes, out IntPtr[] udes)
         {
             JAM.StartUFCall();
-            int errorCode = _AskItemUdes(object_tag, type, boundary, item, set_type, out num_udes, out udes);
+            IntPtr* udesPtr;
+            int errorCode = _AskItemUdes(object_tag, type, boundary, item, set_type, out num_udes, out udesPtr);
             JAM.EndUFCall();
             if (errorCode != 0)
             {
                 throw Util.CreateException(errorCode);
             }
+            udes = Util.ArrayFromSM(num_udes, udesPtr);
         }
 
         public void CanAcceptItemUde(Tag object_tag, CamGeomType type, IntPtr boundary, IntPtr item, OprbndUdeSetType set_type, string ude_name, out bool response)
