@@ -43,5 +43,15 @@ namespace NXOpen.Tests
             DllNotFoundException e = Assert.Throws<DllNotFoundException>(() => arc.SetRadius(5.0));
             Assert.Contains("libjadex", e.Message);
         }
+
+        [Fact]
+        public void A_CAM_boundary_from_a_face_without_app_data_reaches_the_native_call()
+        {
+            var data = new NXOpen.UF.UFCambnd.BoundaryData { origin = new double[3], matrix = new double[9] };
+
+            // No app data is valid input (the curve variant takes it too); the call must get as far as libufun.
+            DllNotFoundException e = Assert.Throws<DllNotFoundException>(() => new NXOpen.UF.UFCambnd().AppendBndFromFace((Tag)0x7100_0004u, 0, (Tag)0x7100_0005u, ref data));
+            Assert.Contains("libufun", e.Message);
+        }
     }
 }
