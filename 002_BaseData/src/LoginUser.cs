@@ -1,398 +1,196 @@
+using System;
 using System.Collections.Generic;
-using System.Collections;
+using System.Linq;
+using Newtonsoft.Json;
 
 namespace BaseData
 {
     /// <summary>
-    /// Profile of a user as the client sees it; also used for other users, whose display name
-    /// depends on the signed-in user.
+    /// 处理登陆用户操作
     /// </summary>
-    public class UserModel
+    public class LoginUser
     {
         /// <summary>
-        /// 用户ID
+        /// 添加登陆用户
         /// </summary>
-        public int UserID { get; set; }
-
-        /// <summary>
-        /// 单位ID
-        /// </summary>
-        public int CompID { get; set; }
-
-        /// <summary>
-        /// 是否有单位
-        /// </summary>
-        public bool IsCompUser
-        {
-            get
-            {
-                // A CompID of 0 or less means the user belongs to no company.
-                return CompID > 0;
-            }
-        }
-
-        /// <summary>
-        /// 单位名称
-        /// </summary>
-        public string CompName { get; set; }
-
-        #region 用户权限
-
-        /// <summary>
-        /// 用户类型
-        /// </summary>
-        public int UserType { get; set; }
-
-        /// <summary>
-        /// 用户姓名
-        /// </summary>
-        public string UserName { get; set; }
-
-        /// <summary>
-        /// 设计通账号
-        /// </summary>
-        public string Mdt { get; set; }
-
-        /// <summary>
-        /// 单位设计通账号
-        /// </summary>
-        public string CompMdt { get; set; }
-
-        /// <summary>
-        /// 邮箱
-        /// </summary>
-        public string Email { get; set; }
-
-        /// <summary>
-        /// 手机账号
-        /// </summary>
-        public string Phone { get; set; }
-
-        /// <summary>
-        /// 电话
-        /// </summary>
-        public string Tel { get; set; }
-
-        /// <summary>
-        /// 真实名称
-        /// </summary>
-        public string RealName { get; set; }
-
-        /// <summary>
-        /// 备注名称
-        /// </summary>
-        public string Memo { get; set; }
-
-        /// <summary>
-        /// 公开名称
-        /// </summary>
-        public string PublicName { get; set; }
-
-        /// <summary>
-        /// 作用域权限
-        /// </summary>
-        public Hashtable Auth { get; set; }
-
-        #endregion
-
-        /// <summary>
-        /// 用户编号
-        /// </summary>
-        public string InnerCodeName { get; set; }
-
-        /// <summary>
-        /// 用户性别
-        /// </summary>
-        public int Sex { get; set; }
-
-        /// <summary>
-        /// 用户职责
-        /// </summary>
-        public string Duty { get; set; }
-
-        /// <summary>
-        /// 组织机构
-        /// </summary>
-        public int OrgID { get; set; }
-
-        /// <summary>
-        /// 组织机构名称
-        /// </summary>
-        public string OrgName { get; set; }
-
-        /// <summary>
-        /// 唯一编号
-        /// </summary>
-        public string UUID { get; set; }
-
-        /// <summary>
-        /// 是否是部门负责人
-        /// </summary>
-        public string IsDeptLeader { get; set; }
-
-        /// <summary>
-        /// 密码状态
-        /// </summary>
-        public string PwdState { get; set; }
-
-        /// <summary>
-        /// 个性签名
-        /// </summary>
-        public string Signature { get; set; }
-
-        /// <summary>
-        /// 账号状态0启用；1禁用
-        /// </summary>
-        public string State { get; set; }
-
-        /// <summary>
-        /// 是否完善真实信息
-        /// </summary>
-        public bool IsComplete { get; set; }
-
-        /// <summary>
-        /// 访问秘钥
-        /// </summary>
-        public string Token { get; set; }
-
-        /// <summary>
-        /// 视图用户名
-        /// </summary>
-        public string ViewName
-        {
-            get
-            {
-                // Shows the own profile, or any profile when no login record is loaded: UserName,
-                // then RealName, then Mdt.
-                if (GlobalUser.logUserModel == null || UserID == GlobalUser.logUserModel.UserID)//用户管理的界面调用该方法，会出现当前登录用户的数据必须为空
-                {
-                    if (!string.IsNullOrWhiteSpace(UserName))
-                    {
-                        return UserName;
-                    }
-                    else if (!string.IsNullOrWhiteSpace(RealName))
-                    {
-                        return RealName;
-                    }
-                    else
-                    {
-                        return Mdt;
-                    }
-                }
-                else
-                {
-                    // For other users the order is: Memo, then RealName only within the same
-                    // company, then PublicName, UserName and Mdt.
-                    if (!string.IsNullOrWhiteSpace(Memo))
-                    {
-                        return Memo;
-                    }
-                    else if (CompID == GlobalUser.UserInfo.CompID && !string.IsNullOrWhiteSpace(RealName))//同公司里面
-                    {
-                        return RealName;
-                    }
-                    else if (!string.IsNullOrWhiteSpace(PublicName))
-                    {
-                        return PublicName;
-                    }
-                    else if (!string.IsNullOrWhiteSpace(UserName))
-                    {
-                        return UserName;
-                    }
-                    else
-                    {
-                        return Mdt;
-                    }
-                }
-            }
-        }
-
-        /// <summary>
-        /// 认证状态
-        /// </summary>
-        public int AuthState { get; set; }
-
-        /// <summary>
-        /// 个人会员状态
-        /// </summary>
-        public int VipState { get; set; }
-
-        /// <summary>
-        /// 单位会员状态
-        /// </summary>
-        public int CompVipState { get; set; }
-
-        /// <summary>
-        /// 单位入驻资格
-        /// 0普通用户;1初级入驻;2高级入驻
-        /// </summary>
-        public int CompJoinLevel { get; set; }
-
-        /// <summary>
-        /// 单位认证状态
-        /// </summary>
-        public int CompAuthState { get; set; }
-
-        /// <summary>
-        /// 权限
-        /// </summary>
-        public ArrayList UserAuth { get; set; }
-
-        #region 用户接口服务权限 
-
-        /// <summary>
-        /// Membership level for service access, derived from VipState and AuthState.
-        /// </summary>
-        public AuthentType AuthentType
-        {
-            get
-            {
-                // VipState is checked before AuthState, so a member ranks above a merely
-                // authenticated user. Example: VipState 2 with AuthState 0 gives SurVip.
-                if (VipState == 2)
-                {
-                    return BaseData.AuthentType.SurVip;
-                }
-                else if (VipState == 1)
-                {
-                    return BaseData.AuthentType.Vip;
-                }
-                else if (AuthState == 1)
-                {
-                    return BaseData.AuthentType.Authent;
-                }
-                else
-                {
-                    return BaseData.AuthentType.None;
-                }
-
-            }
-        }
-
-        #endregion
-    }
-
-    /// <summary>
-    /// 全局唯一对象
-    /// </summary>
-    public static class GlobalUser
-    {
-        /// <summary>
-        /// 获取用户信息
-        /// </summary>
-        public static UserModel UserInfo { get; set; }
-
-        /// <summary>
-        /// 静默模式群列表
-        /// </summary>
-        public static List<string> SilenceGroupList { get; set; }
-
-        /// <summary>
-        /// 用户配置
-        /// </summary>
-        public static UserConfigModel userConfig { get; set; }
-
-        /// <summary>
-        /// 登录用户模型
-        /// </summary>
-        public static LoginUserModel logUserModel { get; set; }
-
-        /// <summary>
-        /// Must run after sign-in and before anything reads UserInfo, logUserModel or userConfig.
-        /// </summary>
-        public static void InitializeGlobalUser(UserModel user)
-        {
-            UserInfo = user;
-            //配置用户登录信息
-            logUserModel = LoginUser.GetLoggUser(UserInfo.UserID);//去登录表里查找账户密码、Token等信息
-            if (logUserModel == null)
-            {
-                // With no saved login, a minimal record carrying only Mdt and UserID is used, so
-                // logUserModel is never null after this call.
-                logUserModel = new LoginUserModel();
-                logUserModel.Mdt = user.Mdt;
-                logUserModel.UserID = user.UserID;
-            }
-
-            //用户配置信息。皮肤主题等类似的全局配置信息
-            userConfig = UserConfig.GetConfig();//先读取Config表里的用户自定义设置
-        }
-
-        /// <summary>
-        /// 是否来源于单位
-        /// </summary>
-        public static bool IsCompUser
-        {
-            get
-            {
-                // Throws if UserInfo has not been set through InitializeGlobalUser.
-                return UserInfo.CompID > 0;
-            }
-        }
-
-        /// <summary>
-        /// 是否在线
-        /// </summary>
-        public static bool IsOnline { get; set; }
-
-        /// <summary>
-        /// 当前客户端版本
-        /// </summary>
-        public static string WebVer { get; set; }
-        
-
-        //用户登录后才初始化的变量
-        /// <summary>
-        /// 互斥信号名称
-        /// </summary>
-        public static string MutexBefore = "LANTALIO";
-
-        /// <summary>
-        /// 管道通讯名称
-        /// </summary>
-        public static string PipeNameBefore = "LantalioClient";
-
-        /// <summary>
-        /// 判断是否有权限
-        /// </summary>
-        /// <param name="key"></param>
+        /// <param name="user"></param>
+        /// <param name="loginname"></param>
+        /// <param name="Rememberpwd"></param>
         /// <returns></returns>
-        public static bool IsHasAuth(string key)
+        public static bool AddLogUser(UserModel user, string loginname, bool Rememberpwd)
         {
-            // Only whether the key is present matters; stored values are ignored. A null Auth
-            // table grants nothing.
-            if (UserInfo.Auth != null)
+            // Both overloads upsert one row per UserID. An existing row is updated in place and a
+            // new row is added otherwise. Returns true only when the DAL reports at least one
+            // affected row.
+            var dal = LoginUserDAL.Instance;
+            var cols = new List<Col>();
+            cols.Add(new Col("UserID", user.UserID) { IsInnerValue = false });
+            if (dal.GetList("", new SearchParameter("UserID", user.UserID)).Tables[0].Rows.Count > 0)
             {
-                return UserInfo.Auth.ContainsKey(key);
+                // On update the data path is copied from GlobalUser.logUserModel, not derived from
+                // user.Mdt, so that model must already be set.
+                cols.Add(new Col("DataPath", GlobalUser.logUserModel.DataPath) { IsInnerValue = false });
+                cols.Add(new Col("LoginName", loginname) { IsInnerValue = false });
+                cols.Add(new Col("Mdt", user.Mdt) { IsInnerValue = false });
+                cols.Add(new Col("RememberPassword", Rememberpwd ? 1 : 0) { IsInnerValue = false });
+                // Local time. The list queries sort on this column descending, so the latest
+                // sign-in comes first.
+                cols.Add(new Col("LogTime", DateTime.Now) { IsInnerValue = false });
+                // This overload stores ViewName as RealName. The LoginUserModel overload stores
+                // RealName.
+                cols.Add(new Col("RealName", user.ViewName) { IsInnerValue = false });
+                cols.Add(new Col("UserType", user.UserType) { IsInnerValue = false });
+                cols.Add(new Col("CompName", user.CompName) { IsInnerValue = false });
+                return dal.Update(cols, new SearchParameter("UserID", user.UserID)) > 0;
             }
+            else
+            {
+                // A user with no row yet gets the receive-file directory derived from their Mdt.
+                cols.Add(new Col("DataPath", DirManage.Instance.ReceiveFileDir(user.Mdt)) { IsInnerValue = false });
+                cols.Add(new Col("LoginName", loginname) { IsInnerValue = false });
+                cols.Add(new Col("Mdt", user.Mdt) { IsInnerValue = false });
+                cols.Add(new Col("RememberPassword", Rememberpwd ? 1 : 0) { IsInnerValue = false });
+                cols.Add(new Col("LogTime", DateTime.Now) { IsInnerValue = false });
+                cols.Add(new Col("RealName", user.ViewName) { IsInnerValue = false });
+                cols.Add(new Col("UserType", user.UserType) { IsInnerValue = false });
+                cols.Add(new Col("CompName", user.CompName) { IsInnerValue = false });
+                return dal.Add(cols) > 0;
+            }
+        }
 
+        /// <summary>
+        /// 添加登陆用户
+        /// </summary>
+        /// <param name="user"></param>
+        /// <param name="loginname"></param>
+        /// <param name="Rememberpwd"></param>
+        /// <returns></returns>
+        public static bool AddLogUser(LoginUserModel user, string loginname, bool Rememberpwd)
+        {
+            var dal = LoginUserDAL.Instance;
+            var cols = new List<Col>();
+            cols.Add(new Col("UserID", user.UserID) { IsInnerValue = false });
+            if (dal.GetList("", new SearchParameter("UserID", user.UserID)).Tables[0].Rows.Count > 0)
+            {
+                cols.Add(new Col("DataPath", GlobalUser.logUserModel.DataPath) { IsInnerValue = false });
+                cols.Add(new Col("LoginName", loginname) { IsInnerValue = false });
+                cols.Add(new Col("Mdt", user.Mdt) { IsInnerValue = false });
+                cols.Add(new Col("RememberPassword", Rememberpwd ? 1 : 0) { IsInnerValue = false });
+                cols.Add(new Col("LogTime", DateTime.Now) { IsInnerValue = false });
+                cols.Add(new Col("RealName", user.RealName) { IsInnerValue = false });
+                cols.Add(new Col("UserType", user.UserType) { IsInnerValue = false });
+                cols.Add(new Col("CompName", user.CompName) { IsInnerValue = false });
+                return dal.Update(cols, new SearchParameter("UserID", user.UserID)) > 0;
+            }
+            else
+            {
+                cols.Add(new Col("DataPath", DirManage.Instance.ReceiveFileDir(user.Mdt)) { IsInnerValue = false });
+                cols.Add(new Col("LoginName", loginname) { IsInnerValue = false });
+                cols.Add(new Col("Mdt", user.Mdt) { IsInnerValue = false });
+                cols.Add(new Col("RememberPassword", Rememberpwd ? 1 : 0) { IsInnerValue = false });
+                cols.Add(new Col("LogTime", DateTime.Now) { IsInnerValue = false });
+                cols.Add(new Col("RealName", user.RealName) { IsInnerValue = false });
+                cols.Add(new Col("UserType", user.UserType) { IsInnerValue = false });
+                cols.Add(new Col("CompName", user.CompName) { IsInnerValue = false });
+                return dal.Add(cols) > 0;
+            }
+        }
+
+        /// <summary>
+        /// 更新
+        /// </summary>
+        /// <param name="userId"></param>
+        /// <param name="key">必须是LoginUser的字段</param>
+        /// <param name="value"></param>
+        /// <returns></returns>
+        public static bool UpdateLogUser(int userId, string key, object value)
+        {
+            // Only UserID is set, because the model is used just to carry the id into the lookup.
+            var user = new UserModel()
+            {
+                UserID = userId
+            };
+            var dal = LoginUserDAL.Instance;
+            var cols = new List<Col>();
+            if (dal.GetList("", new SearchParameter("UserID", user.UserID)).Tables[0].Rows.Count > 0)
+            {
+                // key is used as the column name as given, so it must name a LoginUser column.
+                cols.Add(new Col(key, value));
+                return dal.Update(cols, new SearchParameter("UserID", user.UserID)) > 0;
+            }
+            else
+            {
+                // With no row for this user nothing is written. A row is never created here.
+                return false;
+            }
+        }
+
+        public static List<LoginUserModel> GetLoggUserList()
+        {
+            // Newest first. An empty table gives an empty list.
+            return ConvertToModel(LoginUserDAL.Instance.GetList("LogTime desc").Tables[0]);
+        }
+
+        public static List<LoginUserModel> GetLoggUserListLimit(int count)
+        {
+            // count is appended after the ORDER BY, so at most count rows return. In SQLite a
+            // negative LIMIT means no limit.
+            return ConvertToModel(LoginUserDAL.Instance.GetList("LogTime desc Limit " + count).Tables[0]);
+        }
+
+        public static LoginUserModel GetLoggUser(int userid)
+        {
+            var tmp = ConvertToModel(LoginUserDAL.Instance.GetList("", new SearchParameter("UserID", userid)).Tables[0]);
+            if (tmp == null)
+                return null;
+            // Null when no row has this UserID.
+            return tmp.FirstOrDefault();
+        }
+
+        /// <summary>
+        /// Always returns a list, never null. A null table or one with no rows gives an empty list.
+        /// Missing values fall back to 0 or an empty string.
+        /// </summary>
+        public static List<LoginUserModel> ConvertToModel(System.Data.DataTable dt)
+        {
+            var list = new List<LoginUserModel>();
+
+            if (dt != null && dt.Rows.Count > 0)
+            {
+                for (int i = 0; i < dt.Rows.Count; i++)
+                {
+                    var xx = new LoginUserModel();
+                    xx.UserID = MdConvert.ToInt32(dt.Rows[i]["UserID"], 0);
+                    // An empty path is kept as is here. The model's DataPath getter resolves it
+                    // later from Mdt.
+                    xx.DataPath = MdConvert.ToString(dt.Rows[i]["DataPath"], "");
+                    xx.LoginName = MdConvert.ToString(dt.Rows[i]["LoginName"], "");
+                    xx.Mdt = MdConvert.ToString(dt.Rows[i]["Mdt"], "");
+                    xx.LogTime = MdConvert.ToDateTime(dt.Rows[i]["LogTime"]);
+                    xx.RealName = MdConvert.ToString(dt.Rows[i]["RealName"], "");
+                    // Only a stored value of exactly 1 counts as remembered.
+                    xx.RememberPassword = MdConvert.ToInt32(dt.Rows[i]["RememberPassword"], 0) == 1;
+                    xx.UserType = MdConvert.ToInt32(dt.Rows[i]["UserType"], 0);
+                    xx.CompName = MdConvert.ToString(dt.Rows[i]["CompName"], "");
+                    list.Add(xx);
+                }
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// 删除登陆用户
+        /// </summary>
+        /// <param name="userId"></param>
+        /// <returns></returns>
+        public static bool DelLoggUser(int userId)
+        {
+            // True when the DAL reports at least one deleted row for this UserID.
+            if (LoginUserDAL.Instance.Delete(new SearchParameter("UserID", userId)) > 0)
+            {
+                return true;
+            }
             return false;
         }
-
-        /// <summary>
-        /// 是否可以调试
-        /// </summary>
-        public static bool IsCanDebug { get; set; } = false;
-
-        /// <summary>
-        /// 切换账号模型
-        /// </summary>
-        public static List<SwitchUserModel> SwitchUserList { get; set; } = new List<SwitchUserModel>();
-    }
-
-    /// <summary>
-    /// 切换用户模型
-    /// </summary>
-    public class SwitchUserModel:UserModel
-    {
-        /// <summary>
-        /// 视图用户名
-        /// </summary>
-        public new string ViewName { get; set; }
-
-        /// <summary>
-        /// 是否存在头像文件
-        /// </summary>
-        public bool IsExistsLogo { get; set; }
     }
 }
