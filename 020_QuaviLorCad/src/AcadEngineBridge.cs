@@ -160,7 +160,7 @@ namespace QuaviLor.Cad
             string dir = BridgeProtocol.BridgeDirectory();
             // The file is named like job-yyyyMMdd-HHmmss-fff.cfjob, so runs started in different
             // milliseconds get distinct job and result files.
-            string jobPath = Path.Combine(dir, "job-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".cfjob");
+            string jobPath = Path.Combine(dir, "job-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + BridgeProtocol.JobExtension);
             // The result path is derived from the job path through BridgeProtocol, the same helper
             // used to read the result back below.
             string resultPath = BridgeProtocol.ResultPathOf(jobPath);

@@ -69,7 +69,7 @@ namespace QuaviLor.Cad
             processId = 0;
             try
             {
-                var state = BridgeProtocol.ReadState(Path.Combine(BridgeProtocol.BridgeDirectory(), "plugin-alive.cfstate"));
+                var state = BridgeProtocol.ReadState(Path.Combine(BridgeProtocol.BridgeDirectory(), BridgeProtocol.StateFileName));
                 // Only a state that IsStateFresh accepts within the 15-second tolerance counts as
                 // online. Any exception while reading or checking is reported as offline rather
                 // than thrown.
@@ -125,7 +125,7 @@ namespace QuaviLor.Cad
             {
                 // The job file name embeds local time to the millisecond. ResultPathOf derives the
                 // result path from it, and the job id is the file name without its extension.
-                jobPath = Path.Combine(BridgeProtocol.BridgeDirectory(), "job-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + ".cfjob");
+                jobPath = Path.Combine(BridgeProtocol.BridgeDirectory(), "job-" + DateTime.Now.ToString("yyyyMMdd-HHmmss-fff") + BridgeProtocol.JobExtension);
                 resultPath = BridgeProtocol.ResultPathOf(jobPath);
                 BridgeProtocol.WriteJob(jobPath, Path.GetFileNameWithoutExtension(jobPath), dxfPath, string.Empty, entitiesPath);
             }

@@ -529,7 +529,7 @@ namespace QuaviLor.Cad
         {
             W("8", entity.Layer);
             // Colors of 0, 256 or below 0 are not written.
-            if (entity.Color > 0 && entity.Color != 256)
+            if (entity.Color > 0 && entity.Color != CadEntity.ByLayerColor)
             {
                 W("62", entity.Color.ToString(CultureInfo.InvariantCulture));
             }

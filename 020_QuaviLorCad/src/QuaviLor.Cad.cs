@@ -6,6 +6,7 @@
 using System;
 using QuaviLor.Cad.Bridge;
 using QuaviLor.Core;
+using QuaviLor.Core.Geometry;
 
 namespace QuaviLor.Cad
 {
@@ -27,15 +28,15 @@ namespace QuaviLor.Cad
         {
             // Each test is an exact, case-insensitive whole-name match, so "cf-dim-inner" returns
             // 2 while "CF-DIM-X" falls through to the default.
-            if (string.Equals(layer, "CF-CENTER", StringComparison.OrdinalIgnoreCase)) return 1;   // red
-            if (string.Equals(layer, "CF-ENDVIEW", StringComparison.OrdinalIgnoreCase)) return 3;  // green
-            if (string.Equals(layer, "CF-TEXT", StringComparison.OrdinalIgnoreCase)) return 4;     // cyan
-            if (string.Equals(layer, "CF-INNER", StringComparison.OrdinalIgnoreCase)) return 5;    // blue
-            if (string.Equals(layer, "CF-DIM", StringComparison.OrdinalIgnoreCase)) return 2;      // yellow
-            if (string.Equals(layer, "CF-DIM-INNER", StringComparison.OrdinalIgnoreCase)) return 2; // yellow
-            if (string.Equals(layer, "CF-HATCH", StringComparison.OrdinalIgnoreCase)) return 8;    // gray
+            if (string.Equals(layer, "CF-CENTER", StringComparison.OrdinalIgnoreCase)) return CadLayers.ColorCenter;   // red
+            if (string.Equals(layer, "CF-ENDVIEW", StringComparison.OrdinalIgnoreCase)) return CadLayers.ColorEndView;  // green
+            if (string.Equals(layer, "CF-TEXT", StringComparison.OrdinalIgnoreCase)) return CadLayers.ColorAnnotation;     // cyan
+            if (string.Equals(layer, "CF-INNER", StringComparison.OrdinalIgnoreCase)) return CadLayers.ColorInner;    // blue
+            if (string.Equals(layer, "CF-DIM", StringComparison.OrdinalIgnoreCase)) return CadLayers.ColorDimension;      // yellow
+            if (string.Equals(layer, "CF-DIM-INNER", StringComparison.OrdinalIgnoreCase)) return CadLayers.ColorInnerDimension; // yellow
+            if (string.Equals(layer, "CF-HATCH", StringComparison.OrdinalIgnoreCase)) return CadLayers.ColorHatch;    // gray
             // Any other name, including null or empty, gets 7.
-            return 7; // outline: white
+            return CadLayers.ColorOutline; // outline: white
         }
     }
 }

@@ -189,8 +189,8 @@ namespace QuaviLor.Cad
             try
             {
                 // First probe: a non-null ActiveDocument means the object itself is returned.
-                dynamic document = obj;
-                dynamic probe = document.ActiveDocument;          // 没有这个成员会在这里抛异常，被吞掉
+                dynamic candidate = obj;
+                dynamic probe = candidate.ActiveDocument;         // 没有这个成员会在这里抛异常，被吞掉
                 if (probe != null) return obj;
             }
             catch (Exception) { }
@@ -199,8 +199,8 @@ namespace QuaviLor.Cad
                 // Second probe, also reached when ActiveDocument exists but is null: a non-null
                 // Application property is returned instead of the object.
                 dynamic any = obj;
-                dynamic docs = any.Application;                   // 没有这个成员会在这里抛异常，被吞掉
-                if (docs != null) return docs;
+                dynamic application = any.Application;            // 没有这个成员会在这里抛异常，被吞掉
+                if (application != null) return application;
             }
             catch (Exception) { }
             return null;

@@ -35,7 +35,7 @@ namespace QuaviLor.Cad
             {
                 // The third argument requests leader type 2; the annotation slot is passed as
                 // null.
-                leader = _ms.AddLeader((double[])pts, null, 2);
+                leader = _ms.AddLeader(pts, null, 2);
             }
             catch (Exception ex) { attempt = ex; }
 
@@ -43,7 +43,7 @@ namespace QuaviLor.Cad
             {
                 try
                 {
-                    leader = _ms.AddLeader((double[])pts);
+                    leader = _ms.AddLeader(pts);
                 }
                 catch (Exception ex) { if (attempt == null) attempt = ex; }
             }

@@ -29,13 +29,12 @@ namespace QuaviLor.Cad
             // If no dimension failed, no export is made.
             if (result == null || result.FailedDimensionHandles.Count == 0) return;
             var tmpBase = Path.Combine(Path.GetTempPath(), "quavilor_dim_" + Guid.NewGuid().ToString("N"));
-            dynamic doc = _doc;
             var tmpDxf = tmpBase + ".dxf";
             try
             {
                 // The export is given the base path with no extension, so the file it writes is
                 // looked for both with ".dxf" appended and under the bare base name.
-                try { doc.Export(tmpBase, "DXF", null); }
+                try { _doc.Export(tmpBase, "DXF", null); }
                 catch (Exception ex) { result.DxfFallbackError = "导出 DXF 失败：" + DescribeError(ex); return; }
 
                 var written = File.Exists(tmpDxf)

@@ -17,7 +17,7 @@ namespace QuaviLor.Cad
             int before = result.Entities.Count;
             ReadEntityCore(ent, result, depth);
 
-            // Cad.7：导入后处理——为仍为默认样式的实体补读 COM 样式
+            // 导入后处理：为仍为默认样式的实体补读 COM 样式
             for (int i = before; i < result.Entities.Count; i++)
                 ImportStyle(ent, result.Entities[i]);
         }
@@ -26,8 +26,8 @@ namespace QuaviLor.Cad
         {
             if (e == null) return;
             // 实体已有非默认样式 → 跳过
-            if (e.Color != 256 || !string.IsNullOrEmpty(e.LineType)
-                || Math.Abs(e.LineWeight - (-1.0)) > 1e-9) { return; }
+            if (e.Color != CadEntity.ByLayerColor || !string.IsNullOrEmpty(e.LineType)
+                || Math.Abs(e.LineWeight - CadEntity.ByLayerLineWeight) > 1e-9) { return; }
             try { e.Color = Convert.ToInt32(ent.Color); }
             catch (Exception) { /* 属性不可读：保持默认 */ }
             try

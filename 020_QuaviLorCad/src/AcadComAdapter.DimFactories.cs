@@ -21,24 +21,24 @@ namespace QuaviLor.Cad
         {
             // P1, P2 and P3 are passed in that fixed order; AutoCAD reads the first two as the
             // measured points and the third as the text location.
-            var d = _ms!.GetType().InvokeMember("AddDimAligned",
+            var d = _ms.GetType().InvokeMember("AddDimAligned",
                 System.Reflection.BindingFlags.InvokeMethod, null, _ms,
                 new[] { (object)Point3(e.P1), Point3(e.P2), Point3(e.P3) });
-            ApplyDimText(d!, e, styleName);
+            ApplyDimText(d, e, styleName);
             return d;
         }
 
         private object CreateDiametricDim(CadEntity e, string styleName)
         {
             var chord      = e.P1;
-            var chordPoint = e.P2;
+            var farChord   = e.P2;
 
             // The trailing 0.0 is the leader length, so a diametric dimension never gets an extra
             // leader.
-            var d = _ms!.GetType().InvokeMember("AddDimDiametric",
+            var d = _ms.GetType().InvokeMember("AddDimDiametric",
                 System.Reflection.BindingFlags.InvokeMethod, null, _ms,
-                new object[] { Point3(chord), Point3(chordPoint), 0.0 });
-            ApplyDimText(d!, e, styleName);
+                new object[] { Point3(chord), Point3(farChord), 0.0 });
+            ApplyDimText(d, e, styleName);
             return d;
         }
 
@@ -60,10 +60,10 @@ namespace QuaviLor.Cad
                     leaderLength = 0.0;
             }
 
-            var d = _ms!.GetType().InvokeMember("AddDimRadial",
+            var d = _ms.GetType().InvokeMember("AddDimRadial",
                 System.Reflection.BindingFlags.InvokeMethod, null, _ms,
                 new object[] { Point3(e.P1), Point3(e.P2), leaderLength });
-            ApplyDimText(d!, e, styleName);
+            ApplyDimText(d, e, styleName);
             return d;
         }
 

@@ -58,7 +58,6 @@ namespace QuaviLor.Cad
         private static object RetryCom(Func<object> call)
         {
             const int ComRetryAttempts = 20;
-            int maxAttempts = Math.Max(1, ComRetryAttempts);
             for (int attempt = 0; ; attempt++)
             {
                 try
@@ -67,7 +66,7 @@ namespace QuaviLor.Cad
                 }
                 catch (Exception ex)
                 {
-                    if (attempt >= maxAttempts - 1 || !IsComTransient(ex))
+                    if (attempt >= ComRetryAttempts - 1 || !IsComTransient(ex))
                     {
                         throw;
                     }

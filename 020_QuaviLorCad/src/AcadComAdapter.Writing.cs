@@ -121,8 +121,7 @@ namespace QuaviLor.Cad
             if (_layers.Contains(name)) return;
             try
             {
-                dynamic doc = _doc;
-                dynamic layers = doc.Layers;
+                dynamic layers = _doc.Layers;
                 bool found = false;
                 foreach (dynamic L in layers)
                     if (string.Equals((string)L.Name, name, StringComparison.OrdinalIgnoreCase)) { found = true; break; }
@@ -182,7 +181,7 @@ namespace QuaviLor.Cad
             if (ent == null || e == null) return;
             // Zero or negative means no override, and 256 is the ByLayer index. In both cases the
             // entity keeps its layer colour.
-            if (e.Color > 0 && e.Color != 256)
+            if (e.Color > 0 && e.Color != CadEntity.ByLayerColor)
             {
                 try { ((dynamic)ent).Color = e.Color; } catch (Exception) { }
             }

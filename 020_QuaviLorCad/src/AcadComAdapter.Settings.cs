@@ -81,10 +81,10 @@ namespace QuaviLor.Cad
         {
             // Visible is set in its own try block, so the window is still shown even when reading
             // the handle below fails.
-            try { ((dynamic)_app).Visible = true; } catch (Exception) { }
+            try { _app.Visible = true; } catch (Exception) { }
             try
             {
-                object hwnd = ((dynamic)_app).HWND;
+                object hwnd = _app.HWND;
                 if (hwnd == null) return;
                 // Convert.ToInt64 accepts any numeric type the late-bound call returns; any
                 // conversion failure drops into the catch.
