@@ -111,7 +111,7 @@ namespace Galrarix.B
                         // of the company logo.
                         CompanyObj comp = new CompanyObj(true);
                         comp.CurrentSubViewType = 0;
-                        comp.LeafType = 1;
+                        comp.LeafType = (byte)LeafType.Comp;
 
                         comp.ID = MdConvert.ToInt32(dicComp["CompID"], 0);
                         comp.Name = dicComp["CompName"].ToString();
@@ -214,7 +214,7 @@ namespace Galrarix.B
 
                         CompanyObj comp = new CompanyObj(true);
                         comp.CurrentSubViewType = 0;
-                        comp.LeafType = 1;
+                        comp.LeafType = (byte)LeafType.Comp;
 
                         comp.CollectID = MdConvert.ToInt32(dicComp["CollectID"], 0);
                         comp.ID = MdConvert.ToInt32(dicComp["CompID"], 0);
@@ -315,7 +315,7 @@ namespace Galrarix.B
 
                         CompanyObj comp = new CompanyObj(true);
                         comp.CurrentSubViewType = 0;
-                        comp.LeafType = 1;
+                        comp.LeafType = (byte)LeafType.Comp;
 
                         comp.ID = MdConvert.ToInt32(dicComp["CompID"], 0);
                         comp.Name = dicComp["CompName"].ToString();

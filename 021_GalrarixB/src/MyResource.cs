@@ -327,7 +327,7 @@ namespace Galrarix.B
                 company.CurrentSubViewType = 1;
                 company.ID = MdConvert.ToInt32(c.Get("ID"), 0);
                 // LeafType 1 marks companies and 0 marks users.
-                company.LeafType = 1;
+                company.LeafType = (byte)LeafType.Comp;
                 company.GroupID = MdConvert.ToInt32(c.Get("GroupID"), 0);
                 company.Name = c.Get("CompName");
                 company.MdtNumber = c.Get("Mdt");
@@ -354,7 +354,7 @@ namespace Galrarix.B
             {
                 user = new UserObj(true);
                 user.ID = MdConvert.ToInt32(u.Get("ID"), 0);
-                user.LeafType = 0;
+                user.LeafType = (byte)LeafType.User;
                 user.GroupID = MdConvert.ToInt32(u.Get("GroupID"), 0);
                 user.Memo = u.Get("RemarkUserName");
                 user.NickName = u.Get("UserName");

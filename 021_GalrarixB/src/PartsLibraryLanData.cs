@@ -590,7 +590,7 @@ namespace Galrarix.B
                 // dicSkuInfo.Add throws ArgumentException on a key already present. The caller
                 // must pass a fresh dictionary or one without these keys. The SkuList child must
                 // also exist in every reply with State "1".
-                foreach (KeyValuePair<string, object> item1 in (Dictionary<string, object>)t.GetList())
+                foreach (KeyValuePair<string, object> item1 in t.GetList())
                 {
                     dicSkuInfo.Add(item1.Key, MdConvert.ToString(item1.Value, ""));
                 }

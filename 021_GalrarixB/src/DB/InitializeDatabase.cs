@@ -13,11 +13,6 @@ namespace Galrarix.B.DB
     /// </summary>
     public static class InitializeDatabase
     {
-        /// <summary>
-        /// Not used by the initialisers; each keeps its own database's connection string in a
-        /// local before calling ExecuteTable.
-        /// </summary>
-        private static string connStr = "";
         private static bool ConfigIsCompared = false;
         private static bool PartsIsCompared = false;
         /// <summary>

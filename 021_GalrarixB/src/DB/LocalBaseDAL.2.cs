@@ -3,7 +3,6 @@ using System.Linq;
 using Galrarix.Data;
 using Galrarix.Data.SQLite;
 using System.Data;
-using Galrarix.Data;
 using System.Windows.Forms;
 
 namespace Galrarix.B.DB

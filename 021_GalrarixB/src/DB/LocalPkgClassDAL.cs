@@ -1,6 +1,5 @@
 using Galrarix.Data;
 using System.Data;
-using Galrarix.Data;
 
 namespace Galrarix.B.DB
 {

@@ -1,6 +1,5 @@
 using Galrarix.Data;
 using System.Data;
-using Galrarix.Data;
 using System.Windows.Forms;
 using Galrarix.B.model;
 

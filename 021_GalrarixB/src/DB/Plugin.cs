@@ -62,13 +62,13 @@ namespace Galrarix.B.DB
                 {
                     // The insert's return value serves both as the success test and, when the
                     // plugin has no group, as its group number.
-                    int ffflag = dal.Add(cols);
+                    int newId = dal.Add(cols);
                     // A GroupID of 0 means no group. The plugin is given the new row's returned
                     // value as GroupID, on the caller's obj and in the stored row, so it forms a
-                    // group of its own. This happens before ffflag is tested.
+                    // group of its own. This happens before newId is tested.
                     if (obj.GroupID == 0)
                     {
-                        obj.GroupID = ffflag;
+                        obj.GroupID = newId;
                         cols = new List<Col>();
                         cols.Add(new Col("GroupID", obj.GroupID));
                         SearchParameter[] saerch = new SearchParameter[] {
@@ -76,7 +76,7 @@ namespace Galrarix.B.DB
                         };
                         Update(cols.ToArray(), saerch);
                     }
-                    if (ffflag > 0)
+                    if (newId > 0)
                     {
                         return true;
                     }

@@ -1,5 +1,4 @@
 using Galrarix.Data;
-using Galrarix.Data;
 
 namespace Galrarix.B.model
 {

@@ -213,7 +213,7 @@ namespace Galrarix.Data.SQLite
         /// </summary>
         public DataSet GetList()
         {
-            return GetList("*", (string)null, new SearchParameter[0]);
+            return GetList("*", null, new SearchParameter[0]);
         }
 
         public DataSet GetList(string fields, string orderBy, IEnumerable<SearchParameter> searchs)
