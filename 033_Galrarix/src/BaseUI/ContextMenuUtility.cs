@@ -17,7 +17,6 @@ using Newtonsoft.Json;
 using System.Data;
 using NetDimension.NanUI;
 using System.Threading.Tasks;
-using System.Collections;
 
 namespace BaseUI
 {
@@ -105,7 +104,7 @@ namespace BaseUI
             // version.
             if(data.Get("State")== "1")
             {
-                var valueDic = (Dictionary<string, object>)data.GetList();
+                var valueDic = data.GetList();
                 version = valueDic["Data"].ToString();
             }
             return version;
@@ -652,7 +651,7 @@ namespace BaseUI
                 // Each entry must carry softKey, softVer and softPath; a missing key throws inside
                 // the task. Only an exact match on both key and version opens locally, so a
                 // different installed version leads to download.
-                var existList = (ArrayList)JsonObj.ParseArray(localExistPlugins);
+                var existList = JsonObj.ParseArray(localExistPlugins);
                 bool isExistPlugin = false;
                 foreach (var item in existList)
                 {

@@ -243,7 +243,7 @@ namespace BaseUI
                     // the main form with Invoke.
                     BaseData.SingleForm.MainFrom.Invoke(new Action(() =>
                     {
-                        var result = new KickOffMessage().ShowDialog();
+                        new KickOffMessage().ShowDialog();
 
                     }));
                 }

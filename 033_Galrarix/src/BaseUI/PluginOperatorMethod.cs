@@ -40,12 +40,12 @@ namespace BaseUI
         public bool Extract(SysPluginModel PluginInfo)
         {
             KillMD3DToolsData();
-            var query = ZipPluginBasePath + PluginInfo.Name + "_" + PluginInfo.Version + ".mp";
+            var packagePath = ZipPluginBasePath + PluginInfo.Name + "_" + PluginInfo.Version + ".mp";
             var saveP = SavePluginBasePath + PluginInfo.SavePath + PluginInfo.SoftKey + "\\" + PluginInfo.Version + "\\";
             bool issuccess = false;
             try
             {
-                new FastZip().ExtractZip(query, saveP, "");
+                new FastZip().ExtractZip(packagePath, saveP, "");
                 issuccess = true;
             }
             catch (Exception ex)
@@ -65,9 +65,9 @@ namespace BaseUI
             {
                 try
                 {
-                    if (File.Exists(query))
+                    if (File.Exists(packagePath))
                     {
-                        File.Delete(query);
+                        File.Delete(packagePath);
                     }
                 }
                 catch (Exception ez)
@@ -113,7 +113,7 @@ namespace BaseUI
 
             if (objJson.Get("State") == "1")
             {
-                Dictionary<string, object> data = ((Dictionary<string, object>)objJson.GetList())["Data"] as Dictionary<string, object>;
+                Dictionary<string, object> data = objJson.GetList()["Data"] as Dictionary<string, object>;
                 model.BaseFile = data["BaseFile"].ToString();
                 model.SavePath = "Plugin/";
                 model.SoftId = MdConvert.ToInt32(data["ID"], 0);
@@ -199,21 +199,21 @@ namespace BaseUI
                     });
                 }
             });
-            var query = ZipPluginBasePath + pluginModel.Name + "_" + pluginModel.Version + ".mp";
-            var folder = Path.GetDirectoryName(query);
+            var packagePath = ZipPluginBasePath + pluginModel.Name + "_" + pluginModel.Version + ".mp";
+            var folder = Path.GetDirectoryName(packagePath);
             if (!Directory.Exists(folder))
             {
                 Directory.CreateDirectory(folder);
             }
-            var soft = "http://download.plugins.example/c29mdC9kb3dubG9hZA==_" + pluginModel.SoftId + ".mp";
+            var packageUrl = "http://download.plugins.example/c29mdC9kb3dubG9hZA==_" + pluginModel.SoftId + ".mp";
             try
             {
-                wclient.DownloadFile(soft, query);
+                wclient.DownloadFile(packageUrl, packagePath);
                 if (IsCancel)
                 {
-                    if (File.Exists(query))
+                    if (File.Exists(packagePath))
                     {
-                        File.Delete(query);
+                        File.Delete(packagePath);
                     }
                 }
                 else

@@ -17,8 +17,7 @@ namespace BaseUI
             {
                 IsStartProxy = true;
                 var port = BaseData.SysConfig.GetSysConfig().LocalServerAddress.Split(':')[1];
-                var result = ProxySdk.Start("proxy-md", $"socks -t tcp -p 0.0.0.0:{port}");
-                return result;
+                return ProxySdk.Start("proxy-md", $"socks -t tcp -p 0.0.0.0:{port}");
             }
             catch (Exception ex)
             {

@@ -47,7 +47,7 @@ namespace BaseUI
             if (jsonObj.Get("State") == "1")
             {
                 model = new EvtafenUpdateModel();
-                var list = (Dictionary<string, object>)jsonObj.GetList();
+                var list = jsonObj.GetList();
                 var data = (Dictionary<string, object>)list["Data"];
 
                 model.ClientType = MdConvert.ToInt32(data["ClientType"].ToString(), 0);
@@ -297,8 +297,6 @@ namespace BaseUI
         /// <param name="savePath"></param>
         public bool Extract(string zipName, string savePath)
         {
-            string path = AppUtility.StartupPath;
-
             bool flag = false;
             try
             {

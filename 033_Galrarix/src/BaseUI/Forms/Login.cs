@@ -190,11 +190,11 @@ namespace BaseUI.Forms
             clientType = (ClientType)Enum.Parse(typeof(ClientType), MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[5]), "") == "" ? "0" : MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[5]), ""));
             stationAddres = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[6]), "");
 
-            string error2 = "";
+            string error = "";
             // The V8 context and the page's callback are captured here, on the render call,
             // because they are needed after the await to report back.
-            var vcontext2 = CfrV8Context.GetCurrentContext();
-            var args4 = e.Arguments.FirstOrDefault(p => p.IsFunction);
+            var v8Context = CfrV8Context.GetCurrentContext();
+            var callback = e.Arguments.FirstOrDefault(p => p.IsFunction);
 
             //是否使用代理
             await Task.Factory.StartNew(() =>
@@ -236,58 +236,58 @@ namespace BaseUI.Forms
                                 throw new Exception("工作站只允许企业用户使用！");
                         }
                         if (LoginHandler.Instance.LoginLocal(userModel, isAutoLogin, clientType, stationAddres
-                            , username, password, isRemember, ref error2))
+                            , username, password, isRemember, ref error))
                         {
-                            this.RequireUIThread((Action)(() =>
+                            this.RequireUIThread(() =>
                             {
                                 this.DialogResult = DialogResult.OK;
                                 this.Close();
                                 // Clearing the callback on success stops the page from being
                                 // called after the form has closed.
-                                args4 = null;
-                            }));
+                                callback = null;
+                            });
                         }
                     }
                     catch (Exception exOne)
                     {
                         // Every failure, including the company check, ends up as the message
                         // passed back to the page.
-                        error2 = exOne.Message;
+                        error = exOne.Message;
                     }
 
                 });
 
             //HTML和JS交互开始
-            if (args4 != null)
+            if (callback != null)
             {
-                var remoteCallContext = args4.CreateRemoteCallContext();
+                var remoteCallContext = callback.CreateRemoteCallContext();
                 remoteCallContext.Enter();
                 // The callback must run on the renderer's V8 task runner, so it is wrapped in a
                 // task and posted to that context.
-                var task2 = new CfrTask();
-                task2.Execute += (b, taskArgs) =>
+                var task = new CfrTask();
+                task.Execute += (b, taskArgs) =>
                 {
-                    vcontext2.Enter();
+                    v8Context.Enter();
 
-                    var argument2 = CfrV8Value.CreateString(error2);
-                    args4.ExecuteFunction(null, new[] { argument2 });
+                    var argument = CfrV8Value.CreateString(error);
+                    callback.ExecuteFunction(null, new[] { argument });
 
-                    vcontext2.Exit();
+                    v8Context.Exit();
 
-                    lock (task2)
+                    lock (task)
                     {
-                        Monitor.PulseAll(task2);
+                        Monitor.PulseAll(task);
                     }
                 };
-                lock (task2)
+                lock (task)
                 {
-                    var taskRunner2 = vcontext2.TaskRunner;
-                    taskRunner2.PostTask(task2);
+                    var taskRunner = v8Context.TaskRunner;
+                    taskRunner.PostTask(task);
                 }
                 remoteCallContext.Exit();
                 // Keeps the task object reachable until after posting so it is not collected
                 // before it runs.
-                GC.KeepAlive(task2);
+                GC.KeepAlive(task);
             }
             //HTML和JS交互结束
         }

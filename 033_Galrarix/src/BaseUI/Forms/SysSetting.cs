@@ -298,7 +298,7 @@ namespace BaseUI.Forms
        {
            if (!RepairReg.UrlProtocolReg())
            {
-               this.ShowInfo("注册表修复工具不存在!", (BaseControl.BaseNanUI.InfoState)1);
+               this.ShowInfo("注册表修复工具不存在!", BaseControl.BaseNanUI.InfoState.Error);
            }
        }
 

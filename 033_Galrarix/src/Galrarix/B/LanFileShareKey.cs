@@ -114,12 +114,11 @@ namespace Galrarix.B
 
         void UpdateDataBase(long msgid)
         {
-            string newfilepath = receFilePath;
             // Only a non-empty receFilePath is queued; with none set, a completed receive adds
             // nothing to LanNetPackArray.
             if (!string.IsNullOrEmpty(receFilePath))
             {
-                LanNetPackArray.Add(newfilepath);
+                LanNetPackArray.Add(receFilePath);
             }
         }
     }

@@ -241,7 +241,7 @@ namespace Galrarix.B
                         if (Company.DeleteRecordComp(target.ID))
                         {
                             //删除节点
-                            ((TreeView)target.TreeViewEx()).Items.Remove(target);
+                            target.TreeViewEx().Items.Remove(target);
                         }
                         else
                         {
@@ -378,7 +378,7 @@ namespace Galrarix.B
                 if (Company.CancleCollect(((CompanyObj)target.DataContext).CollectID))
                 {
                     //删除节点
-                    ((TreeView)target.TreeViewEx()).Items.Remove(target);
+                    target.TreeViewEx().Items.Remove(target);
                 }
                 else
                 {
@@ -487,9 +487,8 @@ namespace Galrarix.B
                 // It also raises the friend-delete change event.
                 ReMoveItem(parantgroup, target.ID, false);
                 //尝试去改变 图表
-                var ts = tree as TreeViewEx;
-                if (ts != null)
-                    ts.UpdateLeafCount();
+                if (tree != null)
+                    tree.UpdateLeafCount();
 
  }
             catch (Exception ex)
@@ -634,10 +633,10 @@ namespace Galrarix.B
                 {
                     MyResource.GetGroupList(true);
                 }).Start();
-                // The edit dialog returns its result as a MyResGroupObj. That cast is what
-                // supplies the new name.
-                target.Text = ((MyResGroupObj)win.CurrentGroupObj).Name;
-                var tree = target.TreeViewEx() as TreeViewEx;
+                // The edit dialog returns its result as a MyResGroupObj, whose name becomes the
+                // node's text.
+                target.Text = win.CurrentGroupObj.Name;
+                var tree = target.TreeViewEx();
                 if (tree == null) return;
                 tree.UpdateLeafCount();
             }
@@ -669,7 +668,7 @@ namespace Galrarix.B
                 var subgroup = new TreeViewGroup(target.TreeViewEx()) { Text = groupobj.Name, ID = groupobj.ID, ParentID = groupobj.ParentID };
                 target.Items.Add(subgroup);
             }
-            var tree = target.TreeViewEx() as TreeViewEx;
+            var tree = target.TreeViewEx();
             if (tree == null) return;
             // The count refresh sits outside the confirmation block, so it runs even when the
             // dialog is cancelled.

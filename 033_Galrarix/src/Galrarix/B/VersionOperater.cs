@@ -97,7 +97,7 @@ namespace Galrarix.B
                     args = string.Format(arg, 0, "1", "1", "1", "1", 15000, updateurl);
                 }
                 info.Arguments = args;
-                System.Diagnostics.Process  p=System.Diagnostics.Process.Start(info);
+                System.Diagnostics.Process.Start(info);
                 // The client quits right after launching the updater.
                 System.Environment.Exit(0);
                 return UpgradeStartState.StartSuc;

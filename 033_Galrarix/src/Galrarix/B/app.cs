@@ -210,14 +210,14 @@ namespace Galrarix.B
                     UserConfig.IsOnLine = true;
                     MainWindow mw = new MainWindow();
 
-                    string xcommd = Args[0];
+                    string command = Args[0];
                     string type = "";
-                    string xcagrss = "";
-                    xcommd = xcommd.Substring(14);
-                    type = xcommd.Split('&')[0].Split('=')[1];
-                    xcagrss = xcommd.Substring(xcommd.IndexOf("action=" + type) + ("action=" + type).Length + 1);
+                    string actionArgs = "";
+                    command = command.Substring(14);
+                    type = command.Split('&')[0].Split('=')[1];
+                    actionArgs = command.Substring(command.IndexOf("action=" + type) + ("action=" + type).Length + 1);
                     mw.fromtype = type;
-                    mw.fromargs = xcagrss;
+                    mw.fromargs = actionArgs;
 
                     TreeViewLeafEvent.RegisterEvent();
                     Current.MainWindow = mw;
@@ -238,15 +238,15 @@ namespace Galrarix.B
                         MainWindow mw = new MainWindow();
                         if (Args.Length > 0 && Args[0] != "redologin" && Args[0] != "updatesucess")
                         {
-                            string xcommd = args;
+                            string command = args;
                             string type = "";
-                            string xcagrss = "";
+                            string actionArgs = "";
                             mw.TransferArgs = args;
-                            xcommd = xcommd.Substring(14);
-                            type = xcommd.Split('&')[0].Split('=')[1];
-                            xcagrss = xcommd.Substring(xcommd.IndexOf("action=" + type) + ("action=" + type).Length + 1);
+                            command = command.Substring(14);
+                            type = command.Split('&')[0].Split('=')[1];
+                            actionArgs = command.Substring(command.IndexOf("action=" + type) + ("action=" + type).Length + 1);
                             mw.fromtype = type;
-                            mw.fromargs = xcagrss;
+                            mw.fromargs = actionArgs;
 
                         }
                         mw.IsNeedHiddenLanServer = login.IsNeedHiddenLanServer;

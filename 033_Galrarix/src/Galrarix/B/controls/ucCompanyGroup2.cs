@@ -223,7 +223,7 @@ namespace Galrarix.B.controls
                     {
                         // The group type is set before binding; the binding code reads this static
                         // value.
-                        UserObj.CurrentGroupType = (byte)1;
+                        UserObj.CurrentGroupType = 1;
                         this.BindSourceByNoGroup(listleaf, true);
                     }));
                 }
