@@ -36,18 +36,18 @@ namespace BaseData
 
 		public static void GetUserAuth()
 		{
-			JsonObj sonobj = WebAPI.Get("http://api.service.example/api/v1/User/GetUserAuth", true);
-			if (sonobj.Get("State") == "1")
+			JsonObj jsonObj = WebAPI.Get("http://api.service.example/api/v1/User/GetUserAuth", true);
+			if (jsonObj.Get("State") == "1")
 			{
-				GlobalUser.UserInfo.UserAuth = sonobj.GetArrayList("Data");
+				GlobalUser.UserInfo.UserAuth = jsonObj.GetArrayList("Data");
 			}
 			if (null == GlobalUser.UserInfo.UserAuth)
 			{
 				GlobalUser.UserInfo.UserAuth = new System.Collections.ArrayList();
 			}
 
-			sonobj = WebAPI.Get("http://api.service.example/api/v1/Org/OrgEditAuth", true);
-			if (sonobj.Get("State") == "1" && MdConvert.ToString(sonobj.Get("Data"), "").ToLower().Equals("true"))
+			jsonObj = WebAPI.Get("http://api.service.example/api/v1/Org/OrgEditAuth", true);
+			if (jsonObj.Get("State") == "1" && MdConvert.ToString(jsonObj.Get("Data"), "").ToLower().Equals("true"))
 			{
 				GlobalUser.UserInfo.UserAuth.Add("Org");
 			}
