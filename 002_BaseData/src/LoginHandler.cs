@@ -67,15 +67,15 @@ namespace BaseData
                     return false;
                 }
 
-                SysConfigModel SysConfig = BaseData.SysConfig.GetSysConfig();
-                SysConfig.AutoLogin = isAutoLogin;
-                SysConfig.clientType = clientType;
+                SysConfigModel config = SysConfig.GetSysConfig();
+                config.AutoLogin = isAutoLogin;
+                config.clientType = clientType;
                 // Other client types keep whatever station address was saved before.
                 if(clientType== ClientType.UseStation)
                 {
-                    SysConfig.StationAddress = stationAddres;
+                    config.StationAddress = stationAddres;
                 }
-                BaseData.SysConfig.SaveSysConfig(SysConfig);
+                SysConfig.SaveSysConfig(config);
                 
                 GlobalUser.InitializeGlobalUser(user);
                 LoginUser.AddLogUser(user, username, isRemember);
@@ -124,10 +124,10 @@ namespace BaseData
         public bool SetProtocolAutoLogin(ref string error)
         {
             var user = ApiHelper.Login("", "",true);
-            SysConfigModel SysConfig = BaseData.SysConfig.GetSysConfig();
+            SysConfigModel config = SysConfig.GetSysConfig();
             // Protocol sign-in reuses the saved client type and station and never remembers a
             // password.
-            return LoginLocal(user, false, SysConfig.clientType, SysConfig.StationAddress, user.Mdt, "", false,ref error);
+            return LoginLocal(user, false, config.clientType, config.StationAddress, user.Mdt, "", false,ref error);
         }
     }
 
