@@ -140,11 +140,11 @@ namespace BaseData
 
         public static LoginUserModel GetLoggUser(int userid)
         {
-            var tmp = ConvertToModel(LoginUserDAL.Instance.GetList("", new SearchParameter("UserID", userid)).Tables[0]);
-            if (tmp == null)
+            var users = ConvertToModel(LoginUserDAL.Instance.GetList("", new SearchParameter("UserID", userid)).Tables[0]);
+            if (users == null)
                 return null;
             // Null when no row has this UserID.
-            return tmp.FirstOrDefault();
+            return users.FirstOrDefault();
         }
 
         /// <summary>
@@ -159,20 +159,20 @@ namespace BaseData
             {
                 for (int i = 0; i < dt.Rows.Count; i++)
                 {
-                    var xx = new LoginUserModel();
-                    xx.UserID = MdConvert.ToInt32(dt.Rows[i]["UserID"], 0);
+                    var model = new LoginUserModel();
+                    model.UserID = MdConvert.ToInt32(dt.Rows[i]["UserID"], 0);
                     // An empty path is kept as is here. The model's DataPath getter resolves it
                     // later from Mdt.
-                    xx.DataPath = MdConvert.ToString(dt.Rows[i]["DataPath"], "");
-                    xx.LoginName = MdConvert.ToString(dt.Rows[i]["LoginName"], "");
-                    xx.Mdt = MdConvert.ToString(dt.Rows[i]["Mdt"], "");
-                    xx.LogTime = MdConvert.ToDateTime(dt.Rows[i]["LogTime"]);
-                    xx.RealName = MdConvert.ToString(dt.Rows[i]["RealName"], "");
+                    model.DataPath = MdConvert.ToString(dt.Rows[i]["DataPath"], "");
+                    model.LoginName = MdConvert.ToString(dt.Rows[i]["LoginName"], "");
+                    model.Mdt = MdConvert.ToString(dt.Rows[i]["Mdt"], "");
+                    model.LogTime = MdConvert.ToDateTime(dt.Rows[i]["LogTime"]);
+                    model.RealName = MdConvert.ToString(dt.Rows[i]["RealName"], "");
                     // Only a stored value of exactly 1 counts as remembered.
-                    xx.RememberPassword = MdConvert.ToInt32(dt.Rows[i]["RememberPassword"], 0) == 1;
-                    xx.UserType = MdConvert.ToInt32(dt.Rows[i]["UserType"], 0);
-                    xx.CompName = MdConvert.ToString(dt.Rows[i]["CompName"], "");
-                    list.Add(xx);
+                    model.RememberPassword = MdConvert.ToInt32(dt.Rows[i]["RememberPassword"], 0) == 1;
+                    model.UserType = MdConvert.ToInt32(dt.Rows[i]["UserType"], 0);
+                    model.CompName = MdConvert.ToString(dt.Rows[i]["CompName"], "");
+                    list.Add(model);
                 }
             }
             return list;
