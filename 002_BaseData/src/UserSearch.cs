@@ -41,15 +41,15 @@ namespace BaseData
         {
             List<UserSearchModel> list = GetUserSearchList();
             //如果大于9条，则移除10条之后的记录
-            int num = list.Count - 9;
-            for (int i = 0; i < num; i++)
+            int excess = list.Count - 9;
+            for (int i = 0; i < excess; i++)
             {
-                UserSearchModel tmp = list.LastOrDefault();
-                if (tmp != null)
+                UserSearchModel oldest = list.LastOrDefault();
+                if (oldest != null)
                 {
                     // The delete matches on SearchId, so every stored row with that id is removed.
-                    DeleteUserSearch(tmp);
-                    list.Remove(tmp);
+                    DeleteUserSearch(oldest);
+                    list.Remove(oldest);
                 }
             }
             UserSearchDAL dal = UserSearchDAL.Instance;
@@ -76,8 +76,7 @@ namespace BaseData
         /// </summary>
         public static bool DeleteUserSearch(UserSearchModel model)
         {
-            UserSearchDAL dal = UserSearchDAL.Instance;
-            return dal.Delete(new SearchParameter("SearchId", model.SearchId)) > 0;
+            return UserSearchDAL.Instance.Delete(new SearchParameter("SearchId", model.SearchId)) > 0;
         }
     }
 }
