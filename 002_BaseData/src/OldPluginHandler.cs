@@ -43,11 +43,11 @@ namespace BaseData
 
             if (File.Exists(icon))
             {
-                string p = Path.Combine(Path.GetDirectoryName(icon), "config.db");
+                string configPath = Path.Combine(Path.GetDirectoryName(icon), "config.db");
 
-                if (File.Exists(p))
+                if (File.Exists(configPath))
                 {
-                    configdbpath = p;
+                    configdbpath = configPath;
                     return true;
                 }
             }
@@ -107,11 +107,11 @@ namespace BaseData
                 List<object> list = new List<object>();
                 if (dtGroup.Rows.Count > 0)
                 {
-                    foreach (DataRow drow in dtGroup.Rows)
+                    foreach (DataRow groupRow in dtGroup.Rows)
                     {
-                        int groupId = MdConvert.ToInt32(drow["GroupID"], 0) == 0 ? MdConvert.ToInt32(drow["ID"], 0) : MdConvert.ToInt32(drow["GroupID"], 0);
+                        int groupId = MdConvert.ToInt32(groupRow["GroupID"], 0) == 0 ? MdConvert.ToInt32(groupRow["ID"], 0) : MdConvert.ToInt32(groupRow["GroupID"], 0);
                         List<object> listPlugin = new List<object>();
-                        dtPlugin.Select("GroupID=" + groupId).ToList().ForEach(delegate(DataRow drow2)
+                        dtPlugin.Select("GroupID=" + groupId).ToList().ForEach(delegate(DataRow pluginRow)
                         {
                             bool isExists = false;
                             string exepath = "";
@@ -123,13 +123,13 @@ namespace BaseData
                             {
                                 exepath = Path.Combine(Path.GetDirectoryName(configDbPath), "Plugin");
                             }
-                            if (drow2["GUID"].ToString().Length == 4)
+                            if (pluginRow["GUID"].ToString().Length == 4)
                             {
-                                exepath = Path.Combine(exepath, drow2["GUID"].ToString(), MdConvert.ToString(drow2["Version"], ""), "pgrun.exe");//插件路径
+                                exepath = Path.Combine(exepath, pluginRow["GUID"].ToString(), MdConvert.ToString(pluginRow["Version"], ""), "pgrun.exe");//插件路径
                             }
                             else
                             {
-                                exepath = Path.Combine(exepath, drow2["GUID"].ToString(), MdConvert.ToString(drow2["Version"], ""), Path.GetFileName(MdConvert.ToString(drow2["PluginPath"], "")));//插件路径
+                                exepath = Path.Combine(exepath, pluginRow["GUID"].ToString(), MdConvert.ToString(pluginRow["Version"], ""), Path.GetFileName(MdConvert.ToString(pluginRow["PluginPath"], "")));//插件路径
                             }
                             if (File.Exists(exepath))//判断文件是否存在
                             {
@@ -137,9 +137,9 @@ namespace BaseData
                             }
                             object plugin = new
                             {
-                                pluginkey = drow2["GUID"],//插件key
-                                id = drow2["SoftID"],//插件的id
-                                version = drow2["Version"],//版本号
+                                pluginkey = pluginRow["GUID"],//插件key
+                                id = pluginRow["SoftID"],//插件的id
+                                version = pluginRow["Version"],//版本号
                                 path = Path.GetDirectoryName(exepath),//插件目录
                                 isexists = isExists
                             };
@@ -148,7 +148,7 @@ namespace BaseData
 
                         object plugins = new
                         {
-                            groupname = drow["GroupName"],//组名称
+                            groupname = groupRow["GroupName"],//组名称
                             list = listPlugin
                         };
                         list.Add(plugins);
