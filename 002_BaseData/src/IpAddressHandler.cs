@@ -168,24 +168,24 @@ namespace BaseData
             }
 
             var ips = getRealIp();
-            var ips2 = new List<string>();
-            ips2.AddRange(ips.Where(ip => { return ip.ToString().StartsWith("192.168.1"); }));
-            ips2.AddRange(ips.Where(ip => { return ip.ToString().StartsWith("192.168"); }));
-            ips2.AddRange(ips.Where(ip => { return ip.ToString().StartsWith("192"); }));
-            ips2.AddRange(ips.FindAll(x => !x.StartsWith("192")));
+            var orderedIps = new List<string>();
+            orderedIps.AddRange(ips.Where(ip => { return ip.ToString().StartsWith("192.168.1"); }));
+            orderedIps.AddRange(ips.Where(ip => { return ip.ToString().StartsWith("192.168"); }));
+            orderedIps.AddRange(ips.Where(ip => { return ip.ToString().StartsWith("192"); }));
+            orderedIps.AddRange(ips.FindAll(x => !x.StartsWith("192")));
             
             if (!string.IsNullOrEmpty(config.LocalServerAddress))
-                ips2.Insert(0, config.LocalServerAddress.Split(':')[0]);
+                orderedIps.Insert(0, config.LocalServerAddress.Split(':')[0]);
 
-            ips2 = ips2.Distinct().Select(x => x.ToString()+":"+WorkStationPort).ToList();
+            orderedIps = orderedIps.Distinct().Select(x => x.ToString()+":"+WorkStationPort).ToList();
 
-            if (ips2.Count > 0 && config.LocalServerAddress != ips2[0])
+            if (orderedIps.Count > 0 && config.LocalServerAddress != orderedIps[0])
             {
-                config.LocalServerAddress = ips2[0];
+                config.LocalServerAddress = orderedIps[0];
                 SysConfig.SaveSysConfig(config);
             }
 
-            return ips2;
+            return orderedIps;
         }
 
         /// <summary>
@@ -204,8 +204,7 @@ namespace BaseData
             p.StartInfo.CreateNoWindow = true;
             
             p.Start();
-            string cmd = "netstat -ano";
-            p.StandardInput.WriteLine(cmd);
+            p.StandardInput.WriteLine("netstat -ano");
             p.StandardInput.WriteLine("exit");
             
             System.Text.RegularExpressions.Regex r = new System.Text.RegularExpressions.Regex(@"\s+", System.Text.RegularExpressions.RegexOptions.Compiled);
@@ -265,8 +264,7 @@ namespace BaseData
         {
             if (portstr.Length > 2)
             {
-                string port1 = portstr.Substring(0, 2);
-                list.Add((byte)int.Parse(port1));
+                list.Add((byte)int.Parse(portstr.Substring(0, 2)));
 
                 portstr = portstr.Substring(2);
                 GetPortSplit(portstr, ref list);
