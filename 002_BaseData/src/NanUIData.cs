@@ -30,8 +30,7 @@ namespace BaseData
                 // Keeps the order of the script array.
                 for (int i = 0; i < users.ArrayLength; i++)
                 {
-                    CfrV8Value item = users.GetValue(i);
-                    rt.Add(GetUser(item));
+                    rt.Add(GetUser(users.GetValue(i)));
                 }
             }
             else
@@ -83,17 +82,17 @@ namespace BaseData
             item.CompJoinLevel = MdConvert.ToInt32(NanUIHelper.GetCfrV8Val(user, "CompJoinLevel"));
             // GetArray returns a list for any key, so Auth is set here. It is empty when UserAuth
             // has no entries.
-            ArrayList udt = NanUIHelper.GetArray(user, "UserAuth");
-            if (udt != null)
+            ArrayList userAuth = NanUIHelper.GetArray(user, "UserAuth");
+            if (userAuth != null)
             {
                 item.Auth = new Hashtable();
-                foreach (var gitem in udt)
+                foreach (var authItem in userAuth)
                 {
                     // Each entry is "module:rights". For example "模块1:读&写" gives key "模块1" and
                     // value "读&写". Text after a second colon is dropped, and a repeated module
                     // name makes Hashtable.Add throw.
-                    var tmparr = gitem.ToString().Split(':');
-                    item.Auth.Add(tmparr[0], tmparr[1]);//现在的权限格式是：模块1:读&写,模块模2：读&修改
+                    var parts = authItem.ToString().Split(':');
+                    item.Auth.Add(parts[0], parts[1]);//现在的权限格式是：模块1:读&写,模块模2：读&修改
                 }
             }
             return item;
@@ -207,8 +206,7 @@ namespace BaseData
             {
                 for (int i = 0; i < value.ArrayLength; i++)
                 {
-                    CfrV8Value tmp = value.GetValue(i);
-                    rt.Add(GetValue(tmp));
+                    rt.Add(GetValue(value.GetValue(i)));
                 }
             }
             return rt;
