@@ -191,24 +191,24 @@ namespace BaseData
             {
                 cols.Add(new Col(kv.Key, kv.Value));
             }
-            bool flag = false;
+            bool saved = false;
             if (dal.GetList(null).Tables[0].Rows.Count > 0)//先判断有无记录，如果有则修改，如果无则添加
             {
-                flag = dal.Update(cols) > 0;
+                saved = dal.Update(cols) > 0;
             }
             else
             {
-                flag = dal.Add(cols) > 0;
+                saved = dal.Add(cols) > 0;
             }
 
-            if(flag)
+            if(saved)
             {
                 // The reload happens only on success, so a failed write leaves the in-memory
                 // settings untouched.
                 GlobalUser.userConfig = BaseData.UserConfig.GetConfig();
             }
 
-            return flag;
+            return saved;
         }
     }
 }
