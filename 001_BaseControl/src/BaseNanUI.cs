@@ -200,7 +200,7 @@ namespace BaseControl
                                         {
                                             animatedGif.SelectActiveFrame(fdm, i);//派生类GDIimage可以使用selectActiveFrame方法
                                             //在PictureBox画动画
-                                            this.SplashImage = (Image)animatedGif;
+                                            this.SplashImage = animatedGif;
                                             this.SplashPanel.Invalidate();
                                         }
                                         catch (Exception)
