@@ -740,11 +740,11 @@ namespace BaseControl
         {
             if (GlobalUser.IsCanDebug || System.Diagnostics.Debugger.IsAttached)
             {
-                if (e.Event.WindowsKeyCode == 123)
+                if (e.Event.WindowsKeyCode == (int)Keys.F12)
                 {
                     this.Chromium.ShowDevTools();
                 }
-                if (e.Event.WindowsKeyCode == 116)
+                if (e.Event.WindowsKeyCode == (int)Keys.F5)
                 {
                     this.Chromium.Browser.Reload();
                 }
