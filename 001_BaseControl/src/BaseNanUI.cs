@@ -304,8 +304,7 @@ namespace BaseControl
             {
                 initialDir = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[0]), "");
             }
-            var dir = SysDialog.SelectFolder("选择目录", initialDir);
-            e.SetReturnValue(CfrV8Value.CreateString(dir));
+            e.SetReturnValue(CfrV8Value.CreateString(SysDialog.SelectFolder("选择目录", initialDir)));
         }
 
         private void LoadHandler_OnLoadEnd(object sender, CfxOnLoadEndEventArgs e)
@@ -520,8 +519,7 @@ namespace BaseControl
                 {
                     try
                     {
-                        var wClient = WebAPI.GetClient(1800000, true);
-                        wClient.DownloadFile(url, initialDir);
+                        WebAPI.GetClient(1800000, true).DownloadFile(url, initialDir);
                         if (System.IO.File.Exists(initialDir))
                         {
                             AppUtility.OpenSelFile(initialDir);
@@ -604,8 +602,7 @@ namespace BaseControl
                 var ar = e.Arguments[0];
                 for (int i = 0; i < ar.ArrayLength; i++)
                 {
-                    var value = ar.GetValue(i);
-                    sAFrm.Add(MdConvert.ToString(NanUIHelper.GetValue(value), ""));
+                    sAFrm.Add(MdConvert.ToString(NanUIHelper.GetValue(ar.GetValue(i)), ""));
                 }
             }
             else
@@ -832,14 +829,12 @@ namespace BaseControl
 
         private void downloadPlugin(object sender, CfrV8HandlerExecuteEventArgs e)
         {
-            var plugin = NanUIData.GetPlugin(e);
-            GlobalDelegate.Instance.DownloadPlugin(plugin);
+            GlobalDelegate.Instance.DownloadPlugin(NanUIData.GetPlugin(e));
         }
 
         private void LocalPluginExists(object sender, CfrV8HandlerExecuteEventArgs e)
         {
-            var plugin = NanUIHelper.GetValue(e.Arguments[0]).ToString();
-            var result = GlobalDelegate.Instance.LocalPluginExists(plugin);
+            var result = GlobalDelegate.Instance.LocalPluginExists(NanUIHelper.GetValue(e.Arguments[0]).ToString());
             CfrV8Value v8Value = CfrV8Value.CreateArray(2);
             v8Value.SetValue(0, CfrV8Value.CreateInt(MdConvert.ToInt32(result[0], 0)));
             v8Value.SetValue(1, CfrV8Value.CreateString(result[1]));
