@@ -411,21 +411,21 @@ namespace BaseControl
         /// <param name="e"></param>
         private void GetPersonaaldaNia(object sender, CfrV8HandlerExecuteEventArgs e)
         {
-            var ValueArray1 = CfrV8Value.CreateObject(new CfrV8Accessor());
-            ValueArray1.SetValue("ModelName", CfrV8Value.CreateString(GlobalUser.userConfig.ModelName), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("CreateModelType", CfrV8Value.CreateString(GlobalUser.userConfig.Createtype.ToString()), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("Exittype", CfrV8Value.CreateInt((int)GlobalUser.userConfig.Exittype), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("ChatFontStyle", CfrV8Value.CreateString(GlobalUser.userConfig.ChatFontStyle), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("FloatFrmLocation", CfrV8Value.CreateString(GlobalUser.userConfig.FloatFrmLocation), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("TopMost", CfrV8Value.CreateBool(GlobalUser.userConfig.TopMost), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("Twinkle", CfrV8Value.CreateBool(GlobalUser.userConfig.Twinkle), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("Voice", CfrV8Value.CreateBool(GlobalUser.userConfig.Voice), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("Shake", CfrV8Value.CreateBool(GlobalUser.userConfig.Shake), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("MainFormSize", CfrV8Value.CreateString(GlobalUser.userConfig.MainFormSize), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("EscShow", CfrV8Value.CreateInt(GlobalUser.userConfig.EscShow ? 1 : 0), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("OpenNewTab", CfrV8Value.CreateInt(GlobalUser.userConfig.OpenNewTab), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("ResCompViewType", CfrV8Value.CreateInt(GlobalUser.userConfig.ResCompViewType), CfxV8PropertyAttribute.ReadOnly);
-            e.SetReturnValue(ValueArray1);
+            var config = CfrV8Value.CreateObject(new CfrV8Accessor());
+            config.SetValue("ModelName", CfrV8Value.CreateString(GlobalUser.userConfig.ModelName), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("CreateModelType", CfrV8Value.CreateString(GlobalUser.userConfig.Createtype.ToString()), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("Exittype", CfrV8Value.CreateInt((int)GlobalUser.userConfig.Exittype), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("ChatFontStyle", CfrV8Value.CreateString(GlobalUser.userConfig.ChatFontStyle), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("FloatFrmLocation", CfrV8Value.CreateString(GlobalUser.userConfig.FloatFrmLocation), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("TopMost", CfrV8Value.CreateBool(GlobalUser.userConfig.TopMost), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("Twinkle", CfrV8Value.CreateBool(GlobalUser.userConfig.Twinkle), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("Voice", CfrV8Value.CreateBool(GlobalUser.userConfig.Voice), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("Shake", CfrV8Value.CreateBool(GlobalUser.userConfig.Shake), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("MainFormSize", CfrV8Value.CreateString(GlobalUser.userConfig.MainFormSize), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("EscShow", CfrV8Value.CreateInt(GlobalUser.userConfig.EscShow ? 1 : 0), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("OpenNewTab", CfrV8Value.CreateInt(GlobalUser.userConfig.OpenNewTab), CfxV8PropertyAttribute.ReadOnly);
+            config.SetValue("ResCompViewType", CfrV8Value.CreateInt(GlobalUser.userConfig.ResCompViewType), CfxV8PropertyAttribute.ReadOnly);
+            e.SetReturnValue(config);
         }
 
         private void ViewImage(object sender, CfrV8HandlerExecuteEventArgs e)
@@ -492,37 +492,37 @@ namespace BaseControl
         /// <param name="e"></param>
         private void SaveAsFile(object sender, CfrV8HandlerExecuteEventArgs e)
         {
-            string initialDir = SpecChar.ReplaceSpecChar(MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[0]), ""));
+            string fileName = SpecChar.ReplaceSpecChar(MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[0]), ""));
             string extName = "." + MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[1]), "");
-            if (string.IsNullOrWhiteSpace(initialDir))
+            if (string.IsNullOrWhiteSpace(fileName))
             {
-                initialDir = "mdbox_" + DateTime.Now.ToString("yyyyMMddHHmmssffff") + extName;
+                fileName = "mdbox_" + DateTime.Now.ToString("yyyyMMddHHmmssffff") + extName;
             }
             else
             {
-                initialDir += extName;
+                fileName += extName;
             }
             string url = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[2]), "");
 
-            initialDir = SysDialog.SelectSaveFile(initialDir, @"所有文件(*.*)|*.*");
-            if (string.IsNullOrWhiteSpace(initialDir))
+            fileName = SysDialog.SelectSaveFile(fileName, @"所有文件(*.*)|*.*");
+            if (string.IsNullOrWhiteSpace(fileName))
             {
                 return;
             }
-            if (string.IsNullOrWhiteSpace(System.IO.Path.GetExtension(initialDir)))
+            if (string.IsNullOrWhiteSpace(System.IO.Path.GetExtension(fileName)))
             {
-                initialDir += extName;
+                fileName += extName;
             }
-            if (!string.IsNullOrWhiteSpace(initialDir))
+            if (!string.IsNullOrWhiteSpace(fileName))
             {
                 Task.Factory.StartNew(() =>
                 {
                     try
                     {
-                        WebAPI.GetClient(1800000, true).DownloadFile(url, initialDir);
-                        if (System.IO.File.Exists(initialDir))
+                        WebAPI.GetClient(1800000, true).DownloadFile(url, fileName);
+                        if (System.IO.File.Exists(fileName))
                         {
-                            AppUtility.OpenSelFile(initialDir);
+                            AppUtility.OpenSelFile(fileName);
                         }
                     }
                     catch (Exception ex)
@@ -540,11 +540,11 @@ namespace BaseControl
         private void SendMessage(object sender, CfrV8HandlerExecuteEventArgs e)
         {
             string MID = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[0]), "");
-            string rong = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[1]), "");
+            string userData = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[1]), "");
             string ContentStr = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[2]), "");
             string cpId = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[3]), "");
             string MsgGuid = "";
-            bool success = CYDEVEX.CYDEVEXCall.instance.sendInstanceTextMessage(MID, rong, ContentStr, ref MsgGuid);
+            bool success = CYDEVEX.CYDEVEXCall.instance.sendInstanceTextMessage(MID, userData, ContentStr, ref MsgGuid);
             CfrV8Value v8Value = CfrV8Value.CreateArray(4);
             v8Value.SetValue(0, CfrV8Value.CreateInt(success ? 1 : 0));
             v8Value.SetValue(1, CfrV8Value.CreateString(MsgGuid));
@@ -596,22 +596,22 @@ namespace BaseControl
         }
         private void ExecuteFrm(object sender, CfrV8HandlerExecuteEventArgs e)
         {
-            List<string> sAFrm = new List<string>();
+            List<string> formNames = new List<string>();
             if (e.Arguments[0].IsArray)
             {
                 var ar = e.Arguments[0];
                 for (int i = 0; i < ar.ArrayLength; i++)
                 {
-                    sAFrm.Add(MdConvert.ToString(NanUIHelper.GetValue(ar.GetValue(i)), ""));
+                    formNames.Add(MdConvert.ToString(NanUIHelper.GetValue(ar.GetValue(i)), ""));
                 }
             }
             else
             {
-                sAFrm.Add(MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[0]), ""));
+                formNames.Add(MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[0]), ""));
             }
             var name = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[1]), "");
             var parameter = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[2]), "");
-            BaseFuncHandler.ExecuteFormJs(name, parameter, sAFrm);
+            BaseFuncHandler.ExecuteFormJs(name, parameter, formNames);
         }
         void NormalFrm(object sender, CfrV8HandlerExecuteEventArgs e)
         {
@@ -631,33 +631,33 @@ namespace BaseControl
 
         private void GetInfo(object sender, CfrV8HandlerExecuteEventArgs e)
         {
-            var ValueArray1 = CfrV8Value.CreateObject(new CfrV8Accessor());
-            ValueArray1.SetValue("UserID", CfrV8Value.CreateInt(GlobalUser.UserInfo.UserID), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("Token", CfrV8Value.CreateString(GlobalUser.UserInfo.Token), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("CompID", CfrV8Value.CreateInt(GlobalUser.UserInfo.CompID), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("ViewName", CfrV8Value.CreateString(GlobalUser.UserInfo.ViewName), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("RealName", CfrV8Value.CreateString(GlobalUser.UserInfo.RealName), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("UserName", CfrV8Value.CreateString(GlobalUser.UserInfo.UserName), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("Mdt", CfrV8Value.CreateString(GlobalUser.UserInfo.Mdt), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("CompName", CfrV8Value.CreateString(GlobalUser.UserInfo.CompName), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("UserType", CfrV8Value.CreateInt(GlobalUser.UserInfo.UserType), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("Signature", CfrV8Value.CreateString(GlobalUser.UserInfo.Signature), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("CompMdt", CfrV8Value.CreateString(GlobalUser.UserInfo.CompMdt), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("Phone", CfrV8Value.CreateString(GlobalUser.UserInfo.Phone), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("Email", CfrV8Value.CreateString(GlobalUser.UserInfo.Email), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("RanGuid", CfrV8Value.CreateString(GlobalUser.WebVer), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("VipState", CfrV8Value.CreateInt(GlobalUser.UserInfo.VipState), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("CompJoinLevel", CfrV8Value.CreateInt(GlobalUser.UserInfo.CompJoinLevel), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("CompAuthState", CfrV8Value.CreateInt(GlobalUser.UserInfo.CompAuthState), CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("AuthState", CfrV8Value.CreateInt(GlobalUser.UserInfo.AuthState), CfxV8PropertyAttribute.ReadOnly);
+            var userInfo = CfrV8Value.CreateObject(new CfrV8Accessor());
+            userInfo.SetValue("UserID", CfrV8Value.CreateInt(GlobalUser.UserInfo.UserID), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("Token", CfrV8Value.CreateString(GlobalUser.UserInfo.Token), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("CompID", CfrV8Value.CreateInt(GlobalUser.UserInfo.CompID), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("ViewName", CfrV8Value.CreateString(GlobalUser.UserInfo.ViewName), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("RealName", CfrV8Value.CreateString(GlobalUser.UserInfo.RealName), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("UserName", CfrV8Value.CreateString(GlobalUser.UserInfo.UserName), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("Mdt", CfrV8Value.CreateString(GlobalUser.UserInfo.Mdt), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("CompName", CfrV8Value.CreateString(GlobalUser.UserInfo.CompName), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("UserType", CfrV8Value.CreateInt(GlobalUser.UserInfo.UserType), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("Signature", CfrV8Value.CreateString(GlobalUser.UserInfo.Signature), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("CompMdt", CfrV8Value.CreateString(GlobalUser.UserInfo.CompMdt), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("Phone", CfrV8Value.CreateString(GlobalUser.UserInfo.Phone), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("Email", CfrV8Value.CreateString(GlobalUser.UserInfo.Email), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("RanGuid", CfrV8Value.CreateString(GlobalUser.WebVer), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("VipState", CfrV8Value.CreateInt(GlobalUser.UserInfo.VipState), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("CompJoinLevel", CfrV8Value.CreateInt(GlobalUser.UserInfo.CompJoinLevel), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("CompAuthState", CfrV8Value.CreateInt(GlobalUser.UserInfo.CompAuthState), CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("AuthState", CfrV8Value.CreateInt(GlobalUser.UserInfo.AuthState), CfxV8PropertyAttribute.ReadOnly);
             var Auth = CfrV8Value.CreateArray(GlobalUser.UserInfo.UserAuth.Count);
             for (int i = 0; i < GlobalUser.UserInfo.UserAuth.Count; i++)
             {
                 Auth.SetValue(i, CfrV8Value.CreateString(MdConvert.ToString(GlobalUser.UserInfo.UserAuth[i], "")));
             }
-            ValueArray1.SetValue("Auth", Auth, CfxV8PropertyAttribute.ReadOnly);
-            ValueArray1.SetValue("CompVipState", CfrV8Value.CreateInt(GlobalUser.UserInfo.CompVipState), CfxV8PropertyAttribute.ReadOnly);
-            e.SetReturnValue(ValueArray1);
+            userInfo.SetValue("Auth", Auth, CfxV8PropertyAttribute.ReadOnly);
+            userInfo.SetValue("CompVipState", CfrV8Value.CreateInt(GlobalUser.UserInfo.CompVipState), CfxV8PropertyAttribute.ReadOnly);
+            e.SetReturnValue(userInfo);
         }
 
         private void HideFrm(object sender, CfrV8HandlerExecuteEventArgs e)
@@ -679,7 +679,7 @@ namespace BaseControl
             int Height = MdConvert.ToInt32(NanUIHelper.GetValue(e.Arguments[2]), 0);
             bool CanResize = MdConvert.ToInt32(NanUIHelper.GetValue(e.Arguments[3]), 0) > 0;
             string Name = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[4]), "");
-            bool IsCanDebug = MdConvert.ToInt32(NanUIHelper.GetValue(e.Arguments[5]), 0) > 0;
+            bool canClose = MdConvert.ToInt32(NanUIHelper.GetValue(e.Arguments[5]), 0) > 0;
             if (!string.IsNullOrWhiteSpace(Name))
             {
                 if (Name.ToLower() == "main")
@@ -689,7 +689,7 @@ namespace BaseControl
                 }
                 if (SingleForm.IsSpecFrm(Name) != null)
                 {
-                    GlobalDelegate.Instance.OpenSpecFrm(UrlInfo, Width, Height, SingleForm.IsSpecFrm(Name), Name, IsCanDebug);
+                    GlobalDelegate.Instance.OpenSpecFrm(UrlInfo, Width, Height, SingleForm.IsSpecFrm(Name), Name, canClose);
                     return;
                 }
                 if (!SingleForm.IsOpened(Name))
@@ -703,7 +703,7 @@ namespace BaseControl
                     {
                         frmHtml = new FrmCanResize(UrlInfo, Width, Height);
                     }
-                    frmHtml.IsCanClose = IsCanDebug;
+                    frmHtml.IsCanClose = canClose;
                     frmHtml.Tag = Name;
                     SingleForm.AddSingleFrm(Name, frmHtml);
                 }
@@ -719,7 +719,7 @@ namespace BaseControl
                 {
                     frmHtml = new FrmCanResize(UrlInfo, Width, Height);
                 }
-                frmHtml.IsCanClose = IsCanDebug;
+                frmHtml.IsCanClose = canClose;
                 frmHtml.Show();
             }
         }
