@@ -40,8 +40,7 @@ namespace BaseControl
                     msyhCollection = pfc;
                 }
             }
-            Font serifFont = new Font(msyhCollection.Families[0], fontsize, fontstyle);
-            return serifFont;
+            return new Font(msyhCollection.Families[0], fontsize, fontstyle);
         }
 
         private static readonly object msyhLock = new object();

@@ -34,8 +34,7 @@ namespace BaseData
             // Keys are compared in lower case; IsStartWidth entries match by prefix, so
             // "updatemyinfo2" matches "updatemyinfo", while the others need an exact match.
             // Returns null when nothing matches.
-            var sm = ListSpecFrm.Find(x => (x.Key == key && !x.IsStartWidth) || (key.StartsWith(x.Key) && x.IsStartWidth));
-            return sm;
+            return ListSpecFrm.Find(x => (x.Key == key && !x.IsStartWidth) || (key.StartsWith(x.Key) && x.IsStartWidth));
         }
         public static Dictionary<string, Form> dicForms = new Dictionary<string, Form>();
 
