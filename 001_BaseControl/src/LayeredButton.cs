@@ -433,24 +433,24 @@ namespace BaseControl
 				break;
 			case ControlStates.Hover:
 			{
-				using (LinearGradientBrush linearGradientBrush2 = new LinearGradientBrush(new Point(0, base.Height / 2), new Point(0, base.Height + base.Height / 2), Color.FromArgb(160, 220, 220, 220), Color.FromArgb(120, 230, 230, 230)))
+				using (LinearGradientBrush linearGradientBrush = new LinearGradientBrush(new Point(0, base.Height / 2), new Point(0, base.Height + base.Height / 2), Color.FromArgb(160, 220, 220, 220), Color.FromArgb(120, 230, 230, 230)))
 				{
-					graphics.FillPath(linearGradientBrush2, this.graphicsPath);
-					using (Pen pen2 = new Pen(Color.FromArgb(100, 100, 100), 2f))
+					graphics.FillPath(linearGradientBrush, this.graphicsPath);
+					using (Pen pen = new Pen(Color.FromArgb(100, 100, 100), 2f))
 					{
-						graphics.DrawPath(pen2, this.graphicsPath);
+						graphics.DrawPath(pen, this.graphicsPath);
 					}
 				}
 				break;
 			}
 			case ControlStates.Pressed:
 			{
-				using (LinearGradientBrush linearGradientBrush3 = new LinearGradientBrush(new Point(0, base.Height / 2), new Point(0, base.Height + base.Height / 2), Color.FromArgb(160, 190, 190, 200), Color.FromArgb(120, 200, 200, 200)))
+				using (LinearGradientBrush linearGradientBrush = new LinearGradientBrush(new Point(0, base.Height / 2), new Point(0, base.Height + base.Height / 2), Color.FromArgb(160, 190, 190, 200), Color.FromArgb(120, 200, 200, 200)))
 				{
-					graphics.FillPath(linearGradientBrush3, this.graphicsPath);
-					using (Pen pen3 = new Pen(Color.Gray, 3f))
+					graphics.FillPath(linearGradientBrush, this.graphicsPath);
+					using (Pen pen = new Pen(Color.Gray, 3f))
 					{
-						graphics.DrawPath(pen3, this.graphicsPath);
+						graphics.DrawPath(pen, this.graphicsPath);
 					}
 				}
 				break;
