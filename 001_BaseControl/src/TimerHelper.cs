@@ -17,16 +17,16 @@ namespace BaseControl
         /// </summary>
         public static void StartTimer()
         {
-            Timer time = new Timer();
-            time.Interval = 1000;
-            time.Tick += new EventHandler(Caculate);
+            Timer timer = new Timer();
+            timer.Interval = 1000;
+            timer.Tick += new EventHandler(Caculate);
 
             Task.Factory.StartNew(() =>
              {
                  serverTime = ApiHelper.GetServerTime();
                  SingleForm.MainFrom.Invoke(new Action(() =>
                  {
-                     time.Start();
+                     timer.Start();
                  }));
 
              });
