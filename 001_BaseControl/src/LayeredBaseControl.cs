@@ -182,8 +182,7 @@ namespace BaseControl
 		}
 		protected virtual void DrawBackgroundImage(Graphics g)
 		{
-			ImageLayout layout = BackgroundImageLayout;
-			switch (layout)
+			switch (BackgroundImageLayout)
 			{
                 default:
                     return;
@@ -207,17 +206,17 @@ namespace BaseControl
 				case ImageLayout.Zoom:
 					{
 						var imgSize = BackgroundImage.Size;
-                        // ro is the smaller scale, so the whole image fits. For a 200x100 control
-                        // and a 100x100 image, ro is 1: the image is drawn 100 wide at x = 50.
-                        var ro = Math.Min((float)ClientRectangle.Width/imgSize.Width,(float)ClientRectangle.Height/imgSize.Height);
-						if (Math.Round((float)ClientRectangle.Width / imgSize.Width, 2) == Math.Round(ro, 2))
+                        // scale is the smaller of the two, so the whole image fits. For a 200x100 control
+                        // and a 100x100 image, scale is 1: the image is drawn 100 wide at x = 50.
+                        var scale = Math.Min((float)ClientRectangle.Width/imgSize.Width,(float)ClientRectangle.Height/imgSize.Height);
+						if (Math.Round((float)ClientRectangle.Width / imgSize.Width, 2) == Math.Round(scale, 2))
 						{
-							var imageHeight = (int)(imgSize.Height * ro);
+							var imageHeight = (int)(imgSize.Height * scale);
 							g.DrawImage(BackgroundImage, new Rectangle(0, (Height - imageHeight) / 2, Width, imageHeight));
 						}
 						else
 						{
-							var imageWidth = (int)(imgSize.Width * ro);
+							var imageWidth = (int)(imgSize.Width * scale);
 							g.DrawImage(BackgroundImage, new Rectangle((Width - imageWidth) / 2, 0, imageWidth, Height));
 						}
 					}
