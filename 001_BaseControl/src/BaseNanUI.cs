@@ -264,7 +264,7 @@ namespace BaseControl
             this.GlobalObject.AddFunction("SelectDir").Execute += SelectDir;
             this.GlobalObject.AddFunction("SendMsg").Execute += SendMessage;
             this.GlobalObject.AddFunction("SaveAsFile").Execute += SaveAsFile;
-            this.GlobalObject.AddFunction("MsgIsCanSend").Execute += BaseNanUI_Execute;
+            this.GlobalObject.AddFunction("MsgIsCanSend").Execute += MsgIsCanSend;
             this.GlobalObject.AddFunction("SetDebug").Execute += SetDebug;
             this.GlobalObject.AddFunction("ViewImg").Execute += ViewImage;
             this.GlobalObject.AddFunction("AsyncOldPlugins").Execute += AsyncOldPlugins;
@@ -459,7 +459,7 @@ namespace BaseControl
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void BaseNanUI_Execute(object sender, CfrV8HandlerExecuteEventArgs e)
+        private void MsgIsCanSend(object sender, CfrV8HandlerExecuteEventArgs e)
         {
             var content = MdConvert.ToString(NanUIHelper.GetValue(e.Arguments[0]), "");
             if (Encoding.Default.GetByteCount(content) > 2000)
