@@ -32,19 +32,19 @@ namespace BaseControl
                 {
                     rect.Height += 1;
                 }
-                LinearGradientBrush bush;
+                LinearGradientBrush brush;
                 if (linearGradientMode == GradientMode.None)
                 {
-                    bush = new LinearGradientBrush(rect, c1, c1, LinearGradientMode.Vertical);
+                    brush = new LinearGradientBrush(rect, c1, c1, LinearGradientMode.Vertical);
                 }
                 else
                 {
                     // An empty second colour falls back to a solid fill in c1.
-                    bush = new LinearGradientBrush(rect, c1, (c2.IsEmpty ? c1 : c2), (LinearGradientMode)linearGradientMode);
+                    brush = new LinearGradientBrush(rect, c1, (c2.IsEmpty ? c1 : c2), (LinearGradientMode)linearGradientMode);
                 }
                 if (radiusMode != RadiusMode.None && radius > 0)
                 {
-                    g.FillPath(bush, gp);
+                    g.FillPath(brush, gp);
                     using (Pen pen = new Pen(borderColor, borderWidth))
                     {
                         g.DrawPath(pen, gp);
@@ -53,13 +53,13 @@ namespace BaseControl
                 }
                 else
                 {
-                    g.FillRectangle(bush, rect);
+                    g.FillRectangle(brush, rect);
                     if (borderWidth > 0 && !borderColor.IsEmpty)
                     {
                         ControlPaint.DrawBorder(g, rect, borderColor, ButtonBorderStyle.Solid);
                     }
                 }
-                bush.Dispose();
+                brush.Dispose();
             }
         }
 
