@@ -58,7 +58,7 @@ namespace BaseControl
             }
         }
 
-        private int Margin
+        private int ShadowExtent
         {
             get { return Math.Max(0, ShadowBlur + ShadowSpread); }
         }
@@ -81,7 +81,7 @@ namespace BaseControl
                 }
                 return;
             }
-            int m = Margin;
+            int m = ShadowExtent;
             Bounds = new Rectangle(owner.Left - m, owner.Top - m, owner.Width + 2 * m, owner.Height + 2 * m);
             if (!Visible)
             {
