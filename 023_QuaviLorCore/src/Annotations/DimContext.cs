@@ -870,7 +870,7 @@ namespace QuaviLor.Core.Annotations
                     mid = new Point2(mid.X + n.X * (pickSlide > cap ? cap : (pickSlide < -cap ? -cap : pickSlide)),
                                      mid.Y + n.Y * (pickSlide > cap ? cap : (pickSlide < -cap ? -cap : pickSlide)));
                 }
-                Point2 ri = Right, up2 = Up;
+                Point2 ri = Right;
                 // Text is placed against the offset side (−q), half a height plus any out lane
                 // away from the line.
                 AddTextTo(sink, new Point2(mid.X - ri.X * (wTxt / 2) - q.X * (H * 0.5 + laneOut),

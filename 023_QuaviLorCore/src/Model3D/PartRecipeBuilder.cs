@@ -46,7 +46,6 @@ namespace QuaviLor.Core.Model3D
             // tree, children included. gross sums SafeVolume of every non-cut body.
             int outer = 0, inner = 0, insert = 0;
             double gross = 0.0;
-            double cutExpected = 0.0;
             // Hole cuts are collected here instead of in recipe.Steps so they can be filtered and
             // appended after all bodies, whatever order the shapes produced them in.
             List<PartStep> allCuts = new List<PartStep>();

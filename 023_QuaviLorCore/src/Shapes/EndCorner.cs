@@ -188,8 +188,8 @@ namespace QuaviLor.Core.Shapes
 				return KindNone;
 			}
 			// 没选过：C 组的任一项有料 → C（优先）；否则 R 组的任一项有料 → R；都没有 → KindNone（平端）。
-			double a = Get(s, KeyCa), d = Get(s, KeyCd), b = Get(s, KeyCb);
-			double rb = Get(s, KeyRb), rd = Get(s, KeyRd), rh = Get(s, KeyRh);
+			double d = Get(s, KeyCd), b = Get(s, KeyCb);
+			double rb = Get(s, KeyRb), rh = Get(s, KeyRh);
 			// Only height or diameter mark the C group as filled, and only radius or height mark
 			// the R group; the angle alone or the R diameter alone does not count, and C wins when
 			// both groups have values.
@@ -205,8 +205,8 @@ namespace QuaviLor.Core.Shapes
 		private static bool HasBothGroups(ShapeInstance s)
 		{
 			if (s == null) return false;
-			double a = Get(s, KeyCa), d = Get(s, KeyCd), b = Get(s, KeyCb);
-			double rb = Get(s, KeyRb), rd = Get(s, KeyRd), rh = Get(s, KeyRh);
+			double d = Get(s, KeyCd), b = Get(s, KeyCb);
+			double rb = Get(s, KeyRb), rh = Get(s, KeyRh);
 			bool c = b > 1e-12 || d > 1e-12;
 			bool r = rb > 1e-12 || rh > 1e-12;
 			return c && r;
