@@ -553,8 +553,7 @@ namespace QuaviLor.Core.Solve
         private static string DescribeLine(VolumeTerm t)
         {
             // Uses the term's OwnVolume, not ShapeRegistry.VolumeOf, which the sums above use.
-            string line = string.Format("    {0} = {1} mm³\n", t.FullLabel, SolveFormat.Num(t.OwnVolume()));
-            return line;
+            return string.Format("    {0} = {1} mm³\n", t.FullLabel, SolveFormat.Num(t.OwnVolume()));
         }
     }
 }

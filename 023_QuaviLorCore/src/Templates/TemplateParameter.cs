@@ -134,8 +134,7 @@ namespace QuaviLor.Core.Templates
         {
             // The copy is shallow, but every member is a value type or an immutable string, so the
             // copy shares no mutable state with the original.
-            TemplateParameter c = (TemplateParameter)this.MemberwiseClone();
-            return c;
+            return (TemplateParameter)this.MemberwiseClone();
         }
     }
 }
