@@ -1351,16 +1351,16 @@ namespace QuaviLor.Core.Model3D
                 innerOnly.Sort();
                 double rLow = Percentile(innerOnly, 0.1);
                 double rHigh = Percentile(innerOnly, 0.9);
-                double mx2 = 0, idxGap = -1;
+                double maxGap = 0, idxGap = -1;
                 for (int i = 1; i < innerOnly.Count; i++)
                 {
                     double gp = innerOnly[i] - innerOnly[i - 1];
-                    if (gp > mx2) { mx2 = gp; idxGap = i; }
+                    if (gp > maxGap) { maxGap = gp; idxGap = i; }
                 }
                 // 明显的「低半径群」与主群之间的断缺：
                 //   rLow < rHigh * 0.75 且 gap > rHigh * 0.15 且
                 //   rLow > tol（噪声容差之上）
-                if (idxGap > 0 && rHigh > 1e-9 && rLow < rHigh * 0.75 && mx2 > rHigh * 0.15 && rLow > tol)
+                if (idxGap > 0 && rHigh > 1e-9 && rLow < rHigh * 0.75 && maxGap > rHigh * 0.15 && rLow > tol)
                 {
                     // Values below the largest gap form the bore group, e.g. many radii near 3 and
                     // near 10 give rLow 3, rHigh 10 and a gap of 7, so the bore diameter is 6.

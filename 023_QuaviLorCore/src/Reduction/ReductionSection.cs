@@ -677,15 +677,15 @@ namespace QuaviLor.Core.Reduction
             double th = Math.Atan2(d, c);
             // Each arc gets n/2 + 1 points including both ends. The straight steps from (c, −d) to
             // (−c, −d) and from (−c, d) back to (c, d) form the two flats.
-            int half2 = n / 2;
-            for (int i = 0; i <= half2; i++) // 右侧圆弧段：极角 th → -th
+            int arcSteps = n / 2;
+            for (int i = 0; i <= arcSteps; i++) // 右侧圆弧段：极角 th → -th
             {
-                double a = th - 2.0 * th * i / half2;
+                double a = th - 2.0 * th * i / arcSteps;
                 pts.Add(new Point2(half * Math.Cos(a), half * Math.Sin(a)));
             }
-            for (int i = 0; i <= half2; i++) // 左侧圆弧段：极角 π+th → π-th
+            for (int i = 0; i <= arcSteps; i++) // 左侧圆弧段：极角 π+th → π-th
             {
-                double a = Math.PI + th - 2.0 * th * i / half2;
+                double a = Math.PI + th - 2.0 * th * i / arcSteps;
                 pts.Add(new Point2(half * Math.Cos(a), half * Math.Sin(a)));
             }
         }
