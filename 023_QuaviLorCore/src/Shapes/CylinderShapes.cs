@@ -74,9 +74,9 @@ namespace QuaviLor.Core.Shapes
             // as if it were missing.
             if (s.TryGet(KeyKind, out v) && v >= -1e-9)
             {
-                if (v >= 2.0 - 1e-9)
+                if (v >= KindR - 1e-9)
                     return KindR;
-                if (v >= 1.0 - 1e-9)
+                if (v >= KindC - 1e-9)
                     return KindC;
                 return KindNone;
             }
@@ -100,9 +100,9 @@ namespace QuaviLor.Core.Shapes
         /// Both a stored Kd and an inferred kind go through KindOf, so these two tests agree with
         /// every other caller.
         /// </summary>
-        public static bool IsRadiusCorner(ShapeInstance s) { return KindOf(s) >= 2.0 - 1e-9; }
+        public static bool IsRadiusCorner(ShapeInstance s) { return KindOf(s) >= KindR - 1e-9; }
         /// <summary>有角（C 或 R）。</summary>
-        public static bool HasCorner(ShapeInstance s) { return KindOf(s) >= 1.0 - 1e-9; }
+        public static bool HasCorner(ShapeInstance s) { return KindOf(s) >= KindC - 1e-9; }
 
         private static bool Positive(ShapeInstance s, string key)
         {
@@ -382,8 +382,8 @@ namespace QuaviLor.Core.Shapes
             double kind = KindOf(s);
             // The thresholds mirror KindOf. The text only describes the formula, and Volume
             // computes through CornerProfile.
-            if (kind >= 2.0 - 1e-9) return "V = π [ f(上R) + f(下R) + r²(L−上R−下R) ]，f(k)=k(r−k)²+(r−k)πk²/2+2k³/3，r=D/2";
-            if (kind >= 1.0 - 1e-9) return "V = π [ f(上C) + f(下C) + r²(L−上C−下C) ]，f(h,α)=(h/t)·(r³−(r−t)³)/3，t=h·tanα（45° 时 t=h），r=D/2";
+            if (kind >= KindR - 1e-9) return "V = π [ f(上R) + f(下R) + r²(L−上R−下R) ]，f(k)=k(r−k)²+(r−k)πk²/2+2k³/3，r=D/2";
+            if (kind >= KindC - 1e-9) return "V = π [ f(上C) + f(下C) + r²(L−上C−下C) ]，f(h,α)=(h/t)·(r³−(r−t)³)/3，t=h·tanα（45° 时 t=h），r=D/2";
             return "V = π/4 × D² × L";
         }
 
