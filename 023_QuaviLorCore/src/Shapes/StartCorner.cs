@@ -41,8 +41,7 @@ namespace QuaviLor.Core.Shapes
         public const double KindR = 2;
 
         /// <summary>
-        /// ParamAngle and AngleOf repeat 0.5 and 89.5 as literals, so changing these constants
-        /// alone moves neither the editor range nor the validation.
+        /// ParamAngle's editor range and AngleOf's validation both use MinAngle and MaxAngle.
         /// </summary>
         public const double DefaultAngle = 45;
         public const double MinAngle = 0.5;
@@ -102,7 +101,7 @@ namespace QuaviLor.Core.Shapes
             new ParamDef(atStart ? KeyAngle : KeyAngleBelow,
                 atStart ? "上端 C 角角度" : "下端 C 角角度",
                 "斜边与轴线的夹角（度），默认 45°。只影响径向收进，不改变轴向高度。",
-                DefaultAngle, 0.5, 89.5, false)
+                DefaultAngle, MinAngle, MaxAngle, false)
             {
                 IsAngle = true,
                 VisibleIfKey = atStart ? KeyKind : KeyKindBelow,
@@ -185,7 +184,7 @@ namespace QuaviLor.Core.Shapes
             if (s == null || s.Params == null || !s.Params.TryGetValue(angle, out v)) return DefaultAngle;
             // An out-of-range or non-finite angle is replaced by 45, not clamped, so 90 gives 45
             // rather than 89.5.
-            if (double.IsNaN(v) || double.IsInfinity(v) || v < 0.5 || v > 89.5) return DefaultAngle;
+            if (double.IsNaN(v) || double.IsInfinity(v) || v < MinAngle || v > MaxAngle) return DefaultAngle;
             return v;
         }
 
