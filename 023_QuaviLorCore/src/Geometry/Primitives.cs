@@ -143,8 +143,8 @@ namespace QuaviLor.Core.Geometry
         // 标注值缩放
         public double DimValueScale = 1.0;
 
-        public int Color = 256;
-        public double LineWeight = -1.0;
+        public int Color = ByLayerColor;
+        public double LineWeight = ByLayerLineWeight;
 
         public CadEntity()
         {

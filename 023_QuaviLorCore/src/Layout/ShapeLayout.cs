@@ -1271,7 +1271,7 @@ namespace QuaviLor.Core.Layout
                                              string layer)
         {
             if (shape == null || entities == null) { return; }
-            if (shape.ColorAci == 256) { return; }
+            if (shape.ColorAci == CadEntity.ByLayerColor) { return; }
             if (shape.ColorAci <= 0) { return; }
             for (int k = 0; k < entities.Count; k++)
             {

@@ -600,7 +600,7 @@ namespace QuaviLor.Core.Templates
             // 尾随字段：行里没有时保持 ShapeInstance 的默认值。
             if (p.Length > 13) { int ak; if (int.TryParse(p[13], NumberStyles.Integer, Inv, out ak) && ak >= 0 && ak <= 2) s.AnchorKind = (QuaviLor.Core.Shapes.InnerAnchorKind)ak; }
             if (p.Length > 14) s.AnchorOffset = ParseNum(p[14], 0.0);
-            if (p.Length > 15) s.ColorAci = ParseInt(p[15], 256);
+            if (p.Length > 15) s.ColorAci = ParseInt(p[15], CadEntity.ByLayerColor);
             if (p.Length > 16) s.FlipAxial = p[16] == "1";
             if (p.Length > 17) s.MirrorAcross = p[17] == "1";
             if (p.Length > 18) s.SpinDeg = ParseNum(p[18], 0.0);
@@ -1250,9 +1250,9 @@ namespace QuaviLor.Core.Templates
             if (p.Length > 14) e.CadText = Unesc(p[14]);
             if (p.Length > 15) e.TextHeight = ParseNum(p[15], 0);
             if (p.Length > 16) e.Points = DecodePoints(p[16]);
-            if (p.Length > 17) e.Color = ParseInt(p[17], 256);
+            if (p.Length > 17) e.Color = ParseInt(p[17], CadEntity.ByLayerColor);
             if (p.Length > 18) e.LineType = Unesc(p[18]);
-            if (p.Length > 19) e.LineWeight = ParseNum(p[19], -1);
+            if (p.Length > 19) e.LineWeight = ParseNum(p[19], CadEntity.ByLayerLineWeight);
             return e;
         }
 
@@ -1280,9 +1280,9 @@ namespace QuaviLor.Core.Templates
             if (p.Length > 12) e.CadText = Unesc(p[12]);
             if (p.Length > 13) e.DimStyleName = Unesc(p[13]);
             if (p.Length > 14) e.Layer = Unesc(p[14]);
-            if (p.Length > 15) e.Color = ParseInt(p[15], 256);
+            if (p.Length > 15) e.Color = ParseInt(p[15], CadEntity.ByLayerColor);
             if (p.Length > 16) e.LineType = Unesc(p[16]);
-            if (p.Length > 17) e.LineWeight = ParseNum(p[17], -1);
+            if (p.Length > 17) e.LineWeight = ParseNum(p[17], CadEntity.ByLayerLineWeight);
             // 折线顶点；旧文件没有此字段时保持 null。
             if (p.Length > 18) e.Points = DecodePoints(p[18]);
             ImportedAnnotation.Refresh(e);
