@@ -1539,12 +1539,12 @@ namespace QuaviLor.Core.Recognition
                 // All annotation entities share one layer and colour, so they can be selected or
                 // cleared together.
                 leader.Layer = "CF-TEXT";
-                leader.Color = 4;
+                leader.Color = CadLayers.ColorAnnotation;
                 report.Annotations.Add(leader);
 
                 var label = CadEntity.TextEntity(tail, text, textHeight);
                 label.Layer = "CF-TEXT";
-                label.Color = 4;
+                label.Color = CadLayers.ColorAnnotation;
                 report.Annotations.Add(label);
             }
 
@@ -1561,7 +1561,7 @@ namespace QuaviLor.Core.Recognition
                 CultureInfo.InvariantCulture, "（另有 {0} 段未标注，明细见识别结果窗口）", overflowCount);
             var foot = CadEntity.TextEntity(footerAt, footer, textHeight * 1.15);
             foot.Layer = "CF-TEXT";
-            foot.Color = 4;
+            foot.Color = CadLayers.ColorAnnotation;
             report.Annotations.Add(foot);
         }
 
