@@ -446,9 +446,8 @@ namespace QuaviLor.Core.Reduction
                 r.SuggestedPasses <= RecommendedPassLimit ? "次数合理。"
                 : (r.SuggestedPasses <= MaxPassLimit ? "超过 3 次磷化膜几乎完全去除，模具极易拉毛。" : "次数已超出工程可接受范围，需重新评估工艺。")));
 
-            // 30 is the same value as SingleOpenLimit, written as a literal.
             r.Ratios.Add(Item("单次最大工程变形率", r.MaxPassRatio.ToString("0.##") + " %", "开式 ≤ 30%，闭式可更高",
-                r.MaxPassRatio <= 30 + 1e-9 ? "合格" : "注意",
+                r.MaxPassRatio <= SingleOpenLimit + 1e-9 ? "合格" : "注意",
                 "规划道次中变形最大的一道。"));
 
             // The note warns only for an open-die type whose overall ratio exceeds 30%.

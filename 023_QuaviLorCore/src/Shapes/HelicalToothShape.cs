@@ -106,7 +106,7 @@ namespace QuaviLor.Core.Shapes
         {
             // Tooth count is a plain numeric parameter limited to 3~120; Decimals = 0 makes it
             // display as an integer, while Validate enforces that it really is one.
-            var teeth = PMin(KeyN, "齿数 N", "圆周上均布的齿数（3~120 的整数）。齿距角 = 360°/N，其中一半是齿顶弧、一半是齿根弧", 12, 3, 120, false);
+            var teeth = PMin(KeyN, "齿数 N", "圆周上均布的齿数（3~120 的整数）。齿距角 = 360°/N，其中一半是齿顶弧、一半是齿根弧", 12, MinTeeth, MaxTeeth, false);
             teeth.Decimals = 0;
             var beta = PAngle(
                 KeyBeta,
@@ -244,7 +244,7 @@ namespace QuaviLor.Core.Shapes
         /// <summary>
         /// Math.Max keeps the divisor at least 3; with N = 12 the pitch is 30° (0.5236 rad).
         /// </summary>
-        private static double PitchAngle(int n) => 2.0 * Math.PI / Math.Max(3, n);
+        private static double PitchAngle(int n) => 2.0 * Math.PI / Math.Max(MinTeeth, n);
 
         private static double ToothPhase(ShapeInstance s, bool withSpin)
         {

@@ -65,7 +65,7 @@ namespace QuaviLor.Core.Shapes
             // it because the stored value is a double.
             var nParam = PMin(KeyN, "梅花数 N",
                 "圆周上均布的梅花瓣数（3~120 的整数）。瓣距角 = 360°/N，每瓣用一段外" +
-                "凸圆弧、瓣间用一段内凹圆弧，两弧相切", 6, 3, MaxLobes, false);
+                "凸圆弧、瓣间用一段内凹圆弧，两弧相切", 6, MinLobes, MaxLobes, false);
             nParam.Decimals = 0;
             var list = new List<ParamDef>
             {
