@@ -151,7 +151,7 @@ namespace QuaviLor.Core.Shapes
                      1.5, 0.05, 40.0, true),
                 P(KeyD, "齿外径 D", "齿顶圆直径（齿尖所在的圆，⌀D）。默认按标准齿高自动算：⌀D = m(N + 2)；手填别的数即锁住", 21.0, 1000, true),
                 P(KeyInnerD, "齿内径 d", "齿根圆直径（齿槽底所在的圆，⌀d）；不得大于齿外径 D。默认按标准齿高自动算：⌀d = m(N − 2.5)；手填别的数即锁住", 14.25, 1000, true),
-                PAngle(KeyAlpha, "压力角 α", "齿侧渐开线的压力角（度），默认 20°（国标齿轮）。它决定齿侧斜到什么程度 —— 20° 时齿顶窄、齿根宽、齿侧是一段平滑的渐开线；14.5° 齿顶更宽、齿侧更直。分度圆取**齿高中点圆**、齿厚取半个齿距（这两个口径定死，所以只多这一个框）", 20, 45, 5),
+                PAngle(KeyAlpha, "压力角 α", "齿侧渐开线的压力角（度），默认 20°（国标齿轮）。它决定齿侧斜到什么程度 —— 20° 时齿顶窄、齿根宽、齿侧是一段平滑的渐开线；14.5° 齿顶更宽、齿侧更直。分度圆取**齿高中点圆**、齿厚取半个齿距（这两个口径定死，所以只多这一个框）", InvoluteToothProfile.DefaultAlphaDeg, InvoluteToothProfile.MaxAlphaDeg, InvoluteToothProfile.MinAlphaDeg),
                 P(KeyL, "长度 L", "沿轴线方向的长度", 10, 5000, true),
             };
             // The corner parameters come after the shape's own parameters, in the order end

@@ -144,7 +144,7 @@ namespace QuaviLor.Core.Shapes
                     "alpha",
                     "压力角 α",
                     "齿侧渐开线的压力角（度），默认 20°。与「齿形圆柱」同一个口径：20° 时齿顶窄、齿根宽、齿侧是一段平滑的渐开线（分度圆取齿高中点圆、齿厚取半个齿距）",
-                    20, 45, 5),
+                    InvoluteToothProfile.DefaultAlphaDeg, InvoluteToothProfile.MaxAlphaDeg, InvoluteToothProfile.MinAlphaDeg),
                 P(KeyL, "齿长 L", "带齿这一段的轴向长度（不是整件长度 —— 杆部用别的图形拼）", 15, 5000, true),
                 beta,
                 hand,

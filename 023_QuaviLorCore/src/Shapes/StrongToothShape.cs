@@ -76,7 +76,7 @@ namespace QuaviLor.Core.Shapes
             list.Add(ShapeDefinition.P(KeyToothInner, "束后齿内径 Φdi", "强束后齿根圆直径（截面的最小内径），不得大于束后齿外径 ΦDo", 14, 1000, true));
             ParamDef alpha = ShapeDefinition.PAngle("alpha", "束后齿压力角 α",
                 "束后齿廓的渐开线压力角（度），默认 20°。与「齿形圆柱」同一个口径 —— 20° 时齿顶窄、齿根宽、齿侧平滑（分度圆取齿高中点圆、齿厚取半个齿距）",
-                20, 45, 5);
+                InvoluteToothProfile.DefaultAlphaDeg, InvoluteToothProfile.MaxAlphaDeg, InvoluteToothProfile.MinAlphaDeg);
             list.Add(alpha);
             ParamDef r = ShapeDefinition.PMin(KeyRootRadius, "齿根 R 角",
                 "束后齿根那一圈圆弧的半径（mm）：圆弧**与底面相切**（平滑接上，不留台阶、不留平面环带），一路鼓到齿根，径向铺满整个齿槽底 —— 实物照片就是这样（齿身等截面、侧面垂直，齿根被这圈圆弧包住，没有斜的过渡段）。齿高时弧高正好等于齿高（最圆）；填 0 = 直角不做",
