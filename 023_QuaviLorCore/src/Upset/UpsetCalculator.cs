@@ -315,7 +315,7 @@ namespace QuaviLor.Core.Upset
             bool domed = UpsetShapes.IsDomedHead(input.Head);
             // Domed heads are allowed up to 3·d_eq and all other heads up to 2.5·d_eq. Example:
             // d_eq=8 gives limits of 24 mm and 20 mm.
-            r.DiameterLimit = (domed ? 3.0 : FreeLambdaBase) * r.EquivalentDiameter;
+            r.DiameterLimit = (domed ? UpsetCriteria.DomedDiameterFactor : UpsetCriteria.FreeDiameterFactor) * r.EquivalentDiameter;
             // Diameter grading uses its own warning line, not WarnRatio.
             r.DiameterCheck = MakeDiameterCheck(geom.MaxDiameter, r.DiameterLimit, r.EquivalentDiameter, domed);
 
@@ -534,7 +534,7 @@ namespace QuaviLor.Core.Upset
             c.Ratio = headMaxDia / limit;
             // Example with d_eq=8 and a flat head: 16 mm or less passes, above 16 up to 20 warns,
             // and above 20 fails.
-            double free = (domed ? FreeLambdaBase : 2.0) * eqDia;
+            double free = (domed ? UpsetCriteria.FreeDiameterFactor : UpsetCriteria.FreeDiameterSafeFactor) * eqDia;
             // Both boundaries allow Eps, so a diameter exactly on a line takes the milder grade.
             if (headMaxDia > limit + Eps) { c.Status = UpsetStatus.Fail; c.StatusText = "超出镦粗极限"; }
             else if (headMaxDia > free + Eps) { c.Status = UpsetStatus.Warn; c.StatusText = "接近上界"; }
