@@ -355,12 +355,12 @@ namespace QuaviLor.Core.Upset
             // Two or three blows add a cone-preform suggestion, while four or more add a
             // multi-step and annealing suggestion. These are added after BuildSuggestions, so they
             // come after the formula-based items.
-            if (r.RequiredBlows > 1 && r.RequiredBlows < 4)
+            if (r.RequiredBlows > 1 && r.RequiredBlows < UpsetCriteria.BlowsOverflow)
             {
                 r.Suggestions.Add("镦粗比 S = " + Fix(r.UpsetRatio) + " 需 " + r.RequiredBlows + " 次镦粗（" + r.BlowsText +
                     "）：先做锥形初镦，锥角建议 α ≈ " + Fix(r.SuggestConeAngle) + "°（按 L/d 查表，需按实际产品确认）。");
             }
-            else if (r.RequiredBlows >= 4)
+            else if (r.RequiredBlows >= UpsetCriteria.BlowsOverflow)
             {
                 r.Suggestions.Add("镦粗比 S = " + Fix(r.UpsetRatio) + " 已超出三档判据范围：需 " + r.BlowsText +
                     "，并考虑球化退火（含碳 >0.3% 时珠光体细球化 4~6 级）。");
@@ -376,7 +376,7 @@ namespace QuaviLor.Core.Upset
             if (Math.Abs(r.VolumeDeviation) > VolumeWarnPercent) anyWarn = true;   // 体积不匹配直接进「警告」带
             // Needing four or more blows also forces at least a Warn. Two or three blows do not
             // change the verdict.
-            if (r.RequiredBlows >= 4) anyWarn = true;
+            if (r.RequiredBlows >= UpsetCriteria.BlowsOverflow) anyWarn = true;
 
             r.OverallPass = !anyFail && !anyWarn;
             r.OverallWarn = !anyFail && anyWarn;
@@ -415,7 +415,7 @@ namespace QuaviLor.Core.Upset
                          "（四套判据 " + r.BlowsByRatio + " / " + r.BlowsByDieRatio + " / " + r.BlowsByHeightRatio + " / " + r.BlowsByUpsetRatio + " 次，取最严 " + r.RequiredBlows + " 次）";
             rk2.Basis = "资料 A 1.4 / B 1.4 / D / E";
             // The blow-count risk has no Fail state. Four or more blows warn, and one blow passes.
-            if (r.RequiredBlows >= 4)
+            if (r.RequiredBlows >= UpsetCriteria.BlowsOverflow)
             {
                 rk2.Status = UpsetStatus.Warn;
                 rk2.Advice = "需 ≥4 次逐步成形或中间退火；一次成型必然折叠。";
