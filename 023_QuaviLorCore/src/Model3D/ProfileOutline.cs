@@ -16,7 +16,7 @@ using QuaviLor.Core.Shapes;
 namespace QuaviLor.Core.Model3D
 {
     /// <summary>
-    /// 第二十七阶段：把全局外轮廓 profile 构出来 —— 曲线优先，矩形段兜底。
+    /// 把全局外轮廓 profile 构出来 —— 曲线优先，矩形段兜底。
     ///
     /// 「矩形段轮廓」（ModelProfile）把 polyline/line 用顶点采样，圆弧/椭圆都被近似成
     /// 一排直角线段：模型半剖、模型轮廓线、STEP 拉伸侧面都是方方正正的。
@@ -639,7 +639,7 @@ namespace QuaviLor.Core.Model3D
         /// 完整端截面闭合环，用于整件圆/矩形实体。只在本形状带 EndView 时
         /// 有意义 —— 没带就返回 null，调用方退回半环 profile。
         ///
-        /// 第二十七阶段：圆/椭圆端截面整圈是一条原生闭合环，line+arc 端截面把分段串起来。
+        /// 圆/椭圆端截面整圈是一条原生闭合环，line+arc 端截面把分段串起来。
         /// 串不成闭合环的端截面退回采样折线。
         /// </summary>
         public static List<ProfileSeg> SectionLoop(ShapeDefinition def, ShapeInstance s)

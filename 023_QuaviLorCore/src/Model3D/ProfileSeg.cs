@@ -14,7 +14,7 @@ using QuaviLor.Core.Geometry;
 namespace QuaviLor.Core.Model3D
 {
     /// <summary>
-    /// 第二十七阶段：全局外轮廓 profile 的一段。
+    /// 全局外轮廓 profile 的一段。
     ///
     /// 旧的 ModelProfile 只会把 polyline/line/arc 各用矩形段（直线 + 90° 转角）近似，
     /// 圆/椭圆一律按采样折线看待 —— 结果模型半剖、模型轮廓线以及 STEP 拉伸

@@ -205,7 +205,7 @@ namespace QuaviLor.Core.Templates
                     p.Decimals.ToString(Inv),
                     p.TargetIndex.ToString(Inv),
                     p.Enabled ? "1" : "0",
-                    // 方案C：形状子参数归属键（空 = 持有者自己的参数）。旧文件无此字段读为空。
+                    // 形状子参数归属键（空 = 持有者自己的参数）。旧文件无此字段读为空。
                     Esc(p.ShapeKey)
                 }));
             }
@@ -1181,7 +1181,7 @@ namespace QuaviLor.Core.Templates
             if (parts.Length > 8) p.Decimals = ParseInt(parts[8], 3);
             if (parts.Length > 9) p.TargetIndex = ParseInt(parts[9], -1);
             if (parts.Length > 10) p.Enabled = (parts[10] == "1");
-            if (parts.Length > 11) p.ShapeKey = Unesc(parts[11]); // 方案C 归属键（旧无此段 = 空）
+            if (parts.Length > 11) p.ShapeKey = Unesc(parts[11]); // 归属键（旧无此段 = 空）
             return p;
         }
 
