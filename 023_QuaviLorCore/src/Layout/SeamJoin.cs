@@ -51,11 +51,11 @@ namespace QuaviLor.Core.Layout
             }
 
             // follow maps a split polyline to its pieces, and drop holds the removed end faces.
-            // Both are shared by all pairs and read by Rebuild and the final rewrite. parts2
+            // Both are shared by all pairs and read by Rebuild and the final rewrite. trimmedParts
             // copies the outer list so its slots can be replaced.
             var follow = new Dictionary<CadEntity, List<CadEntity>>();
             var drop = new HashSet<CadEntity>();
-            var parts2 = new List<List<CadEntity>>(parts);
+            var trimmedParts = new List<List<CadEntity>>(parts);
             int joined = 0;
 
             // 先把每个图形两端的接合状态清零。
@@ -94,8 +94,8 @@ namespace QuaviLor.Core.Layout
                 // runs below.
                 var dropPair = new HashSet<CadEntity>();
                 var followPair = new Dictionary<CadEntity, List<CadEntity>>();
-                bool secA = TakeEndFace(parts2[i], x, dropPair, followPair);
-                bool secB = TakeEndFace(parts2[i + 1], x, dropPair, followPair);
+                bool secA = TakeEndFace(trimmedParts[i], x, dropPair, followPair);
+                bool secB = TakeEndFace(trimmedParts[i + 1], x, dropPair, followPair);
                 if (!secA || !secB)
                     continue;
                 drop.UnionWith(dropPair);
@@ -161,8 +161,8 @@ namespace QuaviLor.Core.Layout
 
                 // Rebuilding here means a shape that also joins its next neighbour is scanned
                 // again from its already trimmed set.
-                parts2[i] = Rebuild(parts2[i], drop, follow);
-                parts2[i + 1] = Rebuild(parts2[i + 1], drop, follow);
+                trimmedParts[i] = Rebuild(trimmedParts[i], drop, follow);
+                trimmedParts[i + 1] = Rebuild(trimmedParts[i + 1], drop, follow);
 
                 // The smaller shape's top and bottom edges ending at (x, y ± cap) are pulled back
                 // to x + side × axial, where the corner fill meets them; with axial 2 and b
@@ -170,8 +170,8 @@ namespace QuaviLor.Core.Layout
                 if (axial > 0.0)
                 {
                     double side = pickX == i + 1 ? 1.0 : -1.0;
-                    ShortenSide(parts2[pickX], x, y + cap, x + side * axial);
-                    ShortenSide(parts2[pickX], x, y - cap, x + side * axial);
+                    ShortenSide(trimmedParts[pickX], x, y + cap, x + side * axial);
+                    ShortenSide(trimmedParts[pickX], x, y - cap, x + side * axial);
                 }
 
                 joined++;
