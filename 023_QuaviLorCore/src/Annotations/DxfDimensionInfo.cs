@@ -53,7 +53,7 @@ namespace QuaviLor.Core.Annotations
         public string Layer = "";
         public string StyleName = "";
         public string TextOverride = "";      // 组码 1: 文字替代(空 = 按测量值自动生成)
-        public double StyleTextHeight = 2.5;      // 样式字高
+        public double StyleTextHeight = DxfDimensionReader.DefaultTextHeight;      // 样式字高
         public int Decimals = 2;
     }
 }

@@ -371,9 +371,8 @@ namespace QuaviLor.Core.Annotations
         /// <summary>The dimension's text height, or the 2.5 mm default.</summary>
         private static double Height(CadEntity e)
         {
-            // Zero or negative heights use 2.5, the same value as
-            // DxfDimensionReader.DefaultTextHeight.
-            return e.TextHeight > 0 ? e.TextHeight : 2.5;
+            // Zero or negative heights use DxfDimensionReader.DefaultTextHeight.
+            return e.TextHeight > 0 ? e.TextHeight : DxfDimensionReader.DefaultTextHeight;
         }
 
         /// <summary>A rough width for the dimension text, used to decide
