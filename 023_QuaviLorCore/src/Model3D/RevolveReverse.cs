@@ -560,9 +560,9 @@ namespace QuaviLor.Core.Model3D
             {
                 double meanMin = double.MaxValue, meanMax = double.MinValue, totalMean = 0;
                 int n = 0;
-                for (int s2 = 0; s2 < sectors; s2++)
+                for (int si = 0; si < sectors; si++)
                 {
-                    List<double> g = grid[s2 * axBins + a];
+                    List<double> g = grid[si * axBins + a];
                     if (g.Count == 0) continue;
                     double v = HighOf(g);
                     if (v < meanMin) meanMin = v; if (v > meanMax) meanMax = v;

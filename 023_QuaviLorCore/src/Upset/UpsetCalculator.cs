@@ -618,19 +618,19 @@ namespace QuaviLor.Core.Upset
 
             // A Rockwell value is doubled into HB; any other scale is read directly as HB.
             double hb = scale == HardnessScale.HRB ? value * 2.0 : value;
-            double temp_sigmaB_MPa = 3.3 * hb;
-            if (temp_sigmaB_MPa <= 0) return false;
+            double estSigmaB = 3.3 * hb;
+            if (estSigmaB <= 0) return false;
 
             // Example: HB 150 gives σb = 495 MPa and ψ = 100 − 39.6 = 60.4. HB 20 gives ψ ≈ 94.7,
             // which is clamped to 85.
-            double temp_psi = 100.0 - 0.08 * temp_sigmaB_MPa;
-            if (temp_psi < 10.0) temp_psi = 10.0;
-            if (temp_psi > 85.0) temp_psi = 85.0;
+            double estPsi = 100.0 - 0.08 * estSigmaB;
+            if (estPsi < 10.0) estPsi = 10.0;
+            if (estPsi > 85.0) estPsi = 85.0;
 
             // Math.Round defaults to rounding half to even, so 60.5 becomes 60 and 61.5 becomes
             // 62.
-            psi = Math.Round(temp_psi);
-            sigmaB = Math.Round(temp_sigmaB_MPa);
+            psi = Math.Round(estPsi);
+            sigmaB = Math.Round(estSigmaB);
             return true;
         }
 
