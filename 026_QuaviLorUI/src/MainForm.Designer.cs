@@ -1,6 +1,6 @@
 /*
  * The designer half of MainForm: the control fields that InitializeComponent and the Build*Page
- * methods (MainForm.6/MainForm.7) create, and the keys of the left rail's items.
+ * methods (MainForm.Recognition/MainForm.Pages) create, and the keys of the left rail's items.
  */
 using System;
 using System.Windows.Forms;

@@ -2,7 +2,7 @@
  * The "arrange and output" options of the draw page, kept in a small modeless window: arrangement
  * (axial chain / concentric stack), direction, whole flip, insertion point, gap, centring, centre
  * line, end view and its placement, labels, wireframe and the dimension switches. MainForm reads
- * the controls directly (MainForm.6 accessors); every change raises SummaryChanged so the page can
+ * the controls directly (MainForm.Recognition accessors); every change raises SummaryChanged so the page can
  * show BriefSummary. Closing only hides the window, because the controls stay in use.
  */
 using System;
