@@ -17,7 +17,7 @@ namespace QuaviLor.UI
 {
     /// <summary>
     /// 一篇使用教程。
-    /// 这里的用词会直接显示给用户看（见规则书 §0.5），
+    /// 这里的用词会直接显示给用户看，
     /// 所以写的时候：不写 ARC / VEE / LAP 这类英文缩写，
     /// 写「圆角矩形／V形坡口／搭接」。
     /// </summary>
@@ -165,7 +165,7 @@ namespace QuaviLor.UI
         }
     }
 
-    /// <summary>节与节之间那条横线（设计稿 §5）。</summary>
+    /// <summary>节与节之间那条横线。</summary>
     internal sealed class InnerDropSlot : Control
     {
         public const int SlotHeight = 38;
