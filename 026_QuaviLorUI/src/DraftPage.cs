@@ -851,7 +851,7 @@ namespace QuaviLor.UI
             int sel = _cmbLineType.SelectedIndex;
             // Index 0 (ByLayer) gives null, and index 2 gives "DASHED"; the table lines up with
             // the combo items.
-            string value = sel <= 0 ? (string)null : new[] { null, "CONTINUOUS", "DASHED", "CENTER", "DASHDOT", "DOT" }[sel];
+            string value = sel <= 0 ? null : new[] { null, "CONTINUOUS", "DASHED", "CENTER", "DASHDOT", "DOT" }[sel];
             _doc.CurrentLineType = value;
             if (_doc.SelectionCount > 0)
             {

@@ -429,13 +429,12 @@ namespace QuaviLor.UI
             }
             catch (Exception ex) { return ex.Message; }
 
-            var inst0 = target;
             // An undo step is recorded only when the type, the mode or a parameter value actually
             // differs. Its key has the form "param:parent:child", for example "param:2:-1" for the
             // third outer shape.
-            bool changed = !string.Equals(inst0.TypeKey, inst.TypeKey, StringComparison.OrdinalIgnoreCase)
-                || !string.Equals(inst0.ModeKey, inst.ModeKey, StringComparison.OrdinalIgnoreCase)
-                || !DrawingState.SameParams(inst0.Params, inst.Params);
+            bool changed = !string.Equals(target.TypeKey, inst.TypeKey, StringComparison.OrdinalIgnoreCase)
+                || !string.Equals(target.ModeKey, inst.ModeKey, StringComparison.OrdinalIgnoreCase)
+                || !DrawingState.SameParams(target.Params, inst.Params);
             if (changed) PushUndo("改尺寸", "param:" + r.Parent + ":" + r.Child);
 
             _applyingParams = true;

@@ -109,8 +109,7 @@ namespace QuaviLor.UI
             catch (Exception ex)
             {
                 string why = "生成失败：\n" + ex.Message + (_sw == null || string.IsNullOrEmpty(_sw.LastError) ? string.Empty : "\n\n" + _sw.LastError);
-                var r = recipe;
-                Post(() => Finish(r, null, why));
+                Post(() => Finish(recipe, null, why));
             }
         }
 

@@ -703,8 +703,7 @@ namespace QuaviLor.UI
         /// </summary>
         private Point ToFlowLogical(int screenX, int screenY)
         {
-            Point p = _flow.PointToClient(new Point(screenX, screenY));
-            return p;
+            return _flow.PointToClient(new Point(screenX, screenY));
         }
 
         /// <summary>
