@@ -593,7 +593,7 @@ namespace QuaviLor.UI
         {
             Panel p = new Panel
             {
-                Width = 160, Height = 462,
+                Width = 160, Height = StationCard.CardHeight,
                 Margin = new Padding(6),
                 BackColor = Color.FromArgb(248, 251, 254),
                 Cursor = Cursors.Hand
