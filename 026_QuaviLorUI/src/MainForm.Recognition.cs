@@ -413,10 +413,10 @@ namespace QuaviLor.UI
             if (toAdd == null)
                 return;
 
-            ShapeDefinition def2;
+            ShapeDefinition resolvedDef;
             // The final gate: a type key that does not resolve in ShapeRegistry is reported and
             // nothing is added, and in that case no undo step is pushed.
-            if (!ShapeRegistry.TryGet(toAdd.TypeKey, out def2))
+            if (!ShapeRegistry.TryGet(toAdd.TypeKey, out resolvedDef))
             {
                 SetStatus("识别结果的形状类型「" + toAdd.TypeKey + "」不在形状库中，未能加入当前组合。");
                 return;
