@@ -18,13 +18,13 @@ namespace NXOpen.UF
             // Every call is wrapped in StartUFCall and EndUFCall, and EndUFCall runs before the
             // status is checked, so a failed call still closes the bracket.
             JAM.StartUFCall();
-            int num = _AskFacepairParms(facepair_feature_obj_id, out face_pair_type, out midsrf_feature_obj_id, out defining_face_1, out defining_face_2, out user_selected_midsurface, out ptr, out ptr2, out midsurface_sheet_body);
+            int error_code = _AskFacepairParms(facepair_feature_obj_id, out face_pair_type, out midsrf_feature_obj_id, out defining_face_1, out defining_face_2, out user_selected_midsurface, out ptr, out ptr2, out midsurface_sheet_body);
             JAM.EndUFCall();
             // Any nonzero status becomes an exception, so out values set by the native side are
             // never returned on failure.
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             side_1 = Util.ArrayFromList(ptr);
             side_2 = Util.ArrayFromList(ptr2);
@@ -33,11 +33,11 @@ namespace NXOpen.UF
         public void AskFeatBody(Tag feature_obj_id, out Tag body_obj_id)
         {
             JAM.StartUFCall();
-            int num = _AskFeatBody(feature_obj_id, out body_obj_id);
+            int error_code = _AskFeatBody(feature_obj_id, out body_obj_id);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
@@ -54,11 +54,11 @@ namespace NXOpen.UF
                 throw new ArgumentNullException("dir_y");
             }
             JAM.StartUFCall();
-            int num = _AskFeatDirection(feature_obj_id, dir_x, dir_y);
+            int error_code = _AskFeatDirection(feature_obj_id, dir_x, dir_y);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
@@ -68,11 +68,11 @@ namespace NXOpen.UF
             sbyte* ptr;
             // The native call returns a pointer to a string, and it is turned into a managed
             // string only after the status check.
-            int num = _AskFeatDisplayName(feature_tag, out ptr);
+            int error_code = _AskFeatDisplayName(feature_tag, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             feature_name = Util.ArrayFromSM(ptr);
         }
@@ -81,11 +81,11 @@ namespace NXOpen.UF
         {
             IntPtr ptr;
             JAM.StartUFCall();
-            int num = _AskFeatEdges(feature_obj_id, out ptr);
+            int error_code = _AskFeatEdges(feature_obj_id, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             object_list = Util.ArrayFromList(ptr);
         }
@@ -94,11 +94,11 @@ namespace NXOpen.UF
         {
             sbyte** ptr;
             JAM.StartUFCall();
-            int num = _AskFeatError(feature_tag, out errNum, out ptr);
+            int error_code = _AskFeatError(feature_tag, out errNum, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             // errNum gives the number of message pointers to read, so it must match what the
             // native side returned.
@@ -109,11 +109,11 @@ namespace NXOpen.UF
         {
             IntPtr ptr;
             JAM.StartUFCall();
-            int num = _AskFeatFaces(feature_obj_id, out ptr);
+            int error_code = _AskFeatFaces(feature_obj_id, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             object_list = Util.ArrayFromList(ptr);
         }
@@ -122,11 +122,11 @@ namespace NXOpen.UF
         {
             IntPtr ptr;
             JAM.StartUFCall();
-            int num = _AskFeatFailList(out ptr);
+            int error_code = _AskFeatFailList(out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             failure_frec_list = Util.ArrayFromList(ptr);
         }
@@ -138,11 +138,11 @@ namespace NXOpen.UF
                 throw new ArgumentNullException("location");
             }
             JAM.StartUFCall();
-            int num = _AskFeatLocation(feature_obj_id, location);
+            int error_code = _AskFeatLocation(feature_obj_id, location);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
@@ -150,11 +150,11 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             sbyte* ptr;
-            int num = _AskFeatName(feature_tag, out ptr);
+            int error_code = _AskFeatName(feature_tag, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             feature_name = Util.ArrayFromSM(ptr);
         }
@@ -163,11 +163,11 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             Tag* tagPtr;
-            int num = _AskFeatObject(feature, out n_eids, out tagPtr);
+            int error_code = _AskFeatObject(feature, out n_eids, out tagPtr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             // The count returned by the call sets how many tags are read from tagPtr.
             eids = Util.ArrayFromSM(n_eids, tagPtr);
@@ -177,11 +177,11 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             sbyte* ptr;
-            int num = _AskFeatOrUdfSysname(feature_eid, out ptr);
+            int error_code = _AskFeatOrUdfSysname(feature_eid, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             feature_name = Util.ArrayFromSM(ptr);
         }
@@ -191,11 +191,11 @@ namespace NXOpen.UF
             Tag* ptr;
             Tag* ptr2;
             JAM.StartUFCall();
-            int num = _AskFeatRelatives(feature_tag, out num_parents, out ptr, out num_children, out ptr2);
+            int error_code = _AskFeatRelatives(feature_tag, out num_parents, out ptr, out num_children, out ptr2);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             // Parents and children are converted separately, each sized by its own count.
             parent_array = Util.ArrayFromSM(num_parents, ptr);
@@ -206,11 +206,11 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             sbyte* ptr;
-            int num = _AskFeatSysname(feature_eid, out ptr);
+            int error_code = _AskFeatSysname(feature_eid, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             feature_name = Util.ArrayFromSM(ptr);
         }
@@ -218,11 +218,11 @@ namespace NXOpen.UF
         public void AskFeatTolerance(Tag feature_obj_id, out bool tolerance_exists, out double tolerance)
         {
             JAM.StartUFCall();
-            int num = _AskFeatTolerance(feature_obj_id, out tolerance_exists, out tolerance);
+            int error_code = _AskFeatTolerance(feature_obj_id, out tolerance_exists, out tolerance);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
@@ -230,11 +230,11 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             sbyte* ptr;
-            int num = _AskFeatType(feature_obj_id, out ptr);
+            int error_code = _AskFeatType(feature_obj_id, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             feature_type = Util.ArrayFromSM(ptr);
         }
@@ -243,11 +243,11 @@ namespace NXOpen.UF
         {
             sbyte** ptr;
             JAM.StartUFCall();
-            int num = _AskFeatWarningMessages(feature_eid, out wanNum, out ptr);
+            int error_code = _AskFeatWarningMessages(feature_eid, out wanNum, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             wanMessage = Util.ArrayFromSM(wanNum, ptr);
         }
@@ -255,22 +255,22 @@ namespace NXOpen.UF
         public void AskFeatureBoolean(Tag feature_obj_id, out FeatureSigns boolean_status)
         {
             JAM.StartUFCall();
-            int num = _AskFeatureBoolean(feature_obj_id, out boolean_status);
+            int error_code = _AskFeatureBoolean(feature_obj_id, out boolean_status);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
         public void AskFeatureSign(Tag feature_obj_id, out FeatureSigns sign)
         {
             JAM.StartUFCall();
-            int num = _AskFeatureSign(feature_obj_id, out sign);
+            int error_code = _AskFeatureSign(feature_obj_id, out sign);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
@@ -278,11 +278,11 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             Tag* tagPtr;
-            int num = _AskFeaturesOfExp(exp, out number_of_features, out tagPtr);
+            int error_code = _AskFeaturesOfExp(exp, out number_of_features, out tagPtr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             features = Util.ArrayFromSM(number_of_features, tagPtr);
         }
@@ -293,11 +293,11 @@ namespace NXOpen.UF
             Tag* tagPtr;
             // Here the count comes after the pointer in the argument order, unlike in
             // AskFeaturesOfExp.
-            int num = _AskFeaturesOfMirrorSet(mirror_set, out tagPtr, out number_of_features);
+            int error_code = _AskFeaturesOfMirrorSet(mirror_set, out tagPtr, out number_of_features);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             features = Util.ArrayFromSM(number_of_features, tagPtr);
         }
@@ -306,11 +306,11 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             Tag* tagPtr;
-            int num = _AskFeaturesOfUdf(udf_tag, out tagPtr, out num_feature);
+            int error_code = _AskFeaturesOfUdf(udf_tag, out tagPtr, out num_feature);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             features = Util.ArrayFromSM(num_feature, tagPtr);
         }
@@ -319,11 +319,11 @@ namespace NXOpen.UF
         {
             IntPtr ptr;
             JAM.StartUFCall();
-            int num = _AskFlangeParms(feature_tag, out ptr);
+            int error_code = _AskFlangeParms(feature_tag, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             // The count is fixed at one rather than returned by the native call, so the loop below
             // runs a single time and reads only the record at ptr.
@@ -366,33 +366,33 @@ namespace NXOpen.UF
         public void AskFlangeProcFactor(Tag flange, out double proc_factor)
         {
             JAM.StartUFCall();
-            int num = _AskFlangeProcFactor(flange, out proc_factor);
+            int error_code = _AskFlangeProcFactor(flange, out proc_factor);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
         public void AskFormableFeatureState(Tag feature_tag, out UFModl.State state, out UFModl.StateInfo state_info)
         {
             JAM.StartUFCall();
-            int num = _AskFormableFeatureState(feature_tag, out state, out state_info);
+            int error_code = _AskFormableFeatureState(feature_tag, out state, out state_info);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
         public void AskFreeFormResult(out int free_form_result)
         {
             JAM.StartUFCall();
-            int num = _AskFreeFormResult(out free_form_result);
+            int error_code = _AskFreeFormResult(out free_form_result);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
@@ -406,11 +406,11 @@ namespace NXOpen.UF
             JAM.StartUFCall();
             // type is passed by ref, so its value goes into the native call and may come back
             // changed.
-            int num = _AskHollowData(feature_id, ref type, out tolerance, out ptr, out n_pierced_faces, out tagPtr, out n_boundary_faces, out tagPtr2, out n_offset_faces, out tagPtr3, out ptrPtr);
+            int error_code = _AskHollowData(feature_id, ref type, out tolerance, out ptr, out n_pierced_faces, out tagPtr, out n_boundary_faces, out tagPtr2, out n_offset_faces, out tagPtr3, out ptrPtr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             thickness = Util.ArrayFromSM(ptr);
             pierced_faces = Util.ArrayFromSM(n_pierced_faces, tagPtr);
@@ -425,11 +425,11 @@ namespace NXOpen.UF
         {
             sbyte* ptr;
             JAM.StartUFCall();
-            int num = _AskHollowParms(feature_obj_id, edit, out ptr);
+            int error_code = _AskHollowParms(feature_obj_id, edit, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             thickness = Util.ArrayFromSM(ptr);
         }
@@ -457,11 +457,11 @@ namespace NXOpen.UF
                 throw new ArgumentNullException("feac");
             }
             JAM.StartUFCall();
-            int num = _AskHorzDime(feature_obj_id, constraint, edit, _fixed, feature, fixc, feac, out ptr, out tool, out part);
+            int error_code = _AskHorzDime(feature_obj_id, constraint, edit, _fixed, feature, fixc, feac, out ptr, out tool, out part);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             how_far = Util.ArrayFromSM(ptr);
         }
@@ -469,11 +469,11 @@ namespace NXOpen.UF
         public void AskImmediateChildren(out int update_level)
         {
             JAM.StartUFCall();
-            int num = _AskImmediateChildren(out update_level);
+            int error_code = _AskImmediateChildren(out update_level);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
@@ -481,11 +481,11 @@ namespace NXOpen.UF
         {
             Tag* ptr;
             JAM.StartUFCall();
-            int num = _AskImprEdges(feature_tag, out n_edges, out ptr);
+            int error_code = _AskImprEdges(feature_tag, out n_edges, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             edges = Util.ArrayFromSM(n_edges, ptr);
         }
@@ -497,11 +497,11 @@ namespace NXOpen.UF
             parms = new UFModl.ImprintFacesData();
             JAM.StartUFCall();
             _ImprintFacesData data;
-            int num = _AskImprFacesParms(feature_tag, out data);
+            int error_code = _AskImprFacesParms(feature_tag, out data);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             parms.n_imprint_faces = data.n_imprint_faces;
             // The imprint_faces pointer is converted without using n_imprint_faces, so the
@@ -513,11 +513,11 @@ namespace NXOpen.UF
         public void AskImprLoopParms(Tag feature_tag, out UFModl.ImprintLoopData parms)
         {
             JAM.StartUFCall();
-            int num = _AskImprLoopParms(feature_tag, out parms);
+            int error_code = _AskImprLoopParms(feature_tag, out parms);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
@@ -525,15 +525,15 @@ namespace NXOpen.UF
         {
             int* numPtr;
             int length;
-            int num2;
+            int i;
             IntPtr[] destination;
             IntPtr ptr;
             JAM.StartUFCall();
-            int num3 = _AskInputCurvesFromSection(section, out n_loops, out numPtr, out ptr);
+            int error_code = _AskInputCurvesFromSection(section, out n_loops, out numPtr, out ptr);
             JAM.EndUFCall();
-            if (num3 != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num3);
+                throw Util.CreateException(error_code);
             }
             // This conversion takes no count, so the length of n_crv_each_loops comes from
             // Util.ArrayFromSM and not from n_loops.
@@ -546,9 +546,9 @@ namespace NXOpen.UF
             // The native result is an array of pointers; the pointer is copied out first, and the
             // structure it points to is read afterwards.
             Marshal.Copy(ptr, destination, 0, length);
-            for (num2 = 0; num2 < length; num2++)
+            for (i = 0; i < length; i++)
             {
-                input_curves[num2] = (ScSectionOutputData) Marshal.PtrToStructure(destination[num2], typeof(ScSectionOutputData));
+                input_curves[i] = (ScSectionOutputData) Marshal.PtrToStructure(destination[i], typeof(ScSectionOutputData));
             }
         }
 
@@ -556,14 +556,14 @@ namespace NXOpen.UF
         {
             IntPtr ptr;
             int sizeOfFlangeData = 0;
-            IntPtr zero = IntPtr.Zero;
-            int num2 = 0;
+            IntPtr cursor = IntPtr.Zero;
+            int count = 0;
             JAM.StartUFCall();
-            int num3 = _AskInsetFlangeParms(feature_tag, out ptr);
+            int error_code = _AskInsetFlangeParms(feature_tag, out ptr);
             JAM.EndUFCall();
-            if (num3 != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num3);
+                throw Util.CreateException(error_code);
             }
             int length = 1;
             _InsetFlangeData[] dataArray = new _InsetFlangeData[length];
@@ -574,23 +574,23 @@ namespace NXOpen.UF
                 dataArray[i] = (_InsetFlangeData) Marshal.PtrToStructure(ptr, typeof(_InsetFlangeData));
                 // The nested flange count is also fixed at one, so exactly one FlangeData is read
                 // from the flange_data pointer.
-                num2 = 1;
+                count = 1;
                 // The step between nested records is the managed marshalled size of FlangeData, so
                 // the native layout must match it for any index past zero.
                 sizeOfFlangeData = Marshal.SizeOf(typeof(UFModl.FlangeData));
-                zero = dataArray[i].flange_data;
-                if (num2 > 0)
+                cursor = dataArray[i].flange_data;
+                if (count > 0)
                 {
-                    parameters[i].flange_data = new UFModl.FlangeData[num2];
+                    parameters[i].flange_data = new UFModl.FlangeData[count];
                 }
                 // When flange_data is null the array allocated above keeps one default-valued
                 // FlangeData instead of being left null.
-                if (zero != IntPtr.Zero)
+                if (cursor != IntPtr.Zero)
                 {
-                    for (int j = 0; j < num2; j++)
+                    for (int j = 0; j < count; j++)
                     {
-                        parameters[i].flange_data[j] = (UFModl.FlangeData) Marshal.PtrToStructure(zero, typeof(UFModl.FlangeData));
-                        zero = IntPtr.Add(zero, sizeOfFlangeData);
+                        parameters[i].flange_data[j] = (UFModl.FlangeData) Marshal.PtrToStructure(cursor, typeof(UFModl.FlangeData));
+                        cursor = IntPtr.Add(cursor, sizeOfFlangeData);
                     }
                 }
                 // The nested block is released with SM_free only after it has been copied, and
@@ -610,11 +610,11 @@ namespace NXOpen.UF
         {
             IntPtr ptr;
             JAM.StartUFCall();
-            int num = _AskInstance(feature_obj_id, out ptr);
+            int error_code = _AskInstance(feature_obj_id, out ptr);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             instances_feature_list = Util.ArrayFromList(ptr);
         }
@@ -622,11 +622,11 @@ namespace NXOpen.UF
         public void AskInstanceIset(Tag feature_obj_id, out Tag iset_feature_obj_id)
         {
             JAM.StartUFCall();
-            int num = _AskInstanceIset(feature_obj_id, out iset_feature_obj_id);
+            int error_code = _AskInstanceIset(feature_obj_id, out iset_feature_obj_id);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
@@ -634,11 +634,11 @@ namespace NXOpen.UF
         {
             JAM.StartUFCall();
             Tag* tagPtr;
-            int num = _AskInstancesOfFeature(feature_tag, out tagPtr, out n_feature_patterns);
+            int error_code = _AskInstancesOfFeature(feature_tag, out tagPtr, out n_feature_patterns);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             feature_patterns = Util.ArrayFromSM(n_feature_patterns, tagPtr);
         }
@@ -647,36 +647,36 @@ namespace NXOpen.UF
         {
             _LawextData data;
             int sizeOfStringList = 0;
-            IntPtr zero = IntPtr.Zero;
-            int num2 = 0;
+            IntPtr cursor = IntPtr.Zero;
+            int count = 0;
             law_extension_data = new UFModl.LawextData();
             JAM.StartUFCall();
-            int num3 = _AskLawExtension(law_extension, out data);
+            int error_code = _AskLawExtension(law_extension, out data);
             JAM.EndUFCall();
-            if (num3 != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num3);
+                throw Util.CreateException(error_code);
             }
             law_extension_data.ref_type = data.ref_type;
             law_extension_data.length_law_parms = data.length_law_parms;
             law_extension_data.angle_law_parms = data.angle_law_parms;
             // Curve and spine are each read as a single StringList, because the count is set to
             // one rather than taken from the native data.
-            num2 = 1;
+            count = 1;
             sizeOfStringList = Marshal.SizeOf(typeof(StringList));
-            zero = data.curve;
-            if (num2 > 0)
+            cursor = data.curve;
+            if (count > 0)
             {
-                law_extension_data.curve = new StringList[num2];
+                law_extension_data.curve = new StringList[count];
             }
             // A null curve pointer leaves one default StringList in the array, so callers always
             // see a one-element array.
-            if (zero != IntPtr.Zero)
+            if (cursor != IntPtr.Zero)
             {
-                for (int i = 0; i < num2; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    law_extension_data.curve[i] = (StringList) Marshal.PtrToStructure(zero, typeof(StringList));
-                    zero = IntPtr.Add(zero, sizeOfStringList);
+                    law_extension_data.curve[i] = (StringList) Marshal.PtrToStructure(cursor, typeof(StringList));
+                    cursor = IntPtr.Add(cursor, sizeOfStringList);
                 }
             }
             // The curve block is released only after it has been copied into managed memory;
@@ -686,21 +686,21 @@ namespace NXOpen.UF
             law_extension_data.n_faces = data.n_faces;
             law_extension_data.face_ids = Util.ArrayFromSM(data.face_ids);
             law_extension_data.smart_dir = data.smart_dir;
-            num2 = 1;
+            count = 1;
             sizeOfStringList = Marshal.SizeOf(typeof(StringList));
             // Spine follows the same pattern as curve: one record is copied, then the native block
             // is freed and the field is cleared.
-            zero = data.spine;
-            if (num2 > 0)
+            cursor = data.spine;
+            if (count > 0)
             {
-                law_extension_data.spine = new StringList[num2];
+                law_extension_data.spine = new StringList[count];
             }
-            if (zero != IntPtr.Zero)
+            if (cursor != IntPtr.Zero)
             {
-                for (int j = 0; j < num2; j++)
+                for (int j = 0; j < count; j++)
                 {
-                    law_extension_data.spine[j] = (StringList) Marshal.PtrToStructure(zero, typeof(StringList));
-                    zero = IntPtr.Add(zero, sizeOfStringList);
+                    law_extension_data.spine[j] = (StringList) Marshal.PtrToStructure(cursor, typeof(StringList));
+                    cursor = IntPtr.Add(cursor, sizeOfStringList);
                 }
             }
             Util.SM_free((void*) data.spine);
@@ -715,34 +715,34 @@ namespace NXOpen.UF
         {
             _LawextData data;
             int sizeOfStringList = 0;
-            IntPtr zero = IntPtr.Zero;
-            int num2 = 0;
+            IntPtr cursor = IntPtr.Zero;
+            int count = 0;
             law_extension_data = new UFModl.LawextData();
             JAM.StartUFCall();
-            int num3 = _AskLawExtension1(law_extension, out data);
+            int error_code = _AskLawExtension1(law_extension, out data);
             JAM.EndUFCall();
-            if (num3 != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num3);
+                throw Util.CreateException(error_code);
             }
             law_extension_data.ref_type = data.ref_type;
             law_extension_data.length_law_parms = data.length_law_parms;
             law_extension_data.angle_law_parms = data.angle_law_parms;
             // This variant differs from AskLawExtension only in the native entry point it calls;
             // the unpacking below is the same step for step.
-            num2 = 1;
+            count = 1;
             sizeOfStringList = Marshal.SizeOf(typeof(StringList));
-            zero = data.curve;
-            if (num2 > 0)
+            cursor = data.curve;
+            if (count > 0)
             {
-                law_extension_data.curve = new StringList[num2];
+                law_extension_data.curve = new StringList[count];
             }
-            if (zero != IntPtr.Zero)
+            if (cursor != IntPtr.Zero)
             {
-                for (int i = 0; i < num2; i++)
+                for (int i = 0; i < count; i++)
                 {
-                    law_extension_data.curve[i] = (StringList) Marshal.PtrToStructure(zero, typeof(StringList));
-                    zero = IntPtr.Add(zero, sizeOfStringList);
+                    law_extension_data.curve[i] = (StringList) Marshal.PtrToStructure(cursor, typeof(StringList));
+                    cursor = IntPtr.Add(cursor, sizeOfStringList);
                 }
             }
             Util.SM_free((void*) data.curve);
@@ -750,19 +750,19 @@ namespace NXOpen.UF
             law_extension_data.n_faces = data.n_faces;
             law_extension_data.face_ids = Util.ArrayFromSM(data.face_ids);
             law_extension_data.smart_dir = data.smart_dir;
-            num2 = 1;
+            count = 1;
             sizeOfStringList = Marshal.SizeOf(typeof(StringList));
-            zero = data.spine;
-            if (num2 > 0)
+            cursor = data.spine;
+            if (count > 0)
             {
-                law_extension_data.spine = new StringList[num2];
+                law_extension_data.spine = new StringList[count];
             }
-            if (zero != IntPtr.Zero)
+            if (cursor != IntPtr.Zero)
             {
-                for (int j = 0; j < num2; j++)
+                for (int j = 0; j < count; j++)
                 {
-                    law_extension_data.spine[j] = (StringList) Marshal.PtrToStructure(zero, typeof(StringList));
-                    zero = IntPtr.Add(zero, sizeOfStringList);
+                    law_extension_data.spine[j] = (StringList) Marshal.PtrToStructure(cursor, typeof(StringList));
+                    cursor = IntPtr.Add(cursor, sizeOfStringList);
                 }
             }
             Util.SM_free((void*) data.spine);
@@ -780,11 +780,11 @@ namespace NXOpen.UF
             sbyte* ptr2;
             sbyte* ptr3;
             sbyte* ptr4;
-            int num = _AskLinearIsetParms(feature_obj_id, edit, out ptr, out ptr2, out ptr3, out ptr4);
+            int error_code = _AskLinearIsetParms(feature_obj_id, edit, out ptr, out ptr2, out ptr3, out ptr4);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             number_in_x = Util.ArrayFromSM(ptr);
             number_in_y = Util.ArrayFromSM(ptr2);
@@ -805,22 +805,22 @@ namespace NXOpen.UF
                 throw new ArgumentException("Array is not of length 12", "cplane_csys");
             }
             JAM.StartUFCall();
-            int num = _AskLinkFacePlane(feature_obj_id, link_face_parms, cplane_csys);
+            int error_code = _AskLinkFacePlane(feature_obj_id, link_face_parms, cplane_csys);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
         public void AskLinkFaces(Tag feature_eid, out Tag target_face_eid, out Tag tool_face_eid, out Tag dir_ref, out bool ref_is_horizontal)
         {
             JAM.StartUFCall();
-            int num = _AskLinkFaces(feature_eid, out target_face_eid, out tool_face_eid, out dir_ref, out ref_is_horizontal);
+            int error_code = _AskLinkFaces(feature_eid, out target_face_eid, out tool_face_eid, out dir_ref, out ref_is_horizontal);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
@@ -829,7 +829,7 @@ namespace NXOpen.UF
             _LinkedExt data;
             Tag* tagPtr;
             Tag* tagPtr2;
-            int num;
+            int error_code;
             if (mass_props == null)
             {
                 throw new ArgumentNullException("mass_props");
@@ -841,11 +841,11 @@ namespace NXOpen.UF
             }
             ext_data = new UFModl.LinkedExt();
             JAM.StartUFCall();
-            num = _AskLinkedExterior(feature_tag, out data, out num_groups, out tagPtr, out num_subfeats, out tagPtr2, mass_props);
+            error_code = _AskLinkedExterior(feature_tag, out data, out num_groups, out tagPtr, out num_subfeats, out tagPtr2, mass_props);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
             // The count fields are copied as they are, and each pointer field is converted
             // separately, so the counts and the array lengths come from separate sources.
@@ -869,11 +869,11 @@ namespace NXOpen.UF
             // builds a new list from the array.
             IntPtr ptr = Util.ListFromArray(list);
             JAM.StartUFCall();
-            int num = _AskListCount(ptr, out count);
+            int error_code = _AskListCount(ptr, out count);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
 
@@ -883,11 +883,11 @@ namespace NXOpen.UF
             JAM.StartUFCall();
             // The index is passed to the native call without any checks here, so an index that is
             // out of range shows up as a native error code.
-            int num = _AskListItem(ptr, index, out _object);
+            int error_code = _AskListItem(ptr, index, out _object);
             JAM.EndUFCall();
-            if (num != 0)
+            if (error_code != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(error_code);
             }
         }
     }
