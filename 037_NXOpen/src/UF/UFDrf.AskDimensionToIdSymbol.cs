@@ -18,7 +18,7 @@ namespace NXOpen.UF
             // This receives the native preferences record. It is valid only after the call below
             // succeeds.
             IntPtr native_dimension_preferences = IntPtr.Zero;
-            int dimension_preferences_sztype = 0; int temp24 = 0;
+            int dimension_preferences_sztype = 0; int element_size = 0;
             byte* dimension_preferences_arr = null;
             JAM.StartUFCall();
             int __result = _AskDimensionPreferences1(out native_dimension_preferences);
@@ -63,7 +63,7 @@ namespace NXOpen.UF
                 // The narrow dimension data is a single NarrowDimensionInfo struct behind a
                 // pointer. Its count is therefore fixed at one, not read from a field.
                 dimension_preferences_sztype = 1;
-                temp24 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(UFDrf.NarrowDimensionInfo));
+                element_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(UFDrf.NarrowDimensionInfo));
                 // This points at the native NarrowDimensionInfo block owned by the returned
                 // record. It is read before the block is released below.
                 dimension_preferences_arr = (byte*)temp_dimension_preferences_array[dimension_preferences_iter].narrow_dimension_data.ToPointer();
@@ -76,20 +76,20 @@ namespace NXOpen.UF
                     for (int dimension_preferences_iter2 = 0; dimension_preferences_iter2 < dimension_preferences_sztype; dimension_preferences_iter2++)
                     {
                         dimension_preferences[dimension_preferences_iter].narrow_dimension_data[dimension_preferences_iter2] = (NXOpen.UF.UFDrf.NarrowDimensionInfo)Marshal.PtrToStructure((IntPtr)dimension_preferences_arr, typeof(NXOpen.UF.UFDrf.NarrowDimensionInfo));
-                        dimension_preferences_arr += temp24;
+                        dimension_preferences_arr += element_size;
                     }
                 }
                 // The native block is released only after its contents have been copied into the
                 // managed array. The field is then cleared so that nothing else uses the stale
                 // pointer.
-                Util.SM_free((void*)(IntPtr)temp_dimension_preferences_array[dimension_preferences_iter].narrow_dimension_data);
+                Util.SM_free((void*)temp_dimension_preferences_array[dimension_preferences_iter].narrow_dimension_data);
                 temp_dimension_preferences_array[dimension_preferences_iter].narrow_dimension_data = IntPtr.Zero;
                 dimension_preferences[dimension_preferences_iter].narrow_dimension_arrowhead_type = temp_dimension_preferences_array[dimension_preferences_iter].narrow_dimension_arrowhead_type;
                 // The chamfer data is, like the narrow data, a single ChamferDimensionData behind
                 // a pointer. The count and the element size are reset here for the new type before
                 // the copy.
                 dimension_preferences_sztype = 1;
-                temp24 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(UFDrf.ChamferDimensionData));
+                element_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(UFDrf.ChamferDimensionData));
                 dimension_preferences_arr = (byte*)temp_dimension_preferences_array[dimension_preferences_iter].chamfer_dimension_data.ToPointer();
                 if (dimension_preferences_sztype > 0)
                     dimension_preferences[dimension_preferences_iter].chamfer_dimension_data = new NXOpen.UF.UFDrf.ChamferDimensionData[dimension_preferences_sztype];
@@ -98,13 +98,13 @@ namespace NXOpen.UF
                     for (int dimension_preferences_iter2 = 0; dimension_preferences_iter2 < dimension_preferences_sztype; dimension_preferences_iter2++)
                     {
                         dimension_preferences[dimension_preferences_iter].chamfer_dimension_data[dimension_preferences_iter2] = (NXOpen.UF.UFDrf.ChamferDimensionData)Marshal.PtrToStructure((IntPtr)dimension_preferences_arr, typeof(NXOpen.UF.UFDrf.ChamferDimensionData));
-                        dimension_preferences_arr += temp24;
+                        dimension_preferences_arr += element_size;
                     }
                 }
                 // The native chamfer block is freed after the copy and before the remaining scalar
                 // fields are read. Those fields come from the managed copy, so they do not depend
                 // on the freed memory.
-                Util.SM_free((void*)(IntPtr)temp_dimension_preferences_array[dimension_preferences_iter].chamfer_dimension_data);
+                Util.SM_free((void*)temp_dimension_preferences_array[dimension_preferences_iter].chamfer_dimension_data);
                 temp_dimension_preferences_array[dimension_preferences_iter].chamfer_dimension_data = IntPtr.Zero;
                 dimension_preferences[dimension_preferences_iter].dim_inspection_type = temp_dimension_preferences_array[dimension_preferences_iter].dim_inspection_type;
                 dimension_preferences[dimension_preferences_iter].dim_reference_type = temp_dimension_preferences_array[dimension_preferences_iter].dim_reference_type;
@@ -242,8 +242,8 @@ namespace NXOpen.UF
         public unsafe void AskDraftAidTextInfo(NXOpen.Tag draft_aid_tag, out int num_text, out UFDrf.DraftAidTextInfo[] text_info)
         {
             IntPtr native_text_info = IntPtr.Zero;
-            int text_info_sztype = 0; int temp25 = 0;
-            byte* text_info_arr = null; int temp57 = 0;
+            int text_info_sztype = 0; int text_info_size = 0;
+            byte* text_info_arr = null; int text_size = 0;
             byte* text_info_ptr = null;
             JAM.StartUFCall();
             // If the call fails, num_text is still assigned by the out parameter, but no output
@@ -258,11 +258,11 @@ namespace NXOpen.UF
             text_info = new UFDrf.DraftAidTextInfo[text_info_count];
             // The stride is the size of the private _DraftAidTextInfo, which matches the native
             // layout of each record.
-            temp25 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf._DraftAidTextInfo));
+            text_info_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf._DraftAidTextInfo));
             text_info_ptr = (byte*)native_text_info.ToPointer();
             for (int text_info_iter = 0; text_info_iter < text_info_count; text_info_iter++)
             {
-                // Each record is read at text_info_ptr, which advances by temp25 only at the end
+                // Each record is read at text_info_ptr, which advances by text_info_size only at the end
                 // of the iteration. The nested text copy must finish before that advance.
                 temp_text_info_array[text_info_iter] = (NXOpen.UF.UFDrf._DraftAidTextInfo)Marshal.PtrToStructure((IntPtr)text_info_ptr, typeof(NXOpen.UF.UFDrf._DraftAidTextInfo));
                 text_info[text_info_iter].text_type = temp_text_info_array[text_info_iter].text_type;
@@ -282,7 +282,7 @@ namespace NXOpen.UF
                 text_info_sztype = temp_text_info_array[text_info_iter].num_lines;
                 // The line stride is measured on the private _DraftAidText layout, because the
                 // native lines are stored in that form.
-                temp57 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf._DraftAidText));
+                text_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf._DraftAidText));
                 text_info_arr = (byte*)temp_text_info_array[text_info_iter].text.ToPointer();
                 if (text_info_sztype > 0)
                     text_info[text_info_iter].text = new NXOpen.UF.UFDrf.DraftAidText[text_info_sztype];
@@ -299,14 +299,14 @@ namespace NXOpen.UF
                         // string here. The other fields are plain values and are copied as they
                         // stand.
                         text_info[text_info_iter].text[text_info_iter2].full_string = Util.ArrayFromPointerString(temp_text_info_array_text_text_info_array.full_string);
-                        text_info_arr += temp57;
+                        text_info_arr += text_size;
                     }
                 }
                 // Each draft aid's native line array is freed after its lines have been copied.
                 // Inner strings were converted above before this release.
-                Util.SM_free((void*)(IntPtr)temp_text_info_array[text_info_iter].text);
+                Util.SM_free((void*)temp_text_info_array[text_info_iter].text);
                 temp_text_info_array[text_info_iter].text = IntPtr.Zero;
-                text_info_ptr += temp25;
+                text_info_ptr += text_info_size;
             }
         }
         /// <summary>
@@ -330,7 +330,7 @@ namespace NXOpen.UF
             sbyte* native_symbol_name_base = stackalloc sbyte[9];
             symbol_name = null;
             IntPtr native_stroke_info = IntPtr.Zero;
-            int temp5 = 0;
+            int stroke_info_size = 0;
             byte* stroke_info_arr = null;
             JAM.StartUFCall();
             // Strokes are returned as a native array of num_of_strokes records. They are walked
@@ -343,7 +343,7 @@ namespace NXOpen.UF
             symbol_name = Util.ArrayFromPointer(9, native_symbol_name_base);
             int stroke_info_count = num_of_strokes;
             stroke_info = new UFDrf.StrokeInfo[stroke_info_count];
-            temp5 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.StrokeInfo));
+            stroke_info_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.StrokeInfo));
             // The stroke pointer starts at the first record. It advances by the marshaled size of
             // StrokeInfo on each pass.
             stroke_info_arr = (byte*)native_stroke_info.ToPointer();
@@ -352,7 +352,7 @@ namespace NXOpen.UF
                 // Stroke records have no nested pointers. Each one is therefore marshaled directly
                 // into the public StrokeInfo type, with no temporary array.
                 stroke_info[stroke_info_iter] = (NXOpen.UF.UFDrf.StrokeInfo)Marshal.PtrToStructure((IntPtr)stroke_info_arr, typeof(NXOpen.UF.UFDrf.StrokeInfo));
-                stroke_info_arr += temp5;
+                stroke_info_arr += stroke_info_size;
             }
         }
         /// <summary>
@@ -392,7 +392,7 @@ namespace NXOpen.UF
             if (gdt_symbol_origin == null) throw new System.ArgumentNullException("gdt_symbol_origin");
             if (gdt_symbol_origin.Length != 3) throw new System.ArgumentException("Array is not of length 3", "gdt_symbol_origin");
             IntPtr native_gdt_symbol_info = IntPtr.Zero;
-            int gdt_symbol_info_sztype = 0; int temp35 = 0;
+            int gdt_symbol_info_sztype = 0; int element_size = 0;
             byte* gdt_symbol_info_arr = null;
             JAM.StartUFCall();
             // gdt_symbol_origin is passed as a caller-owned array for the native side to fill in
@@ -414,7 +414,7 @@ namespace NXOpen.UF
                 gdt_symbol_info_sztype = temp_gdt_symbol_info_array[gdt_symbol_info_iter].num_text;
                 // Text entries are read with the public DraftAidTextInfo layout, so the stride is
                 // its marshaled size.
-                temp35 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.DraftAidTextInfo));
+                element_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.DraftAidTextInfo));
                 gdt_symbol_info_arr = (byte*)temp_gdt_symbol_info_array[gdt_symbol_info_iter].text_info.ToPointer();
                 if (gdt_symbol_info_sztype > 0)
                     gdt_symbol_info[gdt_symbol_info_iter].text_info = new NXOpen.UF.UFDrf.DraftAidTextInfo[gdt_symbol_info_sztype];
@@ -423,7 +423,7 @@ namespace NXOpen.UF
                     for (int gdt_symbol_info_iter2 = 0; gdt_symbol_info_iter2 < gdt_symbol_info_sztype; gdt_symbol_info_iter2++)
                     {
                         gdt_symbol_info[gdt_symbol_info_iter].text_info[gdt_symbol_info_iter2] = (NXOpen.UF.UFDrf.DraftAidTextInfo)Marshal.PtrToStructure((IntPtr)gdt_symbol_info_arr, typeof(NXOpen.UF.UFDrf.DraftAidTextInfo));
-                        gdt_symbol_info_arr += temp35;
+                        gdt_symbol_info_arr += element_size;
                     }
                 }
                 // This releases the native text_info block after all its entries have been copied
@@ -434,7 +434,7 @@ namespace NXOpen.UF
                 // The size and pointer variables are reused for the leaders. The count is reset
                 // from num_leaders before the copy.
                 gdt_symbol_info_sztype = temp_gdt_symbol_info_array[gdt_symbol_info_iter].num_leaders;
-                temp35 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.LeaderInfo));
+                element_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.LeaderInfo));
                 gdt_symbol_info_arr = (byte*)temp_gdt_symbol_info_array[gdt_symbol_info_iter].leader_info.ToPointer();
                 if (gdt_symbol_info_sztype > 0)
                     gdt_symbol_info[gdt_symbol_info_iter].leader_info = new NXOpen.UF.UFDrf.LeaderInfo[gdt_symbol_info_sztype];
@@ -443,7 +443,7 @@ namespace NXOpen.UF
                     for (int gdt_symbol_info_iter2 = 0; gdt_symbol_info_iter2 < gdt_symbol_info_sztype; gdt_symbol_info_iter2++)
                     {
                         gdt_symbol_info[gdt_symbol_info_iter].leader_info[gdt_symbol_info_iter2] = (NXOpen.UF.UFDrf.LeaderInfo)Marshal.PtrToStructure((IntPtr)gdt_symbol_info_arr, typeof(NXOpen.UF.UFDrf.LeaderInfo));
-                        gdt_symbol_info_arr += temp35;
+                        gdt_symbol_info_arr += element_size;
                     }
                 }
                 // The leader block is released after its entries have been copied, and its field
@@ -454,7 +454,7 @@ namespace NXOpen.UF
                 // The arrows use the same reuse pattern, with the count taken from num_arrows and
                 // the stride from ArrowInfo.
                 gdt_symbol_info_sztype = temp_gdt_symbol_info_array[gdt_symbol_info_iter].num_arrows;
-                temp35 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.ArrowInfo));
+                element_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.ArrowInfo));
                 gdt_symbol_info_arr = (byte*)temp_gdt_symbol_info_array[gdt_symbol_info_iter].arrow_info.ToPointer();
                 if (gdt_symbol_info_sztype > 0)
                     gdt_symbol_info[gdt_symbol_info_iter].arrow_info = new NXOpen.UF.UFDrf.ArrowInfo[gdt_symbol_info_sztype];
@@ -463,7 +463,7 @@ namespace NXOpen.UF
                     for (int gdt_symbol_info_iter2 = 0; gdt_symbol_info_iter2 < gdt_symbol_info_sztype; gdt_symbol_info_iter2++)
                     {
                         gdt_symbol_info[gdt_symbol_info_iter].arrow_info[gdt_symbol_info_iter2] = (NXOpen.UF.UFDrf.ArrowInfo)Marshal.PtrToStructure((IntPtr)gdt_symbol_info_arr, typeof(NXOpen.UF.UFDrf.ArrowInfo));
-                        gdt_symbol_info_arr += temp35;
+                        gdt_symbol_info_arr += element_size;
                     }
                 }
                 // The arrow block is released last. Its field is cleared so that the temporary
@@ -508,8 +508,8 @@ namespace NXOpen.UF
         {
             double* native_lines;
             IntPtr native_arcs;
-            int arcs_sztype = 0; int temp30 = 0;
-            byte* arcs_arr = null; int temp38 = 0;
+            int arcs_sztype = 0; int symbol_data_size = 0;
+            byte* arcs_arr = null; int assoc_objs_size = 0;
             JAM.StartUFCall();
             // The lines and arcs are returned as separate native arrays, each with its own count.
             int __result = _AskIdSymbolGeometry(id_symbol, out num_lines, out native_lines, out num_arcs, out native_arcs);
@@ -543,7 +543,7 @@ namespace NXOpen.UF
                 // The count for symbol_data is taken from this arc's own num_symbols. A zero or
                 // negative count leaves symbol_data null in the result rather than an empty array.
                 arcs_sztype = temp_arcs_array[arcs_iter].num_symbols;
-                temp30 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.SymbolInstance));
+                symbol_data_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.SymbolInstance));
                 // symbol_data points to a native array of SymbolInstance records for this arc.
                 arcs_arr = (byte*)temp_arcs_array[arcs_iter].symbol_data.ToPointer();
                 if (arcs_sztype > 0)
@@ -555,7 +555,7 @@ namespace NXOpen.UF
                     for (int arcs_iter2 = 0; arcs_iter2 < arcs_sztype; arcs_iter2++)
                     {
                         arcs[arcs_iter].symbol_data[arcs_iter2] = (NXOpen.UF.UFDrf.SymbolInstance)Marshal.PtrToStructure((IntPtr)arcs_arr, typeof(NXOpen.UF.UFDrf.SymbolInstance));
-                        arcs_arr += temp30;
+                        arcs_arr += symbol_data_size;
                     }
                 }
                 // The native symbol_data block is released once its entries have been copied into
@@ -568,9 +568,9 @@ namespace NXOpen.UF
                 // be reassigned here before the loop below, or the symbol counts and position
                 // would be applied to the association data.
                 arcs_sztype = temp_arcs_array[arcs_iter].num_assoc_objs;
-                temp38 = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.AssocInfo));
+                assoc_objs_size = System.Runtime.InteropServices.Marshal.SizeOf(typeof(NXOpen.UF.UFDrf.AssocInfo));
                 // assoc_objs points to a native array of AssocInfo records, stepped through by
-                // temp38 bytes.
+                // assoc_objs_size bytes.
                 arcs_arr = (byte*)temp_arcs_array[arcs_iter].assoc_objs.ToPointer();
                 if (arcs_sztype > 0)
                     arcs[arcs_iter].assoc_objs = new NXOpen.UF.UFDrf.AssocInfo[arcs_sztype];
@@ -579,7 +579,7 @@ namespace NXOpen.UF
                     for (int arcs_iter2 = 0; arcs_iter2 < arcs_sztype; arcs_iter2++)
                     {
                         arcs[arcs_iter].assoc_objs[arcs_iter2] = (NXOpen.UF.UFDrf.AssocInfo)Marshal.PtrToStructure((IntPtr)arcs_arr, typeof(NXOpen.UF.UFDrf.AssocInfo));
-                        arcs_arr += temp38;
+                        arcs_arr += assoc_objs_size;
                     }
                 }
                 // The association block is freed after the copy, and its field is zeroed in the
