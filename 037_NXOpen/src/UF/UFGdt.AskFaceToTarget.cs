@@ -69,7 +69,7 @@ namespace NXOpen.UF
             // The native call returns one Fcf record whose frames, tolerance zones, datum
             // references and modifier data all sit behind nested native pointers. Each level is
             // copied into managed arrays before the outer block is released at the end.
-            byte* frame_ptr = ((byte*)(void*)((IntPtr)(IntPtr.Zero)));
+            byte* frame_ptr = ((byte*)(void*)IntPtr.Zero);
             int num_frames = 0;
             JAM.StartUFCall();
             int errorcode = _AskFcfParms(fcf, out fcf_data_local);
@@ -77,10 +77,10 @@ namespace NXOpen.UF
             if (errorcode != 0) throw Util.CreateException(errorcode);
             // The native side hands back exactly one record, so the loop runs once. The
             // one-element arrays keep the shape the out parameter expects.
-            int size4089 = 1;
-            _Fcf[] tmp = new _Fcf[size4089];
-            fcf_data = new Fcf[size4089];
-            for (int jj = 0; jj < size4089; jj++)
+            int count = 1;
+            _Fcf[] tmp = new _Fcf[count];
+            fcf_data = new Fcf[count];
+            for (int jj = 0; jj < count; jj++)
             {
                 // The raw _Fcf is read first because its data_frame member is a pointer. The
                 // public Fcf instead holds a managed DataFrame array.
@@ -91,7 +91,7 @@ namespace NXOpen.UF
                 num_frames = tmp[jj].num_frames;
 
                 frame_size = Marshal.SizeOf(typeof(DataFrame));
-                frame_ptr = (byte*)(void*)((IntPtr)tmp[jj].data_frame);
+                frame_ptr = (byte*)(void*)tmp[jj].data_frame;
 
                 // When num_frames is zero or negative, data_frame stays null rather than becoming
                 // an empty array, so callers must check it for null.
@@ -188,7 +188,7 @@ namespace NXOpen.UF
                                 fcf_data[jj].data_frame[ii].modifier_data[0].keywords = new Keyword[modifier_data.num_keywords];
 
                                 int keyword_size = Marshal.SizeOf(typeof(Keyword));
-                                byte* keyword_ptr = ((byte*)(void*)((IntPtr)modifier_data.keywords));
+                                byte* keyword_ptr = ((byte*)(void*)modifier_data.keywords);
                                 for (int qq = 0; qq < modifier_data.num_keywords; qq++)
                                 {
                                     fcf_data[jj].data_frame[ii].modifier_data[0].keywords[qq] = (Keyword)Marshal.PtrToStructure((IntPtr)keyword_ptr, typeof(Keyword));
@@ -210,7 +210,7 @@ namespace NXOpen.UF
             }
             // Only the outer block is passed to SM_free here. The nested blocks that were read
             // above are not released in this method.
-            Util.SM_free((void*)((IntPtr)fcf_data_local));
+            Util.SM_free((void*)fcf_data_local);
         }
 
         /// <summary>
@@ -319,7 +319,7 @@ namespace NXOpen.UF
             IntPtr geom_def_data_local;
             int geom_def_data_size = 0;
             // The native call returns one GeometricDefinition structure, which is copied by value.
-            byte* geom_def_data_ptr = ((byte*)(void*)((IntPtr)(IntPtr.Zero)));
+            byte* geom_def_data_ptr = ((byte*)(void*)IntPtr.Zero);
 
             JAM.StartUFCall();
             int errorcode = _AskGeometricDefinition(tolerance_feature, out geom_def_data_local);
@@ -327,16 +327,16 @@ namespace NXOpen.UF
             if (errorcode != 0) throw Util.CreateException(errorcode);
             // Exactly one record comes back, so the loop runs once. The pointer step after the
             // read is never used for a second element.
-            int size1570 = 1;
-            data = new GeometricDefinition[size1570];
+            int count = 1;
+            data = new GeometricDefinition[count];
             geom_def_data_size = Marshal.SizeOf(typeof(GeometricDefinition));
-            geom_def_data_ptr = ((byte*)(void*)((IntPtr)geom_def_data_local));
-            for (int jj = 0; jj < size1570; jj++)
+            geom_def_data_ptr = ((byte*)(void*)geom_def_data_local);
+            for (int jj = 0; jj < count; jj++)
             {
                 data[jj] = (GeometricDefinition)Marshal.PtrToStructure((IntPtr)geom_def_data_ptr, typeof(GeometricDefinition));
                 geom_def_data_ptr += geom_def_data_size;
             }
-            Util.SM_free((void*)((IntPtr)geom_def_data_local));
+            Util.SM_free((void*)geom_def_data_local);
         }
 
         /// <summary>
@@ -416,7 +416,7 @@ namespace NXOpen.UF
             spec = default(LeaderSpec);
             _LeaderSpec spec_local;
             int inter_point_size = 0;
-            byte* inter_point_ptr = ((byte*)(void*)((IntPtr)(IntPtr.Zero)));
+            byte* inter_point_ptr = ((byte*)(void*)IntPtr.Zero);
             int num_intermediates = 0;
             JAM.StartUFCall();
             int errorcode = _AskLeader(instance, nth, out spec_local);
@@ -432,7 +432,7 @@ namespace NXOpen.UF
             // Intermediate points are a packed native array. With 2 points of size s, they are
             // read at offsets 0 and s.
             inter_point_size = Marshal.SizeOf(typeof(Point));
-            inter_point_ptr = ((byte*)(void*)((IntPtr)spec_local.intermediates));
+            inter_point_ptr = ((byte*)(void*)spec_local.intermediates);
 
             // With zero intermediates, spec.intermediates stays null instead of becoming an empty
             // array.
@@ -449,7 +449,7 @@ namespace NXOpen.UF
             }
             // The intermediates block is released once its points have been copied, and the
             // pointer is then cleared. All other members are plain values copied field by field.
-            Util.SM_free((void*)((IntPtr)spec_local.intermediates));
+            Util.SM_free((void*)spec_local.intermediates);
             spec_local.intermediates = (IntPtr.Zero);
             spec.type = spec_local.type;
             spec.is_profile_leader = spec_local.is_profile_leader;
@@ -484,20 +484,20 @@ namespace NXOpen.UF
             // child is copied as a single structure and then released with Marshal.FreeHGlobal.
             IntPtr limits_and_fits_data_local;
             int _limits_and_fits_data_sz = 0;
-            byte* _limits_and_fits_data_ptr = ((byte*)(void*)((IntPtr)(IntPtr.Zero)));
+            byte* _limits_and_fits_data_ptr = ((byte*)(void*)IntPtr.Zero);
             int _size_of_limits_and_fits_data = 0;
             IntPtr child_plus_minus_data;
             int size_tol_sz = 0;
-            byte* size_tol_ptr = ((byte*)(void*)((IntPtr)(IntPtr.Zero)));
+            byte* size_tol_ptr = ((byte*)(void*)IntPtr.Zero);
             int size_of_size_tol = 0;
             JAM.StartUFCall();
             int errorcode = _AskLimitsAndFitsToleranceParms(tolerance_feature, out limits_and_fits_data_local);
             JAM.EndUFCall();
             if (errorcode != 0) throw Util.CreateException(errorcode);
-            int size2619 = 1;
-            _LimitsAndFitsTolerance[] tmp = new _LimitsAndFitsTolerance[size2619];
-            data = new LimitsAndFitsTolerance[size2619];
-            for (int jj = 0; jj < size2619; jj++)
+            int count = 1;
+            _LimitsAndFitsTolerance[] tmp = new _LimitsAndFitsTolerance[count];
+            data = new LimitsAndFitsTolerance[count];
+            for (int jj = 0; jj < count; jj++)
             {
                 tmp[jj] = (_LimitsAndFitsTolerance)Marshal.PtrToStructure(limits_and_fits_data_local, typeof(_LimitsAndFitsTolerance));
                 // A fixed count of one means each child pointer is treated as pointing to exactly
@@ -505,7 +505,7 @@ namespace NXOpen.UF
                 _size_of_limits_and_fits_data = 1;
 
                 _limits_and_fits_data_sz = Marshal.SizeOf(typeof(LimitsAndFitsData));
-                _limits_and_fits_data_ptr = ((byte*)(void*)((IntPtr)tmp[jj].limits_and_fits_data));
+                _limits_and_fits_data_ptr = ((byte*)(void*)tmp[jj].limits_and_fits_data);
                 // The one-element array is always created, so a null child pointer yields a
                 // default LimitsAndFitsData rather than a null array.
                 if (_size_of_limits_and_fits_data > 0) data[jj].limits_and_fits_data = new LimitsAndFitsData[_size_of_limits_and_fits_data];
@@ -528,7 +528,7 @@ namespace NXOpen.UF
                 size_of_size_tol = 1;
 
                 size_tol_sz = Marshal.SizeOf(typeof(SizeTolerance));
-                size_tol_ptr = ((byte*)(void*)((IntPtr)child_plus_minus_data));
+                size_tol_ptr = ((byte*)(void*)child_plus_minus_data);
                 if (size_of_size_tol > 0) data[jj].plus_minus_data = new SizeTolerance[size_of_size_tol];
                 if ((IntPtr)size_tol_ptr != IntPtr.Zero)
                 {
@@ -543,7 +543,7 @@ namespace NXOpen.UF
                 Marshal.FreeHGlobal(tmp[jj].plus_minus_data);
                 tmp[jj].plus_minus_data = (IntPtr.Zero);
             }
-            Util.SM_free((void*)((IntPtr)limits_and_fits_data_local));
+            Util.SM_free((void*)limits_and_fits_data_local);
         }
 
         /// <summary>
@@ -609,13 +609,13 @@ namespace NXOpen.UF
             // Unlike the single-record methods, the native result here is an array of
             // num_modl_sets pointers. Each pointer is read first and then followed to its own
             // _ModlData.
-            int size5980 = num_modl_sets;
-            _ModlData[] data = new _ModlData[size5980];
-            modl_sets = new ModlData[size5980];
-            IntPtr[] data_tmp = new IntPtr[size5980];
+            int count = num_modl_sets;
+            _ModlData[] data = new _ModlData[count];
+            modl_sets = new ModlData[count];
+            IntPtr[] data_tmp = new IntPtr[count];
             // If num_modl_sets is zero, nothing is copied and the returned array is empty.
-            Marshal.Copy(data_local, data_tmp, 0, size5980);
-            for (int jj = 0; jj < size5980; jj++)
+            Marshal.Copy(data_local, data_tmp, 0, count);
+            for (int jj = 0; jj < count; jj++)
             {
                 data[jj] = (_ModlData)Marshal.PtrToStructure(data_tmp[jj], typeof(_ModlData));
                 modl_sets[jj].num_modl_features = data[jj].num_modl_features;
@@ -721,16 +721,16 @@ namespace NXOpen.UF
             // one ModifierData and then released with Marshal.FreeHGlobal.
             IntPtr size_tol_data_local;
             int size_tol_data_sz = 0;
-            byte* size_tol_data_ptr = ((byte*)(void*)((IntPtr)(IntPtr.Zero)));
+            byte* size_tol_data_ptr = ((byte*)(void*)IntPtr.Zero);
             int size_of_modifier_data = 0;
             JAM.StartUFCall();
             int errorcode = _AskSizeToleranceParms(tolerance_feature, out size_tol_data_local);
             JAM.EndUFCall();
             if (errorcode != 0) throw Util.CreateException(errorcode);
-            int size2841 = 1;
-            _SizeTolerance[] tmp = new _SizeTolerance[size2841];
-            size_data = new SizeTolerance[size2841];
-            for (int jj = 0; jj < size2841; jj++)
+            int count = 1;
+            _SizeTolerance[] tmp = new _SizeTolerance[count];
+            size_data = new SizeTolerance[count];
+            for (int jj = 0; jj < count; jj++)
             {
                 tmp[jj] = (_SizeTolerance)Marshal.PtrToStructure(size_tol_data_local, typeof(_SizeTolerance));
 
@@ -743,7 +743,7 @@ namespace NXOpen.UF
                 size_of_modifier_data = 1;
 
                 size_tol_data_sz = Marshal.SizeOf(typeof(ModifierData));
-                size_tol_data_ptr = ((byte*)(void*)((IntPtr)tmp[jj].modifier_data));
+                size_tol_data_ptr = ((byte*)(void*)tmp[jj].modifier_data);
                 // The one-element modifier array is always created, so a null pointer yields a
                 // default ModifierData rather than null.
                 if (size_of_modifier_data > 0) size_data[jj].modifier_data = new ModifierData[size_of_modifier_data];
@@ -761,7 +761,7 @@ namespace NXOpen.UF
                 tmp[jj].modifier_data = (IntPtr.Zero);
                 size_data[jj].decimal_format = tmp[jj].decimal_format;
             }
-            Util.SM_free((void*)((IntPtr)size_tol_data_local));
+            Util.SM_free((void*)size_tol_data_local);
         }
 
         /// <summary>
