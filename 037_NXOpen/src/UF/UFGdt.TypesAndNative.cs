@@ -14,13 +14,13 @@ namespace NXOpen.UF
         public void SetUnitBasis(Tag fcf, UFGdt.ModifierTypes modifier, ref UFGdt.UnitBasis data)
         {
             JAM.StartUFCall();
-            int num = _SetUnitBasis(fcf, modifier, ref data);
+            int errorCode = _SetUnitBasis(fcf, modifier, ref data);
             JAM.EndUFCall();
             // Zero is the only success code. Any other status is turned into an exception, so
             // callers never see a raw error number.
-            if (num != 0)
+            if (errorCode != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(errorCode);
             }
         }
 
@@ -35,8 +35,8 @@ namespace NXOpen.UF
             // field to _SizeTolerance without copying it here would leave that field unset for the
             // native call.
             _SizeTolerance _tolerance;
-            int num = 0;
-            byte* numPtr = (byte*)((IntPtr)IntPtr.Zero);
+            int stride = 0;
+            byte* cursor = (byte*)IntPtr.Zero;
             _tolerance.value_type = thickness_data.value_type;
             _tolerance.dimension = thickness_data.dimension;
             _tolerance.nominal_value = thickness_data.nominal_value;
@@ -46,30 +46,30 @@ namespace NXOpen.UF
             // The stride is the marshaled size of one ModifierData, not its managed size. For
             // example, a stride of 72 bytes with 3 entries allocates 216 bytes, and the entries
             // are written at offsets 0, 72 and 144.
-            num = Marshal.SizeOf(typeof(UFGdt.ModifierData));
+            stride = Marshal.SizeOf(typeof(UFGdt.ModifierData));
             // A null modifier_data array throws NullReferenceException here, before any native
             // call. An empty array requests a zero-byte block and the loop writes nothing.
-            _tolerance.modifier_data = Marshal.AllocHGlobal((num * thickness_data.modifier_data.Length));
-            numPtr = (byte*)((IntPtr)_tolerance.modifier_data);
+            _tolerance.modifier_data = Marshal.AllocHGlobal((stride * thickness_data.modifier_data.Length));
+            cursor = (byte*)_tolerance.modifier_data;
             for (int i = 0; i < thickness_data.modifier_data.Length; i++)
             {
                 // The final argument is false because the block was just allocated and holds no
                 // earlier structure whose unmanaged parts would need releasing.
-                Marshal.StructureToPtr(thickness_data.modifier_data[i], (IntPtr)numPtr, false);
+                Marshal.StructureToPtr(thickness_data.modifier_data[i], (IntPtr)cursor, false);
                 // The cursor advances by exactly one marshaled element, so element i lands at
-                // offset i times num, matching the native array layout.
-                numPtr += num;
+                // offset i times stride, matching the native array layout.
+                cursor += stride;
             }
             // decimal_format comes after modifier_data in the sequential layout; this assignment
             // order only fills fields and has no effect on layout.
             _tolerance.decimal_format = thickness_data.decimal_format;
             JAM.StartUFCall();
-            int num2 = _SetWallThicknessParms(tolerance_feature, ref _tolerance);
+            int errorCode = _SetWallThicknessParms(tolerance_feature, ref _tolerance);
             JAM.EndUFCall();
             Marshal.FreeHGlobal(_tolerance.modifier_data);
-            if (num2 != 0)
+            if (errorCode != 0)
             {
-                throw Util.CreateException(num2);
+                throw Util.CreateException(errorCode);
             }
         }
 
@@ -80,11 +80,11 @@ namespace NXOpen.UF
         public void UpdateFeatures(int num_features, Tag[] features)
         {
             JAM.StartUFCall();
-            int num = _UpdateFeatures(num_features, features);
+            int errorCode = _UpdateFeatures(num_features, features);
             JAM.EndUFCall();
-            if (num != 0)
+            if (errorCode != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(errorCode);
             }
         }
 
@@ -101,15 +101,15 @@ namespace NXOpen.UF
             _description.name = Util.ArrayToPointer(descript.name);
             _description.description = Util.ArrayToPointer(descript.description);
             JAM.StartUFCall();
-            int num = _UpgradeLegacyFeature(num_annot, annotation_features, num_faces, face_list, feature, origin, ref _description, out tolerance_feature);
+            int errorCode = _UpgradeLegacyFeature(num_annot, annotation_features, num_faces, face_list, feature, origin, ref _description, out tolerance_feature);
             JAM.EndUFCall();
             // Both pointers are freed after EndUFCall but before the status check, so they are
             // released on failure as well as on success.
             Util.FreePointer(_description.name, true);
             Util.FreePointer(_description.description, true);
-            if (num != 0)
+            if (errorCode != 0)
             {
-                throw Util.CreateException(num);
+                throw Util.CreateException(errorCode);
             }
         }
 
