@@ -14,7 +14,7 @@ namespace NXOpen.UF
             // of num_lines_text rows; the buffer is 133 * num_lines_text bytes, e.g. 3 lines take
             // 399 bytes. Stack allocation means a very large line count can overflow the stack,
             // and a negative count throws before any native call.
-            sbyte* text_string1 = stackalloc sbyte[(int)num_lines_text * 133];
+            sbyte* text_string1 = stackalloc sbyte[num_lines_text * 133];
             // The loop runs num_lines_text times, not text_string.Length times, so the array must
             // hold at least that many entries or the loop throws IndexOutOfRangeException. Each
             // string is copied into its slot by Util.StringToArray with the 133-byte width as its
@@ -136,7 +136,7 @@ namespace NXOpen.UF
             int ufCallResult;
             // The row count ip9 must match the number of rows the native side reads, because the
             // buffer is sized only from it.
-            sbyte* cp101 = stackalloc sbyte[(int)ip9 * 133];
+            sbyte* cp101 = stackalloc sbyte[ip9 * 133];
             for (int ii = 0; ii < ip9; ii++) Util.StringToArray(cp10[ii], 133, cp101 + ii * 133);
             JAM.StartUFCall(); ufCallResult = _CreateOrdinateDim(np1, ip2, np3, ip4, ip5, rp6, rp7, cp8, ip9, cp101, ip11, rp12, out nr13); JAM.EndUFCall();
             if (ufCallResult != 0) throw Util.CreateException(ufCallResult);
@@ -324,7 +324,7 @@ namespace NXOpen.UF
         public unsafe void Frdim(Tag np1, Tag np2, int ip3, int ip4, ref double rp5, double rp6, string cp7, int ip8, string[] cp9, double[] rp10, out Tag nr11)
         {
             int ufCallResult;
-            sbyte* cp91 = stackalloc sbyte[(int)ip8 * 133];
+            sbyte* cp91 = stackalloc sbyte[ip8 * 133];
             for (int ii = 0; ii < ip8; ii++) Util.StringToArray(cp9[ii], 133, cp91 + ii * 133);
             // rp5 is passed by ref, so the native call may update the caller's value.
             JAM.StartUFCall(); _Frdim(np1, np2, ip3, ip4, ref rp5, rp6, cp7, ip8, cp91, rp10, out nr11, out ufCallResult); JAM.EndUFCall();
