@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace QuaviLor.Ai.Protocol
 {
     /// <summary>
-    /// The swappable LLM transport (DevPlan §3.4 "LLM 客户端").  DeepSeek V4 Pro, GPT, Claude
+    /// The swappable LLM transport.  DeepSeek V4 Pro, GPT, Claude
     /// and Gemini plug in behind this one shape: OpenAI-format messages + an OpenAI-format
     /// tools array in, a content string plus tool calls out.  Payload is the OpenAI chat.
     /// completions shape, which DeepSeek/OpenAI speak natively and which the bridge adapts for

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 namespace QuaviLor.Ai.Skills
 {
     /// <summary>
-    /// One capability the assistant can expose (DevPlan §5.2).  A skill bundles a bit of
+    /// One capability the assistant can expose.  A skill bundles a bit of
     /// domain knowledge (folded into the system prompt) with the tools that act on it.
     /// Skills are Core-only; an AutoCAD-facing part of a skill goes through IAiHost.
     /// </summary>
@@ -21,8 +21,8 @@ namespace QuaviLor.Ai.Skills
         /// <summary>Short title, e.g. "锻件几何设计".</summary>
         string Title { get; }
 
-        /// <summary>Domain knowledge paragraph(s) for the system prompt (skills injection,
-        /// DevPlan §5.3); keeps the prompt small and topical.</summary>
+        /// <summary>Domain knowledge paragraph(s) for the system prompt (skills injection);
+        /// keeps the prompt small and topical.</summary>
         string Knowledge { get; }
 
         /// <summary>Add this skill's tools to the registry.  Called once at engine start.</summary>
