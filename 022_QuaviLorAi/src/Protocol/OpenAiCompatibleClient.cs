@@ -164,8 +164,7 @@ namespace QuaviLor.Ai.Protocol
             {
                 if (we.Response != null)
                 {
-                    var rsp = (HttpWebResponse)we.Response;
-                    using (var sr = new StreamReader(rsp.GetResponseStream(), new UTF8Encoding(false)))
+                    using (var sr = new StreamReader(we.Response.GetResponseStream(), new UTF8Encoding(false)))
                         detail = ExtractMessage(sr.ReadToEnd());
                 }
             }
@@ -197,11 +196,11 @@ namespace QuaviLor.Ai.Protocol
             var errObj = MiniJson.GetMap(map, "error");
             if (errObj != null)
             {
-                string m = MiniJson.GetString(errObj, "message", null);
-                if (!string.IsNullOrEmpty(m)) return m;
+                string errMessage = MiniJson.GetString(errObj, "message", null);
+                if (!string.IsNullOrEmpty(errMessage)) return errMessage;
             }
-            string m2 = MiniJson.GetString(map, "message", null);
-            if (!string.IsNullOrEmpty(m2)) return m2;
+            string message = MiniJson.GetString(map, "message", null);
+            if (!string.IsNullOrEmpty(message)) return message;
             return Truncate(json);
         }
 
