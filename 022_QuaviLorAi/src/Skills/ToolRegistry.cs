@@ -65,12 +65,12 @@ namespace QuaviLor.Ai.Skills
 
 		public string NameList()
 		{
-			var sb = new System.Collections.Generic.List<string>();
+			var names = new System.Collections.Generic.List<string>();
 			foreach (var tool in this._tools)
 			{
-				sb.Add(tool.Name);
+				names.Add(tool.Name);
 			}
-			return string.Join(", ", sb.ToArray());
+			return string.Join(", ", names.ToArray());
 		}
 
 		/// <summary>构建发给模型的函数调用声明（OpenAI tools 格式）。</summary>
@@ -127,13 +127,13 @@ namespace QuaviLor.Ai.Skills
 			if (!string.IsNullOrEmpty(argsJson) && argsJson.Trim().Length > 0)
 			{
 				string err;
-				object obj = MiniJson.TryParse(argsJson, out err);
-				if (obj == null)
+				object parsed = MiniJson.TryParse(argsJson, out err);
+				if (parsed == null)
 				{
 					return ToolResult.Fail("工具参数不是合法 JSON：" + err,
 						"请重新调用 " + tool.Name + "，arguments 必须是合法 JSON 对象。");
 				}
-				var map = MiniJson.AsMap(obj);
+				var map = MiniJson.AsMap(parsed);
 				if (map == null)
 				{
 					return ToolResult.Fail("工具参数必须是 JSON 对象。",
