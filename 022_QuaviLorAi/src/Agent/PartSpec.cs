@@ -402,8 +402,7 @@ namespace QuaviLor.Ai.Agent
             // because the fallback is NaN.
             s.WeightOverride = MiniJson.Has(node, "weight") ? MiniJson.GetDouble(node, "weight", double.NaN) : double.NaN;
 
-            List<object> children = MiniJson.GetList(node, "children");
-            foreach (object cn in children)
+            foreach (object cn in MiniJson.GetList(node, "children"))
             {
                 Dictionary<string, object> cm = MiniJson.AsMap(cn);
                 if (cm == null) { error = "children 里出现了非对象元素。"; return null; }

@@ -219,8 +219,7 @@ namespace QuaviLor.Ai.Skills
 				return string.Empty;
 			}
 			var sb = new StringBuilder();
-			var ps = def.GetParameters(s.ModeKey);
-			foreach (var p in ps)
+			foreach (var p in def.GetParameters(s.ModeKey))
 			{
 				if (sb.Length > 0)
 				{
@@ -242,8 +241,7 @@ namespace QuaviLor.Ai.Skills
 			{
 				return false;
 			}
-			var ps = def.GetParameters(modeKey);
-			foreach (var p in ps)
+			foreach (var p in def.GetParameters(modeKey))
 			{
 				if (string.Equals(p.Key, paramKey, StringComparison.Ordinal))
 				{
