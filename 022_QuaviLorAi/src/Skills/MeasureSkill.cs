@@ -163,17 +163,17 @@ namespace QuaviLor.Ai.Skills
 					// The shapes value is wrapped in a part object with a placeholder name and
 					// serialized again, so PartSpec.FromJson applies its usual checks; its error
 					// text is passed back unchanged.
-					var tmp = PartSpec.FromJson(MiniJson.Write(new Dictionary<string, object>(StringComparer.Ordinal)
+					var trial = PartSpec.FromJson(MiniJson.Write(new Dictionary<string, object>(StringComparer.Ordinal)
 					{
 						["name"] = "试算",
 						["shapes"] = MiniJson.Get(args, "shapes")
 					}), out err);
-					if (tmp == null)
+					if (trial == null)
 					{
 						return ToolResult.Fail(err, "请按提示修正 shapes 后重试。");
 					}
-					shapes = tmp.Shapes;
-					summary = tmp.ShapeSummary();
+					shapes = trial.Shapes;
+					summary = trial.ShapeSummary();
 				}
 				else
 				{
