@@ -360,14 +360,14 @@ namespace QuaviLor.Ai.Agent
                 // part and never know why.
                 if (!Skills.ShapeCatalog.HasParam(def, mode.Key, kv.Key))
                 {
-                    string where = "形状 " + typeKey + "(mode=" + mode.Key + ") 没有参数 \"" + kv.Key + "\"。本模式可用参数：" + Skills.ShapeCatalog.ParamKeyList(s);
+                    string message = "形状 " + typeKey + "(mode=" + mode.Key + ") 没有参数 \"" + kv.Key + "\"。本模式可用参数：" + Skills.ShapeCatalog.ParamKeyList(s);
                     // When the unknown key belongs to another mode of the same type, the message
                     // names that mode; if SuggestModeFor returns nothing or the current mode, only
                     // the valid-key list is given.
                     string owner = Skills.ShapeCatalog.SuggestModeFor(def, kv.Key);
                     if (owner.Length > 0 && !string.Equals(owner, mode.Key, StringComparison.OrdinalIgnoreCase))
-                        where += "。\"" + kv.Key + "\" 属于 mode=\"" + owner + "\"，请改用该模式。";
-                    error = where;
+                        message += "。\"" + kv.Key + "\" 属于 mode=\"" + owner + "\"，请改用该模式。";
+                    error = message;
                     return null;
                 }
                 // Non-numeric values convert to the NaN fallback, so a value like "abc" is
