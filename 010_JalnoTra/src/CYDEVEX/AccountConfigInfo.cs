@@ -49,11 +49,10 @@ namespace CYDEVEX
 					}else if (strSplit[0] == "contacts") { 
 						this.contactsList = strSplit[1];
 					}else if (strSplit[0] == "logLevel") {
-						String rate = strSplit[1];
 						// A malformed or out-of-range number leaves logLevel at its previous
 						// value.
 						try {
-							this.logLevel = Convert.ToInt32(rate);
+							this.logLevel = Convert.ToInt32(strSplit[1]);
 						}
 						catch (FormatException) {
 							Console.WriteLine("Input string is not a sequence of digits.");
