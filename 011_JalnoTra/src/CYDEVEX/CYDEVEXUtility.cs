@@ -234,8 +234,7 @@ namespace CYDEVEX
             for (int i = 0; i < list.Count; i++)
             {
                 json += "{";
-                var sefv = list[i];
-                var t = sefv.GetType();
+                var t = list[i].GetType();
                 var ps = t.GetProperties(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public);
                 for (int j = 0; j < ps.Length; j++)
                 {
