@@ -1,6 +1,6 @@
 /*
  * The callback types of 011's instance and VoIP tables (ECInstanceCallBackInterface,
- * ECVoIPCallCallbackInterface, ECVoIPSetupCallbackInterface) that file.7773_03.cs does not declare.
+ * ECVoIPCallCallbackInterface, ECVoIPSetupCallbackInterface) that ECEnumsAndDelegates.cs does not declare.
  * They follow that file's convention: Cdecl, ANSI strings, IntPtr for a struct the SDK owns. The
  * parameters mirror the managed interfaces where one exists (IInstantMsgInterface,
  * IVoIPCallInterface); a setup call reports only its result code.

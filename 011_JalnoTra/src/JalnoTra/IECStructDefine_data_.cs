@@ -12,7 +12,7 @@ using System.Runtime.InteropServices;
 
 namespace JalnoTra
 {
-#if JALNOTRA_B // version B's layout of a type built from 010 (DemoData.cs / file.7773_03.cs / ECMessageNoticeCode.cs)
+#if JALNOTRA_B // version B's layout of a type built from 010 (DemoData.cs / ECEnumsAndDelegates.cs / ECMessageNoticeCode.cs)
     /// <summary>
     /// 系统状态枚举；
     /// </summary>
@@ -84,7 +84,7 @@ namespace JalnoTra
         GroupOption_SpecifyProvince = 20,  //需要审核。并且修改回掉接口onQueryGroupProvince,增加指定地区索引 Province
     }
 
-#if JALNOTRA_B // version B's layout of a type built from 010 (DemoData.cs / file.7773_03.cs / ECMessageNoticeCode.cs)
+#if JALNOTRA_B // version B's layout of a type built from 010 (DemoData.cs / ECEnumsAndDelegates.cs / ECMessageNoticeCode.cs)
     /// <summary>
     /// 登录账号或者账户枚举;
     /// </summary>
@@ -204,7 +204,7 @@ namespace JalnoTra
         public byte[] name;
     }
 
-#if JALNOTRA_B // version B's layout of a type built from 010 (DemoData.cs / file.7773_03.cs / ECMessageNoticeCode.cs)
+#if JALNOTRA_B // version B's layout of a type built from 010 (DemoData.cs / ECEnumsAndDelegates.cs / ECMessageNoticeCode.cs)
     /// <summary>
     /// 讨论组成员成员信息结构定义;
     /// </summary>
