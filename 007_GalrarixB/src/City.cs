@@ -63,12 +63,12 @@ namespace Galrarix.B
 
                     if (item.Key == province)
                     {
-                        ArrayList iitem = (ArrayList)item.Value;
-                        for (int j = 0; j < iitem.Count; j++)
+                        ArrayList cities = (ArrayList)item.Value;
+                        for (int j = 0; j < cities.Count; j++)
                         {
-                            foreach (var districtitem in (System.Collections.Generic.Dictionary<string, object>)iitem[j])
+                            foreach (var cityitem in (System.Collections.Generic.Dictionary<string, object>)cities[j])
                             {
-                                city.Add(districtitem.Key);
+                                city.Add(cityitem.Key);
                             }
                         }
                     }
@@ -92,17 +92,17 @@ namespace Galrarix.B
             {
                 foreach (var item in (System.Collections.Generic.Dictionary<string, object>)listall[i])
                 {
-                    ArrayList iitem = (ArrayList)item.Value;
-                    for (int j = 0; j < iitem.Count; j++)
+                    ArrayList cities = (ArrayList)item.Value;
+                    for (int j = 0; j < cities.Count; j++)
                     {
-                        foreach (var districtitem in (System.Collections.Generic.Dictionary<string, object>)iitem[j])
+                        foreach (var cityitem in (System.Collections.Generic.Dictionary<string, object>)cities[j])
                         {
-                            if (districtitem.Key.ToString() == city)
+                            if (cityitem.Key.ToString() == city)
                             {
-                                ArrayList k = (ArrayList)districtitem.Value;
-                                for (int a = 0; a < k.Count; a++)
+                                ArrayList districts = (ArrayList)cityitem.Value;
+                                for (int a = 0; a < districts.Count; a++)
                                 {
-                                    district.Add(k[a]);
+                                    district.Add(districts[a]);
                                 }
                             }
                         }
@@ -116,17 +116,17 @@ namespace Galrarix.B
         /// </summary>
         public static void InitialAllCity()
         {
-            string str = "";
+            string json = "";
             using (Stream info = Application.GetResourceStream(new Uri(@"pack://application:,,,/butility;component/images/PCS.txt")).Stream)
             {
                 byte[] input = new byte[info.Length];
                 info.Read(input, 0, (int)info.Length);
-                str = Encoding.GetEncoding("gb2312").GetString(input);
+                json = Encoding.GetEncoding("gb2312").GetString(input);
             }
             JavaScriptSerializer js = new JavaScriptSerializer();
             if (listall.Count == 0)
             {
-                listall = js.Deserialize<ArrayList>(str);
+                listall = js.Deserialize<ArrayList>(json);
             }
             for (int i = 0; i < listall.Count; i++)
             {
@@ -135,18 +135,17 @@ namespace Galrarix.B
                     try
                     {
                         listprovince.Add(item.Key);
-                        ArrayList iitem = (ArrayList)item.Value;
+                        ArrayList cities = (ArrayList)item.Value;
 
-                        if (iitem.Count > 0)
+                        if (cities.Count > 0)
                         {
-                            ArrayList aa = iitem;
-                            foreach (var districtitem in (System.Collections.Generic.Dictionary<string, object>)aa[0])
+                            foreach (var cityitem in (System.Collections.Generic.Dictionary<string, object>)cities[0])
                             {
-                                listcity.Add(districtitem.Key);
-                                ArrayList k = (ArrayList)districtitem.Value;
-                                for (int a = 0; a < k.Count; a++)
+                                listcity.Add(cityitem.Key);
+                                ArrayList districts = (ArrayList)cityitem.Value;
+                                for (int a = 0; a < districts.Count; a++)
                                 {
-                                    listdistrict.Add(k[a]);
+                                    listdistrict.Add(districts[a]);
                                 }
                             }
                         }
