@@ -55,14 +55,14 @@ namespace Galrarix.B
 
         public static string GetCompIcon(int compid)
         {
-            string folder = GetCompLogoPath(compid);
+            string logoPath = GetCompLogoPath(compid);
             string icon = AppUtility.GetOfflineCompFolder(compid, false) + compid.ToString() + ".ico";
             if (!File.Exists(icon))
             {
-                using (Stream logoStream = folder.StartsWith("pack://") ? System.Windows.Application.GetResourceStream(new Uri(folder)).Stream : null)
-                using (System.Drawing.Bitmap bitmap1 = logoStream != null ? new Bitmap(logoStream) : new Bitmap(folder))
+                using (Stream logoStream = logoPath.StartsWith("pack://") ? System.Windows.Application.GetResourceStream(new Uri(logoPath)).Stream : null)
+                using (System.Drawing.Bitmap bitmap = logoStream != null ? new Bitmap(logoStream) : new Bitmap(logoPath))
                 {
-					IconFileHelper.Save(bitmap1, icon);
+					IconFileHelper.Save(bitmap, icon);
                 }
             }
             return icon;
@@ -127,8 +127,8 @@ namespace Galrarix.B
 
             if (compId > 0)
             {
-                string folder = GetCompLogoPath(compId);
-                if (!folder.StartsWith("pack://")) return folder;
+                string compLogoPath = GetCompLogoPath(compId);
+                if (!compLogoPath.StartsWith("pack://")) return compLogoPath;
             }
             return DefaultUserOnlineLogoPath;
         }
@@ -159,9 +159,9 @@ namespace Galrarix.B
             {
             if (File.Exists(filepath))
                 return filepath;
-            StreamResourceInfo aa = System.Windows.Application.GetResourceStream(new Uri("pack://application:,,,/butility;component/images/app.ico"));
-            using (aa.Stream)
-                StreamToFile(aa.Stream, filepath);
+            StreamResourceInfo appIcon = System.Windows.Application.GetResourceStream(new Uri("pack://application:,,,/butility;component/images/app.ico"));
+            using (appIcon.Stream)
+                StreamToFile(appIcon.Stream, filepath);
             }
             catch (Exception)
             { }
