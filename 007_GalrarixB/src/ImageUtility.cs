@@ -97,8 +97,7 @@ namespace Galrarix.B
                     if (ischange)//头像更换
                     {
                         MdUtility.DeleteFile(folder);
-                        FileInfo ftmp = new FileInfo(temppath);
-                        ftmp.CopyTo(folder, true);
+                        new FileInfo(temppath).CopyTo(folder, true);
                         if (File.Exists(folder))
                             File.Delete(temppath);
                         return folder;
@@ -204,14 +203,12 @@ namespace Galrarix.B
 
         public static string GetOfflineCompLogoPath(int compId, bool isoffline = false)
         {
-            string folder = string.Format(AppUtility.GetOfflineCompFolder(compId, isoffline) + "{0}.png", compId);
-            return folder;
+            return string.Format(AppUtility.GetOfflineCompFolder(compId, isoffline) + "{0}.png", compId);
         }
 
         public static string GetOfflinePkgLogoPath(string pkgId, bool isoffline = false)
         {
-            string folder = string.Format(AppUtility.GetOfflinePkgFolder(pkgId, isoffline) + "{0}.png", pkgId);
-            return folder;
+            return string.Format(AppUtility.GetOfflinePkgFolder(pkgId, isoffline) + "{0}.png", pkgId);
         }
 
         public static string GetOfflinePkgImagePath(string pkgId, int imgId, bool isoffline = false)
@@ -254,8 +251,7 @@ namespace Galrarix.B
 
         public static bool OfflineCompLogoExist(int compId)
         {
-            FileInfo fi = new FileInfo(GetCompLogoPathEx(compId,false));
-            return fi.Exists;
+            return new FileInfo(GetCompLogoPathEx(compId,false)).Exists;
         }
         /// <summary>
         /// 检查模型文件是否存在
@@ -264,8 +260,7 @@ namespace Galrarix.B
         /// <returns></returns>
         public static bool OfflinePkgMXFileExist(string specId)
         {
-            FileInfo fi = new FileInfo(string.Format(AppUtility.GetPkgMXFolder(specId, false) + "{0}.md", specId));
-            return fi.Exists;
+            return new FileInfo(string.Format(AppUtility.GetPkgMXFolder(specId, false) + "{0}.md", specId)).Exists;
         }
 
         public static string GetOfflinePkgMXFile(string specId)
@@ -275,8 +270,7 @@ namespace Galrarix.B
 
         public static bool OfflinePkgDWGFileExist(string pkgId)
         {
-            FileInfo fi = new FileInfo(string.Format(AppUtility.GetPkgMXFolder(pkgId, false) + "{0}.dwg", pkgId));
-            return fi.Exists;
+            return new FileInfo(string.Format(AppUtility.GetPkgMXFolder(pkgId, false) + "{0}.dwg", pkgId)).Exists;
         }
 
         public static string OfflinePkgDWGFile(string pkgId)
@@ -287,14 +281,12 @@ namespace Galrarix.B
 
         public static bool OfflinePkgLogoExist(string prodId)
         {
-            FileInfo fi = new FileInfo(GetOfflinePkgLogoPath(prodId));
-            return fi.Exists;
+            return new FileInfo(GetOfflinePkgLogoPath(prodId)).Exists;
         }
 
         public static bool OfflinePkgYBImageExist(string prodId)
         {
-            FileInfo fi = new FileInfo(AppUtility.GetOfflinePkgYBFolder(prodId, false) + prodId + ".png");
-            return fi.Exists;
+            return new FileInfo(AppUtility.GetOfflinePkgYBFolder(prodId, false) + prodId + ".png").Exists;
         }
 
         public static string OfflinePkgYBImage(string prodId)
@@ -304,8 +296,7 @@ namespace Galrarix.B
 
         public static bool OfflinePkgWXImageExist(string prodId)
         {
-            FileInfo fi = new FileInfo(GetOfflinePkgWXImagePath(prodId));
-            return fi.Exists;
+            return new FileInfo(GetOfflinePkgWXImagePath(prodId)).Exists;
         }
 
         /// <summary>
