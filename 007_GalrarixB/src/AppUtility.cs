@@ -69,8 +69,8 @@ namespace Galrarix.B
         /// <returns></returns>
         public static String GetOfflineUserFolder(int userId, Boolean isoffline = false)
         {
-            int num = ((userId - 1) / 1000 + 1) * 1000;
-            string strFolder = GetStartupPath(isoffline) + @"data\offline\user\" + num + @"\" + userId + @"\";
+            int bucket = ((userId - 1) / 1000 + 1) * 1000;
+            string strFolder = GetStartupPath(isoffline) + @"data\offline\user\" + bucket + @"\" + userId + @"\";
             if (CreateDirectory(strFolder))
             {
                 return strFolder;
@@ -84,8 +84,8 @@ namespace Galrarix.B
         /// <returns></returns>
         public static string GetOfflineCompFolder(int compId, Boolean isoffline = false)
         {
-            int num = ((compId - 1) / 1000 + 1) * 1000;
-            string strFolder = GetStartupPath(isoffline) + @"data\offline\comp\" + num + @"\" + compId + @"\";
+            int bucket = ((compId - 1) / 1000 + 1) * 1000;
+            string strFolder = GetStartupPath(isoffline) + @"data\offline\comp\" + bucket + @"\" + compId + @"\";
             if (CreateDirectory(strFolder))
             {
                 return strFolder;
@@ -100,8 +100,8 @@ namespace Galrarix.B
         /// <returns></returns>
         public static string GetOfflinePluginIcon(int pluginid)
         {
-            int num = ((pluginid - 1) / 1000 + 1) * 1000;
-            string strFolder = GetStartupPath() + @"data\offline\plugin\" + num + @"\" + pluginid + @"\";
+            int bucket = ((pluginid - 1) / 1000 + 1) * 1000;
+            string strFolder = GetStartupPath() + @"data\offline\plugin\" + bucket + @"\" + pluginid + @"\";
             if (CreateDirectory(strFolder))
             {
                 return strFolder;
@@ -114,8 +114,8 @@ namespace Galrarix.B
         /// </summary>
         public static string GetOfflinePkgClassLogo(int classid)
         {
-            int num = ((classid - 1) / 1000 + 1) * 1000;
-            string strFolder = GetStartupPath() + @"data\offline\pkgclass\" + num + @"\" + classid + @"\";
+            int bucket = ((classid - 1) / 1000 + 1) * 1000;
+            string strFolder = GetStartupPath() + @"data\offline\pkgclass\" + bucket + @"\" + classid + @"\";
             if (CreateDirectory(strFolder))
             {
                 return strFolder;
@@ -129,8 +129,8 @@ namespace Galrarix.B
         /// <returns></returns>
         public static String GetOfflineCompFolderNoStartupPath(int compId)
         {
-            int num = ((compId - 1) / 1000 + 1) * 1000;
-            return @"data\offline\comp\" + num + @"\" + compId + @"\";
+            int bucket = ((compId - 1) / 1000 + 1) * 1000;
+            return @"data\offline\comp\" + bucket + @"\" + compId + @"\";
         }
 
         /// <summary>
@@ -150,13 +150,13 @@ namespace Galrarix.B
         /// <returns></returns>
         public static String GetOfflinePkgMXVerFolder(String prodid, String ver) 
         {
-            String verPkgVedioDir = "";
-            verPkgVedioDir = AppUtility.GetOfflinePkgFolder(prodid, false) + "mx\\" + ver + "\\";
-            if (!Directory.Exists(verPkgVedioDir))
+            String verMxDir = "";
+            verMxDir = AppUtility.GetOfflinePkgFolder(prodid, false) + "mx\\" + ver + "\\";
+            if (!Directory.Exists(verMxDir))
             {
-                Directory.CreateDirectory(verPkgVedioDir);
+                Directory.CreateDirectory(verMxDir);
             }
-            return verPkgVedioDir;
+            return verMxDir;
         }
 
         /// <summary>
@@ -717,14 +717,14 @@ namespace Galrarix.B
         public static LinearGradientBrush GetVipLightColor()
         {
             LinearGradientBrush lg = new LinearGradientBrush();
-            GradientStop gs = new GradientStop();
-            gs.Offset = 0.0;
-            gs.Color = Color.FromRgb(237, 201, 0);
-            lg.GradientStops.Add(gs);
-            GradientStop gs1 = new GradientStop();
-            gs1.Offset = 1;
-            gs1.Color = Color.FromRgb(255, 252, 178);
-            lg.GradientStops.Add(gs1);
+            GradientStop startStop = new GradientStop();
+            startStop.Offset = 0.0;
+            startStop.Color = Color.FromRgb(237, 201, 0);
+            lg.GradientStops.Add(startStop);
+            GradientStop endStop = new GradientStop();
+            endStop.Offset = 1;
+            endStop.Color = Color.FromRgb(255, 252, 178);
+            lg.GradientStops.Add(endStop);
             lg.StartPoint = new Point(0.5, 0);
             lg.EndPoint = new Point(0.5, 1);
             return lg;
@@ -762,16 +762,16 @@ namespace Galrarix.B
         public static DataTable GetDistinctTable(DataTable dt, string colName)
         {
             DataView view = dt.DefaultView;
-            DataTable table = view.ToTable(true, new string[] { colName });
-            DataTable table2 = new DataTable();
-            table2 = view.ToTable();
-            table2.Clear();
-            for (int k = 0; k < table.Rows.Count; k++)
+            DataTable keys = view.ToTable(true, new string[] { colName });
+            DataTable result = new DataTable();
+            result = view.ToTable();
+            result.Clear();
+            for (int k = 0; k < keys.Rows.Count; k++)
             {
-                DataRow row = dt.Select(colName + @"='" + table.Rows[k][0].ToString().Replace("'", "''") + @"'")[0];
-                table2.Rows.Add(row.ItemArray);
+                DataRow row = dt.Select(colName + @"='" + keys.Rows[k][0].ToString().Replace("'", "''") + @"'")[0];
+                result.Rows.Add(row.ItemArray);
             }
-            return table2;
+            return result;
         }
 
         /// <summary>
