@@ -150,8 +150,7 @@ namespace Galrarix.B
         /// <returns></returns>
         public static String GetOfflinePkgMXVerFolder(String prodid, String ver) 
         {
-            String verMxDir = "";
-            verMxDir = AppUtility.GetOfflinePkgFolder(prodid, false) + "mx\\" + ver + "\\";
+            String verMxDir = AppUtility.GetOfflinePkgFolder(prodid, false) + "mx\\" + ver + "\\";
             if (!Directory.Exists(verMxDir))
             {
                 Directory.CreateDirectory(verMxDir);
@@ -675,8 +674,7 @@ namespace Galrarix.B
             }
             else if (File.Exists(filePath))
             {
-                FileInfo file = new FileInfo(filePath);
-                return file.Length;
+                return new FileInfo(filePath).Length;
             }
 
             return len;
@@ -763,8 +761,7 @@ namespace Galrarix.B
         {
             DataView view = dt.DefaultView;
             DataTable keys = view.ToTable(true, new string[] { colName });
-            DataTable result = new DataTable();
-            result = view.ToTable();
+            DataTable result = view.ToTable();
             result.Clear();
             for (int k = 0; k < keys.Rows.Count; k++)
             {
@@ -781,8 +778,7 @@ namespace Galrarix.B
         /// <returns></returns>
         public static bool IsChinese(string str)
         {
-            Regex rx = new Regex(@"[\u4e00-\u9fa5]");
-            return rx.IsMatch(str);
+            return new Regex(@"[\u4e00-\u9fa5]").IsMatch(str);
         }
 
         /// <summary>
