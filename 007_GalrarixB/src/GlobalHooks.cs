@@ -40,7 +40,7 @@ namespace Galrarix.B
             {
                 // Collects one line per hot key that could not be registered; it stays empty when
                 // every registration succeeds.
-                string str = string.Empty;
+                string failures = string.Empty;
                 foreach (HotKeyModel hotKeyModel in hotKeyModelList)
                 {
                     // A failure does not stop the loop; the remaining entries are still tried.
@@ -90,13 +90,13 @@ namespace Galrarix.B
                         // Each failed entry ends with a newline and a carriage return, so several
                         // failures are listed one per line.
                         content = string.Format("{0} ({1})\n\r", hotKeyModel.Name, content);
-                        str += content;
+                        failures += content;
                     }
                 }
                 // Hands out the static dictionary itself rather than a copy, so the caller also
                 // sees ids that later calls add.
                 hotKeySettingsDic = m_HotKeySettingsDic;
-                return str;
+                return failures;
             }
 
             /// <summary>

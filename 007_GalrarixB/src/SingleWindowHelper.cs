@@ -44,26 +44,26 @@ namespace Galrarix.B
         /// </summary>
         public static void Show(Window win)
         {
-            object name = win.Tag;
+            object tag = win.Tag;
             if (dicwin.Count == 0)
             {
-                dicwin.Add(name, win);
-                ShowWin(dicwin[name]);
+                dicwin.Add(tag, win);
+                ShowWin(dicwin[tag]);
             }
             else
             {
                 try
                 {
-                    if (!dicwin.ContainsKey(name))
+                    if (!dicwin.ContainsKey(tag))
                     {
-                        dicwin.Add(name, win);
+                        dicwin.Add(tag, win);
                     }
                     // A closed window reports IsLoaded false. It is swapped for the new instance,
                     // because a closed WPF window cannot be shown again.
                     if (!dicwin[win.Tag].IsLoaded)
                     {
-                        dicwin.Remove(name);
-                        dicwin.Add(name, win);
+                        dicwin.Remove(tag);
+                        dicwin.Add(tag, win);
                     }
                     ShowWin(dicwin[win.Tag]);
                 }
