@@ -854,14 +854,14 @@ namespace Galrarix.B
             try
             {
                 byte[] keyArray = UTF8Encoding.UTF8.GetBytes("YOUR_32_BYTE_AES_KEY_PLACEHOLDER");
-                byte[] toEncryptArray = Convert.FromBase64String(toDecrypt);
+                byte[] toDecryptArray = Convert.FromBase64String(toDecrypt);
                 RijndaelManaged rDel = new RijndaelManaged();
                 rDel.Key = keyArray;
                 rDel.Mode = CipherMode.ECB;
                 rDel.Padding = PaddingMode.PKCS7;
 
                 ICryptoTransform cTransform = rDel.CreateDecryptor();
-                byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
+                byte[] resultArray = cTransform.TransformFinalBlock(toDecryptArray, 0, toDecryptArray.Length);
                 return UTF8Encoding.UTF8.GetString(resultArray);
             }
             catch (Exception)
