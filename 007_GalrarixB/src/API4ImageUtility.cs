@@ -154,28 +154,28 @@ namespace Galrarix.B
             else { DeleteOtherFile(dimid, savepath); }
             if (MdConvert.ToInt32(dimid) > 0)
             {
-                string logoFile = savepath + dimid + ".jpg";
-                if (File.Exists(logoFile))
+                string dimFile = savepath + dimid + ".jpg";
+                if (File.Exists(dimFile))
                 {
-                    if (new FileInfo(logoFile).Length > 0)
+                    if (new FileInfo(dimFile).Length > 0)
                     {
-                        switch (AppUtility.GetFileExtension(logoFile))
+                        switch (AppUtility.GetFileExtension(dimFile))
                         {
                             case FileExtension.PNG: break;
                             case FileExtension.JPG: break;
-                            default: File.Delete(logoFile); break;
+                            default: File.Delete(dimFile); break;
                         }
                     }
-                    else { File.Delete(logoFile); }
+                    else { File.Delete(dimFile); }
                 }
-                if (!File.Exists(logoFile) & IsCanDown)
+                if (!File.Exists(dimFile) & IsCanDown)
                 {
                     // A failed download is caught and the path is still returned, so a caller may
                     // receive a path whose file does not exist.
-                    try { WebAPI.GetClient(5000,false).DownloadFile(string.Format(WXTUrl, prodid, dimid), logoFile); }
+                    try { WebAPI.GetClient(5000,false).DownloadFile(string.Format(WXTUrl, prodid, dimid), dimFile); }
                     catch (Exception) { }
                 }
-                return logoFile;
+                return dimFile;
             }
             else { return ""; }
         }
@@ -191,13 +191,13 @@ namespace Galrarix.B
             DirectoryInfo dir = new DirectoryInfo(savepath);
             if (dir.Exists)
             {
-                FileInfo[] ftinfo = dir.GetFiles();
-                if (ftinfo.Length > 0)
+                FileInfo[] files = dir.GetFiles();
+                if (files.Length > 0)
                 {
                     // With several files it picks the name that sorts last as a string, not the
                     // largest id, so "9.jpg" is chosen over "12.jpg".
-                    if (ftinfo.Length > 1)
-                        return ftinfo.ToArray().ToList().OrderByDescending(x => x.Name).First().FullName;
+                    if (files.Length > 1)
+                        return files.ToArray().ToList().OrderByDescending(x => x.Name).First().FullName;
                     else
                         return dir.GetFiles()[0].FullName;
                 }
@@ -217,11 +217,11 @@ namespace Galrarix.B
             DirectoryInfo dir = new DirectoryInfo(savepath);
             if (dir.Exists)
             {
-                FileInfo[] ftinfo = dir.GetFiles();
-                if (ftinfo.Length > 0)
+                FileInfo[] files = dir.GetFiles();
+                if (files.Length > 0)
                 {
-                    if (ftinfo.Length > 1)
-                        return ftinfo.ToArray().ToList().OrderByDescending(x => x.Name).First().FullName;
+                    if (files.Length > 1)
+                        return files.ToArray().ToList().OrderByDescending(x => x.Name).First().FullName;
                     else
                         return dir.GetFiles()[0].FullName;
                 }
