@@ -201,7 +201,7 @@ namespace CADSecDev
                 CustomPropertyManager swCusPropMgr = swModel.Extension.CustomPropertyManager[customConfigName];
 
                 //-----------------PART------------------P
-                if (type == 1)
+                if (type == (int)swDocumentTypes_e.swDocPART)
                 {
                     #region 压缩
 
@@ -775,7 +775,7 @@ namespace CADSecDev
                     CustomPropertyManager swCusPropMgr = swModel.Extension.CustomPropertyManager[customConfigName];
 
                     //-----------------PART------------------P
-                    if (type == 1)
+                    if (type == (int)swDocumentTypes_e.swDocPART)
                     {
                         #region 压缩
 
