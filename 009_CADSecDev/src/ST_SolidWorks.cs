@@ -91,7 +91,7 @@ namespace CADSecDev
                         // Picks the rows of this SKU whose ParaName is one of the selector keys.
                         // Column 1 of each row must hold the same name, and column 2 must hold the
                         // comma list of allowed values.
-                        DataRow[] rows = (DataRow[])dataTable0.Select("Series='" + SkuName.Replace("'", "''") + "' AND  ParaName in (" + paraNameArr + ")");
+                        DataRow[] rows = dataTable0.Select("Series='" + SkuName.Replace("'", "''") + "' AND  ParaName in (" + paraNameArr + ")");
                         if (rows.Length > 0)
                         {
                             // Every proCompress row is paired with every selector, so one row can
@@ -593,7 +593,7 @@ namespace CADSecDev
 
                 //标准零件
 
-                ((ModelDocExtension)swModel.Extension).SaveAs(DestDocFullName, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, (int)swSaveAsOptions_e.swSaveAsOptions_SaveReferenced, null, ref err2, ref warn2);
+                swModel.Extension.SaveAs(DestDocFullName, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, (int)swSaveAsOptions_e.swSaveAsOptions_SaveReferenced, null, ref err2, ref warn2);
 
                 //关闭另存为模型
                 swApp.CloseDoc(fullname);
@@ -691,7 +691,7 @@ namespace CADSecDev
                                 paraNameArr += ",'" + o.Key.ToString().Replace("'", "''") + "'";
                             }
                             paraNameArr = paraNameArr.Substring(1);
-                            DataRow[] rows = (DataRow[])dataTable0.Select("Series='" + SkuName.Replace("'", "''") + "' AND  ParaName in (" + paraNameArr + ")");
+                            DataRow[] rows = dataTable0.Select("Series='" + SkuName.Replace("'", "''") + "' AND  ParaName in (" + paraNameArr + ")");
                             // With no proCompress table, listCompress stays empty and
                             // BatchCompress does nothing.
                             if (rows.Length > 0 && proCompress != null)
