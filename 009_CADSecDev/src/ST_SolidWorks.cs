@@ -104,7 +104,7 @@ namespace CADSecDev
                                 foreach (DictionaryEntry o in hashTable)
                                 {
                                     string desc = o.Key as string;
-                                    string vv = o.Value as string;
+                                    string selectedValue = o.Value as string;
                                     int index = -1;
                                     // Finds the position of the chosen value in the allowed list.
                                     // For example, with allowed "A,B,C" and chosen "B", index is
@@ -117,7 +117,7 @@ namespace CADSecDev
                                             string[] dataspilt = datavalue.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                                             for (int j = 0; j < dataspilt.Length; j++)
                                             {
-                                                if (dataspilt[j] == vv)
+                                                if (dataspilt[j] == selectedValue)
                                                 {
                                                     index = j;
                                                     break;
@@ -702,7 +702,7 @@ namespace CADSecDev
                                     foreach (DictionaryEntry o in hashTable)
                                     {
                                         string desc = o.Key as string;
-                                        string vv = o.Value as string;
+                                        string selectedValue = o.Value as string;
                                         int index = -1;
                                         for (int i = 0; i < rows.Length; i++)
                                         {
@@ -712,7 +712,7 @@ namespace CADSecDev
                                                 string[] dataspilt = datavalue.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
                                                 for (int j = 0; j < dataspilt.Length; j++)
                                                 {
-                                                    if (dataspilt[j] == vv)
+                                                    if (dataspilt[j] == selectedValue)
                                                     {
                                                         index = j;
                                                         break;
@@ -1419,14 +1419,14 @@ namespace CADSecDev
         /// </summary>
         private static bool CheckCusProp(string cusPropName, CustomPropertyManager swCusPropMgr)
         {
-            bool r = false;
+            bool exists = false;
             int status = swCusPropMgr.GetType2(cusPropName);
             if (status != (int)swCustomInfoType_e.swCustomInfoUnknown && status != -1)
             {
-                r = true;
+                exists = true;
             }
 
-            return r;
+            return exists;
         }
 
 
