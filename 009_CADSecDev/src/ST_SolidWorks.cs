@@ -154,10 +154,9 @@ namespace CADSecDev
                 int err = 0;
                 int warn = 0;
                 //标准零件只需打开一次
-                string path1 = Path.GetDirectoryName(fileInfo.FullName);
                 // The working directory is set to the source folder so that references are
                 // resolved next to the source file while it opens.
-                swApp.SetCurrentWorkingDirectory(path1);
+                swApp.SetCurrentWorkingDirectory(Path.GetDirectoryName(fileInfo.FullName));
                 // Opens silently. A failed open leaves swModel null, and that is reported as a
                 // message below.
                 swModel = swApp.OpenDoc6(fileInfo.FullName, type, 1, "", ref err, ref warn); 
@@ -167,8 +166,7 @@ namespace CADSecDev
                 // later call does not start from the source folder.
                 if (err == (int)swFileLoadError_e.swFileWithSameTitleAlreadyOpen)
                 {
-                    var path3 = Path.GetDirectoryName(DestDocFullName);
-                    swApp.SetCurrentWorkingDirectory(path3);
+                    swApp.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
                     throw new Exception("相同标题的文件已打开，转存失败！" + fileInfo.FullName);
                 }
 
@@ -382,11 +380,9 @@ namespace CADSecDev
                     }
                     foreach (KeyValuePair<string, string> kvp in dic)
                     {
-                        string name = kvp.Key;
-                        object value = kvp.Value;
                         // Every remaining dic entry is written, including the '@' selector keys
                         // used for listCompress.
-                        SetCusProp(name, value, swCusPropMgr);
+                        SetCusProp(kvp.Key, kvp.Value, swCusPropMgr);
                     }
                     // The four default properties are written only if no entry has set them
                     // already. Values from dic or from the table take precedence.
@@ -511,9 +507,7 @@ namespace CADSecDev
                         }
                         foreach (KeyValuePair<string, string> kvp in dic)
                         {
-                            string name = kvp.Key;
-                            object value = kvp.Value;
-                            SetCusProp(name, value, swCusPropMgr);
+                            SetCusProp(kvp.Key, kvp.Value, swCusPropMgr);
                         }
                         if (!CheckCusProp("名称", swCusPropMgr)) SetCusProp("名称", prodName, swCusPropMgr);
                         if (!CheckCusProp("规格", swCusPropMgr)) SetCusProp("规格", SkuName, swCusPropMgr);
@@ -598,15 +592,13 @@ namespace CADSecDev
                 //关闭另存为模型
                 swApp.CloseDoc(fullname);
 
-                var path2 = Path.GetDirectoryName(DestDocFullName);
-                swApp.SetCurrentWorkingDirectory(path2);
+                swApp.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
                 // err and warn are reused from the first open. Only the same-title code is checked
                 // on this reopen, and a null model where the assembly pass below needs it.
                 swModel = swApp.OpenDoc6(DestDocFullName, type, 1, "", ref err, ref warn);
                 if (err == (int)swFileLoadError_e.swFileWithSameTitleAlreadyOpen)
                 {
-                    var path3 = Path.GetDirectoryName(DestDocFullName);
-                    swApp.SetCurrentWorkingDirectory(path3);
+                    swApp.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
                     throw new Exception("相同标题的文件已打开，转存失败！" + DestDocFullName);
                 }
 
@@ -632,9 +624,7 @@ namespace CADSecDev
                     }
                     foreach (KeyValuePair<string, string> kvp in dic)
                     {
-                        string name = kvp.Key;
-                        object value = kvp.Value;
-                        SetCusProp(name, value, swDefaultPropMgr);
+                        SetCusProp(kvp.Key, kvp.Value, swDefaultPropMgr);
                     }
                     if (!CheckCusProp("名称", swDefaultPropMgr)) SetCusProp("名称", prodName, swDefaultPropMgr);
                     if (!CheckCusProp("规格", swDefaultPropMgr)) SetCusProp("规格", SkuName, swDefaultPropMgr);
@@ -921,9 +911,7 @@ namespace CADSecDev
                         }
                         foreach (KeyValuePair<string, string> kvp in dic)
                         {
-                            string name = kvp.Key;
-                            object value = kvp.Value;
-                            SetCusProp(name, value, swCusPropMgr);
+                            SetCusProp(kvp.Key, kvp.Value, swCusPropMgr);
                         }
                         if (!CheckCusProp("名称", swCusPropMgr)) SetCusProp("名称", prodName, swCusPropMgr);
                         if (!CheckCusProp("规格", swCusPropMgr)) SetCusProp("规格", SkuName, swCusPropMgr);
@@ -1026,9 +1014,7 @@ namespace CADSecDev
                             }
                             foreach (KeyValuePair<string, string> kvp in dic)
                             {
-                                string name = kvp.Key;
-                                object value = kvp.Value;
-                                SetCusProp(name, value, swCusPropMgr);
+                                SetCusProp(kvp.Key, kvp.Value, swCusPropMgr);
                             }
                             if (!CheckCusProp("名称", swCusPropMgr)) SetCusProp("名称", prodName, swCusPropMgr);
                             if (!CheckCusProp("规格", swCusPropMgr)) SetCusProp("规格", SkuName, swCusPropMgr);
@@ -1101,13 +1087,11 @@ namespace CADSecDev
                     swApp.CloseDoc(fullname);
                     // Also closes the target title, so the reopen below loads the file just saved.
                     swApp.CloseDoc(DestDocFullName);
-                    var path2 = Path.GetDirectoryName(DestDocFullName);
-                    swApp.SetCurrentWorkingDirectory(path2);
+                    swApp.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
                     swModel = swApp.OpenDoc6(DestDocFullName, type, 1, "", ref err, ref warn);
                     if (err == (int)swFileLoadError_e.swFileWithSameTitleAlreadyOpen)
                     {
-                        var path3 = Path.GetDirectoryName(DestDocFullName);
-                        swApp.SetCurrentWorkingDirectory(path3);
+                        swApp.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
                         throw new Exception("相同标题的文件已打开，转存失败！" + DestDocFullName);
                     }
 
@@ -1129,9 +1113,7 @@ namespace CADSecDev
                         }
                         foreach (KeyValuePair<string, string> kvp in dic)
                         {
-                            string name = kvp.Key;
-                            object value = kvp.Value;
-                            SetCusProp(name, value, swCusPropMgr);
+                            SetCusProp(kvp.Key, kvp.Value, swCusPropMgr);
                         }
                         if (!CheckCusProp("名称", swCusPropMgr)) SetCusProp("名称", prodName, swCusPropMgr);
                         if (!CheckCusProp("规格", swCusPropMgr)) SetCusProp("规格", SkuName, swCusPropMgr);
