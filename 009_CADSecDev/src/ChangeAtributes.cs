@@ -17,7 +17,7 @@ namespace CADSecDev
         {
             bool bIsOpen = false;
 
-            int num = 0;
+            int sldworksCount = 0;
             // A quick process scan avoids COM lookups when no sldworks process is running at all.
             System.Diagnostics.Process[] processes = System.Diagnostics.Process.GetProcesses();
             foreach (System.Diagnostics.Process p in processes)
@@ -27,12 +27,12 @@ namespace CADSecDev
                 try { processName = p.ProcessName; } catch (System.InvalidOperationException) { continue; }
                 if (processName.Equals("sldworks", System.StringComparison.OrdinalIgnoreCase))
                 {
-                    num++;
+                    sldworksCount++;
                     break;
                 }
             }
 
-            if (num == 0)
+            if (sldworksCount == 0)
             {
                 return false;
             }
