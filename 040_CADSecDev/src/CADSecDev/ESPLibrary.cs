@@ -304,7 +304,7 @@ namespace CADSecDev
 		private Hashtable createDimTable(string tbDimenName, DataTable dt)
 		{
 			string sql = "Create Table [" + tbDimenName + "]([属性] varchar(50) not null ,[属性值] varchar(20),[压缩] bit null,[表格] int not null default 0,[id] autoincrement(1) , constraint [id] primary key([id]) )";
-			int sum = db.Excute(sql);
+			db.Excute(sql);
 			if (dt == null) return null;
 			Hashtable htb = new Hashtable();
 			for (int i = 1; i < dt.Columns.Count; i++)
@@ -401,7 +401,7 @@ namespace CADSecDev
 					oaa[k + 2] = dt.Rows[rowIndex][usedCols[k]];
 				}
 
-				int sum1 = db.Excute(sql1, saa, oaa);
+				db.Excute(sql1, saa, oaa);
 			}
 			// Returns 1 whenever dt is given, whatever the inserts returned.
 			return 1;
@@ -453,7 +453,7 @@ namespace CADSecDev
 				return msg = "添加标准件失败!";
 			}
 			// Must run first, because createDataTable reads the rows this writes.
-			Hashtable htb = createDimTable(TableDimen_Name, dtExcel);
+			createDimTable(TableDimen_Name, dtExcel);
 			createDataTable(TableStyle_Name, TableDimen_Name, dtExcel);
 			return msg;
 		}
