@@ -117,21 +117,21 @@ namespace CADSecDev
 			//先存储为零件模板
 			doc.SaveAs2(ESPLPath + PrtdotName, 0, true, true);
 			//另存生标准件大图
-			string path0 = Path.GetTempPath() + (DateTime.Now.Ticks).ToString() + ".jpg";
+			string tempImgPath = Path.GetTempPath() + (DateTime.Now.Ticks).ToString() + ".jpg";
 			// The picture goes to a file named by the current ticks in the user's temporary
 			// folder, then is copied into place. File.Copy overwrites a preview that already
 			// exists.
-			doc.SaveAs2(path0, 0, true, true);
+			doc.SaveAs2(tempImgPath, 0, true, true);
 			//存储标准件预览图
-			if (File.Exists(path0))
+			if (File.Exists(tempImgPath))
 			{
 				string dirs = Path.GetDirectoryName(ESPLPath + SaveImgName);
 				if (!Directory.Exists(dirs))
 				{
 					Directory.CreateDirectory(dirs);
 				}
-				File.Copy(path0, ESPLPath + SaveImgName, true);
-				File.Delete(path0);
+				File.Copy(tempImgPath, ESPLPath + SaveImgName, true);
+				File.Delete(tempImgPath);
 			}
 			if (File.Exists(ESPLPath + SaveImgName))
 			{
@@ -346,8 +346,8 @@ namespace CADSecDev
 			keyWord.Add("weight");
 			keyWord.Add("display");
 			keyWord.Add("id");
-			DataTable Harr_Code = db.DBTable("select * from [" + dimTbName + "]");
-			foreach (DataRow dr1 in Harr_Code.Rows)
+			DataTable dtDimen = db.DBTable("select * from [" + dimTbName + "]");
+			foreach (DataRow dr1 in dtDimen.Rows)
 			{
 				string colunmName = dr1[1].ToString();
 				if (colunmName.Length > 0 && !keyWord.Contains(colunmName.ToLower()))
@@ -363,15 +363,15 @@ namespace CADSecDev
 			if (dt == null) return sum;
 			string sql_Insertinto = "insert into [" + tbName + "]([Style],[display]";
 			string sql_Insertvalue = " values(@Style,@display";
-			string[] saa = new string[dt.Columns.Count + 2];
-			saa[0] = "@Style";
-			saa[1] = "@display";
+			string[] paramNames = new string[dt.Columns.Count + 2];
+			paramNames[0] = "@Style";
+			paramNames[1] = "@display";
 			List<int> usedCols = new List<int>();
 			for (int i = 1; i < dt.Columns.Count; i++)
 			{
 				string dimenName = dt.Rows[0][i].ToString();
 				bool found = false;
-				foreach (DataRow dr in Harr_Code.Rows)
+				foreach (DataRow dr in dtDimen.Rows)
 				{
 					if (dr[0].ToString() == dimenName)
 					{
@@ -385,23 +385,23 @@ namespace CADSecDev
 				if (!found) continue;
 				sql_Insertinto = sql_Insertinto + ",[" + dimenName + "]";
 				sql_Insertvalue = sql_Insertvalue + ",@" + dimenName;
-				saa[usedCols.Count + 2] = "@" + dimenName;
+				paramNames[usedCols.Count + 2] = "@" + dimenName;
 				usedCols.Add(i);
 			}
-			Array.Resize(ref saa, usedCols.Count + 2);
+			Array.Resize(ref paramNames, usedCols.Count + 2);
 			string sql1 = sql_Insertinto + ")" + sql_Insertvalue + ")";
 			for (int rowIndex = 1; rowIndex < dt.Rows.Count; rowIndex++)
 			{
-				object[] oaa = new object[saa.Length];
+				object[] paramValues = new object[paramNames.Length];
 				// Style text is cleaned so it can be used as a name.
-				oaa[0] = TrimSqlChar(dt.Rows[rowIndex][0].ToString());
-				oaa[1] = 1;
+				paramValues[0] = TrimSqlChar(dt.Rows[rowIndex][0].ToString());
+				paramValues[1] = 1;
 				for (int k = 0; k < usedCols.Count; k++)
 				{
-					oaa[k + 2] = dt.Rows[rowIndex][usedCols[k]];
+					paramValues[k + 2] = dt.Rows[rowIndex][usedCols[k]];
 				}
 
-				db.Excute(sql1, saa, oaa);
+				db.Excute(sql1, paramNames, paramValues);
 			}
 			// Returns 1 whenever dt is given, whatever the inserts returned.
 			return 1;
@@ -444,10 +444,10 @@ namespace CADSecDev
 			// For example, base class "A" and ID 12 give tables "A12" and "A12_Dimen".
 			TableStyle_Name = BaseClassName + ID.ToString();
 			TableDimen_Name = TableStyle_Name + "_Dimen";
-			string[] mmm = { "@TableName", "@ClassName", "@FileName", "@FileNameIMG", "@ID" };
-			object[] ooo = { TableStyle_Name, SubClassName, PartName, SaveImgName, ID };
+			string[] paramNames = { "@TableName", "@ClassName", "@FileName", "@FileNameIMG", "@ID" };
+			object[] paramValues = { TableStyle_Name, SubClassName, PartName, SaveImgName, ID };
 
-			count = db.Excute("update [part] set TableName=@TableName,ClassName=@ClassName,FileName=@FileName,FileNameIMG=@FileNameIMG where [ID]=@ID", mmm, ooo);
+			count = db.Excute("update [part] set TableName=@TableName,ClassName=@ClassName,FileName=@FileName,FileNameIMG=@FileNameIMG where [ID]=@ID", paramNames, paramValues);
 			if (count != 1)
 			{
 				return msg = "添加标准件失败!";
