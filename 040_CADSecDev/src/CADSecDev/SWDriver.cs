@@ -57,9 +57,9 @@ namespace CADSecDev
                         object ppunk;
                         pprot.GetObject(pprgelt[0], out ppunk);
                         Marshal.ReleaseComObject(pprgelt[0]);
-                        ISldWorks ss = (ISldWorks)ppunk;
-                        int pS = ss.GetLatestSupportedFileVersion();
-                        return ss;
+                        ISldWorks swApp = (ISldWorks)ppunk;
+                        swApp.GetLatestSupportedFileVersion();
+                        return swApp;
 
                     }
                 }
