@@ -350,10 +350,10 @@ namespace SolidWorks_AddIn
             // The white fill shows wherever the source image does not cover the new size.
             Rectangle border = new Rectangle(0, 0, newFaxWidtht, newFaxHeight);
             g.FillRectangle(Brushes.White, border);
-            Bitmap theEmployeeImage = new Bitmap(IconImg);
+            Bitmap sourceImage = new Bitmap(IconImg);
             // Drawn at the top-left without being scaled to fit newFaxWidtht x newFaxHeight.
-            g.DrawImage(theEmployeeImage, 0, 0);
-            theEmployeeImage.Dispose();
+            g.DrawImage(sourceImage, 0, 0);
+            sourceImage.Dispose();
             Font font = new Font("Arial", 10, FontStyle.Bold);
             Rectangle rect = new Rectangle(0, 0, 10, 20);
             System.Drawing.Drawing2D.LinearGradientBrush brush = new System.Drawing.Drawing2D.LinearGradientBrush(rect, Color.Red, Color.Blue, 10f, true);
@@ -411,11 +411,11 @@ namespace SolidWorks_AddIn
             int bmpWidth = 150;
             int bmpHeight = 110;
             int space = 6;
-            Rectangle[] ab = new Rectangle[4];
-            ab[0] = new Rectangle(space, space, bmpWidth, bmpHeight);
-            ab[1] = new Rectangle(space * 2 + bmpWidth, space, bmpWidth, bmpHeight);
-            ab[2] = new Rectangle(space, space * 2 + bmpHeight, bmpWidth, bmpHeight);
-            ab[3] = new Rectangle(space * 2 + bmpWidth, space * 2 + bmpHeight, bmpWidth, bmpHeight);
+            Rectangle[] tiles = new Rectangle[4];
+            tiles[0] = new Rectangle(space, space, bmpWidth, bmpHeight);
+            tiles[1] = new Rectangle(space * 2 + bmpWidth, space, bmpWidth, bmpHeight);
+            tiles[2] = new Rectangle(space, space * 2 + bmpHeight, bmpWidth, bmpHeight);
+            tiles[3] = new Rectangle(space * 2 + bmpWidth, space * 2 + bmpHeight, bmpWidth, bmpHeight);
             int index = 0;
             Random rand = new Random();
             while (fiList.Count > 0)
@@ -428,8 +428,8 @@ namespace SolidWorks_AddIn
                 System.Drawing.Image bmp = System.Drawing.Image.FromFile(fi.FullName);
                 // Trims a 10 px border from every side of the thumbnail and scales the rest into
                 // the tile; sources must be larger than 20x20 pixels.
-                Rectangle r2 = new Rectangle(10, 10, bmp.Width - 20, bmp.Height - 20);
-                g.DrawImage(bmp, ab[index], r2, GraphicsUnit.Pixel);
+                Rectangle trimmedRect = new Rectangle(10, 10, bmp.Width - 20, bmp.Height - 20);
+                g.DrawImage(bmp, tiles[index], trimmedRect, GraphicsUnit.Pixel);
                 bmp.Dispose();
                 index++;
                 if (index > 3)
