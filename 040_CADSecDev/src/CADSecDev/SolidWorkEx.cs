@@ -755,21 +755,21 @@ namespace CADSecDev
                     switch (paramValue.Type)
                     {
                         case DimensionParamType.Dimension:
-                            if (!ExistsDimension(part, ((PropertyParamValue)(paramValue)).Name))
+                            if (!ExistsDimension(part, paramValue.Name))
                             {
-                                message += "尺寸参数:" + ((PropertyParamValue)paramValue).Name + ",";
+                                message += "尺寸参数:" + paramValue.Name + ",";
                             }
                             break;
                         case DimensionParamType.SuppressFeature:
-                            if (!ExistsFeature(part, ((PropertyParamValue)paramValue).Name))
+                            if (!ExistsFeature(part, paramValue.Name))
                             {
-                                message += "特征:" + ((PropertyParamValue)paramValue).Name + ",";
+                                message += "特征:" + paramValue.Name + ",";
                             }
                             break;
                         case DimensionParamType.UnSuppressFeature:
-                            if (!ExistsFeature(part, ((PropertyParamValue)paramValue).Name))
+                            if (!ExistsFeature(part, paramValue.Name))
                             {
-                                message += "特征:" + ((PropertyParamValue)paramValue).Name + ",";
+                                message += "特征:" + paramValue.Name + ",";
                             }
                             break;
                         default:
@@ -787,16 +787,16 @@ namespace CADSecDev
                     // Only names ending in ">" are grouped by the component after the last '@'.
                     // Example: "D1@Sketch1@bracket<1>" gives group "bracket" with name
                     // "D1@Sketch1". Parameter names are rewritten in place on the shared objects.
-                    if (((PropertyParamValue)(paramValue)).Name.EndsWith(">"))
+                    if (paramValue.Name.EndsWith(">"))
                     {
-                        string[] items = ((PropertyParamValue)(paramValue)).Name.Split(new char[] { '@' }, StringSplitOptions.RemoveEmptyEntries);
+                        string[] items = paramValue.Name.Split(new char[] { '@' }, StringSplitOptions.RemoveEmptyEntries);
                         string partName = items[items.Length - 1];
                         partName = partName.Substring(0, partName.LastIndexOf("<"));
 
                         PartGroup group = listGroupPrt.FirstOrDefault(x => x.PartName == partName);
 
-                        int luanma0 = ((PropertyParamValue)(paramValue)).Name.IndexOf("@");  //第一个@
-                        int luanma1 = ((PropertyParamValue)(paramValue)).Name.LastIndexOf("@");  //最后一个@
+                        int luanma0 = paramValue.Name.IndexOf("@");  //第一个@
+                        int luanma1 = paramValue.Name.LastIndexOf("@");  //最后一个@
 
                         if (group != null)
                         {
@@ -806,22 +806,22 @@ namespace CADSecDev
                             {
                                 if (luanma1 >= 0)
                                 {
-                                    ((PropertyParamValue)group.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name.Remove(((PropertyParamValue)(paramValue)).Name.LastIndexOf("@"));   //去掉最后一个@
+                                    group.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.LastIndexOf("@"));   //去掉最后一个@
                                 }
                                 else
                                 {
-                                    ((PropertyParamValue)group.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name;  //不作处理！！
+                                    group.PartParams.Last().Name = paramValue.Name;  //不作处理！！
                                 }
                             }
                             else if (paramValue.Type == DimensionParamType.SuppressFeature || paramValue.Type == DimensionParamType.UnSuppressFeature)
                             {
                                 if (luanma0 >= 0)
                                 {
-                                    ((PropertyParamValue)group.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name.Remove(((PropertyParamValue)(paramValue)).Name.IndexOf("@"));   //去除第一个@后参数
+                                    group.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.IndexOf("@"));   //去除第一个@后参数
                                 }
                                 else
                                 {
-                                    ((PropertyParamValue)group.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name;  //不作处理！！
+                                    group.PartParams.Last().Name = paramValue.Name;  //不作处理！！
                                 }
                             }
 
@@ -835,22 +835,22 @@ namespace CADSecDev
                             {
                                 if (luanma1 >= 0)
                                 {
-                                    ((PropertyParamValue)item.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name.Remove(((PropertyParamValue)(paramValue)).Name.LastIndexOf("@"));   //去掉最后一个@
+                                    item.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.LastIndexOf("@"));   //去掉最后一个@
                                 }
                                 else
                                 {
-                                    ((PropertyParamValue)item.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name;  //不作处理！！
+                                    item.PartParams.Last().Name = paramValue.Name;  //不作处理！！
                                 }
                             }
                             else if (paramValue.Type == DimensionParamType.SuppressFeature || paramValue.Type == DimensionParamType.UnSuppressFeature)
                             {
                                 if (luanma0 >= 0)
                                 {
-                                    ((PropertyParamValue)item.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name.Remove(((PropertyParamValue)(paramValue)).Name.IndexOf("@"));   //去除第一个@后参数
+                                    item.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.IndexOf("@"));   //去除第一个@后参数
                                 }
                                 else
                                 {
-                                    ((PropertyParamValue)item.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name;  //不作处理！！
+                                    item.PartParams.Last().Name = paramValue.Name;  //不作处理！！
                                 }
                             }
                             listGroupPrt.Add(item);
@@ -912,9 +912,9 @@ namespace CADSecDev
                         {
                             case DimensionParamType.Dimension:
                                 //有尺寸
-                                if (!ExistsDimension(part, ((PropertyParamValue)param).Name))
+                                if (!ExistsDimension(part, param.Name))
                                 {
-                                    message += "尺寸参数:" + ((PropertyParamValue)param).Name + ",";
+                                    message += "尺寸参数:" + param.Name + ",";
                                 }
                                 break;
                             default:
@@ -938,16 +938,16 @@ namespace CADSecDev
                             case DimensionParamType.SuppressFeature:
                                 //可能有压缩特征
 
-                                if (!ExistsFeature(part, ((PropertyParamValue)param).Name))
+                                if (!ExistsFeature(part, param.Name))
                                 {
-                                    message += "特征或零部件名称:" + ((PropertyParamValue)param).Name + ",";
+                                    message += "特征或零部件名称:" + param.Name + ",";
                                 }
                                 break;
                             case DimensionParamType.UnSuppressFeature:
                                 //有非压缩特征
-                                if (!ExistsFeature(part, ((PropertyParamValue)param).Name))
+                                if (!ExistsFeature(part, param.Name))
                                 {
-                                    message += "特征或零部件名称:" + ((PropertyParamValue)param).Name + ",";
+                                    message += "特征或零部件名称:" + param.Name + ",";
                                 }
                                 break;
                             default:
@@ -968,16 +968,16 @@ namespace CADSecDev
                     {
                         case DimensionParamType.SuppressFeature:
                             //可能有压缩特征
-                            if (SuppressFeatureIsPart(part, ((PropertyParamValue)param).Name))
+                            if (SuppressFeatureIsPart(part, param.Name))
                             {
-                                message = message.Replace("特征或零部件名称:" + ((PropertyParamValue)param).Name + ",", "");
+                                message = message.Replace("特征或零部件名称:" + param.Name + ",", "");
                             }
                             break;
                         case DimensionParamType.UnSuppressFeature:
                             //有非压缩特征
-                            if (SuppressFeatureIsPart(part, ((PropertyParamValue)param).Name))
+                            if (SuppressFeatureIsPart(part, param.Name))
                             {
-                                message = message.Replace("特征或零部件名称:" + ((PropertyParamValue)param).Name + ",", "");
+                                message = message.Replace("特征或零部件名称:" + param.Name + ",", "");
                             }
                             break;
                         default:
@@ -1825,7 +1825,7 @@ namespace CADSecDev
 
                     throw new Exception("相同名称的文件已打开！" + item.PartName + ".sldprt");
                 }
-                PropertyParamValue ppv = (PropertyParamValue)item.PartParams.FirstOrDefault(x => x.Type == DimensionParamType.Property);
+                PropertyParamValue ppv = item.PartParams.FirstOrDefault(x => x.Type == DimensionParamType.Property);
                 string ppvValue = "";
                 if (ppv != null) ppvValue = ppv.Value;
                 // This predicts the copy name a part will get: SKU, then '_', then the part name,
@@ -2376,7 +2376,7 @@ namespace CADSecDev
                 var suppressFeatureAsm = listGroupAsm[0].PartParams.Where(x => x.Type == DimensionParamType.Configurations);
                 foreach (DimensionParamValue item in suppressFeatureAsm)
                 {
-                    string comName = ((PropertyParamValue)item).Name.Substring(0, ((PropertyParamValue)item).Name.Length - 1);
+                    string comName = item.Name.Substring(0, item.Name.Length - 1);
                     comName = comName.Replace("<", "-");
 
                     Configuration swConfig = part.GetActiveConfiguration();
@@ -2388,7 +2388,7 @@ namespace CADSecDev
                         Component2 scom = (Component2)childComps[k];
                         if (scom.Name2 == comName)
                         {
-                            scom.ReferencedConfiguration = ((PropertyParamValue)item).Value;//指定更改配置 
+                            scom.ReferencedConfiguration = item.Value;//指定更改配置 
                         }
                     }
                 }
@@ -2532,7 +2532,7 @@ namespace CADSecDev
                 var suppressFeatureAsm = listGroupAsm[0].PartParams.Where(x => x.Type == DimensionParamType.Configurations);
                 foreach (DimensionParamValue item in suppressFeatureAsm)
                 {
-                    string comName = ((PropertyParamValue)item).Name.Substring(0, ((PropertyParamValue)item).Name.Length - 1);
+                    string comName = item.Name.Substring(0, item.Name.Length - 1);
                     comName = comName.Replace("<", "-");
 
                     Configuration swConfig = part.GetActiveConfiguration();
@@ -2545,7 +2545,7 @@ namespace CADSecDev
                         Component2 scom = (Component2)childComps[k];
                         if (scom.Name2 == comName)
                         {
-                            scom.ReferencedConfiguration = ((PropertyParamValue)item).Value;//指定更改配置 
+                            scom.ReferencedConfiguration = item.Value;//指定更改配置 
                         }
                     }
                 }
@@ -2800,15 +2800,15 @@ namespace CADSecDev
                 // A part-level name looks like "D1@Sketch1@bracket<1>". The text after the last
                 // '@' is the group key, for example "bracket<1>", and that key keeps its instance
                 // suffix.
-                if (((PropertyParamValue)(paramValue)).Name.EndsWith(">") && ((PropertyParamValue)(paramValue)).Name.Contains("@"))
+                if (paramValue.Name.EndsWith(">") && paramValue.Name.Contains("@"))
                 {
-                    string[] items = ((PropertyParamValue)(paramValue)).Name.Split(new char[] { '@' }, StringSplitOptions.RemoveEmptyEntries);
+                    string[] items = paramValue.Name.Split(new char[] { '@' }, StringSplitOptions.RemoveEmptyEntries);
                     string partName = items[items.Length - 1];
 
                     PartGroup group = listGroupPrt.FirstOrDefault(x => x.PartName == partName);
 
-                    int luanma0 = ((PropertyParamValue)(paramValue)).Name.LastIndexOf("@");  //最后一个@
-                    int luanma1 = ((PropertyParamValue)(paramValue)).Name.IndexOf("@");  //第一个@
+                    int luanma0 = paramValue.Name.LastIndexOf("@");  //最后一个@
+                    int luanma1 = paramValue.Name.IndexOf("@");  //第一个@
 
                     if (group != null)
                     {
@@ -2821,11 +2821,11 @@ namespace CADSecDev
                             // part.Parameter expects inside the part file.
                             if (luanma0 >= 0)
                             {
-                                ((PropertyParamValue)group.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name.Remove(((PropertyParamValue)(paramValue)).Name.LastIndexOf("@"));   //去掉最后一个@
+                                group.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.LastIndexOf("@"));   //去掉最后一个@
                             }
                             else
                             {
-                                ((PropertyParamValue)group.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name;  //不作处理！！
+                                group.PartParams.Last().Name = paramValue.Name;  //不作处理！！
                             }
                         }
                         else if (paramValue.Type == DimensionParamType.SuppressFeature || paramValue.Type == DimensionParamType.UnSuppressFeature)
@@ -2835,11 +2835,11 @@ namespace CADSecDev
                             // "Cut-Extrude1".
                             if (luanma1 >= 0)
                             {
-                                ((PropertyParamValue)group.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name.Remove(((PropertyParamValue)(paramValue)).Name.IndexOf("@"));   //去除第一个@后参数
+                                group.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.IndexOf("@"));   //去除第一个@后参数
                             }
                             else
                             {
-                                ((PropertyParamValue)group.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name;  //不作处理！！
+                                group.PartParams.Last().Name = paramValue.Name;  //不作处理！！
                             }
 
                             // This test reads the name after it was rewritten above, because the
@@ -2847,7 +2847,7 @@ namespace CADSecDev
                             // that still ends in ">" is therefore one with no '@' left. Such an
                             // entry is removed again from the group and left in dimValue.Params,
                             // so the top assembly handles it.
-                            if (((PropertyParamValue)(paramValue)).Name.EndsWith(">"))
+                            if (paramValue.Name.EndsWith(">"))
                                 flag = false;
 
                         }
@@ -2865,25 +2865,25 @@ namespace CADSecDev
                         {
                             if (luanma0 >= 0)
                             {
-                                ((PropertyParamValue)item.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name.Remove(((PropertyParamValue)(paramValue)).Name.LastIndexOf("@"));   //去掉最后一个@
+                                item.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.LastIndexOf("@"));   //去掉最后一个@
                             }
                             else
                             {
-                                ((PropertyParamValue)item.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name;  //不作处理！！
+                                item.PartParams.Last().Name = paramValue.Name;  //不作处理！！
                             }
                         }
                         else if (paramValue.Type == DimensionParamType.SuppressFeature || paramValue.Type == DimensionParamType.UnSuppressFeature)
                         {
                             if (luanma1 >= 0)
                             {
-                                ((PropertyParamValue)item.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name.Remove(((PropertyParamValue)(paramValue)).Name.IndexOf("@"));   //去除第一个@后参数
+                                item.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.IndexOf("@"));   //去除第一个@后参数
                             }
                             else
                             {
-                                ((PropertyParamValue)item.PartParams.Last()).Name = ((PropertyParamValue)(paramValue)).Name;  //不作处理！！
+                                item.PartParams.Last().Name = paramValue.Name;  //不作处理！！
                             }
 
-                            if (((PropertyParamValue)(paramValue)).Name.EndsWith(">"))
+                            if (paramValue.Name.EndsWith(">"))
                                 flag = false;
 
                         }
@@ -2904,11 +2904,11 @@ namespace CADSecDev
 
 
                 //模型属性非装配体
-                if (((PropertyParamValue)(paramValue)).Name.EndsWith(">") && !((PropertyParamValue)(paramValue)).Name.Contains("@")
+                if (paramValue.Name.EndsWith(">") && !paramValue.Name.Contains("@")
                     && paramValue.Type == DimensionParamType.Property)  //国际单位制，国标编号等等
                 {
                     //修改之前所修改的模型文件！
-                    string partName = ((PropertyParamValue)(paramValue)).Name;
+                    string partName = paramValue.Name;
 
                     PartGroup group = listGroupPrt.FirstOrDefault(x => x.PartName == partName);
                     if (group != null)
@@ -2933,7 +2933,7 @@ namespace CADSecDev
                 for (int j = i + 1; j < dimValue.Params.Count; j++)
                 {
                     DimensionParamValue other = dimValue.Params[j];
-                    if (((PropertyParamValue)paramValue).Name.Equals(((PropertyParamValue)other).Name) && paramValue.Type.Equals(other.Type))
+                    if (paramValue.Name.Equals(other.Name) && paramValue.Type.Equals(other.Type))
                     {
                         dimValue.Params.Remove(dimValue.Params[j]);
                         j--;
@@ -2998,7 +2998,7 @@ namespace CADSecDev
                     //装配体不含特征，可以含尺寸和合法性(文件是否被打开)
                     if (item0.Type != DimensionParamType.SuppressFeature && item0.Type != DimensionParamType.UnSuppressFeature)
                     {
-                        if (((PropertyParamValue)item0).Name == ((PropertyParamValue)item).Name)
+                        if (item0.Name == item.Name)
                         {
                             listGroupAsm[0].PartParams.RemoveAt(j);
                             j--;
@@ -3028,7 +3028,7 @@ namespace CADSecDev
                     {
                         PartGroup groupPrt = listGroupPrt[j];
 
-                        if (groupPrt.PartName == ((PropertyParamValue)item).Name)
+                        if (groupPrt.PartName == item.Name)
                         {
                             listGroupPrt.RemoveAt(j);
                             break;
@@ -3052,11 +3052,11 @@ namespace CADSecDev
                             // luanma > 0 skips names with no '@' (-1) and names starting with '@'
                             // (0). The substring starts after the '@', so it matches the name of
                             // the feature the dimension belongs to.
-                            int luanma = ((PropertyParamValue)(groupPrtItem)).Name.LastIndexOf("@");
+                            int luanma = groupPrtItem.Name.LastIndexOf("@");
 
                             if (luanma > 0)  //分隔符不存在返回-1
                             {
-                                if (((PropertyParamValue)group).Name == ((PropertyParamValue)(groupPrtItem)).Name.Substring(luanma + 1))
+                                if (group.Name == groupPrtItem.Name.Substring(luanma + 1))
                                 {
                                     if (groupPrtItem.Type != DimensionParamType.SuppressFeature && groupPrtItem.Type != DimensionParamType.UnSuppressFeature)
                                     {
@@ -3097,13 +3097,13 @@ namespace CADSecDev
                 // Each property renames the active configuration to its value. With several
                 // properties the last one wins.
                 string activeConfiurationName = part.ConfigurationManager.ActiveConfiguration.Name;
-                part.EditConfiguration3(activeConfiurationName, ((PropertyParamValue)item).Value, "", "", 32); //force change！
+                part.EditConfiguration3(activeConfiurationName, item.Value, "", "", 32); //force change！
             }
 
             DimensionParamValue[] dims = DPVList.Where(x => x.Type == DimensionParamType.Dimension).ToArray();
             foreach (DimensionParamValue item in dims)
             {
-                SetDimension(part, ((PropertyParamValue)item).Name, ((PropertyParamValue)(item)).Value);
+                SetDimension(part, item.Name, item.Value);
             }
 
             part.Rebuild((int)swRebuildOptions_e.swRebuildAll);
@@ -3126,12 +3126,12 @@ namespace CADSecDev
             DimensionParamValue[] offFeatures = DPVList.Where(x => x.Type == DimensionParamType.SuppressFeature).ToArray();//删除
             foreach (DimensionParamValue item in offFeatures)
             {
-                OffFeature(part, ((PropertyParamValue)item).Name);
+                OffFeature(part, item.Name);
             }
             DimensionParamValue[] onFeatures = DPVList.Where(x => x.Type == DimensionParamType.UnSuppressFeature).ToArray();//添加
             foreach (DimensionParamValue item in onFeatures)
             {
-                OnFeature(part, ((PropertyParamValue)item).Name);
+                OnFeature(part, item.Name);
             }
 
 
@@ -3140,13 +3140,13 @@ namespace CADSecDev
             {
                 string activeConfiurationName = part.ConfigurationManager.ActiveConfiguration.Name;
 
-                part.EditConfiguration3(activeConfiurationName, ((PropertyParamValue)item).Value, "", "", 32); //force change！
+                part.EditConfiguration3(activeConfiurationName, item.Value, "", "", 32); //force change！
             }
 
             DimensionParamValue[] dims = DPVList.Where(x => x.Type == DimensionParamType.Dimension).ToArray();
             foreach (DimensionParamValue item in dims)
             {
-                SetDimension(part, ((PropertyParamValue)item).Name, ((PropertyParamValue)(item)).Value);
+                SetDimension(part, item.Name, item.Value);
             }
 
             part.Rebuild((int)swRebuildOptions_e.swRebuildAll);
@@ -3235,7 +3235,7 @@ namespace CADSecDev
                         }
                     }
 
-                    var features = offFeatures.Where(x => ((PropertyParamValue)x).Name == compName).ToArray();
+                    var features = offFeatures.Where(x => x.Name == compName).ToArray();
                     foreach (DimensionParamValue feature in features)
                     {
                         // A matching component is suppressed, then selected and deleted, so it is
@@ -3292,7 +3292,7 @@ namespace CADSecDev
                         }
                     }
 
-                    var features = onFeatures.Where(x => ((PropertyParamValue)x).Name == compName).ToArray();
+                    var features = onFeatures.Where(x => x.Name == compName).ToArray();
                     foreach (DimensionParamValue feature in features)
                     {
                         // Matching components are set to fully resolved in each configuration
