@@ -1011,7 +1011,7 @@ namespace CADSecDev
                 Feature fes = part.IFeatureByPositionReverse(i);
                 if (fes.IsSuppressed() == true)
                 {
-                    fes.SetSuppression(1);
+                    fes.SetSuppression((int)swFeatureSuppressionAction_e.swUnSuppressFeature);
                 }
             }
             part.Rebuild((int)swRebuildOptions_e.swRebuildAll);
@@ -1200,7 +1200,7 @@ namespace CADSecDev
                     }
                     else
                     {
-                        fes.SetSuppression(1);
+                        fes.SetSuppression((int)swFeatureSuppressionAction_e.swUnSuppressFeature);
                         part.ClearSelection2(true);
                     }
                     return;
@@ -1229,7 +1229,7 @@ namespace CADSecDev
                     }
                     else
                     {
-                        fes.SetSuppression(0);
+                        fes.SetSuppression((int)swFeatureSuppressionAction_e.swSuppressFeature);
                         part.ClearSelection2(true);
                     }
                     return;
