@@ -795,8 +795,8 @@ namespace CADSecDev
 
                         PartGroup group = listGroupPrt.FirstOrDefault(x => x.PartName == partName);
 
-                        int luanma0 = paramValue.Name.IndexOf("@");  //第一个@
-                        int luanma1 = paramValue.Name.LastIndexOf("@");  //最后一个@
+                        int firstAtIndex = paramValue.Name.IndexOf("@");  //第一个@
+                        int lastAtIndex = paramValue.Name.LastIndexOf("@");  //最后一个@
 
                         if (group != null)
                         {
@@ -804,7 +804,7 @@ namespace CADSecDev
 
                             if (paramValue.Type == DimensionParamType.Dimension)
                             {
-                                if (luanma1 >= 0)
+                                if (lastAtIndex >= 0)
                                 {
                                     group.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.LastIndexOf("@"));   //去掉最后一个@
                                 }
@@ -815,7 +815,7 @@ namespace CADSecDev
                             }
                             else if (paramValue.Type == DimensionParamType.SuppressFeature || paramValue.Type == DimensionParamType.UnSuppressFeature)
                             {
-                                if (luanma0 >= 0)
+                                if (firstAtIndex >= 0)
                                 {
                                     group.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.IndexOf("@"));   //去除第一个@后参数
                                 }
@@ -833,7 +833,7 @@ namespace CADSecDev
 
                             if (paramValue.Type == DimensionParamType.Dimension)
                             {
-                                if (luanma1 >= 0)
+                                if (lastAtIndex >= 0)
                                 {
                                     item.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.LastIndexOf("@"));   //去掉最后一个@
                                 }
@@ -844,7 +844,7 @@ namespace CADSecDev
                             }
                             else if (paramValue.Type == DimensionParamType.SuppressFeature || paramValue.Type == DimensionParamType.UnSuppressFeature)
                             {
-                                if (luanma0 >= 0)
+                                if (firstAtIndex >= 0)
                                 {
                                     item.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.IndexOf("@"));   //去除第一个@后参数
                                 }
@@ -2807,8 +2807,8 @@ namespace CADSecDev
 
                     PartGroup group = listGroupPrt.FirstOrDefault(x => x.PartName == partName);
 
-                    int luanma0 = paramValue.Name.LastIndexOf("@");  //最后一个@
-                    int luanma1 = paramValue.Name.IndexOf("@");  //第一个@
+                    int lastAtIndex = paramValue.Name.LastIndexOf("@");  //最后一个@
+                    int firstAtIndex = paramValue.Name.IndexOf("@");  //第一个@
 
                     if (group != null)
                     {
@@ -2819,7 +2819,7 @@ namespace CADSecDev
                             // For dimensions only the final "@component<n>" is dropped, so
                             // "D1@Sketch1@bracket<1>" becomes "D1@Sketch1", which is the form
                             // part.Parameter expects inside the part file.
-                            if (luanma0 >= 0)
+                            if (lastAtIndex >= 0)
                             {
                                 group.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.LastIndexOf("@"));   //去掉最后一个@
                             }
@@ -2833,7 +2833,7 @@ namespace CADSecDev
                             // For feature parameters everything from the first '@' is dropped, so
                             // "Cut-Extrude1@bracket<1>" becomes the bare feature name
                             // "Cut-Extrude1".
-                            if (luanma1 >= 0)
+                            if (firstAtIndex >= 0)
                             {
                                 group.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.IndexOf("@"));   //去除第一个@后参数
                             }
@@ -2863,7 +2863,7 @@ namespace CADSecDev
 
                         if (paramValue.Type == DimensionParamType.Dimension)
                         {
-                            if (luanma0 >= 0)
+                            if (lastAtIndex >= 0)
                             {
                                 item.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.LastIndexOf("@"));   //去掉最后一个@
                             }
@@ -2874,7 +2874,7 @@ namespace CADSecDev
                         }
                         else if (paramValue.Type == DimensionParamType.SuppressFeature || paramValue.Type == DimensionParamType.UnSuppressFeature)
                         {
-                            if (luanma1 >= 0)
+                            if (firstAtIndex >= 0)
                             {
                                 item.PartParams.Last().Name = paramValue.Name.Remove(paramValue.Name.IndexOf("@"));   //去除第一个@后参数
                             }
@@ -3049,14 +3049,14 @@ namespace CADSecDev
                         {
                             DimensionParamValue groupPrtItem = groupPrt.PartParams[j];
 
-                            // luanma > 0 skips names with no '@' (-1) and names starting with '@'
+                            // lastAtIndex > 0 skips names with no '@' (-1) and names starting with '@'
                             // (0). The substring starts after the '@', so it matches the name of
                             // the feature the dimension belongs to.
-                            int luanma = groupPrtItem.Name.LastIndexOf("@");
+                            int lastAtIndex = groupPrtItem.Name.LastIndexOf("@");
 
-                            if (luanma > 0)  //分隔符不存在返回-1
+                            if (lastAtIndex > 0)  //分隔符不存在返回-1
                             {
-                                if (group.Name == groupPrtItem.Name.Substring(luanma + 1))
+                                if (group.Name == groupPrtItem.Name.Substring(lastAtIndex + 1))
                                 {
                                     if (groupPrtItem.Type != DimensionParamType.SuppressFeature && groupPrtItem.Type != DimensionParamType.UnSuppressFeature)
                                     {
