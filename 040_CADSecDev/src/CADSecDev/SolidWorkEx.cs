@@ -1050,13 +1050,13 @@ namespace CADSecDev
                     // i = 2, which gives "bolt-1<2>".
                     for (int i = 0; i < 100; i++)
                     {
-                        string ab = '-' + i.ToString();
-                        string cd = '<' + i.ToString() + '>';
+                        string dashSuffix = '-' + i.ToString();
+                        string bracketSuffix = '<' + i.ToString() + '>';
 
-                        if (compName.EndsWith(ab))
+                        if (compName.EndsWith(dashSuffix))
                         {
-                            compName = compName.Remove(compName.Length - ab.Length);
-                            compName += cd;
+                            compName = compName.Remove(compName.Length - dashSuffix.Length);
+                            compName += bracketSuffix;
                         }
                         if (compName.EndsWith(">"))
                         {
@@ -1102,13 +1102,13 @@ namespace CADSecDev
 
                     for (int i = 0; i < 100; i++)
                     {
-                        string ab = '-' + i.ToString();
-                        string cd = '<' + i.ToString() + '>';
+                        string dashSuffix = '-' + i.ToString();
+                        string bracketSuffix = '<' + i.ToString() + '>';
 
-                        if (compName.EndsWith(ab))
+                        if (compName.EndsWith(dashSuffix))
                         {
-                            compName = compName.Remove(compName.Length - ab.Length);
-                            compName += cd;
+                            compName = compName.Remove(compName.Length - dashSuffix.Length);
+                            compName += bracketSuffix;
                         }
                         if (compName.EndsWith(">"))
                         {
@@ -1149,13 +1149,13 @@ namespace CADSecDev
 
                     for (int i = 0; i < 100; i++)
                     {
-                        string ab = '-' + i.ToString();
-                        string cd = '<' + i.ToString() + '>';
+                        string dashSuffix = '-' + i.ToString();
+                        string bracketSuffix = '<' + i.ToString() + '>';
 
-                        if (compName.EndsWith(ab))
+                        if (compName.EndsWith(dashSuffix))
                         {
-                            compName = compName.Remove(compName.Length - ab.Length);
-                            compName += cd;
+                            compName = compName.Remove(compName.Length - dashSuffix.Length);
+                            compName += bracketSuffix;
                         }
                         if (compName.EndsWith(">"))
                         {
@@ -1295,13 +1295,13 @@ namespace CADSecDev
 
                     for (int i = 0; i < 100; i++)
                     {
-                        string ab = "-" + i.ToString();
-                        string cd = "<" + i.ToString() + ">";
+                        string dashSuffix = "-" + i.ToString();
+                        string bracketSuffix = "<" + i.ToString() + ">";
 
-                        if (compName.EndsWith(ab))
+                        if (compName.EndsWith(dashSuffix))
                         {
-                            compName = compName.Remove(compName.Length - ab.Length);
-                            compName += cd;
+                            compName = compName.Remove(compName.Length - dashSuffix.Length);
+                            compName += bracketSuffix;
                         }
                         if (compName.EndsWith(">"))
                         {
@@ -1344,13 +1344,13 @@ namespace CADSecDev
 
                     for (int i = 0; i < 100; i++)
                     {
-                        string ab = "-" + i.ToString();
-                        string cd = "<" + i.ToString() + ">";
+                        string dashSuffix = "-" + i.ToString();
+                        string bracketSuffix = "<" + i.ToString() + ">";
 
-                        if (compName.EndsWith(ab))
+                        if (compName.EndsWith(dashSuffix))
                         {
-                            compName = compName.Remove(compName.Length - ab.Length);
-                            compName += cd;
+                            compName = compName.Remove(compName.Length - dashSuffix.Length);
+                            compName += bracketSuffix;
                         }
                         if (compName.EndsWith(">"))
                         {
@@ -1393,13 +1393,13 @@ namespace CADSecDev
                     // after each rewrite. The comparison is case-insensitive.
                     for (int i = 0; i < 100; i++)
                     {
-                        string ab = '-' + i.ToString();
-                        string cd = '<' + i.ToString() + '>';
+                        string dashSuffix = '-' + i.ToString();
+                        string bracketSuffix = '<' + i.ToString() + '>';
 
-                        if (compName.EndsWith(ab))
+                        if (compName.EndsWith(dashSuffix))
                         {
-                            compName = compName.Remove(compName.Length - ab.Length);
-                            compName += cd;
+                            compName = compName.Remove(compName.Length - dashSuffix.Length);
+                            compName += bracketSuffix;
                         }
 
                         if (string.Compare(compName, feartureName, true) == 0)
@@ -3220,13 +3220,13 @@ namespace CADSecDev
 
                     for (int i = 0; i < 100; i++)
                     {
-                        string ab = '-' + i.ToString();
-                        string cd = '<' + i.ToString() + '>';
+                        string dashSuffix = '-' + i.ToString();
+                        string bracketSuffix = '<' + i.ToString() + '>';
 
-                        if (compName.EndsWith(ab))
+                        if (compName.EndsWith(dashSuffix))
                         {
-                            compName = compName.Remove(compName.Length - ab.Length);
-                            compName += cd;
+                            compName = compName.Remove(compName.Length - dashSuffix.Length);
+                            compName += bracketSuffix;
                         }
 
                         if (compName.EndsWith(">"))
@@ -3277,13 +3277,13 @@ namespace CADSecDev
 
                     for (int i = 0; i < 100; i++)
                     {
-                        string ab = '-' + i.ToString();
-                        string cd = '<' + i.ToString() + '>';
+                        string dashSuffix = '-' + i.ToString();
+                        string bracketSuffix = '<' + i.ToString() + '>';
 
-                        if (compName.EndsWith(ab))
+                        if (compName.EndsWith(dashSuffix))
                         {
-                            compName = compName.Remove(compName.Length - ab.Length);
-                            compName += cd;
+                            compName = compName.Remove(compName.Length - dashSuffix.Length);
+                            compName += bracketSuffix;
                         }
 
                         if (compName.EndsWith(">"))
