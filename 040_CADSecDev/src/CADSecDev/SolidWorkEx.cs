@@ -1479,7 +1479,7 @@ namespace CADSecDev
             // The dimension type code chooses the conversion into system units. Lengths (type 1,
             // and any other type) are divided by 1000, for example 250 mm becomes 0.25 m. Angles
             // (type 2) are converted from degrees to radians, for example 90 becomes about 1.5708.
-            int unitType = ((IDimension)dim).GetType();
+            int unitType = dim.GetType();
 
             double doubleValue = ToDouble(value, 0d);
 
@@ -1503,9 +1503,8 @@ namespace CADSecDev
             }
             // The value is applied to the active configuration only. Other configurations keep
             // their own value.
-            int r = dim.SetSystemValue2(doubleValue, (int)swInConfigurationOpts_e.swThisConfiguration);
-            double myReturn10 = Math.Round(dim.GetValue2(dimName), 4);
-            double myReturn11 = Math.Round(doubleValue * 1000, 4);
+            dim.SetSystemValue2(doubleValue, (int)swInConfigurationOpts_e.swThisConfiguration);
+            dim.GetValue2(dimName);
 
         }
 
@@ -2440,10 +2439,7 @@ namespace CADSecDev
             //已完成所有的操作：删除临时模型文件，保存模型
             foreach (string item in listGroupPrtAsm)
             {
-                string file = item;
-                string modelFullPath = dir + file + ".sldprt";
-
-                File.Delete(modelFullPath);
+                File.Delete(dir + item + ".sldprt");
             }
 
 
@@ -2496,7 +2492,7 @@ namespace CADSecDev
 
             //还原新装配体前，先校验重命名后的新装配体、零部件、零件
             #region ReNameTest(...)
-            string MyErrInfo = ReNameTest(SourceDocFullName, DestDocFullName, dimValue.SkuName, listGroupPrt);
+            ReNameTest(SourceDocFullName, DestDocFullName, dimValue.SkuName, listGroupPrt);
             #endregion
             //重建模型  OK
             if (listGroupAsm.Count > 0)
@@ -2594,10 +2590,7 @@ namespace CADSecDev
 
             foreach (string item in listGroupPrtAsm)
             {
-                string file = item;
-                string modelFullPath = dir + file + ".sldprt";
-
-                File.Delete(modelFullPath);
+                File.Delete(dir + item + ".sldprt");
             }
 
 
