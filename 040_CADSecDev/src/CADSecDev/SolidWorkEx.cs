@@ -1594,8 +1594,7 @@ namespace CADSecDev
 
             int docErr = 0;
             int docWarn = 0;
-            string modelDir = Path.GetDirectoryName(NewName);
-            iSldWorks.SetCurrentWorkingDirectory(modelDir);
+            iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(NewName));
             iSldWorks.OpenDoc6(NewName, filetype, (int)swOpenDocOptions_e.swOpenDocOptions_Silent, "", ref docErr, ref docWarn);
 
             return NewName;
@@ -1620,8 +1619,7 @@ namespace CADSecDev
                 {
                     iSldWorks.CloseDoc(curFileName);
 
-                    string dir1 = Path.GetDirectoryName(ModelFileFullName);
-                    iSldWorks.SetCurrentWorkingDirectory(dir1);
+                    iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(ModelFileFullName));
 
                     string dir = Path.GetDirectoryName(curFileName);
                     if (Directory.Exists(dir))
@@ -1670,8 +1668,7 @@ namespace CADSecDev
                     {
                         iSldWorks.CloseDoc(curFileName);
 
-                        string dir = Path.GetDirectoryName(ModelFileFullName);
-                        iSldWorks.SetCurrentWorkingDirectory(dir);
+                        iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(ModelFileFullName));
 
                         string dir3 = Path.GetDirectoryName(curFileName);
                         if (Directory.Exists(dir3))
@@ -1687,8 +1684,7 @@ namespace CADSecDev
                     {
                         iSldWorks.CloseDoc(curFileName);
 
-                        string dir = Path.GetDirectoryName(ModelFileFullName);
-                        iSldWorks.SetCurrentWorkingDirectory(dir);
+                        iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(ModelFileFullName));
 
                         string dir3 = Path.GetDirectoryName(curFileName);
                         if (Directory.Exists(dir3))
@@ -1723,8 +1719,7 @@ namespace CADSecDev
 
                 }
 
-                string dir4 = Path.GetDirectoryName(ModelFileFullName);
-                iSldWorks.SetCurrentWorkingDirectory(dir4);
+                iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(ModelFileFullName));
                 string dir5 = Path.GetDirectoryName(curFileName);
                 if (Directory.Exists(dir5))
                 {
@@ -1761,8 +1756,7 @@ namespace CADSecDev
             if (swdoc != null)
             {
                 iSldWorks.CloseDoc(SourceDocFullName);
-                string dir1 = Path.GetDirectoryName(DestDocFullName);
-                iSldWorks.SetCurrentWorkingDirectory(dir1);
+                iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
 
                 string dir = Path.GetDirectoryName(SourceDocFullName);
                 if (Directory.Exists(dir))
@@ -1780,8 +1774,7 @@ namespace CADSecDev
             if (swdoc != null)
             {
                 iSldWorks.CloseDoc(SourceDocFullName);
-                string dir2 = Path.GetDirectoryName(DestDocFullName);
-                iSldWorks.SetCurrentWorkingDirectory(dir2);
+                iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
 
                 string dir3 = Path.GetDirectoryName(SourceDocFullName);
                 if (Directory.Exists(dir3))
@@ -1793,8 +1786,7 @@ namespace CADSecDev
             if (File.Exists(FileName))
             {
                 iSldWorks.CloseDoc(SourceDocFullName);
-                string dir2 = Path.GetDirectoryName(DestDocFullName);
-                iSldWorks.SetCurrentWorkingDirectory(dir2);
+                iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
 
                 string dir3 = Path.GetDirectoryName(SourceDocFullName);
                 if (Directory.Exists(dir3))
@@ -1813,8 +1805,7 @@ namespace CADSecDev
                 if (swdoc != null)
                 {
                     iSldWorks.CloseDoc(SourceDocFullName);
-                    string dir2 = Path.GetDirectoryName(DestDocFullName);
-                    iSldWorks.SetCurrentWorkingDirectory(dir2);
+                    iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
 
                     string dir = Path.GetDirectoryName(SourceDocFullName);
                     if (Directory.Exists(dir))
@@ -1836,8 +1827,7 @@ namespace CADSecDev
                 if (File.Exists(FileName))
                 {
                     iSldWorks.CloseDoc(SourceDocFullName);
-                    string dir2 = Path.GetDirectoryName(DestDocFullName);
-                    iSldWorks.SetCurrentWorkingDirectory(dir2);
+                    iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
 
                     string dir = Path.GetDirectoryName(SourceDocFullName);
                     if (Directory.Exists(dir))
@@ -1852,8 +1842,7 @@ namespace CADSecDev
                 if (swdoc != null)
                 {
                     iSldWorks.CloseDoc(SourceDocFullName);
-                    string dir2 = Path.GetDirectoryName(DestDocFullName);
-                    iSldWorks.SetCurrentWorkingDirectory(dir2);
+                    iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
 
                     string dir = Path.GetDirectoryName(SourceDocFullName);
                     if (Directory.Exists(dir))
@@ -1876,8 +1865,7 @@ namespace CADSecDev
             if (swdoc != null)
             {
                 iSldWorks.CloseDoc(SourceDocFullName);
-                string dir2 = Path.GetDirectoryName(DestDocFullName);
-                iSldWorks.SetCurrentWorkingDirectory(dir2);
+                iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
 
                 string dir = Path.GetDirectoryName(SourceDocFullName);
                 if (Directory.Exists(dir))
@@ -1895,8 +1883,7 @@ namespace CADSecDev
             if (swdoc != null)
             {
                 iSldWorks.CloseDoc(SourceDocFullName);
-                string dir2 = Path.GetDirectoryName(DestDocFullName);
-                iSldWorks.SetCurrentWorkingDirectory(dir2);
+                iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
 
                 string dir = Path.GetDirectoryName(SourceDocFullName);
                 if (Directory.Exists(dir))
@@ -1909,8 +1896,7 @@ namespace CADSecDev
             if (File.Exists(FileName))
             {
                 iSldWorks.CloseDoc(SourceDocFullName);
-                string dir2 = Path.GetDirectoryName(DestDocFullName);
-                iSldWorks.SetCurrentWorkingDirectory(dir2);
+                iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(DestDocFullName));
 
                 string dir = Path.GetDirectoryName(SourceDocFullName);
                 if (Directory.Exists(dir))
@@ -2135,8 +2121,7 @@ namespace CADSecDev
                 IModelDoc2 partModel = null;
                 Type = GetType(partname);
                 double[] box11 = new double[6];
-                string dir = Path.GetDirectoryName(partname);
-                iSldWorks.SetCurrentWorkingDirectory(dir);
+                iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(partname));
 
                 if (Type == (int)swDocumentTypes_e.swDocASSEMBLY)
                 {
@@ -2745,8 +2730,7 @@ namespace CADSecDev
                 tempFile = Path.GetFileName(dir1);
                 NamePath = curdir + '\\';
 
-                string newDir = Path.GetDirectoryName(dir1);
-                iSldWorks.SetCurrentWorkingDirectory(newDir);
+                iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(dir1));
                 Configuration conf1 = (Configuration)ModelDoc.GetActiveConfiguration();
                 Component2 rootComp1 = conf1.GetRootComponent();
 
