@@ -97,8 +97,8 @@ namespace CADSecDev
                     if (_iSldWorks == null)
                     {
                         //从SW18一直尝试至SW27
-                        const int clb = 18;
-                        for (int i = clb; i < clb + 10; i++)
+                        const int firstVersion = 18;
+                        for (int i = firstVersion; i < firstVersion + 10; i++)
                         {
                             try
                             {
@@ -188,8 +188,8 @@ namespace CADSecDev
         {
             // This decides by extension only, returning 2 for "sldasm" and 1 for anything else. A
             // name without '.' makes Substring(-1) throw.
-            int num = filename.LastIndexOf('.');
-            string extention = filename.Substring(num).ToLower();
+            int dotIndex = filename.LastIndexOf('.');
+            string extention = filename.Substring(dotIndex).ToLower();
             if (extention.Contains("sldasm"))
             {
                 return 2;
@@ -2120,26 +2120,26 @@ namespace CADSecDev
                 IAssemblyDoc swAss = (IAssemblyDoc)swModel;
                 IModelDoc2 partModel = null;
                 Type = GetType(partname);
-                double[] box11 = new double[6];
+                double[] componentBox = new double[6];
                 iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(partname));
 
                 if (Type == (int)swDocumentTypes_e.swDocASSEMBLY)
                 {
                     IAssemblyDoc item = (IAssemblyDoc)swApp.OpenDoc6(partname, Type, (int)swOpenDocOptions_e.swOpenDocOptions_Silent, "", ref docErr, ref docWarn);
-                    box11 = item.GetBox(2);
+                    componentBox = item.GetBox(2);
                 }
                 else
                 {
                     partModel = (IModelDoc2)swApp.OpenDoc6(partname, Type, (int)swOpenDocOptions_e.swOpenDocOptions_Silent, "", ref docErr, ref docWarn);
-                    box11 = ((IPartDoc)partModel).GetPartBox(true);
+                    componentBox = ((IPartDoc)partModel).GetPartBox(true);
                 }
-                double[] box1 = new double[6];
-                box1 = swAss.GetBox(2);
+                double[] assemblyBox = new double[6];
+                assemblyBox = swAss.GetBox(2);
                 // GetBox and GetPartBox return six values: minimum x, y, z, then maximum x, y, z.
                 // The new component is placed with its centre offset from the assembly's maximum
                 // corner by half its own size on each axis. Example: assembly max x 0.5 and part
                 // width 0.2 gives x = 0.6.
-                bool test = swAss.AddComponent(partname, box1[3] + (box11[3] - box11[0]) / 2, (box1[4] + (box11[4] - box11[1]) / 2), (box1[5] + (box11[5] - box11[2]) / 2));
+                bool test = swAss.AddComponent(partname, assemblyBox[3] + (componentBox[3] - componentBox[0]) / 2, (assemblyBox[4] + (componentBox[4] - componentBox[1]) / 2), (assemblyBox[5] + (componentBox[5] - componentBox[2]) / 2));
                 swApp.CloseDoc(partname);
             }
         }
