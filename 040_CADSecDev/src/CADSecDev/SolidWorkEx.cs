@@ -452,7 +452,7 @@ namespace CADSecDev
             else
             {
                 // The design table is selected by its localised feature name.
-                bool mReturn = model.Extension.SelectByID2("系列零件设计表", "DESIGNTABLE", 0, 0, 0, false, 0, null, 0);
+                model.Extension.SelectByID2("系列零件设计表", "DESIGNTABLE", 0, 0, 0, false, 0, null, 0);
                 swModel.EditDelete();
 
                 #region 删除配置
@@ -637,7 +637,6 @@ namespace CADSecDev
             Boolean mass_kg = false;
 
             int lunitype = 0;
-            Boolean bret = false;
 
 
 
@@ -646,13 +645,13 @@ namespace CADSecDev
             try
             {
                 lunitype = swModelDoc2.Extension.GetUserPreferenceInteger(263, 0);
-                bret = swModelDoc2.Extension.SetUserPreferenceInteger(263, 0, 4);
+                swModelDoc2.Extension.SetUserPreferenceInteger(263, 0, 4);
 
                 lunitype = swModelDoc2.Extension.GetUserPreferenceInteger(261, 0);
-                bret = swModelDoc2.Extension.SetUserPreferenceInteger(261, 0, 0);
+                swModelDoc2.Extension.SetUserPreferenceInteger(261, 0, 0);
 
                 lunitype = swModelDoc2.Extension.GetUserPreferenceInteger(259, 0);
-                bret = swModelDoc2.Extension.SetUserPreferenceInteger(259, 0, 3);
+                swModelDoc2.Extension.SetUserPreferenceInteger(259, 0, 3);
 
                 lunitype = swModelDoc2.Extension.GetUserPreferenceInteger(259, 0);
             }
@@ -2219,14 +2218,14 @@ namespace CADSecDev
             part.EditRebuild3();
             part.ShowConfiguration2(newName);
 
-            CustomPropertyManager swCusPropMgr = (CustomPropertyManager)part.Extension.CustomPropertyManager[newName];
+            CustomPropertyManager swCusPropMgr = part.Extension.CustomPropertyManager[newName];
             if (swCusPropMgr == null)
             {
-                swCusPropMgr = (CustomPropertyManager)part.Extension.CustomPropertyManager[activeConfiurationName];
+                swCusPropMgr = part.Extension.CustomPropertyManager[activeConfiurationName];
             }
             if (swCusPropMgr == null)
             {
-                swCusPropMgr = (CustomPropertyManager)part.Extension.CustomPropertyManager[""];
+                swCusPropMgr = part.Extension.CustomPropertyManager[""];
             }
 
             #region 国标号为空的处理代码：
