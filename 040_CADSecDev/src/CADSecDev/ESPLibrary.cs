@@ -115,13 +115,13 @@ namespace CADSecDev
 			doc.SetUserPreferenceToggle((int)swUserPreferenceToggle_e.swDisplayConfigurationName, true);
 			doc.ViewZoomtofit2();
 			//先存储为零件模板
-			doc.SaveAs2(ESPLPath + PrtdotName, 0, true, true);
+			doc.SaveAs2(ESPLPath + PrtdotName, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, true, true);
 			//另存生标准件大图
 			string tempImgPath = Path.GetTempPath() + (DateTime.Now.Ticks).ToString() + ".jpg";
 			// The picture goes to a file named by the current ticks in the user's temporary
 			// folder, then is copied into place. File.Copy overwrites a preview that already
 			// exists.
-			doc.SaveAs2(tempImgPath, 0, true, true);
+			doc.SaveAs2(tempImgPath, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, true, true);
 			//存储标准件预览图
 			if (File.Exists(tempImgPath))
 			{

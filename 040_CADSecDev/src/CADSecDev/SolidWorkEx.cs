@@ -213,46 +213,46 @@ namespace CADSecDev
                 modelDoc2.ShowNamedView2("*等轴测", 7);
                 modelDoc2.ViewZoomtofit2();
                 string fileName = saveDirectory.TrimEnd('\\') + "\\" + picname[0] + ".jpg";
-                modelDoc2.SaveAs2(fileName, 0, true, true);
+                modelDoc2.SaveAs2(fileName, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, true, true);
                 cutPic(fileName);
 
                 modelDoc2.ShowNamedView2("*前视", 1);
                 modelDoc2.ViewZoomtofit2();
                 fileName = saveDirectory.TrimEnd('\\') + "\\" + picname[1] + ".jpg";
-                modelDoc2.SaveAs2(fileName, 0, true, true);
+                modelDoc2.SaveAs2(fileName, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, true, true);
                 cutPic(fileName);
 
 
                 modelDoc2.ShowNamedView2("*上视", 5);
                 modelDoc2.ViewZoomtofit2();
                 fileName = saveDirectory.TrimEnd('\\') + "\\" + picname[2] + ".jpg";
-                modelDoc2.SaveAs2(fileName, 0, true, true);
+                modelDoc2.SaveAs2(fileName, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, true, true);
                 cutPic(fileName);
 
                 modelDoc2.ShowNamedView2("*下视", 6);
                 modelDoc2.ViewZoomtofit2();
                 fileName = saveDirectory.TrimEnd('\\') + "\\" + picname[3] + ".jpg";
-                modelDoc2.SaveAs2(fileName, 0, true, true);
+                modelDoc2.SaveAs2(fileName, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, true, true);
                 cutPic(fileName);
 
 
                 modelDoc2.ShowNamedView2("*左视", 3);
                 modelDoc2.ViewZoomtofit2();
                 fileName = saveDirectory.TrimEnd('\\') + "\\" + picname[4] + ".jpg";
-                modelDoc2.SaveAs2(fileName, 0, true, true);
+                modelDoc2.SaveAs2(fileName, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, true, true);
                 cutPic(fileName);
 
                 modelDoc2.ShowNamedView2("*右视", 4);
                 modelDoc2.ViewZoomtofit2();
                 fileName = saveDirectory.TrimEnd('\\') + "\\" + picname[5] + ".jpg";
-                modelDoc2.SaveAs2(fileName, 0, true, true);
+                modelDoc2.SaveAs2(fileName, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, true, true);
                 cutPic(fileName);
 
 
                 modelDoc2.ShowNamedView2("*后视", 2);
                 modelDoc2.ViewZoomtofit2();
                 fileName = saveDirectory.TrimEnd('\\') + "\\" + picname[6] + ".jpg";
-                modelDoc2.SaveAs2(fileName, 0, true, true);
+                modelDoc2.SaveAs2(fileName, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, true, true);
                 cutPic(fileName);
 
 
@@ -1560,7 +1560,7 @@ namespace CADSecDev
                 int model_type = ModelDoc.GetType();
                 string extn = (model_type == (int)(swDocumentTypes_e.swDocASSEMBLY)) ? ".sldasm" : ".sldprt";
                 string fullpath = saveFile + extn;
-                ModelDoc.SaveAs2(fullpath, 0, true, true);
+                ModelDoc.SaveAs2(fullpath, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, true, true);
                 bool sho = ModelDoc.ShowFeatureErrorDialog;
             }
             catch (Exception ex)
