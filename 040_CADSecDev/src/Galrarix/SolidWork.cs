@@ -453,8 +453,8 @@ namespace Galrarix
             // the file.
             IModelDoc2 part = null;
             int type = GetType(modelFilePath);
-            int options = 0;
-            int errors = 0;
+            int docErr = 0;
+            int docWarn = 0;
 
             // Closes everything first so the file opens fresh and no other open document receives
             // the edits.
@@ -463,7 +463,7 @@ namespace Galrarix
             try
             {
                 part = iSldWorks.OpenDoc6(modelFilePath, type,
-                    (int)swOpenDocOptions_e.swOpenDocOptions_Silent, "", ref options, ref errors);
+                    (int)swOpenDocOptions_e.swOpenDocOptions_Silent, "", ref docErr, ref docWarn);
 
             }
             catch (Exception exc)
@@ -479,7 +479,7 @@ namespace Galrarix
             // A failed silent open returns null without throwing, so it is reported here.
             if (part == null)
             {
-                throw new Exception("---错误----------" + modelFilePath + " errors=" + options);
+                throw new Exception("---错误----------" + modelFilePath + " errors=" + docErr);
             }
             string filePath = part.GetPathName();
 
@@ -560,8 +560,8 @@ namespace Galrarix
 
             IModelDoc2 part = null;
             int type = GetType(fileName);
-            int options = 0;
-            int errors = 0;
+            int docErr = 0;
+            int docWarn = 0;
 
 
             string oldConfigName;
@@ -571,7 +571,7 @@ namespace Galrarix
             try
             {
                 part = iSldWorks.OpenDoc6(fileName, type,
-                    (int)swOpenDocOptions_e.swOpenDocOptions_Silent, "", ref options, ref errors);
+                    (int)swOpenDocOptions_e.swOpenDocOptions_Silent, "", ref docErr, ref docWarn);
 
             }
             catch (Exception exc)
@@ -579,14 +579,14 @@ namespace Galrarix
                 throw new Exception("---错误----------" + exc.StackTrace);
             }
             ModelDoc = part;
-            // Error 128 and warnings 8192 or 1 are the codes this method treats as "already open"
+            // Warning 128 and errors 8192 or 1 are the codes this method treats as "already open"
             // and "saved in a newer version".
-            if (errors == 128)
+            if (docWarn == 128)
             {
                 throw new Exception("该文件已打开，请关闭后再试！");
             }
-            else if (options == 8192
-                || options == 1)
+            else if (docErr == 8192
+                || docErr == 1)
             {
                 throw new Exception("该模型为未来版本的模型，请用更高版本SolidWorks打开！");
             }
@@ -820,17 +820,17 @@ namespace Galrarix
                     {
                         throw new Exception("请检查数据库中模型文件名称和实际名称是否一致:" + pg.PartName + ".sldprt");
                     }
-                    part = iSldWorks.OpenDoc6(partModelFile, 1, 0, "", ref options, ref errors);
-                    if (errors == 128)
+                    part = iSldWorks.OpenDoc6(partModelFile, 1, 0, "", ref docErr, ref docWarn);
+                    if (docWarn == 128)
                     {
                         throw new Exception("该文件已打开，请关闭后再试！");
                     }
-                    else if (options == 8192
-                        || options == 1)
+                    else if (docErr == 8192
+                        || docErr == 1)
                     {
                         throw new Exception("该模型为未来版本的模型，请用更高版本SolidWorks打开！");
                     }
-                    if (part == null) throw new Exception("---错误----------" + partModelFile + " errors=" + options);
+                    if (part == null) throw new Exception("---错误----------" + partModelFile + " errors=" + docErr);
 
                     // All dimensions are set first, then suppression changes, per the note above.
                     foreach (DimensionParamValue item in pg.PartParams)
@@ -878,17 +878,17 @@ namespace Galrarix
                 Thread.Sleep(200);
                 // Reopens the assembly so it picks up the part files just saved.
                 part = iSldWorks.OpenDoc6(fileName, type,
-                   (int)swOpenDocOptions_e.swOpenDocOptions_Silent, "", ref options, ref errors);
-                if (errors == 128)
+                   (int)swOpenDocOptions_e.swOpenDocOptions_Silent, "", ref docErr, ref docWarn);
+                if (docWarn == 128)
                 {
                     throw new Exception("该文件已打开，请关闭后再试！");
                 }
-                else if (options == 8192
-                    || options == 1)
+                else if (docErr == 8192
+                    || docErr == 1)
                 {
                     throw new Exception("该模型为未来版本的模型，请用更高版本SolidWorks打开！");
                 }
-                if (part == null) throw new Exception("---错误----------" + fileName + " errors=" + options);
+                if (part == null) throw new Exception("---错误----------" + fileName + " errors=" + docErr);
 
 
 
