@@ -820,7 +820,7 @@ namespace Galrarix
                     {
                         throw new Exception("请检查数据库中模型文件名称和实际名称是否一致:" + pg.PartName + ".sldprt");
                     }
-                    part = iSldWorks.OpenDoc6(partModelFile, 1, 0, "", ref docErr, ref docWarn);
+                    part = iSldWorks.OpenDoc6(partModelFile, (int)swDocumentTypes_e.swDocPART, 0, "", ref docErr, ref docWarn);
                     if (docWarn == 128)
                     {
                         throw new Exception("该文件已打开，请关闭后再试！");
