@@ -333,11 +333,11 @@ namespace Galrarix
             int LeftRow = picture.TriggerThresholdRowAtLeft(5);
             int RightRow = picture.TriggerThresholdRowAtRight(5);
             // Adds a 10 px margin on every side, then clamps to the image bounds.
-            int i = 10;
-            TopRow = TopRow - i;
-            BottomRow = BottomRow + i;
-            LeftRow = LeftRow - i;
-            RightRow = RightRow + i;
+            int margin = 10;
+            TopRow = TopRow - margin;
+            BottomRow = BottomRow + margin;
+            LeftRow = LeftRow - margin;
+            RightRow = RightRow + margin;
             TopRow = TopRow > 0 ? TopRow : 0;
             LeftRow = LeftRow > 0 ? LeftRow : 0;
             BottomRow = BottomRow < picture.bmp.Height ? BottomRow : picture.bmp.Height;
@@ -353,8 +353,8 @@ namespace Galrarix
 
             //裁切成正方形
             int imgheight = 0;
-            Bitmap bmp3 = null;
-            Bitmap bmp4 = null;
+            Bitmap croppedBmp = null;
+            Bitmap resizedBmp = null;
 
             int width = RightRow - LeftRow;
             int height = BottomRow - TopRow;
@@ -425,18 +425,18 @@ namespace Galrarix
             imgheight = RightRow - LeftRow > BottomRow - TopRow ? RightRow - LeftRow : BottomRow - TopRow;
             try
             {
-                bmp3 = picture.Cut(picture.bmp, LeftRow, TopRow, imgheight, imgheight);
-                bmp4 = picture.Resize(bmp3, 300, 300, 0);
+                croppedBmp = picture.Cut(picture.bmp, LeftRow, TopRow, imgheight, imgheight);
+                resizedBmp = picture.Resize(croppedBmp, 300, 300, 0);
                 // The source bitmap is disposed before saving, so the file it was loaded from can be
                 // overwritten.
                 picture.bmp.Dispose();
 
-                bmp4.Save(fileName);
+                resizedBmp.Save(fileName);
             }
             finally
             {
-                if (bmp3 != null) bmp3.Dispose();
-                if (bmp4 != null) bmp4.Dispose();
+                if (croppedBmp != null) croppedBmp.Dispose();
+                if (resizedBmp != null) resizedBmp.Dispose();
                 picture.bmp.Dispose();
             }
         }
