@@ -596,7 +596,7 @@ namespace Galrarix
             oldConfigName = "";
             if (part != null)
             {
-                oldConfigName = ((IConfiguration)part.ConfigurationManager.ActiveConfiguration).Name;
+                oldConfigName = part.ConfigurationManager.ActiveConfiguration.Name;
             }
             else
             {
@@ -677,7 +677,7 @@ namespace Galrarix
                         // Display renames the current active configuration to pv2.Value, so later
                         // steps and property lookups must use the active name.
                         case DimensionParamType.Display:
-                            string newName = ((IConfiguration)part.ConfigurationManager.ActiveConfiguration).Name;
+                            string newName = part.ConfigurationManager.ActiveConfiguration.Name;
                             part.EditConfiguration3(newName, pv2.Value, "", "", 32);//修改配置
                             break;
                     }
@@ -857,7 +857,7 @@ namespace Galrarix
                             case DimensionParamType.Formula:
                                 break;
                             case DimensionParamType.Display:
-                                string newName = ((IConfiguration)part.ConfigurationManager.ActiveConfiguration).Name;
+                                string newName = part.ConfigurationManager.ActiveConfiguration.Name;
                                 part.EditConfiguration3(newName, item.Value, "", "", 32);//修改配置
                                 break;
                         }
@@ -1005,7 +1005,7 @@ namespace Galrarix
             foreach (string swConfigName in sNames)
             {
                 configuration = part.IGetConfigurationByName(swConfigName);
-                Component2 rootComponent = (Component2)configuration.IGetRootComponent2();
+                Component2 rootComponent = configuration.IGetRootComponent2();
 
 
                 //获取根零组件下的子组件
@@ -1051,7 +1051,7 @@ namespace Galrarix
             foreach (string swConfigName in sNames)
             {
                 configuration = part.IGetConfigurationByName(swConfigName);
-                Component2 RootComponent = (Component2)configuration.IGetRootComponent2();
+                Component2 RootComponent = configuration.IGetRootComponent2();
 
                 //获取根零组件下的子组件
                 object[] vChildComp = (object[])RootComponent.GetChildren();
@@ -1137,7 +1137,7 @@ namespace Galrarix
             foreach (string swConfigName in sNames)
             {
                 configuration = part.IGetConfigurationByName(swConfigName);
-                Component2 rootComponent = (Component2)configuration.IGetRootComponent2();
+                Component2 rootComponent = configuration.IGetRootComponent2();
 
                 Component2[] vChildComp = (Component2[])rootComponent.GetChildren();
                 foreach (Component2 swChildComp in vChildComp)
@@ -1199,7 +1199,7 @@ namespace Galrarix
                 dValue = dValue / 1000;
             }
 
-            int iStatus = dim.SetSystemValue2(dValue, (int)swSetValueInConfiguration_e.swSetValue_InThisConfiguration);
+            dim.SetSystemValue2(dValue, (int)swSetValueInConfiguration_e.swSetValue_InThisConfiguration);
         }
 
         /// <summary>
