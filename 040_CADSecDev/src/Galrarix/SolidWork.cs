@@ -1018,10 +1018,10 @@ namespace Galrarix
                     // Tries suffixes -0 to -99 and stops as soon as the name ends in ">", so only
                     // one trailing "-N" is rewritten even when the base name has its own dash and
                     // digit.
-                    for (int i77 = 0; i77 < 100; i77++)
+                    for (int i = 0; i < 100; i++)
                     {
-                        string strReplace = "-" + i77.ToString();
-                        string strReplace2 = "<" + i77.ToString() + ">";
+                        string strReplace = "-" + i.ToString();
+                        string strReplace2 = "<" + i.ToString() + ">";
                         if (compName.EndsWith(strReplace))
                         {
                             compName = compName.Remove(compName.Length - strReplace.Length);
@@ -1059,10 +1059,10 @@ namespace Galrarix
                 {
                     Component2 swChildComp = (Component2)obj;
                     string compName = swChildComp.Name2;
-                    for (int i77 = 0; i77 < 100; i77++)
+                    for (int i = 0; i < 100; i++)
                     {
-                        string strReplace = "-" + i77.ToString();
-                        string strReplace2 = "<" + i77.ToString() + ">";
+                        string strReplace = "-" + i.ToString();
+                        string strReplace2 = "<" + i.ToString() + ">";
                         if (compName.EndsWith(strReplace))
                         {
                             compName = compName.Remove(compName.Length - strReplace.Length);
@@ -1143,10 +1143,10 @@ namespace Galrarix
                 foreach (Component2 swChildComp in vChildComp)
                 {
                     string compName = swChildComp.Name2;
-                    for (int i77 = 0; i77 < 100; i77++)
+                    for (int i = 0; i < 100; i++)
                     {
-                        string strReplace = "-" + i77.ToString();
-                        string strReplace2 = "<" + i77.ToString() + ">";
+                        string strReplace = "-" + i.ToString();
+                        string strReplace2 = "<" + i.ToString() + ">";
                         if (compName.EndsWith(strReplace))
                         {
                             compName = compName.Remove(compName.Length - strReplace.Length);
