@@ -1611,10 +1611,10 @@ namespace CADSecDev
                 ModelDoc.Save();
                 string curFileName = ModelDoc.GetPathName();
                 int curModelType = ModelDoc.GetType();
-                string ext = ModelFileFullName;
+                string targetPath = ModelFileFullName;
                 // If the target already exists, the source document is closed and its whole
                 // directory is deleted before the error text is returned.
-                if (File.Exists(ext))
+                if (File.Exists(targetPath))
                 {
                     iSldWorks.CloseDoc(curFileName);
 
@@ -1625,7 +1625,7 @@ namespace CADSecDev
                     {
                         DelectDir(dir);
                     }
-                    rtnErrInfo = "目标文件已存在，转存失败！" + ext;
+                    rtnErrInfo = "目标文件已存在，转存失败！" + targetPath;
                     return rtnErrInfo;
                 }
                 // A part is saved directly. The source file is deleted only when the save reports
@@ -2722,14 +2722,14 @@ namespace CADSecDev
             int docWarn = 0;
             try
             {
-                string dir1 = ModelDoc.GetPathName();
-                int type = GetType(dir1);
+                string modelPath = ModelDoc.GetPathName();
+                int type = GetType(modelPath);
 
                 string curdir = Path.GetDirectoryName(MasterFileNameNE);
-                tempFile = Path.GetFileName(dir1);
+                tempFile = Path.GetFileName(modelPath);
                 NamePath = curdir + '\\';
 
-                iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(dir1));
+                iSldWorks.SetCurrentWorkingDirectory(Path.GetDirectoryName(modelPath));
                 Configuration conf1 = (Configuration)ModelDoc.GetActiveConfiguration();
                 Component2 rootComp1 = conf1.GetRootComponent();
 
@@ -2747,7 +2747,7 @@ namespace CADSecDev
                     bool bret = model.Extension.SaveAs(tempFile1, (int)swSaveAsVersion_e.swSaveAsCurrentVersion, (int)swSaveAsOptions_e.swSaveAsOptions_Silent, null, ref nErrs_AccessMode, ref nWarns_AccessMode);
                     if (!bret) throw new Exception("文件转存，存在异常！");
 
-                    iSldWorks.CloseDoc(dir1);
+                    iSldWorks.CloseDoc(modelPath);
                     iSldWorks.CloseDoc(tempFile1);
 
                     iSldWorks.SetCurrentWorkingDirectory(curdir);

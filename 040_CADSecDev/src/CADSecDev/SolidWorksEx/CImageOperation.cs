@@ -119,8 +119,8 @@ namespace CADSecDev.SolidWorksEx
         /// <param name="height">保留的图片高度</param>
         public Bitmap Cut(Bitmap bmp, int startX, int startY, int width, int height)
         {
-            int wid = bmp.Width;
-            int hit = bmp.Height;
+            int bmpWidth = bmp.Width;
+            int bmpHeight = bmp.Height;
 
             if (startX < 0)
             {
@@ -130,17 +130,17 @@ namespace CADSecDev.SolidWorksEx
             {
                 startY = 0;
             }
-            if (startX > wid || startY > hit)
+            if (startX > bmpWidth || startY > bmpHeight)
             {
                 throw new Exception("裁切图片参数输入错误！");
             }
-            if (startX + width > wid)
+            if (startX + width > bmpWidth)
             {
-                width = wid - startX;
+                width = bmpWidth - startX;
             }
-            if (startY + height > hit)
+            if (startY + height > bmpHeight)
             {
-                height = hit - startY;
+                height = bmpHeight - startY;
             }
             try
             {
