@@ -49,9 +49,9 @@ namespace QuaviLor.Cad3D
 
             // F returns the signed volume error at a trial value. Each call changes and rebuilds
             // the model, so F is the costly step that both loop limits bound.
-            double F(double by)
+            double F(double x)
             {
-                return GetVolumeAtDimension(cad, model, fullDimName, by) - targetVolumeMm3;
+                return GetVolumeAtDimension(cad, model, fullDimName, x) - targetVolumeMm3;
             }
 
             // A zero or negative start value is raised to 1e-6, so trial values start positive.
@@ -206,8 +206,7 @@ namespace QuaviLor.Cad3D
                     // The previous dimension's restore in finally has no rebuild of its own. It
                     // takes effect in this rebuild, so newV differs from the base only by the
                     // current nudge.
-                    var perturbV = originalV + perturbationMm;
-                    cad.SetDimension(model, fullName, perturbV);
+                    cad.SetDimension(model, fullName, originalV + perturbationMm);
                     cad.RebuildPart(model);
                     double newV = cad.GetPartSolidVolume(model);
                     // Change per mm. For example, 1000 mm³ rising to 1007 mm³ gives
