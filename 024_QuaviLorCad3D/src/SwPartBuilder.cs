@@ -109,8 +109,8 @@ namespace QuaviLor.Cad3D
 
             // The template is resolved once, before any attempt, and every run reuses the same
             // path.
-            string tplayer = FindPartTemplate(sw);
-            if (string.IsNullOrEmpty(tplayer))
+            string templatePath = FindPartTemplate(sw);
+            if (string.IsNullOrEmpty(templatePath))
             {
                 r.Errors.Add("找不到零件模板（.prtdot）。请在 SolidWorks 的「工具 > 选项 > 系统选项 > 文件位置 > 文件模板」里配好零件模板。");
                 return r;
@@ -134,7 +134,7 @@ namespace QuaviLor.Cad3D
                 // A false result here stops every remaining attempt, and only the errors and
                 // warnings of this run are reported. Runs closed earlier contribute nothing to the
                 // result.
-                bool ok = run.Execute(recipe, tplayer, onStep);
+                bool ok = run.Execute(recipe, templatePath, onStep);
                 r.Attempts = attempt + 1;
                 if (!ok)
                 {
@@ -229,18 +229,18 @@ namespace QuaviLor.Cad3D
             // then the remaining warnings.
             if (r.SkippedCuts > 0)
             {
-                var leftNote = new StringBuilder();
-                leftNote.Append("零件本身建成了（" + r.FeatureCount + " 个特征、" + r.ActualVolume.ToString("0.###")
+                var cutNote = new StringBuilder();
+                cutNote.Append("零件本身建成了（" + r.FeatureCount + " 个特征、" + r.ActualVolume.ToString("0.###")
                     + " mm³），但有 " + r.SkippedCuts + " 刀切除没建出来 —— 那几处不会有孔，其余部分都是对的。");
                 // One indented line is added per note the run recorded for a rejected cut.
-                for (int i = 0; i < best.SkippedCutNotes.Count; i++) leftNote.AppendLine().Append("  · ").Append(best.SkippedCutNotes[i]);
-                leftNote.AppendLine();
-                leftNote.Append("SolidWorks 拒绝一刀切除，通常是「这一刀没有材料可切」（孔跑到零件外面、孔比所在那段料还大、"
+                for (int i = 0; i < best.SkippedCutNotes.Count; i++) cutNote.AppendLine().Append("  · ").Append(best.SkippedCutNotes[i]);
+                cutNote.AppendLine();
+                cutNote.Append("SolidWorks 拒绝一刀切除，通常是「这一刀没有材料可切」（孔跑到零件外面、孔比所在那段料还大、"
                     + "或者与前面某刀完全重合）。按上面每一句说的改一个数，再生成一次；也可以先在 SolidWorks 里手工把这几处挖出来用着"
                     + " —— 失败的那一刀会在特征树里留下一张草图（画的就是它本来要挖的截面），选中它直接拉一个切除就行。");
                 // This goes at the front so the missing holes are read before any volume
                 // discussion.
-                r.Warnings.Insert(0, leftNote.ToString());
+                r.Warnings.Insert(0, cutNote.ToString());
             }
             if (r.SkippedCorners > 0)
             {
