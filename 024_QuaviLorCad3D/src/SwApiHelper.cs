@@ -301,7 +301,7 @@ namespace QuaviLor.Cad3D
             {
                 // 顺序：激活视图 → ShowNamedView2 切到目标方向 → ViewZoomtofit2 适配 → 切换显示模式
                 try { if (view != null) view.Activate(); } catch { }
-                // The -1 tells SwiftNamedView2 to pick the view by name rather than by id. Each
+                // The -1 tells ShowNamedView2 to pick the view by name rather than by id. Each
                 // step is wrapped on its own, so a failing orientation still leaves zoom, mode
                 // change and capture to run.
                 try { doc.ShowNamedView2(orientationToken, -1); } catch { }
@@ -1263,17 +1263,17 @@ namespace QuaviLor.Cad3D
                         info.SurfaceType = "Cone";
                         try
                         {
-                            double[] cydevex = ToDoubleArray(surf.ConeParams2);
+                            double[] coneParams = ToDoubleArray(surf.ConeParams2);
                             // Ten values are needed. The three radii or positions are scaled to
                             // mm, the direction stays unitless, and the last value is kept in
                             // radians as the half angle.
-                            if (cydevex != null && cydevex.Length >= 10)
+                            if (coneParams != null && coneParams.Length >= 10)
                             {
-                                info.ConeBaseRadiusMm = cydevex[0] * 1000.0;
-                                info.ConeTopRadiusMm = cydevex[1] * 1000.0;
-                                info.CenterX = cydevex[3] * 1000.0; info.CenterY = cydevex[4] * 1000.0; info.CenterZ = cydevex[5] * 1000.0;
-                                info.AxisX = cydevex[6]; info.AxisY = cydevex[7]; info.AxisZ = cydevex[8];
-                                info.ConeHalfAngleRad = cydevex[9];
+                                info.ConeBaseRadiusMm = coneParams[0] * 1000.0;
+                                info.ConeTopRadiusMm = coneParams[1] * 1000.0;
+                                info.CenterX = coneParams[3] * 1000.0; info.CenterY = coneParams[4] * 1000.0; info.CenterZ = coneParams[5] * 1000.0;
+                                info.AxisX = coneParams[6]; info.AxisY = coneParams[7]; info.AxisZ = coneParams[8];
+                                info.ConeHalfAngleRad = coneParams[9];
                             }
                         }
                         catch { }
