@@ -120,8 +120,7 @@ namespace QuaviLor.Cad3D
 
                 // GetDocuments hands back a COM array of every open document. When it is not an
                 // array (for example, nothing is open), the method reports "not open".
-                object docsObj = _swApp.GetDocuments();
-                Array docs = docsObj as Array;
+                Array docs = _swApp.GetDocuments() as Array;
                 if (docs == null) return null;
 
                 foreach (object d in docs)
@@ -233,8 +232,7 @@ namespace QuaviLor.Cad3D
             IPartDoc part = GetPartDoc(doc);
             if (part == null) throw new Exception("当前文档不是零件文档");
 
-            object bodiesObj = part.GetBodies2((int)swBodyType_e.swSolidBody, true);
-            Array bodies = bodiesObj as Array;
+            Array bodies = part.GetBodies2((int)swBodyType_e.swSolidBody, true) as Array;
             if (bodies == null || bodies.Length == 0) throw new Exception("零件无实体");
 
             // The body list is copied into a plain object[] because AddBodies takes an object
@@ -482,13 +480,12 @@ namespace QuaviLor.Cad3D
                                 // (case-insensitive), index 0 is kept: the first standard or named
                                 // view in walk order.
                                 int keepIdx = 0;
-                                string want = orient;
                                 for (int i = 0; i < allViews.Count; i++)
                                 {
                                     string oname = "";
                                     try { oname = allViews[i].GetOrientationName(); } catch { }
                                     if (!string.IsNullOrEmpty(oname) &&
-                                        string.Equals(oname, want, StringComparison.OrdinalIgnoreCase))
+                                        string.Equals(oname, orient, StringComparison.OrdinalIgnoreCase))
                                     {
                                         keepIdx = i;
                                         break;
@@ -990,8 +987,7 @@ namespace QuaviLor.Cad3D
                 IModelDoc2 existing = null;
                 try
                 {
-                    object docsObj = _swApp.GetDocuments();
-                    Array docs = docsObj as Array;
+                    Array docs = _swApp.GetDocuments() as Array;
                     if (docs != null)
                     {
                         foreach (object d in docs)
@@ -1169,12 +1165,10 @@ namespace QuaviLor.Cad3D
             var part = GetPartDoc(doc);
             if (part == null) throw new Exception("当前文档不是零件文档");
 
-            object bodiesObj = part.GetBodies2((int)swBodyType_e.swSolidBody, true);
-            Array bodies = bodiesObj as Array;
+            Array bodies = part.GetBodies2((int)swBodyType_e.swSolidBody, true) as Array;
             if (bodies == null || bodies.Length == 0) throw new Exception("零件无实体");
 
-            object bodyObj = bodies.GetValue(0);
-            var body = bodyObj as IBody2;
+            var body = bodies.GetValue(0) as IBody2;
             if (body == null) throw new Exception("无法获取实体 Body2");
 
             // GetFaces 返回 COM SAFEARRAY，按 Array 处理；取不到时返回空列表。
