@@ -509,7 +509,7 @@ namespace QuaviLor.Cad3D
                     // A failing Open does not end the call by itself; the catch first looks for
                     // the part in memory.
                     bp = _session.Parts.Open(filePath, out var loadStatus);
-                    if (loadStatus != null) ((NXOpen.TransientObject)loadStatus).Dispose();
+                    if (loadStatus != null) loadStatus.Dispose();
                 }
                 catch (Exception ex)
                 {
@@ -544,7 +544,7 @@ namespace QuaviLor.Cad3D
                 {
                     // Reopen 返回重载后的部件
                     var reopened = bp.Reopen(BasePart.CloseWholeTree.False, BasePart.CloseModified.CloseModified, null, out var reopenReport);
-                    if (reopenReport != null) ((NXOpen.TransientObject)reopenReport).Dispose();
+                    if (reopenReport != null) reopenReport.Dispose();
                     // Reopen may return a different part object, which replaces bp for the display
                     // and work-part steps below.
                     if (reopened != null) bp = reopened;
@@ -560,7 +560,7 @@ namespace QuaviLor.Cad3D
             {
                 // 设置为显示零件；无界面会话上 workPart 常为空，SetDisplay 仍便于后续扫描/读取体积（重载/TC 直开内存中的零件后）。
                 _session.Parts.SetDisplay(bp, true, true, out var dispStatus);
-                if (dispStatus != null) ((NXOpen.TransientObject)dispStatus).Dispose();
+                if (dispStatus != null) dispStatus.Dispose();
             }
             catch
             {
@@ -570,7 +570,7 @@ namespace QuaviLor.Cad3D
             RefreshWorkPart();
             // Prefers bp over the session's work part, which is used only when bp is not a Part.
             _workPart = bp as NXOpen.Part ?? _session.Parts.Work;
-            return (object)_workPart;
+            return _workPart;
             });
         }
 
@@ -722,7 +722,7 @@ namespace QuaviLor.Cad3D
                 // 同时保存组件，保存后不关闭零件。
                 // 返回 PartSaveStatus：内含一次性句柄，需立即 Dispose，否则数量巨大时句柄池枯竭
                 var st = part.Save(BasePart.SaveComponents.True, BasePart.CloseAfterSave.False);
-                if (st != null) ((NXOpen.TransientObject)st).Dispose();
+                if (st != null) st.Dispose();
             });
         }
 
@@ -1266,7 +1266,7 @@ namespace QuaviLor.Cad3D
                 try
                 {
                     _session.Parts.SaveAll(out bool saveComponents, out NXOpen.PartSaveStatus status);
-                    if (status != null) ((NXOpen.TransientObject)status).Dispose();
+                    if (status != null) status.Dispose();
                     return true;
                 }
                 catch { return false; }
@@ -1284,7 +1284,7 @@ namespace QuaviLor.Cad3D
                 try
                 {
                     _session.Parts.SaveAll(out bool saveComponents, out NXOpen.PartSaveStatus status);
-                    if (status != null) ((NXOpen.TransientObject)status).Dispose();
+                    if (status != null) status.Dispose();
                     return true;
                 }
                 catch { return false; }
@@ -1385,7 +1385,7 @@ namespace QuaviLor.Cad3D
                                     // Reopening needs a readable FullPath on a BasePart model; any
                                     // failure leaves part null and yields the no-part message.
                                     part = _session.Parts.Open(mp, out var mpStatus) as NXOpen.Part;
-                                    if (mpStatus != null) ((NXOpen.TransientObject)mpStatus).Dispose();
+                                    if (mpStatus != null) mpStatus.Dispose();
                                 }
                             }
                         }
