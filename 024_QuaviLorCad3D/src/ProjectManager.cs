@@ -204,25 +204,25 @@ namespace QuaviLor.Cad3D
                 // The full-name pass needs the key to be unique only on the saved side. Two scan
                 // rows with the same normalized full name can therefore take settings from the
                 // same saved entry.
-                if (byFull.TryGetValue(scanFullNorm, out var fl)
-                    && fl.Count == 1)
-                    match = fl[0];
+                if (byFull.TryGetValue(scanFullNorm, out var fullBucket)
+                    && fullBucket.Count == 1)
+                    match = fullBucket[0];
 
                 // ②b DimShortName 精确匹配（仅在 scan 和 saved 两边都无其他同短名尺寸时安全）
                 if (match == null
                     && !string.IsNullOrEmpty(result.DimShortName)
-                    && scanCount.TryGetValue(result.DimShortName, out int fullScanC)
-                    && fullScanC == 1
-                    && byShort.TryGetValue(result.DimShortName, out var fls)
-                    && fls.Count == 1)
-                    match = fls[0];
+                    && scanCount.TryGetValue(result.DimShortName, out int shortScanCount)
+                    && shortScanCount == 1
+                    && byShort.TryGetValue(result.DimShortName, out var shortBucket)
+                    && shortBucket.Count == 1)
+                    match = shortBucket[0];
 
                 // ②c 规范化缩写匹配（自动剥离 @ 及其后缀再比较）
                 // 解决扫描缩写 "D1" ↔ saved 缩写 "D1@4.SLDPRT"(剥离后也为 "D1") 不一致问题
                 if (match == null
                     && !string.IsNullOrEmpty(result.DimShortName)
-                    && scanNormCount.TryGetValue(NormalizeDimShortName(result.DimShortName), out int normScanC)
-                    && normScanC == 1)
+                    && scanNormCount.TryGetValue(NormalizeDimShortName(result.DimShortName), out int normScanCount)
+                    && normScanCount == 1)
                 {
                     string scanNorm = NormalizeDimShortName(result.DimShortName);
                     if (!string.IsNullOrEmpty(scanNorm)
