@@ -43,8 +43,7 @@ namespace QuaviLor.Cad3D
             proj.FileType = FileTypeTag;
             proj.SchemaVersion = SchemaVersion;
 
-            string json = JsonConvert.SerializeObject(proj, Formatting.Indented);
-            File.WriteAllText(path, json);
+            File.WriteAllText(path, JsonConvert.SerializeObject(proj, Formatting.Indented));
         }
 
         /// <summary>加载工程并校验 FileType 匹配。</summary>
@@ -53,10 +52,9 @@ namespace QuaviLor.Cad3D
             if (!File.Exists(path))
                 throw new FileNotFoundException("工程文件不存在：" + path);
 
-            string text = File.ReadAllText(path);
             // The result is null when the text holds no JSON object, for example an empty file,
             // and the check below turns that into InvalidDataException.
-            var proj = JsonConvert.DeserializeObject<ForgingProject>(text);
+            var proj = JsonConvert.DeserializeObject<ForgingProject>(File.ReadAllText(path));
             if (proj == null)
                 throw new InvalidDataException("工程文件解析失败（内容为空或格式错误）。");
 
