@@ -91,8 +91,8 @@ namespace QuaviLor.Cad3D
         /// FileType and SchemaVersion start at fixed values, so every new project carries them when
         /// saved.
         /// </summary>
-        public string FileType { get; set; } = "LengdunForgingProject";
-        public int SchemaVersion { get; set; } = 1;
+        public string FileType { get; set; } = ProjectManager.FileTypeTag;
+        public int SchemaVersion { get; set; } = ProjectManager.SchemaVersion;
         public string ProjectName { get; set; } = "";
         public string CadType { get; set; } = "SolidWorks";
         public string Remark { get; set; } = "";
