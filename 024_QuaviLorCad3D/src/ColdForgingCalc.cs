@@ -57,8 +57,7 @@ namespace QuaviLor.Cad3D
         /// <summary>圆台绕轴旋转体积（V=π/3×(r1²+r1r2+r2²)×h）。</summary>
         public static double FrustumRevolveVolume(double r1, double r2, double h)
         {
-            double hh = Math.Abs(h);
-            return Math.PI / 3 * (r1 * r1 + r1 * r2 + r2 * r2) * hh;
+            return Math.PI / 3 * (r1 * r1 + r1 * r2 + r2 * r2) * Math.Abs(h);
         }
 
         /// <summary>
