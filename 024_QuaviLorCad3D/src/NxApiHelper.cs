@@ -1378,14 +1378,14 @@ namespace QuaviLor.Cad3D
                         {
                             if (model is NXOpen.BasePart bp)
                             {
-                                string mp = "";
-                                try { mp = bp.FullPath; } catch { }
-                                if (!string.IsNullOrEmpty(mp))
+                                string modelPath = "";
+                                try { modelPath = bp.FullPath; } catch { }
+                                if (!string.IsNullOrEmpty(modelPath))
                                 {
                                     // Reopening needs a readable FullPath on a BasePart model; any
                                     // failure leaves part null and yields the no-part message.
-                                    part = _session.Parts.Open(mp, out var mpStatus) as NXOpen.Part;
-                                    if (mpStatus != null) mpStatus.Dispose();
+                                    part = _session.Parts.Open(modelPath, out var loadStatus) as NXOpen.Part;
+                                    if (loadStatus != null) loadStatus.Dispose();
                                 }
                             }
                         }
