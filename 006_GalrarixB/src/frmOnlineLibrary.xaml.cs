@@ -109,30 +109,30 @@ namespace Galrarix.B
         {
             dynamic doc = sender;
             var element = doc.Document.activeElement;
-            string s = element.ToString();
+            string link = element.ToString();
             // The active element's string form is used as the link target. An "/item" path is
             // tagged with the marker in the same way as Wb1_Navigating before being handed to the
             // product card.
-            if (s.Contains("/item"))
+            if (link.Contains("/item"))
             {
-                if (!s.Contains("from=sjb.webbrowser"))
+                if (!link.Contains("from=sjb.webbrowser"))
                 {
-                    if (s.IndexOf("?") > 0)
+                    if (link.IndexOf("?") > 0)
                     {
-                        s += "&from=sjb.webbrowser";
+                        link += "&from=sjb.webbrowser";
                     }
                     else
                     {
-                        s += "?from=sjb.webbrowser";
+                        link += "?from=sjb.webbrowser";
                     }
                 }
-                Card.ShowProductInfo(s);
+                Card.ShowProductInfo(link);
                 e.Cancel = true;
             }
-            else if (s.Trim(new char[] { '/' }).EndsWith("caldalio.com"))
+            else if (link.Trim(new char[] { '/' }).EndsWith("caldalio.com"))
             {
-                string sn = s.ToString().Substring(s.IndexOf("//") + 2);
-                Card.ShowCompanyBigCard(sn.Substring(0, sn.IndexOf('.')));
+                string host = link.Substring(link.IndexOf("//") + 2);
+                Card.ShowCompanyBigCard(host.Substring(0, host.IndexOf('.')));
                 e.Cancel = true;
             }
         }
@@ -173,11 +173,11 @@ namespace Galrarix.B
                                 for (int i = 0; i < arrdata.Count; i++)
                                 {
                                     var datas = arrdata[i] as Dictionary<string, object>;
-                                    TreeNodeStruct narripar = new TreeNodeStruct(type.ToString(), datas["CID"].ToString(), datas["CName"].ToString(), datas["CPath"].ToString());
+                                    TreeNodeStruct childstruct = new TreeNodeStruct(type.ToString(), datas["CID"].ToString(), datas["CName"].ToString(), datas["CPath"].ToString());
                                     ucTreeViewItem itemchd = new ucTreeViewItem();
-                                    itemchd.Header = narripar.PName;
+                                    itemchd.Header = childstruct.PName;
                                     itemchd.IconVisibility = Visibility.Collapsed;
-                                    itemchd.Tag = narripar;
+                                    itemchd.Tag = childstruct;
                                     itemchd.Expanded += Nodeitem_Expanded;
                                     if (datas["HaveChild"].ToString() == "1")
                                     {
@@ -185,9 +185,9 @@ namespace Galrarix.B
                                         // before any children are fetched. AddChildNode recognises
                                         // an unfilled node by exactly one invisible child, so this
                                         // must stay the only item added here.
-                                        ucTreeViewItem item1 = new ucTreeViewItem();
-                                        item1.Visibility = Visibility.Collapsed;
-                                        itemchd.Items.Add(item1);
+                                        ucTreeViewItem placeholder = new ucTreeViewItem();
+                                        placeholder.Visibility = Visibility.Collapsed;
+                                        itemchd.Items.Add(placeholder);
                                     }
                                     item.Items.Add(itemchd);
                                 }
@@ -256,17 +256,17 @@ namespace Galrarix.B
                                 for (int i = 0; i < arrdata.Count; i++)
                                 {
                                     var datas = arrdata[i] as Dictionary<string, object>;
-                                    TreeNodeStruct narripar = new TreeNodeStruct("4", datas["IndID"].ToString(), datas["IndName"].ToString(), datas["IndPath"].ToString());
+                                    TreeNodeStruct childstruct = new TreeNodeStruct("4", datas["IndID"].ToString(), datas["IndName"].ToString(), datas["IndPath"].ToString());
                                     ucTreeViewItem itemchd = new ucTreeViewItem();
-                                    itemchd.Header = narripar.PName;
+                                    itemchd.Header = childstruct.PName;
                                     itemchd.IconVisibility = Visibility.Collapsed;
-                                    itemchd.Tag = narripar;
+                                    itemchd.Tag = childstruct;
                                     itemchd.Expanded += Nodeitem_Expanded;
                                     if (datas["HaveChild"].ToString() == "1")
                                     {
-                                        ucTreeViewItem item1 = new ucTreeViewItem();
-                                        item1.Visibility = Visibility.Collapsed;
-                                        itemchd.Items.Add(item1);
+                                        ucTreeViewItem placeholder = new ucTreeViewItem();
+                                        placeholder.Visibility = Visibility.Collapsed;
+                                        itemchd.Items.Add(placeholder);
                                     }
                                     item.Items.Add(itemchd);
                                 }
@@ -334,17 +334,17 @@ namespace Galrarix.B
                                         var datas = arrdata[i] as Dictionary<string, object>;
                                         this.Dispatcher.Invoke(new Action(delegate()
                                         {
-                                            TreeNodeStruct narripar = new TreeNodeStruct(nodestruct.Type, datas["CID"].ToString(), datas["CName"].ToString(), datas["CPath"].ToString());
+                                            TreeNodeStruct childstruct = new TreeNodeStruct(nodestruct.Type, datas["CID"].ToString(), datas["CName"].ToString(), datas["CPath"].ToString());
                                             ucTreeViewItem itemchd = new ucTreeViewItem();
-                                            itemchd.Header = narripar.PName;
+                                            itemchd.Header = childstruct.PName;
                                             itemchd.IconVisibility = Visibility.Collapsed;
-                                            itemchd.Tag = narripar;
+                                            itemchd.Tag = childstruct;
                                             itemchd.Expanded += Nodeitem_Expanded;
                                             if (datas["HaveChild"].ToString() == "1")
                                             {
-                                                ucTreeViewItem item1 = new ucTreeViewItem();
-                                                item1.Visibility = Visibility.Collapsed;
-                                                itemchd.Items.Add(item1);
+                                                ucTreeViewItem placeholder = new ucTreeViewItem();
+                                                placeholder.Visibility = Visibility.Collapsed;
+                                                itemchd.Items.Add(placeholder);
                                             }
                                             item.Items.Add(itemchd);
                                         }));
@@ -362,17 +362,17 @@ namespace Galrarix.B
                                         var datas = arrdata[i] as Dictionary<string, object>;
                                         this.Dispatcher.Invoke(new Action(delegate()
                                         {
-                                            TreeNodeStruct narripar = new TreeNodeStruct(nodestruct.Type, datas["IndID"].ToString(), datas["IndName"].ToString(), datas["IndPath"].ToString());
+                                            TreeNodeStruct childstruct = new TreeNodeStruct(nodestruct.Type, datas["IndID"].ToString(), datas["IndName"].ToString(), datas["IndPath"].ToString());
                                             ucTreeViewItem itemchd = new ucTreeViewItem();
-                                            itemchd.Header = narripar.PName;
+                                            itemchd.Header = childstruct.PName;
                                             itemchd.IconVisibility = Visibility.Collapsed;
-                                            itemchd.Tag = narripar;
+                                            itemchd.Tag = childstruct;
                                             itemchd.Expanded += Nodeitem_Expanded;
                                             if (datas["HaveChild"].ToString() == "1")
                                             {
-                                                ucTreeViewItem item1 = new ucTreeViewItem();
-                                                item1.Visibility = Visibility.Collapsed;
-                                                itemchd.Items.Add(item1);
+                                                ucTreeViewItem placeholder = new ucTreeViewItem();
+                                                placeholder.Visibility = Visibility.Collapsed;
+                                                itemchd.Items.Add(placeholder);
                                             }
                                             item.Items.Add(itemchd);
                                         }));
@@ -415,8 +415,8 @@ namespace Galrarix.B
                 pt = new System.Windows.Point(0, 0);
             }
             System.Drawing.Point p = new System.Drawing.Point((int)pt.X, (int)pt.Y);
-            System.Drawing.Bitmap TransparencyKey = new System.Drawing.Bitmap((int)this.ActualWidth, (int)this.ActualHeight);
-            System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(TransparencyKey);
+            System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap((int)this.ActualWidth, (int)this.ActualHeight);
+            System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bitmap);
             g.CopyFromScreen(p, new System.Drawing.Point(0, 0), new System.Drawing.Size((int)this.ActualWidth, (int)this.ActualHeight));
             g.Dispose();
 
@@ -433,13 +433,13 @@ namespace Galrarix.B
                 if (savefile.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     string sfilename = savefile.FileName;
-                    TransparencyKey.Save(sfilename, System.IO.Path.GetExtension(sfilename).ToLower() == ".png" ? System.Drawing.Imaging.ImageFormat.Png : System.Drawing.Imaging.ImageFormat.Jpeg);
+                    bitmap.Save(sfilename, System.IO.Path.GetExtension(sfilename).ToLower() == ".png" ? System.Drawing.Imaging.ImageFormat.Png : System.Drawing.Imaging.ImageFormat.Jpeg);
                     ShowPic(sfilename);
                 }
             }
             finally
             {
-                TransparencyKey.Dispose();
+                bitmap.Dispose();
             }
         }
 
