@@ -16,7 +16,7 @@ namespace Galrarix.B
         /// Key of the selected left-hand category; each panel's Tag holds the same key, and
         /// "2090_2219" is the home entry.
         /// </summary>
-        string GetCurrSelectCPath = "";
+        string selectedCPath = "";
 
         public frmPluginMain()
         {
@@ -89,21 +89,21 @@ namespace Galrarix.B
         {
             // Shows only the panel matching category and view type; if none exists, one is created
             // and added visible.
-            HideSoftPanel(GetCurrSelectCPath, type);
-            var soft = this.GetCurrentSoftPanel(GetCurrSelectCPath, type);
+            HideSoftPanel(selectedCPath, type);
+            var soft = this.GetCurrentSoftPanel(selectedCPath, type);
             if (soft == null && listPluginClass != null)
             {
-                ucSoftPanel panel1 = new ucSoftPanel(listPluginClass);
-                panel1.mainWin = this;
-                panel1.ViewType = type;
-                panel1.Tag = GetCurrSelectCPath;
-                listPanel.Children.Add(panel1);
+                ucSoftPanel panel = new ucSoftPanel(listPluginClass);
+                panel.mainWin = this;
+                panel.ViewType = type;
+                panel.Tag = selectedCPath;
+                listPanel.Children.Add(panel);
             }
         }
         #endregion
         private void BaseWindow_Loaded(object sender, RoutedEventArgs e)
         {
-            GetCurrSelectCPath = "2090_2219";
+            selectedCPath = "2090_2219";
             wait.Visibility = Visibility.Visible;
             // Server categories load off the UI thread; every control change goes back through the
             // Dispatcher.
@@ -121,24 +121,24 @@ namespace Galrarix.B
                     {
                         this.Dispatcher.Invoke(new Action(() =>
                         {
-                            ucSoftPanel panel1 = new ucSoftPanel(listPluginClass);
-                            panel1.mainWin = this;
-                            panel1.ViewType = ucSoftPanel.PluginViewType.AllPlugin;
-                            panel1.Tag = "2090_2219";
-                            this.listPanel.Children.Add(panel1);
+                            ucSoftPanel panel = new ucSoftPanel(listPluginClass);
+                            panel.mainWin = this;
+                            panel.ViewType = ucSoftPanel.PluginViewType.AllPlugin;
+                            panel.Tag = "2090_2219";
+                            this.listPanel.Children.Add(panel);
                             // Only categories whose PID is "2219" get a left-hand button, tagged
                             // with their CPath.
                             foreach (var item in listPluginClass)
                             {
                                 if (item.PID == "2219")
                                 {
-                                    var btn1 = new Wpf.Controls.ImageButton();
-                                    btn1.Text = item.CName;
-                                    btn1.IsCanSelected = true;
-                                    btn1.Tag = item.CPath;
-                                    btn1.Style = this.Resources["menuButton"] as System.Windows.Style;
-                                    btn1.Click += btnList_Click;
-                                    LeftItems.Children.Add(btn1);
+                                    var btn = new Wpf.Controls.ImageButton();
+                                    btn.Text = item.CName;
+                                    btn.IsCanSelected = true;
+                                    btn.Tag = item.CPath;
+                                    btn.Style = this.Resources["menuButton"] as System.Windows.Style;
+                                    btn.Click += btnList_Click;
+                                    LeftItems.Children.Add(btn);
                                 }
                             }
                         }));
@@ -160,7 +160,7 @@ namespace Galrarix.B
                 }
             });
         }
-        private bool isOpen(string PID, ucSoftPanel.PluginViewType type)
+        private bool isOpen(string cpath, ucSoftPanel.PluginViewType type)
         {
             foreach (var item in listPanel.Children)
             {
@@ -168,7 +168,7 @@ namespace Galrarix.B
                 if (panel != null)
                 {
                     // Every ucSoftPanel needs a non-null Tag, or ToString throws here.
-                    if (PID == panel.Tag.ToString() && panel.ViewType == type)
+                    if (cpath == panel.Tag.ToString() && panel.ViewType == type)
                     {
                         return true;
                     }
@@ -176,14 +176,14 @@ namespace Galrarix.B
             }
             return false;
         }
-        private ucSoftPanel GetCurrentSoftPanel(string PID, ucSoftPanel.PluginViewType type)
+        private ucSoftPanel GetCurrentSoftPanel(string cpath, ucSoftPanel.PluginViewType type)
         {//获取当前显示的窗体
             foreach (var item in listPanel.Children)
             {
                 ucSoftPanel panel = item as ucSoftPanel;
                 if (panel != null)
                 {
-                    if (PID == panel.Tag.ToString() && panel.ViewType == type)
+                    if (cpath == panel.Tag.ToString() && panel.ViewType == type)
                     {
                         return panel;
                     }
@@ -212,19 +212,19 @@ namespace Galrarix.B
         private void btnList_Click(object sender, RoutedEventArgs e)
         {
             Wpf.Controls.ImageButton btn = sender as Wpf.Controls.ImageButton;
-            string PID = btn.Tag.ToString();
-            GetCurrSelectCPath = PID;
+            string cpath = btn.Tag.ToString();
+            selectedCPath = cpath;
             // Panels are created only once the list exists; before loading ends it is the empty
             // list set at startup.
-            if (!isOpen(PID, GetSelectType()) && listPluginClass != null)
+            if (!isOpen(cpath, GetSelectType()) && listPluginClass != null)
             {
-                ucSoftPanel panel1 = new ucSoftPanel(listPluginClass);
-                panel1.mainWin = this;
-                panel1.ViewType = GetSelectType();
-                panel1.Tag = PID;
-                this.listPanel.Children.Add(panel1);
+                ucSoftPanel panel = new ucSoftPanel(listPluginClass);
+                panel.mainWin = this;
+                panel.ViewType = GetSelectType();
+                panel.Tag = cpath;
+                this.listPanel.Children.Add(panel);
             }
-            HideSoftPanel(PID, GetSelectType());
+            HideSoftPanel(cpath, GetSelectType());
         }
         /// <summary>
         /// With no filter button selected, falls back to all plugins.
@@ -251,14 +251,14 @@ namespace Galrarix.B
         /// <summary>
         /// 隐藏软件列表
         /// </summary>
-        private void HideSoftPanel(string PID, ucSoftPanel.PluginViewType type)
+        private void HideSoftPanel(string cpath, ucSoftPanel.PluginViewType type)
         {
             foreach (var item in listPanel.Children)
             {
                 ucSoftPanel panel = item as ucSoftPanel;
                 if (panel != null)
                 {
-                    if (PID == panel.Tag.ToString() && panel.ViewType == type)
+                    if (cpath == panel.Tag.ToString() && panel.ViewType == type)
                     {
                         panel.Visibility = Visibility.Visible;
                     }
