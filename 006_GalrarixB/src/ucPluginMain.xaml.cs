@@ -164,29 +164,29 @@ namespace Galrarix.B
 
         private void InitializeGroup(bool isreload = false)
         {
-            PluginIconSize PluginIcon = UserSysConfig.GetPluginSize();
+            PluginIconSize iconSize = UserSysConfig.GetPluginSize();
             this.Dispatcher.Invoke(new Action(() =>
             {
                 statckPlugin.Children.Clear();
             }));
-            List<PluginGroupObj> PluginGroup = new List<PluginGroupObj>();
+            List<PluginGroupObj> groups = new List<PluginGroupObj>();
             // Logged-in users read groups from the server and are keyed by GroupID; otherwise
             // groups come from local storage and are keyed by ID. The same split recurs in
             // AddGroup and btnNewGroup_Click.
             if (UserConfig.LoginUserID > 0)
             {
-                PluginGroup = B.Plugin.GetServerGroup(isreload);
+                groups = B.Plugin.GetServerGroup(isreload);
             }
             else
             {
-                PluginGroup = B.PluginGroup.GetAllGroup();
+                groups = B.PluginGroup.GetAllGroup();
             }
             // When a default group had to be created or set, the list is read again so the rows
             // built below match what was stored.
             bool isreadinfo = false;
             // With no groups at all, a default group named "我的工具" with SortID 1 is created, on the
             // server when logged in, locally otherwise.
-            if (PluginGroup == null || PluginGroup.Count == 0)
+            if (groups == null || groups.Count == 0)
             {
                 isreadinfo = true;
                 //初始化创建默认插件组
@@ -203,27 +203,27 @@ namespace Galrarix.B
                     B.PluginGroup.AddGroup(pg);
                 }
             }
-            else if (PluginGroup.Count == 1 && !PluginGroup[0].IsDefaultGroup)
+            else if (groups.Count == 1 && !groups[0].IsDefaultGroup)
             {
                 isreadinfo = true;
                 if (UserConfig.LoginUserID > 0)
                 {
-                    B.Plugin.SetDefaultGroup(PluginGroup[0]);
+                    B.Plugin.SetDefaultGroup(groups[0]);
                 }
                 else
                 {
-                    B.PluginGroup.SetDefaultGroup(PluginGroup[0].ID);
+                    B.PluginGroup.SetDefaultGroup(groups[0].ID);
                 }
             }
             if (isreadinfo)
             {
                 if (UserConfig.LoginUserID > 0)
                 {
-                    PluginGroup = B.Plugin.GetServerGroup(true);
+                    groups = B.Plugin.GetServerGroup(true);
                 }
                 else
                 {
-                    PluginGroup = B.PluginGroup.GetAllGroup();
+                    groups = B.PluginGroup.GetAllGroup();
                 }
             }
             // Only applies to the not-logged-in case; a LoginUserID of exactly 0 falls into
@@ -232,7 +232,7 @@ namespace Galrarix.B
             {
                 B.Plugin.SetHasToolInDefaultGroup();
             }
-            if (PluginGroup == null)
+            if (groups == null)
             {
                 return;
             }
@@ -241,19 +241,19 @@ namespace Galrarix.B
             {
                 B.Plugin.GetServerAllPlugin(true);
             }
-            foreach (B.PluginGroupObj item in PluginGroup)
+            foreach (B.PluginGroupObj item in groups)
             {
                 // Each group control is created on the UI thread, one Invoke per group, in the
                 // order the list returned them.
                 this.Dispatcher.Invoke(new Action(() =>
                 {
-                    ucPluginGroup sp = new ucPluginGroup();
-                    sp.Tag = item;
-                    sp.IconSize = PluginIcon;
-                    sp.PluginGroupID = UserConfig.LoginUserID > 0 ? item.GroupID : item.ID;
-                    sp.IsDefaultGroup = item.IsDefaultGroup;
-                    sp.PluginGroupName = item.GroupName;
-                    statckPlugin.Children.Add(sp);
+                    ucPluginGroup groupCtl = new ucPluginGroup();
+                    groupCtl.Tag = item;
+                    groupCtl.IconSize = iconSize;
+                    groupCtl.PluginGroupID = UserConfig.LoginUserID > 0 ? item.GroupID : item.ID;
+                    groupCtl.IsDefaultGroup = item.IsDefaultGroup;
+                    groupCtl.PluginGroupName = item.GroupName;
+                    statckPlugin.Children.Add(groupCtl);
                 }));
             }
 
@@ -273,20 +273,20 @@ namespace Galrarix.B
         /// </summary>
         private void AddGroup(PluginGroupObj pgroup)
         {
-            ucPluginGroup sp = new ucPluginGroup();
-            sp.IconSize = UserSysConfig.GetPluginSize();
-            sp.Tag = pgroup;
+            ucPluginGroup groupCtl = new ucPluginGroup();
+            groupCtl.IconSize = UserSysConfig.GetPluginSize();
+            groupCtl.Tag = pgroup;
             if (UserConfig.LoginUserID < 0)
             {
-                sp.PluginGroupID = pgroup.ID;
+                groupCtl.PluginGroupID = pgroup.ID;
             }
             else
             {
-                sp.PluginGroupID = pgroup.GroupID;
+                groupCtl.PluginGroupID = pgroup.GroupID;
             }
-            sp.PluginGroupName = pgroup.GroupName;
-            sp.IsDefaultGroup = false;
-            statckPlugin.Children.Add(sp);
+            groupCtl.PluginGroupName = pgroup.GroupName;
+            groupCtl.IsDefaultGroup = false;
+            statckPlugin.Children.Add(groupCtl);
         }
 
         private void btnNewGroup_Click(object sender, RoutedEventArgs e)
@@ -295,9 +295,8 @@ namespace Galrarix.B
             chname.Owner = Window.GetWindow(this);
             if (chname.ShowDialog() == true)
             {
-                string newname = chname.returnname;
                 PluginGroupObj newgroup = new PluginGroupObj();
-                newgroup.GroupName = newname;
+                newgroup.GroupName = chname.returnname;
                 if (UserConfig.LoginUserID < 0)
                 {
                     // A negative ID from the local add means a group with that name already
@@ -312,8 +311,7 @@ namespace Galrarix.B
                 else
                 {
                     // The new server group takes the current maximum SortID.
-                    int maxsortid = Plugin.GetGroupMaxSortID();
-                    newgroup.SortID = maxsortid;
+                    newgroup.SortID = Plugin.GetGroupMaxSortID();
                     int newid = Plugin.CreatePluginGroup(newgroup, false);
                     if (newid > 0)
                     {
@@ -368,8 +366,7 @@ namespace Galrarix.B
 
         private void OpenProWrite(object sender, RoutedEventArgs e)
         {
-            PluginOper po = new PluginOper();
-            po.Run(null, "0501");
+            new PluginOper().Run(null, "0501");
         }
 
         private void JoinMD(object sender, MouseButtonEventArgs e)
