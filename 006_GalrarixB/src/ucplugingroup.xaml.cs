@@ -640,10 +640,10 @@ namespace Galrarix.B
             // The wheel event is raised again as a plain MouseWheel from the ListBox, so it
             // bubbles up to the outer scroller instead of being used by the ListBox's own scroll
             // viewer.
-            MouseWheelEventArgs ex = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
-            ex.RoutedEvent = UserControl.MouseWheelEvent;
-            ex.Source = sender;
-            listbox_plugin.RaiseEvent(ex);
+            MouseWheelEventArgs wheelArgs = new MouseWheelEventArgs(e.MouseDevice, e.Timestamp, e.Delta);
+            wheelArgs.RoutedEvent = UserControl.MouseWheelEvent;
+            wheelArgs.Source = sender;
+            listbox_plugin.RaiseEvent(wheelArgs);
         }
 
         /// <summary>
@@ -684,7 +684,7 @@ namespace Galrarix.B
             }
             PluginGroupObj groupdest = null;
             PluginGroupObj groupsource = null;
-            int i = 0;
+            int sortid = 0;
             if (upordown == "up")
             {
                 int idx = groupPanel.Children.IndexOf(this);
@@ -723,9 +723,9 @@ namespace Galrarix.B
             }
             // The two neighbouring groups swap SortIDs so the stored order matches the new panel
             // order.
-            i = groupdest.SortID;
+            sortid = groupdest.SortID;
             groupdest.SortID = groupsource.SortID;
-            groupsource.SortID = i;
+            groupsource.SortID = sortid;
             if (UserConfig.LoginUserID < 0)
             {
                 PluginGroup.UpdateGroupSort(groupdest);
@@ -859,18 +859,18 @@ namespace Galrarix.B
                 MenuItem pluginMove = new MenuItem() { Header = "移动插件至" };
 
                 //获取分组
-                List<PluginGroupObj> listgroup1 = new List<PluginGroupObj>();
+                List<PluginGroupObj> listgroup = new List<PluginGroupObj>();
                 if (UserConfig.LoginUserID < 0)
                 {
-                    listgroup1 = PluginGroup.GetAllGroup();
+                    listgroup = PluginGroup.GetAllGroup();
                 }
                 else {
-                    listgroup1 = Plugin.GetServerGroup(false);
+                    listgroup = Plugin.GetServerGroup(false);
                 }
 
-                for (int i = 0; i < listgroup1.Count; i++)
+                for (int i = 0; i < listgroup.Count; i++)
                 {
-                    MenuItem childitem = new MenuItem() { Header = listgroup1[i].GroupName, Tag = listgroup1[i] };
+                    MenuItem childitem = new MenuItem() { Header = listgroup[i].GroupName, Tag = listgroup[i] };
                     childitem.Click += new RoutedEventHandler(Childitem_Click);
                     pluginMove.Items.Add(childitem);
                 }
@@ -886,15 +886,15 @@ namespace Galrarix.B
                 MenuItem groupDefault = new MenuItem() { Header = "设为默认" };
                 groupDefault.Click += new RoutedEventHandler(menuDefault_Click);
                 MenuItem groupImage = new MenuItem() { Header = "显示图标" };
-                MenuItem BigIcon1 = new MenuItem() { Header = "大图标" };
-                BigIcon1.Click += new RoutedEventHandler(BigIcon_Click);
-                MenuItem CenterIcon1 = new MenuItem() { Header = "中图标" };
-                CenterIcon1.Click += new RoutedEventHandler(CenterIcon_Click);
-                MenuItem SmallIcon1 = new MenuItem() { Header = "小图标" };
-                SmallIcon1.Click += new RoutedEventHandler(SmallIcon_Click);
-                groupImage.Items.Add(BigIcon1);
-                groupImage.Items.Add(CenterIcon1);
-                groupImage.Items.Add(SmallIcon1);
+                MenuItem bigIconItem = new MenuItem() { Header = "大图标" };
+                bigIconItem.Click += new RoutedEventHandler(BigIcon_Click);
+                MenuItem centerIconItem = new MenuItem() { Header = "中图标" };
+                centerIconItem.Click += new RoutedEventHandler(CenterIcon_Click);
+                MenuItem smallIconItem = new MenuItem() { Header = "小图标" };
+                smallIconItem.Click += new RoutedEventHandler(SmallIcon_Click);
+                groupImage.Items.Add(bigIconItem);
+                groupImage.Items.Add(centerIconItem);
+                groupImage.Items.Add(smallIconItem);
                 pluginmenu.Items.Add(groupAdd);
                 pluginmenu.Items.Add(groupModify);
                 pluginmenu.Items.Add(groupImage);
@@ -914,11 +914,11 @@ namespace Galrarix.B
                 MenuItem menugroupimage = null; //图标菜单
                 MenuItem menugroupmove = null; //移动分组菜单
                 MenuItem menugroupdel = null;  //删除分组菜单
-                foreach (var itemteminfo in itemcoll)
+                foreach (var entry in itemcoll)
                 {
-                    if (itemteminfo is MenuItem)
+                    if (entry is MenuItem)
                     {
-                        MenuItem item = itemteminfo as MenuItem;
+                        MenuItem item = entry as MenuItem;
                         // Menu items are found by their header text, so changing any of these
                         // headers stops them from being refreshed.
                         if (Galrarix.MdConvert.ToString(item.Header, "") == "移动插件至")
@@ -948,18 +948,18 @@ namespace Galrarix.B
                     menupluginmove.Items.Clear();
 
                     //获取分组
-                    List<PluginGroupObj> listgroup1 = new List<PluginGroupObj>();
+                    List<PluginGroupObj> listgroup = new List<PluginGroupObj>();
                     if (UserConfig.LoginUserID < 0)
                     {
-                        listgroup1 = PluginGroup.GetAllGroup();
+                        listgroup = PluginGroup.GetAllGroup();
                     }
                     else
                     {
-                        listgroup1 = Plugin.GetServerGroup(false);
+                        listgroup = Plugin.GetServerGroup(false);
                     }
-                    for (int i = 0; i < listgroup1.Count; i++)
+                    for (int i = 0; i < listgroup.Count; i++)
                     {
-                        MenuItem childitem = new MenuItem() { Header = listgroup1[i].GroupName, Tag = listgroup1[i] };
+                        MenuItem childitem = new MenuItem() { Header = listgroup[i].GroupName, Tag = listgroup[i] };
                         childitem.Click += new RoutedEventHandler(Childitem_Click);
                         menupluginmove.Items.Add(childitem);
                     }
@@ -968,23 +968,23 @@ namespace Galrarix.B
                 {
                     // Indexes 0, 1 and 2 are the big, center and small items, in the order they
                     // were added to "显示图标".
-                    ItemCollection itemteminfo = menugroupimage.Items;
+                    ItemCollection iconitems = menugroupimage.Items;
                     switch (IconSize)
                     {
                         case PluginIconSize.SmallIcon:
-                            (itemteminfo[0] as MenuItem).Icon = null;
-                            (itemteminfo[1] as MenuItem).Icon = null;
-                            (itemteminfo[2] as MenuItem).Icon = new Image() { Source = new BitmapImage(new System.Uri(@"/images/menu_check.png", System.UriKind.Relative)) };
+                            (iconitems[0] as MenuItem).Icon = null;
+                            (iconitems[1] as MenuItem).Icon = null;
+                            (iconitems[2] as MenuItem).Icon = new Image() { Source = new BitmapImage(new System.Uri(@"/images/menu_check.png", System.UriKind.Relative)) };
                             break;
                         case PluginIconSize.CenterIcon:
-                            (itemteminfo[0] as MenuItem).Icon = null;
-                            (itemteminfo[1] as MenuItem).Icon = new Image() { Source = new BitmapImage(new System.Uri(@"/images/menu_check.png", System.UriKind.Relative)) };
-                            (itemteminfo[2] as MenuItem).Icon = null;
+                            (iconitems[0] as MenuItem).Icon = null;
+                            (iconitems[1] as MenuItem).Icon = new Image() { Source = new BitmapImage(new System.Uri(@"/images/menu_check.png", System.UriKind.Relative)) };
+                            (iconitems[2] as MenuItem).Icon = null;
                             break;
                         case PluginIconSize.BigIcon:
-                            (itemteminfo[0] as MenuItem).Icon = new Image() { Source = new BitmapImage(new System.Uri(@"/images/menu_check.png", System.UriKind.Relative)) };
-                            (itemteminfo[1] as MenuItem).Icon = null;
-                            (itemteminfo[2] as MenuItem).Icon = null;
+                            (iconitems[0] as MenuItem).Icon = new Image() { Source = new BitmapImage(new System.Uri(@"/images/menu_check.png", System.UriKind.Relative)) };
+                            (iconitems[1] as MenuItem).Icon = null;
+                            (iconitems[2] as MenuItem).Icon = null;
                             break;
                     }
                 }
