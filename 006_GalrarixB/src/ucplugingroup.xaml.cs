@@ -370,9 +370,7 @@ namespace Galrarix.B
                 ListBoxItem listItemDesti = Utils.FindVisualParent<ListBoxItem>(result.VisualHit);
                 if (listItemDesti != null)
                 {
-                    pluginDesti = new ucPluginButton();
                     pluginDesti = listItemDesti.Content as ucPluginButton;
-                    objdesti = new PluginObj();
                     if (!(pluginDesti.PluginButton.Tag is PluginObj)) return;
                     objdesti = (PluginObj)pluginDesti.PluginButton.Tag;
                     // Dropping a plugin onto itself changes nothing.
@@ -658,8 +656,7 @@ namespace Galrarix.B
             contextMove.PlacementTarget = this;
             contextMove.Placement = System.Windows.Controls.Primitives.PlacementMode.Right;
             contextMove.IsOpen = true;
-            string groupmovetype = (sender as MenuItem).Name;
-            switch (groupmovetype)
+            switch ((sender as MenuItem).Name)
             {
                 case "itemup":
                     MoveGroup("up");
@@ -923,22 +920,18 @@ namespace Galrarix.B
                         // headers stops them from being refreshed.
                         if (Galrarix.MdConvert.ToString(item.Header, "") == "移动插件至")
                         {
-                            menupluginmove = new MenuItem();
                             menupluginmove = item;
                         }
                         else if (Galrarix.MdConvert.ToString(item.Header, "") == "显示图标")
                         {
-                            menugroupimage = new MenuItem();
                             menugroupimage = item;
                         }
                         else if (Galrarix.MdConvert.ToString(item.Header, "") == "移动分组")
                         {
-                            menugroupmove = new MenuItem();
                             menugroupmove = item;
                         }
                         else if (Galrarix.MdConvert.ToString(item.Header, "") == "删除分组")
                         {
-                            menugroupdel = new MenuItem();
                             menugroupdel = item;
                         }
                     }
@@ -1359,15 +1352,13 @@ namespace Galrarix.B
             else
             {
                 // The add button opens the plugin library as a single window.
-                frmPluginMain pluginMain = new frmPluginMain();
-                SingleWindowHelper.Show(pluginMain);
+                SingleWindowHelper.Show(new frmPluginMain());
             }
         }
 
         private void Open(PluginObj obj)
         {
-            PluginOper pluginOper = new PluginOper();
-            pluginOper.Run(obj, "");
+            new PluginOper().Run(obj, "");
         }
                          
         /// <summary>
@@ -1685,9 +1676,8 @@ namespace Galrarix.B
             frm.Owner = Window.GetWindow(this);
             if (frm.ShowDialog()==true)
             {
-                string groupname = frm.returnname;
                 PluginGroupObj pluginGroup = new PluginGroupObj();
-                pluginGroup.GroupName = groupname;
+                pluginGroup.GroupName = frm.returnname;
                 if (UserConfig.LoginUserID < 0)
                 {
                     pluginGroup.ID = PluginGroup.AddGroup(pluginGroup);
@@ -1699,8 +1689,7 @@ namespace Galrarix.B
                     }
                 }
                 else {
-                        int maxgroupsort = Plugin.GetGroupMaxSortID();
-                        pluginGroup.SortID = maxgroupsort;
+                        pluginGroup.SortID = Plugin.GetGroupMaxSortID();
                         int id = Plugin.CreatePluginGroup(pluginGroup, false);
                         // Only a positive ID from the server counts as created.
                         if (id > 0)
