@@ -121,7 +121,7 @@ namespace Galrarix.B
                                     var newID = Plugin.AddPlugin(pinfo);
                                     if (newID > 0)
                                     {
-                                        ((BaseLeaf)pinfo).ID = newID;
+                                        pinfo.ID = newID;
                                         this.Dispatcher.Invoke((Action)(() =>
                                         {
                                             CmnDelegate.ESetChangePlugin(pinfo, ActionType.Add);
@@ -171,7 +171,7 @@ namespace Galrarix.B
 
         private void BaseWindow_Loaded(object sender, RoutedEventArgs e)
         {
-            var task = Task.Factory.StartNew(() =>
+            Task.Factory.StartNew(() =>
             {
                 try
                 {
@@ -212,16 +212,14 @@ namespace Galrarix.B
             {
                 this.Dispatcher.Invoke((Action)(() => {
                     this.txtPercent.Text = e.ReceiveProgress.ToString("P");
-                    int progressValue = (int)(e.ReceiveProgress * 100);
-                    this.progressbar.Value = progressValue;
+                    this.progressbar.Value = (int)(e.ReceiveProgress * 100);
                 }));
             }
         }
 
         private void BaseWindow_Closing(object sender, CancelEventArgs e)
         {
-            var dg = MessageBoxEx.Show("是否取消当前的下载?", "下载插件", MessageBoxButton.OKCancel, MessageBoxImage.Question);
-            if (dg == MessageBoxResult.OK)
+            if (MessageBoxEx.Show("是否取消当前的下载?", "下载插件", MessageBoxButton.OKCancel, MessageBoxImage.Question) == MessageBoxResult.OK)
             {
                 client.Cancel();
                 timer.Dispose();

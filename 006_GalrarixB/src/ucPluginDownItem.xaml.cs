@@ -329,11 +329,11 @@ namespace Galrarix.B
                     {
                         if (!Plugin.IsStartInServer(obj.GUID))
                         {
-                            var count = Plugin.AddPlugin(obj);
-                            if (count > 0)
+                            var newID = Plugin.AddPlugin(obj);
+                            if (newID > 0)
                             {
                                 Task.Factory.StartNew(() => { Plugin.GetServerAllPlugin(true); });
-                                ((BaseLeaf)obj).ID = count;
+                                obj.ID = newID;
                                 CmnDelegate.ESetChangePlugin(ci, ActionType.add);
                                 reInstalled = true;
                             }
@@ -433,8 +433,7 @@ namespace Galrarix.B
                     pbar.Value = 100;
                     return;
                 }
-                var d = (int)(e.ReceiveProgress * 100);
-                pbar.Value = d;
+                pbar.Value = (int)(e.ReceiveProgress * 100);
             }));
         }
 

@@ -339,7 +339,6 @@ namespace Galrarix.B
             Actiontype = PluginActionType.Uninstall;         
             PluginOper.listBusy.Add(this);
             CmnDelegate.ESetChangePluginOpertion(this, PluginActionType.Uninstall);
-            var content = btnTemp.Content.ToString();
             btnTemp.IsEnabled = false;
             btnTemp.Content = "卸载中...";
             // This is the install folder: StartupPath, then Plugin, then the GUID, then the
