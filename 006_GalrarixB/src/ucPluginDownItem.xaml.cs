@@ -344,18 +344,18 @@ namespace Galrarix.B
                         }
                     }
  
-                    var result = ucPluginItem.DataSource;
+                    var data = ucPluginItem.DataSource;
                     if (reInstalled)
                     {
-                        result.PluginBtnStyle = BtnViewStyle.Stop;
+                        data.PluginBtnStyle = BtnViewStyle.Stop;
                         CmnDelegate.ESetChangePluginOpertion(ucPluginItem, null);
-                        ucPluginItem.UpdateSource(result);
+                        ucPluginItem.UpdateSource(data);
                     }
                     else
                     {
-                        result.PluginBtnStyle = BtnViewStyle.Install;
+                        data.PluginBtnStyle = BtnViewStyle.Install;
                         CmnDelegate.ESetChangePluginOpertion(ucPluginItem, null);
-                        ucPluginItem.UpdateSource(result);
+                        ucPluginItem.UpdateSource(data);
                         MessageBoxEx.Show(MainWin, "插件安装出错", "插件安装", MessageBoxButton.OK, MessageBoxImage.Error);
                     }
                 }
@@ -460,22 +460,21 @@ namespace Galrarix.B
             this.Dispatcher.Invoke(new Action(() =>
             {
                 PluginOper.listBusy.Remove(ucPluginItem);
-                var content = ucPluginItem.btnTemp;
-                content.IsEnabled = true;
-                var result = ucPluginItem.DataSource;
-                switch (result.PluginBtnStyle)
+                var button = ucPluginItem.btnTemp;
+                button.IsEnabled = true;
+                switch (ucPluginItem.DataSource.PluginBtnStyle)
                 {
                     case BtnViewStyle.Install:
-                        content.Content = "在线安装";
+                        button.Content = "在线安装";
                         break;
                     case BtnViewStyle.Update:
-                        content.Content = "在线升级";
+                        button.Content = "在线升级";
                         break;
                     case BtnViewStyle.Start:
-                        content.Content = "启用工具";
+                        button.Content = "启用工具";
                         break;
                     case BtnViewStyle.Stop:
-                        content.Content = "停用工具";
+                        button.Content = "停用工具";
                         break;
                 }
                 CmnDelegate.ESetChangePluginOpertion(ucPluginItem, null);
