@@ -109,7 +109,7 @@ namespace Galrarix.B
 
         [DllImport("user32.dll")]
         public static extern IntPtr SetForegroundWindow(IntPtr hwnd);
-        private const int SW_SHOWNOMAL = 1;
+        private const int SW_SHOWNORMAL = 1;
         [DllImport("User32.dll", CharSet = CharSet.Auto)]
         private static extern bool ShowWindowAsync(IntPtr hWnd, int cmdShow);
         /// <summary>
@@ -123,7 +123,7 @@ namespace Galrarix.B
                 var hWnd = pro.MainWindowHandle;
                 if (MdConvert.ToInt32(hWnd, 0) > 0)
                 {
-                    if (ShowWindowAsync(hWnd, SW_SHOWNOMAL))
+                    if (ShowWindowAsync(hWnd, SW_SHOWNORMAL))
                     {
                         SetForegroundWindow(hWnd);
                     }
