@@ -294,8 +294,7 @@ namespace Galrarix.B
 
         private void Nodeitem_Expanded(object sender, System.Windows.RoutedEventArgs e)
         {
-            ucTreeViewItem nodeitem = (ucTreeViewItem)sender;
-            AddChildNode(nodeitem);
+            AddChildNode((ucTreeViewItem)sender);
         }
 
         /// <summary>
@@ -466,8 +465,7 @@ namespace Galrarix.B
 
         private void tree_SelectedItemChanged(object sender, System.Windows.RoutedPropertyChangedEventArgs<object> e)
         {
-            ucTreeViewItem item = (ucTreeViewItem)((TreeView)sender).SelectedItem;
-            OpenUrl(item);
+            OpenUrl((ucTreeViewItem)((TreeView)sender).SelectedItem);
         }
 
         /// <summary>
@@ -668,8 +666,7 @@ namespace Galrarix.B
         /// </summary>
         private void tabcontrol_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
         {
-            int index = tabcontrol.SelectedIndex;
-            switch (index)
+            switch (tabcontrol.SelectedIndex)
             {
                 case 0:
                     if (!IsLoadParts)
@@ -711,8 +708,7 @@ namespace Galrarix.B
         /// </summary>
         private void Border_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            string name = (sender as Border).Name;
-            if (name == "BorderComp")
+            if ((sender as Border).Name == "BorderComp")
             {
                 DestinationUrlType = 1;
             }

@@ -250,8 +250,7 @@ namespace Galrarix.B
             {
                 try
                 {
-                    FileInfo info = new FileInfo(this.SavePath);
-                    info.Delete();
+                    new FileInfo(this.SavePath).Delete();
                 }
                 catch (Exception)
                 { }
