@@ -139,20 +139,20 @@ namespace Galrarix.B
             int userid = 0;
             if (args.Contains("&"))
             {
-                List<string> args2 = args.Split('&').ToList<string>();
+                List<string> argParts = args.Split('&').ToList<string>();
                 try
                 {
-                    ProductID = MdConvert.ToString(args2.Find(x => x.Contains("prodid=")).Split('=')[1], "");
-                    prodname = MdConvert.ToString(args2.Find(x => x.Contains("prodname=")).Split('=')[1], "");
+                    ProductID = MdConvert.ToString(argParts.Find(x => x.Contains("prodid=")).Split('=')[1], "");
+                    prodname = MdConvert.ToString(argParts.Find(x => x.Contains("prodname=")).Split('=')[1], "");
                     prodname = prodname.Replace('☆', '&');
-                    if (args2.Find(x => x.Contains("modeltype=")) != null)//是否生成模型
+                    if (argParts.Find(x => x.Contains("modeltype=")) != null)//是否生成模型
                     {
-                        string modeltype = MdConvert.ToString(args2.Find(x => x.Contains("modeltype=")).Split('=')[1], "");
+                        string modeltype = MdConvert.ToString(argParts.Find(x => x.Contains("modeltype=")).Split('=')[1], "");
                         IsCreate = true;
-                        userid = MdConvert.ToInt32(args2.Find(x => x.Contains("userid=")).Split('=')[1], 0);
-                        skuname = MdConvert.ToString(args2.Find(x => x.Contains("skuname=")).Split('=')[1], "");
-                        skuid = MdConvert.ToString(args2.Find(x => x.Contains("skuid=")).Split('=')[1], "");
-                        compname = MdConvert.ToString(args2.Find(x => x.Contains("comp=")).Split('=')[1], "");
+                        userid = MdConvert.ToInt32(argParts.Find(x => x.Contains("userid=")).Split('=')[1], 0);
+                        skuname = MdConvert.ToString(argParts.Find(x => x.Contains("skuname=")).Split('=')[1], "");
+                        skuid = MdConvert.ToString(argParts.Find(x => x.Contains("skuid=")).Split('=')[1], "");
+                        compname = MdConvert.ToString(argParts.Find(x => x.Contains("comp=")).Split('=')[1], "");
                         if (userid == 0)
                         {
                             userid = UserConfig.LoginUserID;
@@ -163,7 +163,7 @@ namespace Galrarix.B
                         Dicparamlist.Add("设计软件", "迈迪设计宝");
                         Dicparamlist.Add("代号", "");
                         Dicparamlist.Add("编码", "");
-                        string remark = MdConvert.ToString(args2.Find(x => x.Contains("remark=")), "").Split('=')[1];//属性参数
+                        string remark = MdConvert.ToString(argParts.Find(x => x.Contains("remark=")), "").Split('=')[1];//属性参数
                         if (remark != "")
                         {
                             if (remark.Contains(';'))
@@ -205,9 +205,9 @@ namespace Galrarix.B
                         }
                         if (modeltype == "step")
                         {
-                            SpecID = MdConvert.ToString(args2.Find(x => x.Contains("specId=")).Split('=')[1], "");
+                            SpecID = MdConvert.ToString(argParts.Find(x => x.Contains("specId=")).Split('=')[1], "");
                             modelpath = modelpath + SpecID + ".mdtmp";
-                            string steptype = MdConvert.ToString(args2.Find(x => x.Contains("steptype=")).Split('=')[1], "");
+                            string steptype = MdConvert.ToString(argParts.Find(x => x.Contains("steptype=")).Split('=')[1], "");
                             switch (steptype)
                             {
                                 case "sw"://SolidWorks中间格式模型
@@ -232,7 +232,7 @@ namespace Galrarix.B
                         {
                             string currpath = AppUtility.GetOfflinePkgFolder(ProductID, false) + "mx\\"; //离线目录
                             currpath = AppUtility.GetOfflinePkgFolder(ProductID, false) + "mx\\";
-                            string modelpath0 = currpath + prodname + ".md";
+                            string prodNameModelPath = currpath + prodname + ".md";
                             currpath = currpath + "p" + ProductID + ".md";
                             if (File.Exists(currpath))
                             {
@@ -240,10 +240,10 @@ namespace Galrarix.B
                                 CreateSWModel(currpath);
                                 return;
                             }
-                            else if (File.Exists(modelpath0))
+                            else if (File.Exists(prodNameModelPath))
                             {
                                 IsNeedDownLoad = false;
-                                CreateSWModel(modelpath0);
+                                CreateSWModel(prodNameModelPath);
                                 return;
                             }
                             modelpath = modelpath + "p" + ProductID + ".mdtmp";
@@ -517,8 +517,7 @@ namespace Galrarix.B
                 else
                 {
                     WinModelSavePath w = new WinModelSavePath();
-                    bool? ret = w.ShowDialog();
-                    if (ret == true)
+                    if (w.ShowDialog() == true)
                     {
                         ModelSavePath = w.SavePath;
                     }
@@ -539,8 +538,6 @@ namespace Galrarix.B
                     MdFile pFile = new MdFile(ProductID, prodname,NewFileName);
                     pFile.GetFileVerison();
                     pFile.WriteFiles(skuname, ModelSavePath, modelName);
-                    string path = pFile.GetTempPath;
-                    string file = pFile.GetMainFile;
                     MdSld.OpenModel(pFile, skuname, Dicparamlist);
                 }
                 ModelLog.Add(ProductID, skuid);
@@ -582,8 +579,7 @@ namespace Galrarix.B
                 else
                 {
                     WinModelSavePath w = new WinModelSavePath();
-                    bool? ret = w.ShowDialog();
-                    if (ret == true)
+                    if (w.ShowDialog() == true)
                     {
                         ModelSavePath = w.SavePath;
                     }
@@ -953,8 +949,7 @@ namespace Galrarix.B
                 this.Dispatcher.Invoke(new Action(() =>
                 {
                     txtPercent.Text = e.ReceiveProgress.ToString("P");
-                    int value = (int)(e.ReceiveProgress * 100);
-                    progressbar.Value = value;
+                    progressbar.Value = (int)(e.ReceiveProgress * 100);
                 }));
             }
         }
