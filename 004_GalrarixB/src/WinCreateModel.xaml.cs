@@ -301,8 +301,7 @@ namespace Galrarix.B
                 this.Dispatcher.Invoke(new Action(() =>
                 {
                     this.txtPercent.Text = e.ReceiveProgress.ToString("P");
-                    int count = (int)(e.ReceiveProgress * 100);
-                    this.Pbar.Value = count;
+                    this.Pbar.Value = (int)(e.ReceiveProgress * 100);
                 }));
             }
         }
