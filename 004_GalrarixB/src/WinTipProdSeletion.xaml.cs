@@ -258,15 +258,15 @@ namespace Galrarix.B
                 // When no dimension value exists, the user's choice ends here with no message.
                 if (ModelObj.CurrDimensionVal != null)
                 {
-                    string prodguid = ModelObj.FilterBuy.SkuName;
+                    string skuName = ModelObj.FilterBuy.SkuName;
                     string prodPath = AppUtility.GetOfflinePkgMXVerFolder(ModelObj.Product.ID, ModelObj.ProdParams.Version.ToString());
                     // The cache path is the version-specific offline folder plus the SKU name with
                     // ReplaceSpecChar applied plus ".mdstp", so each product version and SKU has
                     // its own package.
-                    modelZipPath = prodPath + AppUtility.ReplaceSpecChar(prodguid) + ".mdstp";
+                    modelZipPath = prodPath + AppUtility.ReplaceSpecChar(skuName) + ".mdstp";
                     // The SKU name fills two placeholders of the URL template, after the product
                     // ID.
-                    string url = string.Format(PartsLibraryInterfaceData.IGetNewStepModelDownUrl, ModelObj.Product.ID, prodguid, prodguid);
+                    string url = string.Format(PartsLibraryInterfaceData.IGetNewStepModelDownUrl, ModelObj.Product.ID, skuName, skuName);
                     // A package already on disk is opened directly on this worker thread, with the
                     // window hidden first and closed afterwards; no progress overlay or timer is
                     // used.
@@ -322,8 +322,7 @@ namespace Galrarix.B
                             txtPercent.Text = e.ReceiveProgress.ToString("P");
                             // ReceiveProgress is a fraction; the cast truncates it, so 0.4567 sets
                             // the bar to 45 while the text shows the percent format.
-                            int value = (int)(e.ReceiveProgress * 100);
-                            probar.Value = value;
+                            probar.Value = (int)(e.ReceiveProgress * 100);
                         }));
                     }
                 };
@@ -416,8 +415,7 @@ namespace Galrarix.B
                     this.Dispatcher.Invoke(new Action(() =>
                     {
                         WinModelSavePath win = new WinModelSavePath();
-                        bool? dialog = win.ShowDialog();
-                        if (dialog == true)
+                        if (win.ShowDialog() == true)
                         {
                             SavePath = win.SavePath;
                         }
@@ -448,8 +446,7 @@ namespace Galrarix.B
                 this.Dispatcher.Invoke(new Action(() =>
                 {
                     WinModelSavePath win = new WinModelSavePath();
-                    bool? dialog = win.ShowDialog();
-                    if (dialog == true)
+                    if (win.ShowDialog() == true)
                     {
                         SavePath = win.SavePath;
                         if (!SavePath.EndsWith("\\"))
@@ -511,7 +508,7 @@ namespace Galrarix.B
                     }));
                     return;
                 }
-                string prodguid = AppUtility.ReplaceSpecChar(ModelObj.FilterBuy.SkuName);
+                string fileSkuName = AppUtility.ReplaceSpecChar(ModelObj.FilterBuy.SkuName);
                 DirectoryInfo info = new DirectoryInfo(ExtractPath);
                 // Only the first file at the top level of the extracted folder is used.
                 if (info.GetFiles().Length > 0)
@@ -551,7 +548,7 @@ namespace Galrarix.B
                             }
                             else
                             {
-                                newPath = SavePath + prodguid + fileinfo.Extension;
+                                newPath = SavePath + fileSkuName + fileinfo.Extension;
                             }
                         }
                         File.Copy(path, newPath, true);
@@ -684,7 +681,7 @@ namespace Galrarix.B
                     var name = UserSysConfig.GetSaveModelName();
                     if (name.Contains("标准") && temp.ContainsKey("国标号"))
                     {
-                        name = name.Replace("标准", temp["国标号"]).ToString();
+                        name = name.Replace("标准", temp["国标号"]);
                     }
                     // Replacements run in sequence, so text put in by an earlier step can be
                     // changed again: a product name containing "规格" would have that part replaced
@@ -700,19 +697,19 @@ namespace Galrarix.B
 
                     if (name.Contains("材料") && temp.ContainsKey("材料"))
                     {
-                        name = name.Replace("材料", temp["材料"]).ToString();
+                        name = name.Replace("材料", temp["材料"]);
                     }
                     if (name.Contains("级别") && temp.ContainsKey("性能等级"))
                     {
-                        name = name.Replace("级别", temp["性能等级"]).ToString();
+                        name = name.Replace("级别", temp["性能等级"]);
                     }
                     if (name.Contains("版本"))
                     {
-                        name = name.Replace("版本", "1.0").ToString();
+                        name = name.Replace("版本", "1.0");
                     }
                     if (name.Contains("设计"))
                     {
-                        name = name.Replace("设计", "星图工坊").ToString();
+                        name = name.Replace("设计", "星图工坊");
                     }
                     return AppUtility.ReplaceSpecChar(name);
                 }
