@@ -191,7 +191,6 @@ namespace Galrarix.B
         {
             SetTip("正在释放");
             KillMD3DToolsDataExe();
-            FastZip FZipOperater = new FastZip();
             bool isright = false;
             try
             {
@@ -293,10 +292,9 @@ namespace Galrarix.B
 
         void KillMD3DToolsDataExe()
         {
-            var processes = Process.GetProcessesByName("MD3DToolsData");
-            foreach (Process began in processes)
+            foreach (Process process in Process.GetProcessesByName("MD3DToolsData"))
             {
-                began.Kill();
+                process.Kill();
             }
         }
 
@@ -339,8 +337,7 @@ namespace Galrarix.B
                 {
                     Directory.CreateDirectory(dir);
                 }
-                string path = dir + this.pluginObj.GUID + ".mp";
-                return path;
+                return dir + this.pluginObj.GUID + ".mp";
             }
         }
 
