@@ -99,10 +99,9 @@ namespace Galrarix.B
 
         private void KillMD3DToolsDataExe()
         {
-            var pros = Process.GetProcessesByName("MD3DToolsData");
-            foreach (var item in pros)
+            foreach (var process in Process.GetProcessesByName("MD3DToolsData"))
             {
-                item.Kill();
+                process.Kill();
             }
         }
 
@@ -117,13 +116,13 @@ namespace Galrarix.B
                 // real files once GUID and Version are known.
                 fz.ExtractZip(PluginPath, TempPlugin, "");
 
-                var xmlInfofiel = TempPlugin + "plugin.xml";
-                if (!File.Exists(xmlInfofiel))
+                var xmlInfoFile = TempPlugin + "plugin.xml";
+                if (!File.Exists(xmlInfoFile))
                 {
                     throw new Exception("插件包格式有误,请重新下载导入...");
                 }
 
-                var pluginObj = Plugin.GetObjByXmlInfo(xmlInfofiel);
+                var pluginObj = Plugin.GetObjByXmlInfo(xmlInfoFile);
                 RecordTxt(string.Format("正在导入{0}...", pluginObj.Name));
 
                 //获取默认分组

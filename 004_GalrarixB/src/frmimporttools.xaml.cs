@@ -28,7 +28,7 @@ namespace Galrarix.B
         /// Static, so imports are serialised across all instances of this window. Monitor locks are
         /// re-entrant, so the lock never blocks further calls made on the same UI thread.
         /// </summary>
-        private static object locaobj = new object();
+        private static object importLock = new object();
 
         public frmImportTools()
         {
@@ -113,10 +113,9 @@ namespace Galrarix.B
 
         private void KillMD3DToolsDataExe()
         {
-            var pros = Process.GetProcessesByName("MD3DToolsData");
-            foreach (var item in pros)
+            foreach (var process in Process.GetProcessesByName("MD3DToolsData"))
             {
-                item.Kill();
+                process.Kill();
             }
         }
 
@@ -168,7 +167,7 @@ namespace Galrarix.B
 
         private void ImportPlugin(string importPath, ucImportToolItem item)
         {
-            lock (locaobj)
+            lock (importLock)
             {
                 try
                 {
