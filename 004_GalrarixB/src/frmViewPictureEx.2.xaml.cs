@@ -110,13 +110,13 @@ namespace Galrarix.B
             // Sorting comes before indexing, so CurrIndex and the previous and next buttons follow
             // FIleLastTimeComparer's order.
             Array.Sort(fis, new FIleLastTimeComparer());   // FIleLastTimeComparer:Custom Class
-            foreach (FileInfo fi2 in fis)
+            foreach (FileInfo file in fis)
             {
                 #region Get Folder file path and current file index
-                if (fi2.FullName.ToLower().EndsWith(".jpg") || fi2.FullName.ToLower().EndsWith(".jpeg") || fi2.FullName.ToLower().EndsWith(".png"))
+                if (file.FullName.ToLower().EndsWith(".jpg") || file.FullName.ToLower().EndsWith(".jpeg") || file.FullName.ToLower().EndsWith(".png"))
                 {
-                    ListImagePath.Add(ImageSourceHelper.GetBitmapImageByFile(fi2.FullName));
-                    if (fi2.FullName == this.ImagePath)
+                    ListImagePath.Add(ImageSourceHelper.GetBitmapImageByFile(file.FullName));
+                    if (file.FullName == this.ImagePath)
                     {
                         CurrIndex = ListImagePath.Count - 1;
                     }
@@ -260,7 +260,7 @@ namespace Galrarix.B
             if (e.LeftButton == MouseButtonState.Pressed)
             {
                 IsMouseDown = true;
-                mousePoint = e.GetPosition((Canvas)canvas1);
+                mousePoint = e.GetPosition(canvas1);
                 mouseCtrl = sender;
             }
         }
@@ -385,18 +385,18 @@ namespace Galrarix.B
             sfd.Filter = "图片文件(*.jpg)|*.jpg";
             if (sfd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                string pngPath = sfd.FileName;
+                string savePath = sfd.FileName;
                 if (loadtype == LoadType.Path)
                 {
                     using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(ImagePath))
                     {
-                        bitmap.Save(pngPath);
+                        bitmap.Save(savePath);
                     }
                 }
                 else
                 {
                     ///保存图片
-                    Galrarix.Wpf.Utility.ImageSourceHelper.SaveImageSource(Img.Source, pngPath);
+                    Galrarix.Wpf.Utility.ImageSourceHelper.SaveImageSource(Img.Source, savePath);
                 }
             }
 
@@ -415,15 +415,14 @@ namespace Galrarix.B
         {
             if (pointstart.X == 0 && pointstart.Y == 0)
             {
-                GeneralTransform gfd = borderBtn.TransformToAncestor(grid);
-                System.Windows.Point GGPoint = gfd.Transform(new System.Windows.Point(0, 0));
+                GeneralTransform toGrid = borderBtn.TransformToAncestor(grid);
                 // (0,0) marks the bounds as not yet measured.
-                pointstart = GGPoint;
+                pointstart = toGrid.Transform(new System.Windows.Point(0, 0));
                 pointend.X = pointstart.X + borderBtn.ActualWidth;
                 pointend.Y = pointstart.Y + borderBtn.ActualHeight;
             }
-            System.Windows.Point pr = e.GetPosition(grid);
-            if (!(pr.X > pointstart.X && pr.X < pointend.X && pr.Y > pointstart.Y && pr.Y < pointend.Y))
+            System.Windows.Point clickPoint = e.GetPosition(grid);
+            if (!(clickPoint.X > pointstart.X && clickPoint.X < pointend.X && clickPoint.Y > pointstart.Y && clickPoint.Y < pointend.Y))
             {
                 this.Hide();
             }
