@@ -31,7 +31,6 @@ namespace Galrarix.B
         // 绑定数据
         void BindData()
         {
-            string name = UserConfig.RealName;
             Task.Factory.StartNew(() =>
             {
                 UserObj user = User.GetInfo(UserConfig.LoginUserID, DataLevel.Lv2, false);
