@@ -33,8 +33,7 @@ namespace Galrarix.B
                 {
                     Directory.CreateDirectory(StaPath);
                 }
-                string TargetPath = StaPath + "updatesoft.zip";
-                return TargetPath;
+                return StaPath + "updatesoft.zip";
                 #endregion
             }
         }
@@ -64,7 +63,7 @@ namespace Galrarix.B
                 timer.Interval = 1000;
                 timer.Elapsed += CheckIsComplete;
                 timer.Start();
-                var task = System.Threading.Tasks.Task.Factory.StartNew(() =>
+                System.Threading.Tasks.Task.Factory.StartNew(() =>
                 {
                     StartDown();
                 });
@@ -141,12 +140,11 @@ namespace Galrarix.B
 
         private void ExctractFile()
         {
-            var task = System.Threading.Tasks.Task.Factory.StartNew(() =>
+            System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
                 try
                 {
-                    var fz = new FastZip();
-                    fz.ExtractZip(this.SavePath, MdUtility.StartupPath, "");
+                    new FastZip().ExtractZip(this.SavePath, MdUtility.StartupPath, "");
                     this.SetLog("释放完成...");
                     this.SetLog("更新程序初始化完成...");
                     SystemConfig.UpdateUpdateVer(UpdateVer);
@@ -170,12 +168,11 @@ namespace Galrarix.B
             {
                 if (File.Exists(this.SavePath))
                 {
-                    FileInfo f = new FileInfo(this.SavePath);
-                    f.Directory.Delete(true);
+                    new FileInfo(this.SavePath).Directory.Delete(true);
                 }
                 client.Cancel();
             }
-            catch (Exception e1)
+            catch (Exception)
             {
             }
             this.Dispatcher.Invoke(new Action(() =>
