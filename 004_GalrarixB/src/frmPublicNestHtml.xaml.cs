@@ -42,7 +42,7 @@ namespace Galrarix.B
                     if (MdConvert.ToString(query, "") != "")
                     {
                         string prodid = query.Split('=')[1];
-                        var task = Task.Factory.StartNew(() =>
+                        Task.Factory.StartNew(() =>
                         {
                             PartsProductObj product = PartsLibraryInterfaceData.GetProductInfo(prodid);
                             this.Dispatcher.Invoke(new Action(() =>
@@ -58,7 +58,7 @@ namespace Galrarix.B
             {
                 if (UserConfig.LoginUserID > 0)
                 {
-                    var domain = URL.ToString().Substring(URL.IndexOf("//") + 2);
+                    var domain = URL.Substring(URL.IndexOf("//") + 2);
                     CmnDelegate.ExOpenPartsLibrary(domain.Substring(0, domain.IndexOf('.')));
                 }
                 Processed = true;
@@ -106,7 +106,7 @@ namespace Galrarix.B
             }
             else if (url.Trim('/').EndsWith("partshub.example"))
             {
-                var domain = url.ToString().Substring(url.IndexOf("//") + 2);
+                var domain = url.Substring(url.IndexOf("//") + 2);
                 Card.ShowCompanyBigCard(domain.Substring(0, domain.IndexOf('.')));
                 e.Cancel = true;
             }
