@@ -44,24 +44,24 @@ namespace Galrarix.B
 
         private void InitializeMoveMember()
         {
-            var task = Task.Factory.StartNew(() =>
+            Task.Factory.StartNew(() =>
             {
-                List<BaseGroup> listgorup = CompanyGroup.GetWholeList();
+                List<BaseGroup> groups = CompanyGroup.GetWholeList();
                 this.Dispatcher.Invoke(new Action(() =>
                 {
-                    this.treeData.BindSourceByNoFixedParent<BaseLeaf>(listgorup, null);
+                    this.treeData.BindSourceByNoFixedParent<BaseLeaf>(groups, null);
                 }));
             });
         }
 
         private void InitializeMoveComp()
         {
-            var task = Task.Factory.StartNew(() =>
+            Task.Factory.StartNew(() =>
             {
-                List<BaseGroup> listgorup = MyResource.GetGroupList(false);
+                List<BaseGroup> groups = MyResource.GetGroupList(false);
                 this.Dispatcher.Invoke(new Action(() =>
                 {
-                    this.treeData.BindSourceByFixedParent(new int[] { 1, 3, 6, 2, 7 }, listgorup);
+                    this.treeData.BindSourceByFixedParent(new int[] { 1, 3, 6, 2, 7 }, groups);
                 }));
             });
         }
