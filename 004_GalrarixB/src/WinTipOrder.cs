@@ -47,8 +47,7 @@ namespace Galrarix.B
              json = Tag as JsonObj;
              btnOrderID.Content = json.Get("OrderID");
             txtNmae.Text = json.Get("Name");
-            var temp = (MsgTypeEx)Enum.Parse(typeof(MsgTypeEx), json.Get("Type"));
-            switch (temp)
+            switch ((MsgTypeEx)Enum.Parse(typeof(MsgTypeEx), json.Get("Type")))
             {
                 case MsgTypeEx.OrderNew:
                     txtDes.Text = "订单已提交，请及时处理！";
