@@ -49,24 +49,24 @@ namespace Galrarix.B
             try
             {
                 bool IsPrictureSkin = false;
-                string smallPath = UserSysConfig.GetUserSkinConfig();
+                string skinConfig = UserSysConfig.GetUserSkinConfig();
                 System.Drawing.Color color = new System.Drawing.Color();
 
                 // An empty setting gives the default. A value containing '#' and no '.' is read as
                 // a colour string, an existing file as a picture, and anything else gives the
                 // default.
-                if (smallPath != "")
+                if (skinConfig != "")
                 {
-                    if (smallPath.IndexOf("#") > -1 && smallPath.IndexOf('.') == -1)
+                    if (skinConfig.IndexOf("#") > -1 && skinConfig.IndexOf('.') == -1)
                     {
                         IsDeep = true;
                         SetDefaultBg();
                         // A malformed colour string throws here; the outer catch then skips the
                         // window loop and the change event.
-                        WinConfig.BackgroundColor = new SolidColorBrush((System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(smallPath));
+                        WinConfig.BackgroundColor = new SolidColorBrush((System.Windows.Media.Color)System.Windows.Media.ColorConverter.ConvertFromString(skinConfig));
                         WinConfig.DeepBackgroundColor = WinConfig.BackgroundColor; 
                     }
-                    else if (!File.Exists(smallPath))
+                    else if (!File.Exists(skinConfig))
                     {
                         IsDeep = true;
                         SetDefaultBg(); 
@@ -74,7 +74,7 @@ namespace Galrarix.B
                     else
                     {
                         //根据路径返回图片里面比较多的颜色
-                        List<Statistics.MajorColor> colors = Statistics.PrincipalColorAnalysis(smallPath, 2, 24);
+                        List<Statistics.MajorColor> colors = Statistics.PrincipalColorAnalysis(skinConfig, 2, 24);
 
                         if (colors.Count > 0)
                         {
@@ -91,22 +91,22 @@ namespace Galrarix.B
                             }
 
                             System.Drawing.Color secondColor = Statistics.IntToColor(colors[colors.Count > 1 ? 1 : 0].Color);
-                            double count = secondColor.R * 0.299 + secondColor.G * 0.587 + secondColor.B * 0.114;
+                            double luma = secondColor.R * 0.299 + secondColor.G * 0.587 + secondColor.B * 0.114;
                             System.Drawing.Color deepcolor = secondColor;
                             // Darkens by 10 per channel, clamped at 0, until luma falls below 192,
                             // so this ends by black at the latest. For example, (230,230,230)
                             // takes four steps to reach 190. Alpha becomes 255.
-                            if (count >= 192)
+                            if (luma >= 192)
                             {
-                                while (count >= 192)
+                                while (luma >= 192)
                                 {
                                     deepcolor = System.Drawing.Color.FromArgb(255, Math.Max(0, deepcolor.R - 10), Math.Max(0, deepcolor.G - 10), Math.Max(0, deepcolor.B - 10));
-                                    count = deepcolor.R * 0.299 + deepcolor.G * 0.587 + deepcolor.B * 0.114;
+                                    luma = deepcolor.R * 0.299 + deepcolor.G * 0.587 + deepcolor.B * 0.114;
                                 }
                             }
                             WinConfig.DeepBackgroundColor = new SolidColorBrush(System.Windows.Media.Color.FromArgb(deepcolor.A, deepcolor.R, deepcolor.G, deepcolor.B));
                             WinConfig.BackgroundColor = new SolidColorBrush(System.Windows.Media.Color.FromArgb(color.A, color.R, color.G, color.B));
-                            WinConfig.BackgroundImage = ImageSourceHelper.GetBitmapImageByFile(smallPath);
+                            WinConfig.BackgroundImage = ImageSourceHelper.GetBitmapImageByFile(skinConfig);
                         }
                         else
                         {
