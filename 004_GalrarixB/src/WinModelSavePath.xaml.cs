@@ -69,12 +69,12 @@ namespace Galrarix.B
 
         private void ChooseDir(object sender, RoutedEventArgs e)
         {
-            var path = new System.Windows.Forms.FolderBrowserDialog();
-            path.Description = "请选择模型保存目录";
+            var dialog = new System.Windows.Forms.FolderBrowserDialog();
+            dialog.Description = "请选择模型保存目录";
 
-            if (path.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (dialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
-                SavePath = path.SelectedPath;
+                SavePath = dialog.SelectedPath;
                 this.txtPath.Text = SavePath;
             }
         }  
