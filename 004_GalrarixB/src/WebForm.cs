@@ -13,8 +13,7 @@ namespace Galrarix.B
             }
             else
             {
-                frmPublicNestHtml win = new frmPublicNestHtml(title, url, width + 20, heigth + 46,null);
-                win.Show();
+                new frmPublicNestHtml(title, url, width + 20, heigth + 46,null).Show();
             }
 
         }
