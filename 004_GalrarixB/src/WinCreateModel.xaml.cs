@@ -62,7 +62,7 @@ namespace Galrarix.B
         private void BaseWindow_Loaded(object sender, RoutedEventArgs e)
         {
             GetCreatePropetry();
-            timer.Interval = new TimeSpan(10000000);
+            timer.Interval = new TimeSpan(TimeSpan.TicksPerSecond);
             timer.Tick += new EventHandler(ChkModelDownFull);
             timer.Start();
 
