@@ -670,18 +670,18 @@ namespace Galrarix.B
                 {
                     // Keeps the first value per property name, as the attribute dictionary in
                     // OpenStpModel does.
-                    Dictionary<string, string> temp = new Dictionary<string, string>();
+                    Dictionary<string, string> properties = new Dictionary<string, string>();
                     foreach (PropertyParamValue item in ModelObj.CurrDimensionVal.Properties)
                     {
-                        if (!temp.ContainsKey(item.Name))
+                        if (!properties.ContainsKey(item.Name))
                         {
-                            temp.Add(item.Name, item.Value);
+                            properties.Add(item.Name, item.Value);
                         }
                     }
                     var name = UserSysConfig.GetSaveModelName();
-                    if (name.Contains("标准") && temp.ContainsKey("国标号"))
+                    if (name.Contains("标准") && properties.ContainsKey("国标号"))
                     {
-                        name = name.Replace("标准", temp["国标号"]);
+                        name = name.Replace("标准", properties["国标号"]);
                     }
                     // Replacements run in sequence, so text put in by an earlier step can be
                     // changed again: a product name containing "规格" would have that part replaced
@@ -695,13 +695,13 @@ namespace Galrarix.B
                         name = name.Replace("规格", ModelObj.FilterBuy.SkuName);
                     }
 
-                    if (name.Contains("材料") && temp.ContainsKey("材料"))
+                    if (name.Contains("材料") && properties.ContainsKey("材料"))
                     {
-                        name = name.Replace("材料", temp["材料"]);
+                        name = name.Replace("材料", properties["材料"]);
                     }
-                    if (name.Contains("级别") && temp.ContainsKey("性能等级"))
+                    if (name.Contains("级别") && properties.ContainsKey("性能等级"))
                     {
-                        name = name.Replace("级别", temp["性能等级"]);
+                        name = name.Replace("级别", properties["性能等级"]);
                     }
                     if (name.Contains("版本"))
                     {
