@@ -63,8 +63,8 @@ namespace Galrarix.Utilities
 
 
         /// <summary>
-        /// Loads the whole table and drops rows whose columns are all null or empty. Here isEmpty
-        /// actually means the row has some value.
+        /// Loads the whole table and drops rows whose columns are all null or empty. hasValue
+        /// tells whether the row has some value.
         /// </summary>
         private DataTable GetDataTableFromName(IDBUtility dbHelper, String TabalName)
         {
@@ -76,13 +76,13 @@ namespace Galrarix.Utilities
             //判断是否只是空行如果是那么将移除
             foreach (DataRow row in dt.Rows)
             {
-                bool isEmpty = false;
+                bool hasValue = false;
                 //判断是否全是空
                 foreach (DataColumn col in dt.Columns)
                 {
-                    if (row[col.ColumnName] != null && row[col.ColumnName].ToString() != String.Empty) { isEmpty = true; }
+                    if (row[col.ColumnName] != null && row[col.ColumnName].ToString() != String.Empty) { hasValue = true; }
                 }
-                if (!isEmpty) { lstRows.Add(row); }
+                if (!hasValue) { lstRows.Add(row); }
             }
             // Rows are removed in a second pass because the Rows collection cannot change while it
             // is being enumerated.
