@@ -42,15 +42,13 @@ namespace Galrarix.Utilities
                 //Sqlite数据库帮助类
                 IDBUtility sqliteHelper = new DbHelperSQLite(dbconfigSqlite.GetConstring());
                 DataTable dt = new DataTable();
-                int rowCount = 0;
                 foreach (String tableName in tableNameList)
                 {
                     dt = GetDataTableFromName(accHelper, tableName);
                     //创建目标的数据库的表
-                    String sql = DbToSqlite.CreateTable(dt, tableName);
-                    sqliteHelper.ExecuteSql(sql);
+                    sqliteHelper.ExecuteSql(DbToSqlite.CreateTable(dt, tableName));
                     //数据转移
-                    rowCount += DbToSqlite.DataTableExportToSqlite(dt, destFile, tableName);
+                    DbToSqlite.DataTableExportToSqlite(dt, destFile, tableName);
                 }
                 GC.Collect();
                 return true;
