@@ -68,8 +68,7 @@ namespace Galrarix.Utilities
         {
             DataTable dt = new DataTable();
             // The name is wrapped in brackets so Access table names with spaces still work.
-            String sql = "select * from  [" + TabalName + "]";
-            dt = dbHelper.ReturnDataTable(sql);
+            dt = dbHelper.ReturnDataTable("select * from  [" + TabalName + "]");
             List<DataRow> lstRows = new List<DataRow>();
             //判断是否只是空行如果是那么将移除
             foreach (DataRow row in dt.Rows)
