@@ -13,7 +13,7 @@ namespace Galrarix.Utilities
         /// <summary>
         /// 文件路径
         /// </summary>
-        private readonly string logPath = AppDomain.CurrentDomain.BaseDirectory + "config.xml";
+        private readonly string configPath = AppDomain.CurrentDomain.BaseDirectory + "config.xml";
         private XPathDocument xmlDoc;
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace Galrarix.Utilities
 
         public string strPath
         {
-            get { return logPath; }
+            get { return configPath; }
         }
     }
 }
