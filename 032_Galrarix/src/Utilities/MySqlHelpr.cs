@@ -349,11 +349,11 @@ namespace Galrarix.Utilities
             //查询总计数
             bool wasClosed = conn.State == ConnectionState.Closed;
             if (wasClosed) conn.Open();
-            object objTotn;
-            try { objTotn = MySqlHelper.ExecuteScalar(conn, sqlCountStr, parameters); }
+            object totalValue;
+            try { totalValue = MySqlHelper.ExecuteScalar(conn, sqlCountStr, parameters); }
             finally { if (wasClosed) conn.Close(); }
             // Throws if the count comes back null.
-            total = int.Parse(objTotn.ToString());
+            total = int.Parse(totalValue.ToString());
             return MySqlHelper.ExecuteDataset(conn, FormatSqlString(sql, page, count), parameters);
         }
         #endregion
