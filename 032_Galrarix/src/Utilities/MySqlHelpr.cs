@@ -368,8 +368,7 @@ namespace Galrarix.Utilities
         {
             // The connection is never disposed here; its lifetime is tied to the returned reader,
             // so the caller must dispose the reader.
-            MySqlConnection conn = new MySqlConnection(ConnectionString);
-            return OwnedReader(conn, sql, null);
+            return OwnedReader(new MySqlConnection(ConnectionString), sql, null);
         }
 
         /// <summary>
@@ -380,8 +379,7 @@ namespace Galrarix.Utilities
         /// <returns>查询结果集,请注意释放</returns>
         public static MySqlDataReader Reader(string sql, params MySqlParameter[] parameters)
         {
-            MySqlConnection conn = new MySqlConnection(ConnectionString);
-            return OwnedReader(conn, sql, parameters);
+            return OwnedReader(new MySqlConnection(ConnectionString), sql, parameters);
         }
 
         /// <summary>
@@ -392,8 +390,7 @@ namespace Galrarix.Utilities
         /// <returns>查询结果集,请注意释放</returns>
         public static MySqlDataReader Reader(string connectionString, string sql)
         {
-            MySqlConnection conn = new MySqlConnection(connectionString);
-            return OwnedReader(conn, sql, null);
+            return OwnedReader(new MySqlConnection(connectionString), sql, null);
         }
 
         /// <summary>
@@ -405,8 +402,7 @@ namespace Galrarix.Utilities
         /// <returns>查询结果集,请注意释放</returns>
         public static MySqlDataReader Reader(string connectionString, string sql, params MySqlParameter[] parameters)
         {
-            MySqlConnection conn = new MySqlConnection(connectionString);
-            return OwnedReader(conn, sql, parameters);
+            return OwnedReader(new MySqlConnection(connectionString), sql, parameters);
         }
 
         /// <summary>
