@@ -115,8 +115,7 @@ namespace Galrarix.Utilities
                 Load(strPath);
             }
 
-            XPathNavigator xPathNavigator = xmlDoc.CreateNavigator();
-            XPathNodeIterator xPathNodeIterator = xPathNavigator.Select(strXpath);
+            XPathNodeIterator xPathNodeIterator = xmlDoc.CreateNavigator().Select(strXpath);
 
             try
             {
