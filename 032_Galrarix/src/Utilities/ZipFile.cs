@@ -12,7 +12,7 @@ namespace Galrarix.Utilities
         /// <param name="targetFile">压缩后的文件，要包含完整目录</param>
         public static bool ZipSingleFile(string sourceFile, string targetFile, string passWord)
         {
-            bool b = false;
+            bool succeeded = false;
             //把压缩后的文件存入文件流
             if (!File.Exists(sourceFile))
             {
@@ -47,13 +47,13 @@ namespace Galrarix.Utilities
                     zipoutputstream.Finish();
                     zipoutputstream.Close();
                 }
-                b = true;
+                succeeded = true;
             }
             catch (Exception ex)
             {
                 throw new Exception(ex.Message);
             }
-            return b;
+            return succeeded;
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace Galrarix.Utilities
         /// <returns>解压是否成功</returns>
         public static bool Decryption(string zipFilePath, string targetDir, string passWord)
         {
-            bool b = false;
+            bool succeeded = false;
             if (!File.Exists(zipFilePath))
             {
                 throw new Exception("压缩文件不存在");
@@ -128,12 +128,12 @@ namespace Galrarix.Utilities
                             }
                         }
                     }
-                    b = true;
+                    succeeded = true;
                 }
             }
             catch (Exception)
             { }
-            return b;
+            return succeeded;
         }
 
 
@@ -146,7 +146,7 @@ namespace Galrarix.Utilities
         {
             var file = new FileInfo(zipFilePath);
             var targetDir = file.DirectoryName;
-            bool b = false;
+            bool succeeded = false;
             if (!File.Exists(zipFilePath))
             {
                 throw new Exception("压缩文件不存在");
@@ -200,12 +200,12 @@ namespace Galrarix.Utilities
                             }
                         }
                     }
-                    b = true;
+                    succeeded = true;
                 }
             }
             catch (Exception)
             { }
-            return b;
+            return succeeded;
         }
 
         /// <summary>
