@@ -72,16 +72,16 @@ namespace Galrarix.Utilities
             }
             try
             {
-                using (ZipInputStream s = new ZipInputStream(File.OpenRead(zipFilePath)))
+                using (ZipInputStream zipStream = new ZipInputStream(File.OpenRead(zipFilePath)))
                 {
                     // A null or empty password leaves the stream unencrypted, so encrypted entries
                     // fail and the method returns false.
                     if (!String.IsNullOrEmpty(passWord))
                     {
-                        s.Password = passWord;
+                        zipStream.Password = passWord;
                     }
                     ZipEntry theEntry;
-                    while ((theEntry = s.GetNextEntry()) != null)
+                    while ((theEntry = zipStream.GetNextEntry()) != null)
                     {
                         // Despite its name this holds the file-name part; it is empty for
                         // directory entries, which therefore only create folders.
@@ -115,7 +115,7 @@ namespace Galrarix.Utilities
                                 byte[] data = new byte[2048];
                                 while (true)
                                 {
-                                    size = s.Read(data, 0, data.Length);
+                                    size = zipStream.Read(data, 0, data.Length);
                                     if (size > 0)
                                     {
                                         streamWriter.Write(data, 0, size);
@@ -153,14 +153,14 @@ namespace Galrarix.Utilities
             }
             try
             {
-                using (ZipInputStream s = new ZipInputStream(File.OpenRead(zipFilePath)))
+                using (ZipInputStream zipStream = new ZipInputStream(File.OpenRead(zipFilePath)))
                 {
                     if (!String.IsNullOrEmpty(passWord))
                     {
-                        s.Password = passWord;
+                        zipStream.Password = passWord;
                     }
                     ZipEntry theEntry;
-                    while ((theEntry = s.GetNextEntry()) != null)
+                    while ((theEntry = zipStream.GetNextEntry()) != null)
                     {
                         string directoryName = Path.GetFileName(theEntry.Name);
                         string pathToZip = Path.GetFullPath(theEntry.Name);
@@ -187,7 +187,7 @@ namespace Galrarix.Utilities
                                 byte[] data = new byte[2048];
                                 while (true)
                                 {
-                                    size = s.Read(data, 0, data.Length);
+                                    size = zipStream.Read(data, 0, data.Length);
                                     if (size > 0)
                                     {
                                         streamWriter.Write(data, 0, size);
