@@ -83,9 +83,9 @@ namespace Galrarix.Utilities
                     ZipEntry theEntry;
                     while ((theEntry = zipStream.GetNextEntry()) != null)
                     {
-                        // Despite its name this holds the file-name part; it is empty for
-                        // directory entries, which therefore only create folders.
-                        string directoryName = Path.GetFileName(theEntry.Name);
+                        // This holds the file-name part; it is empty for directory entries,
+                        // which therefore only create folders.
+                        string fileName = Path.GetFileName(theEntry.Name);
                         string pathToZip = Path.GetFullPath(theEntry.Name);
                         //生成解压目录
                         string tDir = targetDir.TrimEnd('\\') + "\\";
@@ -107,7 +107,7 @@ namespace Galrarix.Utilities
                             //创建目录
                             Directory.CreateDirectory(tDir);
                         }
-                        if (directoryName != string.Empty)
+                        if (fileName != string.Empty)
                         {
                             using (FileStream streamWriter = File.Create(targetDir.TrimEnd('\\') + "\\" + theEntry.Name))
                             {
@@ -162,7 +162,7 @@ namespace Galrarix.Utilities
                     ZipEntry theEntry;
                     while ((theEntry = zipStream.GetNextEntry()) != null)
                     {
-                        string directoryName = Path.GetFileName(theEntry.Name);
+                        string fileName = Path.GetFileName(theEntry.Name);
                         string pathToZip = Path.GetFullPath(theEntry.Name);
 
                         string tDir = targetDir.TrimEnd('\\') + "\\";
@@ -179,7 +179,7 @@ namespace Galrarix.Utilities
                         {
                             Directory.CreateDirectory(tDir);
                         }
-                        if (directoryName != string.Empty)
+                        if (fileName != string.Empty)
                         {
                             using (FileStream streamWriter = File.Create(targetDir.TrimEnd('\\') + "\\" + theEntry.Name))
                             {
