@@ -144,8 +144,7 @@ namespace Galrarix.Utilities
         /// <param name="zipFilePath">要解压的文件，要包含完整目录。解压到文件所在目录</param>
         public static bool UnZip(string zipFilePath, string passWord)
         {
-            var file = new FileInfo(zipFilePath);
-            var targetDir = file.DirectoryName;
+            var targetDir = new FileInfo(zipFilePath).DirectoryName;
             bool succeeded = false;
             if (!File.Exists(zipFilePath))
             {
@@ -215,8 +214,7 @@ namespace Galrarix.Utilities
         public static void UnZip(string zipFilePath)
         {
 
-            FileInfo fi = new FileInfo(zipFilePath);
-            var targetDir = fi.DirectoryName;
+            var targetDir = new FileInfo(zipFilePath).DirectoryName;
             FastZip z = new FastZip();
             z.Password = PassWordSetting.step;
             z.ExtractZip(zipFilePath, targetDir, "");
