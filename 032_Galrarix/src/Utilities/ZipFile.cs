@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using ICSharpCode.SharpZipLib.Zip;
+using ICSharpCode.SharpZipLib.Zip.Compression;
 namespace Galrarix.Utilities
 {
     public class ZipFile
@@ -22,7 +23,7 @@ namespace Galrarix.Utilities
             {
                 using (ZipOutputStream zipoutputstream = new ZipOutputStream(File.Create(targetFile)))
                 {
-                    zipoutputstream.SetLevel(9);
+                    zipoutputstream.SetLevel(Deflater.BEST_COMPRESSION);
                     zipoutputstream.Password = passWord;
                     byte[] buffer = new byte[4096];
 
