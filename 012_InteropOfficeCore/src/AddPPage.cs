@@ -345,11 +345,11 @@ namespace Interop.Office.Core
                     }
                     if (etDraw.Contains(onesldpt.name))
                     {
-                        int nRet = cpmInDrw.Set(onesldpt.name, onesldpt.solValue);
+                        cpmInDrw.Set(onesldpt.name, onesldpt.solValue);
                     }
                     else
                     {
-                        int nRet = cpmInDrw.Add2(onesldpt.name, onesldpt.iType, onesldpt.solValue);
+                        cpmInDrw.Add2(onesldpt.name, onesldpt.iType, onesldpt.solValue);
                     }
                 }
             }
