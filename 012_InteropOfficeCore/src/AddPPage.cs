@@ -1065,22 +1065,22 @@ namespace Interop.Office.Core
                         {
                             if (ottp.bGeneralPPT)
                             {
-                                int nRetSe = cpmCoo.Set(ottp.pName, backVal);
+                                cpmCoo.Set(ottp.pName, backVal);
                             }
                             else
                             {
-                                int nRetSe = cpm.Set(ottp.pName, backVal);
+                                cpm.Set(ottp.pName, backVal);
                             }
                         }
                         if (ottp.AttValue != etl.Text)
                         {
                             if (ottp.bGeneralPPT)
                             {
-                                int nRetSe = cpmCoo.Set(ottp.pName, backVal);
+                                cpmCoo.Set(ottp.pName, backVal);
                             }
                             else
                             {
-                                int nRetSe = cpm.Set(ottp.pName, backVal);
+                                cpm.Set(ottp.pName, backVal);
                             }
                         }
                     }
@@ -1088,11 +1088,11 @@ namespace Interop.Office.Core
                     {
                         if (ottp.bGeneralPPT)
                         {
-                            int nRetAdd = cpmCoo.Add2(ottp.pName, ottp.iType, backVal);
+                            cpmCoo.Add2(ottp.pName, ottp.iType, backVal);
                         }
                         else
                         {
-                            int nRetAdd = cpm.Add2(ottp.pName, ottp.iType, backVal);
+                            cpm.Add2(ottp.pName, ottp.iType, backVal);
                         }
                     }
                 }
@@ -1154,11 +1154,11 @@ namespace Interop.Office.Core
                             {
                                 if (ottp.bGeneralPPT)
                                 {
-                                    int nRetSe = cpmCoo.Set(ottp.pName, backVal);
+                                    cpmCoo.Set(ottp.pName, backVal);
                                 }
                                 else
                                 {
-                                    int nRetSe = cpm.Set(ottp.pName, backVal);
+                                    cpm.Set(ottp.pName, backVal);
                                 }
                             }
                         }
@@ -1166,11 +1166,11 @@ namespace Interop.Office.Core
                         {
                             if (ottp.bGeneralPPT)
                             {
-                                int nRetAdd = cpmCoo.Add2(ottp.pName, ottp.iType, backVal);
+                                cpmCoo.Add2(ottp.pName, ottp.iType, backVal);
                             }
                             else
                             {
-                                int nRetAdd = cpm.Add2(ottp.pName, ottp.iType, backVal);
+                                cpm.Add2(ottp.pName, ottp.iType, backVal);
                             }
                         }
                     }
@@ -1186,11 +1186,11 @@ namespace Interop.Office.Core
                         {
                             if (ottp.bGeneralPPT)
                             {
-                                int nRetSe = cpmCoo.Set(ottp.pName, etl.Text);
+                                cpmCoo.Set(ottp.pName, etl.Text);
                             }
                             else
                             {
-                                int nRetSe = cpm.Set(ottp.pName, etl.Text);
+                                cpm.Set(ottp.pName, etl.Text);
                             }
                         }
                     }
@@ -1198,11 +1198,11 @@ namespace Interop.Office.Core
                     {
                         if (ottp.bGeneralPPT)
                         {
-                            int nRetAdd = cpmCoo.Add2(ottp.pName, ottp.iType, etl.Text);
+                            cpmCoo.Add2(ottp.pName, ottp.iType, etl.Text);
                         }
                         else
                         {
-                            int nRetAdd = cpm.Add2(ottp.pName, ottp.iType, etl.Text);
+                            cpm.Add2(ottp.pName, ottp.iType, etl.Text);
                         }
                     }
                 }
