@@ -436,7 +436,6 @@ namespace Interop.Office.Core
             ArrayList etCoo = new ArrayList();
             if (strTHppts != null && strTHppts.Length > 0) etProj.AddRange(strTHppts);
             if (strTHpptsCoo != null && strTHpptsCoo.Length > 0) etCoo.AddRange(strTHpptsCoo);
-            string strSql = "select * from [PPName] where " + docty + "= 1";
             // Only rows flagged 1 in the column for this document kind are taken, ordered by
             // [排序号], which is the order the rows appear in.
             DataTable dt =  db2.DBTable("select * from [PPName] where " + docty + "=1 order by [排序号] ASC");
