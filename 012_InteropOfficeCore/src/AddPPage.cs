@@ -380,8 +380,7 @@ namespace Interop.Office.Core
             Button btn = (Button)sender;
             Point pt = btn.PointToScreen(new Point(1, 1));
             ComboBox cmbo = (ComboBox)btn.Tag;
-            string strCurrCode = cmbo.Text;
-            AddCode frm = new AddCode(pt.X, pt.Y, strCurrCode);
+            AddCode frm = new AddCode(pt.X, pt.Y, cmbo.Text);
             if (frm.ShowDialog() == DialogResult.OK)
             {
                 cmbo.Text = frm.Backcode;
