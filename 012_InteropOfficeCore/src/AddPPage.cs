@@ -1099,8 +1099,7 @@ namespace Interop.Office.Core
                 // the result is checked by reading the material name back.
                 if (ottp.pName == "材料")
                 {
-                    int iTp = md2.GetType();
-                    if (iTp != (int)swDocumentTypes_e.swDocPART)
+                    if (md2.GetType() != (int)swDocumentTypes_e.swDocPART)
                     {
                         // For other document types the method returns here, so rows after this one
                         // are not written and no rebuild happens.
