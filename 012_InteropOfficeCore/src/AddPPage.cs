@@ -866,12 +866,12 @@ namespace Interop.Office.Core
         {
             int ItemCount =1;
             string mclass ="";
-            foreach (Object json in arPPTs)
+            foreach (Object item in arPPTs)
            {
-               OnePPt onejson = (OnePPt)json;
-               if (onejson.pMDName == "材料" || onejson.pName2 == "材料")
+               OnePPt ppt = (OnePPt)item;
+               if (ppt.pMDName == "材料" || ppt.pName2 == "材料")
                {
-                   mclass = panel2.Controls[onejson.pName].Text;
+                   mclass = panel2.Controls[ppt.pName].Text;
                }
            }
         }
@@ -985,12 +985,12 @@ namespace Interop.Office.Core
                             && strcd.IndexOf('<') == -1 && strcd.IndexOf(" ") == -1)
                         {
                             bool getVal = false;
-                            foreach (Object json in arPPTs)
+                            foreach (Object item in arPPTs)
                             {
-                                OnePPt onejson = (OnePPt)json;
-                                if (onejson.pMDName == strcd || onejson.pName2 == strcd || onejson.pName == strcd)
+                                OnePPt ppt = (OnePPt)item;
+                                if (ppt.pMDName == strcd || ppt.pName2 == strcd || ppt.pName == strcd)
                                 {
-                                    strCode += panel2.Controls[onejson.pName].Text;
+                                    strCode += panel2.Controls[ppt.pName].Text;
                                     getVal = true;
                                     break;
                                 }
