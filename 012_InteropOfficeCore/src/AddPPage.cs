@@ -886,8 +886,8 @@ namespace Interop.Office.Core
             ComboBox cmbo = (ComboBox)sender;
             if (cmbo.Tag != null && cmbo.Tag.GetType() == typeof(OnePPt))
             {
-                OnePPt ottp = (OnePPt)cmbo.Tag;
-                if (cmbo.Text != ottp.AttSolveValue)
+                OnePPt ppt = (OnePPt)cmbo.Tag;
+                if (cmbo.Text != ppt.AttSolveValue)
                 {
                     cmbo.BackColor = Color.FromArgb(255, 235, 235);
                 }
@@ -895,10 +895,10 @@ namespace Interop.Office.Core
                 {
                     cmbo.BackColor = Color.White;
                 }
-                if (ottp.bSaveLastVal)
+                if (ppt.bSaveLastVal)
                 {
                     cfgInfo cfg = new cfgInfo();
-                    cfg.setValue(ottp.pName, cmbo.Text, "PptTemp.cfg");
+                    cfg.setValue(ppt.pName, cmbo.Text, "PptTemp.cfg");
                 }
                 
             }
@@ -917,8 +917,8 @@ namespace Interop.Office.Core
             {
                 ComboBox cmbo = (ComboBox)lbl.Tag;
                 cmbo.Enabled = true;
-                OnePPt ottp = (OnePPt)cmbo.Tag;
-                ottp.AttValue ="";
+                OnePPt ppt = (OnePPt)cmbo.Tag;
+                ppt.AttValue ="";
             }
         }
 
@@ -1025,8 +1025,8 @@ namespace Interop.Office.Core
                 // Only combo boxes carry field data; labels, buttons and date pickers also hold
                 // Tags but fail the type test.
                 if (etl.Tag == null || etl.GetType() != typeof(ComboBox)) continue;
-                OnePPt ottp = (OnePPt)etl.Tag;
-                if (ottp.iType == (int)swCustomInfoType_e.swCustomInfoDate)
+                OnePPt ppt = (OnePPt)etl.Tag;
+                if (ppt.iType == (int)swCustomInfoType_e.swCustomInfoDate)
                 {
                     // A date field with fewer than 4 visible characters is filled with the current
                     // date and time.
@@ -1035,10 +1035,10 @@ namespace Interop.Office.Core
                         etl.Text = DateTime.Now.ToString();
                     }
                 }
-                if (ottp.pName == "单重")
+                if (ppt.pName == "单重")
                 {
                     string autoCon = ac.Name;
-                    if (ottp.bGeneralPPT) autoCon = string.Empty;
+                    if (ppt.bGeneralPPT) autoCon = string.Empty;
                     int iTp = md2.GetType();
                     string backVal = "";
                     if (iTp == (int)swDocumentTypes_e.swDocASSEMBLY)
@@ -1057,47 +1057,47 @@ namespace Interop.Office.Core
                     }
                     // An existing property is set to the link when the box is empty or its stored
                     // value differs from the text; a missing one is added with the field's type.
-                    if (ottp.bHas)
+                    if (ppt.bHas)
                     {
                         if (etl.Text.Length == 0)
                         {
-                            if (ottp.bGeneralPPT)
+                            if (ppt.bGeneralPPT)
                             {
-                                cpmCoo.Set(ottp.pName, backVal);
+                                cpmCoo.Set(ppt.pName, backVal);
                             }
                             else
                             {
-                                cpm.Set(ottp.pName, backVal);
+                                cpm.Set(ppt.pName, backVal);
                             }
                         }
-                        if (ottp.AttValue != etl.Text)
+                        if (ppt.AttValue != etl.Text)
                         {
-                            if (ottp.bGeneralPPT)
+                            if (ppt.bGeneralPPT)
                             {
-                                cpmCoo.Set(ottp.pName, backVal);
+                                cpmCoo.Set(ppt.pName, backVal);
                             }
                             else
                             {
-                                cpm.Set(ottp.pName, backVal);
+                                cpm.Set(ppt.pName, backVal);
                             }
                         }
                     }
                     else
                     {
-                        if (ottp.bGeneralPPT)
+                        if (ppt.bGeneralPPT)
                         {
-                            cpmCoo.Add2(ottp.pName, ottp.iType, backVal);
+                            cpmCoo.Add2(ppt.pName, ppt.iType, backVal);
                         }
                         else
                         {
-                            cpm.Add2(ottp.pName, ottp.iType, backVal);
+                            cpm.Add2(ppt.pName, ppt.iType, backVal);
                         }
                     }
                 }
                 // For 材料 on a part, the material database folder preference is pointed at the
                 // startup folder, the typed material is applied from the .sldmat file there, and
                 // the result is checked by reading the material name back.
-                if (ottp.pName == "材料")
+                if (ppt.pName == "材料")
                 {
                     if (md2.GetType() != (int)swDocumentTypes_e.swDocPART)
                     {
@@ -1106,7 +1106,7 @@ namespace Interop.Office.Core
                         return;
                     }
                     string autoCon = ac.Name;
-                    if (ottp.bGeneralPPT) autoCon = string.Empty;
+                    if (ppt.bGeneralPPT) autoCon = string.Empty;
                     string backVal = etl.Text;
                     string strFilePath = AllData.StartUpRootPath;
                     string strNewMatPath = strFilePath + @"迈迪材质\" + @"迈迪材质V6.sldmat";
@@ -1126,7 +1126,7 @@ namespace Interop.Office.Core
                         {
                             if (backVal != "材质 <未指定>")
                             {
-                                etl.Text = ottp.AttValue;
+                                etl.Text = ppt.AttValue;
                                 MessageBox.Show("材质：" + backVal + "，设置失败！");
                             }
                         }
@@ -1135,7 +1135,7 @@ namespace Interop.Office.Core
                     {
                         if (backVal != "材质 <未指定>")
                         {
-                            etl.Text = ottp.AttValue;
+                            etl.Text = ppt.AttValue;
                             MessageBox.Show("材质：" + backVal + "，设置失败！");
                         }
                     }
@@ -1145,29 +1145,29 @@ namespace Interop.Office.Core
                         // set only when the stored value differs from the text, or added when it
                         // is missing.
                         backVal = "\"SW-Material@@" + autoCon + "@" + strNewName + ".sldprt\"";
-                        if (ottp.bHas)
+                        if (ppt.bHas)
                         {
-                            if (ottp.AttValue != etl.Text)
+                            if (ppt.AttValue != etl.Text)
                             {
-                                if (ottp.bGeneralPPT)
+                                if (ppt.bGeneralPPT)
                                 {
-                                    cpmCoo.Set(ottp.pName, backVal);
+                                    cpmCoo.Set(ppt.pName, backVal);
                                 }
                                 else
                                 {
-                                    cpm.Set(ottp.pName, backVal);
+                                    cpm.Set(ppt.pName, backVal);
                                 }
                             }
                         }
                         else
                         {
-                            if (ottp.bGeneralPPT)
+                            if (ppt.bGeneralPPT)
                             {
-                                cpmCoo.Add2(ottp.pName, ottp.iType, backVal);
+                                cpmCoo.Add2(ppt.pName, ppt.iType, backVal);
                             }
                             else
                             {
-                                cpm.Add2(ottp.pName, ottp.iType, backVal);
+                                cpm.Add2(ppt.pName, ppt.iType, backVal);
                             }
                         }
                     }
@@ -1177,35 +1177,35 @@ namespace Interop.Office.Core
                     // Every other field is stored as literal text: Set when the property exists
                     // and its stored raw value differs, Add2 with the field's type when it does
                     // not exist.
-                    if (ottp.bHas)
+                    if (ppt.bHas)
                     {
-                        if (ottp.AttValue != etl.Text)
+                        if (ppt.AttValue != etl.Text)
                         {
-                            if (ottp.bGeneralPPT)
+                            if (ppt.bGeneralPPT)
                             {
-                                cpmCoo.Set(ottp.pName, etl.Text);
+                                cpmCoo.Set(ppt.pName, etl.Text);
                             }
                             else
                             {
-                                cpm.Set(ottp.pName, etl.Text);
+                                cpm.Set(ppt.pName, etl.Text);
                             }
                         }
                     }
                     else
                     {
-                        if (ottp.bGeneralPPT)
+                        if (ppt.bGeneralPPT)
                         {
-                            cpmCoo.Add2(ottp.pName, ottp.iType, etl.Text);
+                            cpmCoo.Add2(ppt.pName, ppt.iType, etl.Text);
                         }
                         else
                         {
-                            cpm.Add2(ottp.pName, ottp.iType, etl.Text);
+                            cpm.Add2(ppt.pName, ppt.iType, etl.Text);
                         }
                     }
                 }
                 // Apart from the listed built-in fields, each entered value is written into [默认值]
                 // of the matching [PPName] row, with quotes doubled by SqlText.
-                switch (ottp.pName)
+                switch (ppt.pName)
                 {
                     case "规格":
                         break;
@@ -1222,7 +1222,7 @@ namespace Interop.Office.Core
                     case "代号":
                         break;
                     default:
-                        string strSql = "update [PPName] set [默认值] = '" + SqlText(etl.Text) + "' where [属性名称] =  '" + SqlText(ottp.pName) + "' ";
+                        string strSql = "update [PPName] set [默认值] = '" + SqlText(etl.Text) + "' where [属性名称] =  '" + SqlText(ppt.pName) + "' ";
                         db2.Excute(strSql);
                         break;
                 }
