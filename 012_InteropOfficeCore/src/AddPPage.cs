@@ -443,28 +443,28 @@ namespace Interop.Office.Core
             Point startlb = new Point(6,4);
             foreach (DataRow dr in dt.Rows)
             {
-                OnePPt onett = new OnePPt(dr);
-                arPPTs.Add(onett);
+                OnePPt ppt = new OnePPt(dr);
+                arPPTs.Add(ppt);
                 // bHas tells whether the property exists under its own name in the list matching
                 // its scope; bHas2 is set only when it is missing but the alternate name pName2
                 // exists in either list, and that name is then read instead.
-                if (onett.bGeneralPPT)
+                if (ppt.bGeneralPPT)
                 {
-                    onett.bHas = etCoo.Contains(onett.pName);
+                    ppt.bHas = etCoo.Contains(ppt.pName);
                 }
                 else
                 {
-                    onett.bHas = etProj.Contains(onett.pName);
+                    ppt.bHas = etProj.Contains(ppt.pName);
                 }
-                if (!onett.bHas && onett.pName2.Length > 0)
+                if (!ppt.bHas && ppt.pName2.Length > 0)
                 {
-                    if (etCoo.Contains(onett.pName2) || etProj.Contains(onett.pName2))
-                        onett.bHas2 = true;
+                    if (etCoo.Contains(ppt.pName2) || etProj.Contains(ppt.pName2))
+                        ppt.bHas2 = true;
                 }
 
                 Label lbl = new Label();
                 lbl.AutoSize = true;
-                lbl.Text = onett.pName;
+                lbl.Text = ppt.pName;
                 panel2.Controls.Add(lbl);
                 // Each row moves down 15 pixels, places the label there and the combo 4 pixels
                 // higher to its right, then moves down by the combo's height. Starting at 4 with a
@@ -473,7 +473,7 @@ namespace Interop.Office.Core
                 startlb.Y += 15;
                 lbl.Location = startlb;
                 lbl.SendToBack();
-                if (onett.bHas)
+                if (ppt.bHas)
                 {
                     lbl.ForeColor = Color.Blue;
                 }
@@ -482,7 +482,7 @@ namespace Interop.Office.Core
                 // The combo is named after the property so panel2.Controls[pName] can find it
                 // later; its Tag carries the OnePPt that button1_Click and the event handlers
                 // read.
-                cmbo.Name = onett.pName;
+                cmbo.Name = ppt.pName;
                 cmbo.Size = new System.Drawing.Size(panel2.Width - lbl.PreferredWidth - 20, 21);
                 cmbo.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right; ;
                 panel2.Controls.Add(cmbo);
@@ -490,33 +490,33 @@ namespace Interop.Office.Core
                 cmbo.Location = pt;
                 startlb.Y += cmbo.Height;
                 cmbo.BringToFront();
-                 cmbo.Tag = onett;
+                 cmbo.Tag = ppt;
                 // SetControlEvent reads the OnePPt from the Tag, so the Tag has to be assigned
                 // before this call.
                 SetControlEvent(cmbo);
                 cmbo.LostFocus += new EventHandler(combox_LostFocus);
                 string curAttValue = "";
-                if (onett.bHas)
-                    curAttValue = onett.pName;
-                else if (onett.bHas2)
-                        curAttValue = onett.pName2;
+                if (ppt.bHas)
+                    curAttValue = ppt.pName;
+                else if (ppt.bHas2)
+                        curAttValue = ppt.pName2;
                 if (curAttValue.Length > 0)
                 {
-                    if (onett.bGeneralPPT)
+                    if (ppt.bGeneralPPT)
                     {
                         // Get2 fills the raw stored value into AttValue and the evaluated value
                         // into AttSolveValue; the combo later shows the evaluated one.
-                        cpmCoo.Get2(curAttValue, out onett.AttValue, out onett.AttSolveValue);
+                        cpmCoo.Get2(curAttValue, out ppt.AttValue, out ppt.AttSolveValue);
                     }
                     else
                     {
-                        cpm.Get2(curAttValue, out onett.AttValue, out onett.AttSolveValue);
+                        cpm.Get2(curAttValue, out ppt.AttValue, out ppt.AttSolveValue);
                     }
                 }
                 
                 //加标签事件
-                if (onett.AttValue.ToLower().IndexOf("sw-") >= 0 
-                    && onett.AttValue.ToLower().IndexOf("sw-material") == -1)
+                if (ppt.AttValue.ToLower().IndexOf("sw-") >= 0 
+                    && ppt.AttValue.ToLower().IndexOf("sw-material") == -1)
                 {
                     // A stored value holding an SW- link other than SW-Material is shown
                     // read-only, and the label keeps a reference to the combo so a double-click
@@ -527,7 +527,7 @@ namespace Interop.Office.Core
                 }
                 // Fields whose pMDName is 代号 get a small button at the combo's right edge that
                 // opens the code dialog for that combo.
-                if (onett.pMDName == "代号")
+                if (ppt.pMDName == "代号")
                 {
                     //填写规格并建立关联按钮 
                     Button btn = new Button();
@@ -545,7 +545,7 @@ namespace Interop.Office.Core
                     panel2.Controls.Add(btn);
                     btn.BringToFront();
                 }
-                if (onett.pMDName == "轮廓尺寸")
+                if (ppt.pMDName == "轮廓尺寸")
                 {
                     if (docty =="零件属性")
                     {
@@ -561,7 +561,7 @@ namespace Interop.Office.Core
                                     Math.Round((Math.Abs((box[2] - box[5]) * 1000) + 0.4), 0, MidpointRounding.AwayFromZero).ToString();
                         cmbo.Enabled = false;
                         lbl.Tag = cmbo;
-                        onett.AttSolveValue = cmbo.Text;
+                        ppt.AttSolveValue = cmbo.Text;
                     }
                     else if (docty == "装配属性")
                     {
@@ -576,13 +576,13 @@ namespace Interop.Office.Core
                                     Math.Round((Math.Abs((box[2] - box[5]) * 1000) + 0.4), 0, MidpointRounding.AwayFromZero).ToString();
                         cmbo.Enabled = false ;
                         lbl.Tag = cmbo;
-                        onett.AttSolveValue = cmbo.Text;
+                        ppt.AttSolveValue = cmbo.Text;
                     }
                 }
                 // Properties that are absent get the field's default: SW-Material on parts becomes
                 // a material link, other SW- defaults become link expressions, and anything else
                 // is shown as literal text.
-                if (!onett.bHas && onett.DefaultVal.Length >0)
+                if (!ppt.bHas && ppt.DefaultVal.Length >0)
                 {
                     // Link expressions need the file name with its extension, so one is appended
                     // when the title lacks it.
@@ -593,51 +593,51 @@ namespace Interop.Office.Core
                         prjName += ".SLDASM";
                     if (docty == "工程图属性" && !prjName.ToLower().EndsWith(".slddrw"))
                         prjName += ".SLDDRW";
-                    if (onett.DefaultVal =="SW-Material")
+                    if (ppt.DefaultVal =="SW-Material")
                     {
                         if (docty == "零件属性")
                         {
                             string strDisp = "";
                             string cfgN = string.Empty;
-                            if (onett.bGeneralPPT)
+                            if (ppt.bGeneralPPT)
                             {
-                                onett.AttValue = "\"SW-Material@" + prjName + "\"";
+                                ppt.AttValue = "\"SW-Material@" + prjName + "\"";
                             }
                             else
                             {
                                 cfgN =ac.Name;
-                                onett.AttValue = "\"SW-Material@@" + ac.Name + "@" + prjName + "\"";
+                                ppt.AttValue = "\"SW-Material@@" + ac.Name + "@" + prjName + "\"";
                             }
                             PartDoc pd = (PartDoc)md2;
-                            onett.AttSolveValue = pd.GetMaterialPropertyName2(cfgN, out strDisp);
+                            ppt.AttSolveValue = pd.GetMaterialPropertyName2(cfgN, out strDisp);
 
                         }
                     }
-                    else if (onett.DefaultVal.StartsWith("SW-"))
+                    else if (ppt.DefaultVal.StartsWith("SW-"))
                     {
-                        if (onett.bGeneralPPT || ac == null)
+                        if (ppt.bGeneralPPT || ac == null)
                         {
-                            onett.AttValue = "\"" + onett.DefaultVal + "@" + prjName + "\"";
+                            ppt.AttValue = "\"" + ppt.DefaultVal + "@" + prjName + "\"";
                         }
                         else
                         {
-                            onett.AttValue = "\"" + onett.DefaultVal + "@@" + ac.Name + "@" + prjName + "\"";
+                            ppt.AttValue = "\"" + ppt.DefaultVal + "@@" + ac.Name + "@" + prjName + "\"";
                         }
                     }
                     else
                     {
-                        onett.AttSolveValue = onett.DefaultVal;
+                        ppt.AttSolveValue = ppt.DefaultVal;
                     }
                 }
-                cmbo.Text = onett.AttSolveValue;
+                cmbo.Text = ppt.AttSolveValue;
                 // A remembered value from PptTemp.cfg replaces the combo text only when the
                 // property is absent or its evaluated value is a single space, and only when a
                 // non-empty value was stored.
-                if (onett.bSaveLastVal)
+                if (ppt.bSaveLastVal)
                 {
-                    if (!onett.bHas || onett.AttSolveValue ==" ")
+                    if (!ppt.bHas || ppt.AttSolveValue ==" ")
                     {
-                        string strL = cfg.getValue(onett.pName, "PptTemp.cfg");
+                        string strL = cfg.getValue(ppt.pName, "PptTemp.cfg");
                         if (strL.Length > 0)
                         {
                             cmbo.Text = strL;
@@ -648,7 +648,7 @@ namespace Interop.Office.Core
                 // An empty 名称 field gets the document title; for a saved document whose title
                 // contains a SolidWorks file extension the extension is cut off, so Bracket.SLDPRT
                 // becomes Bracket.
-                if (onett.pMDName == "名称")
+                if (ppt.pMDName == "名称")
                 {
                     if (cmbo.Text == "")
                     {
@@ -674,25 +674,25 @@ namespace Interop.Office.Core
                 // An empty 代号 field is filled with the raw value of the property 国标号 in the
                 // field's scope; Get2 overwrites AttValue and AttSolveValue with that property's
                 // values.
-                if (onett.pMDName == "代号")
+                if (ppt.pMDName == "代号")
                 {
                     if (cmbo.Text == "")
                     {
                         string t_Name = "国标号";
 
-                        if (onett.bGeneralPPT)
+                        if (ppt.bGeneralPPT)
                         {
-                            cpmCoo.Get2(t_Name, out onett.AttValue, out onett.AttSolveValue);
+                            cpmCoo.Get2(t_Name, out ppt.AttValue, out ppt.AttSolveValue);
                         }
                         else
                         {
-                            cpm.Get2(t_Name, out onett.AttValue, out onett.AttSolveValue);
+                            cpm.Get2(t_Name, out ppt.AttValue, out ppt.AttSolveValue);
                         }
-                        cmbo.Text = onett.AttValue.ToString();
+                        cmbo.Text = ppt.AttValue.ToString();
                     }
                 }
                 // An empty 设计日期 field gets today's short date.
-                if (onett.pMDName == "设计日期")
+                if (ppt.pMDName == "设计日期")
                 {
                     if (cmbo.Text == "")
                     {
@@ -752,22 +752,22 @@ namespace Interop.Office.Core
         /// </summary>
         internal void SetControlEvent(ComboBox cmbo)
         {
-            OnePPt onett = (OnePPt)cmbo.Tag;
-            if (onett.strRef == "日期")
+            OnePPt ppt = (OnePPt)cmbo.Tag;
+            if (ppt.strRef == "日期")
             {
                 FillDateTime(ref cmbo);
             }
-            else if (onett.strRef == "当前文件名")
+            else if (ppt.strRef == "当前文件名")
             {
                 FillCurrentFileName(ref cmbo);
             }
-            else if (onett.strRef == "材料名称")
+            else if (ppt.strRef == "材料名称")
             {
                 cmbo.Click += new EventHandler(combox_Click);
             }
             else
             {
-                FillAllUserDatas(ref cmbo, onett.strRef);
+                FillAllUserDatas(ref cmbo, ppt.strRef);
             }
         }
         /// <summary>
