@@ -1020,19 +1020,19 @@ namespace Interop.Office.Core
             // The title and path are read again because the title may just have changed, and the
             // mass link below is built from it.
             strNewPath = md2.GetPathName();
-            foreach (Control etl in panel2.Controls)
+            foreach (Control ctl in panel2.Controls)
             {
                 // Only combo boxes carry field data; labels, buttons and date pickers also hold
                 // Tags but fail the type test.
-                if (etl.Tag == null || etl.GetType() != typeof(ComboBox)) continue;
-                OnePPt ppt = (OnePPt)etl.Tag;
+                if (ctl.Tag == null || ctl.GetType() != typeof(ComboBox)) continue;
+                OnePPt ppt = (OnePPt)ctl.Tag;
                 if (ppt.iType == (int)swCustomInfoType_e.swCustomInfoDate)
                 {
                     // A date field with fewer than 4 visible characters is filled with the current
                     // date and time.
-                    if (etl.Text.Trim().Length < 4)
+                    if (ctl.Text.Trim().Length < 4)
                     {
-                        etl.Text = DateTime.Now.ToString();
+                        ctl.Text = DateTime.Now.ToString();
                     }
                 }
                 if (ppt.pName == "单重")
@@ -1059,7 +1059,7 @@ namespace Interop.Office.Core
                     // value differs from the text; a missing one is added with the field's type.
                     if (ppt.bHas)
                     {
-                        if (etl.Text.Length == 0)
+                        if (ctl.Text.Length == 0)
                         {
                             if (ppt.bGeneralPPT)
                             {
@@ -1070,7 +1070,7 @@ namespace Interop.Office.Core
                                 cpm.Set(ppt.pName, backVal);
                             }
                         }
-                        if (ppt.AttValue != etl.Text)
+                        if (ppt.AttValue != ctl.Text)
                         {
                             if (ppt.bGeneralPPT)
                             {
@@ -1107,7 +1107,7 @@ namespace Interop.Office.Core
                     }
                     string autoCon = ac.Name;
                     if (ppt.bGeneralPPT) autoCon = string.Empty;
-                    string backVal = etl.Text;
+                    string backVal = ctl.Text;
                     string strFilePath = AllData.StartUpRootPath;
                     string strNewMatPath = strFilePath + @"迈迪材质\" + @"迈迪材质V6.sldmat";
                     PartDoc pd = (PartDoc)md2;
@@ -1126,7 +1126,7 @@ namespace Interop.Office.Core
                         {
                             if (backVal != "材质 <未指定>")
                             {
-                                etl.Text = ppt.AttValue;
+                                ctl.Text = ppt.AttValue;
                                 MessageBox.Show("材质：" + backVal + "，设置失败！");
                             }
                         }
@@ -1135,7 +1135,7 @@ namespace Interop.Office.Core
                     {
                         if (backVal != "材质 <未指定>")
                         {
-                            etl.Text = ppt.AttValue;
+                            ctl.Text = ppt.AttValue;
                             MessageBox.Show("材质：" + backVal + "，设置失败！");
                         }
                     }
@@ -1147,7 +1147,7 @@ namespace Interop.Office.Core
                         backVal = "\"SW-Material@@" + autoCon + "@" + strNewName + ".sldprt\"";
                         if (ppt.bHas)
                         {
-                            if (ppt.AttValue != etl.Text)
+                            if (ppt.AttValue != ctl.Text)
                             {
                                 if (ppt.bGeneralPPT)
                                 {
@@ -1179,15 +1179,15 @@ namespace Interop.Office.Core
                     // not exist.
                     if (ppt.bHas)
                     {
-                        if (ppt.AttValue != etl.Text)
+                        if (ppt.AttValue != ctl.Text)
                         {
                             if (ppt.bGeneralPPT)
                             {
-                                cpmCoo.Set(ppt.pName, etl.Text);
+                                cpmCoo.Set(ppt.pName, ctl.Text);
                             }
                             else
                             {
-                                cpm.Set(ppt.pName, etl.Text);
+                                cpm.Set(ppt.pName, ctl.Text);
                             }
                         }
                     }
@@ -1195,11 +1195,11 @@ namespace Interop.Office.Core
                     {
                         if (ppt.bGeneralPPT)
                         {
-                            cpmCoo.Add2(ppt.pName, ppt.iType, etl.Text);
+                            cpmCoo.Add2(ppt.pName, ppt.iType, ctl.Text);
                         }
                         else
                         {
-                            cpm.Add2(ppt.pName, ppt.iType, etl.Text);
+                            cpm.Add2(ppt.pName, ppt.iType, ctl.Text);
                         }
                     }
                 }
@@ -1222,7 +1222,7 @@ namespace Interop.Office.Core
                     case "代号":
                         break;
                     default:
-                        string strSql = "update [PPName] set [默认值] = '" + SqlText(etl.Text) + "' where [属性名称] =  '" + SqlText(ppt.pName) + "' ";
+                        string strSql = "update [PPName] set [默认值] = '" + SqlText(ctl.Text) + "' where [属性名称] =  '" + SqlText(ppt.pName) + "' ";
                         db2.Excute(strSql);
                         break;
                 }
