@@ -48,7 +48,7 @@ namespace Interop.Office.Core
         /// Created on first read from AllData.getDBMethod(dbnames.property), so every query in this
         /// form goes through one DBMethod instance.
         /// </summary>
-        private DBMethod db2
+        private DBMethod propertyDb
         {
             get
             {
@@ -437,7 +437,7 @@ namespace Interop.Office.Core
             if (strTHpptsCoo != null && strTHpptsCoo.Length > 0) etCoo.AddRange(strTHpptsCoo);
             // Only rows flagged 1 in the column for this document kind are taken, ordered by
             // [排序号], which is the order the rows appear in.
-            DataTable dt =  db2.DBTable("select * from [PPName] where " + docty + "=1 order by [排序号] ASC");
+            DataTable dt =  propertyDb.DBTable("select * from [PPName] where " + docty + "=1 order by [排序号] ASC");
             if (dt ==null || dt.Rows.Count ==0) return;
             bAtLoading = true;
             Point startlb = new Point(6,4);
@@ -823,7 +823,7 @@ namespace Interop.Office.Core
         }
         private void FillMaterialName(ref ComboBox cmbo)
         {
-            DataTable dt = db2.DBTable("select distinct [名称] from PMaterial");
+            DataTable dt = propertyDb.DBTable("select distinct [名称] from PMaterial");
             if (dt != null)
             {
                 foreach (DataRow dr in dt.Rows)
@@ -851,7 +851,7 @@ namespace Interop.Office.Core
         {
             cmbo.Items.Clear();
             string strSql = "select [数据] from [FillDataList] where [类别]='"+ SqlText(strRef) +"'";
-            DataTable dt = db2.DBTable(strSql);
+            DataTable dt = propertyDb.DBTable(strSql);
             if (dt != null && dt.Rows.Count >0)
             {
                 foreach (DataRow dr in dt.Rows)
@@ -1223,7 +1223,7 @@ namespace Interop.Office.Core
                         break;
                     default:
                         string strSql = "update [PPName] set [默认值] = '" + SqlText(ctl.Text) + "' where [属性名称] =  '" + SqlText(ppt.pName) + "' ";
-                        db2.Excute(strSql);
+                        propertyDb.Excute(strSql);
                         break;
                 }
             }
