@@ -14,7 +14,7 @@ namespace Interop.Office.Core
     // 窗体代码
     class AddPPageType_Material:Form
     {
-        private DBMethod zzzzdbtool;
+        private DBMethod mygbdb;
         private DataGridView dataGridViewMain;
         private ToolStrip toolStrip1;
         private ToolStripButton toolStripButton1;
@@ -56,22 +56,22 @@ namespace Interop.Office.Core
         /// This connection is created on first use and then reused. It is read only by the import
         /// from index_3.
         /// </summary>
-        private DBMethod db
+        private DBMethod gbDb
         {
             get
             {
-                if (zzzzdbtool == null)
+                if (mygbdb == null)
                 {
-                    zzzzdbtool = AllData.getDBMethod(dbnames.gb);
+                    mygbdb = AllData.getDBMethod(dbnames.gb);
                 }
-                return zzzzdbtool;
+                return mygbdb;
             }
         }
 
         /// <summary>
         /// This connection is created on first use and holds the table being edited.
         /// </summary>
-        private DBMethod db2
+        private DBMethod propertyDb
         {
             get
             {
@@ -107,7 +107,7 @@ namespace Interop.Office.Core
             // The sort column is put into the SQL as written, so it may carry its own brackets or
             // direction.
             if (this.SortColName != "") sql += " order by " + this.SortColName + " ASC";
-            System.Data.DataTable dt = this.db2.DBTable(sql);
+            System.Data.DataTable dt = this.propertyDb.DBTable(sql);
 
             // 绑定
             this.dataGridViewMain.DataSource = dt;
@@ -141,7 +141,7 @@ namespace Interop.Office.Core
             {
                 // The insert command comes from the caller unchanged. The grid is reloaded even if
                 // the insert fails.
-                this.db2.Excute(this.InsertSql);
+                this.propertyDb.Excute(this.InsertSql);
             }
             catch (Exception ex)
             {
@@ -164,7 +164,7 @@ namespace Interop.Office.Core
             string index = dr.Cells[this.IndexColName].Value.ToString();
 
             string sql = "delete from [" + this.CurrTBName + "] where [" + this.IndexColName + "]=" + index;
-            this.db2.Excute(sql);
+            this.propertyDb.Excute(sql);
 
             // 刷新
             this.Refresh2();
@@ -191,7 +191,7 @@ namespace Interop.Office.Core
                     // The cell value is passed as a parameter. The column name and row index are
                     // put directly into the text.
                     string sql = "update [" + this.CurrTBName + "] set [" + colname + "] = @value where [" + this.IndexColName + "]=" + index;
-                    this.db2.Excute(sql, new string[] { "@value" }, new object[] { currcell.Value.ToString() });
+                    this.propertyDb.Excute(sql, new string[] { "@value" }, new object[] { currcell.Value.ToString() });
                 }
                 catch (Exception ex)
                 {
@@ -221,11 +221,11 @@ namespace Interop.Office.Core
 			{
 				// The table is cleared before the existing names are read. After choosing Yes, no
 				// name in the file counts as already present.
-				int result=db2.Excute("delete from [PMaterial]");
+				int result=propertyDb.Excute("delete from [PMaterial]");
 			}
 
             // 获得当前表
-            System.Data.DataTable dt = this.db2.DBTable("select distinct [名称] from [PMaterial]");
+            System.Data.DataTable dt = this.propertyDb.DBTable("select distinct [名称] from [PMaterial]");
 
             ArrayList arrExists = new ArrayList();
 
@@ -284,7 +284,7 @@ namespace Interop.Office.Core
 
                             try
                             {
-                                int result = this.db2.Excute("insert into [PMaterial]([名称],[规格],[密度]) values(@name,@guige,@midu)", new string[] { "@name", "@guige", "@midu" }, new object[] { tname, tguige, tmidu });
+                                int result = this.propertyDb.Excute("insert into [PMaterial]([名称],[规格],[密度]) values(@name,@guige,@midu)", new string[] { "@name", "@guige", "@midu" }, new object[] { tname, tguige, tmidu });
                                 // A row counts as successful only when exactly one row is
                                 // affected. An insert that throws is counted in neither total.
                                 if (result == 1) okcount++; else errcount++;
@@ -313,7 +313,7 @@ namespace Interop.Office.Core
             if (tBtn.Tag != null) colname = tBtn.Tag.ToString();
 
             // 获得所有设备
-            System.Data.DataTable dtper = this.db.DBTable("select [" + colname + "] from [index_3]");
+            System.Data.DataTable dtper = this.gbDb.DBTable("select [" + colname + "] from [index_3]");
             if (dtper == null || dtper.Rows.Count == 0) return;
 
             ArrayList arrPerformance = new ArrayList();
@@ -341,11 +341,11 @@ namespace Interop.Office.Core
 
 			if (StringOperate.Alert("要清除现有数据吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
-				int result=db2.Excute("delete from [PMaterial]");
+				int result=propertyDb.Excute("delete from [PMaterial]");
 			}
 
             // 获得当前表
-            System.Data.DataTable dt = this.db2.DBTable("select * from [PMaterial]");
+            System.Data.DataTable dt = this.propertyDb.DBTable("select * from [PMaterial]");
 
             ArrayList arrExists = new ArrayList();
 
@@ -368,7 +368,7 @@ namespace Interop.Office.Core
                 // Rows imported this way get an empty density and use the name as their 规格.
                 string midu = "";
 
-                int result = this.db2.Excute("insert into [PMaterial]([名称],[规格],[密度]) values(@name,@guige,@midu)", new string[] { "@name", "@guige", "@midu" }, new object[] { o.ToString(), o.ToString(), midu });
+                int result = this.propertyDb.Excute("insert into [PMaterial]([名称],[规格],[密度]) values(@name,@guige,@midu)", new string[] { "@name", "@guige", "@midu" }, new object[] { o.ToString(), o.ToString(), midu });
             }
 
             StringOperate.Alert("导入完成！");
@@ -401,7 +401,7 @@ namespace Interop.Office.Core
 
             // Rows are ordered by 规格 so that rows with the same 规格 sit next to each other. Each 规格
             // then opens exactly one classification block.
-            DataTable dt = this.db2.DBTable("select * from [PMaterial] order by [规格] asc,[名称] asc");
+            DataTable dt = this.propertyDb.DBTable("select * from [PMaterial] order by [规格] asc,[名称] asc");
             string classifiedGuiGeHead = "<classification name=\"规格\">";
             string classifiedGuiGeStr = "";
 
