@@ -43,7 +43,7 @@ namespace Interop.Office.Core
         /// <summary>
         /// The database handle is created on first use and reused after that.
         /// </summary>
-        DBMethod db2
+        DBMethod propertyDb
         {
             get
             {
@@ -69,7 +69,7 @@ namespace Interop.Office.Core
         private void FillAllMaterials()
         {
             string sql = "select [type] from material_DENSITY";
-            DataTable dt = db2.DBTable(sql);
+            DataTable dt = propertyDb.DBTable(sql);
             cmbMaterial.Items.Clear();
             foreach (DataRow row in dt.Rows)
             {
@@ -96,7 +96,7 @@ namespace Interop.Office.Core
 
             // Single quotes are doubled to keep the type inside the SQL string literal.
             string sql = "select * from material_DENSITY where [type]='" + type.Replace("'", "''") + "'";
-            DataTable dt = db2.DBTable(sql);
+            DataTable dt = propertyDb.DBTable(sql);
             if (dt != null && dt.Rows.Count > 0)
             {
                 DataRow row = dt.Rows[0];
@@ -140,7 +140,7 @@ namespace Interop.Office.Core
         /// </summary>
         private void FillHasSelected()
         {
-            DataTable dt = db2.DBTable("select * from [PMaterial] ");
+            DataTable dt = propertyDb.DBTable("select * from [PMaterial] ");
             
             listSelected.Items.Clear();
             foreach (DataRow row in dt.Rows)
@@ -254,7 +254,7 @@ namespace Interop.Office.Core
             // The highest id is read before inserting so that the delete below removes only rows
             // that existed before this save. The new rows survive only if the table gives them ids
             // above this value. On an empty table the value stays "0".
-            object value = db2.FirstValue(sql);
+            object value = propertyDb.FirstValue(sql);
             string strid = "0";
             if (value != null && value.ToString() != "")
                 strid = value.ToString();
@@ -276,14 +276,14 @@ namespace Interop.Office.Core
                 string density = str.Substring(str.IndexOf('[') + 1).Trim();
 
                 sqlArray[i] = "insert into PMaterial(名称,密度) values('" + name.Replace("'", "''") + "','" + density.Replace("'", "''") + "');";
-                db2.Excute(sqlArray[i]);
+                propertyDb.Excute(sqlArray[i]);
             }
 
             //删除
             string strsql = "delete from [PMaterial] where id<=" + strid;
             // This runs after all inserts, so a failure partway through leaves old and new rows
             // together instead of an empty table.
-            db2.Excute(strsql);
+            propertyDb.Excute(strsql);
         }
         #endregion
 
