@@ -221,7 +221,7 @@ namespace Interop.Office.Core
 			{
 				// The table is cleared before the existing names are read. After choosing Yes, no
 				// name in the file counts as already present.
-				int result=propertyDb.Excute("delete from [PMaterial]");
+				propertyDb.Excute("delete from [PMaterial]");
 			}
 
             // 获得当前表
@@ -341,7 +341,7 @@ namespace Interop.Office.Core
 
 			if (StringOperate.Alert("要清除现有数据吗？", "提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
-				int result=propertyDb.Excute("delete from [PMaterial]");
+				propertyDb.Excute("delete from [PMaterial]");
 			}
 
             // 获得当前表
@@ -368,7 +368,7 @@ namespace Interop.Office.Core
                 // Rows imported this way get an empty density and use the name as their 规格.
                 string midu = "";
 
-                int result = this.propertyDb.Excute("insert into [PMaterial]([名称],[规格],[密度]) values(@name,@guige,@midu)", new string[] { "@name", "@guige", "@midu" }, new object[] { o.ToString(), o.ToString(), midu });
+                this.propertyDb.Excute("insert into [PMaterial]([名称],[规格],[密度]) values(@name,@guige,@midu)", new string[] { "@name", "@guige", "@midu" }, new object[] { o.ToString(), o.ToString(), midu });
             }
 
             StringOperate.Alert("导入完成！");
