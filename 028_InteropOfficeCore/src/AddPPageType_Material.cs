@@ -384,10 +384,9 @@ namespace Interop.Office.Core
                 return;
             fileName = openDialog.FileName;
             StringOperate strOperate = new StringOperate();
-            Encoding encoding = Encoding.UTF8;
             // The template is read as UTF-8 and holds [列名] placeholders. It is reused unchanged
             // for every row.
-            string str = strOperate.ReadTextFile(fileName, encoding);
+            string str = strOperate.ReadTextFile(fileName, Encoding.UTF8);
 
             SaveFileDialog saveDialog = new SaveFileDialog();
             if (saveDialog.ShowDialog() != DialogResult.OK)
