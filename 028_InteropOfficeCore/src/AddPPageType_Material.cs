@@ -386,7 +386,7 @@ namespace Interop.Office.Core
             StringOperate strOperate = new StringOperate();
             // The template is read as UTF-8 and holds [列名] placeholders. It is reused unchanged
             // for every row.
-            string str = strOperate.ReadTextFile(fileName, Encoding.UTF8);
+            string template = strOperate.ReadTextFile(fileName, Encoding.UTF8);
 
             SaveFileDialog saveDialog = new SaveFileDialog();
             if (saveDialog.ShowDialog() != DialogResult.OK)
@@ -425,7 +425,7 @@ namespace Interop.Office.Core
                 classifiedGuiGeStr = classifiedGuiGe; //保存规格段
 
                 //生成该段中的材料段文本
-                string temp = str;
+                string materialText = template;
                 for (int i = 0; i < dt.Columns.Count; i++)
                 {
                     DataColumn col = dt.Columns[i];
@@ -446,11 +446,11 @@ namespace Interop.Office.Core
                         if(dv==0)value="0";
                     }
 
-                    temp = temp.Replace("[" + fieldname + "]", value);
+                    materialText = materialText.Replace("[" + fieldname + "]", value);
                 }
 
                 writer.WriteLine();
-                writer.WriteLine(temp);
+                writer.WriteLine(materialText);
                 writer.WriteLine();
 
             }
