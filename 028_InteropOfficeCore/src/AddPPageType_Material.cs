@@ -321,13 +321,13 @@ namespace Interop.Office.Core
             // 添加元素
             foreach (System.Data.DataRow dr in dtper.Rows)
             {
-                string str = dr[0].ToString();
-                if (str.Length > 0)
+                string cellText = dr[0].ToString();
+                if (cellText.Length > 0)
                 {
                     // Cells may hold several names separated by an ASCII or a full-width comma.
                     // Empty pieces and names already collected are skipped.
-                    string[] temp = str.Split(new char[]{',', '，'});
-                    foreach (string perstr in temp)
+                    string[] names = cellText.Split(new char[]{',', '，'});
+                    foreach (string perstr in names)
                     {
                         if (perstr.Length > 0 && !arrPerformance.Contains(perstr))
                         {
