@@ -219,16 +219,14 @@ namespace Interop.Office.Core
         private void btnUp_Click(object sender, System.EventArgs e)
         {
             WinFormMethod winMethod = new WinFormMethod();
-            int i2 = winMethod.RemoveListItemUpOrDown2(listSelected, true);
-            listSelected.SelectedIndex = i2;
+            listSelected.SelectedIndex = winMethod.RemoveListItemUpOrDown2(listSelected, true);
 
         }
 
         private void btnDown_Click(object sender, System.EventArgs e)
         {
             WinFormMethod winMethod = new WinFormMethod();
-            int i2 = winMethod.RemoveListItemUpOrDown2(listSelected, false);
-            listSelected.SelectedIndex = i2;
+            listSelected.SelectedIndex = winMethod.RemoveListItemUpOrDown2(listSelected, false);
         }
 
         private void btnDelete_Click(object sender, System.EventArgs e)
