@@ -31,7 +31,7 @@ namespace Interop.Office.Core
         ToolStripMenuItem 上移节点ToolStripMenuItem;
         ToolStripMenuItem 下移节点ToolStripMenuItem;
         ToolStripSeparator toolStripSeparator4;
-        private ComboBox cc = null;
+        private ComboBox targetCombo = null;
         /// <summary>
         /// Set while a dialog or message box has focus, so the deactivate handler does not hide the
         /// picker underneath it.
@@ -49,7 +49,7 @@ namespace Interop.Office.Core
         public MaterialTree(ref ComboBox cmb)
         {
             InitializeComponent();
-            this.cc = cmb;
+            this.targetCombo = cmb;
         }
 
         #region Windows Form Designer generated code
@@ -178,7 +178,7 @@ namespace Interop.Office.Core
                 // Load, so the order of the Images.Add calls must not change.
                 if (tn != null && tn.ImageIndex == 2) //材料
                 {
-                    cc.Text = tn.Text;
+                    targetCombo.Text = tn.Text;
                     this.Hide();
                 }
             }
