@@ -93,7 +93,7 @@ namespace Interop.Office.Core
             // second one.
             if (!this.treeView1.Nodes.ContainsKey("用右键菜单自定义"))
             {
-                TreeNode tn = this.treeView1.Nodes.Add("用右键菜单自定义", "用右键菜单自定义", 0, 0);
+                this.treeView1.Nodes.Add("用右键菜单自定义", "用右键菜单自定义", 0, 0);
             }
         }
 
@@ -164,7 +164,7 @@ namespace Interop.Office.Core
                 {
                     if (mtl.Name != "material") continue;
                     string name2 = mtl.Attributes["name"].Value;
-                    TreeNode tn2 = tn1.Nodes.Add(name2, name2, 2, 2);
+                    tn1.Nodes.Add(name2, name2, 2, 2);
                 }
             }
         }
