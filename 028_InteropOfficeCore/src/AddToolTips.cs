@@ -5,20 +5,20 @@ namespace Interop.Office.Core
     class AddToolTips
     {
 
-        private ToolTip tipsil;
+        private ToolTip toolTip;
 
         public void AddToolTipTxt(Control ctl, string txt)
         {
             // One ToolTip serves all calls on this object. ShowAlways shows tips on inactive forms too.
-            if (tipsil == null)
+            if (toolTip == null)
             {
-                tipsil = new ToolTip();
-                tipsil.AutoPopDelay = 5000;
-                tipsil.InitialDelay = 100;
-                tipsil.ReshowDelay = 100;
-                tipsil.ShowAlways = true;
+                toolTip = new ToolTip();
+                toolTip.AutoPopDelay = 5000;
+                toolTip.InitialDelay = 100;
+                toolTip.ReshowDelay = 100;
+                toolTip.ShowAlways = true;
             }
-            tipsil.SetToolTip(ctl, txt);
+            toolTip.SetToolTip(ctl, txt);
         }
     }
 }
