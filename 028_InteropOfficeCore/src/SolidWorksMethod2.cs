@@ -55,7 +55,7 @@ namespace Interop.Office.Core
                 {
                     if (bIncludeSubFeature)
                     {
-                        Feature nf = this.getFeatureByFeatureTypeName_ref((Feature)feat, strFTypeName2, bIncludeSubFeature);
+                        Feature nf = this.getFeatureByFeatureTypeName_ref(feat, strFTypeName2, bIncludeSubFeature);
                         if (nf != null) return nf;
                     }
                 }
@@ -80,7 +80,7 @@ namespace Interop.Office.Core
                 else
                 {
 
-                    Feature nf = this.getFeatureByFeatureTypeName_ref((Feature)feat, strFTypeName, bIncludeSubFeature);
+                    Feature nf = this.getFeatureByFeatureTypeName_ref(feat, strFTypeName, bIncludeSubFeature);
                     if (nf != null) return nf;
                 }
             }
