@@ -18,9 +18,9 @@ namespace Interop.Office.Core
 
             string[] configNames = (string[])swModel.GetConfigurationNames();
             ArrayList list = new ArrayList();
-            foreach (string i in configNames)
+            foreach (string name in configNames)
             {
-                list.Add(i.ToLower());
+                list.Add(name.ToLower());
             }
 
             if (list.Contains(configName.ToLower()))
