@@ -41,13 +41,13 @@ namespace Interop.Office.Core
 
             // Type names compare ignoring case. A top-level match wins before its sub-features are
             // searched.
-            var strFTypeName2 = strFTypeName.ToLower();
+            var lowerTypeName = strFTypeName.ToLower();
 
 
             for (Feature feat = (Feature)swModel.FirstFeature(); feat != null; feat = (Feature)feat.GetNextFeature())
             {
                 var nTypeName = feat.GetTypeName2().ToLower();
-                if (nTypeName == strFTypeName2)
+                if (nTypeName == lowerTypeName)
                 {
                     return feat;
                 }
@@ -55,7 +55,7 @@ namespace Interop.Office.Core
                 {
                     if (bIncludeSubFeature)
                     {
-                        Feature nf = this.getFeatureByFeatureTypeName_ref(feat, strFTypeName2, bIncludeSubFeature);
+                        Feature nf = this.getFeatureByFeatureTypeName_ref(feat, lowerTypeName, bIncludeSubFeature);
                         if (nf != null) return nf;
                     }
                 }
