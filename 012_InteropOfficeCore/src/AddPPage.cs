@@ -1295,9 +1295,9 @@ namespace Interop.Office.Core
                     string strExt = fi.Extension.ToLower();
                     if (strExt == ".sldprt" || strExt == ".sldasm")
                     {
-                        int f = 1;
-                        if (strExt == ".sldasm") f = 2;
-                        ModelDoc2 pDocument = (ModelDoc2)AllData.iSwApp.OpenDoc(fi.FullName, f);
+                        int docType = 1;
+                        if (strExt == ".sldasm") docType = 2;
+                        ModelDoc2 pDocument = (ModelDoc2)AllData.iSwApp.OpenDoc(fi.FullName, docType);
                         if (pDocument == null)
                         {
                             continue;
@@ -1324,9 +1324,9 @@ namespace Interop.Office.Core
                         {
                             string strValue, strResVal;
                             cpmCoo.Get2(ob.ToString(), out strValue, out strResVal);
-                            int t = cpmCoo.GetType2(ob.ToString());
+                            int propType = cpmCoo.GetType2(ob.ToString());
                             cpmCoo.Delete(ob.ToString());
-                            cpm.Add2(ob.ToString(), t, strValue);
+                            cpm.Add2(ob.ToString(), propType, strValue);
                         }
                         pDocument.Save();
                     }
