@@ -320,7 +320,7 @@ namespace Interop.Office.Core
                 pDocRef = (ModelDoc2)AllData.iSwApp.OpenDoc(v.GetReferencedModelName(), (int)swDocumentTypes_e.swDocPART);
                 AllData.iSwApp.ActivateDoc(v.GetReferencedModelName());
             }
-            SolidWorksMethod swapp = new SolidWorksMethod();
+            SolidWorksMethod swMethod = new SolidWorksMethod();
             CustomPropertyManager cpmInDrw = mDoc.Extension.get_CustomPropertyManager(string.Empty);
             ArrayList etDraw = new ArrayList();
             // The names already present in the drawing decide below between Set, which updates an
@@ -329,7 +329,7 @@ namespace Interop.Office.Core
             if (strTHpptsDraw != null && strTHpptsDraw.Length > 0) etDraw.AddRange(strTHpptsDraw);
             // Lists the referenced model's properties with their types and values; a null result
             // copies nothing.
-            List<OneSldPPt> Onelist = swapp.GetAllCustomPropertyInfo(pDocRef, null, true, true);
+            List<OneSldPPt> Onelist = swMethod.GetAllCustomPropertyInfo(pDocRef, null, true, true);
             if (Onelist != null)
             {
                 foreach (OneSldPPt onesldpt in Onelist)
