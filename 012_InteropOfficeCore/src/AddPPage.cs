@@ -864,7 +864,6 @@ namespace Interop.Office.Core
 
         private void cmb_textchanged(object sender, EventArgs e)
         {
-            int ItemCount =1;
             string mclass ="";
             foreach (Object item in arPPTs)
            {
