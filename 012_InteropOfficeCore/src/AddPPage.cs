@@ -486,8 +486,7 @@ namespace Interop.Office.Core
                 cmbo.Size = new System.Drawing.Size(panel2.Width - lbl.PreferredWidth - 20, 21);
                 cmbo.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right; ;
                 panel2.Controls.Add(cmbo);
-                Point pt = new Point(startlb.X + lbl.PreferredWidth + 5, startlb.Y - 4);
-                cmbo.Location = pt;
+                cmbo.Location = new Point(startlb.X + lbl.PreferredWidth + 5, startlb.Y - 4);
                 startlb.Y += cmbo.Height;
                 cmbo.BringToFront();
                  cmbo.Tag = ppt;
