@@ -13,7 +13,7 @@ namespace ProeAdapter32
     {
         static int Main(string[] args)
         {
-            Int32 reslut = 1;
+            Int32 errorResult = 1;
             try
             {
                 // The settings file is looked up beside the executable, so it is found whatever
@@ -26,34 +26,32 @@ namespace ProeAdapter32
                     Dictionary<string, string> dict = JsonConvert.DeserializeObject<Dictionary<string, string>>(jsonContent);
                     // A missing "STEP" key throws KeyNotFoundException, which reaches the outer
                     // catch.
-                    string source = dict["STEP"];
-                    FileInfo sourcef = new FileInfo(source);
+                    FileInfo sourcef = new FileInfo(dict["STEP"]);
                     // A relative STEP path is resolved against the current working directory, not
                     // the tool's directory.
-                    var sourcepath = sourcef.FullName;
-                    if (!File.Exists(sourcepath))
+                    if (!File.Exists(sourcef.FullName))
                     {
-                        return reslut;//没文件返回
+                        return errorResult;//没文件返回
                     }
                     // Counts attempts. With the first call, Creo is tried at most four times, 100
                     // ms apart.
-                    int time = 0;//最大试错次数
-                    Int32 createstatus = Creo.ConnectProe();
+                    int attempts = 0;//最大试错次数
+                    Int32 status = Creo.ConnectProe();
                     while (true)
                     {
-                        time++;
-                        if (createstatus == 0 || time > 3)
+                        attempts++;
+                        if (status == 0 || attempts > 3)
                         {
                             break;
                         }
                         Thread.Sleep(100);
-                        createstatus = Creo.ConnectProe();
+                        status = Creo.ConnectProe();
 
                     }
-                    if (createstatus == 0)//打开creo
+                    if (status == 0)//打开creo
                     {
-                         createstatus = Creo.ConvertStp(sourcef.FullName);
-                        if (createstatus == 0)//文件转换
+                         status = Creo.ConvertStp(sourcef.FullName);
+                        if (status == 0)//文件转换
                         {
                             
                             foreach (KeyValuePair<string, string> pair in dict)
@@ -70,23 +68,23 @@ namespace ProeAdapter32
                                 // arrive as %2B.
                                 var decodedPairValue = HttpUtility.UrlDecode(pair.Value, Encoding.UTF8);
                                 // 设置参数
-                                createstatus = Creo.SetParam(decodedPairKey, decodedPairValue);
-                                if (createstatus != 0)
+                                status = Creo.SetParam(decodedPairKey, decodedPairValue);
+                                if (status != 0)
                                 {
-                                    return reslut;//报错返回
+                                    return errorResult;//报错返回
                                 }
                             }
                             // Saving happens once, after every property is set, into the source
                             // file's folder.
-                            createstatus = Creo.saveto(sourcef.DirectoryName);   //文件另存
-                            if (createstatus != 0)
+                            status = Creo.saveto(sourcef.DirectoryName);   //文件另存
+                            if (status != 0)
                             {
-                                return reslut;//报错返回
+                                return errorResult;//报错返回
                             }
                         }
-                        else { return reslut; }//报错返回
+                        else { return errorResult; }//报错返回
                     }
-                    else { return reslut; }//报错返回
+                    else { return errorResult; }//报错返回
                 }
                 else
                 {
