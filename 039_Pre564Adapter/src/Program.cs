@@ -12,7 +12,6 @@ namespace Pre5_64Adapter
     {
         static int Main(string[] args)
         {
-            int flag = 0;
             try
             {
                 // The settings file must sit in the executable's own folder.
@@ -26,11 +25,10 @@ namespace Pre5_64Adapter
                     FileInfo stepFile = new FileInfo(dic["STEP"]);
                     if (File.Exists(stepFile.FullName))
                     {
-                        int result = Creo.ConnectProe();
                         // The && short-circuits, so ConvertStp runs only after ConnectProe returns
                         // 0.
                         if (
-                            result == 0 && 
+                            Creo.ConnectProe() == 0 && 
                             Creo.ConvertStp(stepFile.FullName) == 0
                             )
                         {
@@ -76,7 +74,7 @@ namespace Pre5_64Adapter
                 // Only the message survives; the original exception type and stack trace are lost.
                 throw new Exception(ex.Message);
             }
-            return flag;
+            return 0;
         }
     }
 }
