@@ -58,7 +58,7 @@ public class Program
             // Activator.GetObject only builds a proxy, so an unreachable session surfaces at the
             // first member call, not here.
             NXOpen.Session session = (NXOpen.Session)Activator.GetObject(typeof(NXOpen.Session), Server + "/NXOpenSession");
-            NXOpen.UF.UFSession ufSession1 = (NXOpen.UF.UFSession)Activator.GetObject(typeof(NXOpen.UF.UFSession), Server + "/UFSession");
+            NXOpen.UF.UFSession ufSession = (NXOpen.UF.UFSession)Activator.GetObject(typeof(NXOpen.UF.UFSession), Server + "/UFSession");
             NXOpen.Part displayPart;
             // Report mode: the selection is left untouched and the method returns after writing
             // one of the two files.
@@ -93,12 +93,11 @@ public class Program
                     TaggedObject[] selObjs = new TaggedObject[numSel];
                     for (int i = 0; i < numSel; i++)
                     {
-                        TaggedObject tobj = selMgr.GetSelectedTaggedObject(i);
-                        selObjs[i] = tobj;
+                        selObjs[i] = selMgr.GetSelectedTaggedObject(i);
                     }
                     selMgr.RequestDeselections(selObjs);
-                    ufSession1.Disp.RegenerateDisplay();
-                    ufSession1.UiOnt.Refresh();
+                    ufSession.Disp.RegenerateDisplay();
+                    ufSession.UiOnt.Refresh();
                 }
 
                 if (args.Length > 0)
@@ -108,11 +107,11 @@ public class Program
                         NXOpen.CAM.Operation myMcop = displayPart.CAMSetup.CAMOperationCollection.FindObject(args[0]);
                             if(myMcop != null)
                             {
-                                ufSession1.UiOnt.Refresh();
+                                ufSession.UiOnt.Refresh();
                                 saveSel[0] = myMcop;
                                 selMgr.RequestSelections(saveSel);
-                                ufSession1.Disp.RegenerateDisplay();
-                                ufSession1.UiOnt.Refresh();
+                                ufSession.Disp.RegenerateDisplay();
+                                ufSession.UiOnt.Refresh();
                             }
                 }
             }
