@@ -148,8 +148,7 @@ namespace Update
         #region 私有方法
         private static bool ReplaceMainProgram()
         {
-            bool result;
-            bool flag = false;
+            bool replaced = false;
             string updatePath = UpdatePath;
             FastZip fastZip = new FastZip();
             if (!Directory.Exists(updatePath))
@@ -184,7 +183,7 @@ namespace Update
                     {
                         Directory.Delete(ExtractZipPath, true);
                     }
-                    flag = true;
+                    replaced = true;
                     if (UpdateStatusEvent != null)
                         UpdateStatusEvent(null,
                             new UpdateStatusEventArgs
@@ -209,8 +208,7 @@ namespace Update
             {
                 throw new Exception("解压文件不存在！");
             }
-            result = flag;
-            return result;
+            return replaced;
         }
 
         private static void Update()
@@ -241,9 +239,7 @@ namespace Update
                     Directory.CreateDirectory(UpdatePath);
                 }
 
-                string createurl = updateurl;
-
-                client.DownloadFile(createurl, UpdatePath + "mdbox.zip");
+                client.DownloadFile(updateurl, UpdatePath + "mdbox.zip");
                 ReplaceMainProgram();
                 if (CurrUpdateState == UpdateState.Running)
                 {
@@ -272,7 +268,7 @@ namespace Update
             }
             else
             {
-                double p = (double)((e.ReceiveProgress) * 100);
+                double p = e.ReceiveProgress * 100;
                 if (ProgressChangedEvent != null)
                     ProgressChangedEvent(p, new EventArgs());
             }
