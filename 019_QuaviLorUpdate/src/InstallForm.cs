@@ -119,7 +119,7 @@ namespace QuaviLor.Update
                 if (IsDisposed || !IsHandleCreated) return;
                 // BeginInvoke does not wait, so the worker never blocks on the UI, and queued
                 // updates run in posting order.
-                BeginInvoke((Delegate)action);
+                BeginInvoke(action);
             }
             catch (InvalidOperationException) { }      // 窗口正在关闭
         }
