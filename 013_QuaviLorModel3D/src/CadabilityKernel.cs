@@ -125,8 +125,7 @@ namespace QuaviLor.Model3D
                 if (part != null) model.Add(part);
             }
 
-            CADability.ExportStep export = new CADability.ExportStep();
-            export.WriteToFile(fileName, project);
+            new CADability.ExportStep().WriteToFile(fileName, project);
             return report;
         }
 
@@ -139,8 +138,7 @@ namespace QuaviLor.Model3D
             {
                 // A separate recipe is built only to count the joint fillers; any exception while
                 // building it drops the note entirely.
-                PartRecipe recipe = PartRecipeBuilder.Build(shapes, layout, opt);
-                count = recipe.JointFillCount;
+                count = PartRecipeBuilder.Build(shapes, layout, opt).JointFillCount;
             }
             catch (Exception)
             {
@@ -536,14 +534,12 @@ namespace QuaviLor.Model3D
                 {
                     // The section lies in the Y–Z plane at x = 0, so the prism runs along +X for
                     // exactly len.
-                    IGeoObject prism = Make3D.MakePrism(face, new GeoVector(len, 0, 0), pr, true);
-                    Solid made = prism as Solid;
+                    Solid made = Make3D.MakePrism(face, new GeoVector(len, 0, 0), pr, true) as Solid;
                     if (made != null) return made;
                 }
                 // Extrudes the outline as a shell instead, and MakeSolid closes it; any failure
                 // yields null.
-                IGeoObject ext = Make3D.Extrude(outline, new GeoVector(len, 0, 0), pr);
-                Shell shell = ext as Shell;
+                Shell shell = Make3D.Extrude(outline, new GeoVector(len, 0, 0), pr) as Shell;
                 if (shell != null)
                 {
                     try { return Solid.MakeSolid(shell); }
@@ -560,8 +556,7 @@ namespace QuaviLor.Model3D
                 if (profile == null) return null;
                 // Full 360° revolution about the X axis through the origin; a result that is not a
                 // Solid becomes null.
-                IGeoObject turned = Make3D.Rotate(profile, new Axis(new GeoPoint(0, 0, 0), new GeoVector(1, 0, 0)), SweepAngle.Full, SweepAngle.Deg(0), pr);
-                return turned as Solid;
+                return Make3D.Rotate(profile, new Axis(new GeoPoint(0, 0, 0), new GeoVector(1, 0, 0)), SweepAngle.Full, SweepAngle.Deg(0), pr) as Solid;
             }
         }
 
