@@ -199,11 +199,10 @@ namespace MCVericut2
 			// Rebuilt from form1 every time the dialog opens; with zero projects the list stays
 			// empty.
 			this.listDefProjTemp.Items.Clear();
-			int num = classVcHookDll.vcGetNumProjects();
-			for (int i = 0; i < num; i++)
+			int projectCount = classVcHookDll.vcGetNumProjects();
+			for (int i = 0; i < projectCount; i++)
 			{
-				String temp_dir_name = form1.vcGetProjectItem1(i);
-				listDefProjTemp.Items.Add(temp_dir_name);
+				listDefProjTemp.Items.Add(form1.vcGetProjectItem1(i));
 			}
 
 			// Tooling tab
@@ -1463,9 +1462,8 @@ namespace MCVericut2
 			dlg.SelectedPath = textProducts.Text;
 			if (dlg.ShowDialog() == DialogResult.OK)
 			{
-				String str = dlg.SelectedPath;
 				sb.Clear();
-				sb.Append(str);
+				sb.Append(dlg.SelectedPath);
 				textProducts.Text = sb.ToString();
 			}
 		}
@@ -1537,9 +1535,8 @@ namespace MCVericut2
 			dlg.SelectedPath = textDefOutDir.Text;
 			if (dlg.ShowDialog() == DialogResult.OK)
 			{
-				String str = dlg.SelectedPath;
 				sb.Clear();
-				sb.Append(str);
+				sb.Append(dlg.SelectedPath);
 				textDefOutDir.Text = sb.ToString();
 			}
 		}
@@ -1564,10 +1561,10 @@ namespace MCVericut2
 			openFileDialog1.FileName = form1.getProjTemplate();
 			if (openFileDialog1.ShowDialog() == DialogResult.OK)
 			{
-				String str = openFileDialog1.FileName;
-				if (form1.vcAddProjectItem1(str) == true)
+				String templateFile = openFileDialog1.FileName;
+				if (form1.vcAddProjectItem1(templateFile) == true)
 				{
-					listDefProjTemp.Items.Add(str);
+					listDefProjTemp.Items.Add(templateFile);
 					def_templates_changed = true;
 				}
 			}
@@ -1585,10 +1582,10 @@ namespace MCVericut2
 
 			while ((index = listDefProjTemp.SelectedIndex) >= 0)
 			{
-				String str = listDefProjTemp.SelectedItem.ToString();
+				String itemText = listDefProjTemp.SelectedItem.ToString();
 				// form1 is told by the item's text, and it drops the template at once rather than
 				// when Apply is pressed.
-				form1.vcRemProjectItem1(str);
+				form1.vcRemProjectItem1(itemText);
 				listDefProjTemp.Items.RemoveAt(index);
 				def_templates_changed = true;
 			}
