@@ -136,7 +136,7 @@ namespace NX_CS_Outputpdf
                     theFilenew.UseBlankTemplate = true;
                     // Specify that the current display part is to be the newly created part
                     theFilenew.MakeDisplayedPart = true;
-                    NXOpen.NXObject nXObject1 = theFilenew.Commit();
+                    theFilenew.Commit();
                     // Get the current work part which will be the newly created part.
                     NXOpen.Part workPart1 = theSession.Parts.Work;
 
@@ -530,15 +530,15 @@ namespace NX_CS_Outputpdf
                 else if (block == buttonfile)
                 {
 
-                    System.Windows.Forms.OpenFileDialog openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
-                    openFileDialog1.Multiselect = true;
-                    openFileDialog1.Title = "请选择文件";
-                    openFileDialog1.Filter = "prt files (*.prt)|*.prt|All files (*.*)|*.*";
+                    System.Windows.Forms.OpenFileDialog fileDialog = new System.Windows.Forms.OpenFileDialog();
+                    fileDialog.Multiselect = true;
+                    fileDialog.Title = "请选择文件";
+                    fileDialog.Filter = "prt files (*.prt)|*.prt|All files (*.*)|*.*";
 
 
-                    if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    if (fileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
-                        string[] strfiles = openFileDialog1.FileNames;
+                        string[] strfiles = fileDialog.FileNames;
                         
                         //遍历文件名数组
                         for (int j = 0; j < strfiles.Length; ++j)
@@ -639,11 +639,11 @@ namespace NX_CS_Outputpdf
                 }
                 else if (block == buttonfiles)
                 {
-                    System.Windows.Forms.FolderBrowserDialog openFileDialog1 = new System.Windows.Forms.FolderBrowserDialog();
-                    openFileDialog1.Description = "请选择文件夹";
-                    if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                    System.Windows.Forms.FolderBrowserDialog folderDialog = new System.Windows.Forms.FolderBrowserDialog();
+                    folderDialog.Description = "请选择文件夹";
+                    if (folderDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {
-                        string strPath = openFileDialog1.SelectedPath;
+                        string strPath = folderDialog.SelectedPath;
 
                         System.IO.DirectoryInfo info = new System.IO.DirectoryInfo(strPath);
 
@@ -678,17 +678,17 @@ namespace NX_CS_Outputpdf
                             
                             
                             
-                            string strPath1 = System.IO.Path.GetDirectoryName(strFile);
+                            string strFileDir = System.IO.Path.GetDirectoryName(strFile);
                             bool bIsExited = false;
                             for (int i = 0; i < m_alistFiles.Count; ++i)
                             {
-                                if (strPath1 == System.IO.Path.GetDirectoryName((string)m_alistFiles[i]))
+                                if (strFileDir == System.IO.Path.GetDirectoryName((string)m_alistFiles[i]))
                                 {
                                     //创建文件名称节点
                                     NXOpen.BlockStyler.Node subNode = tree_control0.CreateNode(System.IO.Path.GetFileName(strFile));
                                     //存储上层路径节点
                                     NXOpen.BlockStyler.Node parent;
-                                    dicPath.TryGetValue(strPath1, out parent);
+                                    dicPath.TryGetValue(strFileDir, out parent);
 
                                     if (parent != null)
                                     {
@@ -706,13 +706,13 @@ namespace NX_CS_Outputpdf
                             if (!bIsExited)
                             {
                                 //父节点的创建
-                                NXOpen.BlockStyler.Node parent = tree_control0.CreateNode(strPath1);
+                                NXOpen.BlockStyler.Node parent = tree_control0.CreateNode(strFileDir);
 
 
                                 //插入父节点
                                 tree_control0.InsertNode(parent, null, tree_control0.RootNode, NXOpen.BlockStyler.Tree.NodeInsertOption.AlwaysFirst);
                                 //存储路径和父节点
-                                dicPath.Add(strPath1, parent);
+                                dicPath.Add(strFileDir, parent);
 
 
                                 //创建文件名称节点
@@ -806,8 +806,7 @@ namespace NX_CS_Outputpdf
                    }
                 else if (block == buttonPrintPdf)
                 {
-                   Introductiondlg dlg = new Introductiondlg();
-                    dlg.Show();
+                   new Introductiondlg().Show();
                 }
             }
             catch (Exception ex)
@@ -902,7 +901,7 @@ namespace NX_CS_Outputpdf
                     PartLoadStatus theStatus;
                     // Opening as the display part makes it the work part, which the builder below
                     // is created from.
-                    BasePart displaypart = theSession.Parts.OpenBaseDisplay(strPath + strName, out theStatus);
+                    theSession.Parts.OpenBaseDisplay(strPath + strName, out theStatus);
 
                     Part workpart = theSession.Parts.Work;
                     Part displayPart = theSession.Parts.Display;
@@ -1087,7 +1086,6 @@ namespace NX_CS_Outputpdf
                         pdfbuilder.XDimension = theSheet.Length;
                         pdfbuilder.YDimension = theSheet.Height;
 
-                        string strsize = String.Empty;
                         if (m_strSize == "尺寸")
                         {
                             pdfbuilder.Size = PrintPDFBuilder.SizeOption.Dimension;
@@ -1258,7 +1256,7 @@ namespace NX_CS_Outputpdf
                         ChildDrawingSheet.Add(strMessage);
 
                         //输出
-                        NXObject nXObject = pdfbuilder.Commit();
+                        pdfbuilder.Commit();
                         pdfbuilder.Destroy();
                         pdfbuilder = null;
 
@@ -1618,8 +1616,6 @@ namespace NX_CS_Outputpdf
                     {
                         dicPath.Remove(parent.DisplayText);
 
-                        string str = String.Empty;
-
                         tree.DeleteNode(parent);
                     }
                     else
@@ -1656,7 +1652,7 @@ namespace NX_CS_Outputpdf
                     i = 0;
                     while (i != alist.Count)
                     {
-                        m_alistFiles.Add((string)alist[i]);
+                        m_alistFiles.Add(alist[i]);
                         i++;
                     }
                     alist.Clear();
