@@ -597,14 +597,14 @@ public partial class setdlg
             // hidden. A non-numeric custom value throws, and the callback then returns 1.
             if (!toggleCustomWidth.Value)
             {
-                string str = enumSelectWidth.ValueAsString;
+                string widthText = enumSelectWidth.ValueAsString;
                 // The entry text ends with the width after its last space, so "细 0.08" yields
                 // "0.08". The double space in "标准宽度6  0.70" still yields "0.70", because the
                 // search takes the last space. An entry without a space gives an index of -1, and
                 // Substring(0) then passes the whole text to the conversion.
-                int idx = str.LastIndexOf(" ");
-                str = str.Substring(idx + 1);
-                m_dWidth = System.Convert.ToDouble(str);
+                int idx = widthText.LastIndexOf(" ");
+                widthText = widthText.Substring(idx + 1);
+                m_dWidth = System.Convert.ToDouble(widthText);
             }
             else
             {
