@@ -383,11 +383,11 @@ namespace QuaviLor.Model3D
                 if (b == null) continue;
                 List<Solid> one = new List<Solid>();
                 one.Add(b);
-                int f;
+                int failed;
                 // Each body gets only the holes recorded on its own BuiltShape, so a hole is never
                 // tried against another segment's body here.
-                one = SubtractHoles(one, found[i].Holes, out f);
-                failedHoles += f;
+                one = SubtractHoles(one, found[i].Holes, out failed);
+                failedHoles += failed;
                 bodies.AddRange(one);
             }
             if (bodies.Count > 1)
