@@ -175,7 +175,7 @@ namespace Galrarix.B
         private void btnAddGroup_Click(object sender, RoutedEventArgs e)
         {
             // The permission check applies only when UserType is 2. Other user types skip it.
-            if (UserConfig.UserType == 2 && User.IsHasAuthority("Q91") == false)
+            if (UserConfig.UserType == (int)EnumResourceType.ctTeamOrg && User.IsHasAuthority("Q91") == false)
             {
                 MessageBoxEx.Show("对不起,您没有该权限!", "我的资源");
                 return;
@@ -209,7 +209,7 @@ namespace Galrarix.B
 
         private void btnRemove_Click(object sender, RoutedEventArgs e)
         {
-            if (UserConfig.UserType == 2 && User.IsHasAuthority("Q92") == false)
+            if (UserConfig.UserType == (int)EnumResourceType.ctTeamOrg && User.IsHasAuthority("Q92") == false)
             {
                 MessageBoxEx.Show("对不起,您没有相应的权限!", "提示");
                 return;
@@ -244,7 +244,7 @@ namespace Galrarix.B
 
         private void btnDelete_Click(object sender, RoutedEventArgs e)
         {
-            if (UserConfig.UserType == 2 && User.IsHasAuthority("Q92") == false)
+            if (UserConfig.UserType == (int)EnumResourceType.ctTeamOrg && User.IsHasAuthority("Q92") == false)
             {
                 MessageBoxEx.Show("对不起,您没有相应的权限!", "提示");
                 return;
@@ -347,7 +347,7 @@ namespace Galrarix.B
 
         private void menuitemEditGroup_Click(object sender, RoutedEventArgs e)
         {
-            if (UserConfig.UserType == 2 && User.IsHasAuthority("Q91") == false)
+            if (UserConfig.UserType == (int)EnumResourceType.ctTeamOrg && User.IsHasAuthority("Q91") == false)
             {
                 MessageBoxEx.Show("对不起,您没有相应的权限!", "提示");
                 return;
@@ -377,7 +377,7 @@ namespace Galrarix.B
 
         private void menuitemMoveGroup_Click(object sender, RoutedEventArgs e)
         {
-            if (UserConfig.UserType == 2 && User.IsHasAuthority("Q91") == false)
+            if (UserConfig.UserType == (int)EnumResourceType.ctTeamOrg && User.IsHasAuthority("Q91") == false)
             {
                 MessageBoxEx.Show("对不起,您没有相应的权限!", "提示");
                 return;
@@ -411,7 +411,7 @@ namespace Galrarix.B
 
         private void menuitemDeleteGroup_Click(object sender, RoutedEventArgs e)
         {
-            if (UserConfig.UserType == 2 && User.IsHasAuthority("Q91") == false)
+            if (UserConfig.UserType == (int)EnumResourceType.ctTeamOrg && User.IsHasAuthority("Q91") == false)
             {
                 MessageBoxEx.Show("对不起,您没有相应的权限!", "提示");
                 return;
