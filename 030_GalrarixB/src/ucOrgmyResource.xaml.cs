@@ -187,8 +187,7 @@ namespace Galrarix.B
             }
             frmChangeName frm = new frmChangeName(frmChangeName.OpType.Group, "");
             frm.Title = "添加资源分组";            
-            bool? flag = frm.ShowDialog();
-            if (flag == true)
+            if (frm.ShowDialog() == true)
             {
                 string GroupName = frm.returnname;
                 string result = "";
@@ -221,8 +220,7 @@ namespace Galrarix.B
             }
             frmPersonMove frm = new frmPersonMove(MoveType.MoveResourceComp, 0);
             frm.Title = "移动资源企业";
-            bool? flag = frm.ShowDialog();
-            if (flag == true)
+            if (frm.ShowDialog() == true)
             {
                 int groupid = frm.selectid;
                 CompanyObj LC = this.listView.SelectedItem as CompanyObj;
@@ -357,8 +355,7 @@ namespace Galrarix.B
             TreeViewGroup obj = this.treeData.SelectedItem as TreeViewGroup;            
             frmChangeName frm = new frmChangeName(frmChangeName.OpType.Group, obj.Header.ToString());
             frm.Title = "修改分组名称";
-            bool? flag = frm.ShowDialog();
-            if (flag == true)
+            if (frm.ShowDialog() == true)
             {
                 string newname = frm.returnname;                
                 string result = "";
@@ -387,8 +384,7 @@ namespace Galrarix.B
             TreeViewGroup obj = this.treeData.SelectedItem as TreeViewGroup;
             frmPersonMove frm = new frmPersonMove(MoveType.MoveResourceGroup, obj.ID);
             frm.Title = "移动资源分组";
-            bool? flag = frm.ShowDialog();
-            if (flag == true)
+            if (frm.ShowDialog() == true)
             {
                 int groupid = frm.selectid;
                 string result = "";
