@@ -94,14 +94,13 @@ namespace Galrarix.B
                     deleteLCparent.Items.Remove(deleteLC);
                     break;
                 case ActionType.MODIFY:                    
-                    TreeViewGroup modifyLCparent = listresgroup.Find(x => x.ID == resgroup.ParentID);
                     TreeViewGroup modifyLC = listresgroup.Find(x => x.ID == resgroup.ID);
                     modifyLC.Header = resgroup.Name;
                     break;
                 case ActionType.MOVE2:                    
                     TreeViewGroup movegroup = listresgroup.Find(x => x.ID == resgroup.ID);
-                    // The old parent is taken from the node's current ParentID before line 205
-                    // overwrites it.
+                    // The old parent is taken from the node's current ParentID before the
+                    // assignment below overwrites it.
                     TreeViewGroup moveoldgroup = listresgroup.Find(x => x.ID == movegroup.ParentID);
                     TreeViewGroup movenewgroup = listresgroup.Find(x => x.ID == resgroup.ParentID);
                     moveoldgroup.Items.Remove(movegroup);
@@ -328,8 +327,7 @@ namespace Galrarix.B
                     listgroup.Add(item);
                     // Recursion goes only into groups that have at least one child, which saves an
                     // empty call.
-                    BaseGroup tarobj = listallgroup.Find(x => x.ParentID == item.ID);
-                    if (tarobj != null)
+                    if (listallgroup.Find(x => x.ParentID == item.ID) != null)
                     {
                         GetChildGroup(item.ID, listgroup);
                     }
