@@ -222,14 +222,14 @@ namespace Galrarix.B
             if (frm.ShowDialog() == true)
             {
                 int groupid = frm.selectid;
-                CompanyObj LC = this.listView.SelectedItem as CompanyObj;
+                CompanyObj selectedComp = this.listView.SelectedItem as CompanyObj;
                 string result = "";
-                if (MyResource.ChangeResComp(LC.GroupID, groupid, LC.CreateUser,LC.ID, out result))
+                if (MyResource.ChangeResComp(selectedComp.GroupID, groupid, selectedComp.CreateUser,selectedComp.ID, out result))
                 {
                     // GroupID is updated before the event is raised, so the MOVE2 handler compares
                     // the new group against the selected node.
-                    LC.GroupID = groupid;
-                    CmnDelegate.ESetChangeResComp(LC, ActionType.MOVE2);                    
+                    selectedComp.GroupID = groupid;
+                    CmnDelegate.ESetChangeResComp(selectedComp, ActionType.MOVE2);                    
                     MessageBoxEx.Show(result, "移动资源", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
                 else
@@ -253,13 +253,13 @@ namespace Galrarix.B
             }
             if (MessageBoxEx.Show("您确定要删除当前的资源企业?", "删除资源企业", MessageBoxButton.YesNo, MessageBoxImage.Question) == MessageBoxResult.Yes)
             {
-                CompanyObj LC = this.listView.SelectedItem as CompanyObj;
+                CompanyObj selectedComp = this.listView.SelectedItem as CompanyObj;
                 string result = "";
                 // The argument order here (ID, CreateUser, GroupID) differs from ChangeResComp
                 // (GroupID, target, CreateUser, ID).
-                if (MyResource.DeleteResComp(LC.ID,LC.CreateUser, LC.GroupID, out result))
+                if (MyResource.DeleteResComp(selectedComp.ID,selectedComp.CreateUser, selectedComp.GroupID, out result))
                 {                    
-                    CmnDelegate.ESetChangeResComp(LC,  ActionType.DELETE);                    
+                    CmnDelegate.ESetChangeResComp(selectedComp,  ActionType.DELETE);                    
                     MessageBoxEx.Show(result, "删除资源企业", MessageBoxButton.OK, MessageBoxImage.Information);
                 }
                 else
