@@ -26,10 +26,10 @@ namespace Galrarix.B
         /// <summary>
         /// 判断是否是叶子节点
         /// </summary>
-        private bool? IsLeafItem(object item)
+        private bool? IsGroupItem(object item)
         {
-            // Despite the name, this returns true for a group, false for a leaf and null for
-            // anything else, including null. Every caller branches on that meaning.
+            // Returns true for a group, false for a leaf and null for anything else, including
+            // null. Every caller branches on that meaning.
             if (item is TreeViewGroup) return true;
             if (item is TreeViewLeaf) return false;
             return null;
@@ -74,13 +74,13 @@ namespace Galrarix.B
             if (targetObj == null) return;//目标必须是分组
 
             // A source that is neither a group nor a leaf stops here, and the dialog stays open.
-            var skipNode = IsLeafItem(SourceTreeNode);
-            if (skipNode == null) return;
-            if (skipNode == true)//源对象是分组
+            var isGroup = IsGroupItem(SourceTreeNode);
+            if (isGroup == null) return;
+            if (isGroup == true)//源对象是分组
             {
                 if (!ChangeGroupToGroup(targetObj)) return;
             }
-            else if (skipNode == false)//源对象是叶子",如果是用户那么肯定是好友分类，如果是机构则是我的资源中的机构分类
+            else if (isGroup == false)//源对象是叶子",如果是用户那么肯定是好友分类，如果是机构则是我的资源中的机构分类
             {
                 switch (ModifyUserGroupType)
                 {
@@ -199,12 +199,12 @@ namespace Galrarix.B
             // dropped.
             foreach (var item in sourObj.Items)
             {
-                var isLeafItem = IsLeafItem(item);
-                if (isLeafItem != null)
+                var isGroup = IsGroupItem(item);
+                if (isGroup != null)
                 {
-                    if (isLeafItem == true)//组对象
+                    if (isGroup == true)//组对象
                         AddGroupTreeNode(item as TreeViewGroup, tempTreeNode);
-                    else if (isLeafItem == false)//叶子对象
+                    else if (isGroup == false)//叶子对象
                         AddLeafTreeNode(item as TreeViewLeaf, tempTreeNode);
                 }
             }
@@ -223,8 +223,7 @@ namespace Galrarix.B
             var sourceObj = SourceTreeNode as TreeViewGroup;
             // The server move comes first, and the tree is changed only when the server reports
             // success.
-            var isExists = ResGroup.ChangeResParent(sourceObj.ID, targetObj.ID);//移动分组
-            if (isExists)
+            if (ResGroup.ChangeResParent(sourceObj.ID, targetObj.ID))//移动分组
             {
                 var targetNode = GetTargetNode(targetObj.ID) as TreeViewGroup;
                 if (targetNode != null)//更改传入节点对象的父对象（父为另一个分组），并添加到新的父对象（新的分组）
@@ -245,11 +244,11 @@ namespace Galrarix.B
             // Searches the tree the source node belongs to, not resTreeView. The target node found
             // here therefore lives in the source's tree.
             TreeViewEx treeView = null;
-            var isLeafItem = IsLeafItem(SourceTreeNode);
-            if (isLeafItem == null) return null;
-            if (isLeafItem == true)//组对象
+            var isGroup = IsGroupItem(SourceTreeNode);
+            if (isGroup == null) return null;
+            if (isGroup == true)//组对象
                 treeView = (SourceTreeNode as TreeViewGroup).TreeViewEx();
-            else if (isLeafItem == false)//叶子节点
+            else if (isGroup == false)//叶子节点
                 treeView = (SourceTreeNode as TreeViewLeaf).TreeViewEx();
             TreeViewItem hasNode = null;
             // Each top-level item is cast to TreeViewItem. The search is depth first, and the
@@ -267,9 +266,9 @@ namespace Galrarix.B
         /// </summary>
         private TreeViewItem IsEqualItem(int targetId, TreeViewItem item)
         {
-            var isLeafItem = IsLeafItem(item);
-            if (isLeafItem == null) return null;
-            else if (isLeafItem == true)
+            var isGroup = IsGroupItem(item);
+            if (isGroup == null) return null;
+            else if (isGroup == true)
             {
                 if ((item as TreeViewGroup).ID == targetId) return item;
                 else
