@@ -134,15 +134,15 @@ namespace Galrarix.B
                     listgroup.Find(x => x.ID == orggroup.ID).Header = orggroup.Name;
                     break;
                 case ActionType.MOVE:
-                    // The old parent is looked up through grp1.ParentID before that field is
+                    // The old parent is looked up through movedGrp.ParentID before that field is
                     // overwritten two lines below. Reversing these steps would look up the new
                     // parent twice.
-                    TreeViewGroup grp1 = listgroup.Find(x => x.ID == orggroup.ID);
-                    TreeViewGroup oldparentgrp = listgroup.Find(x => x.ID == grp1.ParentID);
+                    TreeViewGroup movedGrp = listgroup.Find(x => x.ID == orggroup.ID);
+                    TreeViewGroup oldparentgrp = listgroup.Find(x => x.ID == movedGrp.ParentID);
                     TreeViewGroup newparentgrp = listgroup.Find(x => x.ID == orggroup.ParentID);
-                    oldparentgrp.Items.Remove(grp1);
-                    grp1.ParentID = orggroup.ParentID;
-                    newparentgrp.Items.Add(grp1);
+                    oldparentgrp.Items.Remove(movedGrp);
+                    movedGrp.ParentID = orggroup.ParentID;
+                    newparentgrp.Items.Add(movedGrp);
                     break;
             }
         }
@@ -198,15 +198,15 @@ namespace Galrarix.B
             // Otherwise it is added under the selected node.
             if (grplist == null||grplist.Count==0)
             {
-                frmChangeName name = new frmChangeName(frmChangeName.OpType.Group, "");
-                name.Title = "添加顶级部门";
+                frmChangeName nameDialog = new frmChangeName(frmChangeName.OpType.Group, "");
+                nameDialog.Title = "添加顶级部门";
                
 
                 CompanyGroupObj newgrp = null;
                 string msg = "";
-                if (name.ShowDialog() == true)
+                if (nameDialog.ShowDialog() == true)
                 {
-                    if (CompanyGroup.AddOrg(name.returnname, 0, out newgrp, out msg))
+                    if (CompanyGroup.AddOrg(nameDialog.returnname, 0, out newgrp, out msg))
                     {
                         // The change is raised as an event so that every open view inserts the
                         // node, not only this one.
