@@ -35,22 +35,22 @@ namespace Galrarix.B
             ucGroupOrderItem _preItem = null;
             foreach (BaseGroup _obj in _list)
             {
-                ucGroupOrderItem temp = new ucGroupOrderItem((ResourceGroupObj)_obj);
+                ucGroupOrderItem orderItem = new ucGroupOrderItem((ResourceGroupObj)_obj);
                 if (_preItem == null)
                 {
-                    temp.SetPrebtnIsEnable(false);
-                    temp.PreObj = null;
+                    orderItem.SetPrebtnIsEnable(false);
+                    orderItem.PreObj = null;
                 }
                 else
                 {
-                    _preItem.NextObj = temp;
-                    temp.PreObj = _preItem;
-                    temp.SetPrebtnIsEnable(true);
+                    _preItem.NextObj = orderItem;
+                    orderItem.PreObj = _preItem;
+                    orderItem.SetPrebtnIsEnable(true);
                     _preItem.SetNextBtnIsEnable(true);
                 }
 
-                _preItem = temp;
-                ucListBox.Items.Add(temp);
+                _preItem = orderItem;
+                ucListBox.Items.Add(orderItem);
             }
 
             // Closes the chain after the loop; with no groups nothing is linked.
@@ -77,13 +77,13 @@ namespace Galrarix.B
             List<ResourceGroupObj> list = new List<ResourceGroupObj>();
             for (int i = 0; i < _count; i++)
             {
-                ucGroupOrderItem _UcitemObj = ucListBox.Items[i] as ucGroupOrderItem;
-                if (_UcitemObj != null)
+                ucGroupOrderItem orderItem = ucListBox.Items[i] as ucGroupOrderItem;
+                if (orderItem != null)
                 {
                     // Order ids are renumbered from the current list position starting at 1, so
                     // three items become 1, 2 and 3 whatever their old values were.
-                    _UcitemObj.SourceObj.OrderID = i + 1;
-                    list.Add(_UcitemObj.SourceObj);
+                    orderItem.SourceObj.OrderID = i + 1;
+                    list.Add(orderItem.SourceObj);
                 }
             }
             if (list.Count > 0)
