@@ -343,8 +343,7 @@ namespace Galrarix.B
         /// <returns>正确返回true不正确返回false</returns>
         public static bool IsCotainChinese(string input)
         {
-            Regex reg = new Regex(@"^[A-Za-z]{1,}[A-Za-z0-9]+$");
-            return reg.IsMatch(input);
+            return new Regex(@"^[A-Za-z]{1,}[A-Za-z0-9]+$").IsMatch(input);
         }
         private void rdoYes_Click(object sender, RoutedEventArgs e)
         {
