@@ -35,13 +35,13 @@ namespace Galrarix.B
 
             listkeys = HotKeySet.LoadDefaultHotKey;
             this.grid.ItemsSource = listkeys;
-            this.Closed += Close;
+            this.Closed += WinHotKey_Closed;
         }
         /// <summary>
         /// Runs on Closed, so whatever was accepted while the window was open is saved and
         /// registered, even if nothing changed.
         /// </summary>
-        void Close(object sender, EventArgs e)
+        void WinHotKey_Closed(object sender, EventArgs e)
         {
             HotKeySet.LoadDefaultHotKey = listkeys;
             GlobalHooks.HotKeySettingsManager.Instance.RegisterGlobalHotKey(listkeys);
@@ -53,8 +53,8 @@ namespace Galrarix.B
             if (grid.SelectedIndex < 0) return;
             // Column 1 is the hotkey column. Focusing its text box sends key presses straight to
             // TextColumn_KeyDown after a row is selected.
-            var grr = (DataGridRow)grid.ItemContainerGenerator.ContainerFromIndex(grid.SelectedIndex);
-            DataGridCell cell = (DataGridCell)Utils.GetVisualChild<System.Windows.Controls.Primitives.DataGridCellsPresenter>(grr).ItemContainerGenerator.ContainerFromIndex(1);
+            var row = (DataGridRow)grid.ItemContainerGenerator.ContainerFromIndex(grid.SelectedIndex);
+            DataGridCell cell = (DataGridCell)Utils.GetVisualChild<System.Windows.Controls.Primitives.DataGridCellsPresenter>(row).ItemContainerGenerator.ContainerFromIndex(1);
             if (cell != null)
             {
                 var txt = Utils.GetVisualChild<TextBox>(cell);
@@ -86,26 +86,25 @@ namespace Galrarix.B
 
             //判断其他键
             Key key = e.Key == Key.System ? e.SystemKey : e.Key;
-            string key1 = key.ToString();
+            string letterKey = key.ToString();
             // Only single-letter keys are kept as the main key. Key.S gives "S", while F12, D1,
             // Space or a modifier key itself have longer names and become empty.
-            if (key1.Length == 1 && Regex.IsMatch(key.ToString(), "^[A-Za-z]+$"))
+            if (letterKey.Length == 1 && Regex.IsMatch(key.ToString(), "^[A-Za-z]+$"))
             {
             }
             else
             {
-                key1 = "";
+                letterKey = "";
             }
 
 
 
             //判断特殊键组合
             List<string> specialKey;
-            ModifierKeys mk = e.KeyboardDevice.Modifiers;
             // The text of the modifier flags, such as "Control, Shift", is split and trimmed into
             // names. None and the Windows key are removed, and Control is renamed to Ctrl to match
             // the names CaculateKey parses.
-            specialKey = mk.ToString().Split(',').ToList();
+            specialKey = e.KeyboardDevice.Modifiers.ToString().Split(',').ToList();
             for (int i = 0; i < specialKey.Count; i++)
             {
                 specialKey[i] = specialKey[i].Trim();
@@ -139,9 +138,9 @@ namespace Galrarix.B
                 {
                     txtcontol.Text += s + "+";
                 }
-                if (!string.IsNullOrEmpty(key1))
+                if (!string.IsNullOrEmpty(letterKey))
                 {
-                    txtcontol.Text += key1;
+                    txtcontol.Text += letterKey;
                 }
 
 
@@ -155,7 +154,7 @@ namespace Galrarix.B
                 {
                     //如果原来就有ctrl+shift+s 那么只有输入枚举也值才替换其他的变动组合
                     //如果原来有ctrl+空格  只有输入枚举也值才替换其他的变动组合
-                    if (!string.IsNullOrEmpty(key1))
+                    if (!string.IsNullOrEmpty(letterKey))
                     {
                         // With three parts already present, a new letter replaces only the last
                         // part, so "Ctrl+Shift+S" followed by A gives "Ctrl+Shift+A". Any other
@@ -167,7 +166,7 @@ namespace Galrarix.B
                         {
                             txtcontol.Text += s + "+";
                         }
-                        txtcontol.Text += key1;
+                        txtcontol.Text += letterKey;
 
 
                     }
@@ -179,7 +178,7 @@ namespace Galrarix.B
                     if (oldArr[1].Length == 1)
                     {
                         //如果新输入的不是枚举 那么替换 清除之前的组合
-                        if (string.IsNullOrEmpty(key1))
+                        if (string.IsNullOrEmpty(letterKey))
                         {
                             // A two-part text ending in a single letter, such as "Ctrl+S", loses
                             // that letter when a non-letter key is pressed, leaving "Ctrl+".
@@ -204,18 +203,18 @@ namespace Galrarix.B
                             {
                                 txtcontol.Text += s + "+";
                             }
-                            txtcontol.Text += key1;
+                            txtcontol.Text += letterKey;
                         }
 
                     }
                     else
                     {
                         //如果原来是ctrl+空格 原来输入的不可能是组合键  那么只能继续接着输入枚举                   
-                        if (!string.IsNullOrEmpty(key1))
+                        if (!string.IsNullOrEmpty(letterKey))
                         {
                             // Here both parts are modifiers, as in "Shift+Ctrl+", so a letter
                             // completes the combination.
-                            txtcontol.Text += key1;
+                            txtcontol.Text += letterKey;
                         }
 
                     }
@@ -231,9 +230,9 @@ namespace Galrarix.B
                     {
                         // A lone modifier such as "Ctrl+" is completed by a letter, giving
                         // "Ctrl+A"; any other key leaves it unchanged.
-                        if (!string.IsNullOrEmpty(key1))
+                        if (!string.IsNullOrEmpty(letterKey))
                         {
-                            txtcontol.Text += key1;
+                            txtcontol.Text += letterKey;
                         }
                     }
 
@@ -328,23 +327,23 @@ namespace Galrarix.B
                 // SystemSet is entry 1. Any other setting updates only the new unattached model
                 // built on the next line.
                 GlobalHooks.EHotKeySetting eHotKeySetting = (GlobalHooks.EHotKeySetting)Enum.Parse(typeof(GlobalHooks.EHotKeySetting), model.Name);
-                GlobalHooks.HotKeyModel m = new GlobalHooks.HotKeyModel();
+                GlobalHooks.HotKeyModel hotKey = new GlobalHooks.HotKeyModel();
                 switch (eHotKeySetting)
                 {
                     case GlobalHooks.EHotKeySetting.OpenOrHide:
-                        m = listkeys[0];
+                        hotKey = listkeys[0];
                         break;
                     case GlobalHooks.EHotKeySetting.SystemSet:
-                        m = listkeys[1];
+                        hotKey = listkeys[1];
                         break;
                 }
                 // Modifiers are overwritten rather than merged, so any modifier missing from the
                 // text is cleared on the model.
-                m.IsSelectAlt = b_alt;
-                m.IsSelectCtrl = b_ctrl;
-                m.IsSelectShift = b_shift;
+                hotKey.IsSelectAlt = b_alt;
+                hotKey.IsSelectCtrl = b_ctrl;
+                hotKey.IsSelectShift = b_shift;
                 // The key text must name a GlobalHooks.EKey member, or Enum.Parse throws.
-                m.SelectKey = (GlobalHooks.EKey)Enum.Parse(typeof(GlobalHooks.EKey), keyotherkey);
+                hotKey.SelectKey = (GlobalHooks.EKey)Enum.Parse(typeof(GlobalHooks.EKey), keyotherkey);
             }
         }
     }
