@@ -455,25 +455,25 @@ namespace Galrarix.B
                 {
                     continue;
                 }
-                List<DirectoryInfo> dilist = di[i].GetDirectories().ToList();
-                List<DirectoryInfo> dilist2 = new List<DirectoryInfo>();
-                for (int ii = 0; ii < dilist.Count; ii++)
+                List<DirectoryInfo> subDirs = di[i].GetDirectories().ToList();
+                List<DirectoryInfo> versionDirs = new List<DirectoryInfo>();
+                for (int ii = 0; ii < subDirs.Count; ii++)
                 {
-                    if (dilist[ii].Name.Contains('.'))
+                    if (subDirs[ii].Name.Contains('.'))
                     {
-                        if (dilist[ii].Name.Split('.').Length == 3)
+                        if (subDirs[ii].Name.Split('.').Length == 3)
                         {
-                            dilist2.Add(dilist[ii]);
+                            versionDirs.Add(subDirs[ii]);
                         }
                     }
                 }
-                if (dilist2.Count > 0)
+                if (versionDirs.Count > 0)
                 {
                     // Ordering is by version number. Given "1.10.0" and "1.9.0", "1.10.0"
                     // comes first and its Plugin.xml is read.
-                    dilist2 = dilist2.OrderByDescending(x => { Version v; return Version.TryParse(x.Name, out v) ? v : new Version(); }).ToList();
-                    DirectoryInfo newdi = dilist2.FirstOrDefault(); //最新目录
-                    string newfilepath = newdi.FullName + "\\Plugin.xml";
+                    versionDirs = versionDirs.OrderByDescending(x => { Version v; return Version.TryParse(x.Name, out v) ? v : new Version(); }).ToList();
+                    DirectoryInfo newestDir = versionDirs.FirstOrDefault(); //最新目录
+                    string newfilepath = newestDir.FullName + "\\Plugin.xml";
                     if (File.Exists(newfilepath))
                     {
                         PluginObj pobj = Plugin.GetObjByXmlInfo(newfilepath);
@@ -482,9 +482,9 @@ namespace Galrarix.B
                         // is used.
                         if (!pobj.GUID.Equals("") && !pobj.Name.Equals(""))
                         {
-                            if (File.Exists(newdi.FullName + "\\app.png"))
+                            if (File.Exists(newestDir.FullName + "\\app.png"))
                             {
-                                pobj.Icon = ImageSourceHelper.GetImageByFile(newdi.FullName + "\\app.png");
+                                pobj.Icon = ImageSourceHelper.GetImageByFile(newestDir.FullName + "\\app.png");
                             }
                             else
                             {
@@ -805,9 +805,9 @@ namespace Galrarix.B
         {
             // Opened modally with this window as owner, so ShowDialog blocks until the hot-key
             // window closes.
-            Window wtext = new WinHotKey();
-            wtext.Owner = this;
-            wtext.ShowDialog();
+            Window hotKeyWindow = new WinHotKey();
+            hotKeyWindow.Owner = this;
+            hotKeyWindow.ShowDialog();
 
         }
         #endregion
