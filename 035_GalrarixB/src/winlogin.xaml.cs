@@ -447,10 +447,10 @@ namespace Galrarix.B
                 // With several same-name matches, the first account in the local logged list whose
                 // ID also appears among the matches is chosen. Example: matches with IDs 5 and 9
                 // and a local list ordered 9, 3 select 9 without asking.
-                List<UserObj> llo = LoggedUser.GetList();
-                if (llo != null && llo.Count > 0)
+                List<UserObj> loggedUsers = LoggedUser.GetList();
+                if (loggedUsers != null && loggedUsers.Count > 0)
                 {
-                    foreach (UserObj user in llo)
+                    foreach (UserObj user in loggedUsers)
                     {
                         if (listuser.Find(x => x.ID == user.ID) != null)
                         {
@@ -857,16 +857,16 @@ namespace Galrarix.B
                         {
                             // sender is resolved again on the dispatcher to find the same item,
                             // which is then removed from the list.
-                            ComboBoxItem comboboxItem2 = Utils.FindVisualParent<ComboBoxItem>(sender as DependencyObject);
-                            cbListUser.Items.Remove(comboboxItem2);
+                            ComboBoxItem deletedItem = Utils.FindVisualParent<ComboBoxItem>(sender as DependencyObject);
+                            cbListUser.Items.Remove(deletedItem);
                             // Any remaining selection keeps UserConfig pointed at that account;
                             // no selection resets the ID, account and path to 0 and empty.
                             if (cbListUser.SelectedIndex > -1)
                             {
-                                UserObj userframe = ((cbListUser.SelectedItem as ComboBoxItem)).Tag as UserObj;
+                                UserObj selectedUser = ((cbListUser.SelectedItem as ComboBoxItem)).Tag as UserObj;
 
-                                UserConfig.LoginUserID = userframe.ID;
-                                UserConfig.LoginMdt = userframe.MdtNumber;
+                                UserConfig.LoginUserID = selectedUser.ID;
+                                UserConfig.LoginMdt = selectedUser.MdtNumber;
                                 UserConfig.PrivatePath = User.GetPrivatePath();
                             }
                             else
