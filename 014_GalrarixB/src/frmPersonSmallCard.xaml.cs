@@ -54,8 +54,8 @@ namespace Galrarix.B
                 System.Drawing.Point topleft = new System.Drawing.Point(MdConvert.ToInt32(this.Left), MdConvert.ToInt32(this.Top));
                 // Width and Height are the set values; with SizeToContent these are NaN until
                 // sized, and the bounds test then never hides the card.
-                System.Drawing.Point wno = new System.Drawing.Point(MdConvert.ToInt32(this.Left + this.Width), MdConvert.ToInt32(this.Top + this.Height));
-                if (current.X < topleft.X || current.X > wno.X || current.Y < topleft.Y || current.Y > wno.Y)
+                System.Drawing.Point bottomRight = new System.Drawing.Point(MdConvert.ToInt32(this.Left + this.Width), MdConvert.ToInt32(this.Top + this.Height));
+                if (current.X < topleft.X || current.X > bottomRight.X || current.Y < topleft.Y || current.Y > bottomRight.Y)
                 {
                     this.Hide();
                     timerhide.Stop();
@@ -87,8 +87,7 @@ namespace Galrarix.B
         {
             if (showuserid == UserConfig.LoginUserID)
             {
-                string logoUrl = ImageUtility.GetUserLogoPath(showuserid, UserConfig.LoginCompanyID);
-                imgLogo.IconUrl = ImageSourceHelper.GetImageSourceByFile(logoUrl);
+                imgLogo.IconUrl = ImageSourceHelper.GetImageSourceByFile(ImageUtility.GetUserLogoPath(showuserid, UserConfig.LoginCompanyID));
             }
         }
 
