@@ -272,14 +272,12 @@ namespace Galrarix.B
             //打开聊天
             CmnDelegate.OpenChatOrder((sender as Button).Tag.ToString());
             //删除该条数据
-            Button parentBtn = WPFUtility.GetParentObject<Button>((sender as Button));
-            SetTipCountVisible(parentBtn, false);
+            SetTipCountVisible(WPFUtility.GetParentObject<Button>(sender as Button), false);
         }
         private void DealFull(object sender, RoutedEventArgs e)
         {
             //删除该条数据
-            Button parentBtn = WPFUtility.GetParentObject<Button>((sender as ImageButton));
-            SetTipCountVisible(parentBtn, false);
+            SetTipCountVisible(WPFUtility.GetParentObject<Button>(sender as ImageButton), false);
         }
     }
 }
