@@ -60,8 +60,7 @@ namespace Galrarix.B
         {
             // Reloads the logo from the path for the current login user and company instead of
             // taking a bitmap from the event.
-            string logoPath = ImageUtility.GetUserLogoPath(UserConfig.LoginUserID, UserConfig.LoginCompanyID, false, "");
-            windowBall.ChangeManLogo(new Bitmap(logoPath));
+            windowBall.ChangeManLogo(new Bitmap(ImageUtility.GetUserLogoPath(UserConfig.LoginUserID, UserConfig.LoginCompanyID, false, "")));
         }
         public static void ChangeLogo(System.Drawing.Bitmap manLogo)
         {
