@@ -117,7 +117,7 @@ namespace Galrarix.B
                     CurrentTree.BindSourceByFixedParent(PItem, listGroup, listCompany);
                 }
 
-                if (PItem.TopNode().ID == 4)
+                if (PItem.TopNode().ID == (int)EnumResourceType.ctRelationUser)
                 {
                     // Top node 4 is bound with friends, the others listed above with companies.
                     CurrentTree.BindSourceByFixedParent(PItem, listGroup, listPerson);
