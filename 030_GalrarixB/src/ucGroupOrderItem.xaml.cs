@@ -88,9 +88,9 @@ namespace Galrarix.B
         {
             // Swaps only the in-memory OrderID values and always returns true. For example,
             // OrderID values 3 and 5 become 5 and 3.
-            var index = objTwo.OrderID;
+            var orderId = objTwo.OrderID;
             objTwo.OrderID = objOne.OrderID;
-            objOne.OrderID = index;
+            objOne.OrderID = orderId;
 
             return true;
         }
