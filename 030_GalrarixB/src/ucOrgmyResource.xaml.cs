@@ -84,18 +84,18 @@ namespace Galrarix.B
                 case ActionType.ADD:                    
                     // The parent must already be in the tree, or Find returns null and Items.Add
                     // throws.
-                    TreeViewGroup addLCparent = listresgroup.Find(x => x.ID == resgroup.ParentID);
-                    TreeViewGroup addLC = new TreeViewGroup(this.treeData) { Header = resgroup.Name, ID = resgroup.ID, ParentID = resgroup.ParentID };
-                    addLCparent.Items.Add(addLC);
+                    TreeViewGroup addParent = listresgroup.Find(x => x.ID == resgroup.ParentID);
+                    TreeViewGroup addNode = new TreeViewGroup(this.treeData) { Header = resgroup.Name, ID = resgroup.ID, ParentID = resgroup.ParentID };
+                    addParent.Items.Add(addNode);
                     break;
                 case ActionType.DELETE:                    
-                    TreeViewGroup deleteLCparent = listresgroup.Find(x => x.ID == resgroup.ParentID);
-                    TreeViewGroup deleteLC = listresgroup.Find(x => x.ID == resgroup.ID);
-                    deleteLCparent.Items.Remove(deleteLC);
+                    TreeViewGroup deleteParent = listresgroup.Find(x => x.ID == resgroup.ParentID);
+                    TreeViewGroup deleteNode = listresgroup.Find(x => x.ID == resgroup.ID);
+                    deleteParent.Items.Remove(deleteNode);
                     break;
                 case ActionType.MODIFY:                    
-                    TreeViewGroup modifyLC = listresgroup.Find(x => x.ID == resgroup.ID);
-                    modifyLC.Header = resgroup.Name;
+                    TreeViewGroup modifyNode = listresgroup.Find(x => x.ID == resgroup.ID);
+                    modifyNode.Header = resgroup.Name;
                     break;
                 case ActionType.MOVE2:                    
                     TreeViewGroup movegroup = listresgroup.Find(x => x.ID == resgroup.ID);
