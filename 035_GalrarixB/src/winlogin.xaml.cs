@@ -652,14 +652,14 @@ namespace Galrarix.B
                 // With no selected item the cast throws, and the empty outer catch ends the
                 // handler silently.
                 ComboBoxItem item = (ComboBoxItem)cbListUser.SelectedItem;
-                UserObj tag = (UserObj)item.Tag;
+                UserObj account = (UserObj)item.Tag;
 
                 // Writing the item's content back into the text keeps the two equal, so
                 // txtUserName_TextChanged does not clear the restored password.
                 cbListUser.Text = item.Content.ToString();
 
-                UserConfig.LoginUserID = tag.ID;
-                UserConfig.LoginMdt = tag.MdtNumber;
+                UserConfig.LoginUserID = account.ID;
+                UserConfig.LoginMdt = account.MdtNumber;
                 UserConfig.PrivatePath = User.GetPrivatePath();
 
                 Task.Factory.StartNew(() =>
@@ -667,7 +667,7 @@ namespace Galrarix.B
                     try
                     {
                         // The avatar path is the account's offline folder plus its ID and ".png".
-                        string logopath = AppUtility.GetOfflineUserFolder(tag.ID, false) + tag.ID.ToString() + ".png";
+                        string logopath = AppUtility.GetOfflineUserFolder(account.ID, false) + account.ID.ToString() + ".png";
                         Dispatcher.Invoke(new Action(() =>
                         {
                             // The stored file is used only if it exists and its length is not
