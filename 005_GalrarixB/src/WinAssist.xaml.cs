@@ -133,24 +133,24 @@ namespace Galrarix.B
                 else
                 {
                     //搜索界面打开产品后会退搜索
-                    OpenItemEquipObj item1 = ListEquipList.Find(x => x.Equip == null);
+                    OpenItemEquipObj equipSearchTab = ListEquipList.Find(x => x.Equip == null);
 
                     // Here the search tab was created by an equipment search and lives in
                     // ListEquipList. It is reused for the company search, stays in that list, and
                     // switches its option to company.
-                    if (item1 != null)
+                    if (equipSearchTab != null)
                     {
                         IsCheck = true;
-                        item1.Item.SetHighLight();
-                        item1.UI.Visibility = Visibility.Visible;
-                        (item1.UI as ucEquSearch).search = txtSearch.Text;
-                        (item1.UI as ucEquSearch).IsNeedReBind = true;
-                        (item1.UI as ucEquSearch).IsNeedReBind1 = true;
-                        if ((item1.UI as ucEquSearch).rdoComp.IsChecked == false)
-                            (item1.UI as ucEquSearch).rdoComp.IsChecked = true;
+                        equipSearchTab.Item.SetHighLight();
+                        equipSearchTab.UI.Visibility = Visibility.Visible;
+                        (equipSearchTab.UI as ucEquSearch).search = txtSearch.Text;
+                        (equipSearchTab.UI as ucEquSearch).IsNeedReBind = true;
+                        (equipSearchTab.UI as ucEquSearch).IsNeedReBind1 = true;
+                        if ((equipSearchTab.UI as ucEquSearch).rdoComp.IsChecked == false)
+                            (equipSearchTab.UI as ucEquSearch).rdoComp.IsChecked = true;
                         else
-                            (item1.UI as ucEquSearch).InitializeSearchComp();
-                        CheckItem(item1.Item);
+                            (equipSearchTab.UI as ucEquSearch).InitializeSearchComp();
+                        CheckItem(equipSearchTab.Item);
                     }
                 }
             }
@@ -340,23 +340,23 @@ namespace Galrarix.B
                 else
                 {
                     //搜索界面打开厂家后会退搜索
-                    OpenItemCompObj item1 = ListCompList.Find(x => x.Comp == null);
+                    OpenItemCompObj compSearchTab = ListCompList.Find(x => x.Comp == null);
 
                     // Here the search tab was created by a company search and lives in
                     // ListCompList. It stays in that list and switches to the equipment option.
-                    if (item1 != null)
+                    if (compSearchTab != null)
                     {
                         IsCheck = true;
-                        item1.Item.SetHighLight();
-                        item1.UI.Visibility = Visibility.Visible;
-                        (item1.UI as ucEquSearch).search = txtSearch.Text;
-                        (item1.UI as ucEquSearch).IsNeedReBind = true;
-                        (item1.UI as ucEquSearch).IsNeedReBind1 = true;
-                        if ((item1.UI as ucEquSearch).rdoEqu.IsChecked == false)
-                            (item1.UI as ucEquSearch).rdoEqu.IsChecked = true;
+                        compSearchTab.Item.SetHighLight();
+                        compSearchTab.UI.Visibility = Visibility.Visible;
+                        (compSearchTab.UI as ucEquSearch).search = txtSearch.Text;
+                        (compSearchTab.UI as ucEquSearch).IsNeedReBind = true;
+                        (compSearchTab.UI as ucEquSearch).IsNeedReBind1 = true;
+                        if ((compSearchTab.UI as ucEquSearch).rdoEqu.IsChecked == false)
+                            (compSearchTab.UI as ucEquSearch).rdoEqu.IsChecked = true;
                         else
-                            (item1.UI as ucEquSearch).InitializeSearchEqu();
-                        CheckItem(item1.Item);
+                            (compSearchTab.UI as ucEquSearch).InitializeSearchEqu();
+                        CheckItem(compSearchTab.Item);
                     }
                 }
             }

@@ -146,20 +146,20 @@ namespace Galrarix.B
                 {
                     // No search tab exists on the company side, so one created by a part search is
                     // looked for and switched to a company search.
-                    var openitemobj1 = ListEquipList.Find(x => x.Equip == null);
-                    if (openitemobj1 != null)
+                    var equipSearchTab = ListEquipList.Find(x => x.Equip == null);
+                    if (equipSearchTab != null)
                     {
                         isopen = true;
-                        openitemobj1.Item.SetHighLight();
-                        openitemobj1.UI.Visibility = System.Windows.Visibility.Visible;
-                        (openitemobj1.UI as ucHostSearch).search = txtSearch.Text;
-                        (openitemobj1.UI as ucHostSearch).IsNeedReBind = true;
-                        (openitemobj1.UI as ucHostSearch).IsNeedReBind1 = true;
-                        if (((openitemobj1.UI as ucHostSearch).rdoComp.IsChecked == false))
-                            (openitemobj1.UI as ucHostSearch).rdoComp.IsChecked = true;
+                        equipSearchTab.Item.SetHighLight();
+                        equipSearchTab.UI.Visibility = System.Windows.Visibility.Visible;
+                        (equipSearchTab.UI as ucHostSearch).search = txtSearch.Text;
+                        (equipSearchTab.UI as ucHostSearch).IsNeedReBind = true;
+                        (equipSearchTab.UI as ucHostSearch).IsNeedReBind1 = true;
+                        if (((equipSearchTab.UI as ucHostSearch).rdoComp.IsChecked == false))
+                            (equipSearchTab.UI as ucHostSearch).rdoComp.IsChecked = true;
                         else
-                            (openitemobj1.UI as ucHostSearch).InitializeSearchComp();
-                        CheckItem(openitemobj1.Item);
+                            (equipSearchTab.UI as ucHostSearch).InitializeSearchComp();
+                        CheckItem(equipSearchTab.Item);
 
                     }
                 }
@@ -347,20 +347,20 @@ namespace Galrarix.B
                 }
                 else
                 {
-                    var openitemobj1 = ListCompList.Find(x => x.Comp == null);
-                    if (openitemobj1 != null)
+                    var compSearchTab = ListCompList.Find(x => x.Comp == null);
+                    if (compSearchTab != null)
                     {
                         isopen = true;
-                        openitemobj1.Item.SetHighLight();
-                        openitemobj1.UI.Visibility = System.Windows.Visibility.Visible;
-                        (openitemobj1.UI as ucHostSearch).search = txtSearch.Text;
-                        (openitemobj1.UI as ucHostSearch).IsNeedReBind = true;
-                        (openitemobj1.UI as ucHostSearch).IsNeedReBind1 = true;
-                        if ((openitemobj1.UI as ucHostSearch).rdoEqu.IsChecked==false)
-                            (openitemobj1.UI as ucHostSearch).rdoEqu.IsChecked = true;
+                        compSearchTab.Item.SetHighLight();
+                        compSearchTab.UI.Visibility = System.Windows.Visibility.Visible;
+                        (compSearchTab.UI as ucHostSearch).search = txtSearch.Text;
+                        (compSearchTab.UI as ucHostSearch).IsNeedReBind = true;
+                        (compSearchTab.UI as ucHostSearch).IsNeedReBind1 = true;
+                        if ((compSearchTab.UI as ucHostSearch).rdoEqu.IsChecked==false)
+                            (compSearchTab.UI as ucHostSearch).rdoEqu.IsChecked = true;
                         else
-                            (openitemobj1.UI as ucHostSearch).InitializeSearchEqu();
-                        CheckItem(openitemobj1.Item);
+                            (compSearchTab.UI as ucHostSearch).InitializeSearchEqu();
+                        CheckItem(compSearchTab.Item);
 
                     }
                 }
@@ -712,11 +712,11 @@ namespace Galrarix.B
                 var openitemobj = this.ListCompList.Find(x => x.Item.DataContext == null);
                 if (openitemobj == null)
                 {
-                    var openitemobj1 = this.ListEquipList.Find(x => x.Item.DataContext == null);
-                    if (openitemobj1 != null)
+                    var equipSearchTab = this.ListEquipList.Find(x => x.Item.DataContext == null);
+                    if (equipSearchTab != null)
                     {
-                        openitemobj1.Item.SetHighLight();
-                        openitemobj1.UI.Visibility = System.Windows.Visibility.Visible;
+                        equipSearchTab.Item.SetHighLight();
+                        equipSearchTab.UI.Visibility = System.Windows.Visibility.Visible;
                     }
                 }
                 else

@@ -128,15 +128,15 @@ namespace Galrarix.B
                 }
                 else
                 {
-                    var exist2 = ListEquipList.Find(x => x.Equip == null);
-                    if (exist2 != null)
+                    var equipSearchTab = ListEquipList.Find(x => x.Equip == null);
+                    if (equipSearchTab != null)
                     {
                         IsOpenExist = true;
-                        exist2.Item.SetHighLight();
-                        exist2.UI.Visibility = Visibility.Visible;
-                        (exist2.UI as ucServiceSearch).search = txtSearch.Text;
-                        (exist2.UI as ucServiceSearch).InitializeSearchComp();
-                        CheckItem(exist2.Item);
+                        equipSearchTab.Item.SetHighLight();
+                        equipSearchTab.UI.Visibility = Visibility.Visible;
+                        (equipSearchTab.UI as ucServiceSearch).search = txtSearch.Text;
+                        (equipSearchTab.UI as ucServiceSearch).InitializeSearchComp();
+                        CheckItem(equipSearchTab.Item);
                     }
                 }
             }
@@ -298,15 +298,15 @@ namespace Galrarix.B
                 }
                 else
                 {
-                    var exist2 = ListCompList.Find(x => x.Comp == null);
-                    if (exist2 != null)
+                    var compSearchTab = ListCompList.Find(x => x.Comp == null);
+                    if (compSearchTab != null)
                     {
                         IsOpenExist = true;
-                        exist2.Item.SetHighLight();
-                        exist2.UI.Visibility = Visibility.Visible;
-                        (exist2.UI as ucServiceSearch).search = txtSearch.Text;
-                        (exist2.UI as ucServiceSearch).InitializeSearchComp();
-                        CheckItem(exist2.Item);
+                        compSearchTab.Item.SetHighLight();
+                        compSearchTab.UI.Visibility = Visibility.Visible;
+                        (compSearchTab.UI as ucServiceSearch).search = txtSearch.Text;
+                        (compSearchTab.UI as ucServiceSearch).InitializeSearchComp();
+                        CheckItem(compSearchTab.Item);
                     }
                 }
             }
