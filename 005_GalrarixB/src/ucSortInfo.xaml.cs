@@ -450,7 +450,7 @@ namespace Galrarix.B
             {
                 // Online: integer category id, page, size and SortType; TotalCount comes back
                 // through the ref argument.
-                listproduct = PartsLibraryInterfaceData.GetProdList(PageIndex, PageCount, (int)CIDPath.ToInt32(), ref TotalCount, SortType);
+                listproduct = PartsLibraryInterfaceData.GetProdList(PageIndex, PageCount, CIDPath.ToInt32(), ref TotalCount, SortType);
             }
             else
             {
@@ -551,7 +551,7 @@ namespace Galrarix.B
 
             if (PartsLibraryClass.IsOnLineData)
             {
-                listcomp = PartsLibraryInterfaceData.GetCompList(this.PageIndex, this.PageCount, (int)CIDPath.ToInt32(), ref TotalCount, SortType);
+                listcomp = PartsLibraryInterfaceData.GetCompList(this.PageIndex, this.PageCount, CIDPath.ToInt32(), ref TotalCount, SortType);
             }
             else
             {
@@ -704,7 +704,7 @@ namespace Galrarix.B
                 {
                     if (CIDPath.ToInt32() > 0)
                     {
-                        listproduct = PartsLibraryInterfaceData.GetProdList(PageIndex, PageCount, (int)CIDPath.ToInt32(), ref TotalCount, SortType);
+                        listproduct = PartsLibraryInterfaceData.GetProdList(PageIndex, PageCount, CIDPath.ToInt32(), ref TotalCount, SortType);
                     }
                     else
                     {
@@ -857,7 +857,7 @@ namespace Galrarix.B
                 {
                     if (CIDPath.ToInt32() > 0)
                     {
-                        listcomp = PartsLibraryInterfaceData.GetCompList(this.PageIndex, this.PageCount, (int)CIDPath.ToInt32(), ref TotalCount, SortType);
+                        listcomp = PartsLibraryInterfaceData.GetCompList(this.PageIndex, this.PageCount, CIDPath.ToInt32(), ref TotalCount, SortType);
                     }
                     else
                     {
