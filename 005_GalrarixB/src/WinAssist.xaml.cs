@@ -873,8 +873,7 @@ namespace Galrarix.B
         /// </summary>
         public void OpenProduct(ucEquListItem item)
         {
-            EquipObj item1 = (item.DataContext as EquipObj);
-            OpenAssistEquip(item1);
+            OpenAssistEquip(item.DataContext as EquipObj);
         }
 
 
