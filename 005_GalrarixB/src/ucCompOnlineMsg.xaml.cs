@@ -93,7 +93,7 @@ namespace Galrarix.B
             System.Threading.Tasks.Task.Factory.StartNew(() =>
             {
                 // The notice text gets an empty company name when no company is signed in.
-                string nam = (LoginComp == null) ? "" : LoginComp.Name;
+                string loginCompName = (LoginComp == null) ? "" : LoginComp.Name;
                 if (Company.WriteCompMsg(CurrComp.ID, username, email, phone, content))
                 {
                     // The notice goes from the login user (UserID and SendID) to the company
@@ -105,7 +105,7 @@ namespace Galrarix.B
                     notMsg.SendType = CYDEVEX.MsgNoticeType.User;
                     notMsg.ReceiveID = CurrComp.ID;
                     notMsg.ReceiveType = CYDEVEX.MsgNoticeType.Comp;
-                    notMsg.MsgContent = CYDEVEX.CYDEVEXUtility.GetSendNoticeMsgCT(nam, username, CYDEVEX.MsgTypeEx.MsgNoticeReply);
+                    notMsg.MsgContent = CYDEVEX.CYDEVEXUtility.GetSendNoticeMsgCT(loginCompName, username, CYDEVEX.MsgTypeEx.MsgNoticeReply);
                     notMsg.MsgType = (short)CYDEVEX.MsgType.MsgNoticeReply;
                     User.AddNoticeMsg(notMsg);
                     this.Dispatcher.Invoke(new Action(() =>

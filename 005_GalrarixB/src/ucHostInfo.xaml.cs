@@ -63,12 +63,12 @@ namespace Galrarix.B
             Task.Factory.StartNew(() =>
             {
                 product = PartsLibraryInterfaceData.GetProductInfo(EquipInfo.ProdID, true);
-                ProductParams productarams = null;
-                // A failure fetching buy parameters leaves productarams null, which is handled the
+                ProductParams productParams = null;
+                // A failure fetching buy parameters leaves productParams null, which is handled the
                 // same as having no variants.
                 try
                 {
-                    productarams = ProdLib.GetBuyParams(EquipInfo.ProdID, false);
+                    productParams = ProdLib.GetBuyParams(EquipInfo.ProdID, false);
                 }
                 catch (Exception ex)
                 {                    
@@ -78,17 +78,17 @@ namespace Galrarix.B
                 // true, the variant and parameter rows are collapsed below.
                 bool isHide = true;
 
-                if (productarams != null && productarams.LectotypeParams != null && productarams.LectotypeParams.Count() > 0)
+                if (productParams != null && productParams.LectotypeParams != null && productParams.LectotypeParams.Count() > 0)
                 {
                     // Only the first parameter flagged IsLectotype supplies radio buttons; any
                     // others are ignored.
-                    var lectotypearams = productarams.LectotypeParams.ToList().Find((x) => { return x.IsLectotype == true; });
-                    if (lectotypearams != null && lectotypearams.Values.Count > 0)
+                    var lectotypeParam = productParams.LectotypeParams.ToList().Find((x) => { return x.IsLectotype == true; });
+                    if (lectotypeParam != null && lectotypeParam.Values.Count > 0)
                     {
                         isHide = false;
                         this.Dispatcher.Invoke(new Action(() =>
                         {
-                            foreach (var item in lectotypearams.Values)
+                            foreach (var item in lectotypeParam.Values)
                             {
                                 // Each button holds its value text as Content and the whole
                                 // parameter as DataContext; GetAllParams reads both to build its
@@ -96,7 +96,7 @@ namespace Galrarix.B
                                 RadioButton rdo = new RadioButton()
                                 {
                                     Content = item,
-                                    DataContext = lectotypearams,
+                                    DataContext = lectotypeParam,
                                     Style = this.Resources["rdo"] as Style,
                                 };
                                 rdo.Checked += GetAllParams;

@@ -250,18 +250,18 @@ namespace Galrarix.B
             // Depth-first search by class ID; on a match it expands the parent and the node,
             // selects it and scrolls to it. The return ends only the current level, so callers go
             // on scanning their remaining siblings.
-            var itemss = item.Items;
-            if (itemss != null && itemss.Count > 0)
+            var childItems = item.Items;
+            if (childItems != null && childItems.Count > 0)
             {
-                for (int i = 0; i < itemss.Count; i++)
+                for (int i = 0; i < childItems.Count; i++)
                 {
                     // Children with no DataContext are skipped together with their subtrees; only
                     // root groups are built without one.
-                    if ((itemss[i] as TreeViewItem).DataContext != null)
+                    if ((childItems[i] as TreeViewItem).DataContext != null)
                     {
-                        if (((itemss[i] as TreeViewItem).DataContext as PartsPkgClassObj).ID == pkgclass.ID)
+                        if (((childItems[i] as TreeViewItem).DataContext as PartsPkgClassObj).ID == pkgclass.ID)
                         {
-                            var itemtemp = itemss[i] as TreeViewItem;
+                            var itemtemp = childItems[i] as TreeViewItem;
                             (itemtemp.Parent as TreeViewItem).IsExpanded = true;
                             itemtemp.IsExpanded = true;
                             itemtemp.IsSelected = true;
@@ -270,7 +270,7 @@ namespace Galrarix.B
                         }
                         else
                         {
-                            SeleClass(pkgclass, itemss[i] as TreeViewItem);
+                            SeleClass(pkgclass, childItems[i] as TreeViewItem);
                         }
                     }
 
@@ -1795,8 +1795,8 @@ namespace Galrarix.B
                 {
                     winParent = Window.GetWindow(this) as WinPartsLibrary;
                 }
-                double wmw = e.NewSize.Width;
-                double wmwp = e.PreviousSize.Width;
+                double newWidth = e.NewSize.Width;
+                double oldWidth = e.PreviousSize.Width;
                 // In a normal-state window the window grows by the drag amount so the right side
                 // keeps its width; example: the tree goes from 200 to 260, so the window grows by
                 // 60.
@@ -1805,12 +1805,12 @@ namespace Galrarix.B
                     // Copying ActualWidth into Width first gives the addition a number, since a
                     // Window's Width is NaN until it is set.
                     winParent.Width = winParent.ActualWidth;
-                    winParent.Width = winParent.Width + (wmw - wmwp);
+                    winParent.Width = winParent.Width + (newWidth - oldWidth);
                     // Makes the next SetLeftTreeWidth call skip its resize once.
                     IsHasChange = true;
                 }
                 // Passes the dragged width on through PartsLibraryClass.ExSetLeftTreeWidth.
-                PartsLibraryClass.ExSetLeftTreeWidth(wmw);
+                PartsLibraryClass.ExSetLeftTreeWidth(newWidth);
             }
         }
         /// <summary>

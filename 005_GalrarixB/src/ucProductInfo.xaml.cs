@@ -1674,14 +1674,14 @@ namespace Galrarix.B
             }
             catch (Exception ex)
             {
-                string er = ex.Message;
+                string errorText = ex.Message;
                 // Messages containing this archive-reader text are replaced with a request to
                 // generate again; all other messages are shown as they are.
-                if (er.Contains("Wrong Local header signature"))
+                if (errorText.Contains("Wrong Local header signature"))
                 {
-                    er = "模型文件有误,请尝试重新生成！";
+                    errorText = "模型文件有误,请尝试重新生成！";
                 }
-                MessageBoxEx.Show(er, "生成中间格式模型", MessageBoxButton.OK, MessageBoxImage.Warning);
+                MessageBoxEx.Show(errorText, "生成中间格式模型", MessageBoxButton.OK, MessageBoxImage.Warning);
             }
         }
         #endregion

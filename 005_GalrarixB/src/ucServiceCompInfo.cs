@@ -249,14 +249,14 @@ namespace Galrarix.B
                 {
                     winParent = Window.GetWindow(this) as WinService;
                 }
-                double d = e.NewSize.Width;
-                double d1 = e.PreviousSize.Width;
+                double newWidth = e.NewSize.Width;
+                double oldWidth = e.PreviousSize.Width;
                 if (e.WidthChanged && (winParent).WindowState == WindowState.Normal)
                 {
                     // Copies ActualWidth into Width first, because Width can be NaN when no width
                     // was set, and adding the delta to NaN would give NaN.
                     winParent.Width = winParent.ActualWidth;
-                    winParent.Width = winParent.Width + d - d1;
+                    winParent.Width = winParent.Width + newWidth - oldWidth;
                 }
             }
         }
