@@ -196,15 +196,15 @@ namespace Galrarix.B
             // "<p>Pump</p>" becomes "。Pump</p>", then "。Pump。", and the final clean-up returns
             // "Pump。".
             content = content.Replace("&nbsp;", "").Replace("&nbsp", "");
-            var index = content.IndexOf("<");
-            if (index >= 0)
+            var tagStart = content.IndexOf("<");
+            if (tagStart >= 0)
             {
                 try
                 {
                     // The search for '>' starts at the '<'. When no '>' follows it, Substring
                     // throws, and the catch keeps the text as it is, which also ends the recursion.
-                    var index2 = content.IndexOf(">", index);
-                    string result = content.Substring(index, index2 - index + 1);
+                    var tagEnd = content.IndexOf(">", tagStart);
+                    string result = content.Substring(tagStart, tagEnd - tagStart + 1);
                     content = content.Replace(result, "。");
                     content = GetIntro(content);
                 }

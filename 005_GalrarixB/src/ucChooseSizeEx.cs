@@ -125,15 +125,15 @@ namespace Galrarix.B
                         // count and compared as integers. For 12.5 and 0.5 this gives 125 and 5,
                         // and 125 % 5 is 0, so the value passes. Multiples are counted from zero,
                         // not from min: with "10~50:3", 12 passes and 10 fails.
-                        int f = MdConvert.ToInt32((val * Math.Pow(10, GetPointLength(step))).ToString(), 0);
-                        int yu = MdConvert.ToInt32((step * Math.Pow(10, GetPointLength(step))).ToString(), 0) == 0 ? MdConvert.ToInt32(step, 0) : MdConvert.ToInt32((step * Math.Pow(10, GetPointLength(step))).ToString(), 0);
+                        int scaledValue = MdConvert.ToInt32((val * Math.Pow(10, GetPointLength(step))).ToString(), 0);
+                        int scaledStep = MdConvert.ToInt32((step * Math.Pow(10, GetPointLength(step))).ToString(), 0) == 0 ? MdConvert.ToInt32(step, 0) : MdConvert.ToInt32((step * Math.Pow(10, GetPointLength(step))).ToString(), 0);
                         // A zero step is checked before the modulo, so the division never uses
                         // zero.
                         if(step==0)
                         {
                             return true;
                         }
-                       else  if (f % yu == 0)
+                       else  if (scaledValue % scaledStep == 0)
                         {
                             return true;
                         }
@@ -153,10 +153,10 @@ namespace Galrarix.B
         private int GetPointLength(object val)
         {
             // Counts the digits after the '.' in the value's text: 0.25 gives 2, and 3 gives 0.
-            string f = val.ToString();
-            if (f.Contains('.'))
+            string text = val.ToString();
+            if (text.Contains('.'))
             {
-                return f.Split('.')[1].Length;
+                return text.Split('.')[1].Length;
             }
             else
             {

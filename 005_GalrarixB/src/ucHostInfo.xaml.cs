@@ -199,15 +199,15 @@ namespace Galrarix.B
             // Each pass replaces the text from the first '<' to the first '>' with "。", then
             // recurses until no '<' is left. Example: "<p>Pump</p>" becomes "。Pump</p>", then
             // "。Pump。", and the final trim returns "Pump。".
-            int f = content.IndexOf("<");
-            if (f >= 0)
+            int tagStart = content.IndexOf("<");
+            if (tagStart >= 0)
             {
                 try
                 {
-                    int e = content.IndexOf(">", f);
+                    int tagEnd = content.IndexOf(">", tagStart);
                     // If no '>' follows the first '<', the length is negative and Substring
                     // throws; the catch then keeps the text as cleaned so far.
-                    string strhtml = content.Substring(f, e - f + 1);
+                    string strhtml = content.Substring(tagStart, tagEnd - tagStart + 1);
                     // Replace removes every copy of that exact tag text in one go, not just the
                     // first.
                     content = content.Replace(strhtml, "。");

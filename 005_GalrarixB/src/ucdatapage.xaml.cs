@@ -209,14 +209,14 @@ namespace Galrarix.B
             RadioButton rdo = sender as RadioButton;
             // The page number is read from the button's Content, which is a string on new buttons
             // and an int after a slide.
-            int icontnet = MdConvert.ToInt32(rdo.Content, 0);
-            SetEnabledPageButton(icontnet);
+            int clickedPage = MdConvert.ToInt32(rdo.Content, 0);
+            SetEnabledPageButton(clickedPage);
             // PageIndex, which the arrows step from, is updated only when someone handles
             // GoNextPage.
             if (GoNextPage != null)
             {
-                GoNextPage(icontnet);
-                PageIndex = icontnet;
+                GoNextPage(clickedPage);
+                PageIndex = clickedPage;
             }
             // With ten or fewer pages every number already has a button, so nothing moves. A click
             // on slot 5 also leaves the window as it is, since only index above or below 5 is
@@ -224,7 +224,7 @@ namespace Galrarix.B
             if (this.MaxPageIndexCount > 10)
             {
                 int index = ListPageBtn.FindIndex(x => x == rdo);
-                int iChackContent = MdConvert.ToInt32(rdo.Content, 0);
+                int checkedPage = MdConvert.ToInt32(rdo.Content, 0);
                 // Clicked button in slots 6 to 9. The checked button is removed and a checked copy
                 // is put in slot 5, so the radio group still has one checked button. The others
                 // are renumbered around it. Example: window 1–10, click 8 at index 7. Slots 4 to 0
@@ -233,15 +233,15 @@ namespace Galrarix.B
                 if (index > 5)
                 {
                     this.panelPageIndex.Children.RemoveAt(index);
-                    this.panelPageIndex.Children.Insert(5, GetNewRdo(iChackContent.ToString(), true));
+                    this.panelPageIndex.Children.Insert(5, GetNewRdo(checkedPage.ToString(), true));
                     InitializePageRadio();
-                    int icontent = iChackContent;
+                    int icontent = checkedPage;
                     for (int i = 4; i >= 0; i--)
                     {
                         icontent--;
                         ListPageBtn[i].Content = icontent;
                     }
-                    int inext = iChackContent;
+                    int inext = checkedPage;
                     for (int i = 6; i < 10; i++)
                     {
                         inext++;
@@ -266,12 +266,12 @@ namespace Galrarix.B
                     }
                     // Example: window 5–14, click 7 at index 2. 7 moves to slot 5, slots 4 to 0
                     // become 6 down to 2, and slots 6 to 9 become 8 to 11, giving 2–11.
-                    if (iChackContent >= 6)
+                    if (checkedPage >= 6)
                     {
                         this.panelPageIndex.Children.RemoveAt(index);
-                        this.panelPageIndex.Children.Insert(5, GetNewRdo(iChackContent.ToString(), true));
+                        this.panelPageIndex.Children.Insert(5, GetNewRdo(checkedPage.ToString(), true));
                         InitializePageRadio();
-                        int icontent = iChackContent;
+                        int icontent = checkedPage;
                         for (int i = 4; i >= 0; i--)
                         {
                             icontent--;
@@ -280,7 +280,7 @@ namespace Galrarix.B
                                 ListPageBtn[i].Content = icontent;
                             }
                         }
-                        int inext = iChackContent;
+                        int inext = checkedPage;
                         for (int i = 6; i < 10; i++)
                         {
                             inext++;
@@ -302,16 +302,16 @@ namespace Galrarix.B
                         // 10. Nothing is hidden, because this branch only runs with more than ten
                         // pages, so page 10 always exists.
                         this.panelPageIndex.Children.RemoveAt(index);
-                        this.panelPageIndex.Children.Insert(iChackContent - 1, GetNewRdo(iChackContent.ToString(), true));
+                        this.panelPageIndex.Children.Insert(checkedPage - 1, GetNewRdo(checkedPage.ToString(), true));
                         InitializePageRadio();
-                        int icontent = iChackContent;
-                        for (int i = iChackContent - 2; i >= 0; i--)
+                        int icontent = checkedPage;
+                        for (int i = checkedPage - 2; i >= 0; i--)
                         {
                             icontent--;
                             ListPageBtn[i].Content = icontent;
                         }
-                        int inext = iChackContent;
-                        for (int i = iChackContent; i < 10; i++)
+                        int inext = checkedPage;
+                        for (int i = checkedPage; i < 10; i++)
                         {
                             inext++;
 
