@@ -754,12 +754,12 @@ namespace Galrarix.B
                 itemcomp.Item.SetHighLight();
                 itemcomp.UI.Visibility = Visibility.Visible;
 
-                foreach (OpenItemCompObj itemcomp1 in ListCompList)
+                foreach (OpenItemCompObj compTab in ListCompList)
                 {
-                    if (itemcomp1 != itemcomp)
+                    if (compTab != itemcomp)
                     {
-                        itemcomp1.Item.SetDefault();
-                        itemcomp1.UI.Visibility = Visibility.Hidden;
+                        compTab.Item.SetDefault();
+                        compTab.UI.Visibility = Visibility.Hidden;
                     }
                 }
                 foreach (OpenItemEquipObj itemequip in ListEquipList)
@@ -778,12 +778,12 @@ namespace Galrarix.B
                 itemequip.Item.SetHighLight();
                 itemequip.UI.Visibility = Visibility.Visible;
 
-                foreach (OpenItemEquipObj itemequip1 in ListEquipList)
+                foreach (OpenItemEquipObj equipTab in ListEquipList)
                 {
-                    if (itemequip1 != itemequip)
+                    if (equipTab != itemequip)
                     {
-                        itemequip1.Item.SetDefault();
-                        itemequip1.UI.Visibility = Visibility.Hidden;
+                        equipTab.Item.SetDefault();
+                        equipTab.UI.Visibility = Visibility.Hidden;
                     }
                 }
                 foreach (OpenItemCompObj itemcomp in ListCompList)

@@ -766,9 +766,9 @@ namespace Galrarix.B
                 {
                     item.ContextMenu = classMenu;
                 }
-                foreach (PartsPkgClassObj item2 in classobj.Childs)
+                foreach (PartsPkgClassObj childClass in classobj.Childs)
                 {
-                    InsertChildItem(item2, item, isGeneral);
+                    InsertChildItem(childClass, item, isGeneral);
                 }
                 group.Items.Add(item);
             }
@@ -1058,9 +1058,9 @@ namespace Galrarix.B
             // compared by DataContext because each tab has its own NavItemObj.
             item.SetHighLight();
             ChooseRightModel(item);
-            foreach (var item2 in panelNav.Children)
+            foreach (var navChild in panelNav.Children)
             {
-                var itemTemp = item2 as ucNavItem;
+                var itemTemp = navChild as ucNavItem;
                 if (itemTemp.DataContext != item.DataContext)
                 {
                     itemTemp.SetDefault();

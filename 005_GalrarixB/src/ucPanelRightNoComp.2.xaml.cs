@@ -117,11 +117,11 @@ namespace Galrarix.B
                     // The selected class and all its descendants are added to the favourites.
                     AddLocalChildClass(selectpkg, ref listchild);
                     bool isHaveAdd = false;
-                    foreach (var item2 in listchild)
+                    foreach (var childClass in listchild)
                     {
                         // AddClass returns false when the class is already a favourite, so
                         // repeated favouriting adds nothing.
-                        if (LocalPkgClass.AddClass(item2, GetTypeID()))//该分类不存在
+                        if (LocalPkgClass.AddClass(childClass, GetTypeID()))//该分类不存在
                         {
                             isHaveAdd = true;
                         }

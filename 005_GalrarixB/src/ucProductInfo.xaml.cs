@@ -878,7 +878,7 @@ namespace Galrarix.B
                     }
                 }
 
-                ucModelProText textx1 = panelProperty.Children[0] as ucModelProText;
+                ucModelProText modelText = panelProperty.Children[0] as ucModelProText;
                 //如果名称中存在'x'号(乘号)则需填充数据库中保存的替换数值顺序
                 GBPair pairx = ConfigPair.GetList().Find(x => x.ProdID == GetPro.ID);
                 if (pairx != null)
@@ -898,7 +898,7 @@ namespace Galrarix.B
                                 oldxh = oldxh + "×" + valueObjx.ProValue;
                             }
                         }
-                        textx1.SetProValue(oldxh);
+                        modelText.SetProValue(oldxh);
                     }
                 }
             }
