@@ -81,15 +81,15 @@ namespace Galrarix.B
         private static void ListenNetStateSingle()
         {
             //获取本地系统联网方式
-            int i = 0;
+            int flags = 0;
             // A false return always means offline. On true, at least one route bit must also be
-            // set: i = 6 (LAN and proxy) counts as online, while i = 8 (modem busy alone) counts
+            // set: flags = 6 (LAN and proxy) counts as online, while flags = 8 (modem busy alone) counts
             // as offline.
-            if (InternetGetConnectedState(ref i,0))//true表示可以联网
+            if (InternetGetConnectedState(ref flags,0))//true表示可以联网
             {
-                if ((i & INTERNET_CONNECTION_MODEM) == INTERNET_CONNECTION_MODEM ||
-                (i & INTERNET_CONNECTION_LAN) == INTERNET_CONNECTION_LAN ||
-                (i & INTERNET_CONNECTION_PROXY) == INTERNET_CONNECTION_PROXY)//可以联网
+                if ((flags & INTERNET_CONNECTION_MODEM) == INTERNET_CONNECTION_MODEM ||
+                (flags & INTERNET_CONNECTION_LAN) == INTERNET_CONNECTION_LAN ||
+                (flags & INTERNET_CONNECTION_PROXY) == INTERNET_CONNECTION_PROXY)//可以联网
                 {
                     IsCanNetWork = true;
                 }
