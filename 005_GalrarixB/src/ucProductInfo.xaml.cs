@@ -2252,8 +2252,8 @@ namespace Galrarix.B
             // Refreshes only the check icons from the saved mode. Its integer value is compared
             // with the same "1"–"6" strings used as menu Tags, so a mode switched only in memory
             // by SetEnabledCreateBtn is not reflected.
-            int selectindex = (int)UserSysConfig.GetCreateModelType();
-            switch (selectindex.ToString())
+            int savedType = (int)UserSysConfig.GetCreateModelType();
+            switch (savedType.ToString())
             {
                 case "1":
                     ShowCreateType("1", "", true, false);

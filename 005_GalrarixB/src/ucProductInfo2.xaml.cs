@@ -2015,8 +2015,8 @@ namespace Galrarix.B
 
         private void ctxMenuModelType_Opened(object sender, RoutedEventArgs e)
         {
-            int currCretay = (int)UserSysConfig.GetCreateModelType();
-            switch (currCretay.ToString())
+            int savedType = (int)UserSysConfig.GetCreateModelType();
+            switch (savedType.ToString())
             {
                 case "1":
                     ShowCreateType("1","", true, false);

@@ -2032,8 +2032,8 @@ namespace Galrarix.B
         {
             // The enum's integer value becomes the same '1' to '6' string that the menu Tag values
             // carry.
-            int hisval = (int)UserSysConfig.GetCreateModelType();
-            string valstr = hisval.ToString();
+            int savedType = (int)UserSysConfig.GetCreateModelType();
+            string valstr = savedType.ToString();
             switch (valstr)
             {
                 case "1":

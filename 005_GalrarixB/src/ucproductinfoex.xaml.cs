@@ -1102,8 +1102,8 @@ namespace Galrarix.B
         {
             // Redraws the check marks from the saved setting without changing createType. They can
             // therefore differ from a mode forced by SetEnabledCreateBtn.
-            int intmodelType=(int)UserSysConfig.GetCreateModelType();
-            switch (intmodelType.ToString())
+            int savedType=(int)UserSysConfig.GetCreateModelType();
+            switch (savedType.ToString())
             {
                 case "1":
                     ShowCreateType("1", "",true,false);
