@@ -1272,7 +1272,7 @@ namespace Galrarix.B
                         {
                             break;
                         }
-                        listcend.Add(panelNav.Children[i] as UIElement);
+                        listcend.Add(panelNav.Children[i]);
                     }
                     break;
                 case NavChangeState.OtherRight:
@@ -1287,7 +1287,7 @@ namespace Galrarix.B
                         }
                         else if (m != -1 && i > m)
                         {
-                            listcend.Add(panelNav.Children[i] as UIElement);
+                            listcend.Add(panelNav.Children[i]);
                         }
                     }
                     break;
