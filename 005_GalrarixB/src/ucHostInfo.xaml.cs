@@ -378,7 +378,7 @@ namespace Galrarix.B
                         {
                             // The viewer is owned by this control's window and opened with Show,
                             // so the panel stays usable.
-                            Window winselect = (Window)new frmViewBigPic(Galrarix.Wpf.Utility.ImageSourceHelper.GetBitmapImageByFile(srcpath));
+                            Window winselect = new frmViewBigPic(Galrarix.Wpf.Utility.ImageSourceHelper.GetBitmapImageByFile(srcpath));
                             winselect.Owner = Window.GetWindow(this);
                             winselect.Show();
                         }));
