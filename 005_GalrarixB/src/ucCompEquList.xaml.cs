@@ -141,8 +141,7 @@ namespace Galrarix.B
             // Runs on the loader thread. Every change to the list goes through Dispatcher.Invoke,
             // which blocks until the UI thread has done it.
             List<EquipObj> listproduct = new List<EquipObj>();
-            int CompID = this.Company.ID;
-            listproduct = EqusLibraryInterfaceData.GetCompEquList(PageIndex, PageCount, CompID, gid, search,ref TotalCount);
+            listproduct = EqusLibraryInterfaceData.GetCompEquList(PageIndex, PageCount, this.Company.ID, gid, search,ref TotalCount);
             this.Dispatcher.Invoke(new Action(delegate
             {
                 listItem.Children.Clear();

@@ -2057,8 +2057,7 @@ namespace Galrarix.B
             }
             MenuItem menu = sender as MenuItem;
             string createtype = menu.Tag.ToString();
-            string MenuName = menu.Name;
-            ShowCreateType(createtype,MenuName);
+            ShowCreateType(createtype,menu.Name);
             // The choice is persisted, so the next panel opens with this type.
             UserSysConfig.SetCreateModelType(createType);
             //设置类型后直接生成

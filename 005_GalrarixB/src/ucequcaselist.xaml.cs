@@ -135,8 +135,7 @@ namespace Galrarix.B
         {
             List<EquCaseObj> listproduct = new List<EquCaseObj>();
 
-            int DomainID = this.Company.ID;
-            listproduct = EqusLibraryInterfaceData.GetEquCaseList(PageIndex, PageCount, DomainID, ref TotalCount);
+            listproduct = EqusLibraryInterfaceData.GetEquCaseList(PageIndex, PageCount, this.Company.ID, ref TotalCount);
 
             this.Dispatcher.Invoke(new Action(() =>
             {

@@ -515,8 +515,7 @@ namespace Galrarix.B
                 }
                 else
                 {
-                    string tempdir = group.Tag.ToString();
-                    DirSource = tempdir;
+                    DirSource = group.Tag.ToString();
                 }
             }
             else

@@ -1136,8 +1136,7 @@ namespace Galrarix.B
                 return;
             }
             MenuItem mi = sender as MenuItem;
-            string selName = mi.Name;
-            ShowCreateType(mi.Tag.ToString(), selName);
+            ShowCreateType(mi.Tag.ToString(), mi.Name);
             // The chosen mode is saved, and generation starts immediately. The click handler does
             // not use its sender or event arguments.
             UserSysConfig.SetCreateModelType(createType);
