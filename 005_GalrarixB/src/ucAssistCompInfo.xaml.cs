@@ -359,7 +359,6 @@ namespace Galrarix.B
             PointStruct.GetCursorPos(ref aPoint);
 
             double rightsidepos = SystemParameters.WorkArea.Width;
-            double maxheight = SystemParameters.WorkArea.Height;
 
             if (aPoint.X >= downpoint.X && aPoint.X <= uppoint.X && 
                 aPoint.Y >= downpoint.Y && aPoint.Y <= uppoint.Y)

@@ -323,7 +323,6 @@ namespace Galrarix.B
             PointStruct.Point pp = new PointStruct.Point();
             PointStruct.GetCursorPos(ref pp);
             Double maxwidth = SystemParameters.WorkArea.Width;
-            Double maxheight = SystemParameters.WorkArea.Height;
             if (pp.X >= hoverpoint.X && pp.X <= hoverpoint2.X &&
                 pp.Y >= hoverpoint.Y && pp.Y <= hoverpoint2.Y && !IsCanVisibleCard)
             {

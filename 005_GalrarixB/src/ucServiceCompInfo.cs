@@ -306,7 +306,6 @@ namespace Galrarix.B
             System.Windows.Point p2 = new System.Windows.Point(p.X + hovertxt.ActualWidth, p.Y + hovertxt.ActualHeight);
             PointStruct.GetCursorPos(ref mouse);
             double maxWidth = SystemParameters.WorkArea.Width;
-            double maxHeight = SystemParameters.WorkArea.Height;
             // Shows the card only if the cursor, in screen coordinates, is still inside the link's
             // bounds and the card is not already showing.
             if (mouse.X >= p.X && mouse.X <= p2.X && mouse.Y >= p.Y && mouse.Y <= p2.Y && IsCanVisibleCard == false)

@@ -184,8 +184,6 @@ namespace Galrarix.B
         }
         private void SetReplaceImg()
         {
-            double vwidth = scroll.ActualWidth;
-            double vheight = scroll.ActualHeight;
             for (int i = 0; i < this.listItem.Children.Count; i++)
             {
                 ucEquListItem uc = this.listItem.Children[i] as ucEquListItem;

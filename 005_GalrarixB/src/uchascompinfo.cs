@@ -262,7 +262,6 @@ namespace Galrarix.B
                 List<PartsCompPkgClassObj> listpartsclass = null;
                 List<PartsCompPkgClassObj> listmainclass = null;
                 List<PartsCompPkgClassObj> listjgclass = null;
-                List<PartsCompPkgClassObj> listgeneralclass = null;
                 List<DirType> listDirType = new List<DirType>();
 
                 // Categories are grouped by DirType; each specific kind present (Parts, Main, JG)
@@ -581,7 +580,6 @@ namespace Galrarix.B
             PointStruct.Point mpoint = new PointStruct.Point();
             PointStruct.GetCursorPos(ref mpoint);
             double w = SystemParameters.WorkArea.Width;
-            double h = SystemParameters.WorkArea.Height;
 
             // Shows the card only if the cursor is still inside the ">>" link's screen rectangle
             // 500 ms after entering, and only when the card is not already shown.

@@ -199,8 +199,6 @@ namespace Galrarix.B
         /// </summary>
         private void SetReplaceImg()
         {
-            double Width = scroll.ActualWidth;
-            double Height = scroll.ActualHeight;
             for (int i = 0; i < listItem.Children.Count; i++)
             {
                 ucEquListItem item = listItem.Children[i] as ucEquListItem;

@@ -182,8 +182,6 @@ namespace Galrarix.B
         /// </summary>
         private void SetReplaceImg()
         {
-            double Width = scroll.ActualWidth;
-            double Height = scroll.ActualHeight;
 
             for (int i = 0; i < listcomp.Children.Count; i++)
             {
