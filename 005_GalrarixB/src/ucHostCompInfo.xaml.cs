@@ -319,12 +319,12 @@ namespace Galrarix.B
             timerstart.Stop();
             Point hoverpoint = new Point();
             hoverpoint = hovertxt.PointToScreen(hoverpoint);
-            Point hoverpoint2 = new Point(hoverpoint.X + hovertxt.ActualWidth, hoverpoint.Y + hovertxt.ActualHeight);
-            PointStruct.Point pp = new PointStruct.Point();
-            PointStruct.GetCursorPos(ref pp);
+            Point hoverEnd = new Point(hoverpoint.X + hovertxt.ActualWidth, hoverpoint.Y + hovertxt.ActualHeight);
+            PointStruct.Point mouse = new PointStruct.Point();
+            PointStruct.GetCursorPos(ref mouse);
             Double maxwidth = SystemParameters.WorkArea.Width;
-            if (pp.X >= hoverpoint.X && pp.X <= hoverpoint2.X &&
-                pp.Y >= hoverpoint.Y && pp.Y <= hoverpoint2.Y && !IsCanVisibleCard)
+            if (mouse.X >= hoverpoint.X && mouse.X <= hoverEnd.X &&
+                mouse.Y >= hoverpoint.Y && mouse.Y <= hoverEnd.Y && !IsCanVisibleCard)
             {
                 if (card == null)
                 {

@@ -301,14 +301,14 @@ namespace Galrarix.B
             // One-shot: the timer stops itself before anything else happens.
             timerstart.Stop();
             PointStruct.Point mouse = new PointStruct.Point();
-            System.Windows.Point p = new System.Windows.Point();
-            p = hovertxt.PointToScreen(p);
-            System.Windows.Point p2 = new System.Windows.Point(p.X + hovertxt.ActualWidth, p.Y + hovertxt.ActualHeight);
+            System.Windows.Point hoverpoint = new System.Windows.Point();
+            hoverpoint = hovertxt.PointToScreen(hoverpoint);
+            System.Windows.Point hoverEnd = new System.Windows.Point(hoverpoint.X + hovertxt.ActualWidth, hoverpoint.Y + hovertxt.ActualHeight);
             PointStruct.GetCursorPos(ref mouse);
             double maxWidth = SystemParameters.WorkArea.Width;
             // Shows the card only if the cursor, in screen coordinates, is still inside the link's
             // bounds and the card is not already showing.
-            if (mouse.X >= p.X && mouse.X <= p2.X && mouse.Y >= p.Y && mouse.Y <= p2.Y && IsCanVisibleCard == false)
+            if (mouse.X >= hoverpoint.X && mouse.X <= hoverEnd.X && mouse.Y >= hoverpoint.Y && mouse.Y <= hoverEnd.Y && IsCanVisibleCard == false)
             {
                 if (card == null)
                 {
@@ -318,10 +318,10 @@ namespace Galrarix.B
                     card.ExCheckIsVisible += Card_ExCheckIsVisible;
                 }
                 // Centres the card on the link's left edge, 5 units below its top, then keeps it
-                // inside the work area. For example, p.X 50 with a card 300 wide gives Left -100,
+                // inside the work area. For example, hoverpoint.X 50 with a card 300 wide gives Left -100,
                 // which is clamped to 10.
-                card.Left = p.X - card.Width / 2;               
-                card.Top = p.Y + 5;
+                card.Left = hoverpoint.X - card.Width / 2;               
+                card.Top = hoverpoint.Y + 5;
                 if (card.Left < 0)
                 {
                     card.Left = 10d;
