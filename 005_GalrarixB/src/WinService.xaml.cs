@@ -597,14 +597,14 @@ namespace Galrarix.B
             // even when the strip is empty, and SetNavActiveWidth then returns at once.
             if (panelNav.Children.Count > 0)
             {
-                bool flag = false;
+                bool flagIsChecked = false;
                 foreach (var item in panelNav.Children)
                 {
                     if ((item as ucNavItem).IsChecked)
-                        flag = true;
+                        flagIsChecked = true;
                 }
 
-                if (!flag)
+                if (!flagIsChecked)
                 {
                     var lastnavitem = panelNav.Children[panelNav.Children.Count - 1] as ucNavItem;
                     CheckItem(lastnavitem);

@@ -255,7 +255,7 @@ namespace Galrarix.B
 
         private void SetToolTip()
         {
-            var flag = false;
+            var isTrimmed = false;
             var name = this.txtParaName.Text;
             var val = "";
             switch ((this.DataContext as ItemValue).Type)
@@ -266,7 +266,7 @@ namespace Galrarix.B
                     // and only then is the tooltip set.
                     if (this.txtView.DesiredSize.Width > this.txtView.RenderSize.Width)
                     {
-                        flag = true;
+                        isTrimmed = true;
                     }
                     break;
                 case ItemType.EdtText:
@@ -285,11 +285,11 @@ namespace Galrarix.B
                     }
                     if (this.btncbx.DesiredSize.Width > this.btncbx.RenderSize.Width)
                     {
-                        flag = true;
+                        isTrimmed = true;
                     }
                     break;
             }
-            if (flag)
+            if (isTrimmed)
             {
                 this.ToolTip = name + "：" + val;
             }
