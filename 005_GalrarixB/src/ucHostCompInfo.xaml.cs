@@ -159,17 +159,17 @@ namespace Galrarix.B
                     // group has a null DataContext and is created selected and expanded.
                     if (listCompClass != null && listCompClass.Count > 0)
                     {
-                        TreeViewLeftGroup groups2 = new TreeViewLeftGroup();
-                        groups2.Header = "主机分类";
-                        groups2.IsSelected = true;
-                        groups2.Tag = "";
+                        TreeViewLeftGroup rootGroup = new TreeViewLeftGroup();
+                        rootGroup.Header = "主机分类";
+                        rootGroup.IsSelected = true;
+                        rootGroup.Tag = "";
                         foreach (DevProdKindModel c in listCompClass)
                         {
-                            InsertChildItem(c, groups2);
+                            InsertChildItem(c, rootGroup);
                         }
 
-                        groups2.IsExpanded = true;
-                        treeMain.Items.Add(groups2);
+                        rootGroup.IsExpanded = true;
+                        treeMain.Items.Add(rootGroup);
                         treeMain.SelectedItemChanged += treeMain_SelectedItemChanged;
                     }
                 }));

@@ -199,8 +199,8 @@ namespace Galrarix.B
                 }
                 // Selection in the download window is off only when hasModel is must.
                 bool HasSelect = hasModel == HasModelType.must ? false : true;
-                frmDownLoad win2 = new frmDownLoad(Comp.ID.ToString(), 0, HasSelect);
-                win2.Show();
+                frmDownLoad downloadWin = new frmDownLoad(Comp.ID.ToString(), 0, HasSelect);
+                downloadWin.Show();
             }
         }
 
