@@ -1095,7 +1095,7 @@ namespace Interop.Office.Core
                 // For 材料 on a part, the material database folder preference is pointed at the
                 // startup folder, the typed material is applied from the .sldmat file there, and
                 // the result is checked by reading the material name back.
-                if (ppt.pName == "材料")
+                else if (ppt.pName == "材料")
                 {
                     if (md2.GetType() != (int)swDocumentTypes_e.swDocPART)
                     {

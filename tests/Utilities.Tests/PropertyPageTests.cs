@@ -37,6 +37,7 @@ namespace Utilities.Tests
         {
             FreshData();
             var sw = new FakeSldWorks { Active = new FakeDoc("Bracket.SLDPRT", Path.Combine(dir, "Bracket.SLDPRT")) };
+            sw.Active.Configured.Add2("单重", 3, "\"SW-Mass@@默认@Bracket.sldprt\"");
             var addin = new PropertyAddin();
             Assert.True(addin.ConnectToSW(ComObject.Wrap<SolidWorks.Interop.sldworks.SldWorks>(sw), 1));
             try
@@ -53,6 +54,8 @@ namespace Utilities.Tests
                 Assert.Equal("张三", sw.Active.General.Values["设计"].Value);
                 Assert.Equal("样件", sw.Active.Configured.Values["备注"].Value);
                 Assert.Equal("Bracket", sw.Active.Configured.Values["名称"].Value);
+                // the weight keeps its mass link, not the number the page shows for it
+                Assert.StartsWith("\"SW-Mass@@默认@Bracket", sw.Active.Configured.Values["单重"].Value);
 
                 // the page rebuilt itself from the document: the saved fields read back, labelled as present
                 rows = Page(pane);

@@ -132,6 +132,8 @@ namespace Utilities.Tests
         {
             KeyValuePair<int, string> v;
             val = resolved = Values.TryGetValue(name, out v) ? v.Value : "";
+            // SolidWorks shows a mass link evaluated, as a number.
+            if (val.StartsWith("\"SW-Mass@")) resolved = "0.125";
         }
         public int Set(string name, string val)
         {
