@@ -100,6 +100,26 @@ namespace QuaviLor.Core.Tests
         }
 
         [Fact]
+        public void CentringTheWholeDrawingMovesThePlacementsWithIt()
+        {
+            ShapeInstance outer = Cylinder(40, 60);
+            ShapeInstance bore = Cylinder(10, 10);
+            bore.SubtractVolume = true;
+            bore.AutoChainInner = false;
+            outer.Children.Add(bore);
+            var shapes = new List<ShapeInstance> { outer };
+            LayoutResult plain = ShapeLayout.Arrange(shapes, new LayoutOptions { Mode = ArrangeMode.AxialChain });
+            LayoutResult centred = ShapeLayout.Arrange(shapes, new LayoutOptions { Mode = ArrangeMode.AxialChain, CenterWhole = true, StartX = 100 });
+
+            // the outline, and the boxes and reference point that hit tests and drags use, move alike
+            double move = centred.Placed[0].X0 - plain.Placed[0].X0;
+            Assert.NotEqual(0.0, move, 6);
+            Assert.Equal(plain.Outers[0].CenterX + move, centred.Outers[0].CenterX, 6);
+            Assert.Equal(plain.Inners[0].CenterX + move, centred.Inners[0].CenterX, 6);
+            Assert.Equal(plain.Inners[0].RefX + move, centred.Inners[0].RefX, 6);
+        }
+
+        [Fact]
         public void ConcentricStackCentresShapesOnStart()
         {
             var shapes = new List<ShapeInstance> { Cylinder(20, 40), Cylinder(10, 20) };

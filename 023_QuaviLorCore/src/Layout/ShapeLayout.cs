@@ -430,7 +430,8 @@ namespace QuaviLor.Core.Layout
             result.Bounds = EntityBounds(result.Entities);
 
             // Moves everything so the bounds centre lands on StartX/StartY. Placed axial ranges
-            // follow the X move, and the bounds are measured again afterwards.
+            // follow the X move, outer and inner placements move with the drawing, and the bounds
+            // are measured again afterwards.
             if (opt.CenterWhole && !result.Bounds.IsEmpty)
             {
                 double cx = 0.5 * (result.Bounds.MinX + result.Bounds.MaxX);
@@ -445,6 +446,12 @@ namespace QuaviLor.Core.Layout
                 {
                     ps.X0 += moveX;
                     ps.X1 += moveX;
+                }
+                foreach (OuterPlacement o in result.Outers) { o.CenterX += moveX; o.CenterY += moveY; }
+                foreach (InnerPlacement ip in result.Inners)
+                {
+                    ip.CenterX += moveX; ip.CenterY += moveY;
+                    ip.RefX += moveX; ip.RefY += moveY;
                 }
                 result.Bounds = EntityBounds(result.Entities);
             }
