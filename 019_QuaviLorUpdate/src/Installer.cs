@@ -3,8 +3,8 @@
  * files, back up every destination file that will be overwritten, then copy, clear download marks
  * and check for the entry exe. The relative-path list built once by CollectFiles drives backup,
  * copy, mark clearing and rollback alike. The copied list shared between CopyAll and RollBack
- * limits restoring to files already overwritten. Progress goes through the Report callback in
- * fixed bands: 0, 3, 5–25 for backup, 25–88 for copy, then 92, 96, 99 and 100. Backups and the
+ * limits restoring to files already overwritten or being written. Progress goes through the Report
+ * callback in fixed bands: 0, 3, 5–25 for backup, 25–88 for copy, then 92, 96, 99 and 100. Backups and the
  * version ledger live under LocalApplicationData\QuaviLor.
  */
 using System;
@@ -45,8 +45,8 @@ namespace QuaviLor.Update
 
             // 备份目录和已复制清单在外面先声明 —— 复制一开始就可能失败
             string backupDir = null;
-            // CopyAll fills this one path at a time, so when a copy throws it holds only the files
-            // already overwritten, and RollBack restores exactly these.
+            // CopyAll fills this one path at a time, so when a copy throws it holds the files
+            // already overwritten and the one being written, and RollBack restores exactly these.
             var copied = new List<string>();
 
             // 1. 等原来那个程序退出。
@@ -277,9 +277,10 @@ namespace QuaviLor.Update
                 string to = Path.Combine(dst, r);
                 string dir = Path.GetDirectoryName(to);
                 if (!string.IsNullOrEmpty(dir)) Directory.CreateDirectory(dir);
-                File.Copy(from, to, true);
-                // A path is recorded only after File.Copy returns.
+                // A path is recorded before File.Copy, so a copy that fails partway is rolled back
+                // too.
                 copied.Add(r);
+                File.Copy(from, to, true);
                 done += SafeLength(from);
                 // Copy spans 25–88: done 500 of total 1000 gives 25 + 500*63/1000 = 56. When every
                 // file is empty it stays at 55.
