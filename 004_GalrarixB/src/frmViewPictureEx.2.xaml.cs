@@ -45,6 +45,7 @@ namespace Galrarix.B
         System.Windows.Point mousePoint;
         object mouseCtrl;
         List<ImageSource> ListImagePath = new List<ImageSource>();// Folder Image
+        List<string> ListImageFile = new List<string>();// File of each image in ListImagePath
 
         ScaleTransform st = new ScaleTransform(1, 1);
         /// <summary>
@@ -103,6 +104,7 @@ namespace Galrarix.B
         {
             loadtype = LoadType.Path;
             ListImagePath.Clear();
+            ListImageFile.Clear();
             CurrIndex = 0;
             this.ImagePath = path;
             FileInfo fi = new FileInfo(this.ImagePath);
@@ -116,6 +118,7 @@ namespace Galrarix.B
                 if (file.FullName.ToLower().EndsWith(".jpg") || file.FullName.ToLower().EndsWith(".jpeg") || file.FullName.ToLower().EndsWith(".png"))
                 {
                     ListImagePath.Add(ImageSourceHelper.GetBitmapImageByFile(file.FullName));
+                    ListImageFile.Add(file.FullName);
                     if (file.FullName == this.ImagePath)
                     {
                         CurrIndex = ListImagePath.Count - 1;
@@ -374,9 +377,9 @@ namespace Galrarix.B
         }
 
         /// <summary>
-        /// Neither branch applies the on-screen zoom or rotation. In path mode the file on disk is
-        /// reread, and Image.Save(string) writes in the bitmap's own format whatever the chosen
-        /// extension.
+        /// Neither branch applies the on-screen zoom or rotation. In path mode the file of the image
+        /// shown is reread, and Image.Save(string) writes in the bitmap's own format whatever the
+        /// chosen extension.
         /// </summary>
         private void itemSave_Click(object sender, RoutedEventArgs e)
         {
@@ -388,7 +391,7 @@ namespace Galrarix.B
                 string savePath = sfd.FileName;
                 if (loadtype == LoadType.Path)
                 {
-                    using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(ImagePath))
+                    using (System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(ListImageFile[CurrIndex]))
                     {
                         bitmap.Save(savePath);
                     }
