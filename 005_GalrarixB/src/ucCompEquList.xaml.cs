@@ -139,11 +139,14 @@ namespace Galrarix.B
         private void BindProductList()
         {
             // Runs on the loader thread. Every change to the list goes through Dispatcher.Invoke,
-            // which blocks until the UI thread has done it.
+            // which blocks until the UI thread has done it. A load that a newer one has replaced
+            // in thrdmain leaves the list alone, so pages don't mix.
+            Thread self = Thread.CurrentThread;
             List<EquipObj> listproduct = new List<EquipObj>();
             listproduct = EqusLibraryInterfaceData.GetCompEquList(PageIndex, PageCount, this.Company.ID, gid, search,ref TotalCount);
             this.Dispatcher.Invoke(new Action(delegate
             {
+                if (self != thrdmain) return;
                 listItem.Children.Clear();
             }));
             // A null or empty result leaves the list cleared and shows the txtNoHas notice.
@@ -151,6 +154,7 @@ namespace Galrarix.B
             {
                 this.Dispatcher.Invoke(new Action(delegate
                 {
+                    if (self != thrdmain) return;
                     txtNoHas.Visibility = Visibility.Collapsed;
                     foreach (EquipObj p in listproduct)
                     {
@@ -173,7 +177,7 @@ namespace Galrarix.B
             {
                 this.Dispatcher.Invoke(new Action(delegate
                 {
-
+                    if (self != thrdmain) return;
                     txtNoHas.Visibility = Visibility.Visible;
                 }));
             }
