@@ -2355,8 +2355,8 @@ namespace Galrarix.B
                     }
                 }
             }
-            // The row's "MD-ModelName" becomes the size in the download URL.
-            DataRow dr = (datagrid.SelectedItem as DataRowView).Row;
+            // The clicked row's "MD-ModelName" becomes the size in the download URL.
+            DataRow dr = ((sender as FrameworkElement).DataContext as DataRowView).Row;
             string filename = MdConvert.ToString(dr["MD-ModelName"], "");
             CurrDimensionVal = null;
             wait.Visibility = Visibility.Visible;
