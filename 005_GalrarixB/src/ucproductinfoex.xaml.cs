@@ -1057,7 +1057,12 @@ namespace Galrarix.B
                 ModelZipPath = filename;
                 try
                 {
-                    WebAPI.GetClient(15000, false).DownloadProgressChanged += new Net.HttpProc.WebClientDownloadEvent(DownLoadedProgress);
+                    Net.HttpProc.WebClient client = WebAPI.GetClient(15000, false);
+                    client.DownloadProgressChanged += new Net.HttpProc.WebClientDownloadEvent(DownLoadedProgress);
+                    // The feature model and the STEP model each have their own download address.
+                    client.DownloadFile(createType == CreateModelType.ModelSW_Mx
+                        ? string.Format(PartsLibraryInterfaceData.IGetNewFeatureModelDownUrl, GetPro.ID, sizeText)
+                        : string.Format(PartsLibraryInterfaceData.IGetNewStepModelDownUrl, GetPro.ID, sizeText, sizeText), filename);
                 }
                 catch (Exception)
                 {
