@@ -798,8 +798,7 @@ namespace Galrarix.B
                         bool? IsCanel = TipSavePath.ShowDialog();
                         if (IsCanel != null && IsCanel == true)
                         {
-                            // The path from this dialog is returned as given, without the trailing
-                            // backslash that the other two branches add.
+                            // The dialog's ChooseType has already ended this path with a backslash.
                             SavePath = TipSavePath.SavePath;
                         }
                     }));
