@@ -102,7 +102,7 @@ namespace NXOpen.CAE
 /// <summary>
 /// Returns an array of all objects contained in the collection.
 /// </summary>
-        public DramerelCondition[] ToArray()
+        public DramerelConditionSequence[] ToArray()
         {
             
             // The enumerator is disposed in the finally block even if a cast fails midway through
@@ -113,9 +113,9 @@ namespace NXOpen.CAE
             {
                 while (enumerator.MoveNext())
                 {
-                    // Every enumerated item is cast to DramerelCondition; an item of another type
-                    // throws InvalidCastException.
-                    DramerelCondition obj = (DramerelCondition)enumerator.Current;
+                    // Every enumerated item is cast to DramerelConditionSequence; an item of another
+                    // type throws InvalidCastException.
+                    DramerelConditionSequence obj = (DramerelConditionSequence)enumerator.Current;
 objects.Add(obj);
                 }
             }
@@ -127,7 +127,7 @@ objects.Add(obj);
                     disposable.Dispose();
                 }
             }
-            return (DramerelCondition[])objects.ToArray(typeof(DramerelCondition));
+            return (DramerelConditionSequence[])objects.ToArray(typeof(DramerelConditionSequence));
         }
 
 

@@ -67,9 +67,9 @@ namespace NXOpen.CAE
         }
         /// <summary>
         /// Drains the enumerator into an ArrayList and then copies it into a typed array; each item
-        /// is cast to DramerelCondition as it is read.
+        /// is cast to DramerelConditionSequence as it is read.
         /// </summary>
-        public DramerelCondition[] ToArray()
+        public DramerelConditionSequence[] ToArray()
         {
             ArrayList resultsArray = new ArrayList();
          
@@ -78,7 +78,7 @@ namespace NXOpen.CAE
             {
                 while(enumerator.MoveNext())
                 {
-                    DramerelCondition i = (DramerelCondition)enumerator.Current;
+                    DramerelConditionSequence i = (DramerelConditionSequence)enumerator.Current;
                     resultsArray.Add(i);
                 }
             }
@@ -93,9 +93,9 @@ namespace NXOpen.CAE
                 }
             }
             
-            // Copying with typeof(DramerelCondition) yields a DramerelCondition[]; an empty collection gives
-            // an empty array.
-            return (DramerelCondition[])resultsArray.ToArray(typeof(DramerelCondition));
+            // Copying with typeof(DramerelConditionSequence) yields a DramerelConditionSequence[]; an
+            // empty collection gives an empty array.
+            return (DramerelConditionSequence[])resultsArray.ToArray(typeof(DramerelConditionSequence));
         }
         protected internal DramerelConditionSequenceCollection(DramerelConditionSeqMgr owner)
         {
