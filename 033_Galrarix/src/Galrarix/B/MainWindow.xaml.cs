@@ -130,6 +130,7 @@ namespace Galrarix.B
 		private double ShadowWidth = 11;
 		UdpClient client = new UdpClient(new IPEndPoint(IPAddress.Any, 0));
 		UdpState receiveState = new UdpState();
+		IPEndPoint lanServer;
 
 		public static bool FlagRun = true;
 		public static object LockRun = new object();
@@ -1189,6 +1190,7 @@ namespace Galrarix.B
 				try
 				{
 					IPEndPoint endpoint = new IPEndPoint(IPAddress.Parse(lanurl.Split(':')[0]), MdConvert.ToInt32(lanurl.Split(':')[1]));
+					lanServer = endpoint;
 					if (endpoint != null)
 					{
 						Task.Factory.StartNew(() =>
@@ -1219,7 +1221,8 @@ namespace Galrarix.B
 			{
 				byte[] recvBytes = client.EndReceive(iar, ref receiveState.ipEndPoint);
 				MsgPacket s = MsgPacket.ToPacket(recvBytes);
-				if (client.Send(recvBytes, recvBytes.Length, receiveState.ipEndPoint) == recvBytes.Length)
+				// Only the LAN server this client reports to may raise a message.
+				if (receiveState.ipEndPoint.Address.Equals(lanServer.Address) && client.Send(recvBytes, recvBytes.Length, receiveState.ipEndPoint) == recvBytes.Length)
 				{
 					MsgEvents.RaiseReceiveMessageEvent(s);
 				}
