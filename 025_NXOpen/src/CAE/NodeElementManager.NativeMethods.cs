@@ -1208,16 +1208,16 @@ namespace NXOpen.CAE
 
 #if NXOPEN_REPEAT // repeat: NodeElementManager.CreateSwapDiagonalBuilder is built from its other declaration in this class
         /// <summary>
-        /// The returned object is cast to MoveNodeBuilder. The object behind the returned Tag must
-        /// be of that type, or the cast throws.
+        /// The returned object is cast to SwapDiagonalBuilder. The object behind the returned Tag
+        /// must be of that type, or the cast throws.
         /// </summary>
-        public MoveNodeBuilder CreateSwapDiagonalBuilder()
+        public SwapDiagonalBuilder CreateSwapDiagonalBuilder()
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             Tag builderTag;
             int __result = JA_NODE_ELEMENT_MANAGER_create_swap_diagonal_builder(this.Tag, out builderTag);
             if (__result != 0) { throw NXException.Create(__result); }
-            return (MoveNodeBuilder)NXObjectManager.Get(builderTag);
+            return (SwapDiagonalBuilder)NXObjectManager.Get(builderTag);
         }
 #endif
 

@@ -1400,7 +1400,7 @@ namespace NXOpen.CAE
             return (MoveNodeBuilder)NXObjectManager.Get(_ret);
         }
 
-        public MoveNodeBuilder CreateSwapDiagonalBuilder()
+        public SwapDiagonalBuilder CreateSwapDiagonalBuilder()
         {
             JAM.StartCall("nx_masterfem");
             JAM.SetLicenseContext();
@@ -1412,7 +1412,7 @@ namespace NXOpen.CAE
                 throw NXException.Create(resultcode);
             }
 
-            return (MoveNodeBuilder)NXObjectManager.Get(_ret);
+            return (SwapDiagonalBuilder)NXObjectManager.Get(_ret);
         }
 
         /// <summary>
