@@ -38,12 +38,12 @@ namespace NXOpen
             
             /// <summary>
             /// Copies every enumerated element into a typed array by walking GetEnumerator, casting
-            /// each Current to PostScenarioDescriptor, gathering them in an ArrayList and
+            /// each Current to PostScenarioBuilderSlot, gathering them in an ArrayList and
             /// converting that list at the end. An empty collection yields an array of length zero,
             /// and an element of another type throws InvalidCastException at the cast, before any
             /// array is returned.
             /// </summary>
-            public PostScenarioDescriptor[] ToArray()
+            public PostScenarioBuilderSlot[] ToArray()
             {
                 System.Collections.ArrayList mgrArray = new System.Collections.ArrayList();
                 System.Collections.IEnumerator enumerator = GetEnumerator();
@@ -51,7 +51,7 @@ namespace NXOpen
                 {
                     while (enumerator.MoveNext())
                     {
-                        NXOpen.CAE.PostScenarioDescriptor arrayElement = ((NXOpen.CAE.PostScenarioDescriptor)enumerator.Current);
+                        NXOpen.CAE.PostScenarioBuilderSlot arrayElement = ((NXOpen.CAE.PostScenarioBuilderSlot)enumerator.Current);
                         mgrArray.Add(arrayElement);
                     }
                 }
@@ -64,8 +64,8 @@ namespace NXOpen
                     if (disp != default(System.IDisposable)) disp.Dispose();
                 }
                 // ToArray(Type) builds an array whose runtime element type is
-                // PostScenarioDescriptor, which is what lets the outer array cast succeed.
-                return ((NXOpen.CAE.PostScenarioDescriptor[])(mgrArray.ToArray(typeof(NXOpen.CAE.PostScenarioDescriptor))));
+                // PostScenarioBuilderSlot, which is what lets the outer array cast succeed.
+                return ((NXOpen.CAE.PostScenarioBuilderSlot[])(mgrArray.ToArray(typeof(NXOpen.CAE.PostScenarioBuilderSlot))));
             }
             
             /// <summary>

@@ -24,16 +24,16 @@ namespace NXOpen.CAE
             // state buffer between calls.
             return PostScenarioBuilderSlotCollectionEnumerate(this.Tag, ref currentTag, state);
         }
-        public PostScenarioDescriptor[] ToArray()
+        public PostScenarioBuilderSlot[] ToArray()
         {
             ArrayList arrayList = new ArrayList();
-            // Every enumerated item is cast to PostScenarioDescriptor; an item of another type
+            // Every enumerated item is cast to PostScenarioBuilderSlot; an item of another type
             // makes the cast throw.
-            foreach(PostScenarioDescriptor obj in this)
+            foreach(PostScenarioBuilderSlot obj in this)
             {
                 arrayList.Add(obj); // accumulate the objects in the collection
             }
-            return ((PostScenarioDescriptor[]) arrayList.ToArray(typeof(PostScenarioDescriptor)));
+            return ((PostScenarioBuilderSlot[]) arrayList.ToArray(typeof(PostScenarioBuilderSlot)));
         }
 
         protected internal PostScenarioBuilderSlotCollection(PostScenarioBuilder owner)
