@@ -260,7 +260,7 @@ namespace NXOpen.Features.SheetMetal
             }
         }
         // method: RemovePart
-        public void RemovePart(NestingStock nestingPart)
+        public void RemovePart(NestingPart nestingPart)
         {
             // Removal is a modifying call, so it starts with the "nx_2d_nesting" argument and
             // returns nothing on success.
