@@ -177,7 +177,7 @@ namespace NXOpen.GeometricUtilities
         /// </summary>
         /// <param name="entities">Get the array of selected edges</param>
         ///
-        public void GetEdgeSelectors(out NXOpen.Face[] entities)
+        public void GetEdgeSelectors(out NXOpen.Edge[] entities)
         {
 
             // Uses the same count-plus-pointer pattern as GetFaceSelectors, but reads through the
@@ -189,7 +189,7 @@ namespace NXOpen.GeometricUtilities
             int ret = JA_REGION_TRACKER_get_edge_selectors(JAM.Lookup(this.Tag), out numEntities, out pEntities);
             if (ret != 0)
                 throw NXException.Create(ret);
-            entities = (Face[])JAM.ToObjectArray(typeof(Face), numEntities, pEntities);
+            entities = (Edge[])JAM.ToObjectArray(typeof(Edge), numEntities, pEntities);
         }
 
         /// <summary>

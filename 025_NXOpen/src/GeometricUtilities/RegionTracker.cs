@@ -174,7 +174,7 @@ namespace NXOpen.GeometricUtilities
         /// <summary>
         /// Return the list of the edge selectors, if defined. 
         /// </summary>
-        public void GetEdgeSelectors(out NXOpen.Face[] entities)
+        public void GetEdgeSelectors(out NXOpen.Edge[] entities)
         {
             JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
@@ -184,8 +184,7 @@ namespace NXOpen.GeometricUtilities
             if (result != 0)
                 throw NXException.Create(result);
             
-            // The results are cast to Face even though this method reads edge selectors.
-            entities = (NXOpen.Face[])JAM.ToObjectArray(typeof(NXOpen.Face), numEntities, entities_native);
+            entities = (NXOpen.Edge[])JAM.ToObjectArray(typeof(NXOpen.Edge), numEntities, entities_native);
         }
 
         /// <summary>
