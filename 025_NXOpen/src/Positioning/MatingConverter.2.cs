@@ -124,10 +124,10 @@ namespace NXOpen.Positioning
         }
 
         /// <summary>
-        /// Typed as Constraint[] like GetConvertedConstraints, and built through the same
-        /// conversion path.
+        /// Built through the same conversion path as GetConvertedConstraints, with the tags mapped
+        /// to parts.
         /// </summary>
-        public Constraint[] GetConvertedParts()
+        public BasePart[] GetConvertedParts()
         {
             JAM.StartCall("assemblies");
             int numObjects = 0;
@@ -137,7 +137,7 @@ namespace NXOpen.Positioning
             {
                 throw NXException.Create(errorCode);
             }
-            return (Constraint[]) JAM.ToObjectArray(typeof(Constraint), numObjects, handles);
+            return (BasePart[]) JAM.ToObjectArray(typeof(BasePart), numObjects, handles);
         }
 
         /// <summary>

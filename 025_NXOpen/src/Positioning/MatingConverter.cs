@@ -177,19 +177,19 @@ namespace NXOpen.Positioning
         /// To free all memory associated with this converter, use <see cref="NXOpen.Positioning.MatingConverter.Destroy">Destroy</see>.</para>
         /// <para>License requirements: MATCOND ("Motion Simulation") or GC_CCM_2007 ("Gateway to Pro-Concept Transition")</para>
         /// </remarks>
-        public NXOpen.Positioning.Constraint[] GetConvertedParts()
+        public NXOpen.BasePart[] GetConvertedParts()
         {
             NXOpen.Utilities.JAM.StartCall("assemblies");
             NXOpen.Utilities.JAM.SetLicenseContext();
             // Same marshalling as GetConvertedConstraints but from the parts entry point; the
-            // locals keep the constraint names and the result is still typed as Constraint[].
+            // locals keep the constraint names, and the tags are mapped to parts.
             int nConvertedConstraints;
             IntPtr convertedConstraints = IntPtr.Zero;
             int errorCode = JA_MATING_CONVERTER_get_converted_parts(this.Tag, out nConvertedConstraints, out convertedConstraints
             );
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
-            return (NXOpen.Positioning.Constraint[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.Positioning.Constraint), nConvertedConstraints, convertedConstraints);
+            return (NXOpen.BasePart[])NXOpen.Utilities.JAM.ToObjectArray(typeof(NXOpen.BasePart), nConvertedConstraints, convertedConstraints);
         }
 
         /// <summary>
