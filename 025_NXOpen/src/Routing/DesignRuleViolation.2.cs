@@ -164,10 +164,9 @@ namespace NXOpen.Routing
         }
 
         /// <summary>
-        /// Adds tags to the object list. Unlike SetObjects, the parameter type here is
-        /// DesignRuleViolation[], not NXObject[].
+        /// Adds tags to the object list. Like SetObjects, it takes NXObject[].
         /// </summary>
-        public void AddObjects(NXOpen.Routing.DesignRuleViolation[] objects)
+        public void AddObjects(NXOpen.NXObject[] objects)
         {
             NXOpen.Utilities.JAM.StartCall("routing_advanced");
             NXOpen.Utilities.JAM.StartCall("routing_base");

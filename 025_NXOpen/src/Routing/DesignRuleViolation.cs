@@ -132,7 +132,7 @@ namespace NXOpen.Routing
         /// Works like SetObjects and goes through the add entry point. The array length is the
         /// count, and each element's tag is passed in array order.
         /// </summary>
-        public void AddObjects(DesignRuleViolation[] objects)
+        public void AddObjects(NXObject[] objects)
         {
             JAM.StartCall("routing_advanced");
             JAM.StartCall("routing_base");
