@@ -25,10 +25,10 @@ namespace NXOpen
         }
 
         /// <summary>
-        /// The count comes back through numRelations. The return value is the object mapped from
-        /// the single returned pointer.
+        /// The count comes back through numRelations. The return value holds the object mapped from
+        /// each pointer of the returned array, which is then freed.
         /// </summary>
-        public SketchRelation GetFoundRelations(out int numRelations)
+        public SketchRelation[] GetFoundRelations(out int numRelations)
         {
             Utilities.JAM.StartCall();
             IntPtr ptr;
@@ -37,7 +37,13 @@ namespace NXOpen
             {
                 throw NXException.Create(rc);
             }
-            return (SketchRelation) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(ptr));
+            SketchRelation[] relations = new SketchRelation[numRelations];
+            for (int i = 0; i < numRelations; i++)
+            {
+                relations[i] = (SketchRelation) Utilities.NXObjectManager.Get(Utilities.JAM.Lookup(Utilities.JAM.FromPointerArray(ptr, i)));
+            }
+            Utilities.JAM.SMFree(ptr);
+            return relations;
         }
 
         public void RemoveRelation(SketchRelation relation)
