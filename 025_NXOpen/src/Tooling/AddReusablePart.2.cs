@@ -567,14 +567,13 @@ namespace NXOpen.Tooling
         /// <summary>
         /// Reverse the Component direction
         /// </summary>
-        public NXObject ReverseComponentDirection(Point3d  inputPosition, Point3d inputDirection, double length, Point3d outputPosition, Point3d outputDirection)
+        public NXObject ReverseComponentDirection(Point3d  inputPosition, Point3d inputDirection, double length, ref Point3d outputPosition, ref Point3d outputDirection)
         {
             JAM.StartCall();
 
             Tag outputDropFace;
-            // All four points are local copies of by-value parameters. Values the native call
-            // writes into outputPosition and outputDirection stay inside this method, and only the
-            // drop face is returned to the caller.
+            // The input points are local copies of by-value parameters; the native call writes
+            // outputPosition and outputDirection back to the caller beside the drop face.
             int result = JA_AddReusablePart_reverse_component_direction(this.Tag, ref inputPosition, ref inputDirection, length, out outputDropFace, ref outputPosition, ref outputDirection);
             if (result != 0) { throw NXException.Create(result); }
 

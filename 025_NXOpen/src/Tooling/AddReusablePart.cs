@@ -807,23 +807,22 @@ namespace NXOpen.Tooling
         /// <summary>
         /// Reverse the component direction 
         /// </summary>
-        public NXOpen.NXObject ReverseComponentDirection(Point3d inputPosition, Point3d inputDirection, double length, Point3d outputPosition, Point3d outputDirection)
+        public NXOpen.NXObject ReverseComponentDirection(Point3d inputPosition, Point3d inputDirection, double length, ref Point3d outputPosition, ref Point3d outputDirection)
         {
             NXOpen.Utilities.JAM.StartCall();
             NXOpen.Utilities.JAM.SetLicenseContext();
 
             Tag outputDropFace;
             // Position comes before direction in this call, the reverse of AddHoleInstance; length
-            // is passed by value, and the four points are method-local copies handed over by
-            // address.
+            // is passed by value, the input points are method-local copies handed over by address,
+            // and the output points are written back to the caller.
             int ex = JA_AddReusablePart_reverse_component_direction(this.Tag, ref inputPosition, ref inputDirection, length, out outputDropFace, ref outputPosition, ref outputDirection);
             if (ex != 0)
             {
                 throw NXException.Create(ex);
             }
 
-            // Only the drop face is returned to the caller, resolved from its tag and cast to
-            // NXObject.
+            // The drop face is returned, resolved from its tag and cast to NXObject.
             return (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(outputDropFace);
         }
 
