@@ -363,7 +363,7 @@ namespace NXOpen.Tooling
         /// <summary>Represents the soild body or drafting body that the barcode will be placed on.
         ///  This property gets the TargetObject
         ///  This property sets the TargetObject</summary>
-        public Plane TargetObject
+        public NXOpen.DisplayableObject TargetObject
         {
             // The target is read as a tag and mapped to a managed object on every access.
             get
@@ -376,16 +376,15 @@ namespace NXOpen.Tooling
                 if (error != 0)
                     throw NXException.Create(error);
 
-                // The result is cast to Plane, so a target of another type raises
-                // InvalidCastException here.
-                return (Plane)NXOpen.Utilities.NXObjectManager.Get(targetObject);
+                // The result is cast to DisplayableObject, the base of both solid and drafting bodies.
+                return (NXOpen.DisplayableObject)NXOpen.Utilities.NXObjectManager.Get(targetObject);
             }
             set
             {
                 // Setting the target is mutating and uses the three-module start.
                 NXOpen.Utilities.JAM.StartCall("ug_mold_design", "nx_electrode_wizard", "prog_die_wizard");
                 NXOpen.Utilities.JAM.SetLicenseContext();
-                Plane targetObject = value;
+                NXOpen.DisplayableObject targetObject = value;
                 // Null is sent as Tag.Null, which clears the target on the native side instead of
                 // failing in managed code.
                 int error = JA_INSERT_BARCODE_BUILDER_set_TargetObject(NXOpen.Utilities.JAM.Lookup(this.Tag), targetObject == null ? Tag.Null : targetObject.Tag);
