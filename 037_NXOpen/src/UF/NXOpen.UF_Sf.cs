@@ -757,11 +757,10 @@ namespace NXOpen.UF
         [DllImport("libufun_cae.dll", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="UF_SF_set_idealize_parm_faces")]
         internal static extern int _SetIdealizeParmFaces(IntPtr parms_p, UFSf.IdealizeParmFace parm_face_t, int num_faces, Tag[] faces);
         /// <summary>
-        /// mesh_vis is declared out, so native code writes the structure and any values the caller
-        /// set in it are not marshalled in.
+        /// mesh_vis is passed by reference, so the values the caller set in it reach native code.
         /// </summary>
         [DllImport("libufun_cae.dll", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="UF_SF_set_mesh_visuals")]
-        internal static extern int _SetMeshVisuals(Tag mesh_tag, out UFSf.MeshVisuals mesh_vis);
+        internal static extern int _SetMeshVisuals(Tag mesh_tag, ref UFSf.MeshVisuals mesh_vis);
         /// <summary>
         /// node_id_a holds num_nodes ids. delta_vals_a is a single ref double, so pass the first
         /// element of an array holding the deltas for all nodes, usually three per node.
