@@ -696,12 +696,12 @@ Util.FreePointer(drfText_native.appended_text, true);
     /// <summary>
     ///  Creates a 0 degree horizontal (aligned) chain dimension.
     /// </summary>
-    public void CreateHorizontalChainDimension (ref Object object_set, int num_of_objects, double[] dimension_3d_origin, out Tag dimension_tag)
+    public void CreateHorizontalChainDimension (Object[] object_set, int num_of_objects, double[] dimension_3d_origin, out Tag dimension_tag)
     {
-        // A single object is passed by reference here, together with num_of_objects. The native
-        // side treats it as the start of the object set.
+        // The object set is passed as an array together with num_of_objects, as in the baseline
+        // dimension.
         NXOpen.Utilities.JAM.StartUFCall();            
-        int __result = _CreateHorizontalChainDimension(ref object_set, num_of_objects, dimension_3d_origin, out dimension_tag);
+        int __result = _CreateHorizontalChainDimension(object_set, num_of_objects, dimension_3d_origin, out dimension_tag);
         NXOpen.Utilities.JAM.EndUFCall();
         if (__result != 0) {throw Util.CreateException(__result);}
     }

@@ -431,7 +431,7 @@ namespace NXOpen.UF
 		[DllImport ("libufun.dll", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="UF_DRF_create_horizontal_baseline_dimension")]
 		internal static extern int _CreateHorizontalBaselineDimension (NXOpen.UF.UFDrf.Object[] object_set, int num_of_objects, double[]  dimension_3d_origin, out Tag dimension_tag);
 		[DllImport ("libufun.dll", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="UF_DRF_create_horizontal_chain_dimension")]
-		internal static extern int _CreateHorizontalChainDimension (ref NXOpen.UF.UFDrf.Object object_set, int num_of_objects, double[]  dimension_3d_origin, out Tag dimension_tag);
+		internal static extern int _CreateHorizontalChainDimension (NXOpen.UF.UFDrf.Object[] object_set, int num_of_objects, double[]  dimension_3d_origin, out Tag dimension_tag);
 		[DllImport ("libufun.dll", CallingConvention = CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="UF_DRF_create_horizontal_dim")]
 		internal static extern int _CreateHorizontalDim (ref NXOpen.UF.UFDrf.Object object1, ref NXOpen.UF.UFDrf.Object object2, ref NXOpen.UF.UFDrf._Text drf_text, double[]  dimension_3d_origin, out Tag dimension_tag);
 		/// <summary>
