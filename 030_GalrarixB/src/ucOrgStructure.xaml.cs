@@ -61,9 +61,9 @@ namespace Galrarix.B
                     }
                     TreeViewGroup selectGroup = treeOrg.SelectedItem as TreeViewGroup;
                     UserObj newuser = Member as UserObj;
-                    // Only the directly selected group is compared. A member whose new group
-                    // equals it is kept; any other moved member is dropped from the list.
-                    if (selectGroup.ID == newuser.OrgGroupID)
+                    // The list shows the selected group and its descendant groups, so a member
+                    // moved into any of them is kept; any other moved member is dropped.
+                    if (selectGroup.ID == newuser.OrgGroupID || GetChildGroup(selectGroup.ID, new List<BaseGroup>()).Exists(x => x.ID == newuser.OrgGroupID))
                     {
                         return;
                     }
