@@ -52,5 +52,20 @@ namespace BaseUI.Tests
                 Application.ThreadException -= h;
             }
         }
+
+        [Fact]
+        public void HotKey_RegisteredAgainThenUnregistered_NoLongerFires()
+        {
+            var hotKey = new HotKeyHelper();
+            int fired = 0;
+            HotKeyHelper.HotKeyCallBackHanlder capture = () => fired++;
+            hotKey.Regist(IntPtr.Zero, 3, Keys.A, capture);
+            hotKey.UnRegist(IntPtr.Zero, capture);
+            hotKey.Regist(IntPtr.Zero, 3, Keys.A, capture);
+            hotKey.UnRegist(IntPtr.Zero, capture);
+            // The second registration has the helper's second id (ids count up from 10).
+            hotKey.ProcessHotKey(Message.Create(IntPtr.Zero, 0x0312, new IntPtr(11), IntPtr.Zero));
+            Assert.Equal(0, fired);
+        }
     }
 }

@@ -59,6 +59,7 @@ namespace BaseUI
                     catch (Exception ex) when (ex is DllNotFoundException || ex is EntryPointNotFoundException)
                     {
                     }
+                    keymap.Remove(item.Key);
                     return;
                 }
             }
