@@ -89,6 +89,13 @@ namespace BaseUI.Tests
                     string script = main.ExecutedScripts.First(s => s.StartsWith("Session_ReceiveMsg(") && s.Contains(msgId));
                     Assert.Contains("\"SendId\":\"1001\"", script);
                     Assert.Contains("螺栓图纸已更新", script);
+
+                    // A task reminder (type 99) reaches the page too when window shaking is off in the settings.
+                    GlobalUser.userConfig.Shake = false;
+                    string taskId = "t" + Guid.NewGuid().ToString("N");
+                    PeerSends(server.Port, "1001", "1002", taskId, "[0,[[99,\"模具评审提醒\"]]]");
+                    Assert.True(ClientFixture.WaitFor(() => Ran(main, s => s.StartsWith("Session_ReceiveMsg(") && s.Contains(taskId))),
+                        "the task reminder did not reach the page");
                     main.Hide();
                     BallForm.Instance.Hide();
                 }

@@ -788,6 +788,8 @@ namespace BaseUI {
                                     }
                                     ShowMsg(msg, false);
                                 }));
+                            else
+                                ShowMsg(msg, false);
                         }
                     }
                     else {
