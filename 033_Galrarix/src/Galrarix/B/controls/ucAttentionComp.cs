@@ -90,7 +90,8 @@ namespace Galrarix.B.controls
                     }
                 }
 
-                // PageIndex is not advanced here, so later calls fetch the same page.
+                // PageIndex is not advanced here: PageTreeViewEx advances it when the list is
+                // scrolled to the bottom, before the next page is asked for.
                 List<BaseLeaf> listleaf = Company.GetCollectComp(this.PageIndex, this.PageCount);
 
                 this.Dispatcher.Invoke(new Action(() =>

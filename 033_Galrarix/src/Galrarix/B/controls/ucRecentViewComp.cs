@@ -95,8 +95,8 @@ namespace Galrarix.B.controls
 
                 }
 
-                // PageIndex is never advanced here, so the same PageIndex and PageCount are
-                // requested on every call.
+                // PageIndex is not advanced here: PageTreeViewEx advances it when the list is
+                // scrolled to the bottom, before the next page is asked for.
                 var listleaf = Company.GetRecentViewList(this.PageIndex, this.PageCount);
                 this.Dispatcher.Invoke(new Action(() =>
                 {
