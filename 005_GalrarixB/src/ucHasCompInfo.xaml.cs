@@ -177,8 +177,8 @@ namespace Galrarix.B
                         {
                             WebClient httpclient = WebAPI.GetClient(5000, false);
                             String logourl = InterfaceUrl.ILogo + InterfaceUrl.compformat + "_" + CurrComp.ID + "_110x110.png";
-                            // If the download throws, control jumps to the catch, so none of the
-                            // UI binding below runs for this company.
+                            // If the download throws, control jumps to the catch, which shows the
+                            // error, and none of the UI binding below runs for this company.
                             httpclient.DownloadFile(logourl, logopath);
                         }
 
@@ -255,8 +255,9 @@ namespace Galrarix.B
                         }));
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    this.Dispatcher.Invoke(new Action(() => MessageBoxEx.Show(ex.Message)));
                 }
                 finally
                 {
