@@ -569,6 +569,10 @@ namespace Galrarix.B
                     { }
                     return;
                 }
+                if (CurrDimensionVal == null)
+                {
+                    CurrDimensionVal = new DimensionValue();
+                }
                 string activefilepath = GetModelFileName(TempExtractPath);
                 if (activefilepath != "")
                 {
