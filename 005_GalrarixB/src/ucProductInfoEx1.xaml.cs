@@ -749,7 +749,7 @@ namespace Galrarix.B
                         {
                             foreach (var fill in files)
                             {
-                                if (fill.Name.ToLower() == slon.Name)
+                                if (fill.Name == slon.Name)
                                 {
                                     sldfill = pathToSaveModelFile + CreateSize + slon.Extension;
                                     try
