@@ -142,7 +142,7 @@ namespace NXOpen.CAE
         /// <param name="zAxisPoint"> XZ vector point</param>
         /// <param name="planePoint"> XZ plane point</param>
         /// <param name="preferredLabel"> Preferred CSYS label</param>
-        public void AskShellData(NXOpen.CAE.FEElement element, out bool hasAssociatedDataDefined, out double[] cornerNodeThicknesses, out double[] cornerNodeGapValues, out double zOffset, out NXOpen.CAE.PhysicalPropertyTable physicalPropertyTable, out CaeElementAssociatedDataUtilsMatOrientationMethod matOriMethod, out NXOpen.CAE.CoordinateSystem coordinateSystem, out double matOriAngle, out CaeElementAssociatedDataUtilsCsysDataType csysDataType, NXOpen.Point3d originPoint, NXOpen.Point3d zAxisPoint, NXOpen.Point3d planePoint, out int preferredLabel)
+        public void AskShellData(NXOpen.CAE.FEElement element, out bool hasAssociatedDataDefined, out double[] cornerNodeThicknesses, out double[] cornerNodeGapValues, out double zOffset, out NXOpen.CAE.PhysicalPropertyTable physicalPropertyTable, out CaeElementAssociatedDataUtilsMatOrientationMethod matOriMethod, out NXOpen.CAE.CoordinateSystem coordinateSystem, out double matOriAngle, out CaeElementAssociatedDataUtilsCsysDataType csysDataType, ref NXOpen.Point3d originPoint, ref NXOpen.Point3d zAxisPoint, ref NXOpen.Point3d planePoint, out int preferredLabel)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             int count_cornerNodeThicknesses;
@@ -151,8 +151,7 @@ namespace NXOpen.CAE
             IntPtr arrayCornerNodeGapValues = IntPtr.Zero;
             Tag temp_physicalPropertyTable;
             Tag temp_coordinateSystem;
-            // The three points are passed by ref to the native call, but they are copies of the
-            // value-type parameters.
+            // The three points are passed by ref, so the native values reach the caller.
             int errorCode = JA_CAE_ELEMENT_ASSOCIATED_DATA_UTILS_ask_shell_data(this.Tag, (element == null) ? Tag.Null : element.Tag, out  hasAssociatedDataDefined, out  count_cornerNodeThicknesses, out  arrayCornerNodeThicknesses, out  count_cornerNodeGapValues, out  arrayCornerNodeGapValues, out  zOffset, out  temp_physicalPropertyTable, out  matOriMethod, out  temp_coordinateSystem, out  matOriAngle, out  csysDataType, ref   originPoint, ref   zAxisPoint, ref   planePoint, out  preferredLabel);
             if (errorCode != 0)
                 throw NXException.Create(errorCode);
@@ -497,7 +496,7 @@ namespace NXOpen.CAE
         /// <param name="zAxisPoint"> XZ vector point</param>
         /// <param name="planePoint"> XZ plane point</param>
         /// <param name="preferredLabel"> Preferred CSYS label</param>
-        public void AskBushingData(NXOpen.CAE.FEElement element, out bool hasAssociatedDataDefined, out NXOpen.CAE.PhysicalPropertyTable physicalPropertyTable, out CaeElementAssociatedDataUtilsOrientationMethod oriMethod, out NXOpen.CAE.Direction oriDirr, out NXOpen.CAE.CoordinateSystem coordinateSystem, out NXOpen.CAE.FENode oriNode, out CaeElementAssociatedDataUtilsCsysDataType csysDataType, NXOpen.Point3d originPoint, NXOpen.Point3d zAxisPoint, NXOpen.Point3d planePoint, out int preferredLabel)
+        public void AskBushingData(NXOpen.CAE.FEElement element, out bool hasAssociatedDataDefined, out NXOpen.CAE.PhysicalPropertyTable physicalPropertyTable, out CaeElementAssociatedDataUtilsOrientationMethod oriMethod, out NXOpen.CAE.Direction oriDirr, out NXOpen.CAE.CoordinateSystem coordinateSystem, out NXOpen.CAE.FENode oriNode, out CaeElementAssociatedDataUtilsCsysDataType csysDataType, ref NXOpen.Point3d originPoint, ref NXOpen.Point3d zAxisPoint, ref NXOpen.Point3d planePoint, out int preferredLabel)
         {
             NXOpen.Utilities.JAM.StartCall("nx_masterfem");
             Tag temp_physicalPropertyTable;
@@ -505,7 +504,7 @@ namespace NXOpen.CAE
             Tag temp_coordinateSystem;
             Tag temp_oriNode;
             // This reads the same set of fields as the shell read, without thicknesses or gaps.
-            // The point arguments are local copies passed by ref.
+            // The point arguments are the caller's, passed by ref.
             int errorCode = JA_CAE_ELEMENT_ASSOCIATED_DATA_UTILS_ask_bushing_data(this.Tag, (element == null) ? Tag.Null : element.Tag, out  hasAssociatedDataDefined, out  temp_physicalPropertyTable, out  oriMethod, out  temp_oriDirr, out  temp_coordinateSystem, out  temp_oriNode, out  csysDataType, ref   originPoint, ref   zAxisPoint, ref   planePoint, out  preferredLabel);
             if (errorCode != 0)
                 throw NXException.Create(errorCode);

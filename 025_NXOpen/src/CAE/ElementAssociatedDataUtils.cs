@@ -417,7 +417,7 @@ namespace NXOpen.CAE
         /// <param name="zAxisPoint">Returns csys z axis point</param>
         /// <param name="planePoint">Returns csys plane point</param>
         /// <param name="preferredLabel">Returns preferred label as the minimum label  among bounding nodes of an element</param>
-        public void AskShellData(NXOpen.CAE.FEElement element, out bool hasAssociatedDataDefined, out double[] cornerNodeThicknesses, out double[] cornerNodeGapValues, out double zOffset, out NXOpen.CAE.PhysicalPropertyTable physicalPropertyTable, out NXOpen.CAE.CaeElementAssociatedDataUtilsMatOrientationMethod matOriMethod, out NXOpen.CoordinateSystem coordinateSystem, out double matOriAngle, out NXOpen.CAE.CaeElementAssociatedDataUtilsCsysDataType csysDataType, Point3d originPoint, Point3d zAxisPoint, Point3d planePoint, out int preferredLabel)
+        public void AskShellData(NXOpen.CAE.FEElement element, out bool hasAssociatedDataDefined, out double[] cornerNodeThicknesses, out double[] cornerNodeGapValues, out double zOffset, out NXOpen.CAE.PhysicalPropertyTable physicalPropertyTable, out NXOpen.CAE.CaeElementAssociatedDataUtilsMatOrientationMethod matOriMethod, out NXOpen.CoordinateSystem coordinateSystem, out double matOriAngle, out NXOpen.CAE.CaeElementAssociatedDataUtilsCsysDataType csysDataType, ref Point3d originPoint, ref Point3d zAxisPoint, ref Point3d planePoint, out int preferredLabel)
         {
             // Opening pair as in every wrapper; no managed validation of element or points happens
             // before the native call.
@@ -779,7 +779,7 @@ namespace NXOpen.CAE
         /// <param name="zAxisPoint">Returns csys z axis point</param>
         /// <param name="planePoint">Returns csys plane point</param>
         /// <param name="preferredLabel">Returns preferred label as the minimum label  among bounding nodes of an element</param>
-        public void AskBushingData(NXOpen.CAE.FEElement element, out bool hasAssociatedDataDefined, out NXOpen.CAE.PhysicalPropertyTable physicalPropertyTable, out NXOpen.CAE.CaeElementAssociatedDataUtilsOrientationMethod oriMethod, out NXOpen.Direction oriDirr, out NXOpen.CoordinateSystem coordinateSystem, out NXOpen.CAE.FENode oriNode, out NXOpen.CAE.CaeElementAssociatedDataUtilsCsysDataType csysDataType, Point3d originPoint, Point3d zAxisPoint, Point3d planePoint, out int preferredLabel)
+        public void AskBushingData(NXOpen.CAE.FEElement element, out bool hasAssociatedDataDefined, out NXOpen.CAE.PhysicalPropertyTable physicalPropertyTable, out NXOpen.CAE.CaeElementAssociatedDataUtilsOrientationMethod oriMethod, out NXOpen.Direction oriDirr, out NXOpen.CoordinateSystem coordinateSystem, out NXOpen.CAE.FENode oriNode, out NXOpen.CAE.CaeElementAssociatedDataUtilsCsysDataType csysDataType, ref Point3d originPoint, ref Point3d zAxisPoint, ref Point3d planePoint, out int preferredLabel)
         {
             // Opening pair for the bushing query.
             JAM.StartCall("nx_masterfem");
