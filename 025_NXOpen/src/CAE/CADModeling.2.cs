@@ -13,9 +13,9 @@ namespace NXOpen.CAE
     /// </summary>
     public class CADModeling : NXRemotableObject
     {
-        [DllImport("libfemg", EntryPoint="XJA_CAE_CAD_MODELING_create_curves_from_polygon_face", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
+        [DllImport("libfemgjac", EntryPoint="XJA_CAE_CAD_MODELING_create_curves_from_polygon_face", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_CAD_MODELING_create_curves_from_polygon_face(Tag femPart, Tag cadPart, Tag polygonFace, out int numLines, out IntPtr lines);
-        [DllImport("libfemg", EntryPoint="XJA_CAE_CAD_MODELING_create_surface_from_polygon_face", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
+        [DllImport("libfemgjac", EntryPoint="XJA_CAE_CAD_MODELING_create_surface_from_polygon_face", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi), SuppressUnmanagedCodeSecurity]
         private static extern int JA_CAE_CAD_MODELING_create_surface_from_polygon_face(Tag femPart, Tag cadPart, Tag polygonFace, out Tag feature);
         private FemPart m_owner;
 
