@@ -20,7 +20,7 @@ namespace NXOpen.CAE.Xyplot
         /// The order-marker import takes the graph as an IntPtr, while the other three imports take
         /// a Tag, so the callers pass the graph in different forms.
         /// </summary>
-        [DllImport("libxyplot", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="X0JA_XYPLOT_COLOR_MAP_GRAPH_CreateOrderMarker")]
+        [DllImport("libxyplot", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_XYPLOT_COLOR_MAP_GRAPH_CreateOrderMarker")]
         [SuppressUnmanagedCodeSecurity]
         private static extern int JA_XYPLOT_COLOR_MAP_GRAPH_CreateOrderMarker(IntPtr graph, double orderValue, out IntPtr marker);
         [DllImport("libxyplot", CallingConvention=CallingConvention.Cdecl, CharSet=CharSet.Ansi, EntryPoint="XJA_XYPLOT_I3D_DATA_GRAPH_GetSourcePointCount")]
