@@ -170,6 +170,10 @@ namespace NXOpen.GeometricUtilities
             /// </summary>
             Value,
             /// <summary>
+            /// Extend by a value measured from the start limits. For use with TrimType.
+            /// </summary>
+            ValueFromStartLimit,
+            /// <summary>
             /// Extend until the next face. For use with TrimType.
             /// </summary>
             UntilNext,
@@ -181,6 +185,10 @@ namespace NXOpen.GeometricUtilities
             /// Extend until a selected object is unknown. For use with TrimType.
             /// </summary>
             UntilExtended,
+            /// <summary>
+            /// Extend until an offset of a selected plane. For use with TrimType.
+            /// </summary>
+            OffsetFromSelected,
             /// <summary>
             /// Extend the complete sheet. For use with TrimType.
             /// </summary>
