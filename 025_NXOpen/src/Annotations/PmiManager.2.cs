@@ -372,7 +372,7 @@ public class PmiManager : NXOpen.Utilities.NXRemotableObject
     ///
     /// <returns>  PMI from which the displayInstance object has been copied. The parent pmi could be an inherited PMI, another annotation or a PMI. </returns>
     /// <param name="displayInstance"> a PMI or annotation for which to find the PMI from which the object has been copied. </param>
-    public NXOpen.Annotations.Pmi GetDisplayInstanceParent(NXOpen.Annotations.Annotation displayInstance)
+    public NXOpen.NXObject GetDisplayInstanceParent(NXOpen.Annotations.Annotation displayInstance)
     {
         NXOpen.Utilities.JAM.StartCall();
         NXOpen.Tag parent;
@@ -381,7 +381,7 @@ public class PmiManager : NXOpen.Utilities.NXRemotableObject
         {
             throw NXException.Create(inner_result);
         }
-        return (NXOpen.Annotations.Pmi)NXOpen.Utilities.NXObjectManager.Get(parent);
+        return (NXOpen.NXObject)NXOpen.Utilities.NXObjectManager.Get(parent);
     }
 
     /// <summary>

@@ -263,7 +263,7 @@ namespace NXOpen.Annotations
             return status;
         }
 
-        public Pmi GetDisplayInstanceParent(Annotation displayInstance)
+        public NXObject GetDisplayInstanceParent(Annotation displayInstance)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
@@ -275,9 +275,9 @@ namespace NXOpen.Annotations
             {
                 throw NXException.Create(num);
             }
-            // The returned tag is resolved to a managed object, and the cast requires it to be a
-            // Pmi.
-            return (Pmi) NXObjectManager.Get(tag);
+            // The returned tag is resolved to a managed object: a PMI, an inherited PMI or another
+            // annotation.
+            return (NXObject) NXObjectManager.Get(tag);
         }
 
         public Annotation GetInheritParent(Annotation inheritedPmi)
