@@ -90,14 +90,16 @@ namespace NXOpen.Preferences
 
         /// <summary>
         /// Converts the caller's definition with ToNative and passes the result by reference to the
-        /// native initialize entry point.
+        /// native initialize entry point, then copies the initialized values back into the caller's
+        /// definition.
         /// </summary>
-        public void InitializeDisplayToAbsoluteTemperatureFunctionDefinition(AbsoluteTemperatureConversionDefinition definition)
+        public void InitializeDisplayToAbsoluteTemperatureFunctionDefinition(ref AbsoluteTemperatureConversionDefinition definition)
         {
             JAM.StartCall();
             JAM.SetLicenseContext();
             _AbsoluteTemperatureConversionDefinition nativeDefinition = ToNative(definition);
             int ex = JA_RULE_PREFERENCES_initialize_display_to_absolute_temperature_function_definition(ref nativeDefinition);
+            string mathFunctionName = JAM.ToStringFromLocale(nativeDefinition.mathFunctionName, false);
             // ToNative allocates only the function name; the other fields are plain values and
             // need no release.
             JAM.FreeLocaleString(nativeDefinition.mathFunctionName);
@@ -105,11 +107,22 @@ namespace NXOpen.Preferences
             {
                 throw NXException.Create(ex);
             }
+            definition.MathFunctionName = mathFunctionName;
+            definition.CanReturnUnits = nativeDefinition.canReturnUnits;
+            definition.CanHaveOptionalBaseParameter = nativeDefinition.canHaveOptionalBaseParameter;
+            definition.CanHaveOptionalUseUnitsParameter = nativeDefinition.canHaveOptionalUseUnitsParameter;
+            definition.OptionLocation = nativeDefinition.optionLocation;
+            definition.IsDependentOnOptionalParameter = nativeDefinition.isDependentOnOptionalParameter;
+            definition.NotConvertingParameterWithNoOption = nativeDefinition.notConvertingParameterWithNoOption;
+            definition.NotConvertingParameterIfOptionIsOff = nativeDefinition.notConvertingParameterIfOptionIsOff;
+            definition.IsFinalAdjustmentNotNeccessaryIfUnitless = nativeDefinition.isFinalAdjustmentNotNeccessaryIfUnitless;
+            definition.DontConvertParameterLastResort = nativeDefinition.dontConvertParameterLastResort;
+            definition.AddCelsiusToMissingParameters = nativeDefinition.addCelsiusToMissingParameters;
         }
 
         /// <summary>
-        /// Same steps as the initialize method; the two differ only in which native entry point
-        /// receives the converted struct.
+        /// Same conversion and release as the initialize method, sent to the add entry point;
+        /// nothing is copied back.
         /// </summary>
         public void AddDisplayToAbsoluteTemperatureFunction(AbsoluteTemperatureConversionDefinition definition)
         {
