@@ -236,6 +236,22 @@ namespace QuaviLor.Cad.Tests
             Assert.Equal(original.Entities.Count + original.Annotations.Sum(a => a.DimGeometry == null ? 0 : a.DimGeometry.Count(g => g.Kind != CadEntityKind.Text)), saved.Entities.Count);
         }
 
+        /// <summary>The sender polls for the result while the plug-in writes it: it must never read a successful job half-written.</summary>
+        [Fact]
+        public void ResultPolledWhileWritten_IsNeverReadAsFailed()
+        {
+            for (int i = 0; i < 500; i++)
+            {
+                string result = Path.Combine(_dir, "job-" + i + BridgeProtocol.ResultExtension);
+                var writer = new Thread(() => BridgeProtocol.WriteResult(result, true, 3, null));
+                writer.Start();
+                JobResult read;
+                while ((read = BridgeProtocol.ReadResult(result)) == null) { }
+                writer.Join();
+                Assert.True(read.Ok, "job " + i + " read as failed");
+            }
+        }
+
         [Fact]
         public void ComConnect_WithoutCom_EndsWithTheAdaptersDiagnosis()
         {

@@ -3,10 +3,12 @@
  * one shared folder: job files (.cfjob), result files named by swapping the job's extension, a
  * liveness state file, and a multi-entity geometry text file. BridgeDirectory picks that folder
  * and proves it is writable. Each writer builds its whole text in memory and writes it with one
- * File.WriteAllText call. The protocol readers share ReadKeyValues and return null or an empty
- * list for a missing, unreadable or incomplete file instead of throwing. A job stays pending
- * exactly while its result file is absent, so writing the result is what marks it done; the
- * heartbeat is written by WriteState and judged by ReadState plus IsStateFresh.
+ * File.WriteAllText call; job and result files are written under a .tmp name and then moved into
+ * place, so the other side, which polls for them, never sees them half-written. The protocol
+ * readers share ReadKeyValues and return null or an empty list for a missing, unreadable or
+ * incomplete file instead of throwing. A job stays pending exactly while its result file is
+ * absent, so writing the result is what marks it done; the heartbeat is written by WriteState and
+ * judged by ReadState plus IsStateFresh.
  */
 namespace QuaviLor.Cad.Bridge {
     using System;
@@ -146,7 +148,9 @@ namespace QuaviLor.Cad.Bridge {
             sb.AppendLine("entities=" + (entitiesPath ?? string.Empty));
             // Encoding.UTF8 writes a byte order mark, and ReadAllLines with UTF-8 strips it again,
             // so the first key still reads as ver.
-            File.WriteAllText(jobPath, sb.ToString(), Encoding.UTF8);
+            File.WriteAllText(jobPath + ".tmp", sb.ToString(), Encoding.UTF8);
+            File.Delete(jobPath);
+            File.Move(jobPath + ".tmp", jobPath);
         }
 
         /// <summary>
@@ -190,7 +194,9 @@ namespace QuaviLor.Cad.Bridge {
             // CR and LF become spaces because every value must fit on one line; e.g. "bad\r\nfile"
             // is stored as "bad  file".
             sb.AppendLine("error=" + ((error ?? string.Empty).Replace("\r", " ").Replace("\n", " ")));
-            File.WriteAllText(resultPath, sb.ToString(), Encoding.UTF8);
+            File.WriteAllText(resultPath + ".tmp", sb.ToString(), Encoding.UTF8);
+            File.Delete(resultPath);
+            File.Move(resultPath + ".tmp", resultPath);
         }
 
         /// <summary>
