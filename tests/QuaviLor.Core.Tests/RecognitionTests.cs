@@ -152,5 +152,26 @@ namespace QuaviLor.Core.Tests
             Assert.False(r.Success);
             Assert.Equal("no-samples", r.FailureStage);
         }
+
+        [Fact]
+        public void MeshInMetresOfFiftyMillimetresIsScaledByAThousand()
+        {
+            // A closed cylinder 0.05 long and 0.02 across along X, as a model saved in metres.
+            var mesh = new QuaviLor.Core.Model3D.Mesh3();
+            var n = new QuaviLor.Core.Model3D.Vec3(0, 0, 0);
+            for (int i = 0; i < 48; i++)
+            {
+                double a = i * Math.PI / 24, b = (i + 1) * Math.PI / 24;
+                var p = new QuaviLor.Core.Model3D.Vec3[4];
+                for (int k = 0; k < 4; k++)
+                    p[k] = new QuaviLor.Core.Model3D.Vec3(k < 2 ? 0 : 0.05, 0.01 * Math.Cos(k % 2 == 0 ? a : b), 0.01 * Math.Sin(k % 2 == 0 ? a : b));
+                mesh.AddTriangle(p[0], p[1], p[2], n, n, n);
+                mesh.AddTriangle(p[1], p[3], p[2], n, n, n);
+                mesh.AddTriangle(new QuaviLor.Core.Model3D.Vec3(0, 0, 0), p[1], p[0], n, n, n);
+                mesh.AddTriangle(new QuaviLor.Core.Model3D.Vec3(0.05, 0, 0), p[2], p[3], n, n, n);
+            }
+            var rep = QuaviLor.Core.Model3D.RevolveReverse.Analyze(mesh, null, "pin");
+            Assert.Equal(1000.0, rep.Scale, 9);
+        }
     }
 }

@@ -129,6 +129,31 @@ namespace QuaviLor.Core.Tests
         }
 
         [Fact]
+        public void ConcentricStackTotalLengthIsTheLongestShapeEvenWhenItComesFirst()
+        {
+            var shapes = new List<ShapeInstance> { Cylinder(20, 40), Cylinder(10, 20) };
+            LayoutResult r = ShapeLayout.Arrange(shapes, new LayoutOptions { Mode = ArrangeMode.ConcentricStack, StartX = 100 });
+            Assert.Equal(40.0, r.TotalLength, 9);
+        }
+
+        [Fact]
+        public void HatchOfATurnedPartWithABoreStaysInsideTheTurnedOutline()
+        {
+            ShapeInstance outer = Cylinder(40, 60);
+            outer.RotateDeg = 90;
+            ShapeInstance bore = Cylinder(10, 10);
+            bore.SubtractVolume = true;
+            outer.Children.Add(bore);
+            LayoutResult r = ShapeLayout.Arrange(new List<ShapeInstance> { outer }, new LayoutOptions { Mode = ArrangeMode.AxialChain });
+
+            // Turned a quarter about its centre (30, 0), the 60 × 40 outline spans x 10..50.
+            List<CadEntity> hatch = r.Entities.Where(e => e.Layer == "CF-HATCH").ToList();
+            Assert.NotEmpty(hatch);
+            Bounds hb = ShapeLayout.EntityBounds(hatch);
+            Assert.True(hb.MinX >= 10 - 1e-6 && hb.MaxX <= 50 + 1e-6, "hatch spans x " + hb.MinX + ".." + hb.MaxX);
+        }
+
+        [Fact]
         public void JointFillAtAStepIsCountedInTheSmallerShapesNetVolume()
         {
             ShapeInstance big = Cylinder(20, 30);

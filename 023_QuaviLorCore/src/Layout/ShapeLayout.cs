@@ -100,11 +100,11 @@ namespace QuaviLor.Core.Layout
                 if (opt.Mode == ArrangeMode.AxialChain) { cursorX = ps.X1 + opt.Gap; }
             }
 
-            // Measured from the first placed shape's start to the last one's end in placement
-            // order, so the AxialChain example gives 55, gaps included.
-            result.TotalLength = result.Placed.Count == 0
-                ? 0.0
-                : result.Placed[result.Placed.Count - 1].X1 - result.Placed[0].X0;
+            // Measured from the leftmost placed start to the rightmost placed end, so the
+            // AxialChain example gives 55, gaps included, and the ConcentricStack one 40.
+            double axialLo = double.MaxValue, axialHi = double.MinValue;
+            foreach (PlacedShape pl in result.Placed) { axialLo = Math.Min(axialLo, pl.X0); axialHi = Math.Max(axialHi, pl.X1); }
+            result.TotalLength = result.Placed.Count == 0 ? 0.0 : axialHi - axialLo;
 
             // A null list turns cavity collection off entirely: AppendInnerShapes then records no
             // cavities and the hatch pass after the loop is skipped.
@@ -174,9 +174,10 @@ namespace QuaviLor.Core.Layout
                 // layer.
                 ApplyShapeColor(ps.Instance, ctx.Entities, ctx.DefaultLayer);
 
-                // Rotation turns the outline about the centre of its pre-rotation box. When it
-                // runs, the bounds are measured again because a turned outline has a different
-                // extent.
+                // Rotation turns the outline, and the hatch body with it, about the centre of its
+                // pre-rotation box. When it runs, the bounds are measured again because a turned
+                // outline has a different extent.
+                ApplyShapeRotation(ps.Instance, body, localBounds);
                 if (ApplyShapeRotation(ps.Instance, ctx.Entities, localBounds))
                 {
                     localBounds = EntityBounds(ctx.Entities);

@@ -1439,9 +1439,9 @@ namespace QuaviLor.Core.Model3D
             double[] lows = { 4.0, 1.0, 0.5 };   // 换算后尺寸的允许范围，逐级放宽
             double[] highs = { 100.0, 300.0, 1000.0 };
             double best = 1.0; bool found = false;
-            // Each attempt widens the allowed range after conversion and picks the factor closest
-            // to 1 in powers of ten. For example, 500 gives 50 at ×0.1 and 5 at ×0.01, so ×0.1
-            // wins; 0.05 gives 50 at ×1000.
+            // Each attempt widens the allowed range after conversion and picks the factor giving
+            // the largest converted size. For example, 500 gives 50 at ×0.1 and 5 at ×0.01, so
+            // ×0.1 wins; 0.05 gives 50 at ×1000 and 5 at ×100, so ×1000 wins.
             for (int attempt = 0; attempt < lows.Length && !found; attempt++)
             {
                 double bestErr = double.MaxValue;
@@ -1449,7 +1449,7 @@ namespace QuaviLor.Core.Model3D
                 {
                     double scaled = maxDim * factors[i];
                     if (scaled < lows[attempt] || scaled > highs[attempt]) continue;
-                    double err = Math.Abs(Math.Log10(factors[i]));   // 越接近 1 越优先
+                    double err = -Math.Log10(scaled);   // 换算后越大越优先
                     if (err < bestErr - 1e-12) { bestErr = err; best = factors[i]; found = true; }
                 }
             }
