@@ -98,7 +98,7 @@ namespace CADSecDev
                     {
                         QueryFullProcessImageName(handle, 0, buf, ref size);
                         result = new string(buf, 0, (int)size);
-                        CloseHandle(handle);
+                        psproes[0].Dispose();
                     }
                     catch (Exception e) when (e is DllNotFoundException || e is EntryPointNotFoundException)
                     {

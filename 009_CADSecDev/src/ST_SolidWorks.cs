@@ -415,9 +415,8 @@ namespace CADSecDev
                     #endregion
 
                     #region   处理方程
-                    // Acts on ActiveDoc, not on swModel, and saves that document. Because this
-                    // runs before SaveAs, the save writes to the file that was opened from
-                    // fullname.
+                    // Acts on ActiveDoc, not on swModel. Nothing is saved here, so the file opened
+                    // from fullname stays as it is and only SaveAs writes the changes.
                     DeleteEquation();
                     #endregion
                 }
@@ -1252,8 +1251,6 @@ namespace CADSecDev
                     swEquMgr.Delete(0);
 
                 }
-                // Saves the active document, which writes changes to the file it was opened from.
-                swModel.Save();
             }
             catch (Exception ex)
             {
