@@ -4,8 +4,8 @@ using System.Reflection;
 namespace CYDEVEX
 {
     /// <summary>
-    /// Static helpers that build quoted JSON-like text by hand; values are not escaped, so quotes
-    /// or backslashes inside a value pass through unchanged.
+    /// Static helpers that build quoted JSON-like text by hand; GetJsonEx escapes quotes and
+    /// backslashes inside a value.
     /// </summary>
     public static class CYDEVEXUtility
     {
@@ -65,8 +65,9 @@ namespace CYDEVEX
         public static string GetJsonEx(string intro)
         {
             // Emits a backslash before each quote, so "ab" becomes \"ab\"; the result is meant to
-            // be embedded inside another quoted string, not parsed directly.
-            return string.Format("\\\"{0}\\\"", intro);
+            // be embedded inside another quoted string, not parsed directly. Quotes and backslashes
+            // inside intro are escaped for both the inner and the outer level.
+            return string.Format("\\\"{0}\\\"", intro.Replace("\\", "\\\\\\\\").Replace("\"", "\\\\\\\""));
         }
         #endregion
 
