@@ -270,6 +270,17 @@ namespace Galrarix.B
 
             UserConfig.CloseBlink = usconfigobj.Blink;
 
+            if (ckMergeChat.IsChecked == true)
+            {
+                usconfigobj.ChatMerge = 0;
+            }
+            else
+            {
+                usconfigobj.ChatMerge = 1;
+            }
+
+            UserConfig.ChartMerge = usconfigobj.ChatMerge;
+
             if (rdoPluginDownTip.IsChecked == true)
             {
                 usconfigobj.PluginDownIsTip = true;
