@@ -364,6 +364,8 @@ namespace SolidWorks_AddIn
             g.Dispose();
             MemoryStream ms = new MemoryStream();
             newImage.Save(ms, ImageFormat.Jpeg);
+            // The watermarked image replaces the original file.
+            File.WriteAllBytes(IconImg, ms.ToArray());
             ms.Dispose();
             newImage.Dispose();
         }
