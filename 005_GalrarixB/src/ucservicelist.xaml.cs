@@ -127,18 +127,23 @@ namespace Galrarix.B
         {
             List<EquipObj> listproduct = new List<EquipObj>();
             int mdt = this.Company.ID;
-            // Runs on the worker thread; every UI change below goes through Dispatcher.Invoke.
+            // Runs on the worker thread; every UI change below goes through Dispatcher.Invoke. A
+            // load that a newer one has replaced in thrdmain leaves the list alone, so pages don't
+            // mix.
+            Thread self = Thread.CurrentThread;
             listproduct = EqusLibraryInterfaceData.GetCompProList(PageIndex, PageCount, mdt, gid, ref TotalCount);
             this.Dispatcher.Invoke(new Action(() =>
             {
                 // Cleared before the count check, so an empty page leaves only the no-data
                 // message.
+                if (self != thrdmain) return;
                 listItem.Children.Clear();
             }));
             if (listproduct != null && listproduct.Count > 0)
             {
                 this.Dispatcher.Invoke(new Action(() =>
                 {
+                    if (self != thrdmain) return;
                     txtNoHas.Visibility = System.Windows.Visibility.Hidden;
                     foreach (EquipObj product in listproduct)
                     {
@@ -161,6 +166,7 @@ namespace Galrarix.B
             {
                 this.Dispatcher.Invoke(new Action(() =>
                 {
+                    if (self != thrdmain) return;
                     txtNoHas.Visibility = System.Windows.Visibility.Visible;
                 }));
             }
