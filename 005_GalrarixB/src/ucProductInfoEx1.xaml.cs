@@ -1767,7 +1767,13 @@ namespace Galrarix.B
                         //生成中间格式的模型
                         if (PartsLibraryClass.DataType == PartsDataType.LanPackageData)
                         {
-                            CurrDimensionVal = PartsLibraryLanData.BuildStepModel(entity);
+                            // For OtherModel the save dialog comes before the build here too.
+                            if (createType == CreateModelType.OtherModel && GetSaveOtherPath() == "")
+                            {
+                                IsCanCreate = false;
+                            }
+                            else
+                                CurrDimensionVal = PartsLibraryLanData.BuildStepModel(entity);
                         }
                         else
                         {
